@@ -49,7 +49,6 @@ namespace ValreRex.ASLL
         /// </summary>
         public static FM_FEATURERELATIONS  FromXml(string sXml)
         {
-            Debug.Assert(ReflectTools.GetClassName(System.Reflection.MethodInfo.GetCurrentMethod()) == nameof(FM_FEATURERELATIONS));
             using (TXmlScanner s = new TXmlScanner(sXml, "RELATIONS", false))
             {
                 Debug.Assert(s != null);

@@ -1367,7 +1367,7 @@ namespace ValreRex.ASLL
 				if (*(ushort*)(s.pszScan + s.nScan * 2) == 60 && *(ushort*)(s.pszScan + (s.nScan + 3) * 2) == 69 && (*(long*)(s.pszScan + (s.nScan + 1) * 2) - 21955344541810757L | (*(int*)(s.pszScan + (s.nScan + 5) * 2) - 5439572)) == 0 && s.AvailSetup(7u))
 				{
 					s.nScan += 7u;
-					result.m_EVENTS = BSW_INTERNAL_BEHAVIOREVENTS.ScanOne(s, out var bScanEndTag28);
+					result.m_EVENTS = BSW_INTERNAL_BEHAVIOREVENTS.bfj(s, out var bScanEndTag28);
 					if (bScanEndTag28)
 					{
 						s.SetupScan(9u);

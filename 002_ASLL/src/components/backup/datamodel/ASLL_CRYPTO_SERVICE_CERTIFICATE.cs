@@ -63,7 +63,6 @@ public class CRYPTO_SERVICE_CERTIFICATE : ARIdentifiable
   /// ----------------------------------------------------
   public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
-    Debug.Assert(!this.bIsNull, "Cannot call ToXml() on instance where bIsNull == true.");
 
     LicenseGuard.Check();
     this.ToXmlBody(sbXml, sTag, sType);

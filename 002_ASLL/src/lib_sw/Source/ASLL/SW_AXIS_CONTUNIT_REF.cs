@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if ((int)m_DEST < 1)
 			{
-				sbXml.Append(UNIT__SUBTYPES.ValToChrAr(m_DEST));
+				sbXml.Append(UNIT__SUBTYPES.ptrValues[(int)m_DEST]);
 			}
 			sbXml.WriteChar('"');
 			if (m_S != null)

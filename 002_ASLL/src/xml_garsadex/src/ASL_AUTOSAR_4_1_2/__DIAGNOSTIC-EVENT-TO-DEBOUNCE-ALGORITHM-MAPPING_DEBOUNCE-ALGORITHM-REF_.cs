@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
                 {
                     s.at += 5;
                     if (setbDEST == true) { throw new XmlScanException(Error.DuplicateAttributeValue, "DEST", s.LineNumber); }
-                    __objonew.m_DEST = (DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS__SUBTYPES_ENUM)s.ConversionFromEnum(DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS__SUBTYPES_ENUM_Array.Names);
+                    __objonew.m_DEST = (DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS__SUBTYPES_ENUM_Array.Names);
                     setbDEST = true;
                 }
                 else

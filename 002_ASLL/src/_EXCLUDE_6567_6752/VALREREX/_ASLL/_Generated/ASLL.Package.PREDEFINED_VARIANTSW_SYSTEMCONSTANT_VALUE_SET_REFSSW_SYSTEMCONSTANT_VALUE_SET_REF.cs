@@ -62,7 +62,7 @@ namespace ValreRex.ASLL {
 		
 		public static new PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF FromXml(String sXml) {
 			DynamicDecl.DDD();
-			using (var sr=XmlStreamReader.StartStaticScan(sXml,"SW-SYSTEMCONSTANT-VALUE-SET-REF",new Error[0])){
+			using (var sr=new XmlStreamReader(sXml,"SW-SYSTEMCONSTANT-VALUE-SET-REF",false)){
 				Boolean bScanEndTag;
 				return ScanChilds(sr, out bScanEndTag);
 			}
