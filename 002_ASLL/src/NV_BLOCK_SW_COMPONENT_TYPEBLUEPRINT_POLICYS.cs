@@ -7,7 +7,6 @@ using System.Xml;
 
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
-using data = ValreRex.Xml.Helper.data;
 namespace ValreRex.ASLL
 {
     public partial class NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
@@ -25,7 +24,7 @@ namespace ValreRex.ASLL
        /// Serializes the <see cref="NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS"/> into a document
        /// </summary>
        public void ToXml(XmlStreamWriter sbXml, string  sTag) {
-         data.Condition.Requires(sbXml, "sbXml").IsNotNull();
+         if (sbXml == null) throw new System.ArgumentNullException("sbXml");
          this.WriteXml(sbXml, sTag);
          sbXml.Write('\r', '\n');
        }
@@ -60,7 +59,7 @@ namespace ValreRex.ASLL
       
       public static NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXml(string sXml)
       {
-         data.Condition.Requires<string>(sXml, "sXml").IsNotNull();
+         if (sXml == null) throw new System.ArgumentNullException("sXml");
          using (XmlChunkScanner xmlChunkScanner = new XmlChunkScanner(sXml, "BLUEPRINT-POLICYS", false))
          { 
              bool bScanEndTag;

@@ -7,7 +7,7 @@ using ValreRex.Xml.Dialects.F3415;
 
 #pragma warning disable 162, 219, 414
 
-using c = ValreRex.Xml.Helper.Const;
+using c = ValreRex.Xml.Dialects.F3415.Const;
 using d.h;
 
 

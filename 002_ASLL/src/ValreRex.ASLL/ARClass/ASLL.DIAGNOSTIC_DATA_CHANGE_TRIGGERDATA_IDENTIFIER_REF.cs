@@ -5,7 +5,7 @@ using System;
 
 
 using ValreRex.Xml.Helper;
-using c = d.h.ns.__n2c5a77d92f138e2d3c717d16;
+using c = ValreRex.Xml.Dialects.F3953.__n2c5a77d92f138e2d3c717d16;
 
 namespace ValreRex.ASLL
 {

@@ -2,7 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4495;
 using ValreRex.Xml.Helper;
 using System;
-using c = ValreRex.ASLL.Common;
+using c = ValreRex.Xml.Dialects.F4495.Common;
 // ReSharper disable RedundantCast
 // ReSharper disable UseNullPropagation
 // ReSharper disable RedundantToStringCall
