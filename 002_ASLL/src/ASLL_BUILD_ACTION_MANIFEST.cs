@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            WatchDog.bApplToXml = true;
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             this.__GeneratedToXml(sbXml, sTag, sType);
 
@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
 
         public static BUILD_ACTION_MANIFEST FromXml(string sXml)
         {
-            WatchDog.bApplFromXml = true;
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BUILD-ACTION-MANIFEST", false))
             {

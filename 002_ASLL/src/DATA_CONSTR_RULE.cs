@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region ARXML support
-			ArxmlLicense.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			__ToXml(sbXml, sTag, sType);
@@ -107,7 +107,7 @@ namespace ValreRex.ASLL
         public static DATA_CONSTR_RULE FromXml(string sXml)
         {		
 			#region ARXML support
-			ArxmlLicense.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			using (XmlStreamReader s = new XmlStreamReader(sXml, "DATA-CONSTR-RULE", false))

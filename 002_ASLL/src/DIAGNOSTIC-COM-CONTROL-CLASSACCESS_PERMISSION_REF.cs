@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            System.Diagnostics.Debug.Assert(SystemInfo.oop);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
@@ -105,7 +105,7 @@ sbXml.EndTag(sTag);
         
 public static DIAGNOSTIC_COM_CONTROL_CLASSACCESS_PERMISSION_REF FromXml(string sXml)
 {
-System.Diagnostics.Debug.Assert(SystemInfo.oop);
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 using (TokenStream s = new TokenStream(sXml, "ACCESS-PERMISSION-REF", false))
 {
 bool bScanEndTag;

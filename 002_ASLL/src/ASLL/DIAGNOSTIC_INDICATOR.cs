@@ -67,7 +67,7 @@ namespace ValreRex.ASLL
         {
           #region stack_pointer
 
-          UnsafeBlock.EstablishStack();
+          global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
           #endregion
 
@@ -188,7 +188,7 @@ namespace ValreRex.ASLL
         {
           #region stack_pointer
 
-              UnsafeBlock.EstablishStack();
+              global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
           #endregion
 

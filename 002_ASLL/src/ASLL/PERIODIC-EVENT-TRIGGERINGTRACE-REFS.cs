@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
 		/// <param name="sTag">The root tag</param>
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			AutosarError.SetCurXmlPath(null);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml2(sbXml, sTag);
 			sbXml.AppendSafe('\r', '\n');
 		}
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
 			/// <returns>A new PERIODIC_EVENT_TRIGGERINGTRACE_REFS object</returns>
 			public static PERIODIC_EVENT_TRIGGERINGTRACE_REFS FromXml(string sXml)
 			{
-			  AutosarError.SetCurXmlPath(null);
+			  global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			  using (XmlScanner s = new XmlScanner(sXml, "TRACE-REFS", false))
 			  {
 			    bool bScanEndTag;

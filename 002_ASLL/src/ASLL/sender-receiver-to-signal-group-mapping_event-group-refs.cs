@@ -12,7 +12,7 @@ namespace ValreRex.ASLL
         public List<SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF> EVENT_GROUP_REF { get { return m_EVENT_GROUP_REF; } set { m_EVENT_GROUP_REF = value; }}
         public void ToXml(XmlStreamWriter sbXml, String sTag)
         {
-            System.Diagnostics.Debug.WriteLine(System.Reflection.MethodBase.GetCurrentMethod().Name + " at " + ValreRex.Toolbox.DevTools.sLineTrace());
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml2(sbXml, sTag);
             sbXml.BrCrLf();
         }
@@ -39,7 +39,7 @@ namespace ValreRex.ASLL
         }
         static public SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFS FromXml(String sXml)
         {
-            System.Diagnostics.Debug.WriteLine(System.Reflection.MethodBase.GetCurrentMethod().Name + " at " + ValreRex.Toolbox.DevTools.sLineTrace());
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner scanner = new XmlScanner(sXml, "EVENT-GROUP-REFS", false))
             {
                 bool bScanEndTag;

@@ -23,7 +23,7 @@ public class DO_IP_GID_NEEDS : ARIdentifiable
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		Debug.Assert(System.Threading.Thread.CurrentThread == PureObject.__RunningThread);
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 		ToXmlPrivate(sbXml, sTag, sType);
 		sbXml.Append( "\r\n");
@@ -92,7 +92,7 @@ public class DO_IP_GID_NEEDS : ARIdentifiable
 	#region From xml methods
 	unsafe public static DO_IP_GID_NEEDS FromXml(string sXml)
 	{
-		Debug.Assert(System.Threading.Thread.CurrentThread == PureObject.__RunningThread);
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlTextReader xmlScanner = new XmlTextReader(sXml, "DO-IP-GID-NEEDS", false))
 		{
 			bool bScanEndTag;

@@ -41,7 +41,7 @@ namespace ValreRex.ASLL
 
         public static global::ValreRex.ASLL.MEASURED_HEAP_USAGESHORT_NAME_FRAGMENTS? FromXml(string sXml)
         {
-            global::DORREZO.devTools.BreakIfDebugIsAttachedAndBreakIsEnabled();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, @"SHORT-NAME-FRAGMENTS", false))
                 return __FromXml(s, out _);
         }
@@ -175,7 +175,7 @@ namespace ValreRex.ASLL
 
         public static new global::ValreRex.ASLL.MEASURED_HEAP_USAGEHW_ELEMENT_REF? FromXml(string sXml)
         {
-            global::DORREZO.devTools.BreakIfDebugIsAttachedAndBreakIsEnabled();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, @"HW-ELEMENT-REF", false))
                 return __FromXml(s, out _);
         }

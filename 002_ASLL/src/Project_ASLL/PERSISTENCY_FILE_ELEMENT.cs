@@ -45,7 +45,7 @@ public partial class PERSISTENCY_FILE_ELEMENT : ARIdentifiable
 
    public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
    {
-      {XmlSourceEncoding.Set();};
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlImplementation(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
    }
@@ -101,7 +101,7 @@ public partial class PERSISTENCY_FILE_ELEMENT : ARIdentifiable
 
 	public static PERSISTENCY_FILE_ELEMENT FromXml(string sXml)
 	{
-      {XmlSourceEncoding.Set();};
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner xs = new XmlScanner(sXml, "PERSISTENCY-FILE-ELEMENT", false /* bTolerateUnknownTags */))
       {
          bool bScanEndTag;

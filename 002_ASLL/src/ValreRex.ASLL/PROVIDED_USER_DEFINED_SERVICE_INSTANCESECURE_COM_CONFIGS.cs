@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
         {
         #region Debuginfos
 
-            ValreRex.oop.asserttimestamp();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         #endregion Debuginfos
             _ToXml(sbXml, sTag);
@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
         {
         #region Debuginfos
 
-            ValreRex.oop.asserttimestamp();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         #endregion Debuginfos
             using (XmlScanner s = new XmlScanner(sXml, "SECURE-COM-CONFIGS", false))

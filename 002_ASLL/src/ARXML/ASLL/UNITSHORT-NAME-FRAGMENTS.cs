@@ -14,7 +14,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			var	__xntWorkTimeMeter = Toolbox.Diagnostics.WorkTimeMeter.StartNew();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			
 			WriteElement(sbXml, sTag);
 			
@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 
 		public static UNITSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			var	__xntWorkTimeMeter = Toolbox.Diagnostics.WorkTimeMeter.StartNew();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(var r = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{ 
 				return Read(r, out var bScanEndTag); 

@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            System.Diagnostics.Debug.Assert(XmlHelper.g_XmlHelper != null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             Wr(sbXml, sTag);
             sbXml.Append("\r\n");
         }
@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static ValreRex.ASLL.COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(XmlHelper.g_XmlHelper != null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "ETHERNET-PRIORITY-REGENERATIONS", false))
                 return ArmFromXml(scanner, out bool bScanEndTag);
         }

@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
 			#region js
-			JSInstrument.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			this.ToXmlInternal(sbXml, sTag);
@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
 		public static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS FromXml(string sXml)
 		{
 			#region js
-			JSInstrument.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			#region Record record

@@ -14,7 +14,7 @@ namespace ValreRex.ASLL {
 
 		public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
 		{
-			string __Signature = ValreRex.Toolbox.DevTools.Methods.Method.GetCurrentMethod().GetSignature();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
@@ -39,7 +39,7 @@ namespace ValreRex.ASLL {
 		}
 		public static BSW_TIMING_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXml(String sXml)
 		{
-			string __Signature = ValreRex.Toolbox.DevTools.Methods.Method.GetCurrentMethod().GetSignature();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (Scanner s = new Scanner(sXml, "CONTEXT-LIMITATION-REF", false)) { bool _b; return FromXmlBase(s, out _b); }
 		}
 		internal unsafe static BSW_TIMING_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF FromXmlBase(Scanner s, out bool bScanEndTag)

@@ -73,7 +73,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(Ds.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            _ = d.h.oop.__n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
@@ -239,7 +239,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_EVENT FromXml(string sXml)
         {
-            _ = d.h.oop.__n27e57941036901c1dd22e0d4();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using global::Native.XmlStreamScanner s = new(sXml, "DIAGNOSTIC-EVENT", false);
             return eat(s, out _);

@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
 			#region PerformanceCheck
-			Tls.PerformanceCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			this.ToXmlInternal(sbXml, sTag);
@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
 		public static  SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFS FromXml(string sXml)
 		{
 			#region PerformanceCheck
-			Tls.PerformanceCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			using (XmlScanner s = new XmlScanner(sXml,"SEC-OC-COM-PROPS-FOR-MULTICAST-REFS",false))

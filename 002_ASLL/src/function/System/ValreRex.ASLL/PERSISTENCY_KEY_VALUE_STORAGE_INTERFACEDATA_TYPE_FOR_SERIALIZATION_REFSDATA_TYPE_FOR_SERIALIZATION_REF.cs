@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
         {
             /// ASLL XML serialize code.
             /// ASLL version: 49.0.0.0
-            AsllRuntime.Instance.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             /// Call function with all if-clause.
             ToXml1(sbXml, sTag, sType);
@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
             #region to xml
             // ASLL XML desirialize code.
             // ASLL version: 49.0.0.0
-            AsllRuntime.Instance.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             // xml - PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF
             using (var s = new XmlScan(sXml, "DATA-TYPE-FOR-SERIALIZATION-REF", false))

@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.Toolbox.DevTools.Oop.AssemblyInfo(false, false);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlElts(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONALDIAGNOSTIC_OPERATION_CYCLE_REF FromXml(string sXml)
         {
-            ValreRex.Toolbox.DevTools.Oop.AssemblyInfo(false, false);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (__XmlScannerInstance xs = new __XmlScannerInstance(sXml, "DIAGNOSTIC-OPERATION-CYCLE-REF", false))
             {
                 bool bSubtype;
