@@ -65,7 +65,7 @@ namespace ValreRex.ASLL {
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080(" DEST=\"");
             if ((int)m_DEST < 4) {
-                sbXml.__nb34cdb7d35bdf9c33b336216(__aEnumStrings[(int)m_DEST]);
+                sbXml.__nb34cdb7d35bdf9c33b336216(global::ValreRex.ASLL.EnumDictionaries.EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM_UDICTIONARY[(int)m_DEST]);
             }
             sbXml.__n34ba19e9bfdbd1b774bd8080('"');
             if (m_S != null) { sbXml.__n34ba19e9bfdbd1b774bd8080(" S=\""); sbXml.__n3a49d911419a67196df561c9(m_S); sbXml.__n34ba19e9bfdbd1b774bd8080('"'); }
@@ -108,7 +108,7 @@ namespace ValreRex.ASLL {
                      && (*(long*)p - 23644254530502724L | (long)(p[4] - 61)) == 0) {
                     s.__nfbf985a0b409cfd823ca7453 += 5;
                     if (bDest) throw new XmlScanException(Error.ObjectPopulationError, "DEST", s.__nc56c8504fd170a4b9af90909);
-                    _.DEST = (EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(__aEnumStrings);
+                    _.DEST = (EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM)s.__n94e3eb4631c0de35e1c1c7c6(global::ValreRex.ASLL.EnumDictionaries.EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM_UDICTIONARY);
                     bDest = true;
                     continue;
                 }

@@ -60,7 +60,7 @@ namespace ValreRex.ASLL // Metadata.xsd
                 sbXml.Append(" xsi:type=\"RULE-BASED-AXIS-CONTUNIT-REF\"");
             sbXml.Append(" DEST=\"");
             if (((int)m_DEST) < 1)
-                sbXml.Append(sc_ge[(int)m_DEST]);
+                sbXml.Append(global::ValreRex.ASLL.UNIT__SUBTYPES.ptrValues[(int)m_DEST]);
             sbXml.Append('\"');
             if (m_S != null)
             {
@@ -132,7 +132,7 @@ namespace ValreRex.ASLL // Metadata.xsd
                     scan.m_u += 5;
                     if (o_DEST)
                         throw new XmlScanException(Error.kAttributeRepeated, "DEST", scan.m_nErrorPos);
-                    xmlInstance.m_DEST = (UNIT__SUBTYPES_ENUM)scan.GetEnumValue(sc_ge);
+                    xmlInstance.m_DEST = (UNIT__SUBTYPES_ENUM)scan.GetEnumValue(global::ValreRex.ASLL.UNIT__SUBTYPES.ptrValues);
                     o_DEST = true;
                     continue;
                 }

@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
             sbXml.Append( sTag );
             if (sType != "COUPLING-ELEMENTECU-INSTANCE-REF")  sbXml.Append( " xsi:type=\"COUPLING-ELEMENTECU-INSTANCE-REF\"" );
             sbXml.Append( " DEST=\"" );
-            if ((int)m_DEST < 1) sbXml.Append( ae_ECU_INSTANCE__SUBTYPES_ENUM[(int)m_DEST] );
+            if ((int)m_DEST < 1) sbXml.Append( global::ValreRex.ASLL.EnumNames.ECU_INSTANCE__SUBTYPES[(int)m_DEST] );
             sbXml.Append( '"' );
             if (m_S != null) { sbXml.Append( " S=\"" ); sbXml.Append( m_S ); sbXml.Append( '"' ); }
             if (m_T != null) { sbXml.Append( " T=\"" ); sbXml.Append( m_T ); sbXml.Append( '"' ); }
@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
                 {
                     s.iScan += 5;
                     if (bDEST) throw new XmlScanException( Error.AttributeOccurredMultipleTimes, "DEST", s.iPosEntityStart );
-                    o.m_DEST = (ECU_INSTANCE__SUBTYPES_ENUM)s.ScanStringTyp(ae_ECU_INSTANCE__SUBTYPES_ENUM);
+                    o.m_DEST = (ECU_INSTANCE__SUBTYPES_ENUM)s.ScanStringTyp(global::ValreRex.ASLL.EnumNames.ECU_INSTANCE__SUBTYPES);
                     bDEST = true;
                     continue;
                 }

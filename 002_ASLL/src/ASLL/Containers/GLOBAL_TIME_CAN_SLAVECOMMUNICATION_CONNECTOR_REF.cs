@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
                 sbXml.Add(" DEST=\"");
                 if ((int)m_DEST < 8)
                 {
-                    sbXml.AddNoEscape(Helper.EnumToSting[(int)m_DEST]);
+                    sbXml.AddNoEscape(global::ValreRex.ASLL.ARXmlRefConst.COMMUNICATION_CONNECTOR__SUBTYPES_ENUMs[(int)m_DEST]);
                 }
                 sbXml.Add('\"');
 
@@ -172,7 +172,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.XML_ReadAttribu, "DEST", s.SXmlError);
                     }
-                    who.m_DEST = (COMMUNICATION_CONNECTOR__SUBTYPES_ENUM)s.Sc_EnumScanCased(Helper.EnumToSting);
+                    who.m_DEST = (COMMUNICATION_CONNECTOR__SUBTYPES_ENUM)s.Sc_EnumScanCased(global::ValreRex.ASLL.ARXmlRefConst.COMMUNICATION_CONNECTOR__SUBTYPES_ENUMs);
                     bAlreadySeenDEST = true;
                     continue;
                 }

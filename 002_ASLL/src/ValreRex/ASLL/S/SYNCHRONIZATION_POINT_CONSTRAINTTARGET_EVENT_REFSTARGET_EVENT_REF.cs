@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
 			sbXml.Write(" DEST=\"");
 			if((int)m_DEST < 31)
 			{
-				sbXml.WriteAscii(ABSTRACT_EVENT__SUBTYPES_ENUM_Names[(int)m_DEST]);
+				sbXml.WriteAscii(global::ValreRex.ASLL.ABSTRACT_EVENT__SUBTYPES_ENUM_helper.strs[(int)m_DEST]);
 			}
 			sbXml.Write('"');
 			if(m_S!=null)
@@ -137,7 +137,7 @@ namespace ValreRex.ASLL
 				{
 					s.m_iX+=5;
 					if(bDEST) throw new XmlScanException(Error.E1D,"DEST",s.LogBegin);
-					Result.m_DEST=(ABSTRACT_EVENT__SUBTYPES_ENUM)s.ScanAttributeValueEnum(ABSTRACT_EVENT__SUBTYPES_ENUM_Names);
+					Result.m_DEST=(ABSTRACT_EVENT__SUBTYPES_ENUM)s.ScanAttributeValueEnum(global::ValreRex.ASLL.ABSTRACT_EVENT__SUBTYPES_ENUM_helper.strs);
 					bDEST=true;
 					continue;
 				}
