@@ -26,7 +26,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Helper.ArgumentNotNull(sbXml, "sbXml");
+            if (sbXml == null) throw new System.ArgumentNullException("sbXml");
             m_ToXml(sbXml, sTag);
             sbXml.Append((char)13,(char)10);
         }
@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            Helper.ArgumentNotNull(sXml, "sXml");
+            if (sXml == null) throw new System.ArgumentNullException("sXml");
             using (XmlScanner oScanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;

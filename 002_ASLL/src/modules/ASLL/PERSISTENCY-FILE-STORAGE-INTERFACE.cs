@@ -171,7 +171,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Check.Requires((sbXml != null), "XML output buffer parameter is null!");
+			if (sbXml == null) throw new System.ArgumentNullException("sbXml", "XML output buffer parameter is null!");
 			ToXmlFragment(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
@@ -271,7 +271,7 @@ namespace ValreRex.ASLL
 	
 		public static new PERSISTENCY_FILE_STORAGE_INTERFACE FromXml(string sXml)
 		{
-			Check.Requires((sXml != null), "XML input parameter is null!");
+			if (sXml == null) throw new System.ArgumentNullException("sXml", "XML input parameter is null!");
 	
 			using (XmlScan xscan = new XmlScan(sXml, "PERSISTENCY-FILE-STORAGE-INTERFACE", false))
 			{

@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">Type to be reported by the xsi:type attribute.  Specify null to use the default type.</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Global.ThrowIfNullReference(sbXml, nameof(sbXml));
+            if (sbXml == null) throw new System.ArgumentNullException("sbXml");
             ToXml_(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
 
         public static OPERATION_INVOKED_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
         {
-            Global.ThrowIfNullReference(sXml, nameof(sXml));
+            if (sXml == null) throw new System.ArgumentNullException("sXml");
             using (XmlScanner2 xs = new XmlScanner2(sXml, "START-ON-EVENT-REF", false))
             {
                 return FromScanner(xs, out _);
