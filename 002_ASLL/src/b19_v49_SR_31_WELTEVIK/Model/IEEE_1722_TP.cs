@@ -2,8 +2,6 @@ using ValreRex.Xml.Dialects.F5031;
 using System;
 using ValreRex.Xml.Helper;
 // ReSharper disable UseNameofExpression
-using LXR = ValreRex.XmlHelper.LetterXmlReader;
-using LXW = ValreRex.XmlHelper.LetterXmlWriter;
 
 namespace ValreRex.ASLL
 {
@@ -100,7 +98,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			LXW.PerformInlineCodeAudits();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInl(sbXml, sTag, sType);
 
 			sbXml.CrLf();
@@ -167,7 +165,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		public static IEEE_1722_TP FromXml(string sXml)
 		{
-			LXW.PerformInlineCodeAudits();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IEEE-1722-TP", false))
 			{

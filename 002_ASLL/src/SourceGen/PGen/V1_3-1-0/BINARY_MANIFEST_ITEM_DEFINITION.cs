@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using (Xom.XmlScanner scanner = new Xom.XmlScanner(sXml, "BINARY-MANIFEST-ITEM-DEFINITION", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "BINARY-MANIFEST-ITEM-DEFINITION", false))
             {
                 bool bScanEndTag;
                 return FromXmlContent(scanner, out bScanEndTag);

@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
 			}
 			sbXml.Append('>');
 			if(null!=m_Value) sbXml.Append(m_Value);
-			sbXml.Append('<').Append('/').Append(_helper.sCurrTag = sTag).Append('>');
+			sbXml.Append('<').Append('/').Append(sTag).Append('>');
 		}
 		public static BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF FromXml(string sXml)
 		{
@@ -229,7 +229,7 @@ namespace ValreRex.ASLL
 			}
 			sbXml.Append('>');
 			if(null!=m_Value) sbXml.Append(m_Value);
-			sbXml.Append('<').Append('/').Append(_helper.sCurrTag = sTag).Append('>');
+			sbXml.Append('<').Append('/').Append(sTag).Append('>');
 		}
 		public static BSW_DIRECT_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF FromXml(string sXml)
 		{

@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
         {
             unsafe
             {
-                using (ValreRex.Xml.Helper.XmlStreamScanner sKey = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "MC-GROUP-DATA-REF-SET", false))
+                using (global::Native.XmlStreamScanner sKey = new global::Native.XmlStreamScanner(sXml, "MC-GROUP-DATA-REF-SET", false))
                 {
                     bool end;
                     return FromXml(sKey, out end);

@@ -73,8 +73,8 @@ public
        TEXT sXml)
        { // method FromXml
        oop.EnsureInitialized();
-       using(d.h.XmlDocumentScan xmlScan = 
-              new d.h.XmlDocumentScan(
+       using(global::Native.XmlStreamScanner xmlScan = 
+              new global::Native.XmlStreamScanner(
                      sXml,
                      "SHORT-NAME-FRAGMENTS",
                      false))

@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
 		{
 			CODESHORT_NAME_FRAGMENTS inst = new CODESHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
-			if (*(s.p + s.i) == XmlParser.CHAR_GREATER)
+			if (*(s.p + s.i) == '>')
 				s.i += 1;
 			else
 				bScanEndTag = s.ScanStartTagEnd();
@@ -141,7 +141,7 @@ namespace ValreRex.ASLL
 								s.ErrorEndTagExpected(@"SHORT-NAME-FRAGMENT");
 							}
 							s.i += 21;
-							if (*(s.p + s.i) == XmlParser.CHAR_GREATER)
+							if (*(s.p + s.i) == '>')
 								s.i += 1;
 							else
 								s.ScanStartTagEnd_PartialError2();
