@@ -36,14 +36,14 @@ namespace ValreRex.ASLL
 			if(m_S != null)
 			{
 				sbXml.WriteString(" S=\"");
-                ValreRex.Xml.Helper.InfigsData.ToXmlA(sbXml, m_S);
+                sbXml.WriteEscaped(m_S);
 				sbXml.WriteByte((byte)'\"');
 			}
 
 			if(m_T != null)
 			{
 				sbXml.WriteString(" T=\"");
-                ValreRex.Xml.Helper.InfigsData.ToXmlA(sbXml, m_T);
+                sbXml.WriteEscaped(m_T);
 				sbXml.WriteByte((byte)'\"');
 			}
 

@@ -74,14 +74,14 @@ namespace ValreRex.ASLL
             if (m_S != null)
             {
                 sbXml.Append(" S=\"");
-                Xml.Helper.XmlStreamWriter.XmlEncoder(sbXml, m_S);
+                sbXml.WriteEscaped(m_S);
                 sbXml.Append('\"');
             }
             
             if (m_T != null)
             {
                 sbXml.Append(" T=\"");
-                Xml.Helper.XmlStreamWriter.XmlEncoder(sbXml, m_T);
+                sbXml.WriteEscaped(m_T);
                 sbXml.Append('\"');
             }
             sbXml.Append('>','\r','\n');
