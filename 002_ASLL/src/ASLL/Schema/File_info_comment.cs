@@ -254,7 +254,7 @@ namespace ValreRex.ASLL
 
 					if (bS)
 					{
-						throw new Xml.Helper.XmlScanException(Error._1870, "S", sb.m_source);
+						throw new Xml.Helper.XmlScanException(Error._1870, "S", sb.LineNumber);
 					}
 					obj.m_S = sb.ReadCData();
 					bS = true;
@@ -269,7 +269,7 @@ namespace ValreRex.ASLL
 
 						if (bT)
 						{
-							throw new Xml.Helper.XmlScanException(Error._1870, "T", sb.m_source);
+							throw new Xml.Helper.XmlScanException(Error._1870, "T", sb.LineNumber);
 						}
 						obj.m_T = sb.ReadCData();
 						bT = true;
