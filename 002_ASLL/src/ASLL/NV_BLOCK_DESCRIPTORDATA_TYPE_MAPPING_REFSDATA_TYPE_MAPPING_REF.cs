@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
                 s.__n5e747b5623309ecb8547ce49();
                 s.__n25847212264bcb4a2fbc2383(16);
                 s.__n24ab43d3dfc57203cd8291af = "DEST";
-                if (*(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 1) * 2) == 'E' && (*(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) - 0x0054005300450044L | (long) ((ulong) ((uint) *(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 4) * 2) - '=')) == 0L))
+                if (*(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 1) * 2) == 'E' && ((*(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) - 0x0054005300450044L | (long) ((ulong) ((uint) *(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 4) * 2) - '='))) == 0L))
                 {
                     s.__nfbf985a0b409cfd823ca7453 += 5U;
                     if (destAttr)
@@ -138,7 +138,7 @@ namespace ValreRex.ASLL
                         else
                         {
                             s.__n24ab43d3dfc57203cd8291af = "BASE";
-                            if (*(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 1) * 2) == 'A' && (*(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) - 0x0045005300410042L | (long) ((ulong) ((uint) *(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 4) * 2) - '=')) == 0L))
+                            if (*(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 1) * 2) == 'A' && ((*(long*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453 * 2) - 0x0045005300410042L | (long) ((ulong) ((uint) *(ushort*) ((byte*) s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 + 4) * 2) - '='))) == 0L))
                             {
                                 s.__nfbf985a0b409cfd823ca7453 += 5U;
                                 if (baseAttr)
