@@ -36,3 +36,51 @@ namespace ValreRex.Xml.Dialects.F4495
         }
     }
 }
+
+// 002_ASLL/src/ASLL49/SENDER_REC_RECORD_TYPE_MAPPING.cs: EqHelper.IsEqual(p, "<TAG") - the chars at p are the string's chars
+namespace ValreRex.Xml.Dialects.F1989
+{
+    internal static unsafe class EqHelper
+    {
+        internal static bool IsEqual(char* p, string sText)
+        {
+            for (int i = 0; i < sText.Length; i++)
+                if (p[i] != sText[i]) return false;
+            return true;
+        }
+    }
+}
+
+// 002_ASLL/src/TestNS/DIAGNOSTIC_EVENT_INTERFACENAMESPACES.cs: Common.MemCmp(buffer, offset, "<TAG", n) == 0 when the n chars
+// at buffer + offset are the string's first n chars (memcmp order otherwise)
+namespace ValreRex.Xml.Dialects.F3768
+{
+    internal static unsafe class Common
+    {
+        internal static int MemCmp(char* pBuffer, uint uOffset, string sText, int nChars)
+        {
+            char* p = pBuffer + uOffset;
+            for (int i = 0; i < nChars; i++)
+            {
+                int d = p[i] - sText[i];
+                if (d != 0) return d;
+            }
+            return 0;
+        }
+    }
+}
+
+// 002_ASLL/src/Capabilities/AUTOSAR/ASLL_A_Foundation/TIMING_EVENTSHORT_NAME_FRAGMENTS.cs: ("<TAG").EqualsAt(buffer, offset)
+namespace ValreRex.Xml.Dialects.F2509
+{
+    internal static unsafe class StringAt_s3
+    {
+        internal static bool EqualsAt(this string sText, char* pBuffer, uint uOffset)
+        {
+            char* p = pBuffer + uOffset;
+            for (int i = 0; i < sText.Length; i++)
+                if (p[i] != sText[i]) return false;
+            return true;
+        }
+    }
+}
