@@ -336,7 +336,7 @@ namespace ValreRex.ASLL
 					scan.iPtValues += 21;
 					// Read class reference attribute TD_EVENT_FRAMESHORT_NAME_FRAGMENTS
 					bool _InnerRead;
-					oResult.m_SHORT_NAME_FRAGMENTS = TD_EVENT_FRAMESHORT_NAME_FRAGMENTS.Scan(scan, out _InnerRead);
+					oResult.m_SHORT_NAME_FRAGMENTS = TD_EVENT_FRAMESHORT_NAME_FRAGMENTS.TD_EVENT_FRAMESHORT_NAME_FRAGMENTS_DESERIALIZE(scan, out _InnerRead);
 					if (_InnerRead)
 					{
 						scan.SkipWhiteSpace();
@@ -606,7 +606,7 @@ namespace ValreRex.ASLL
 					scan.iPtValues += 17;
 					// Read class reference attribute TD_EVENT_FRAMEECU_INSTANCE_REF
 					bool _InnerRead;
-					oResult.m_ECU_INSTANCE_REF = TD_EVENT_FRAMEECU_INSTANCE_REF.Scan(scan, out _InnerRead);
+					oResult.m_ECU_INSTANCE_REF = TD_EVENT_FRAMEECU_INSTANCE_REF.TD_EVENT_FRAMEECU_INSTANCE_REF_DESERIALIZE(scan, out _InnerRead);
 					if (_InnerRead)
 					{
 						scan.SkipWhiteSpace();

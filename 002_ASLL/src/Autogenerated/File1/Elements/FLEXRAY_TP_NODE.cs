@@ -121,7 +121,7 @@ public static FLEXRAY_TP_NODE FromXml( string sXml )
       {
         s.m_i += 21;
         bool TS_SHORT_NAME_FRAGMENTS = false;
-        that.m_SHORT_NAME_FRAGMENTS = FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS.FromXml(s, out TS_SHORT_NAME_FRAGMENTS);
+        that.m_SHORT_NAME_FRAGMENTS = FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS.gvn(s, out TS_SHORT_NAME_FRAGMENTS);
         if( TS_SHORT_NAME_FRAGMENTS ) /* Check CLOSING TAG */
         {
           s.ExpandFor(23);
@@ -338,7 +338,7 @@ public static FLEXRAY_TP_NODE FromXml( string sXml )
       {
         s.m_i += 15;
         bool TS_CONNECTOR_REFS = false;
-        that.m_CONNECTOR_REFS = FLEXRAY_TP_NODECONNECTOR_REFS.FromXml(s, out TS_CONNECTOR_REFS);
+        that.m_CONNECTOR_REFS = FLEXRAY_TP_NODECONNECTOR_REFS.gvq(s, out TS_CONNECTOR_REFS);
         if( TS_CONNECTOR_REFS ) /* Check CLOSING TAG */
         {
           s.ExpandFor(17);
