@@ -84,3 +84,15 @@ namespace ValreRex.Xml.Dialects.F2509
         }
     }
 }
+
+// 002_ASLL/src/Aviation_Industry/1000/ASLL/ASLL_Core/Runtime/RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF.cs: the DEST labels
+// of RAW_DATA_STREAM_CLIENT_INTERFACE__SUBTYPES_ENUM (GetName to write, GetTable to read)
+namespace ValreRex.Xml.Dialects.F2295
+{
+    internal static class RAW_DATA_STREAM_CLIENT_INTERFACE__SUBTYPES_ENUMConvert
+    {
+        private static readonly string[] s_aNames = { "RAW-DATA-STREAM-CLIENT-INTERFACE" };
+        internal static string GetName(global::ValreRex.ASLL.RAW_DATA_STREAM_CLIENT_INTERFACE__SUBTYPES_ENUM e) => s_aNames[(int)e];
+        internal static string[] GetTable() => s_aNames;
+    }
+}
