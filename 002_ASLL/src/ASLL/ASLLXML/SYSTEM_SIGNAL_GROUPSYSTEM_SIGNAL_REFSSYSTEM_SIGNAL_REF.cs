@@ -196,7 +196,7 @@ namespace ValreRex.ASLL
             SYSTEM_SIGNAL_GROUPSYSTEM_SIGNAL_REFS r = new SYSTEM_SIGNAL_GROUPSYSTEM_SIGNAL_REFS();
             bScanEndTag = true;
             if (s.pcw[s.l] == '>') s.l++;
-            else bScanEndTag = s.XmlEndTag();
+            else bScanEndTag = s.SkipAttributesUntilTagEnd();
             if (bScanEndTag)
             {
                 s.pxn++;
@@ -225,7 +225,7 @@ namespace ValreRex.ASLL
                                 (((long)*(ushort*)(s.pcw + s.l + 18)) - 70L)) != 0) s.XmlRangeError("SYSTEM-SIGNAL-REF");
                             s.l += 19;
                             if (s.pcw[s.l] == '>') s.l++;
-                            else s.XmlMissChar('>');
+                            else s.ReadEndTagClose();
                         }
                     }
                     else break;
