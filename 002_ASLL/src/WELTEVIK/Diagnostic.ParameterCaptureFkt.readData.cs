@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.DuplicateAttribute, "DEST", s.ErrorPos);
                     }
-                    item.m_DEST = (DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM)s.ScanAssertFinalString(EnumNames.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM_names);
+                    item.m_DEST = (DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(EnumNames.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM_names);
                     bAttrDESTFound = true;
                     continue;
                 }
@@ -192,7 +192,7 @@ namespace ValreRex.ASLL
                                         {
                                             break;
                                         }
-                                        s.ScanAssertFinalString();
+                                        s.ExpectEqualSign();
                                         continue;
                                     }
                                 }
