@@ -184,7 +184,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_
                 s.Pos += 5;
                 if (bDEST)
                     throw new XmlHelper.XmlScanException(XmlHelper.Error.ERR_SCHEME_VIOLATION, "DEST", s.Location);
-                ReturnValue.m_DEST = (ASLL.RPT_EXECUTION_CONTEXT__SUBTYPES_ENUM)s.ReadEnum(SchemaEnums.RptExecutionContextSubtypes);
+                ReturnValue.m_DEST = (global::ValreRex.ASLL.RPT_EXECUTION_CONTEXT__SUBTYPES_ENUM)s.ReadEnum(SchemaEnums.RptExecutionContextSubtypes);
                 bDEST = true;
             }
             else
@@ -333,7 +333,7 @@ public partial class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
                     break;
                 s.Pos += 22;
                 if (ReturnValue.m_EXECUTION_CONTEXT_REF == null)
-                    ReturnValue.m_EXECUTION_CONTEXT_REF = new System.Collections.Generic.List<ASLL.RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF>();
+                    ReturnValue.m_EXECUTION_CONTEXT_REF = new System.Collections.Generic.List<global::ValreRex.ASLL.RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF>();
                 bool bScanEndTag_2;
                 ReturnValue.m_EXECUTION_CONTEXT_REF.Add(ValreRex.ASLL.RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF.Parse(s, out bScanEndTag_2));
                 if (bScanEndTag_2)
