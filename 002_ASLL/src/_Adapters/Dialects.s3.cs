@@ -96,3 +96,13 @@ namespace ValreRex.Xml.Dialects.F2295
         internal static string[] GetTable() => s_aNames;
     }
 }
+
+// 002_ASLL/src/FISupport/Types/simple/ENUM/SECURITY_EVENT_REPORTING_MODE_ENUM.cs: the text values of
+// SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE (AUTOSAR SecurityEventReportingModeEnum), in the enum's order
+namespace ValreRex.Xml.Dialects.F2876
+{
+    internal static class Labels_s3
+    {
+        internal static readonly string[] ASLL__SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE = { "BRIEF", "BRIEF-BYPASSING-FILTERS", "DETAILED", "DETAILED-BYPASSING-FILTERS", "OFF" };
+    }
+}
