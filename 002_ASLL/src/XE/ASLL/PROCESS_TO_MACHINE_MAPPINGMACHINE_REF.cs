@@ -28,8 +28,8 @@ public class PROCESS_TO_MACHINE_MAPPINGMACHINE_REF : ARRefBase {
 	} //Value
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-		Ensure.ArgumentNotNull(sbXml, nameof(sbXml));
-		Ensure.ArgumentNotNull(sTag, nameof(sTag));
+		if (sbXml == null) throw new System.ArgumentNullException("sbXml");
+		if (sTag == null) throw new System.ArgumentNullException("sTag");
 		ToXmlInner(sbXml, sTag, sType);
 		sbXml.Output('\r', '\n');
 	} //void ToXml()
@@ -61,7 +61,7 @@ public class PROCESS_TO_MACHINE_MAPPINGMACHINE_REF : ARRefBase {
 	} //void ToXmlInner()
 
 	public static PROCESS_TO_MACHINE_MAPPINGMACHINE_REF FromXml(string sXml) {
-		Ensure.ArgumentNotNull(sXml, nameof(sXml));
+		if (sXml == null) throw new System.ArgumentNullException("sXml");
 		using (XmlParseString scan = new XmlParseString(sXml, "MACHINE-REF", false)) {
 			bool bScanEndTag;
 			return FromXml(scan, out bScanEndTag);

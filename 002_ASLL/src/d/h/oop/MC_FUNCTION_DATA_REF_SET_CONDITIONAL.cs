@@ -129,8 +129,8 @@ public
        TEXT sXml)
        { // method FromXml
        oop.EnsureInitialized();
-       using(d.h.XmlDocumentScan xmlScan = 
-              new d.h.XmlDocumentScan(
+       using(global::Native.XmlStreamScanner xmlScan = 
+              new global::Native.XmlStreamScanner(
                      sXml,
                      "MC-FUNCTION-DATA-REF-SET-CONDITIONAL",
                      false))
