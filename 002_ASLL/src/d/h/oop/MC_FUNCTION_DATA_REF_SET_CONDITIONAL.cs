@@ -71,7 +71,7 @@ public override
        ToXml1(sbXml, sTag, sType);
        sbXml.Append('\r','\n');
        } // method ToXml
-internal override
+internal
        void
        ToXml1
        (
@@ -129,8 +129,8 @@ public
        TEXT sXml)
        { // method FromXml
        oop.EnsureInitialized();
-       using(d.h.XmlDocumentScan xmlScan = 
-              new d.h.XmlDocumentScan(
+       using(global::Native.XmlStreamScanner xmlScan = 
+              new global::Native.XmlStreamScanner(
                      sXml,
                      "MC-FUNCTION-DATA-REF-SET-CONDITIONAL",
                      false))
