@@ -70,7 +70,7 @@ if( *( char* )( scan.pChar + scan.iOffset * sizeof( char ) ) != ( char )0x00003C
 scan.iOffset += 0x00002A;
 if( oResult.m_DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL == null )
  oResult.m_DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL = new List<DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL>();
-oResult.m_DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL.Add( DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL.dqp( scan, out bool _1 ) );
+oResult.m_DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL.Add( global::ValreRex.ASLL.DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL.dqp( scan, out bool _1 ) );
 if( _1 == true )
   {
 scan.ThrowNotEnoughChars( 0x00002C );

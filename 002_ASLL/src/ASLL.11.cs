@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) // override
         {
-            Toolbox.EnsureInitialized();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXmlContent(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }

@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F2438;
 using System;
 
-using c = ValreRex.ARXML.Common;
+
 
 namespace ValreRex.ASLL
 {

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using ValreRex.Toolbox.DevTools;
-using static ValreRex.Toolbox.DevTools.Helper;
+
 
 
 

@@ -5,7 +5,7 @@ using System.Linq;
 
 
 using ValreRex.Xml.Helper;
-using Xml = ValreRex.Xml.Bridge.ASLL;
+
 namespace ValreRex.ASLL
 {
     public partial class BUILD_ACTIONSHORT_NAME_FRAGMENTS

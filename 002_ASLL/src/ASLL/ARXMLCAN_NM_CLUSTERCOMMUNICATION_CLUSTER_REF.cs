@@ -2,7 +2,7 @@ using ARXMLReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F520;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
-using static ValreRex.ASLL.ARXMLReader;
+
 
 namespace ValreRex.ASLL
 {

@@ -2,7 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F691;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using static ValreRex.Xml.Helper.XmlManipulationsLibrary;
+
 
 namespace ValreRex.ASLL
 {

@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
                         {
                             ds_ds_xxx_GENERATED_ARTIFACTS.m_DEPENDENCY_ON_ARTIFACT = new System.Collections.Generic.List<DEPENDENCY_ON_ARTIFACT>();
                         }
-                        bool bScanEndTag_DEPENDENCY_ON_ARTIFACT; ds_ds_xxx_GENERATED_ARTIFACTS.m_DEPENDENCY_ON_ARTIFACT.Add(DEPENDENCY_ON_ARTIFACT.FromXmlScanner(s, out bScanEndTag_DEPENDENCY_ON_ARTIFACT));
+                        bool bScanEndTag_DEPENDENCY_ON_ARTIFACT; ds_ds_xxx_GENERATED_ARTIFACTS.m_DEPENDENCY_ON_ARTIFACT.Add(global::ValreRex.ASLL.DEPENDENCY_ON_ARTIFACT.FromXmlScanner(s, out bScanEndTag_DEPENDENCY_ON_ARTIFACT));
                         if (bScanEndTag_DEPENDENCY_ON_ARTIFACT)
                         {
                             s.Ensure(25);

@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F1261;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using UnsafeStrings = global::DevTools.NetCS2UnsafeStrings;
+
 
 
 namespace ValreRex.ASLL {
@@ -25,7 +25,7 @@ namespace ValreRex.ASLL {
 		/// serializes data into an XML string
 		/// </summary>
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) {
-			UnsafeStrings.EnsureInitialized();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml2(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -61,7 +61,7 @@ namespace ValreRex.ASLL {
 		/// <returns>the deserialized object</returns>
 		/// <exception cref="ValreRex.Xml.Helper.XmlScanException">parsing failed</exception>
 		public static IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES FromXml(string sXml) {
-			UnsafeStrings.EnsureInitialized();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DNS-SERVER-ADDRESSES", false)) {
 				bool bScanEndTag;
 				return FromXml2(s, out bScanEndTag);

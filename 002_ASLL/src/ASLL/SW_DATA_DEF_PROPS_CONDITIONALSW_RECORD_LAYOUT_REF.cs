@@ -65,7 +65,7 @@ public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF : ARRefBa
 		}
 		else
 		{
-			oop.EnumError();
+			throw new ArgumentOutOfRangeException("DEST");
 		}
 		sbXml.Append('"');
 		if (m_S != null)

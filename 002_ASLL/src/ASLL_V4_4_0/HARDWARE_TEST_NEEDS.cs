@@ -1,7 +1,7 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2124;
 using ValreRex.Xml.Helper;
-using z = ValreRex.Xml.Helper.XmlHelper;
+
 
 namespace ValreRex.ASLL
 {

@@ -2,7 +2,7 @@ using UnionScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F44;
 using System;
 using System.Collections.Generic;
-using ValreRex.Xml.Helper; using System.Xml; using ValreRex.Xml.Scanning;
+using ValreRex.Xml.Helper; using System.Xml;
 using System.Xml.Serialization;
 
 /// <summary>

@@ -105,7 +105,7 @@ public partial class CLIENT_SERVER_INTERFACE_MAPPINGERROR_MAPPINGS
                     x.m_CLIENT_SERVER_APPLICATION_ERROR_MAPPING = new List<CLIENT_SERVER_APPLICATION_ERROR_MAPPING>();
                 }
                 bool bScanFwd;
-                x.m_CLIENT_SERVER_APPLICATION_ERROR_MAPPING.Add(CLIENT_SERVER_APPLICATION_ERROR_MAPPING.FromXmlSpecialized(s, out bScanFwd));
+                x.m_CLIENT_SERVER_APPLICATION_ERROR_MAPPING.Add(global::ValreRex.ASLL.CLIENT_SERVER_APPLICATION_ERROR_MAPPING.FromXmlSpecialized(s, out bScanFwd));
                 if(bScanFwd)
                 {
                     s.Reserve(42);

@@ -103,7 +103,7 @@ namespace ValreRex.ASLL {
 
 						if ( obj.m_SIGNAL_I_PDU_REPLICATION == null) { obj.m_SIGNAL_I_PDU_REPLICATION = new List<SIGNAL_I_PDU_REPLICATION>();}
 							bool bScanEndTagSIGNAL_I_PDU_REPLICATION;
-						obj.m_SIGNAL_I_PDU_REPLICATION.Add( SIGNAL_I_PDU_REPLICATION.FromXml_h( s, out bScanEndTagSIGNAL_I_PDU_REPLICATION));
+						obj.m_SIGNAL_I_PDU_REPLICATION.Add( global::ValreRex.ASLL.SIGNAL_I_PDU_REPLICATION.FromXml_h( s, out bScanEndTagSIGNAL_I_PDU_REPLICATION));
 						if ( bScanEndTagSIGNAL_I_PDU_REPLICATION)
 						{
 							// 0002: </SIGNAL-I-PDU-REPLICATION>

@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
                             obj.m_SOFTWARE_PACKAGE_STEP = new List<SOFTWARE_PACKAGE_STEP>();
                         }
                         bool bScanEndTagL3;
-                        obj.m_SOFTWARE_PACKAGE_STEP.Add(SOFTWARE_PACKAGE_STEP._FromXml(scr, out bScanEndTagL3));
+                        obj.m_SOFTWARE_PACKAGE_STEP.Add(global::ValreRex.ASLL.SOFTWARE_PACKAGE_STEP._FromXml(scr, out bScanEndTagL3));
                         if (bScanEndTagL3)
                         {
                             scr._EnsureAvail(24);

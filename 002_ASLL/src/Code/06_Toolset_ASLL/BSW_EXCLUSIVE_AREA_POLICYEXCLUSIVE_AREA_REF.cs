@@ -2,7 +2,7 @@ using XmlFastScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2540;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using f = ValreRex.Xml.Helper.HelperFunctions;
+
 
 namespace ValreRex.ASLL
 {

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using System.Linq;
 
 using Helper = ValreRex.Xml.Helper;
-using Scanner = ValreRex.Xml.Helper.CBaseXmlScanner;
+
 
 namespace ValreRex.ASLL
 {

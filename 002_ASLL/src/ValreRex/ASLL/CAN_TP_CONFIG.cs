@@ -224,7 +224,7 @@ public class CAN_TP_CONFIG : ARIdentifiable
 
 	public static CAN_TP_CONFIG FromXml(string sXml)
 	{
-		using XmlStreamScanner scanner = new XmlStreamScanner(sXml, "CAN-TP-CONFIG", bScanForeign: false);
+		using XmlStreamScanner scanner = new XmlStreamScanner(sXml, "CAN-TP-CONFIG", false);
 		bool bScanEndTag;
 		return FromXmlChild(scanner, out bScanEndTag);
 	}

@@ -55,7 +55,7 @@ public partial class J_1939_TP_CONFIGTP_CONNECTIONS
 					break;
 				xr.iScanPos += "<J-1939-TP-CONNECTION".Length;
 				if (o.m_J_1939_TP_CONNECTION == null) o.m_J_1939_TP_CONNECTION = new List<J_1939_TP_CONNECTION>();
-				o.m_J_1939_TP_CONNECTION.Add(J_1939_TP_CONNECTION.FromXmlHelperJ_1939_TP_CONNECTION(xr, out bScanEndTag));
+				o.m_J_1939_TP_CONNECTION.Add(global::ValreRex.ASLL.J_1939_TP_CONNECTION.FromXmlHelperJ_1939_TP_CONNECTION(xr, out bScanEndTag));
 
 
 				if (bScanEndTag)

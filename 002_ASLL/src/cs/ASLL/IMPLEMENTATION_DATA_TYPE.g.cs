@@ -3,7 +3,7 @@ namespace ValreRex.ASLL
 {
 	using static d.h.oop;
 	using ValreRex.Xml.Helper;
-	using static ValreRex.Xml.Helper.XmlHelper;
+
 using Scanner = global::Native.XmlStreamScanner;
     public class IMPLEMENTATION_DATA_TYPE: ValreRex.ASLL.ARATPBluePrint
 	{

@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
 
 						if (types.m_END_TO_END_PROTECTION_VARIABLE_PROTOTYPE == null) types.m_END_TO_END_PROTECTION_VARIABLE_PROTOTYPE = new List<END_TO_END_PROTECTION_VARIABLE_PROTOTYPE>();
 						bool bLocalScanEndTag;
-						types.m_END_TO_END_PROTECTION_VARIABLE_PROTOTYPE.Add(END_TO_END_PROTECTION_VARIABLE_PROTOTYPE.FromXml(h, out bLocalScanEndTag));
+						types.m_END_TO_END_PROTECTION_VARIABLE_PROTOTYPE.Add(global::ValreRex.ASLL.END_TO_END_PROTECTION_VARIABLE_PROTOTYPE.FromXml(h, out bLocalScanEndTag));
 						if (bLocalScanEndTag)
 						{
 							h.check(43);

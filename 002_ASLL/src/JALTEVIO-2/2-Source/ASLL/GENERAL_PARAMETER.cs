@@ -448,7 +448,7 @@ namespace ValreRex.ASLL
 						buf.m_PRM_CHAR = new List<PRM_CHAR>();
 					}
 					bool bScanL;
-					buf.m_PRM_CHAR.Add(PRM_CHAR.PRM_CHAR_FromXml(s, out bScanL));
+					buf.m_PRM_CHAR.Add(global::ValreRex.ASLL.PRM_CHAR.PRM_CHAR_FromXml(s, out bScanL));
 					if(bScanL)
 					{
 						s.NeedBuf(11);;

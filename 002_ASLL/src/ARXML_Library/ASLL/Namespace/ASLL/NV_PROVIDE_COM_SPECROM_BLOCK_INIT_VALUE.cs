@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
 			Scan Scan;
 			bool bScanEndTag;
 			const string sTagName = "ROM-BLOCK-INIT-VALUE";
-			Licensing.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (Scan = new Scan(sXml, sTagName, false))
 			{
 				Obj = ScanInternal_(Scan, out bScanEndTag);

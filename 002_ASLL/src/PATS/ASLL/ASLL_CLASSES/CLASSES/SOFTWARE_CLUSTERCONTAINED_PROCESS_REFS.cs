@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using c=Resx.Strings;
+
 
 namespace ValreRex.ASLL
 {

@@ -48,7 +48,7 @@ namespace ValreRex.ASLL {
             }
             sc.iPos += 25; 
             if (an.m_SWC_BSW_RUNNABLE_MAPPING == null) an.m_SWC_BSW_RUNNABLE_MAPPING = new List<SWC_BSW_RUNNABLE_MAPPING>();
-            an.m_SWC_BSW_RUNNABLE_MAPPING.Add(SWC_BSW_RUNNABLE_MAPPING.FromXml(sc, out bool b));
+            an.m_SWC_BSW_RUNNABLE_MAPPING.Add(global::ValreRex.ASLL.SWC_BSW_RUNNABLE_MAPPING.FromXml(sc, out bool b));
             if (b) {
               sc.vCnt(27); 
               if ((*(uint*)(sc.pXML + sc.iPos) - 3080252 | *(long*)(sc.pXML + sc.iPos + 2) - 12666661720490067 | *(long*)(sc.pXML + sc.iPos + 6) - 12666747619573826 | *(long*)(sc.pXML + sc.iPos + 10) - 21955383196450898 | *(long*)(sc.pXML + sc.iPos + 14) - 19422099814875201 | *(long*)(sc.pXML + sc.iPos + 18) - 22518277314773037 | *(long*)(sc.pXML + sc.iPos + 22) - 19985058358689872) != 0) {

@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
                                     s.__nfbf985a0b409cfd823ca7453 += 44u;
                                     if (x.m_SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL == null)
                                         x.m_SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL = new List<SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL>();
-                                    x.m_SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL.Add(SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL.FromXml_Internal(s, out bool endTag));
+                                    x.m_SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL.Add(global::ValreRex.ASLL.SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL.FromXml_Internal(s, out bool endTag));
                                     if (endTag)
                                     {
                                         s.__n25847212264bcb4a2fbc2383(46u);

@@ -94,7 +94,7 @@ namespace ValreRex.ASLL
 					}
 
 					bool itemEndTag;
-					result.m_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL.Add(CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL.csd(scanner, out itemEndTag));
+					result.m_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL.Add(global::ValreRex.ASLL.CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL.csd(scanner, out itemEndTag));
 					if (itemEndTag)
 					{
 						scanner.__n25847212264bcb4a2fbc2383(59);

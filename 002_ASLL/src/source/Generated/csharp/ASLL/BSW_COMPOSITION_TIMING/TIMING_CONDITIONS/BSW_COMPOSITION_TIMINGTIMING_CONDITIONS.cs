@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F5532;
 using System;
 using System.Collections.Generic;
-using __ne1bf3cb5cc3d292e69c859c8 = ValreRex.Compiler.CodeDom.__n0fb6b79cdd998db4e9b12805;
+
 namespace ValreRex.ASLL
 {
     public class BSW_COMPOSITION_TIMINGTIMING_CONDITIONS

@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
         public static SWC_MODE_SWITCH_EVENTMODE_IREFS FromXml(string sXml)
         {
             bool bCase;
-            XmlHelper.EnsureIntegrity();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "MODE-IREFS", false))
             {
                 return FromXml(s, out bCase);

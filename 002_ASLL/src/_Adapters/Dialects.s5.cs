@@ -1,0 +1,18 @@
+// Scanner members that single files of 002 (helper s5's list) use under their own names and that their dialect
+// blocks lack: each mapped onto the 013 scanner's own members, per file, in the file's own dialect namespace.
+
+// 002_ASLL/src/source/ValreRex.ASLL_1bf70bdc/DO_IP_ENTITY.cs: after an end tag's name, when no '>' follows at once
+namespace ValreRex.Xml.Dialects.F5565 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+      internal void HandleGtFound() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/Result/R-MODE-GROUP-IN-ATOMIC-SWC-INSTANCE-REF.cs: skip one unknown attribute
+namespace ValreRex.Xml.Dialects.F4156 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+      internal void SkipExpectedChars() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/ValreRex-ASLL.Dev/src/Items/Layers/SECURITY_EVENT_DEFINITION/SECURITY_EVENT_DEFINITION.cs:
+// after "<tag" matched: does the tag name end at offset o
+namespace ValreRex.Xml.Dialects.F3874 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool OpenTag(long o) => s.IsTagEnd((uint)o);
+} } }
