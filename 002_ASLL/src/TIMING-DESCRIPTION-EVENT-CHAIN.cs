@@ -320,7 +320,7 @@ namespace ValreRex.ASLL
 				{
 					xmlStream.m_nPos += 13;
 					bool ifnd;
-					elem.m_SEGMENT_REFS = TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFS.FromXml( xmlStream, out ifnd ); if( ifnd )
+					elem.m_SEGMENT_REFS = TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFS.mzm( xmlStream, out ifnd ); if( ifnd )
 					{
 						xmlStream.EnsureSpareCapacity( 15 );
 						if( !IsAt( xmlStream, 0, "</SEGMENT-REFS" ) ) xmlStream.ExceptionEndTag( "SEGMENT-REFS" );

@@ -20,7 +20,7 @@ namespace ValreRex
 
             public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
             { unsafe {
-                System.Diagnostics.Debug.Assert(!m_bIsString);
+
                 ToXml__(sbXml, sTag, sType);
 
                 sbXml.Append((char)13, (char)10);

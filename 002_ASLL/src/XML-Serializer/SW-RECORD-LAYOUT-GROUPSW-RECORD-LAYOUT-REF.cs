@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
     public static SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF FromXml(string sXml)
     {
       // we need to exclude this from the DT analysis because it has using XmlScanner code
-      global::Native.XmlStreamScanner.ExcludeState.EnterNewNumericScope();
+
       using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-RECORD-LAYOUT-REF", false))
       {
         bool bScanEndTag;

@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
             }
             set
             {
-                if (value != null && ValreRex.Xml.Helper.XmlSettings.Verify && !VIEWCheck(value))
+                if (value != null && ValreRex.Xml.Helper.XmlSettings.CheckPatternAtSet && !VIEWCheck(value))
                 { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.ERR_INVALID_VALUE, "VIEW"); }
                 m_VIEW = value;
             }

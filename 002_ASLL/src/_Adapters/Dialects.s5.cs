@@ -16,3 +16,19 @@ namespace ValreRex.Xml.Dialects.F4156 { internal static unsafe class D_s5 { exte
 namespace ValreRex.Xml.Dialects.F3874 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
       internal bool OpenTag(long o) => s.IsTagEnd((uint)o);
 } } }
+
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION-SW-COMPONENT-TYPEDATA-TYPE-MAPPING-REFSDATA-TYPE-MAPPING-REF.cs: skip one unknown attribute
+namespace ValreRex.Xml.Dialects.F4022 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+      internal void Attribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/POCOClasses/Diagnostic.cs: skip one unknown attribute (the scanner is named sbXml there)
+namespace ValreRex.Xml.Dialects.F3370 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+      internal void AddAttribute() => s.ExpectEqualSign();
+} } }
+
+// 002_ASLL/src/DATAMODEL/TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFSKEY_EXCHANGE_REF.cs: ScanValue() reads text,
+// ScanValue(labels) reads an enum attribute value
+namespace ValreRex.Xml.Dialects.F2625 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanValue(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }

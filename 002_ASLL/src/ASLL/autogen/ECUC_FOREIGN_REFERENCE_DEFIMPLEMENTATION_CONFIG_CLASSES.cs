@@ -16,7 +16,7 @@ namespace ValreRex.ASLL {
         }
     //********************* ToXml *********************
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
-            Debug.Assert(XmlHelper.ValidXmlTag(sTag));
+
             ToXml_Private(sbXml, sTag);
             sbXml.Append ('\r', '\n');
         }

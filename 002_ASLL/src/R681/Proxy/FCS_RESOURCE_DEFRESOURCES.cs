@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
         public static REST_RESOURCE_DEFRESOURCES FromXml(string sXml)
         {
             ALWAYS.Ensure_Initialized();
-            using (var scanner = new XmlTagScanner(sXml, "RESOURCES", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "RESOURCES", false))
             {
                 return FromXmlInternal(scanner, out _);
             }

@@ -62,11 +62,11 @@ namespace ValreRex.ASLL
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             d.h.oop.NotNull();
-            ToXml_(sbXml, sTag, sType);
+            ToXmlElement(sbXml, sTag, sType);
             sbXml.Append_("\r\n");
         }
         internal
-        override void ToXml_(XmlStreamWriter sbXml, string sTag, string sType)
+        internal override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
                 int nMaxLen =
                     + 5 + sTag.Length + 5

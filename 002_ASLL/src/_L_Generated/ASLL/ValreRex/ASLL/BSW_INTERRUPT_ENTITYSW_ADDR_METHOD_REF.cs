@@ -24,13 +24,13 @@ namespace ValreRex.ASLL
             string sTag,
             string sType)
         {
-            this.WriteXml(sbXml, sTag, sType);
+            this.ToXmlElement(sbXml, sTag, sType);
 
             sbXml.Append('\r', '\n');
 
         }
 
-        internal override void WriteXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,
+        internal override void ToXmlElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml,
             string sTag,
             string sType)
         {
