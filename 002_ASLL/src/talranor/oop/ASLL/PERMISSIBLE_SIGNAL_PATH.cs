@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
             sbXml.Append_("\r\n");
         }
         internal
-        internal override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
+        override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
                 int nMaxLen =
                     + 5 + sTag.Length + 5
