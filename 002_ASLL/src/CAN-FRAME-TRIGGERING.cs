@@ -159,12 +159,12 @@ namespace ValreRex.ASLL
     {
       if (sbXml==null) throw new ArgumentNullException($"{nameof(sbXml)}is null");
       if (sTag==null) throw new ArgumentNullException($"{nameof(sTag)}is null");
-      ToXml_000001 (sbXml, sTag,sType);
+      ToXmlElement (sbXml, sTag,sType);
       sbXml.Append ("\r\n");
     }
     internal
     override
-    void ToXml_000001(XH.XmlStreamWriter sbXml, string sTag, string sType)
+    void ToXmlElement(XH.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nSizeTotal=5;      // <    </
       nSizeTotal += sTag.Length; // name
@@ -725,7 +725,7 @@ namespace ValreRex.ASLL
         if ((*((UInt16*) (s.pBuf + 2 * (s.iBuf + (0))))) == 0x003Cu && (*((UInt16*) (s.pBuf + 2 * (s.iBuf + (1))))) == 0x0052u && ((*((UInt64*) (s.pBuf + 2 * (s.iBuf + (1))))) - 0x0049002D00580052l | (*((UInt64*) (s.pBuf + 2 * (s.iBuf + (5))))) - 0x0054004E00450044l | (*((UInt64*) (s.pBuf + 2 * (s.iBuf + (9))))) - 0x0045004900460049l | (*((UInt64*) (s.pBuf + 2 * (s.iBuf + (13))))) - 0x00410052002D0052l | (*((UInt32*) (s.pBuf + 2 * (s.iBuf + (17))))) - 0x0047004Eu | (((*((UInt16*) (s.pBuf + 2 * (s.iBuf + (19))))) - 0x0045u)))==0u && s.StartElementWithWS(20u))
         {
           s.iBuf+=20;
-          ret.m_RX_IDENTIFIER_RANGE = (ValreRex.ASLL.RX_IDENTIFIER_RANGE.FromXmlStatic ( s, out bool scanEnd ));
+          ret.m_RX_IDENTIFIER_RANGE = (ValreRex.ASLL.RX_IDENTIFIER_RANGE._RX_IDENTIFIER_RANGE ( s, out bool scanEnd ));
           if (scanEnd)
           {
             s.Ensure (22);

@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" DEST=\"");
             if ((int)m_DEST < 4)
             {
-                sbXml.AppendEnumValue(_SERVICE_EVENT_DEPLOYMENT__SUBTYPES_ENUMValue[(int)m_DEST]);
+                sbXml.AppendEnumValue(global::ValreRex.ASLL.EnumNames.ServiceEventDeploymentSubtypes[(int)m_DEST]);
             }
             sbXml.Append('"');
             if (m_S != null)
@@ -121,7 +121,7 @@ namespace ValreRex.ASLL
                 {
                     s.index += 5;
                     if (bScan_DEST) throw new XmlScanException(Error.Duplicate, "DEST", s.Position);
-                    r.m_DEST = (SERVICE_EVENT_DEPLOYMENT__SUBTYPES_ENUM)s.ScanEnum(_SERVICE_EVENT_DEPLOYMENT__SUBTYPES_ENUMValue);
+                    r.m_DEST = (SERVICE_EVENT_DEPLOYMENT__SUBTYPES_ENUM)s.ScanEnum(global::ValreRex.ASLL.EnumNames.ServiceEventDeploymentSubtypes);
                     bScan_DEST = true;
                     continue;
                 }

@@ -38,7 +38,7 @@ public class DLT_LOG_CHANNEL_DESIGNENDPOINT_CONFIGURATION_REF : ARRefBase
     if (sType != "DLT-LOG-CHANNEL-DESIGNENDPOINT-CONFIGURATION-REF")
       sbXml.WriteRawTag(" xsi:type=\"DLT-LOG-CHANNEL-DESIGNENDPOINT-CONFIGURATION-REF\"");
     sbXml.WriteRawTag(" DEST=\"");
-    if ((uint)m_DEST < 1u) sbXml.WriteRawText(PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION__SUBTYPES_ENUM_as_value_c_ets[(uint)m_DEST]);
+    if ((uint)m_DEST < 1u) sbXml.WriteRawText(global::ValreRex.ASLL.EnumNames.Lookup.EndpointSubtypes[(uint)m_DEST]);
     sbXml.WriteRawTag('"');
     if (m_S != null)
     {
@@ -106,7 +106,7 @@ public class DLT_LOG_CHANNEL_DESIGNENDPOINT_CONFIGURATION_REF : ARRefBase
         {
           pars.m_offset = pars.m_offset + 5;
           if (bMandDEST) throw new XmlScanException(Error._716_, "DEST", pars.m_iLin);
-          o.m_DEST = (PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION__SUBTYPES_ENUM)pars.ScanIntoEnumTable(PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION__SUBTYPES_ENUM_as_value_c_ets);
+          o.m_DEST = (PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION__SUBTYPES_ENUM)pars.ScanIntoEnumTable(global::ValreRex.ASLL.EnumNames.Lookup.EndpointSubtypes);
           bMandDEST = true;
           continue;
         }

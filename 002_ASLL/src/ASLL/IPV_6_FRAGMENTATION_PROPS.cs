@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Mof.s_bInLongMethod = true;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml_Sub(sbXml, sTag, sType);
 			sbXml.Add('\r', '\n');
 		}
@@ -144,7 +144,7 @@ namespace ValreRex.ASLL
 		}
 		public static new IPV_6_FRAGMENTATION_PROPS FromXml(string sXml)
 		{
-			Mof.s_bInLongMethod = true;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner s = new XmlScanner(sXml, "IPV-6-FRAGMENTATION-PROPS", false))
 			{
 				bool bScanEndTag;

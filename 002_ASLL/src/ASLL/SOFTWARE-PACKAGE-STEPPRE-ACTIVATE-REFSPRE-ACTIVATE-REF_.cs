@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
 				sbXml.Write(" xsi:type=\"SOFTWARE-PACKAGE-STEPPRE-ACTIVATE-REFSPRE-ACTIVATE-REF\"");
 			sbXml.Write(" DEST=\"");
 			if ((int)m_DEST < 1)
-				sbXml.WriteEnumValue(ValreRex.ASLL.SOFTWARE_PACKAGE._SUBTYPES_ENUM_List[(int)m_DEST]);
+				sbXml.WriteEnumValue(global::ValreRex.ASLL.EnumStrings.SOFTWARE_PACKAGE__SUBTYPES_ENUM[(int)m_DEST]);
 			sbXml.Write('"');
 			if (m_S != null)
 			{
@@ -87,7 +87,7 @@ namespace ValreRex.ASLL
 					s.i += 5;
 					if (DEST_)
 						throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.ATTRIBUTE_VALUE_ASSIGNED_MULTIPLE_TIMES, "DEST", s.lpFileNameUTF8);
-					__z.m_DEST = (SOFTWARE_PACKAGE__SUBTYPES_ENUM)s.ScanAttribSenum(ValreRex.ASLL.SOFTWARE_PACKAGE._SUBTYPES_ENUM_List);
+					__z.m_DEST = (SOFTWARE_PACKAGE__SUBTYPES_ENUM)s.ScanAttribSenum(global::ValreRex.ASLL.EnumStrings.SOFTWARE_PACKAGE__SUBTYPES_ENUM);
 					DEST_ = true;
 				}
 				else

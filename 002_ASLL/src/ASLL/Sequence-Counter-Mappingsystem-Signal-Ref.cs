@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
             sbXml.ExpandIfNeeded((uint) iMemSize);
             sbXml.Append('<'); sbXml.Append(sTag);
             if (sType!=  "SEQUENCE-COUNTER-MAPPINGSYSTEM-SIGNAL-REF"){ sbXml.Append(" xsi:type=\"SEQUENCE-COUNTER-MAPPINGSYSTEM-SIGNAL-REF\""); }
-            {sbXml.Append(" DEST=\"");if ((int) m_DEST < 1){ sbXml.Append(SYSTEM_SIGNAL__SUBTYPES_ENUM_STR[(int) m_DEST]); } sbXml.Append('\"');}
+            {sbXml.Append(" DEST=\"");if ((int) m_DEST < 1){ sbXml.Append(global::ValreRex.ASLL.EnumLookup.SYSTEM_SIGNAL__SUBTYPES_ENUM_values[(int) m_DEST]); } sbXml.Append('\"');}
             if (m_S != null) { sbXml.Append(" S=\"");  sbXml.Append(m_S); sbXml.Append('\"');}
             if (m_T != null) { sbXml.Append(" T=\"");  sbXml.Append(m_T); sbXml.Append('\"');}
             if (m_BASE != null) { sbXml.Append(" BASE=\"");  sbXml.Append(m_BASE); sbXml.Append('\"');}
@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
                 {
                     p.pos+=5U;
                     if (bDEST) { throw new XmlScanException(Error.DoubleChildInParent,p.LASTPARAM,p.eventpos); }
-                    tmp.DEST=(SYSTEM_SIGNAL__SUBTYPES_ENUM)p.ScanEnum(SYSTEM_SIGNAL__SUBTYPES_ENUM_STR);
+                    tmp.DEST=(SYSTEM_SIGNAL__SUBTYPES_ENUM)p.ScanEnum(global::ValreRex.ASLL.EnumLookup.SYSTEM_SIGNAL__SUBTYPES_ENUM_values);
                     bDEST= true;
                     continue;
                 }

@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.XmlScanner.sCurrent != null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             WriteInner(sbXml, sTag);
             sbXml.Write('\r', '\n');
@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
 
         public static SDG_TAILORINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.XmlScanner.sCurrent != null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {

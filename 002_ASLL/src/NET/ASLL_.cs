@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 		public	override void ToXml            (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#pragma warning disable 612
-			Startup.DoInit();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#pragma warning restore 612
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
 		public	static DIAGNOSTIC_CONNECTED_INDICATOR FromXml       (string sXml)
 		{
 			#pragma warning disable 612
-			Startup.DoInit();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#pragma warning restore 612
 			using (global::Native.XmlStreamScanner xsr = new global::Native.XmlStreamScanner
 					(sXml, "DIAGNOSTIC-CONNECTED-INDICATOR", false))

@@ -32,3 +32,13 @@ namespace ValreRex.Xml.Dialects.F3370 { internal static unsafe class D_s5 { exte
 namespace ValreRex.Xml.Dialects.F2625 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
       internal int ScanValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
+
+// 002_ASLL/src/ASLL/ASLL/Generated/DATA-PROTOTYPE-IN-PORT-INTERFACE-REFDATA-PROTOTYPE-IREF_NESTED_SEQ/...-CS-REF_Xml.cs: enum attribute value (after "DEST=")
+namespace ValreRex.Xml.Dialects.F604 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanEnumStringConst(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// 002_ASLL/src/FISupport/Types/simple/ENUM/SEND_INDICATION_ENUM.cs: the XML names of SEND_INDICATION_ENUM__SIMPLE, in enum order
+namespace ValreRex.Xml.Dialects.F2878 { internal static class S5EnumTables {
+      internal static readonly string[] ASLL__SEND_INDICATION_ENUM__SIMPLE = { "ANY-SEND-OPERATION", "NONE" };
+} }

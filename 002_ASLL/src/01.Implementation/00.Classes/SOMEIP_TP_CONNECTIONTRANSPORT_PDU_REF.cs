@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
         {   
             #pragma warning disable CS0162
             #pragma warning restore CS0162
-            Runtime.Host.Instance.EnsureReady();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_8Bit(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
 
@@ -100,7 +100,7 @@ namespace ValreRex.ASLL
             
             #pragma warning disable CS0162
             #pragma warning restore CS0162
-            Runtime.Host.Instance.EnsureReady();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var Scanner  = new XmlScanner(sXml, "TRANSPORT-PDU-REF", false))
             {
                 return FromXml(Scanner, out bool _);

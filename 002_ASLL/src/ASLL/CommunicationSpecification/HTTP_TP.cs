@@ -36,7 +36,7 @@ namespace ValreRex.ASLL {
         }
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-            _ = new StackInfo();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlA(sbXml, sTag, sType);
             sbXml.Write((char)'\r', (char)'\n');
         }
@@ -73,7 +73,7 @@ namespace ValreRex.ASLL {
         }
 
         public static HTTP_TP FromXml(string sXml) {
-            _ = new StackInfo();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "HTTP-TP", false)) {
                 return FromXmlA(s, out _);
             }

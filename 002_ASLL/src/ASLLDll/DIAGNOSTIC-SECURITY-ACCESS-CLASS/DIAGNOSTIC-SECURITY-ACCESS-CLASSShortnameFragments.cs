@@ -16,7 +16,7 @@ namespace ValreRex.ASLL
         
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            HIHGHPREF.DAL.HIGH_PERFORMANCE_XML__MODULES.IL_PersitencyAdd( 33539653);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ASLL(sbXml, sTag);
             sbXml.Write('\r','\n');
         }
@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            HIHGHPREF.DAL.HIGH_PERFORMANCE_XML__MODULES.IL_PersitencyAdd( 33539653);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner pXmlScan = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return ASLL(pXmlScan, out bool sbUseless);

@@ -23,10 +23,10 @@ namespace ValreRex.ASLL
     {
       global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-      ToXmlBody(sbXml, sTag, sType);
+      ToXmlElement(sbXml, sTag, sType);
       sbXml.AppendString('\r', '\n');
     }
-    override internal void ToXmlBody(XmlStreamWriter sbXml, string sTag, string sType)
+    override internal void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
     {
       int nxi = 5 + sTag.Length + 5 + ((m_S == null) ? 0 :(m_S.Length * 8)) + 5 + ((m_T == null) ? 0 :(m_T.Length * 8)) + 8 + ((m_UUID == null) ? 0 :(m_UUID.Length * 8)) + 42 + 12;
 
@@ -104,7 +104,7 @@ namespace ValreRex.ASLL
     {
       DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA obj;
 
-      RuntimeInit();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-REQUEST-CURRENT-POWERTRAIN-DATA", false))
       {

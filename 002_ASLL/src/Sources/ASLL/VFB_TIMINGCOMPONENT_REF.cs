@@ -33,7 +33,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">The xsi:type attribute or null.</param>
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            WDebug.Assert(u.LIB.NET.CheckNotNull(sbXml));
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlDirect(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
         }
@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
 
         public static VFB_TIMINGCOMPONENT_REF FromXml(string sXml)
         {
-            WDebug.Assert(u.LIB.NET.CheckNotNull(sXml));
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (var s = new AsllXmlReader(sXml, "COMPONENT-REF", false))
             {
                 bool bDummyScanEndTag;

@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-            PerformanceManager.DoBeforeTask("TTCAN_ABSOLUTELY_SCHEDULED_TIMING", 55);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlAfterCounter(sbXml, sTag, sType);
 			sbXml.WriteCharRaw('\r', '\n');
 		}
@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
 		/// <param name="sXml">xml string of a single object</param>
 		public static TTCAN_ABSOLUTELY_SCHEDULED_TIMING FromXml(string sXml)
 		{
-            PerformanceManager.DoBeforeTask("TTCAN_ABSOLUTELY_SCHEDULED_TIMING", 55);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamReader stB = new XmlStreamReader(sXml, "TTCAN-ABSOLUTELY-SCHEDULED-TIMING", false))
 			{
 				bool bUnused;

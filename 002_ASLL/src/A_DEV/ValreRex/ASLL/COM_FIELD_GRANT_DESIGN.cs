@@ -124,7 +124,7 @@ namespace ValreRex.ASLL
         
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Check.IsTrue((sbXml != null), "COM_FIELD_GRANT_DESIGN: SAX motor is invalid!", null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
@@ -229,7 +229,7 @@ namespace ValreRex.ASLL
         
         public static COM_FIELD_GRANT_DESIGN FromXml(string sXml)
         {
-            Check.IsTrue((sXml != null), "COM-FIELD-GRANT-DESIGN.FROM-XML: XML string is null", null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COM-FIELD-GRANT-DESIGN", false))
             {
                 return Scan(s, out bool bScanEndTag);

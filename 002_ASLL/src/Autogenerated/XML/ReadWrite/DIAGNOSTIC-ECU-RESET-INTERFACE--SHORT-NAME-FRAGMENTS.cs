@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-          Toolbox.PreCondition.AssertNotNull(sbXml);
+          global::ValreRex.ASLL.VToolbox.INSTANCE.require();
           this.InternalToXml(sbXml, sTag);
           sbXml.Add('\r', '\n');
         }
@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_ECU_RESET_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-          Toolbox.PreCondition.AssertNotNull(sXml);
+          global::ValreRex.ASLL.VToolbox.INSTANCE.require();
           using (XmlScanner oScanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
           {
             bool bScanEndTag;

@@ -25,7 +25,7 @@ namespace ValreRex.ASLL
         //--------------------------------------------------------------------------------------------------
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            System.Diagnostics.Debug.Assert(asll.InstanceCount > 0);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlCore(sbXml, sTag, sType);
 
             // End line with CR/LF for (temporary) readability
@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
         //--------------------------------------------------------------------------------------------------
         public static SYSTEM_TIMINGSYSTEM_REF FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(asll.InstanceCount > 0);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanStream s = new XmlScanStream(sXml, "SYSTEM-REF", false))
             {
                 return FromXml(s, out _);

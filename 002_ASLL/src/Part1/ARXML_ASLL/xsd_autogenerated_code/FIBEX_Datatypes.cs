@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
 		{
 			ORDERED_MASTERTIME_SYNC_SERVER_REF _this = null;
 			bool bScanEndTag;
-			SerOut();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(global::Native.XmlStreamScanner xmlProps=new global::Native.XmlStreamScanner(sXml,"TIME-SYNC-SERVER-REF",false))
 			{
 				_this= FromXml2(xmlProps, out bScanEndTag) ;
@@ -242,7 +242,7 @@ namespace ValreRex.ASLL
 		{
 			ORDERED_MASTER _this = null;
 			bool bScanEndTag;
-			SerOut();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(global::Native.XmlStreamScanner xmlProps=new global::Native.XmlStreamScanner(sXml,"ORDERED-MASTER",false))
 			{
 				_this= FromXml2(xmlProps, out bScanEndTag) ;

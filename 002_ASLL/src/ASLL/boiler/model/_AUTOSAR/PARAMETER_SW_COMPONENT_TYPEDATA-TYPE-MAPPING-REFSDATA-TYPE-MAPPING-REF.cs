@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.Debug.debug_core.methodEntered("ValreRex.ASLL.PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF.ToXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             InternalToXml(sbXml, sTag, sType);
             
             
@@ -106,7 +106,7 @@ namespace ValreRex.ASLL
         public static PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF FromXml(string sXml)
 
         {
-            ValreRex.Debug.debug_core.methodEntered("ValreRex.ASLL.PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF.FromXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan s = new XmlScan(sXml, "DATA-TYPE-MAPPING-REF", false))
             {
                 bool bDummy;

@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
         #pragma warning disable
-            LibraryContext.Current.Options.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         #pragma warning restore
            
             WriteElement(sbXml, sTag, sType);
@@ -139,7 +139,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_CLEAR_CONDITION_NEEDS FromXml(string sXml)
         {
         #pragma warning disable
-            LibraryContext.Current.Options.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         #pragma warning restore
             using (XmlScanner s = new XmlScanner(sXml, "DIAGNOSTIC-CLEAR-CONDITION-NEEDS", false))
             {

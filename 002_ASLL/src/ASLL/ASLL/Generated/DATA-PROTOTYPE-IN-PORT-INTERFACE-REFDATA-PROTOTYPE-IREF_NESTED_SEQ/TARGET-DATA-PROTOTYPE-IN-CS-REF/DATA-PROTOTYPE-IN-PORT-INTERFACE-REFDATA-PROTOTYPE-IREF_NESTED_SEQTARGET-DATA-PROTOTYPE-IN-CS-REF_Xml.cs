@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 					hS.m_k += 5;
 					if (bScanned_DEST)
 						throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.RepetitionInXml, "DEST", hS.m_iLine);
-					hRet.m_DEST = (global::ValreRex.ASLL.DATA_PROTOTYPE__SUBTYPES_ENUM) hS.ScanEnumStringConst(global::ValreRex.ASLL.Constants.Enums.DataPrototypeSubtypes);
+					hRet.m_DEST = (global::ValreRex.ASLL.DATA_PROTOTYPE__SUBTYPES_ENUM) hS.ScanEnumStringConst(global::ValreRex.ASLL.DATA_PROTOTYPE__SUBTYPES_ENUM_VALUE.s_asXmlval);
 					bScanned_DEST = true;
 				}
 				else

@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
     public void ToXml(XmlStreamWriter sbXml, string sTag)
     {
       {
-        GeneratedCode.Guard.Verify();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       }
 
       ToXml_Inner(sbXml, sTag);
@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES FromXml(string sXml)
     {
       {
-        GeneratedCode.Guard.Verify();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       }
       using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "NAMESPACES", false))
       {
