@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
                 }
 
                 s.__n24ab43d3dfc57203cd8291af = "S";
-                if (*(uint*)(s.__nc02178d24f5ed778c06f45b1+s.__nfbf985a0b409cfd823ca7453) == '=' << 16 | 'S')
+                if (*(uint*)(s.__nc02178d24f5ed778c06f45b1+s.__nfbf985a0b409cfd823ca7453) == ('=' << 16 | 'S'))
                 {
                     s.__nfbf985a0b409cfd823ca7453 += 2;
                     if (bS)
@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
                 }
 
                 s.__n24ab43d3dfc57203cd8291af = "T";
-                if (*(uint*)(s.__nc02178d24f5ed778c06f45b1+s.__nfbf985a0b409cfd823ca7453) == '=' << 16 | 'T')
+                if (*(uint*)(s.__nc02178d24f5ed778c06f45b1+s.__nfbf985a0b409cfd823ca7453) == ('=' << 16 | 'T'))
                 {
                     s.__nfbf985a0b409cfd823ca7453 += 2;
                     if (bT)

@@ -127,7 +127,7 @@ public partial class ETH_T_SYN_SUB_TLV_CONFIG : ARObjectBase
                 s.Skip(2);
                 if (bFoundS)
                 {
-                    throw new XmlScanException(XmlScanException.XML_ERROR_MULTIPLE_ATTRIBUTES,
+                    throw new XmlScanException(global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined,
                         "S", s.Pos);
                 }
                 aRef.m_S = s.ScanValue();
@@ -140,7 +140,7 @@ public partial class ETH_T_SYN_SUB_TLV_CONFIG : ARObjectBase
                 s.Skip(2);
                 if (bFoundT)
                 {
-                    throw new XmlScanException(XmlScanException.XML_ERROR_MULTIPLE_ATTRIBUTES,
+                    throw new XmlScanException(global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined,
                         "T", s.Pos);
                 }
                 aRef.m_T = s.ScanValue();

@@ -1,7 +1,7 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1398;
 using c = ValreRex.Xml.Helper;
-using d = ValreRex.ASTB.DevTools;using XmlScanReader = ValreRex.ASTB.DevTools.XmlScanReader;
+
 namespace ValreRex.ASLL
 {   
     public class PHYSICAL_CHANNEL_REF_CONDITIONALPHYSICAL_CHANNEL_REF : ARRefBase

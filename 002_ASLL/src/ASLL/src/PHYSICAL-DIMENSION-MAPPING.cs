@@ -4,8 +4,8 @@ using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using n = ValreRex.Xml.Helper;
 using d = ValreRex.Toolbox.DevTools;
-using u = ValreRex.Xml.Helper.XmlUnsafe;
-using ScannerUnsafe = ValreRex.Xml.Helper.XmlStreamScannerUnsafe;
+
+
 
 namespace ValreRex.ASLL{
 public partial class PHYSICAL_DIMENSION_MAPPING : ARObjectBase {

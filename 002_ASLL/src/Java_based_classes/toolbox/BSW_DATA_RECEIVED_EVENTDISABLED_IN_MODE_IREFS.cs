@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F3143;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using VTB=ValreRex.Toolbox.DevTools;
-using XRL=XmlReaderLite;
+using XRL=global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {

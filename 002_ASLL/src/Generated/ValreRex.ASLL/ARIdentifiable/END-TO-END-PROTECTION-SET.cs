@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3023;
-using ValreRex.Xml.Scanning;using ValreRex.Runtime;using ValreRex.Xml.Helper;
+using ValreRex.Xml.Helper;
 using System;using System.Collections.Generic;
 namespace ValreRex.ASLL{public class END_TO_END_PROTECTION_SET:ARIdentifiable{protected END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;public
 END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS{get{return m_SHORT_NAME_FRAGMENTS

@@ -117,7 +117,7 @@ namespace ValreRex.ASLL
           xsXml.iIdx += 2;
           if (bFound_S)
           {
-            throw XmlScanException.Construct(xsXml, ValreRex.Xml.Helper.Error.E2003_ATTRIBUTE_MULTIPLE_SPECIFIED, "S");
+            throw new global::ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.E2003_ATTRIBUTE_MULTIPLE_SPECIFIED, "S", xsXml.LineNumber);
           }
           objResult.m_S = xsXml.ScanAttributeValue();
           bFound_S = true;
@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
           xsXml.iIdx += 2;
           if (bFound_T)
           {
-            throw XmlScanException.Construct(xsXml, ValreRex.Xml.Helper.Error.E2003_ATTRIBUTE_MULTIPLE_SPECIFIED, "T");
+            throw new global::ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.E2003_ATTRIBUTE_MULTIPLE_SPECIFIED, "T", xsXml.LineNumber);
           }
           objResult.m_T = xsXml.ScanAttributeValue();
           bFound_T = true;
