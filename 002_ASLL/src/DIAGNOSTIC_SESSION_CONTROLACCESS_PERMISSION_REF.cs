@@ -144,7 +144,7 @@ namespace ValreRex.ASLL
 				{
 					s.pData+=2;
 					if (S_assigned) throw new XmlScanException(Error.CaaDuplicateAttribute, "S", s.pdAbsUTF16Buffer);
-					xo.S = s.CaaScanString();
+					xo.S = s.ReadAttributeString();
 					S_assigned=true;
 					continue; // for Attributeschleife
 				}
@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
 				{
 					s.pData+=2;
 					if (T_assigned) throw new XmlScanException(Error.CaaDuplicateAttribute, "T", s.pdAbsUTF16Buffer);
-					xo.T = s.CaaScanString();
+					xo.T = s.ReadAttributeString();
 					T_assigned=true;
 					continue; // for Attributeschleife
 				}
@@ -168,7 +168,7 @@ namespace ValreRex.ASLL
 				{
 					s.pData+=5;
 					if (BASE_assigned) throw new XmlScanException(Error.CaaDuplicateAttribute, "BASE", s.pdAbsUTF16Buffer);
-					xo.BASE = s.CaaScanString();
+					xo.BASE = s.ReadAttributeString();
 					BASE_assigned=true;
 					continue; // for Attributeschleife
 				}
@@ -183,7 +183,7 @@ namespace ValreRex.ASLL
 				{
 					s.pData+=16;
 					if (BLUEPRINT_VALUE_assigned) throw new XmlScanException(Error.CaaDuplicateAttribute, "BLUEPRINT-VALUE", s.pdAbsUTF16Buffer);
-					xo.BLUEPRINT_VALUE = s.CaaScanString();
+					xo.BLUEPRINT_VALUE = s.ReadAttributeString();
 					BLUEPRINT_VALUE_assigned=true;
 					continue; // for Attributeschleife
 				}
@@ -196,7 +196,7 @@ namespace ValreRex.ASLL
 				{
 					s.pData+=6;
 					if (INDEX_assigned) throw new XmlScanException(Error.CaaDuplicateAttribute, "INDEX", s.pdAbsUTF16Buffer);
-					xo.INDEX = s.CaaScanString();
+					xo.INDEX = s.ReadAttributeString();
 					INDEX_assigned=true;
 					continue; // for Attributeschleife
 				}

@@ -42,3 +42,27 @@ namespace ValreRex.Xml.Dialects.F604 { internal static unsafe class D_s5 { exten
 namespace ValreRex.Xml.Dialects.F2878 { internal static class S5EnumTables {
       internal static readonly string[] ASLL__SEND_INDICATION_ENUM__SIMPLE = { "ANY-SEND-OPERATION", "NONE" };
 } }
+
+// 002_ASLL/src/ASLL-49/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs: skip blanks/comments before a tag or attribute
+namespace ValreRex.Xml.Dialects.F291 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanProlog() => s.SkipWhitespaceAndComments();
+} } }
+
+// 002_ASLL/src/ASLL/Extra/CONSISTENCY-NEEDSREG_DOES_NOT_REQUIRE_STABILITYS.cs: TestUnsafeTag(name, n): "<name" and a tag end
+// at the read position (n chars made available); TestUnsafeTago(name, n): "</name" at the read position
+namespace ValreRex.Xml.Dialects.F1140 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool TestUnsafeTag(string t, long n)
+      {
+          s.EnsureChars((int)n);
+          if (s.CharBuffer[s.ReadPosition] != '<') return false;
+          for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false;
+          return s.IsTagEnd((uint)(t.Length + 1));
+      }
+      internal bool TestUnsafeTago(string t, long n)
+      {
+          s.EnsureChars((int)n);
+          if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false;
+          for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false;
+          return true;
+      }
+} } }
