@@ -331,7 +331,7 @@ public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : ValreRex.ASLL
             if ((*((System.UInt16* )(s.pBuffer+s.Pos *2 )))=='<' && (*((System.UInt16* )(s.pBuffer+(s.Pos +4)*2 )))=='R' && (System.UInt64)((*((System.Int64* )(s.pBuffer+(s.Pos +1)*2 )))-23081287397408851 |(*((System.Int64* )(s.pBuffer+(s.Pos +5)*2 )))-18296208496590932 |(*((System.Int64* )(s.pBuffer+(s.Pos +9)*2 )))-19703441647796301 |(*((System.Int64* )(s.pBuffer+(s.Pos +13)*2 )))-21673878153658450 |(*((System.Int64* )(s.pBuffer+(s.Pos +17)*2 )))-23362783849349189)==0 && s.IsNameEnd(21)) {
                 s.Pos +=21;
                 System.Boolean bShortNameFragmentsEnd;
-                result.m_SHORT_NAME_FRAGMENTS=ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSHORT_NAME_FRAGMENTS.Scan(s,out bShortNameFragmentsEnd);
+                result.m_SHORT_NAME_FRAGMENTS=ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSHORT_NAME_FRAGMENTS.FromXmlScan(s,out bShortNameFragmentsEnd);
                 if (bShortNameFragmentsEnd) {
                     s.EnsureCapacity(23);
                     if (((System.UInt64)((*((System.UInt32* )(s.pBuffer+s.Pos *2 )))-3080252 |(*((System.Int64* )(s.pBuffer+(s.Pos +2)*2 )))-23081287397408851 |(*((System.Int64* )(s.pBuffer+(s.Pos +6)*2 )))-18296208496590932 |(*((System.Int64* )(s.pBuffer+(s.Pos +10)*2 )))-19703441647796301 |(*((System.Int64* )(s.pBuffer+(s.Pos +14)*2 )))-21673878153658450 |(*((System.Int64* )(s.pBuffer+(s.Pos +18)*2 )))-23362783849349189))!=0) {
@@ -547,7 +547,7 @@ public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : ValreRex.ASLL
             if ((*((System.UInt16* )(s.pBuffer+s.Pos *2 )))=='<' && (*((System.UInt16* )(s.pBuffer+(s.Pos +4)*2 )))=='N' && (System.UInt64)((*((System.Int64* )(s.pBuffer+(s.Pos +1)*2 )))-21955344541810757 |(*((System.Int64* )(s.pBuffer+(s.Pos +5)*2 )))-19422125583302740 |(System.UInt32)((*((System.UInt16* )(s.pBuffer+(s.Pos +9)*2 )))-'F'))==0 && s.IsNameEnd(10)) {
                 s.Pos +=10;
                 System.Boolean bEventRefEnd;
-                result.m_EVENT_REF=ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGEVENT_REF.Scan(s,out bEventRefEnd);
+                result.m_EVENT_REF=ValreRex.ASLL.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGEVENT_REF.FromXmlScan(s,out bEventRefEnd);
                 if (bEventRefEnd) {
                     s.EnsureCapacity(12);
                     if (((System.UInt64)((*((System.UInt32* )(s.pBuffer+s.Pos *2 )))-3080252 |(*((System.Int64* )(s.pBuffer+(s.Pos +2)*2 )))-21955344541810757 |(*((System.Int64* )(s.pBuffer+(s.Pos +6)*2 )))-19422125583302740 |(System.UInt32)((*((System.UInt16* )(s.pBuffer+(s.Pos +10)*2 )))-'F')))!=0) {
