@@ -164,7 +164,7 @@ namespace ValreRex.ASLL {
                 if ((*(uint*)((s.m_P + ((uint)s.m_I << 1)))) == 3997779U) {
                     s.m_I += 2;
                     if (m_S_ScannedFlag) {
-                        throw new XmlScanException(Error.DuplicateAttribute,  "S",  s.m_PosStack);
+                        throw new XmlScanException(Error.DuplicateAttribute,  "S",  s.LineNumber);
                     }
                     oInstance.m_S = s.ScanAttribute();
                     m_S_ScannedFlag = true;
@@ -174,7 +174,7 @@ namespace ValreRex.ASLL {
                 if ((*(uint*)((s.m_P + ((uint)s.m_I << 1)))) == 3997780U) {
                     s.m_I += 2;
                     if (m_T_ScannedFlag) {
-                        throw new XmlScanException(Error.DuplicateAttribute,  "T",  s.m_PosStack);
+                        throw new XmlScanException(Error.DuplicateAttribute,  "T",  s.LineNumber);
                     }
                     oInstance.m_T = s.ScanAttribute();
                     m_T_ScannedFlag = true;
@@ -184,7 +184,7 @@ namespace ValreRex.ASLL {
                 if ((*(ushort*)((s.m_P + ((uint)s.m_I << 1)))) == 85 && ((*(long*)((s.m_P + ((uint)s.m_I << 1)))) - 19140611954507861L) == 0 && ((*(ushort*)((s.m_P + ((uint)(s.m_I + 4) << 1)))) - 61) == 0) {
                     s.m_I += 5;
                     if (m_UUID_ScannedFlag) {
-                        throw new XmlScanException(Error.DuplicateAttribute,  "UUID",  s.m_PosStack);
+                        throw new XmlScanException(Error.DuplicateAttribute,  "UUID",  s.LineNumber);
                     }
                     oInstance.m_UUID = s.ScanAttribute();
                     m_UUID_ScannedFlag = true;
@@ -227,7 +227,7 @@ namespace ValreRex.ASLL {
                         }
                     }
                 } else {
-                    throw new XmlScanException(Error.UnexpectedMember,  "SHORT-NAME",  s.m_PosStack);
+                    throw new XmlScanException(Error.UnexpectedMember,  "SHORT-NAME",  s.LineNumber);
                 }
                 s.m_Curr -= 1;
                 s.ScanSpaces();

@@ -19,11 +19,11 @@ namespace ValreRex.ASLL
   public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS
   {
     #region Members
-    protected List<ASLL.DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF> m_MEMORY_RANGE_REF;
+    protected List<global::ValreRex.ASLL.DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF> m_MEMORY_RANGE_REF;
     #endregion
 
     #region Properties
-    public List<ASLL.DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF> MEMORY_RANGE_REF { get { return m_MEMORY_RANGE_REF; } set { m_MEMORY_RANGE_REF = value; } }
+    public List<global::ValreRex.ASLL.DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF> MEMORY_RANGE_REF { get { return m_MEMORY_RANGE_REF; } set { m_MEMORY_RANGE_REF = value; } }
     #endregion
 
     #region Functions
@@ -111,7 +111,7 @@ namespace ValreRex.ASLL
 
           if (_new.m_MEMORY_RANGE_REF == null)
           {
-            _new.m_MEMORY_RANGE_REF = new List<ASLL.DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF>();
+            _new.m_MEMORY_RANGE_REF = new List<global::ValreRex.ASLL.DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF>();
           }
 
         _new.m_MEMORY_RANGE_REF.Add(DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF.FromXmlBeforePosChecked(s, out bool __bExtendedScanEndTag));

@@ -19,7 +19,7 @@ namespace ValreRex
 
             public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
             { unsafe {
-                System.Diagnostics.Debug.Assert(!m_bIsString);
+
                 ToXml__(sbXml, sTag, sType);
 
                 sbXml.Append((char)13, (char)10);
@@ -58,7 +58,7 @@ namespace ValreRex
 
                 sbXml.Append('>');
 
-                if ((int) m_Value < 2) {sbXml.Append(CRxAcceptContainedIPdu[(int) m_Value],0);}
+                if ((int) m_Value < 2) {sbXml.Append(global::ValreRex.Xml.Dialects.F1483.S5EnumTables.CRxAcceptContainedIPdu[(int) m_Value],0);}
 
                 sbXml.Append("</", sTag, '>');
             } }
@@ -121,7 +121,7 @@ namespace ValreRex
                 {
                     sc.SkipBlanks();
                     val.m_Value = (RX_ACCEPT_CONTAINED_I_PDU_ENUM__SIMPLE)
-                        sc.ScanSimpleType__(CRxAcceptContainedIPdu);
+                        sc.ScanSimpleType__(global::ValreRex.Xml.Dialects.F1483.S5EnumTables.CRxAcceptContainedIPdu);
 
                     sc.SkipBlanks();
                 }

@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 
       sbXml.Append( '<' ); sbXml.Append( sTag );
       if(sType != "VARIABLE-IN-COMPONENT-INSTANCE-REFTARGET-DATA-PROTOYPE-REF"){ sbXml.Append( " xsi:type=\"VARIABLE-IN-COMPONENT-INSTANCE-REFTARGET-DATA-PROTOYPE-REF\"" );}
-      sbXml.Append( " DEST=\"" ); if((uint)m_DEST < s_DATA_PROTOTYPE__SUBTYPES_ENUM_TEXTS.Length) sbXml.Append( s_DATA_PROTOTYPE__SUBTYPES_ENUM_TEXTS[(uint)m_DEST] );  sbXml.Append( '"' );
+      sbXml.Append( " DEST=\"" ); if((uint)m_DEST < global::ValreRex.ASLL.DATA_PROTOTYPE__SUBTYPES_ENUM_VALUE.s_asXmlval.Length) sbXml.Append( global::ValreRex.ASLL.DATA_PROTOTYPE__SUBTYPES_ENUM_VALUE.s_asXmlval[(uint)m_DEST] );  sbXml.Append( '"' );
       if(m_S != null) { sbXml.Append( " S=\"" ); sbXml.AppendEscaped( m_S ); sbXml.Append( '"' ); }
       if(m_T != null) { sbXml.Append( " T=\"" ); sbXml.AppendEscaped( m_T ); sbXml.Append( '"' ); }
       if(m_BASE != null) { sbXml.Append( " BASE=\"" ); sbXml.AppendEscaped( m_BASE ); sbXml.Append( '"' ); }
@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
         {
           s.m_iOffset += 5;
           if(bDEST) throw new ValreRex.Xml.Helper.XmlScanException( ValreRex.Xml.Helper.Error.ELEMENT_MULTIPLE_TIMES, "DEST", s.Position );
-          x.m_DEST = (DATA_PROTOTYPE__SUBTYPES_ENUM)s.OrdinalValueFromAttrValue(s_DATA_PROTOTYPE__SUBTYPES_ENUM_TEXTS);
+          x.m_DEST = (DATA_PROTOTYPE__SUBTYPES_ENUM)s.OrdinalValueFromAttrValue(global::ValreRex.ASLL.DATA_PROTOTYPE__SUBTYPES_ENUM_VALUE.s_asXmlval);
           bDEST = true;
         }
         else

@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
         public static DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             DoneByAutoGenerator.Generator();
-            using (XmlMemoryScanner scanner = new XmlMemoryScanner(sXml, "SHORT-NAME-FRAGMENTS", onWhiteSpace:false))
+            using (XmlMemoryScanner scanner = new XmlMemoryScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(scanner, out bScanEndTag);
@@ -181,7 +181,7 @@ namespace ValreRex.ASLL
         public static DATA_TRANSFORMATION_SETDATA_TRANSFORMATIONS FromXml(string sXml)
         {
             DoneByAutoGenerator.Generator();
-            using (XmlMemoryScanner scanner = new XmlMemoryScanner(sXml, "DATA-TRANSFORMATIONS", onWhiteSpace:false))
+            using (XmlMemoryScanner scanner = new XmlMemoryScanner(sXml, "DATA-TRANSFORMATIONS", false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(scanner, out bScanEndTag);
@@ -310,7 +310,7 @@ namespace ValreRex.ASLL
         public static DATA_TRANSFORMATION_SETTRANSFORMATION_TECHNOLOGYS FromXml(string sXml)
         {
             DoneByAutoGenerator.Generator();
-            using (XmlMemoryScanner scanner = new XmlMemoryScanner(sXml, "TRANSFORMATION-TECHNOLOGYS", onWhiteSpace:false))
+            using (XmlMemoryScanner scanner = new XmlMemoryScanner(sXml, "TRANSFORMATION-TECHNOLOGYS", false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(scanner, out bScanEndTag);

@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
                 s.SkipWhiteOrComment();
                 s.EnsureBudget(2);
                 s.m_SPointer = "S";
-                if(*( uint*)(s.m_pS+s.m_iCur) == /*S=*/ 83|/*="*/ 61<<16)
+                if(*( uint*)(s.m_pS+s.m_iCur) == (/*S=*/ 83|/*="*/ 61<<16))
                 {
                 s.m_iCur+=2;
                 if (bS)
@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
                 continue;
                 }
                 s.m_SPointer = "T";
-                if(*( uint*)(s.m_pS+s.m_iCur) == /*T=*/ 84|/*="*/ 61<<16)
+                if(*( uint*)(s.m_pS+s.m_iCur) == (/*T=*/ 84|/*="*/ 61<<16))
                 {
                 s.m_iCur+=2;
                 if (bT)

@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
 			}
 			set
 			{
-				if (value != null && XmlSettings.ValidateData && !VIEWCheck(value))
+				if (value != null && XmlSettings.CheckPatternAtSet && !VIEWCheck(value))
 					throw new XmlScanException(Error.FieldIsOutOfRange,"VIEW");
 				this.m_VIEW = value;
 			}
@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
 			}
 			set
 			{
-				if (value != null && XmlSettings.ValidateData && !ROWSEPCheck(value))
+				if (value != null && XmlSettings.CheckPatternAtSet && !ROWSEPCheck(value))
 					throw new XmlScanException(Error.FieldIsOutOfRange,"ROWSEP");
 				this.m_ROWSEP = value;
 			}
@@ -173,7 +173,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType)
 		{
-			XmlHelper.__StackCheck(true);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.__ToXml(sbXml,sTag,sType);
 			sbXml.__Write('\x0D','\x0A');
 		}
@@ -275,7 +275,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		public static new ROW FromXml(string sXml)
 		{
-			XmlHelper.__StackCheck(true);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var xmlinp = new XmlStreamReader(sXml,"ROW",false))
 				return __FromXml(xmlinp,out var _);
 		}
