@@ -3,10 +3,10 @@ using ValreRex.Xml.Dialects.F1708;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using CReflection = System.Reflection.CustomAttributeExtensions;
-using d = ValreRex.DevTools.Toolbox;
+
 using h = ValreRex.Xml.Helper;
-using c = ValreRex.ASLL.Common;
-using oop = ValreRex.DevTools.Toolbox.Debugging;
+
+
 
 namespace ValreRex.ASLL {
 	public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS {
@@ -16,7 +16,7 @@ namespace ValreRex.ASLL {
 			set { m_SECURE_COM_PROPS_FOR_UDP_REF = value;}
 		}
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {
-			oop.ON(); WriteXml(sbXml, sTag);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require(); WriteXml(sbXml, sTag);
 			sbXml.Write('\r', '\n');
 		}
 		internal void WriteXml(XmlStreamWriter sbXml, string sTag) {
@@ -37,7 +37,7 @@ namespace ValreRex.ASLL {
 			sbXml.WriteEndTag(sTag);
 		}
 		public static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS FromXml(string sXml) {
-			oop.ON();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var s = new ScanState(sXml, "SECURE-COM-PROPS-FOR-UDP-REFS", false)) {
 				var v = USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS.FromXml(s, out bool bScanEndTag);
 				return v;
