@@ -89,8 +89,8 @@ namespace ValreRex.ASLL
             5 + sTag.Length
              + "</>".Length + sTag.Length // close tag
             + 1 + 39
-            + (m_S != null ? 4 + Autosar.EscapeAttr(m_S).Length : 0)
-            + (m_T != null ? 4 + Autosar.EscapeAttr(m_T).Length : 0)
+            + (m_S != null ? 4 + m_S.Length * 6 : 0)
+            + (m_T != null ? 4 + m_T.Length * 6 : 0)
             ;
             sbXml.EnsureCapacity((uint)iSize);
             sbXml.WriteRaw('<');
@@ -102,13 +102,13 @@ namespace ValreRex.ASLL
             if (m_S != null)
             {
                 sbXml.WriteRaw(" S=\"");
-                Autosar.XmlESC_org(sbXml, m_S);
+                sbXml.WriteEscaped(m_S);
                 sbXml.WriteRaw('"');
             }
             if (m_T != null)
             {
                 sbXml.WriteRaw(" T=\"");
-                Autosar.XmlESC_org(sbXml, m_T);
+                sbXml.WriteEscaped(m_T);
                 sbXml.WriteRaw('"');
             }
             sbXml.WriteRaw(new char[] { '>', '\r', '\n' });

@@ -39,10 +39,10 @@ namespace ValreRex.ASLL
         {
 #if NETSTANDARD2_0
 #else
-            ValreRex.Toolbox.DevTools.TbFunctions.CloseData();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
             ToXml_1(sbXml, sTag, sType);
-            sbXml.AppendRaw(XmlStreamWriter.s_CrLf);
+            sbXml.AppendRaw('\r', '\n');
         }
         
         internal void ToXml_1(XmlStreamWriter sbXml, string sTag, string sType)
@@ -104,7 +104,7 @@ namespace ValreRex.ASLL
         {
 #if NETSTANDARD2_0
 #else
-            ValreRex.Toolbox.DevTools.TbFunctions.CloseData();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
             using (XmlScanner xmlScan = new XmlScanner(sXml, "CERTIFICATE-REF", false))
             {
