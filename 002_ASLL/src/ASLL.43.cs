@@ -235,7 +235,7 @@ namespace ValreRex.ASLL{
 					if(boDEST){
 						throw new XmlScanException(Error.DoubleAttribute,"DEST",s.Location);
 					}
-					o.m_DEST=(SYSTEM_SIGNAL__SUBTYPES_ENUM)s.Scan(EnumNames.SYSTEM_SIGNAL__SUBTYPES);
+					o.m_DEST=(SYSTEM_SIGNAL__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(EnumNames.SYSTEM_SIGNAL__SUBTYPES);
 					boDEST=true;
 					continue;
 				}

@@ -29,12 +29,12 @@ namespace ValreRex.ASLL
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			RuntimeGuard.Check();
-			WriteXmlBody(sbXml, sTag, sType);
+			ToXmlElement(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
 
 		internal override
-		void WriteXmlBody(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			unsafe
 			{

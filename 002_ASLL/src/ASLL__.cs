@@ -182,12 +182,12 @@ namespace ValreRex.ASLL
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            ToXml2(sbXml, sTag, sType);
+            ToXmlElement(sbXml, sTag, sType);
 
             sbXml.Add("\r\n");
         }
 
-        unsafe override internal void ToXml2(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        unsafe override internal void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 8 + 28 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 51 + 12;
             sbXml.Ensure((uint)nLen);

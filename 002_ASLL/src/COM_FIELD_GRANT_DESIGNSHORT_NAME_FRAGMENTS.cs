@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F2439;
 using System;
 using System.Collections.Generic;
 
-using c = ValreRex.ARXML.Common;
+
 
 namespace ValreRex.ASLL
 {

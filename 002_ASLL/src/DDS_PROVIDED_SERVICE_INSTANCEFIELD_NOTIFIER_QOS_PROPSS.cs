@@ -109,7 +109,7 @@ namespace ValreRex.ASLL
 					if (C.m_DDS_FIELD_QOS_PROPS == null) { C.m_DDS_FIELD_QOS_PROPS = new List<DDS_FIELD_QOS_PROPS>(); }
 
 					bool bScanDDS_FIELD_QOS_PROPS;
-					C.m_DDS_FIELD_QOS_PROPS.Add(ValreRex.ASLL.DDS_FIELD_QOS_PROPS.FromXml(xs, out bScanDDS_FIELD_QOS_PROPS));
+					C.m_DDS_FIELD_QOS_PROPS.Add(ValreRex.ASLL.DDS_FIELD_QOS_PROPS.djv(xs, out bScanDDS_FIELD_QOS_PROPS));
 					if (bScanDDS_FIELD_QOS_PROPS)
 					{
 					

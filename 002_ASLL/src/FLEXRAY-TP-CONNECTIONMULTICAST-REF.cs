@@ -5,7 +5,7 @@ using System .Linq ;
 using System .Text ;
 using System .Diagnostics ;
 using ValreRex .Xml .Helper ;
-using static ValreRex .Toolbox .Check .Cr4Sh ;
+
 using static System .Diagnostics .Trace ;
 namespace ValreRex .ASLL {
 	public partial class FLEXRAY_TP_CONNECTIONMULTICAST_REF :ARRefBase

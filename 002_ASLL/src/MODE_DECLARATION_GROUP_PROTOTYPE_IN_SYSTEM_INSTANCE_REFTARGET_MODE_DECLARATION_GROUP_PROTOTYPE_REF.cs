@@ -1,6 +1,6 @@
 using ValreRex.Xml.Dialects.F3233;
 using System.Xml;
-using c = ValreRex.Xml.Helper.Constants;
+
 using Helper = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlNoHeaderFooter(sbXml, sTag);
-            sbXml.CheckOverflowAndExtend();
+            sbXml.EnsureCapacity(2u);
             sbXml.Cat('\r','\n');
         }
         internal void ToXmlNoHeaderFooter(XmlStreamWriter sbXml, string sTag)

@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F3457;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using x = XmlScanning;
+
 
 namespace ValreRex.ASLL
 {

@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F66;
 using System;
 using System.Xml.Serialization;
 
-using System.Text;using ValreRex.Toolbox.DevTools.Attributes;
+using System.Text;
 
 namespace ValreRex.ASLL
 {

@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F521;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using static ValreRex.ASLL.ARXMLReader;
+
 
 namespace ValreRex.ASLL
 {

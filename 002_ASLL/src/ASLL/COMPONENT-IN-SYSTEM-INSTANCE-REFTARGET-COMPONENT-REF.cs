@@ -1,7 +1,7 @@
 using XmlSegment = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F800;
 using ValreRex.Xml.Helper;
-using XmlAttribute = ValreRex.Xml.Helper.XmlAttribute;
+
 
 namespace ValreRex.ASLL
 {

@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
       if (bScanEndTag)
       {
         s.ScanElement();
-        data.m_Value = (DTC_KIND_ENUM__SIMPLE)s.ScanPCDATA(EnumLiterals.DtcKind);
+        data.m_Value = (DTC_KIND_ENUM__SIMPLE)s.ReadEnumIndex(EnumLiterals.DtcKind);
         s.ScanElement();
       }
       else

@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F1279;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using Toolbox = ValreRex.Toolbox.DevTools.Toolbox;
+
 
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1354;
+using ValreRex.Xml.Dialects.F1354; using static ValreRex.Xml.Dialects.F1354.T_s6;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,6 +1,6 @@
 using ValreRex.Xml.Dialects.F1508;
 using System;
-using EnumNames = C2972e58c11b6461c890898a3bd5aa04b;
+
 using Scanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL

@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F1741;
 using System.Diagnostics.Contracts;
 using System.Linq;
-using c = ValreRex.ASLL.LIN_DASSIGNED_CONTROLLER__SUBTYPES_TABLE;
+
 using s = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL

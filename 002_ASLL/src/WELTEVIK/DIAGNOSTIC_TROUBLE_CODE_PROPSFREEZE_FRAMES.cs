@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
                   if (d.m_DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL == null)
                      d.m_DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL = new List<DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL>();
                   bool bTagScanned;
-                  d.m_DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL.Add(DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL.FromXml(s, out bTagScanned));
+                  d.m_DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL.Add(global::ValreRex.ASLL.DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL.FromXml(s, out bTagScanned));
                   if (bTagScanned)
                   {
                      s.EnsureCapacity(42);

@@ -428,9 +428,9 @@ namespace ValreRex.ASLL
     		s.EnsureRemaining(16);
   			s.pAttributeTraceValue = "DEST";
 			if (*(ushort*)((byte*)s.m_pOrigSourceStart + (s.m_nScanIndex + 1) * 2UL) == 'E' 
-				 && (*(Int64*)((byte*)s.m_pOrigSourceStart + s.m_nScanIndex * 2UL) - 0x0054005300450044 
+				 && ((*(Int64*)((byte*)s.m_pOrigSourceStart + s.m_nScanIndex * 2UL) - 0x0054005300450044 
 					| (Int64)(UInt32)(*(ushort*)((byte*)s.m_pOrigSourceStart + (s.m_nScanIndex + 4) * 2UL) - '=') 
-					 == 0))
+					 ) == 0))
 			{
 				s.m_nScanIndex+=5;
 				if (hasDest)

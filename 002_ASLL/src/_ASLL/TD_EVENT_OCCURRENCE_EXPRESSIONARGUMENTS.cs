@@ -60,7 +60,7 @@ namespace ValreRex.ASLL {
 						s.i += 36;
 						if (Result.m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE == null) Result.m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE = new List<AUTOSAR_OPERATION_ARGUMENT_INSTANCE>();
 						bool _bScanEndTag;
-						Result.m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE.Add(AUTOSAR_OPERATION_ARGUMENT_INSTANCE.FromXml(s, out _bScanEndTag));
+						Result.m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE.Add(global::ValreRex.ASLL.AUTOSAR_OPERATION_ARGUMENT_INSTANCE.FromXml(s, out _bScanEndTag));
 						if (_bScanEndTag) {
 							s.Reserve(38);
 							if (

@@ -37,12 +37,12 @@ namespace ValreRex.ASLL
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             OopLib.ValidateType();
-            WriteXml(sbXml, sTag, sType);
+            ToXmlElement(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
 
         internal
-        override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             {
                 int nCapacity = 5                       // <

@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
 						if (bScanEndTag2)
 						{
 							s.CheckAdd(18u);
-							if ((long)((ulong)(*(uint*)(s.pb + s.dwCur * 2u) - 3080252u) | (*(long*)(s.pb + (s.dwCur + 2) * 2u) - 21955344541810757L) | (*(long*)(s.pb + (s.dwCur + 6) * 2u) - 23081253035901012L) | (*(long*)(s.pb + (s.dwCur + 10) * 2u) - 12666717554933839L) | (long)((ulong)(*(uint*)(s.pb + (s.dwCur + 14) * 2u) - 4522066u)) | (long)((ulong)(*(ushort*)(s.pb + (s.dwCur + 16) * 2u) - 70))) != 0L)
+							if ((long)((long)(*(uint*)(s.pb + s.dwCur * 2u) - 3080252u) | (*(long*)(s.pb + (s.dwCur + 2) * 2u) - 21955344541810757L) | (*(long*)(s.pb + (s.dwCur + 6) * 2u) - 23081253035901012L) | (*(long*)(s.pb + (s.dwCur + 10) * 2u) - 12666717554933839L) | (long)((ulong)(*(uint*)(s.pb + (s.dwCur + 14) * 2u) - 4522066u)) | (long)((ulong)(*(ushort*)(s.pb + (s.dwCur + 16) * 2u) - 70))) != 0L)
 							{
 								s.ErrorExpectedTag("EVENT-GROUP-REF");
 							}
@@ -415,7 +415,7 @@ namespace ValreRex.ASLL
 						if (bScanEndTag2)
 						{
 							s.CheckAdd(20u);
-							if ((long)((ulong)(*(uint*)(s.pb + s.dwCur * 2u) - 3080252u) | (*(long*)(s.pb + (s.dwCur + 2) * 2u) - 21955344541810757L) | (*(long*)(s.pb + (s.dwCur + 6) * 2u) - 18296182726787156L) | (*(long*)(s.pb + (s.dwCur + 10) * 2u) - 19422099815006286L) | (*(long*)(s.pb + (s.dwCur + 14) * 2u) - 19422125583302738L) | (long)((ulong)(*(ushort*)(s.pb + (s.dwCur + 18) * 2u) - 70))) != 0L)
+							if ((long)((long)(*(uint*)(s.pb + s.dwCur * 2u) - 3080252u) | (*(long*)(s.pb + (s.dwCur + 2) * 2u) - 21955344541810757L) | (*(long*)(s.pb + (s.dwCur + 6) * 2u) - 18296182726787156L) | (*(long*)(s.pb + (s.dwCur + 10) * 2u) - 19422099815006286L) | (*(long*)(s.pb + (s.dwCur + 14) * 2u) - 19422125583302738L) | (long)((ulong)(*(ushort*)(s.pb + (s.dwCur + 18) * 2u) - 70))) != 0L)
 							{
 								s.ErrorExpectedTag("EVENT-HANDLER-REF");
 							}

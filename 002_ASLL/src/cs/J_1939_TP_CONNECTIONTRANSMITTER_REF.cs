@@ -2,7 +2,7 @@ using ASLLXmlReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5100;
 using ValreRex.Xml.Helper;
 using System;
-using c = ValreRex.ASLL.Contents;
+
 namespace ValreRex.ASLL
 {
 	public partial class J_1939_TP_CONNECTIONTRANSMITTER_REF: ARRefBase

@@ -3,7 +3,7 @@ using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
-using StreamReaderEx = ValreRex.Xml.Helper.XmlStreamReaderEx2_;
+
 namespace ValreRex.ASLL
 {
 	public class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFSTLV_DATA_ID_0_REF : ARRefBase

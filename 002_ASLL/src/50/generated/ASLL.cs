@@ -50,11 +50,11 @@ namespace ValreRex.ASLL
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            ARIdentifiable___XmlWrite(sbXml, sTag, sType);
+            ToXmlElement(sbXml, sTag, sType);
             sbXml.WriteChar('\r', '\n');
         }
         
-        override internal void ARIdentifiable___XmlWrite(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        override internal void ToXmlElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nLen = 5 + sTag.Length + 5 + (((m_S != null))? m_S.Length * 8 : 0) + 5 + (((m_T != null))? m_T.Length * 8 : 0) + 8 + (((m_UUID != null))? m_UUID.Length * 8 : 0) + 14 + 12;
             sbXml.AddSpace(((uint)(nLen)));

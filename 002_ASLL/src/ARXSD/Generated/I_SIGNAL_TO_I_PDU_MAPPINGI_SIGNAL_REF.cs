@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
 					{
 						throw new XmlScanException(Error.DuplicateElement, "DEST", s.iSX);
 					}
-					x.m_DEST = (I_SIGNAL__SUBTYPES_ENUM)s._(c.e.oi);
+					x.m_DEST = (I_SIGNAL__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(c.e.oi);
 					bDEST = true;
 				}
 				else

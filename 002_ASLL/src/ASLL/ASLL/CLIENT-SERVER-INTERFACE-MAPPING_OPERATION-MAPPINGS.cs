@@ -103,7 +103,7 @@ public partial class CLIENT_SERVER_INTERFACE_MAPPINGOPERATION_MAPPINGS
                     x.m_CLIENT_SERVER_OPERATION_MAPPING = new List<CLIENT_SERVER_OPERATION_MAPPING>();
                 }
                 bool bScanFwd;
-                x.m_CLIENT_SERVER_OPERATION_MAPPING.Add(CLIENT_SERVER_OPERATION_MAPPING.FromXmlSpecialized(s, out bScanFwd));
+                x.m_CLIENT_SERVER_OPERATION_MAPPING.Add(global::ValreRex.ASLL.CLIENT_SERVER_OPERATION_MAPPING.FromXmlSpecialized(s, out bScanFwd));
                 if(bScanFwd)
                 {
                     s.Reserve(34);

@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
 
       public static PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF FromXml( string sXml )
       {
-        using ( global::Native.XmlStreamScanner s = new XmlValueScanner(sXml, "RELEVANT-FOR-DYNAMIC-PNC-MAPPING-REF", false))
+        using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RELEVANT-FOR-DYNAMIC-PNC-MAPPING-REF", false))
         {
           bool bScanEndTag;
           return FromXmlCore( s, out bScanEndTag);

@@ -22,11 +22,11 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType = "UDP-COLLECTION-TRIGGER-ENUM")
 		{
-			ToXmlInternal(sbXml, sTag, sType);
+			ToXmlElement(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType = "UDP-COLLECTION-TRIGGER-ENUM")
+		internal override void ToXmlElement(XmlStreamWriter sbXml, string sTag, string sType = "UDP-COLLECTION-TRIGGER-ENUM")
 		{
 			int dCb = 5 + sTag.Length + 5 + (m_S is null ? 0 : m_S.Length * 8) + 5 + (m_T is null ? 0 : m_T.Length * 8) + 27 + 2 + 10;
 			sbXml.AddCapacity((uint)dCb);

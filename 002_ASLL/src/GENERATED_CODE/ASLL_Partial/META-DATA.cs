@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Linq;
 
-using Scanner = ValreRex.Xml.Helper.CBaseXmlScanner;
+
 
 namespace ValreRex.ASLL
 {

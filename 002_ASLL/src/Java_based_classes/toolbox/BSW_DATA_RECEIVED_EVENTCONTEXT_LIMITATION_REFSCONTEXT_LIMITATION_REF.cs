@@ -2,7 +2,7 @@ using XmlReaderLite = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3142;
 using ValreRex.Xml.Helper;
 using VTB=ValreRex.Toolbox.DevTools;
-using XRL=XmlReaderLite;
+
 
 namespace ValreRex.ASLL
 {

@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
         #region From Xml
         public static new PROCESSOR FromXml(string sXml)
         {
-            using (global::Native.XmlStreamScanner s = new Xml.Helper.ScannerState(sXml, "PROCESSOR", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PROCESSOR", false))
             {
                 bool bScanEndTag;
                 return FromXml(s, out bScanEndTag);

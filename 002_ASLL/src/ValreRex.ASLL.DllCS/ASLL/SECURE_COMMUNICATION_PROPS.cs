@@ -414,7 +414,7 @@ namespace ValreRex.ASLL
       }
       if (bScanEndTag)
       {
-        result.m_AUTH_ALGORITHM = ScanElement<STRING>(s, "AUTH-ALGORITHM", STRING.scan);
+        result.m_AUTH_ALGORITHM = ScanElement<STRING>(s, "AUTH-ALGORITHM", STRING.FromXml);
         result.m_AUTH_DATA_FRESHNESS_LENGTH = ScanElement<POSITIVE_INTEGER>(s, "AUTH-DATA-FRESHNESS-LENGTH", POSITIVE_INTEGER.scan);
         result.m_AUTH_DATA_FRESHNESS_START_POSITION = ScanElement<POSITIVE_INTEGER>(s, "AUTH-DATA-FRESHNESS-START-POSITION", POSITIVE_INTEGER.scan);
         result.m_AUTH_INFO_TX_LENGTH = ScanElement<POSITIVE_INTEGER>(s, "AUTH-INFO-TX-LENGTH", POSITIVE_INTEGER.scan);

@@ -1,7 +1,7 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4348;
 using ValreRex.Xml.Helper;
-using c = ValreRex.ASLL.Codes;
+
 
 namespace ValreRex.ASLL
 {

@@ -55,7 +55,7 @@ public partial class J_1939_TP_CONFIGTP_NODES
 					break;
 				xr.iScanPos += "<J-1939-TP-NODE".Length;
 				if (o.m_J_1939_TP_NODE == null) o.m_J_1939_TP_NODE = new List<J_1939_TP_NODE>();
-				o.m_J_1939_TP_NODE.Add(J_1939_TP_NODE.FromXmlHelperJ_1939_TP_NODE(xr, out bScanEndTag));
+				o.m_J_1939_TP_NODE.Add(global::ValreRex.ASLL.J_1939_TP_NODE.FromXmlHelperJ_1939_TP_NODE(xr, out bScanEndTag));
 
 
 				if (bScanEndTag)

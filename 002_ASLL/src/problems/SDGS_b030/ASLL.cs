@@ -45,12 +45,12 @@ namespace ValreRex.ASLL
 		{
 
 			Tracking.Usage.Counter.Count();
-			ToXmlCode (sbXml, sTag, sType);
+			ToXmlElement (sbXml, sTag, sType);
 			
 			sbXml.Append ("\r\n");
 		}
 
-		override internal void ToXmlCode (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		override internal void ToXmlElement (ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iLen = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8)
 				+ 21 + 12;

@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
 		public static CONDITIONAL_CHANGE_NADASSIGNED_LIN_SLAVE_CONFIG_REF FromXml(string sXml)
 		{
 			DevTools.Check();
-			using (XmlStreamReader s = new XmlStreamReader(sXml, "ASSIGNED-LIN-SLAVE-CONFIG-REF", bSkipAttributes: false))
+			using (XmlStreamReader s = new XmlStreamReader(sXml, "ASSIGNED-LIN-SLAVE-CONFIG-REF", false))
 			{
 				return FromXmlStream(s, out var _);
 			}

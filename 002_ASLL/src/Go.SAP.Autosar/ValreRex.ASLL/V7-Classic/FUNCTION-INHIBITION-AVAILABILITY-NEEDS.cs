@@ -2,7 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3059;
 namespace ValreRex.ASLL
 {
-   using Bootstrap;
+
    using ValreRex.Xml.Helper;
 
    public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : ARIdentifiable

@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
 
 					if (foundDEST)
 						throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.ErrDupTag,  "DEST", s.LineNo);
-					x.m_DEST = (global::ValreRex.ASLL.FIELD__SUBTYPES_ENUM)s.CollectEnumFromC(EnumNames.FieldSubtypes);
+					x.m_DEST = (global::ValreRex.ASLL.FIELD__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(EnumNames.FieldSubtypes);
 					foundDEST = true;
 					continue;
 				}

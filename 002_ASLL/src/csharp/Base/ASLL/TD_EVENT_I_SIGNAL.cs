@@ -91,7 +91,7 @@ namespace ValreRex.ASLL
       {
          RuntimeGuard.Check();
          ToXmlCore(sbXml, sTag, sType);
-         sbXml.Append(c: '\r', '\n');
+         sbXml.Append('\r', '\n');
       }
       
       internal void ToXmlCore(XmlStreamWriter sbXml, string sTag, string sType)
@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
             sbXml.Append(c: '"');
          }
 
-         sbXml.Append(c: '>', '\r', c2: '\n');
+         sbXml.Append('>', '\r', '\n');
          if (m_SHORT_NAME!=null)
          {
             m_SHORT_NAME.ToXml(sbXml: sbXml, sTag: "SHORT-NAME", sType: "IDENTIFIER");

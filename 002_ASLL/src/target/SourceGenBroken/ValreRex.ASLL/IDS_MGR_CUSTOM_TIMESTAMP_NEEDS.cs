@@ -83,7 +83,7 @@ public class IDS_MGR_CUSTOM_TIMESTAMP_NEEDS : ARIdentifiable
 
 	public static IDS_MGR_CUSTOM_TIMESTAMP_NEEDS? FromXml(string sXml)
 	{
-		AUTOSAR.__X.__Verify();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IDS-MGR-CUSTOM-TIMESTAMP-NEEDS", false))
 		{
 			return IDS_MGR_CUSTOM_TIMESTAMP_NEEDS.__XFromXml(s, out bool bScanEndTag);

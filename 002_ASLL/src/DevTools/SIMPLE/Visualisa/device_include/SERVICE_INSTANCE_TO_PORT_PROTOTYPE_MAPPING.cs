@@ -9,7 +9,7 @@ using ValreRex.Xml.Helper;
 //-------------------------------------------------------------------------------
 namespace ValreRex.ASLL
 {
-    public class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING : ARIdentifiable
+    public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING : ARIdentifiable
     {
         //-------------------------------------------------------------------------------
         // Standard XML serializer

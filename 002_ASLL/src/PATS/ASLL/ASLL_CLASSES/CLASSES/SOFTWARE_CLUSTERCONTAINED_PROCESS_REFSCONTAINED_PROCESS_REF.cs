@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F3353;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-using c=Resx.Strings;
+
 
 namespace ValreRex.ASLL
 {

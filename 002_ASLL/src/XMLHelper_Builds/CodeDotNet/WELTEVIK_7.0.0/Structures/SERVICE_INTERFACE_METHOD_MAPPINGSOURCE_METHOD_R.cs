@@ -157,7 +157,7 @@ namespace ValreRex.ASLL
             throw new XmlScanException(Error.R_DUPLICATE_ATTRIBUTE, "DEST", scanner.m_nPosition);
           }
 
-          result.m_DEST = (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM) scanner.ScanAttributeString(CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_StringMap.SET);
+          result.m_DEST = (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM) scanner.ReadAttributeEnumIndex(CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_StringMap.SET);
           bDEST = true;
         }
         else

@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
                                     s.__nfbf985a0b409cfd823ca7453 += 30u;
                                     if (x.m_IDSM_INSTANCE_REF_CONDITIONAL == null)
                                         x.m_IDSM_INSTANCE_REF_CONDITIONAL = new List<IDSM_INSTANCE_REF_CONDITIONAL>();
-                                    x.m_IDSM_INSTANCE_REF_CONDITIONAL.Add(IDSM_INSTANCE_REF_CONDITIONAL.FromXml_Internal(s, out bool endTag));
+                                    x.m_IDSM_INSTANCE_REF_CONDITIONAL.Add(global::ValreRex.ASLL.IDSM_INSTANCE_REF_CONDITIONAL.FromXml_Internal(s, out bool endTag));
                                     if (endTag)
                                     {
                                         s.__n25847212264bcb4a2fbc2383(32u);

@@ -4,7 +4,7 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using Data = ValreRex.Toolbox.DevTools.DestData;
+
 
 namespace ValreRex.ASLL
 {

@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
         public static SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
         {
             bool bCase;
-            XmlHelper.EnsureIntegrity();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "START-ON-EVENT-REF", false))
             {
                 return FromXml(s, out bCase);

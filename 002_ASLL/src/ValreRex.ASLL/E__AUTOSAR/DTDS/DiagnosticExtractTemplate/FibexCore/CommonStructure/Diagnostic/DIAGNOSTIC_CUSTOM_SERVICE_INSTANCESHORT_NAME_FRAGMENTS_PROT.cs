@@ -100,7 +100,7 @@ namespace ValreRex.ASLL
 			}
 			else 
 			{
-				bScanEndTag = s.CheckForAttributeTerminator ();
+				bScanEndTag = s.SkipAttributesUntilTagEnd ();
 
 			}
 			if (bScanEndTag)
