@@ -31,7 +31,7 @@ namespace ValreRex.ASLL
 
             if (m_DYNAMIC_PART_ALTERNATIVE != null)
             {
-                foreach (ASLL.DYNAMIC_PART_ALTERNATIVE item in m_DYNAMIC_PART_ALTERNATIVE)
+                foreach (global::ValreRex.ASLL.DYNAMIC_PART_ALTERNATIVE item in m_DYNAMIC_PART_ALTERNATIVE)
                 {
                     if (item != null)
                     {
@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 
                             if (result.m_DYNAMIC_PART_ALTERNATIVE == null)
                             {
-                                result.m_DYNAMIC_PART_ALTERNATIVE = new List<ASLL.DYNAMIC_PART_ALTERNATIVE>();
+                                result.m_DYNAMIC_PART_ALTERNATIVE = new List<global::ValreRex.ASLL.DYNAMIC_PART_ALTERNATIVE>();
                             }
 
                             bool bScanChildEndTag;

@@ -2,9 +2,9 @@ using ValreRex.Xml.Dialects.F1166;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     public class FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF : ARRefBase {
-        protected ASLL.FLEXRAY_NM_CLUSTER__SUBTYPES_ENUM m_DEST;
+        protected global::ValreRex.ASLL.FLEXRAY_NM_CLUSTER__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
-        public ASLL.FLEXRAY_NM_CLUSTER__SUBTYPES_ENUM DEST {
+        public global::ValreRex.ASLL.FLEXRAY_NM_CLUSTER__SUBTYPES_ENUM DEST {
             get {
                 return m_DEST;
             }

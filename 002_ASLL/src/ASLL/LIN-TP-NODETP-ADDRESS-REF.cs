@@ -5,9 +5,9 @@ using System.Xml;
 
 namespace ValreRex.ASLL {
 public partial class LIN_TP_NODETP_ADDRESS_REF : ARRefBase {
-protected ASLL.TP_ADDRESS__SUBTYPES_ENUM m_DEST;
+protected global::ValreRex.ASLL.TP_ADDRESS__SUBTYPES_ENUM m_DEST;
 protected string m_Value;
-public ASLL.TP_ADDRESS__SUBTYPES_ENUM DEST {get { return m_DEST; } set { m_DEST = value; }}
+public global::ValreRex.ASLL.TP_ADDRESS__SUBTYPES_ENUM DEST {get { return m_DEST; } set { m_DEST = value; }}
 public string Value {get { return m_Value; } set { m_Value = value; }}
 public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 {

@@ -9,7 +9,7 @@ using F = System.Diagnostics.CodeAnalysis.SuppressMessageAttribute;
 namespace ValreRex.ASLL
 {
     // Classes
-    [ExcludeFromCodeCoverage()]
+    [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage()]
     public class DIAGNOSTIC_TRANSFER_EXIT : ARIdentifiable
     {
         protected DIAGNOSTIC_TRANSFER_EXITSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;

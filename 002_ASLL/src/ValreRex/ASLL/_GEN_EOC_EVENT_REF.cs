@@ -234,7 +234,7 @@ namespace ValreRex.ASLL
           s.i += 5;
           if (f_DEST)
             throw new ValreRex.Xml.Helper.XmlScanException(Error.AttributeError, "DEST", s.iLine);
-          it.m_DEST = (ASLL.EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM)s.ScanIntEnum(EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM_DICO.array);
+          it.m_DEST = (global::ValreRex.ASLL.EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM)s.ScanIntEnum(EOC_EXECUTABLE_ENTITY_REF_ABSTRACT__SUBTYPES_ENUM_DICO.array);
           f_DEST = true;
           continue;
         }
@@ -356,7 +356,7 @@ namespace ValreRex.ASLL
       sbXml.Append('>', '\r', '\n');
       if (this.m_DIRECT_SUCCESSOR_REF != null)
       {
-        foreach (ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF element in m_DIRECT_SUCCESSOR_REF)
+        foreach (global::ValreRex.ASLL.EOC_EVENT_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF element in m_DIRECT_SUCCESSOR_REF)
         {
           if (element != null)
           {

@@ -21,11 +21,11 @@ namespace ValreRex.ASLL {
    /*«NAME "INTERPOLATION_ROUTINE_MAPPING.SW_RECORD_LAYOUT_REF_Var", usage=attribute, category=variable, tag="SW-RECORD-LAYOUT-REF"»*/
    public partial class INTERPOLATION_ROUTINE_MAPPINGSW_RECORD_LAYOUT_REF : ARRefBase {
 
-      protected ASLL.SW_RECORD_LAYOUT__SUBTYPES_ENUM m_DEST;
+      protected global::ValreRex.ASLL.SW_RECORD_LAYOUT__SUBTYPES_ENUM m_DEST;
 
       protected string m_Value;
 
-      public ASLL.SW_RECORD_LAYOUT__SUBTYPES_ENUM DEST {
+      public global::ValreRex.ASLL.SW_RECORD_LAYOUT__SUBTYPES_ENUM DEST {
          get {
             return this.m_DEST;
          }
