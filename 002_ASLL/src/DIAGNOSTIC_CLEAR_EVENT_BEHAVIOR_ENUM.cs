@@ -4,7 +4,7 @@ using System.Xml;
 using ValreRex.Xml.Helper;
 
 
-using ML = ValreRex.ML;
+// using ML = ValreRex.ML;
 
 
 namespace ValreRex.ASLL {

@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static FM_FEATURERESTRICTIONS  FromXml(string sXml)
         {
-            Debug.Assert(ReflectTools.GetClassName(System.Reflection.MethodInfo.GetCurrentMethod()) == nameof(FM_FEATURERESTRICTIONS));
+            Debug.Assert(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType.Name == nameof(FM_FEATURERESTRICTIONS));
             using (TXmlScanner s = new TXmlScanner(sXml, "RESTRICTIONS", false))
             {
                 Debug.Assert(s != null);

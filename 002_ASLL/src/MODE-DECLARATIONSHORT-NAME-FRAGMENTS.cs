@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
                             *(((long*)((ushort*)s.sXml + s.lp + 1)) + 3) != ('R' + ('A' << 16) + ((long)'G' << 32) + ((long)'M' << 48)) ||
                             *(((uint*)((ushort*)s.sXml + s.lp + 1)) + 8) != ('E' + ('N' << 16)) ||
                             *((ushort*)s.sXml + s.lp + 1 + 18) != 'T' ||
-                            !s.HasChars(20u)
+                            !s.IsTagEnd(20u)
                       )
                     {
                         break;

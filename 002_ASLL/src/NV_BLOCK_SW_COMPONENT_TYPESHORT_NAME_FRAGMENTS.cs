@@ -7,7 +7,7 @@ using System.Xml;
 
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
-using data = ValreRex.Xml.Helper.data;
+// using data = ValreRex.Xml.Helper.data;
 namespace ValreRex.ASLL
 {
     public partial class NV_BLOCK_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
@@ -25,7 +25,7 @@ namespace ValreRex.ASLL
        /// Serializes the <see cref="NV_BLOCK_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS"/> into a document
        /// </summary>
        public void ToXml(XmlStreamWriter sbXml, string  sTag) {
-         data.Condition.Requires(sbXml, "sbXml").IsNotNull();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          this.WriteXml(sbXml, sTag);
          sbXml.Write('\r', '\n');
        }
@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
       
       public static NV_BLOCK_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml(string sXml)
       {
-         data.Condition.Requires<string>(sXml, "sXml").IsNotNull();
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          using (XmlChunkScanner xmlChunkScanner = new XmlChunkScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
          { 
              bool bScanEndTag;

@@ -5,7 +5,7 @@ namespace ValreRex.ASLL
     using System.Collections.Generic;
     using global::ValreRex.Toolbox;
     using global::ValreRex.Xml.Helper;
-    using XmlScan = global::ValreRex.Xml.Helper.XmlScanUtils;
+    // using XmlScan = global::ValreRex.Xml.Helper.XmlScanUtils;
 
     /// <summary>
     /// <pre>

@@ -5,7 +5,7 @@ using System.Linq;
 
 
 using ValreRex.Xml.Helper;
-using Xml = ValreRex.Xml.Bridge.ASLL;
+// using Xml = ValreRex.Xml.Bridge.ASLL;
 namespace ValreRex.ASLL
 {
     /// <summary>

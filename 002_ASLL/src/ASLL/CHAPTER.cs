@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
 			{
                 if (value != null)
                 {
-                    if (XmlSettings.Validation)
+                    if (XmlSettings.CheckPatternAtSet)
                     {
                         if (!this.VIEWCheck(value))
                         {

@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
                 if (*(ushort*)(s.pTag + s.pSource * 2) == 62 || (*(ushort*)(s.pTag + s.pSource * 2) == 47 && *(ushort*)(s.pTag + s.pSource * 2 + 2) == 62))
                     break;
 
-                s.Out();
+                s.ExpectEqualSign();
             }
             s.TempTag = null;
 

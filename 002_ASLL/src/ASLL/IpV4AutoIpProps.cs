@@ -1,6 +1,6 @@
 using ValreRex.Xml.Dialects.F1260;
 using ValreRex.Xml.Helper;
-using UnsafeStrings = global::DevTools.NetCS2UnsafeStrings;
+// using UnsafeStrings = global::DevTools.NetCS2UnsafeStrings;
 
 
 namespace ValreRex.ASLL {
@@ -24,7 +24,7 @@ namespace ValreRex.ASLL {
 		/// serializes data into an XML string
 		/// </summary>
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
-			UnsafeStrings.EnsureInitialized();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml2(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
@@ -79,7 +79,7 @@ namespace ValreRex.ASLL {
 		/// <returns>the deserialized object</returns>
 		/// <exception cref="ValreRex.Xml.Helper.XmlScanException">parsing failed</exception>
 		public static IPV_4_AUTO_IP_PROPS FromXml(string sXml) {
-			UnsafeStrings.EnsureInitialized();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "IPV-4-AUTO-IP-PROPS", false)) {
 				bool bScanEndTag;
 				return FromXml2(s, out bScanEndTag);

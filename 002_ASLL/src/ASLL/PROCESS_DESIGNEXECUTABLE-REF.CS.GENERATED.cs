@@ -2,7 +2,7 @@ using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1418;
 using System;
 using ValreRex.Xml.Helper;
-using Xsd = ValreRex.Backbone.Iso22901.xsd;
+// using Xsd = ValreRex.Backbone.Iso22901.xsd;
 
 namespace ValreRex.ASLL
 {

@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
                         }
 
                         bool bScanEndTag2;
-                        obj.m_SW_DATA_DEF_PROPS_CONDITIONAL.Add(SW_DATA_DEF_PROPS_CONDITIONAL.FromXml3(scanner, out bScanEndTag2));
+                        obj.m_SW_DATA_DEF_PROPS_CONDITIONAL.Add(global::ValreRex.ASLL.SW_DATA_DEF_PROPS_CONDITIONAL.FromXml3(scanner, out bScanEndTag2));
                         if (bScanEndTag2)
                         {
                             scanner.Mark(32);

@@ -15,7 +15,7 @@ public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPSUSER_DEFINED_TRAN
 #region Serialization/Deserialization (using XmlStreamWriter and XmlScanner)
 	public void ToXml(XmlStreamWriter sbXml, string sTag)
 	{
-		this.Validate(null);
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		__toXml(sbXml, sTag);
 		sbXml.Add('\r', '\n');
 	}

@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" DEST=\"");
             if (m_DEST <= 0)
             {
-                sbXml.Append(t.atEnum[(int)m_DEST].Name1);
+                sbXml.Append(t.atEnum[(int)m_DEST]);
             }
             sbXml.Append('\"');
             if (m_S != null)

@@ -25,7 +25,7 @@ namespace ValreRex.ASLL
       WriteXmlElement(sbXml, sTag, sType);
       sbXml.Char('\r', '\n');
     }
-    internal override void WriteXmlElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+    internal void WriteXmlElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       int xmlLen = 5/* <>  */ + sTag.Length + 8/* xsi:type= */ + 20/* "LIN-ERROR-RESPONSEFRAME-TRIGGERING-REF" */ + 5/* S= */ + (m_S != null ? m_S.Length * 8 : 0) + 5/* T= */ + (m_T != null ? m_T.Length * 8 : 0) + 8/* BASE= */ + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19/* BLUEPRINT-VALUE= */ + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9/* INDEX= */ + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 38 + 12;
       sbXml.CheckCapacity((uint)xmlLen);

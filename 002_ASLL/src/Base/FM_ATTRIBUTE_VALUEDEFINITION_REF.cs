@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
 			{
 				s.SkipSpace();
 
-				s.CurNeed(16uL);
+				s.CurNeed(16L);
 				s.TagLastRead = "DEST";
 
 				if (s.cur[s.pos+1] == 'E' &&

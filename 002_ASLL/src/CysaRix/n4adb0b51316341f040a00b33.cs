@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
 			sbXml.Append("\r\n");
 		}
 
-		internal override 
+		internal 
 		void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int xn = 5 + sTag.Length + 5 + (S != null ? S.Length * 8 : 0) + 5 + (T != null ? T.Length * 8 : 0) + 20 + 12;

@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
         {
             global::ValreRex.Xml.Helper.Generator.CheckVersion();
             this.ToXmlFragment( sbXml, sTag );
-            sbXml.Append(global::ValreRex.Xml.Helper.XmlStreamWriter.EOL);
+            sbXml.Append('\r', '\n');
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F4008;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.constants;
-using Scanner = ValreRex.Xml.Helper.Scanner;
+// using Scanner = ValreRex.Xml.Helper.Scanner;
 
 namespace ValreRex.ASLL
 {

@@ -2,7 +2,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4081;
 using System;
 using System.Collections.Generic;
-using Protection.Runtime;
+// using Protection.Runtime;
 using ValreRex.Xml.Helper;
 
 

@@ -121,7 +121,7 @@ namespace ValreRex.ASLL
 		{
 			bool bScanEndTag;
 
-			Trace.Stop						();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require						();
 			using (XmlScanner	s			= new XmlScanner(sXml, "DATA-ELEMENT-REF", false))
 			{
 				return _FromXmlBeforeMain	(s, out bScanEndTag);

@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
     public static SW_RECORD_LAYOUT_GROUPSW_GENERIC_AXIS_PARAM_TYPE_REF FromXml(string sXml)
     {
       // we need to exclude this from the DT analysis because it has using XmlScanner code
-      global::Native.XmlStreamScanner.ExcludeState.EnterNewNumericScope();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SW-GENERIC-AXIS-PARAM-TYPE-REF", false))
       {
         bool bScanEndTag;

@@ -256,7 +256,7 @@ namespace ValreRex.ASLL
             {
                 s.m_offsetText += 21;
                 bool bCanScanEndTag;
-                x.m_SHORT_NAME_FRAGMENTS = SYSTEM_SIGNALSHORT_NAME_FRAGMENTS.FromXml_I(s, out bCanScanEndTag);
+                x.m_SHORT_NAME_FRAGMENTS = SYSTEM_SIGNALSHORT_NAME_FRAGMENTS.FromXmlInternal(s, out bCanScanEndTag);
                 if (bCanScanEndTag)
                 {
                     s.PutSpaceExpectText(23);

@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
 														
 					if (__.m_ROLE_BASED_RESOURCE_DEPENDENCY == null) __.m_ROLE_BASED_RESOURCE_DEPENDENCY = new List<ROLE_BASED_RESOURCE_DEPENDENCY>();
 					bool bChildScanEndTag;
-					__.m_ROLE_BASED_RESOURCE_DEPENDENCY.Add(ROLE_BASED_RESOURCE_DEPENDENCY.__FromXml(s, out bChildScanEndTag));
+					__.m_ROLE_BASED_RESOURCE_DEPENDENCY.Add(global::ValreRex.ASLL.ROLE_BASED_RESOURCE_DEPENDENCY.__FromXml(s, out bChildScanEndTag));
 					if (bChildScanEndTag) 
 					{
 						s.CheckReadAhead(33); 

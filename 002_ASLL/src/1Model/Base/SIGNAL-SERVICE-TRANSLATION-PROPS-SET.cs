@@ -1,7 +1,7 @@
 using SpanXmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F40;
 using ValreRex.Xml.Helper;
-using ExceptionHelper = ValreRex.Toolbox.DevTools.ExceptionHelper;
+// using ExceptionHelper = ValreRex.Toolbox.DevTools.ExceptionHelper;
 #nullable enable
 namespace ValreRex.ASLL
 {
@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
 
   public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
   {
-   ExceptionHelper.AddTrace();
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
    ToXmlInternal(sbXml, sTag, sType);
    sbXml.Write( '\r', '\n' );
   }
@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
 
   public static SIGNAL_SERVICE_TRANSLATION_PROPS_SET FromXml(string sXml)
   {
-   ExceptionHelper.AddTrace();
+   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
    using( SpanXmlScanner sxs = new SpanXmlScanner(sXml, "SIGNAL-SERVICE-TRANSLATION-PROPS-SET", false ) )
    {
        return SIGNAL_SERVICE_TRANSLATION_PROPS_SET . FromXmlInternal(sxs, out _);

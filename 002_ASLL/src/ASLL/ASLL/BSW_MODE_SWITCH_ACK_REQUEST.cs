@@ -26,7 +26,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 		internal
-			override
+			
 			void                                                            WriteXmlCore(
 				Xml.Helper.XmlStreamWriter                                      sbXml,
 				string                                                          sTag,

@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
 						if(retObj.m_SECURITY_EVENT_DEFINITION_REF_CONDITIONAL == null)
 						retObj.m_SECURITY_EVENT_DEFINITION_REF_CONDITIONAL = new List<SECURITY_EVENT_DEFINITION_REF_CONDITIONAL>();
 						bool bScanEndTag2;
-						retObj.m_SECURITY_EVENT_DEFINITION_REF_CONDITIONAL.Add(SECURITY_EVENT_DEFINITION_REF_CONDITIONAL.__fromXml(scan, out bScanEndTag2));
+						retObj.m_SECURITY_EVENT_DEFINITION_REF_CONDITIONAL.Add(global::ValreRex.ASLL.SECURITY_EVENT_DEFINITION_REF_CONDITIONAL.__fromXml(scan, out bScanEndTag2));
 						if(bScanEndTag2)
 						{
 							scan.EnsureMinLen(44);

@@ -5,7 +5,7 @@ using System.Xml;
 using ValreRex.Xml.Helper;
 
 
-using static ValreRex.Xml.Helper.ErrorLogging;
+// using static ValreRex.Xml.Helper.ErrorLogging;
 
 namespace ValreRex.ASLL
 {

@@ -26,7 +26,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		internal override void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType = "TTCAN-TRIGGER-TYPE")
+		internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType = "TTCAN-TRIGGER-TYPE")
 		{
 			int dCb = 5 + sTag.Length + 5 + (m_S is null ? 0 : m_S.Length * 8) + 5 + (m_T is null ? 0 : m_T.Length * 8) + 18 + 2 + 10;
 			sbXml.AddCapacity((uint)dCb);

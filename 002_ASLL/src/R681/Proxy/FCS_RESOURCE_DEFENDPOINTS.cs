@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
         public static REST_RESOURCE_DEFENDPOINTS FromXml(string sXml)
         {
             ALWAYS.Ensure_Initialized();
-            using (var scanner = new XmlTagScanner(sXml, "ENDPOINTS", false))
+            using (var scanner = new global::Native.XmlStreamScanner(sXml, "ENDPOINTS", false))
             {
                 return FromXmlInternal(scanner, out _);
             }

@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F4345;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using _XmlScanner = global::Native.XmlStreamScanner;
-using _ScanStates = ScanSupport.ScanStates;
+// using _ScanStates = ScanSupport.ScanStates;
 
 namespace ValreRex.ASLL {
     #pragma warning disable CS1591
@@ -23,7 +23,7 @@ namespace ValreRex.ASLL {
         #endregion Properties
 
         public void ToXml(XmlStreamWriter sbXml, string sTag) {
-            _ScanStates.restore_states();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
                     __OP_ToXml(sbXml, sTag);
     sbXml.Append('\r', '\n');
 }
@@ -43,7 +43,7 @@ namespace ValreRex.ASLL {
         sbXml.WriteFinishTag(sTag);
     }
         public static CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS FromXml(string sXml) { ////SHORT-NAME-FRAGMENTS
-            _ScanStates.restore_states();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(_XmlScanner scanner = new _XmlScanner(sXml,"SHORT-NAME-FRAGMENTS",false)) {
                 bool bScanEndTag; return __OP_FromXml(scanner, out bScanEndTag);
             }
@@ -124,7 +124,7 @@ namespace ValreRex.ASLL {
         #endregion Properties
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-            _ScanStates.restore_states();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
                     __OP_ToXml(sbXml, sTag, sType);
     sbXml.Append('\r', '\n');
 }
@@ -147,7 +147,7 @@ namespace ValreRex.ASLL {
         sbXml.WriteFinishTag(sTag);
     }
         public static CAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF FromXml(string sXml) { ////COMM-CONTROLLER-REF
-            _ScanStates.restore_states();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(_XmlScanner scanner = new _XmlScanner(sXml,"COMM-CONTROLLER-REF",false)) {
                 bool bScanEndTag; return __OP_FromXml(scanner, out bScanEndTag);
             }

@@ -1,7 +1,7 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4496;
 using ValreRex.Xml.Helper;
-using c = ValreRex.ASLL.Common;
+// using c = ValreRex.ASLL.Common;
 // ReSharper disable RedundantCast
 // ReSharper disable UseNullPropagation
 // ReSharper disable RedundantToStringCall

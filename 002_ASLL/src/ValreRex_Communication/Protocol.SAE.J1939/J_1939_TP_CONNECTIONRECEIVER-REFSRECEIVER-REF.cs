@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if (m_DEST < (J_1939_TP_NODE__SUBTYPES_ENUM)1)
 			{
-				sbXml.AppendRaw(c_OutputEnum[(int)m_DEST]);
+				sbXml.AppendRaw(ARRefBase.c_InputDict2[(int)m_DEST]);
 			}
 
 			sbXml.Append('"');

@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
         {
             DevTools.DebugSupport.CheckCaller();
 
-            using (global::Native.XmlStreamScanner xss = new ScanHelper(sXml, "TIMING-REQUIREMENTS", false))
+            using (global::Native.XmlStreamScanner xss = new global::Native.XmlStreamScanner(sXml, "TIMING-REQUIREMENTS", false))
             {
                 return FromXml(xss, out bool bScanEndTag);
             }

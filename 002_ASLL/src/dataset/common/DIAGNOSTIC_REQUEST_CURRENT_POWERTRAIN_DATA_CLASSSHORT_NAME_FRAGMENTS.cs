@@ -2,7 +2,7 @@ using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5209;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using c = ValreRex.ASLL.Constant;
+// using c = ValreRex.ASLL.Constant;
 
 namespace ValreRex.ASLL
 {

@@ -99,7 +99,7 @@ public partial class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENC
 	public static PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF FromXml(string sXml)
 	{
 		Licensing.LicenseGuard.Instance.Check();
-		using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PERSISTENCY-DEPLOYMENT-REF", bForceNSPrefix: false))
+		using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "PERSISTENCY-DEPLOYMENT-REF", false))
 		{
 			return Parse(scanner, out var _);
 		}

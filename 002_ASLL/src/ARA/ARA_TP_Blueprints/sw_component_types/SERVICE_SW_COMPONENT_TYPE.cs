@@ -1008,7 +1008,7 @@ namespace ValreRex.ASLL
           s.Pos += 19;
 
           bool bChildEndTag;
-          obj.m_INTERNAL_BEHAVIORS = SERVICE_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.FromXmlI(s, out bChildEndTag);
+          obj.m_INTERNAL_BEHAVIORS = SERVICE_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.FromXml(s, out bChildEndTag, false);
 
           if (bChildEndTag)
           {

@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
         public void ToXml(Xml.Helper.XmlStreamWriter sbXml, String sTag)
         {
             #region Default-Tag Ausgabe.
-            Debugger.RaiseEvent();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             // Der aktuelle Knoten wird in den Xml-String geschrieben.
             ToXmlDefaultTag(sbXml, sTag);

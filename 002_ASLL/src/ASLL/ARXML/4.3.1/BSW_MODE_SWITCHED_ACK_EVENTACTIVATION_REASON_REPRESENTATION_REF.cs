@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
             bool bBLUEPRINT_VALUE = false;
             bool bINDEX = false;
             while (true) { s.SkipWhiteSpace(); s.Align(16); s.SsName = "DEST"; if ((0L == (s.lv(0) - 23644254530502724L) &&
-            (s.s[s.pos + 4] == '='))) { s.pos += 5; if (bDEST) { throw new XmlScanException(Error.ERR_DUPLICATE_ATTRIBUTE, "DEST", s.ErrorPosition); } o.m_DEST = (w.EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM)s.Enum(w.EnumStrings.EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM); bDEST = true; }
+            (s.s[s.pos + 4] == '='))) { s.pos += 5; if (bDEST) { throw new XmlScanException(Error.ERR_DUPLICATE_ATTRIBUTE, "DEST", s.ErrorPosition); } o.m_DEST = (global::ValreRex.ASLL.EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM)s.Enum(w.EnumStrings.EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM); bDEST = true; }
             else { s.SsName = "S"; if ((0L == (s.i(0) - 3997779UL))) { s.pos += 2; if (bS) { throw new XmlScanException(Error.ERR_DUPLICATE_ATTRIBUTE, "S", s.ErrorPosition); } o.m_S = s.QuotedBaseString(); bS = true; }
             else { s.SsName = "T"; if ((0L == (s.i(0) - 3997780UL))) { s.pos += 2; if (bT) { throw new XmlScanException(Error.ERR_DUPLICATE_ATTRIBUTE, "T", s.ErrorPosition); } o.m_T = s.QuotedBaseString(); bT = true; }
             else { s.SsName = "BASE"; if ((0L == (s.lv(0) - 19422129879580738L) &&

@@ -3,7 +3,7 @@ using System;
 
 namespace ValreRex.ASLL
 {
-  using EnumText;
+  // using EnumText;
 
   using ValreRex.Xml;
   using ValreRex.Xml.Helper;

@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
         {
 
             // Body
-            ValreRex.Debug.TROOP.t();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             
             ToXmlContent(sbXml, sTag, sType);
             /*EOL*/sbXml.Append((char)'\r', (char)'\n');

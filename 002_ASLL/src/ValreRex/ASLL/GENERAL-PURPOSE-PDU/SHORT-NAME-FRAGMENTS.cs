@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F4402;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;
-using Fast = ValreRex.ASLL.FastXml;
+// using Fast = ValreRex.ASLL.FastXml;
 
 namespace ValreRex.ASLL
 {

@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
 
         protected LIMIT                              m_UPPER_LIMIT;
 
-        public ASLL.SCALE_CONSTR_VALIDITY_ENUM__SIMPLE VALIDITY 
+        public global::ValreRex.ASLL.SCALE_CONSTR_VALIDITY_ENUM__SIMPLE VALIDITY 
         { 
             get 
             { 

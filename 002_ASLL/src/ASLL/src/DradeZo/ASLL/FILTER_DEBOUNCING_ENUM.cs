@@ -4,7 +4,7 @@ using System.Linq;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 
-using c = ValreRex.ASLL.schema;
+// using c = ValreRex.ASLL.schema;
 
 namespace ValreRex.ASLL
 {

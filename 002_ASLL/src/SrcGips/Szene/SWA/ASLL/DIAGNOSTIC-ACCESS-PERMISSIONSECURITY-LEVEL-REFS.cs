@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
 								| (*(ulong*)&sbXml.pXml[sbXml.iIndex + 14] - 23081141368782917ul)
 								| (*(uint*)&sbXml.pXml[sbXml.iIndex + 18] - 4587589)) != 0))
 						{
-							sbXml.EndTag(@"SECURITY-LEVEL-REF");
+							sbXml.ThrowEndTagMismatch(@"SECURITY-LEVEL-REF");
 						}
 
 						sbXml.iIndex += 20;

@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
 			if(s.pXml[s.I] == '>')
 				s.I++;
 			else
-				if(!s.ScanStartTag())
+				if(!s.SkipAttributesUntilTagEnd())
 					bScanEndTag = false;
 			if(bScanEndTag)
 			{

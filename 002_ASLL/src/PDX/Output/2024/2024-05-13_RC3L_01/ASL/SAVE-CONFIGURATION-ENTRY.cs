@@ -323,7 +323,7 @@ namespace ValreRex.ASLL
     {
      s.Position += 24;
      bool bScan;
-     o.m_ASSIGNED_CONTROLLER_REF = SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF.Scan( s, out bScan);
+     o.m_ASSIGNED_CONTROLLER_REF = SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF._SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF( s, out bScan);
      if( bScan)
      {
       s.EnsureCapacity (26);

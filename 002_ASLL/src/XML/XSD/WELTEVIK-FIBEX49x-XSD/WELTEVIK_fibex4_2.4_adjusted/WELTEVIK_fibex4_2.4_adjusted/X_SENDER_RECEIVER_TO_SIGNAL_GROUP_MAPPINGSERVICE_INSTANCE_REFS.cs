@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
     using System.Xml;
     using System.Xml.Serialization;
     using ValreRex.Xml.Helper;
-    using ent = ValreRex.Xml.Helper.SpreadXmlRead;
+    // using ent = ValreRex.Xml.Helper.SpreadXmlRead;
     using d = System.Diagnostics;
     using Xml.Helper;
     

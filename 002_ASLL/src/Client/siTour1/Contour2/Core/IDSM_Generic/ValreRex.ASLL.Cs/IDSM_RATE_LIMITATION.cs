@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F2538;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Parser;  // XML Parser
+// using ValreRex.Xml.Parser;  // XML Parser
 
 namespace ValreRex.ASLL
 {
