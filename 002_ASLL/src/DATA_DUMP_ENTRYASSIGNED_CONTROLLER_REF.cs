@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region ARXML support
-			ArxmlLicense.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			__ToXml(sbXml, sTag, sType);
@@ -116,7 +116,7 @@ namespace ValreRex.ASLL
         public static DATA_DUMP_ENTRYASSIGNED_CONTROLLER_REF FromXml(string sXml)
         {		
 			#region ARXML support
-			ArxmlLicense.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			using (XmlStreamReader s = new XmlStreamReader(sXml, "ASSIGNED-CONTROLLER-REF", false))

@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
 		public static global::ValreRex.ASLL.DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF FromXml(global::System.String sXml)
 		{
 			global::ValreRex.ASLL.DevTool.__Methods.__Noop();
-			using (var _iScanner = new global::ValreRex.Xml.Helper.XmlStringScanner(sXml, "DATA-PROTOTYPE-IN-SENDER-RECEIVER-INTERFACE-INSTANCE-REF", false))
+			using (var _iScanner = new global::Native.XmlStreamScanner(sXml, "DATA-PROTOTYPE-IN-SENDER-RECEIVER-INTERFACE-INSTANCE-REF", false))
 			{
 				global::System.Boolean __bScanEndTag;
 				return __Scan(_iScanner, out __bScanEndTag);
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Maintainability", "SA1119:Statement should not use unnecessary parenthesis", Justification = "Auto-generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "SA1313:Parameter names should begin with lower-case letter", Justification = "Auto-generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("General", "SA0001:XML comment analysis disabled", Justification = "Auto-generated code.")]
-		internal unsafe static global::ValreRex.ASLL.DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF __Scan(global::ValreRex.Xml.Helper.XmlStringScanner s, out global::System.Boolean bScanEndTag)
+		internal unsafe static global::ValreRex.ASLL.DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF __Scan(global::Native.XmlStreamScanner s, out global::System.Boolean bScanEndTag)
 		{
 			global::ValreRex.ASLL.DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF rv = new global::ValreRex.ASLL.DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF();
 			global::System.Boolean _bRead_S = false;

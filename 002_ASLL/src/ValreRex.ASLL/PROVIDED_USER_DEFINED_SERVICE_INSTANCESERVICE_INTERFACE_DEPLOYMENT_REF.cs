@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
         {
         #region Debuginfos
 
-            ValreRex.oop.asserttimestamp();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         #endregion Debuginfos
             _ToXml(sbXml, sTag, sType);
@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
         {
         #region Debuginfos
 
-            ValreRex.oop.asserttimestamp();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
         #endregion Debuginfos
             using (XmlScanner s = new XmlScanner(sXml, "SERVICE-INTERFACE-DEPLOYMENT-REF", false))

@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
        
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            HIHGHPREF.DAL.HIGH_PERFORMANCE_XML__MODULES.IL_PersitencyAdd( 33539653);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ASLL(sbXml, sTag, sType);
             sbXml.Write('\r','\n');
         }
@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF FromXml(string sXml)
         {
-            HIHGHPREF.DAL.HIGH_PERFORMANCE_XML__MODULES.IL_PersitencyAdd( 33539653);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner pXmlScan = new XmlScan(sXml, "ACCESS-PERMISSION-REF", false))
             {
                 return ASLL(pXmlScan, out bool sbUseless);

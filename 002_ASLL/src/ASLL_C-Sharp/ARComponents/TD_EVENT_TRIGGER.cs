@@ -98,7 +98,7 @@ namespace ValreRex.ASLL {
         }
         public static TD_EVENT_TRIGGER FromXml(string sXml) {
             oop.SampleRefReset();
-            using (ValreRex.Xml.Helper.XmlScanEx s = new ValreRex.Xml.Helper.XmlScanEx(sXml, "TD-EVENT-TRIGGER", false)) {
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TD-EVENT-TRIGGER", false)) {
                 bool bSelfClosed;
                 return FromXml(s, out bSelfClosed);
             }

@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region js
-			JSInstrument.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			this.ToXmlInternal(sbXml, sTag, sType);
@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
 		public static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF FromXml(string sXml)
 		{
 			#region js
-			JSInstrument.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			#region Record record

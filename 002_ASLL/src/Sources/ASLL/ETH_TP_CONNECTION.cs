@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     } // ToXml
 
-    internal override
+    internal 
     void ToXml_body(ValreRex.Xml.Helper.XmlStreamWriter sbXml
                    ,
                     String sTag
@@ -516,7 +516,7 @@ namespace ValreRex.ASLL
       sbXml.Append('\r', '\n');
     } // ToXml
 
-    internal override
+    internal 
     void ToXml_body(ValreRex.Xml.Helper.XmlStreamWriter sbXml
                    ,
                     String sTag

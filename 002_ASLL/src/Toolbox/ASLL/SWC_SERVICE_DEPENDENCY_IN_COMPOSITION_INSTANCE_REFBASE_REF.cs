@@ -38,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        override internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 29
                 + 5
@@ -311,7 +311,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        override internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void WriteElement(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int nCapacity = 5 + sTag.Length + 8 + 29
                 + 5

@@ -226,7 +226,7 @@ namespace ValreRex.ASLL
                 }
     
                     bool scanEndTagtest;
-                     s1.m_PSK_IDENTITY_TO_KEY_SLOT_MAPPING.Add (PSK_IDENTITY_TO_KEY_SLOT_MAPPING.FromXmlMySelf (s, out scanEndTagtest));
+                     s1.m_PSK_IDENTITY_TO_KEY_SLOT_MAPPING.Add (global::ValreRex.ASLL.PSK_IDENTITY_TO_KEY_SLOT_MAPPING.FromXmlMySelf (s, out scanEndTagtest));
                 
                     if (scanEndTagtest)
                     {
@@ -353,7 +353,7 @@ namespace ValreRex.ASLL
                 }
     
                     bool scanEndTagtest;
-                     s1.m_TLS_JOB_MAPPING.Add (TLS_JOB_MAPPING.FromXmlMySelf (s, out scanEndTagtest));
+                     s1.m_TLS_JOB_MAPPING.Add (global::ValreRex.ASLL.TLS_JOB_MAPPING.FromXmlMySelf (s, out scanEndTagtest));
                 
                     if (scanEndTagtest)
                     {

@@ -38,7 +38,7 @@ namespace ValreRex.ASLL
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region PerformanceCheck
-			Tls.PerformanceCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 			
 			this.ToXmlInternal(sbXml, sTag, sType);
@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
 		public static new  SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFSSEC_OC_COM_PROPS_FOR_MULTICAST_REF FromXml(string sXml)
 		{
 			#region PerformanceCheck
-			Tls.PerformanceCheck();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 
 			using (XmlScanner s = new XmlScanner(sXml,"SEC-OC-COM-PROPS-FOR-MULTICAST-REF",false))

@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
 
         //-------------------------------------------------------------------------------------------------
 
-        internal unsafe override void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal unsafe void WriteElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int cch = 5 + sTag.Length + 5 + (m_S == null ? 0 : m_S.Length * 8) + 5 + (m_T == null ? 0 : m_T.Length * 8) + 8 + (m_UUID == null ? 0 : m_UUID.Length * 8) + 14 + 12;
             sbXml.Reserve((uint) cch);
@@ -713,7 +713,7 @@ namespace ValreRex.ASLL
                 {
                     s.Position += 15;
                     bool bScanEndTag_o_EXECUTABLE_REF;
-                    o.m_EXECUTABLE_REF = ValreRex.ASLL.PROCESS_DESIGNEXECUTABLE_REF.Scan(s, out bScanEndTag_o_EXECUTABLE_REF);
+                    o.m_EXECUTABLE_REF = ValreRex.ASLL.PROCESS_DESIGNEXECUTABLE_REF.FromXmlParse(s, out bScanEndTag_o_EXECUTABLE_REF);
                     if (bScanEndTag_o_EXECUTABLE_REF)
                     {
                         s.Reserve(17);

@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
         {
             unsafe
             {
-                using (ValreRex.Xml.Helper.XmlStreamScanner sKey = new ValreRex.Xml.Helper.XmlStreamScanner(sXml, "MC-GROUP-DATA-REF-SET-VARIANTS", false))
+                using (global::Native.XmlStreamScanner sKey = new global::Native.XmlStreamScanner(sXml, "MC-GROUP-DATA-REF-SET-VARIANTS", false))
                 {
                     bool end;
                     return FromXml(sKey, out end);

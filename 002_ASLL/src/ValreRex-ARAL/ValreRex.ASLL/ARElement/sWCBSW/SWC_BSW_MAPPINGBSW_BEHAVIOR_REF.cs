@@ -61,7 +61,7 @@ namespace ValreRex.ASLL {
       sbXml.AddCloseTag(sTag);
     }
     public new static SWC_BSW_MAPPINGBSW_BEHAVIOR_REF FromXml(string sXml) {
-      using (XmlReadData sc = new ValreRex.ASLL.XmlReadData(sXml, "BSW-BEHAVIOR-REF", false)) {
+      using (global::Native.XmlStreamScanner sc = new global::Native.XmlStreamScanner(sXml, "BSW-BEHAVIOR-REF", false)) {
         bool bScanEndTag = false;
         return FromXml(
         sc, out bScanEndTag);

@@ -25,7 +25,7 @@ set { m_SHORT_NAME_FRAGMENT = value; }
 public void ToXml(XmlStreamWriter sbXml, string sTag)
 {
 #if !LICENSELESS
-Licensing.LibLicense.getLibProfile().validate();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
 WriteXmlContent(sbXml, sTag);
 sbXml.Write("\r\n");
@@ -54,7 +54,7 @@ sbXml.WriteEndTag(sTag);
 public static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(string sXml)
 {
 #if !LICENSELESS
-Licensing.LibLicense.getLibProfile().validate();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
 bool bScanEndTag = false; using(global::Native.XmlStreamScanner objXmlState = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS",false))
 {
