@@ -4,7 +4,7 @@ using ValreRex.Xml.Dialects.F841;
 using System;
 using System.Text;
 using System.Xml.Serialization;
-using ValreRex.Toolbox.DevTools.Extensions;
+// using ValreRex.Toolbox.DevTools.Extensions;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -342,7 +342,7 @@ namespace ValreRex.ASLL
         if (IsAt(s, "<SHORT-NAME-FRAGMENTS") && s.Enough(21) == true)
         {
           s.uPos += 21;
-          rm.m_SHORT_NAME_FRAGMENTS = CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS.FromXmlStaticCall(s, out bool bb);
+          rm.m_SHORT_NAME_FRAGMENTS = CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS.FromScanner(s, out bool bb);
           if (bb)
           {
             s.AddOverhead(23);

@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if ((int) m_DEST < 1)
 			{
-				sbXml.AppendUnsafe(EnumNames.VariableDataPrototypeSubtypes[(int) (m_DEST)]);
+				sbXml.AppendUnsafe(EnumNames.VariableDataPrototypeSubtypes.Texts[(int) (m_DEST)]);
 			}
 			sbXml.Append('"');
 
@@ -160,7 +160,7 @@ namespace ValreRex.ASLL
 				s.OFIX += 5;
 				if (bDEST_Exists) throw new XmlScanException(ValreRex.Xml.Helper.Error.DuplicateAttribute, "DEST", s.sbXML);
 
-				o.m_DEST = (VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM) s.ScanNextValueForEnumClassic(EnumNames.VariableDataPrototypeSubtypes);
+				o.m_DEST = (VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM) s.ScanNextValueForEnumClassic(EnumNames.VariableDataPrototypeSubtypes.Texts);
 				bDEST_Exists = true;
 			} else
 			{

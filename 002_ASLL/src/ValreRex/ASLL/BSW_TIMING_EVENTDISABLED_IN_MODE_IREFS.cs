@@ -13,7 +13,7 @@ namespace ValreRex.ASLL {
 
 		public void ToXml(XmlStreamWriter sbXml, String sTag)
 		{
-			string __Signature = ValreRex.Toolbox.DevTools.Methods.Method.GetCurrentMethod().GetSignature();
+			string __Signature = System.Reflection.MethodBase.GetCurrentMethod().ToString();
 			__ToXml(sbXml, sTag);
 			sbXml.Add('\r', '\n');
 		}
@@ -32,7 +32,7 @@ namespace ValreRex.ASLL {
 		}
 		public static BSW_TIMING_EVENTDISABLED_IN_MODE_IREFS FromXml(String sXml)
 		{
-			string __Signature = ValreRex.Toolbox.DevTools.Methods.Method.GetCurrentMethod().GetSignature();
+			string __Signature = System.Reflection.MethodBase.GetCurrentMethod().ToString();
 			using (Scanner s = new Scanner(sXml, "DISABLED-IN-MODE-IREFS", false)) { bool _b; return FromXmlBase(s, out _b); }
 		}
 		internal unsafe static BSW_TIMING_EVENTDISABLED_IN_MODE_IREFS FromXmlBase(Scanner s, out bool bScanEndTag)

@@ -3,8 +3,8 @@ using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 // ReSharper disable UseNameofExpression
-using LXR = ValreRex.XmlHelper.LetterXmlReader;
-using LXW = ValreRex.XmlHelper.LetterXmlWriter;
+// using LXR = ValreRex.XmlHelper.LetterXmlReader;
+// using LXW = ValreRex.XmlHelper.LetterXmlWriter;
 
 namespace ValreRex.ASLL
 {
@@ -43,7 +43,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			LXW.PerformInlineCodeAudits();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInl(sbXml, sTag);
 
 			sbXml.CrLf();
@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		public static IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			LXW.PerformInlineCodeAudits();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
