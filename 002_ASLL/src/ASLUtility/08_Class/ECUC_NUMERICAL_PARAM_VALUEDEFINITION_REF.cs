@@ -32,7 +32,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">xsi:type属性値</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			XmlCommonHelper.ArgumentCheckToXml(sTag);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
@@ -108,7 +108,7 @@ namespace ValreRex.ASLL
 		/// <returns>ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REFの返却</returns>
 		public static ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF FromXml(string sXml)
 		{
-			XmlCommonHelper.ArgumentCheckFromXml(sXml, "ECUC-NUMERICAL-PARAM-VALUEDEFINITION-REF");
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanner xs = new XmlScanner(sXml, "DEFINITION-REF", false))
 			{
 				bool bScanEndTag;

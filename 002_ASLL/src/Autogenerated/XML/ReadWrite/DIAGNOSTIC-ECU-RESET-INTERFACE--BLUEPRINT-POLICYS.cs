@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-          Toolbox.PreCondition.AssertNotNull(sbXml);
+          global::ValreRex.ASLL.VToolbox.INSTANCE.require();
           this.InternalToXml(sbXml, sTag);
           sbXml.Add('\r', '\n');
         }
@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_ECU_RESET_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
         {
-          Toolbox.PreCondition.AssertNotNull(sXml);
+          global::ValreRex.ASLL.VToolbox.INSTANCE.require();
           using (XmlScanner oScanner = new XmlScanner(sXml, "BLUEPRINT-POLICYS", false))
           {
             bool bScanEndTag;

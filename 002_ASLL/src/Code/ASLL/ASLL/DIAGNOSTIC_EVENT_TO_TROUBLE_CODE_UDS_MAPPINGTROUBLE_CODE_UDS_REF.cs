@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
     /// <param name="sType">Valore per il tag di tipo.</param>
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      GC.KeepAlive(typeof(__init));
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlForBase(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
     }
@@ -121,7 +121,7 @@ namespace ValreRex.ASLL
     /// <param name="sXml">Stringa che contiene l'xml da deserializzare.</param>
     public static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF FromXml(string sXml)
     {
-      GC.KeepAlive(typeof(__init));
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScan __scan = new XmlScan(sXml, "TROUBLE-CODE-UDS-REF", false))
       {
         bool __scanEndTag;

@@ -13,7 +13,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			GC.KeepAlive(Helper.Instance);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal(sbXml, sTag);
 			sbXml.append('\r', '\n');
 		}
@@ -41,7 +41,7 @@ namespace ValreRex.ASLL
 
 		public static CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			GC.KeepAlive(Helper.Instance);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanEngine XmlScanner = new XmlScanEngine(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool bScanEndTag;
