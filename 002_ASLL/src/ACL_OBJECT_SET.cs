@@ -79,12 +79,12 @@ namespace ValreRex.ASLL
 					if (
 						(s.m_xml[s.m_si] == '<' && s.m_xml[s.m_si + 1] == 'S')
 						&& (
-							(*(long*)&(s.m_xml[s.m_si + 1]) - 0x0052004F00480053L)		// 'SHOR'
+							((*(long*)&(s.m_xml[s.m_si + 1]) - 0x0052004F00480053L)		// 'SHOR'
 							| (*(long*)&(s.m_xml[s.m_si + 5]) - 0x0041004E002D0054L)		// 'T-NA'
 							| (*(long*)&(s.m_xml[s.m_si + 9]) - 0x0046002D0045004DL)		// 'ME-F'
 							| (*(long*)&(s.m_xml[s.m_si + 13]) - 0x004D004700410052L)		// 'RAGM'
 							| (*(uint*)&(s.m_xml[s.m_si + 17]) - 0x004E0045U)				// 'EN'
-							| (uint)(s.m_xml[s.m_si + 19] - 'T')
+							| (uint)(s.m_xml[s.m_si + 19] - 'T'))
 							== 0L
 						)
 						&& s.CompChr2p(20u))

@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F2154;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex;
-using VxDvLic = ValreRex.Toolbox.DevTools.VxDvLic;
 using System.Security.Cryptography;
 using ValreRex.Xml.Helper;
 

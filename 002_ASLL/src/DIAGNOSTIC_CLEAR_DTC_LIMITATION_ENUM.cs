@@ -4,7 +4,6 @@ using System.Xml;
 using ValreRex.Xml.Helper;
 
 
-using ML = ValreRex.ML;
 
 
 namespace ValreRex.ASLL {

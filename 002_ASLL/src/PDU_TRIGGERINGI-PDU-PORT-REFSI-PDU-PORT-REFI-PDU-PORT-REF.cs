@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F3361;
 namespace ValreRex.ASLL;
 
 using Xml.Helper;
-using static d;
+
 
 #pragma warning disable IDE0010
 #pragma warning disable IDE0060

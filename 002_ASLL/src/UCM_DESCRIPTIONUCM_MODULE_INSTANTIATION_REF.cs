@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F3809;
 using ValreRex.Xml.Helper;
 
 
-using Xu = ValreRex.Xml.Helper.U;
 
 namespace ValreRex.ASLL
 {

@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
 		/// </param>
 		public static SUPERVISION_CHECKPOINT FromXml(string sXml)
 		{
-			Contract.Ensures(Contract.Result<ARObject>() != null);
+			Contract.Ensures(Contract.Result<SUPERVISION_CHECKPOINT>() != null);
 
 			using (XmlScan s = new XmlScan(sXml, "SUPERVISION-CHECKPOINT", false))
 			{

@@ -3,7 +3,7 @@ using System;
 using System.Xml.Serialization;
 
 using System.Collections.Generic;
-using System.Text;using ValreRex.Toolbox.DevTools.Attributes;
+using System.Text;
 
 namespace ValreRex.ASLL
 {

@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
             }
             
             // Saving Attribute DEST, HasSub:False
-            sbXml.Append(" DEST=\"");if(c.e.di == null){new c.e();}if((int)m_DEST < 1){sbXml.Append(c.e.di[(int)m_DEST]);}
+            sbXml.Append(" DEST=\"");if((int)m_DEST < 1){sbXml.Append(c.e.di[(int)m_DEST]);}
             sbXml.Append('"');
             // Saving Attribute S of type [String], Attr.Type NUMERIC
             

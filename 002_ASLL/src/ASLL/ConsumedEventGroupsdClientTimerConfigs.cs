@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
                             ce.m_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL = new List<SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL>();
                         }
                         Boolean bEndTag;
-                        ce.m_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL.Add(SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL._ParseChildElements(s, out bEndTag));
+                        ce.m_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL.Add(global::ValreRex.ASLL.SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL._ParseChildElements(s, out bEndTag));
                         if (bEndTag)
                         {
                             s.Reserve(61);

@@ -37,11 +37,11 @@ namespace ValreRex.ASLL
         override public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             ArUtil.CheckTypeParameter();
-            ToXmlInner(sbXml, sTag, sType);
+            ToXmlElement(sbXml, sTag, sType);
             sbXml.Add('\x0d', '\x0a');
         }
 
-        override internal void ToXmlInner(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        override internal void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int RequiredSize = 5 + sTag.Length + 8 + 22 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 70 + 12;
             sbXml.Slack((uint)RequiredSize);

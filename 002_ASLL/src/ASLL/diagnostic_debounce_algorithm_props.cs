@@ -4,7 +4,6 @@ using System.Dynamic;
 using System.Xml;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
-using ScanHelper = ValreRex.Xml.Helper.__nb7ff5f31ede4396e444694b3;
 namespace ValreRex.ASLL
 {
 	public partial class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS : ARReferrable

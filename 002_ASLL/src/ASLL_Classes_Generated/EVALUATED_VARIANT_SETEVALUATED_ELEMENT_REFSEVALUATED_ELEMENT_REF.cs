@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
 					
 					if (bDESTScanned)
 						throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.AttributeDuplicate, "DEST", s.Location);
-					me.m_DEST = (ASLL.COLLECTABLE_ELEMENT__SUBTYPES_ENUM)s.ScanEnumValue(EnumValueStrings.COLLECTABLE_ELEMENT__SUBTYPES_ENUM__Values);
+					me.m_DEST = (global::ValreRex.ASLL.COLLECTABLE_ELEMENT__SUBTYPES_ENUM)s.ScanEnumValue(EnumValueStrings.COLLECTABLE_ELEMENT__SUBTYPES_ENUM__Values);
 					bDESTScanned = true;
 								} // if ASCII compare DEST
 				else

@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
 					{
 						result_obj.m_SWC_TO_SWC_OPERATION_ARGUMENTS = new List<SWC_TO_SWC_OPERATION_ARGUMENTS>();
 					}
-					result_obj.m_SWC_TO_SWC_OPERATION_ARGUMENTS.Add(SWC_TO_SWC_OPERATION_ARGUMENTS.ReadXmlData(reader, out bScanEndTag2));
+					result_obj.m_SWC_TO_SWC_OPERATION_ARGUMENTS.Add(global::ValreRex.ASLL.SWC_TO_SWC_OPERATION_ARGUMENTS.ReadXmlData(reader, out bScanEndTag2));
 					if (!bScanEndTag2)
 					{
 						continue;

@@ -42,7 +42,7 @@ public class TD_EVENT_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
  public static TD_EVENT_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS FromXml(string sXml) 
  { 
  	LicenseGuard.Check(); 
- 	using XmlScanner scanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", bPreserveWhitespace: false); 
+ 	using XmlScanner scanner = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false); 
  	bool bScanEndTag; 
  	return ReadXml(scanner, out bScanEndTag); 
  } 

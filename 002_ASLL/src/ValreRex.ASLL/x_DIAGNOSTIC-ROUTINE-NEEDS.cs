@@ -233,7 +233,7 @@ namespace ValreRex.ASLL
 		{
 			DIAGNOSTIC_ROUTINE_NEEDS obj = null;
 			bool bScanEndTag = false;
-			Converter.InitClass();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScan s = new XmlScan(sXml,
 				"DIAGNOSTIC-ROUTINE-NEEDS", false))
 			{

@@ -1,7 +1,6 @@
 using System.Security.Cryptography;
 
 using XmlStreamWriter = ValreRex.Xml.Helper.XmlStreamWriter;
-using XmlHelper = ValreRex.Xml.Helper.XmlHelper;
 
 namespace ValreRex.ASLL {
 public partial class LIFE_CYCLE_INFOUSE_INSTEAD_REFSUSE_INSTEAD_REF

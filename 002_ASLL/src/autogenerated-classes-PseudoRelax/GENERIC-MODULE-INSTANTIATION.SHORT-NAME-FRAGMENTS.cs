@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F5022;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using msc = XmlParsing;
+using msc = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL
 {
   public partial class GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS 

@@ -77,7 +77,7 @@ namespace ValreRex.ASLL
         sbXml.Append( " xsi:type=\"CLIENT-SERVER-RECORD-TYPE-MAPPINGARGUMENT-REF\"" );
 
       sbXml.Append( " DEST=\"" );
-      if ( m_DEST < ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUM.UNDEFINED )
+      if ( m_DEST < (ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUM)1 )
         sbXml.AppendToken( cArgumentDataPrototypeSubtypes.text[(int)m_DEST] );
       sbXml.Append( '"' );
       if ( m_S != null )

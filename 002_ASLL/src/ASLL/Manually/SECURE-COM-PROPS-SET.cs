@@ -2,7 +2,6 @@ using ValreRex.Xml.Dialects.F1322;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlParser = ValreRex.Xml.Helper.XmlMemParserW32SSE42;
 
 namespace ValreRex.ASLL
 {

@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F1701;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using Buf=ValreRex.Xml.Helper.XmlBufferReader;
 
 namespace ValreRex.ASLL
 {

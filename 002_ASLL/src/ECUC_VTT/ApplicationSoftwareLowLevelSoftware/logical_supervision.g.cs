@@ -1,5 +1,4 @@
 using ValreRex.Xml.Dialects.F2790;
-using ScanReader = ValreRex.Xml.Helper.XmlScanReader;
 namespace ValreRex.ASLL
 {
 	public partial class LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFSFINAL_CHECKPOINT_REF : ARRefBase

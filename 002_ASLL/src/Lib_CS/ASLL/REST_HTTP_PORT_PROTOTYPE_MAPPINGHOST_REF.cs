@@ -1,7 +1,6 @@
 using ScannerHelper = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3190;
 using c = ValreRex.ASLL.Constants;
-using s = ValreRex.ASLL.ScannerHelper;
 namespace ValreRex.ASLL
 {
 public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGHOST_REF : ARRefBase

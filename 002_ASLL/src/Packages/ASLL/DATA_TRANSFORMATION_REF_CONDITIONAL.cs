@@ -47,7 +47,7 @@ namespace ValreRex.ASLL {
 
             sbXml.WriteChars(" DEST=\"");
 
-            if (m_DEST != DATA_TRANSFORMATION__SUBTYPES_ENUM.UNDEFINED) {
+            if (m_DEST != (DATA_TRANSFORMATION__SUBTYPES_ENUM)1) {
                 sbXml.WriteRaw(CDATA_TRANSFORMATION__SUBTYPES_ENUM.Names[(int) m_DEST]);
             }
 

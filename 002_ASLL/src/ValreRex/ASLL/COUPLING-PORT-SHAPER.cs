@@ -2,7 +2,6 @@ using ValreRex.Xml.Dialects.F4355;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using XmlScan = ValreRex.XmlHelper.XmlByRef;
 
 namespace ValreRex.ASLL
 {

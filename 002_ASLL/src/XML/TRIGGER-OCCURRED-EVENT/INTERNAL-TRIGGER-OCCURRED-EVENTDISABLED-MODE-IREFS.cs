@@ -1,7 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4721;
 using ValreRex.Xml.Helper;
-using c = ValreRex.ASLL.CommonEnumMethods;
 using s = global::Native.XmlStreamScanner;
 using sb = ValreRex.Xml.Helper.XmlStreamWriter;
 namespace ValreRex.ASLL;

@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
       ImplementationId.Validate();
 
       // create the serialization of the content
-      ToXmlContent(sbXml, sTag, sType);
+      ToXmlElement(sbXml, sTag, sType);
 
       // add a new line at the end
       sbXml.Append('\r', '\n');
@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
     /// <param name="sType">Type to add as xsi-attribute as a hint of the real type of the element.
     /// If specified as the name of the type, the FromXml factory will be able to identify the correct type and instantiate the instance.
     /// </param>
-    internal override void ToXmlContent(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
+    internal override void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, String sTag, String sType)
     {
       int iRough = 5 + sTag.Length
       + 5 + (m_S == null ? 0 : (m_S.Length * 8))

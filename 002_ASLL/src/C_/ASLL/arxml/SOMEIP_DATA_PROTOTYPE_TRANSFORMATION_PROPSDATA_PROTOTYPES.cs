@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
 						if (ref_.m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF == null)
 							ref_.m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF = new List<DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF>();
 						bool bScanEndTag_;
-						ref_.m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF.Add(DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF.FromXml_(s, out bScanEndTag_));
+						ref_.m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF.Add(global::ValreRex.ASLL.DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF.FromXml_(s, out bScanEndTag_));
 						if (bScanEndTag_)
 						{
 							s.TestChar_(42);

@@ -1,7 +1,7 @@
 using XmlHandler = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3958;
 using ValreRex.Xml.Helper;
-using ns=ValreRex.ASLL.Automation;
+using ns=ValreRex.ASLL.ns;
 namespace ValreRex.ASLL
 {
 

@@ -28,11 +28,11 @@ namespace ValreRex.ASLL
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            ToXmlAbstract(sbXml, sTag, sType);
+            ToXmlElement(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
 
-        internal override void ToXmlAbstract(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+        internal override void ToXmlElement(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
 			int iSize = 5 + sTag.Length + 8 + 35 + 5 + (m_S!=null ?m_S.Length * 8:0) + 5 + (m_T!=null ?m_T.Length * 8:0) + 8 + (m_BASE!=null ?m_BASE.Length * 8:0) + 19 + (m_BLUEPRINT_VALUE!=null ?m_BLUEPRINT_VALUE.Length * 8:0) + 9 + (m_INDEX!=null ?m_INDEX.Length * 8:0) + 61 + 12;
             sbXml.reserveAdditional((uint)iSize);

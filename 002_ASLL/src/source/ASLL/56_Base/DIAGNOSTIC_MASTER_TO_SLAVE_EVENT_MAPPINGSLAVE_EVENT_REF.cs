@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGSLAVE_EVENT_REF FromXml(string sXml)
 		{
 			ASLLSchemaSerializerImplementor.CheckMainWorkerThread();
-			using (AutoXmlScanner xs = new AutoXmlScanner(sXml, "SLAVE-EVENT-REF", bSloppy: false))
+			using (AutoXmlScanner xs = new AutoXmlScanner(sXml, "SLAVE-EVENT-REF", false))
 			{
 				return ScanXml(xs, out var _);
 			}

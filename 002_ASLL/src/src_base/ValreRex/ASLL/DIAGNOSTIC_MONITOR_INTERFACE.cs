@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F5604;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using XmlHelper = ValreRex.Xml.Helper.XmlHelper;
 
 namespace ValreRex.ASLL
 {

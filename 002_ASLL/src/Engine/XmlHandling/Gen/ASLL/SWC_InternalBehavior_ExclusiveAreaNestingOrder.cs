@@ -71,7 +71,7 @@ namespace ValreRex.ASLL
                     myScanner.SkipText();
                     myScanner.Reserve(30);
                     if (myScanner.PeekChar() != '<' || myScanner.PeekChars(1) != 'E' ||
-                        !myScanner.IsNameAt(1, "EXCLUSIVE-AREA-NESTING-ORDER") || !myScanner.IsMatch(29))
+                        !myScanner.IsNameAt(1, "EXCLUSIVE-AREA-NESTING-ORDER") || !myScanner.IsTagEnd(29))
                     {
                         break;
                     }

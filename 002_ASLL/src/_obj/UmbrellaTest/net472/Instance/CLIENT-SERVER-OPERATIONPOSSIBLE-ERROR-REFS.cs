@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F4973;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
-using static ValreRex.Xml.Helper.Strings;
 namespace ValreRex.ASLL
 {
     public class CLIENT_SERVER_OPERATIONPOSSIBLE_ERROR_REFS

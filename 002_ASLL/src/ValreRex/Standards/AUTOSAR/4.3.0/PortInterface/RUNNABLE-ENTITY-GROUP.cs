@@ -3,7 +3,6 @@ using ValreRex.Xml.Dialects.F4535;
 using System.Text;
 using System.Xml;
 
-using ValreRex.Toolbox . System . Diagnostics;
 using ValreRex.Xml.Helper;
 
 

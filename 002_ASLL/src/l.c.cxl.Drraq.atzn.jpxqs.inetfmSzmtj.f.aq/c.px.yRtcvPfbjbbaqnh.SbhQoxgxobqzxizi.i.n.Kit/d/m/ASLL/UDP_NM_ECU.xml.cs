@@ -2,7 +2,6 @@ using ValreRex.Xml.Dialects.F5315;
 using System;
 
 using ValreRex.Xml.Helper;
-using XmlDev = ValreRex.DevTools.Xml.Helper;
 
 namespace ValreRex.ASLL
 {

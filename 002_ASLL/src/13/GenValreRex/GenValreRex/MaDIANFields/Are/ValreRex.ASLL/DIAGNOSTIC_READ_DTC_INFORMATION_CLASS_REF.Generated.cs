@@ -22,10 +22,10 @@ namespace ValreRex.ASLL
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
         {
   XmlCulture.EnsureCulture(  );
-  this.ToXmlRaw( sbXml, sTag, sType );
+  this.ToXmlElement( sbXml, sTag, sType );
   sbXml.Write( '\r', '\n' ); }
         internal override void
-            ToXmlRaw( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
+            ToXmlElement( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType )
         {
             int i = 5 + sTag.Length + 8 + 37;
             i += 5 + (m_S != null ? m_S.Length*2*4 : 0);
