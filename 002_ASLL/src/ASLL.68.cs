@@ -79,7 +79,7 @@ namespace ValreRex.ASLL {
 		/// <param name="sTag">XML tag used to serialize this object.</param>
 		/// <param name="sType">XML type attribute of this object.</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-			__Measure("ToXml");
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag, sType);
 			sbXml.AppendChar('\r', '\n');
 		}
@@ -131,7 +131,7 @@ namespace ValreRex.ASLL {
 		}
 
 		public static REST_HTTP_PORT_PROTOTYPE_MAPPING FromXml(string sXml) {
-			__Measure("FromXml");
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(var tmp = new F_XmlScanner(sXml, "REST-HTTP-PORT-PROTOTYPE-MAPPING", false)) {
 				bool bScanEndTag;
 				return __FromXml(tmp, out bScanEndTag);

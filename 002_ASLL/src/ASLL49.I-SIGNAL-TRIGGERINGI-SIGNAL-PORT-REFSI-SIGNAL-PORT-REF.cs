@@ -12,7 +12,7 @@ public string Value { get { return m_Value; } set { m_Value = value; } }
 public override void
 ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
-ValreRex.DevTools.DEBUG_InstanceWatch.Instance().Count++;
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 DoToXml( sbXml, sTag, sType);
 sbXml.Append((char)13, (char)10);
 }
@@ -88,7 +88,7 @@ sbXml.AppendEndTag(sTag);
 ///</summary>
 ///<param name="sXml"> XML to scan.</param>
 public static I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFSI_SIGNAL_PORT_REF FromXml(string sXml) {
-ValreRex.DevTools.DEBUG_InstanceWatch.Instance().Count++;
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 using (XmlStreamReader s=new XmlStreamReader(sXml,"I-SIGNAL-PORT-REF",false)) {
 		bool bScanEndTag;
 		return DoFromXml(s,out bScanEndTag);

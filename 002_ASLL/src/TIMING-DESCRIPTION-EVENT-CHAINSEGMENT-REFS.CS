@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
 		public void @ToXml(XmlStreamWriter @sbXml,string @sTag)
 		{
 			
-			SerializerRuntime.Startup.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			@mzl(@sbXml, @sTag);
 			@sbXml.WriteChar((char)0x0d, (char)0x0a);
 			
@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
 		public  static @TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFS @FromXml(string @sXml)
 		{
 			
-			SerializerRuntime.Startup.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(xmldocument2 @s = new xmldocument2(@sXml,@"SEGMENT-REFS", false))
 			{
 				return @mzm(@s, out bool @_bScanEndTag);

@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
         #region Serialization
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            DOReference.DO(pid: null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
         }
         public static DIAGNOSTIC_ECU_RESETSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            DOReference.DO(pid: null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bDummy = false;

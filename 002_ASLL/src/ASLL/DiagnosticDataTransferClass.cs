@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
     #region ToXml Method
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      FormattedConsole.ImportantLine ("ToXml " + sTag + " " + sType );
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       ToXml0 (sbXml, sTag, sType);
 
@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
 
     public static DIAGNOSTIC_DATA_TRANSFER_CLASS FromXml (string sXml)
     {
-      FormattedConsole.ImportantLine ("FromXml ");
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       using (XmlScanner s = new XmlScanner (sXml, "DIAGNOSTIC-DATA-TRANSFER-CLASS", false))
 				{

@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region SourceCode
-			Xml.Helper.Logger.Signatur();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlx(sbXml, sTag, sType);
 			sbXml.Append((char)0x0d, (char)0x0a);
 			#endregion
@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
 		public static LIN_TP_CONNECTIONMULTICAST_REF FromXml(string sXml)
 		{
 			#region SourceCode
-			Xml.Helper.Logger.Signatur();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlScanner xs= new XmlScanner(sXml, "MULTICAST-REF", false))
 			{
 				bool bSET;

@@ -38,7 +38,7 @@ namespace ValreRex.ASLL
             sbXml.Write(sTag);
             if (sType != "P-PORT-IN-COMPOSITION-INSTANCE-REFCONTEXT-COMPONENT-REF") { sbXml.Write(" xsi:type=\"P-PORT-IN-COMPOSITION-INSTANCE-REFCONTEXT-COMPONENT-REF\""); }
             sbXml.Write(" DEST=\"");
-            if  ((int)m_DEST < 1) { sbXml.WriteAscii(PElemEnumSTRING[(int)m_DEST]); }
+            if  ((int)m_DEST < 1) { sbXml.WriteAscii(global::ValreRex.ASLL.AR4XmlEnums.SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM_Strings[(int)m_DEST]); }
             sbXml.Write('"');
             if (m_S != null)
             { 
@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
                 {
                     s.ix += 5;
                     if (bHasDEST) { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.DuplicateAttribute, "DEST", s.sRecent_); }
-                    Value.m_DEST = (SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM)s.ScanAttributeEnum(PElemEnumSTRING);
+                    Value.m_DEST = (SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM)s.ScanAttributeEnum(global::ValreRex.ASLL.AR4XmlEnums.SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM_Strings);
                     bHasDEST = true;
                     continue;
                 }

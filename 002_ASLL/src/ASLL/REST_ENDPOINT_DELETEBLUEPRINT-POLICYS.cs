@@ -54,7 +54,7 @@ namespace ValreRex.ASLL {
         public static ValreRex.ASLL.REST_ENDPOINT_DELETEBLUEPRINT_POLICYS FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (__XmlStreamScan.__XmlToObjectScanner iScanner = new __XmlStreamScan.__XmlToObjectScanner(sXml, "BLUEPRINT-POLICYS", false))
+            using (global::Native.XmlStreamScanner iScanner = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool bScanEndTag;
                 return FromXml0(iScanner, out bScanEndTag);

@@ -223,7 +223,7 @@ namespace ValreRex.ASLL {
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
 #pragma warning disable CS0618
-            ValreRex.Toolbox.DevTools.Trace.UnitTestingHelper();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #pragma warning restore CS0618
             WriteXml(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
@@ -328,7 +328,7 @@ namespace ValreRex.ASLL {
         /// </summary>
         public static SYSTEM FromXml(string sXml) {
 #pragma warning disable CS0618
-            ValreRex.Toolbox.DevTools.Trace.UnitTestingHelper();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #pragma warning restore CS0618
             using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SYSTEM", false))
                 return FromXml(s, out _);

@@ -16,7 +16,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			var	__xntWorkTimeMeter = Toolbox.Diagnostics.WorkTimeMeter.StartNew();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			
 			WriteElement(sbXml, sTag, sType);
 			
@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
 
 		public static UNITPHYSICAL_DIMENSION_REF FromXml(string sXml)
 		{
-			var	__xntWorkTimeMeter = Toolbox.Diagnostics.WorkTimeMeter.StartNew();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(var r = new XmlScan(sXml, "PHYSICAL-DIMENSION-REF", false))
 			{ 
 				return Read(r, out var bScanEndTag); 

@@ -19,7 +19,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ++ CAsll.TotalToXmlCalls;
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
@@ -78,7 +78,7 @@ namespace ValreRex.ASLL
             sbXml.__n6d83278b37037cb5896dce68(sTag);
         }
         static public TCP_OPTION_FILTER_SET FromXml ( string sXml ){
-		   ++ CAsll.TotalFromXmlCalls;
+		   global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		   using ( XmlScanner s = new XmlScanner ( sXml, "TCP-OPTION-FILTER-SET", false ) ) {
 		   bool bScanEndTag;
 		   return FromXml ( s, out bScanEndTag );

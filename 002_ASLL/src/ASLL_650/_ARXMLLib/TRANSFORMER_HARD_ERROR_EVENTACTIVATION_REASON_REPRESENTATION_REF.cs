@@ -73,7 +73,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendChars(" DEST=\"");
 			if ((int) m_DEST < 1)
 			{ 
-				sbXml.AppendChars(XmlHelper.acEXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM[(int) m_DEST]); 
+				sbXml.AppendChars(global::ValreRex.ASLL.EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM_.m_aaTextLookup[(int) m_DEST]); 
 			} 
 			sbXml.AppendChar('"');
 			if (m_S != null)
@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
 				{ 
 					throw new XmlScanException(Error.DoubleAttribute, "DEST", s.pwosStart);
 				} 
-				pnobj.m_DEST = (EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM) s.__n94e3eb4631c0de35e1c1c7c6(XmlHelper.acEXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM);
+				pnobj.m_DEST = (EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM) s.__n94e3eb4631c0de35e1c1c7c6(global::ValreRex.ASLL.EXECUTABLE_ENTITY_ACTIVATION_REASON__SUBTYPES_ENUM_.m_aaTextLookup);
 				bAttrSet_DEST = true; 
 			} else 
 			{ 

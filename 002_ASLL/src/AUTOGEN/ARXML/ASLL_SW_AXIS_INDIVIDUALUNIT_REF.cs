@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
         }
         // Add attribute DEST
         sbXml.Append( " DEST=\"");
-        if ( ( int)m_DEST < (int)(UNIT__SUBTYPES_ENUM)1) sbXml.Append( UNIT__SUBTYPES_ENUM_Types[ (int)m_DEST]);
+        if ( ( int)m_DEST < (int)(UNIT__SUBTYPES_ENUM)1) sbXml.Append( global::ValreRex.ASLL.Converter.UNIT__SUBTYPES_ENUM_BY_INDEX[ (int)m_DEST]);
         sbXml.Append( '"');
         // If we have a S attribute
         if (m_S != null)
@@ -121,7 +121,7 @@ namespace ValreRex.ASLL
           {
             s.m_nScanIndex += 5;
             if ( bDest ) throw new XmlScanException( Error.XML_ATTRIBUTE_MULTIPLE_DEFINITION, s.m_sAttributeName, s.m_nScanOffset);
-            o.m_DEST = ( UNIT__SUBTYPES_ENUM)s.ScanStringArrayIndex( UNIT__SUBTYPES_ENUM_Types);
+            o.m_DEST = ( UNIT__SUBTYPES_ENUM)s.ScanStringArrayIndex( global::ValreRex.ASLL.Converter.UNIT__SUBTYPES_ENUM_BY_INDEX);
             bDest = true;
           }
           else

@@ -77,7 +77,7 @@ namespace ValreRex.ASLL
         public static ValreRex.ASLL.MODE_SWITCH_POINT FromXml(string sXml)
         {
             XmlRuntime.CheckFloat();
-            using (ValreRex.Xml.Helper.Scan.XmlScan32 s = new ValreRex.Xml.Helper.Scan.XmlScan32(sXml, "MODE-SWITCH-POINT", false))
+            using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "MODE-SWITCH-POINT", false))
             {
                 bool bScanEndTag;
                 return FromScan(s, out bScanEndTag);

@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            Helper.ArgumentNotNull(sbXml, "sbXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             m_ToXml(sbXml, sTag);
             sbXml.Append((char)13,(char)10);
         }
@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS FromXml(string sXml)
         {
-            Helper.ArgumentNotNull(sXml, "sXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner oScanner = new XmlScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool bScanEndTag;

@@ -45,13 +45,13 @@ namespace ValreRex.ASLL
 		public static SERVICE_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXml(string sXml)
 		{
 			d.h.oop.validateAtFirstStart();
-			using (var xmlDoc = new XmlDocument(sXml, "INTERNAL-BEHAVIORS", false))
+			using (var xmlDoc = new global::Native.XmlStreamScanner(sXml, "INTERNAL-BEHAVIORS", false))
 			{
 				bool bScanEndTag;
 				return FromXml(xmlDoc, out bScanEndTag, true);
 			}
 		}
-		internal static unsafe SERVICE_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXml(XmlDocument s, out bool bScanEndTag, bool isStaticCall)
+		internal static unsafe SERVICE_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXml(global::Native.XmlStreamScanner s, out bool bScanEndTag, bool isStaticCall)
 		{
 			var res = new SERVICE_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS();
 			bScanEndTag = true;

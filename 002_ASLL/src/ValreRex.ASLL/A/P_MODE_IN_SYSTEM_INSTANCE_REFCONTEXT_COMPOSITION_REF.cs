@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			#region Precondition-Check
-			Precondition.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 			__ToXml0(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
 		public static P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXml(string sXml)
 		{
 			#region Precondition-Check
-			Precondition.Check();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			#endregion
 			using (XmlStreamReader s = new XmlStreamReader(sXml, "CONTEXT-COMPOSITION-REF", false))
 			{

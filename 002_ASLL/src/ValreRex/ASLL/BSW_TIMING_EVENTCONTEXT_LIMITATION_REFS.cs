@@ -13,7 +13,7 @@ namespace ValreRex.ASLL {
 
 		public void ToXml(XmlStreamWriter sbXml, String sTag)
 		{
-			string __Signature = ValreRex.Toolbox.DevTools.Methods.Method.GetCurrentMethod().GetSignature();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag);
 			sbXml.Add('\r', '\n');
 		}
@@ -32,7 +32,7 @@ namespace ValreRex.ASLL {
 		}
 		public static BSW_TIMING_EVENTCONTEXT_LIMITATION_REFS FromXml(String sXml)
 		{
-			string __Signature = ValreRex.Toolbox.DevTools.Methods.Method.GetCurrentMethod().GetSignature();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (Scanner s = new Scanner(sXml, "CONTEXT-LIMITATION-REFS", false)) { bool _b; return FromXmlBase(s, out _b); }
 		}
 		internal unsafe static BSW_TIMING_EVENTCONTEXT_LIMITATION_REFS FromXmlBase(Scanner s, out bool bScanEndTag)

@@ -133,7 +133,7 @@ namespace  ValreRex.ASLL
 		public static UCM_STEP FromXml(string sXml)
 		{
 			RuntimeGuard.Check();
-			using (ValreRex.Xml.Helper.XmlStringReader reader = new ValreRex.Xml.Helper.XmlStringReader(sXml, "UCM-STEP", false))
+			using (global::Native.XmlStreamScanner reader = new global::Native.XmlStreamScanner(sXml, "UCM-STEP", false))
 			{
 				bool __bScanEndTag2;
 				return ScanUCM_STEP(reader, out __bScanEndTag2);

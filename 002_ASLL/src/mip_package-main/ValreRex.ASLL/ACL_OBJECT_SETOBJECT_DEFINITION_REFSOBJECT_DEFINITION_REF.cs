@@ -66,7 +66,7 @@ public partial class ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF :
 		}
 		sbXml.Append(" DEST=\"");
 		if ((int)m_DEST < 30){
-			sbXml.Append(ATP_DEFINITION__SUBTYPES_ENUM_LIST[(int)m_DEST]);
+			sbXml.Append(global::ValreRex.ASLL.EnumNames.ATP_DEFINITION__SUBTYPES_ENUM[(int)m_DEST]);
 		}
 		sbXml.Append('"');
 		if (m_S!=null) {
@@ -131,7 +131,7 @@ public partial class ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF :
 				__oScanner.CurrentPos += 5;
 				if (bSet_DEST)
 					throw new XmlScanException(Error.AttrTwice, "DEST", __oScanner.LineHint);
-				__oElement.m_DEST = (ValreRex.ASLL.ATP_DEFINITION__SUBTYPES_ENUM) __oScanner.ScanVariant(ATP_DEFINITION__SUBTYPES_ENUM_LIST) ;
+				__oElement.m_DEST = (ValreRex.ASLL.ATP_DEFINITION__SUBTYPES_ENUM) __oScanner.ScanVariant(global::ValreRex.ASLL.EnumNames.ATP_DEFINITION__SUBTYPES_ENUM) ;
 				bSet_DEST = true;
 			}
 			else {

@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
         sbXml.Add(" xsi:type=\"SOMEIP-SERVICE-DISCOVERYUNICAST-SECURE-COM-PROPS-REFSUNICAST-SECURE-COM-PROPS-REF\"");
 
       sbXml.Add(" DEST=\"");
-      if ((Int32)m_DEST < 3) sbXml.AddRaw(SECURE_COM_PROPS__SUBTYPES_ENUM_Value[(Int32)m_DEST]);
+      if ((Int32)m_DEST < 3) sbXml.AddRaw(global::ValreRex.ASLL.CEnums.s_astrSECURE_COM_PROPS__SUBTYPES_ENUM_[(Int32)m_DEST]);
       sbXml.Add('"');
 
       if (m_S != null)
@@ -125,7 +125,7 @@ namespace ValreRex.ASLL
         {
           s.I += 5;
           if (bDEST) throw new XmlScanException(Error.MultipleOccurrence, "DEST", s.FilePos);
-          newObject.m_DEST = (SECURE_COM_PROPS__SUBTYPES_ENUM)s.ScanXsdEnum(SECURE_COM_PROPS__SUBTYPES_ENUM_Value);
+          newObject.m_DEST = (SECURE_COM_PROPS__SUBTYPES_ENUM)s.ScanXsdEnum(global::ValreRex.ASLL.CEnums.s_astrSECURE_COM_PROPS__SUBTYPES_ENUM_);
           bDEST = true;
         }
         else

@@ -166,7 +166,7 @@ public partial class ROUGH_ESTIMATE_STACK_USAGE : ARIdentifiable
     public static ROUGH_ESTIMATE_STACK_USAGE FromXml (string sXml)
     {
     C.Init();
-        using (XmlReadStream s = new XmlReadStream (sXml, "ROUGH-ESTIMATE-STACK-USAGE", false))
+        using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner (sXml, "ROUGH-ESTIMATE-STACK-USAGE", false))
         {
             return ROUGH_ESTIMATE_STACK_USAGE.FromXml(s, out _);
         }

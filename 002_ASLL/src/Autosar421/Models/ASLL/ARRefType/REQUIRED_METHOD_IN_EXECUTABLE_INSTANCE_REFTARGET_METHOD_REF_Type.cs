@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
             sbXml.Append(sTag);
             if (sType != "REQUIRED-METHOD-IN-EXECUTABLE-INSTANCE-REFTARGET-METHOD-REF") sbXml.Append(" xsi:type=\"REQUIRED-METHOD-IN-EXECUTABLE-INSTANCE-REFTARGET-METHOD-REF\"");
             sbXml.Append(" DEST=\"");
-            if ((int)m_DEST < 1) sbXml.Append(REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF__DEST__Array[(int)m_DEST]);
+            if ((int)m_DEST < 1) sbXml.Append(global::ValreRex.ASLL.ASLLBase.s_sCLIENT_SERVER_OPERATION__SUBTYPES_ENUM[(int)m_DEST]);
             sbXml.Append('\"');
             if (m_S != null)
             {
@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
                 {
                     s.i = s.i + 5;
                     if (DEST) throw new XmlScanException(Error.DuplicateAttribute, "DEST", s.sXml);
-                    thiz.m_DEST = (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM)s.FindEnumFromList(REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF__DEST__Array);
+                    thiz.m_DEST = (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM)s.FindEnumFromList(global::ValreRex.ASLL.ASLLBase.s_sCLIENT_SERVER_OPERATION__SUBTYPES_ENUM);
                     DEST = true;
                     continue;
                 }

@@ -13,7 +13,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-_ = new NS_DevTools.methodLog();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             isr(sbXml, sTag);
             sbXml.Push('\r', '\n');
         }
@@ -43,7 +43,7 @@ _ = new NS_DevTools.methodLog();
 
         public static ValreRex.ASLL.NM_CONFIGNM_IF_ECUS FromXml(string sXml)
         {
-_ = new NS_DevTools.methodLog();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner iScanner = new global::Native.XmlStreamScanner(sXml, "NM-IF-ECUS", false))
             {
                 return iss(iScanner, out bool bDummy);

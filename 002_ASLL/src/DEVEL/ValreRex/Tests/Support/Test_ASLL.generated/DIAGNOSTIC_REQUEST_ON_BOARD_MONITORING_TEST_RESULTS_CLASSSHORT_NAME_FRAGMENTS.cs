@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
 		{
 #if NO_XMLCHECK
 #else
-			XmlXsdSchemaTest._checkAllDeserializers();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
 			ToXmlA	(	sbXml, sTag	);
 			sbXml.Append((char)13,(char)10);
@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
 		{
 #if NO_XMLCHECK
 #else
-			XmlXsdSchemaTest._checkAllDeserializers();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
 			using(XmlParser p = new XmlParser(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{

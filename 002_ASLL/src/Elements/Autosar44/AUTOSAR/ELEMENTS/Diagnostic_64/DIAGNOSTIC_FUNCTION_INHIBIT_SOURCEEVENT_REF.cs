@@ -29,7 +29,7 @@ namespace ValreRex.ASLL {
 		/// <param name="sTag">Tag to serialize</param>
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			DEVTOOL.Begin("E27E57941036901C1DD22E0D4");
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080(Environment.NewLine);
 		}
@@ -95,7 +95,7 @@ namespace ValreRex.ASLL {
 		/// <returns>DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF element</returns>
 		public static new DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF FromXml(string sXml)
 		{
-			DEVTOOL.Begin("E27E57941036901C1DD22E0D4");
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "EVENT-REF", false))
 			{
 				bool bScanEndTag;

@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ValreRex.Toolbox.DevTools.Oop.AssemblyInfo(false, false);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlElts(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL FromXml(string sXml)
         {
-            ValreRex.Toolbox.DevTools.Oop.AssemblyInfo(false, false);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (__XmlScannerInstance xs = new __XmlScannerInstance(sXml, "DIAGNOSTIC-OPERATION-CYCLE-REF-CONDITIONAL", false))
             {
                 bool bSubtype;

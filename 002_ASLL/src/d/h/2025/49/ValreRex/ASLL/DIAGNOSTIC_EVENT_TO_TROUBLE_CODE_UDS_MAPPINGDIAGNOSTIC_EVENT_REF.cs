@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
             sbXml.Append(sTag);
             if (sType != "DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-UDS-MAPPINGDIAGNOSTIC-EVENT-REF") sbXml.Append(" xsi:type=\"DIAGNOSTIC-EVENT-TO-TROUBLE-CODE-UDS-MAPPINGDIAGNOSTIC-EVENT-REF\"");
             sbXml.Append(" DEST=\"");
-            if ((int)m_DEST < 1) sbXml.AppendRaw(DIAGNOSTIC_EVENT__SUBTYPES_ENUM_STR[(int)m_DEST]);
+            if ((int)m_DEST < 1) sbXml.AppendRaw(global::ValreRex.ASLL.AREnumerationStrings.DIAGNOSTIC_EVENT__SUBTYPES[(int)m_DEST]);
             sbXml.Append("\"");
             if (m_S != null) { sbXml.Append(" S=\""); sbXml.AppendEscaped(m_S); sbXml.Append("\""); }
             if (m_T != null) { sbXml.Append(" T=\""); sbXml.AppendEscaped(m_T); sbXml.Append("\""); }
@@ -71,7 +71,7 @@ namespace ValreRex.ASLL
                 {
                     s.idxTag += 5;
                     if (bDEST) throw new XmlScanException(Error.AttrPresentMoreThanOnce, "DEST", s.Position);
-                    Obj.m_DEST = (DIAGNOSTIC_EVENT__SUBTYPES_ENUM)s.ScanEnum(DIAGNOSTIC_EVENT__SUBTYPES_ENUM_STR);
+                    Obj.m_DEST = (DIAGNOSTIC_EVENT__SUBTYPES_ENUM)s.ScanEnum(global::ValreRex.ASLL.AREnumerationStrings.DIAGNOSTIC_EVENT__SUBTYPES);
                     bDEST = true; continue;
                 }
 
