@@ -6,6 +6,10 @@ namespace ValreRex.ASLL
     {
         internal static ABSOLUTE_TOLERANCE ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lv1(s, out b);
     }
+    public partial class ABSTRACT_CLASS_TAILORINGSHORT_NAME_FRAGMENTS
+    {
+        internal static ABSTRACT_CLASS_TAILORINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lv1(s, out b);
+    }
     public partial class ACCESS_CONTROL_ENUM
     {
         internal static ACCESS_CONTROL_ENUM nvc(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
@@ -14,9 +18,25 @@ namespace ValreRex.ASLL
     {
         internal static ACL_OBJECT_SETENGINEERING_OBJECTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ACL_OBJECT_SETENGINEERING_OBJECTS_FromXml_Temp2(s, out b);
     }
+    public partial class ACL_OBJECT_SETOBJECT_DEFINITION_REFS
+    {
+        internal static ACL_OBJECT_SETOBJECT_DEFINITION_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF
+    {
+        internal static ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF_FromXml_Temp2(s, out b);
+    }
+    public partial class ACL_OBJECT_SETOBJECT_DEFINTION_REFS
+    {
+        internal static ACL_OBJECT_SETOBJECT_DEFINTION_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ACL_OBJECT_SETOBJECT_REFS
     {
         internal static ACL_OBJECT_SETOBJECT_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ACL_OBJECT_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static ACL_OBJECT_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class ACL_PERMISSIONACL_CONTEXTS
     {
@@ -560,6 +580,21 @@ namespace ValreRex.ASLL
     {
         internal static ANY_INSTANCE_REFCONTEXT_ELEMENT_REF alj(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
     }
+    public partial class ANY_SERVICE_INSTANCE_ID
+    {
+        internal static ANY_SERVICE_INSTANCE_ID FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static ANY_SERVICE_INSTANCE_ID nvi(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class ANY_VERSION_STRING
+    {
+        internal static ANY_VERSION_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static ANY_VERSION_STRING nvj(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class API_PRINCIPLE_ENUM
+    {
+        internal static API_PRINCIPLE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static API_PRINCIPLE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF
     {
         internal static APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF ScanAPPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -680,6 +715,14 @@ namespace ValreRex.ASLL
     {
         internal static AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class AP_APPLICATION_ERROR_SETAP_APPLICATION_ERROR_REFS
+    {
+        internal static AP_APPLICATION_ERROR_SETAP_APPLICATION_ERROR_REFS alz(global::Native.XmlStreamScanner s, out bool b) => AP_APPLICATION_ERROR_SETAP_APPLICATION_ERROR_REFS_FromXml(s, out b);
+    }
+    public partial class AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS alw(global::Native.XmlStreamScanner s, out bool b) => AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS_FromXml(s, out b);
+    }
     public partial class AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -691,6 +734,10 @@ namespace ValreRex.ASLL
     public partial class ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
         internal static ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS _Scan_ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ARBITRARY_EVENT_TRIGGERINGTIMING_CONDITION_REF
+    {
+        internal static ARBITRARY_EVENT_TRIGGERINGTIMING_CONDITION_REF _Scan_ARBITRARY_EVENT_TRIGGERINGTIMING_CONDITION_REF_(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class ARBITRARY_EVENT_TRIGGERINGTRACE_REFS
     {
@@ -768,6 +815,10 @@ namespace ValreRex.ASLL
         internal static ASAM_RECORD_LAYOUT_SEMANTICS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromDomHelperC8__9c0f27eca433a57eb216647478(s, out b);
         internal static ASAM_RECORD_LAYOUT_SEMANTICS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => __FromDomHelperC8__9c0f27eca433a57eb216647478(s, out b);
     }
+    public partial class ASSEMBLY_SW_CONNECTOR
+    {
+        internal static ASSEMBLY_SW_CONNECTOR asn(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class ASSEMBLY_SW_CONNECTORMAPPING_REF
     {
         internal static ASSEMBLY_SW_CONNECTORMAPPING_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => asm(s, out b);
@@ -807,6 +858,14 @@ namespace ValreRex.ASLL
     public partial class ASSIGN_FRAME_ID_RANGEFRAME_PIDS
     {
         internal static ASSIGN_FRAME_ID_RANGEFRAME_PIDS ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class ASSIGN_NADASSIGNED_CONTROLLER_REF
+    {
+        internal static ASSIGN_NADASSIGNED_CONTROLLER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ASSIGN_NADASSIGNED_LIN_SLAVE_CONFIG_REF
+    {
+        internal static ASSIGN_NADASSIGNED_LIN_SLAVE_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS
     {
@@ -910,6 +969,19 @@ namespace ValreRex.ASLL
     public partial class BINARY_MANIFEST_ITEMVALUE
     {
         internal static BINARY_MANIFEST_ITEMVALUE FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml_aux(s, out b);
+    }
+    public partial class BINARY_MANIFEST_ITEM_DEFINITION
+    {
+        internal static BINARY_MANIFEST_ITEM_DEFINITION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+        internal static BINARY_MANIFEST_ITEM_DEFINITION FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
+    public partial class BINARY_MANIFEST_ITEM_DEFINITIONAUXILIARY_FIELD_DEFINITIONS
+    {
+        internal static BINARY_MANIFEST_ITEM_DEFINITIONAUXILIARY_FIELD_DEFINITIONS FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
+    }
+    public partial class BINARY_MANIFEST_ITEM_DEFINITIONSHORT_NAME_FRAGMENTS
+    {
+        internal static BINARY_MANIFEST_ITEM_DEFINITIONSHORT_NAME_FRAGMENTS FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
     }
     public partial class BINARY_MANIFEST_ITEM_NUMERICAL_VALUE
     {
@@ -1069,6 +1141,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF ayn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_CALLED_ENTITYDATA_RECEIVE_POINTS
+    {
+        internal static BSW_CALLED_ENTITYDATA_RECEIVE_POINTS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYDATA_SEND_POINTS
+    {
+        internal static BSW_CALLED_ENTITYDATA_SEND_POINTS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
     {
         internal static BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ays(s, out b);
@@ -1125,6 +1205,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_DATA_RECEIVED_EVENTDATA_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
+    }
     public partial class BSW_DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static BSW_DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
@@ -1157,6 +1241,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF
+    {
+        internal static BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF TryFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_DIRECT_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF
+    {
+        internal static BSW_DIRECT_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF TryFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_DISTINGUISHED_PARTITION
     {
         internal static BSW_DISTINGUISHED_PARTITION FromXmlX(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -1188,6 +1280,10 @@ namespace ValreRex.ASLL
     public partial class BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS
     {
         internal static BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF
+    {
+        internal static BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_EXECUTION_CONTEXT
     {
@@ -1229,6 +1325,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_IMPLEMENTATIONBEHAVIOR_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => end_FromXml(s, out b);
     }
+    public partial class BSW_IMPLEMENTATIONGENERATED_ARTIFACTS
+    {
+        internal static BSW_IMPLEMENTATIONGENERATED_ARTIFACTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class BSW_IMPLEMENTATIONLINKERS
     {
         internal static BSW_IMPLEMENTATIONLINKERS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1269,6 +1369,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlSet(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIORINTERNAL_TRIGGERING_POINTS
+    {
+        internal static BSW_INTERNAL_BEHAVIORINTERNAL_TRIGGERING_POINTS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_TRIGGERING_POINT
+    {
+        internal static BSW_INTERNAL_TRIGGERING_POINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_C01(s, out b);
+    }
     public partial class BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS
     {
         internal static BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => bgn(s, out b);
@@ -1307,6 +1415,26 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERRUPT_ENTITYACTIVATION_POINTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class BSW_INTERRUPT_ENTITYCALLED_ENTRYS
+    {
+        internal static BSW_INTERRUPT_ENTITYCALLED_ENTRYS Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
+    {
+        internal static BSW_INTERRUPT_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYDATA_RECEIVE_POINTS
+    {
+        internal static BSW_INTERRUPT_ENTITYDATA_RECEIVE_POINTS Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYDATA_SEND_POINTS
+    {
+        internal static BSW_INTERRUPT_ENTITYDATA_SEND_POINTS Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYIMPLEMENTED_ENTRY_REF
+    {
+        internal static BSW_INTERRUPT_ENTITYIMPLEMENTED_ENTRY_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class BSW_INTERRUPT_ENTITYISSUED_TRIGGERS
     {
         internal static BSW_INTERRUPT_ENTITYISSUED_TRIGGERS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -1331,6 +1459,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF bin(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS bin(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS
     {
         internal static BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS bin(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1351,6 +1483,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => bio(s, out b);
     }
+    public partial class BSW_MODE_SWITCHED_ACK_EVENT
+    {
+        internal static BSW_MODE_SWITCHED_ACK_EVENT bjp(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS
     {
         internal static BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1370,6 +1510,10 @@ namespace ValreRex.ASLL
     public partial class BSW_MODE_SWITCHED_ACK_EVENTSTARTS_ON_EVENT_REF
     {
         internal static BSW_MODE_SWITCHED_ACK_EVENTSTARTS_ON_EVENT_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODE_SWITCH_ACK_REQUEST
+    {
+        internal static BSW_MODE_SWITCH_ACK_REQUEST FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class BSW_MODE_SWITCH_EVENT
     {
@@ -1399,6 +1543,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_MODULE_DEPENDENCYEXPECTED_CALLBACKS
+    {
+        internal static BSW_MODULE_DEPENDENCYEXPECTED_CALLBACKS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromStringBuilder(s, out b);
+    }
+    public partial class BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS
+    {
+        internal static BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS FromXml(global::Native.XmlStreamScanner s, out bool b) => bjz(s, out b);
+    }
     public partial class BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS
     {
         internal static BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => bjv(s, out b);
@@ -1407,9 +1559,32 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => bjx(s, out b);
     }
+    public partial class BSW_MODULE_DESCRIPTIONOUTGOING_CALLBACKS
+    {
+        internal static BSW_MODULE_DESCRIPTIONOUTGOING_CALLBACKS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONPROVIDED_ENTRYS
+    {
+        internal static BSW_MODULE_DESCRIPTIONPROVIDED_ENTRYS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONPROVIDED_MODE_GROUPS
+    {
+        internal static BSW_MODULE_DESCRIPTIONPROVIDED_MODE_GROUPS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS
+    {
+        internal static BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class BSW_MODULE_DESCRIPTION_REF_CONDITIONAL
     {
         internal static BSW_MODULE_DESCRIPTION_REF_CONDITIONAL blp(global::Native.XmlStreamScanner s, out bool b) => FromScannerInternal(s, out b);
+    }
+    public partial class BSW_MODULE_ENTRY_REF_CONDITIONAL
+    {
+        internal static BSW_MODULE_ENTRY_REF_CONDITIONAL FromStringBuilder(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BSW_MODULE_ENTRY_REF_CONDITIONAL InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BSW_MODULE_ENTRY_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BSW_MODULE_ENTRY_REF_CONDITIONAL bly(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_MODULE_TIMINGBEHAVIOR_REF
     {
@@ -1431,6 +1606,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF bmt(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class BSW_OS_TASK_EXECUTION_EVENT
+    {
+        internal static BSW_OS_TASK_EXECUTION_EVENT bnf(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1446,6 +1625,10 @@ namespace ValreRex.ASLL
     public partial class BSW_OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static BSW_OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF
+    {
+        internal static BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF
     {
@@ -1470,6 +1653,10 @@ namespace ValreRex.ASLL
     public partial class BSW_SCHEDULABLE_ENTITYACTIVATION_REASONS
     {
         internal static BSW_SCHEDULABLE_ENTITYACTIVATION_REASONS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
@@ -1511,6 +1698,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF
+    {
+        internal static BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class BSW_SCHEDULABLE_ENTITYSHORT_NAME_FRAGMENTS
     {
         internal static BSW_SCHEDULABLE_ENTITYSHORT_NAME_FRAGMENTS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -1523,6 +1714,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_SCHEDULER_NAME_PREFIX FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class BSW_SERVICE_DEPENDENCYASSIGNED_DATAS
+    {
+        internal static BSW_SERVICE_DEPENDENCYASSIGNED_DATAS FromXmlDirect(global::Native.XmlStreamScanner s, out bool b) => FromXml2In(s, out b);
+    }
     public partial class BSW_SERVICE_DEPENDENCY_IDENT
     {
         internal static BSW_SERVICE_DEPENDENCY_IDENT FromXmlDirect(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1531,9 +1726,21 @@ namespace ValreRex.ASLL
     {
         internal static BSW_SERVICE_DEPENDENCY_IDENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => bpi(s, out b);
     }
+    public partial class BSW_TIMING_EVENT
+    {
+        internal static BSW_TIMING_EVENT bqb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => bpu(s, out b);
+    }
+    public partial class BSW_TIMING_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_TIMING_EVENTCONTEXT_LIMITATION_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
+    public partial class BSW_TIMING_EVENTDISABLED_IN_MODE_IREFS
+    {
+        internal static BSW_TIMING_EVENTDISABLED_IN_MODE_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
     }
     public partial class BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -1569,6 +1776,10 @@ namespace ValreRex.ASLL
     {
         internal static BUILD_ACTIONPREDECESSOR_ACTION_REFS FromXml_(global::Native.XmlStreamScanner s, out bool b) => BUILD_ACTIONPREDECESSOR_ACTION_REFSFromXmlInlineArray(s, out b);
     }
+    public partial class BUILD_ACTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static BUILD_ACTIONSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BUILD_ACTION_ENVIRONMENTSDGS
     {
         internal static BUILD_ACTION_ENVIRONMENTSDGS __fragment(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1580,6 +1791,10 @@ namespace ValreRex.ASLL
     public partial class BUILD_ACTION_INVOCATOR
     {
         internal static BUILD_ACTION_INVOCATOR FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF
+    {
+        internal static BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS
     {
@@ -1633,6 +1848,18 @@ namespace ValreRex.ASLL
     {
         internal static BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_RANGE_MAPPINGS
+    {
+        internal static BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_RANGE_MAPPINGS btp(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_TO_CAN_ID_MAPPINGS
+    {
+        internal static BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_TO_CAN_ID_MAPPINGS btr(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_CANTARGET_PDU_TRIGGERINGS
+    {
+        internal static BUS_MIRROR_CHANNEL_MAPPING_CANTARGET_PDU_TRIGGERINGS btn(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS
     {
         internal static BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS __FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -1679,6 +1906,14 @@ namespace ValreRex.ASLL
     {
         internal static CAN_CLUSTER_BUS_OFF_RECOVERY Parse1_CAN_CLUSTER_BUS_OFF_RECOVERY(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
+    {
+        internal static CAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF bvj(global::Native.XmlStreamScanner s, out bool b) => __OP_FromXml(s, out b);
+    }
+    public partial class CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
+    {
+        internal static CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS bvi(global::Native.XmlStreamScanner s, out bool b) => __OP_FromXml(s, out b);
+    }
     public partial class CAN_FRAME_RX_BEHAVIOR_ENUM
     {
         internal static CAN_FRAME_RX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -1723,6 +1958,14 @@ namespace ValreRex.ASLL
     {
         internal static CAN_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class CAN_NM_CLUSTERCOMMUNICATION_CLUSTER_REF
+    {
+        internal static CAN_NM_CLUSTERCOMMUNICATION_CLUSTER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_000(s, out b);
+    }
+    public partial class CAN_NM_CLUSTERSHORT_NAME_FRAGMENTS
+    {
+        internal static CAN_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_000(s, out b);
+    }
     public partial class CAN_NM_NODECONTROLLER_REF
     {
         internal static CAN_NM_NODECONTROLLER_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -1750,6 +1993,10 @@ namespace ValreRex.ASLL
     public partial class CAN_NM_RANGE_CONFIG
     {
         internal static CAN_NM_RANGE_CONFIG FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
+    {
+        internal static CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
@@ -2094,6 +2341,10 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => LocalFromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGPORT_DEFINED_ARGUMENT_BLUEPRINTS
+    {
+        internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGPORT_DEFINED_ARGUMENT_BLUEPRINTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+    }
     public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
@@ -2130,6 +2381,10 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
     }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGPRIMITIVE_TYPE_MAPPINGS
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGPRIMITIVE_TYPE_MAPPINGS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -2153,6 +2408,10 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF(global::Native.XmlStreamScanner s, out bool b) => cfp(s, out b);
+    }
+    public partial class CODESHORT_NAME_FRAGMENTS
+    {
+        internal static CODESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class COLLECTIONCOLLECTED_INSTANCE_IREFS
     {
@@ -2178,6 +2437,10 @@ namespace ValreRex.ASLL
     {
         internal static COMMON_SIGNAL_PATHSIGNALS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlData(s, out b);
     }
+    public partial class COMMUNICATION_CONTROLLER_MAPPINGHW_COMMUNICATION_CONTROLLER_REF
+    {
+        internal static COMMUNICATION_CONTROLLER_MAPPINGHW_COMMUNICATION_CONTROLLER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ckh(s, out b);
+    }
     public partial class COMMUNICATION_DIRECTION_TYPE
     {
         internal static COMMUNICATION_DIRECTION_TYPE COMMUNICATION_DIRECTION_TYPEfy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2202,9 +2465,17 @@ namespace ValreRex.ASLL
     {
         internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS(global::Native.XmlStreamScanner s, out bool b) => _FromXmlScan_03(s, out b);
     }
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => Scanner(s, out b);
+    }
     public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => _FromXmlScan_05(s, out b);
+    }
+    public partial class COMPONENT_CLUSTERING
+    {
+        internal static COMPONENT_CLUSTERING clj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class COMPONENT_IN_COMPOSITION_INSTANCE_REF
     {
@@ -2221,9 +2492,29 @@ namespace ValreRex.ASLL
     {
         internal static COMPONENT_IN_COMPOSITION_INSTANCE_REFTARGET_COMPONENT_REF cll(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
     }
+    public partial class COMPONENT_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static COMPONENT_IN_SYSTEM_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static COMPONENT_IN_SYSTEM_INSTANCE_REF FromXml3(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static COMPONENT_IN_SYSTEM_INSTANCE_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static COMPONENT_IN_SYSTEM_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static COMPONENT_IN_SYSTEM_INSTANCE_REF fOpt13(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
     {
         internal static COMPONENT_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => cln(s, out b);
+    }
+    public partial class COMPONENT_IN_SYSTEM_INSTANCE_REFTARGET_COMPONENT_REF
+    {
+        internal static COMPONENT_IN_SYSTEM_INSTANCE_REFTARGET_COMPONENT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS
+    {
+        internal static COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -2241,9 +2532,21 @@ namespace ValreRex.ASLL
     {
         internal static COMPOSITION_SW_COMPONENT_TYPECOMPONENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => cnh(s, out b);
     }
+    public partial class COMPOSITION_SW_COMPONENT_TYPECONNECTORS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPECONNECTORS FromXml1(global::Native.XmlStreamScanner s, out bool b) => cnj(s, out b);
+    }
     public partial class COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS
     {
         internal static COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COMPOSITION_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class COMPOSITION_SW_COMPONENT_TYPEINSTANTIATION_RTE_EVENT_PROPSS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPEINSTANTIATION_RTE_EVENT_PROPSS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class COMPOSITION_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -2294,9 +2597,17 @@ namespace ValreRex.ASLL
     {
         internal static COM_EVENT_GRANTSHORT_NAME_FRAGMENTS cgt(global::Native.XmlStreamScanner s, out bool b) => _S_FromXml(s, out b);
     }
+    public partial class COM_EVENT_GRANT_DESIGNPROCESS_DESIGN_REF
+    {
+        internal static COM_EVENT_GRANT_DESIGNPROCESS_DESIGN_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
+    }
     public partial class COM_EVENT_GRANT_DESIGNREMOTE_SUBJECT_REF
     {
         internal static COM_EVENT_GRANT_DESIGNREMOTE_SUBJECT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => che(s, out b);
+    }
+    public partial class COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
     }
     public partial class COM_FIELD_GRANTDESIGN_REF
     {
@@ -2314,9 +2625,17 @@ namespace ValreRex.ASLL
     {
         internal static COM_FIELD_GRANTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => chh(s, out b);
     }
+    public partial class COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF
+    {
+        internal static COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => chr(s, out b);
+    }
     public partial class COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF
     {
         internal static COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => chs(s, out b);
+    }
+    public partial class COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => chq(s, out b);
     }
     public partial class COM_FIND_SERVICE_GRANTDESIGN_REF
     {
@@ -2329,6 +2648,14 @@ namespace ValreRex.ASLL
     public partial class COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS
     {
         internal static COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class COM_FIND_SERVICE_GRANT_DESIGNPROCESS_DESIGN_REF
+    {
+        internal static COM_FIND_SERVICE_GRANT_DESIGNPROCESS_DESIGN_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class COM_FIND_SERVICE_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_FIND_SERVICE_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_SERVICE_KEY_REF
     {
@@ -2402,6 +2729,10 @@ namespace ValreRex.ASLL
     {
         internal static COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
     }
+    public partial class COM_OFFER_SERVICE_GRANTSHORT_NAME_FRAGMENTS
+    {
+        internal static COM_OFFER_SERVICE_GRANTSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlFragment(s, out b);
+    }
     public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF
     {
         internal static CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanEventRef(s, out b);
@@ -2418,9 +2749,17 @@ namespace ValreRex.ASLL
     {
         internal static CONCRETE_PATTERN_EVENT_TRIGGERINGTRACE_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cpm(s, out b);
     }
+    public partial class CONDITIONAL_CHANGE_NAD
+    {
+        internal static CONDITIONAL_CHANGE_NAD FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class CONDITIONAL_CHANGE_NADASSIGNED_CONTROLLER_REF
     {
         internal static CONDITIONAL_CHANGE_NADASSIGNED_CONTROLLER_REF Parse(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class CONDITIONAL_CHANGE_NADASSIGNED_LIN_SLAVE_CONFIG_REF
+    {
+        internal static CONDITIONAL_CHANGE_NADASSIGNED_LIN_SLAVE_CONFIG_REF Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
     }
     public partial class CONDITION_BY_FORMULA
     {
@@ -2470,6 +2809,10 @@ namespace ValreRex.ASLL
     public partial class CONSUMED_EVENT_GROUPROUTING_GROUP_REFS
     {
         internal static CONSUMED_EVENT_GROUPROUTING_GROUP_REFS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class CONSUMED_EVENT_GROUPSD_CLIENT_TIMER_CONFIGS
+    {
+        internal static CONSUMED_EVENT_GROUPSD_CLIENT_TIMER_CONFIGS Parse(global::Native.XmlStreamScanner s, out bool b) => _ParseChildElements(s, out b);
     }
     public partial class CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
@@ -2534,6 +2877,10 @@ namespace ValreRex.ASLL
     {
         internal static CONTAINER_I_PDU_TRIGGER_ENUM __CONTAINER_I_PDU_TRIGGER_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class COUPLING_ELEMENTECU_INSTANCE_REF
+    {
+        internal static COUPLING_ELEMENTECU_INSTANCE_REF Read(global::Native.XmlStreamScanner s, out bool b) => ScanTypeName(s, out b);
+    }
     public partial class COUPLING_PORTDEFAULT_VLAN_REF
     {
         internal static COUPLING_PORTDEFAULT_VLAN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ctr(s, out b);
@@ -2557,6 +2904,14 @@ namespace ValreRex.ASLL
     public partial class COUPLING_PORT_CONNECTIONSECOND_PORT_REF
     {
         internal static COUPLING_PORT_CONNECTIONSECOND_PORT_REF ToXml(global::Native.XmlStreamScanner s, out bool b) => cug(s, out b);
+    }
+    public partial class COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS
+    {
+        internal static COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ArmFromXml(s, out b);
+    }
+    public partial class COUPLING_PORT_DETAILSETHERNET_TRAFFIC_CLASS_ASSIGNMENTS
+    {
+        internal static COUPLING_PORT_DETAILSETHERNET_TRAFFIC_CLASS_ASSIGNMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class COUPLING_PORT_DETAILSLAST_EGRESS_SCHEDULER_REF
     {
@@ -2590,9 +2945,25 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_PORT_RATE_POLICY_ACTION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIternal(s, out b);
     }
+    public partial class COUPLING_PORT_REF_CONDITIONAL
+    {
+        internal static COUPLING_PORT_REF_CONDITIONAL _FromXml(global::Native.XmlStreamScanner s, out bool b) => CoupPortRefConditionalFromXml(s, out b);
+    }
     public partial class COUPLING_PORT_SCHEDULER
     {
         internal static COUPLING_PORT_SCHEDULER ArmFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class COUPLING_PORT_SHAPER
+    {
+        internal static COUPLING_PORT_SHAPER ArmFromXml(global::Native.XmlStreamScanner s, out bool b) => cvm(s, out b);
+    }
+    public partial class COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF
+    {
+        internal static COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF cvl(global::Native.XmlStreamScanner s, out bool b) => FromXml_COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF(s, out b);
+    }
+    public partial class COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS
+    {
+        internal static COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS cvk(global::Native.XmlStreamScanner s, out bool b) => FromXml_COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS(s, out b);
     }
     public partial class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT
     {
@@ -2618,6 +2989,10 @@ namespace ValreRex.ASLL
     {
         internal static CPP_TEMPLATE_ARGUMENTTEMPLATE_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => cyt(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTERSW_COMPONENT_ASSIGNMENTS
+    {
+        internal static CP_SOFTWARE_CLUSTERSW_COMPONENT_ASSIGNMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLocal(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORCP_SOFTWARE_CLUSTER_REF
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORCP_SOFTWARE_CLUSTER_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwb(s, out b);
@@ -2630,6 +3005,10 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwa(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTS
+    {
+        internal static CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTSFromXmlInternal(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS
     {
         internal static CP_SOFTWARE_CLUSTER_MAPPING_SETRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -2637,6 +3016,14 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
         internal static CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS
+    {
+        internal static CP_SOFTWARE_CLUSTER_MAPPING_SETSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS
+    {
+        internal static CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => cwz(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS
     {
@@ -2827,6 +3214,10 @@ namespace ValreRex.ASLL
     {
         internal static CYCLE_REPETITION_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CYCLIC_TIMING
+    {
+        internal static CYCLIC_TIMING FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_Open_Data_Reference_Array_Value_Type(s, out b);
+    }
     public partial class C_IDENTIFIER
     {
         internal static C_IDENTIFIER FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -2840,6 +3231,14 @@ namespace ValreRex.ASLL
         internal static C_IDENTIFIER ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static C_IDENTIFIER bum(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static C_IDENTIFIER imp(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DATA_DUMP_ENTRY
+    {
+        internal static DATA_DUMP_ENTRY FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_DUMP_ENTRYASSIGNED_CONTROLLER_REF
+    {
+        internal static DATA_DUMP_ENTRYASSIGNED_CONTROLLER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class DATA_DUMP_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF
     {
@@ -2856,6 +3255,13 @@ namespace ValreRex.ASLL
     public partial class DATA_EXCHANGE_POINT_KIND
     {
         internal static DATA_EXCHANGE_POINT_KIND FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_FILTER
+    {
+        internal static DATA_FILTER From0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DATA_FILTER FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DATA_FILTER FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DATA_FILTER dee(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DATA_ID_MODE_ENUM
     {
@@ -2899,6 +3305,10 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => dez(s, out b);
     }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => dff(s, out b);
+    }
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => CreateFromXmlLocal(s, out b);
@@ -2910,6 +3320,14 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQCONTEXT_DATA_PROTOTYPE_IN_CS_REF
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQCONTEXT_DATA_PROTOTYPE_IN_CS_REF dfc(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQROOT_DATA_PROTOTYPE_IN_CS_REF
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQROOT_DATA_PROTOTYPE_IN_CS_REF dfb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF dfd(global::Native.XmlStreamScanner s, out bool b) => FromXmlKey(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_IN_SR_REF
     {
@@ -2927,9 +3345,17 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
+    public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
     {
         internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Ascii(s, out b);
     }
     public partial class DATA_PROTOTYPE_MAPPINGFIRST_DATA_PROTOTYPE_REF
     {
@@ -2999,6 +3425,10 @@ namespace ValreRex.ASLL
     {
         internal static DATA_TRANSFORMATION_KIND_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DATA_TRANSFORMATION_REF_CONDITIONAL
+    {
+        internal static DATA_TRANSFORMATION_REF_CONDITIONAL did(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM
     {
         internal static DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -3040,10 +3470,19 @@ namespace ValreRex.ASLL
     {
         internal static DDS_EVENT_DEPLOYMENTTRANSPORT_PROTOCOLS FromXml(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
     }
+    public partial class DDS_EVENT_QOS_PROPS
+    {
+        internal static DDS_EVENT_QOS_PROPS DDS_EVENT_QOS_PROPSFromXml(global::Native.XmlStreamScanner s, out bool b) => pFromXml(s, out b);
+        internal static DDS_EVENT_QOS_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => pFromXml(s, out b);
+    }
     public partial class DDS_FIELD_DEPLOYMENT
     {
         internal static DDS_FIELD_DEPLOYMENT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static DDS_FIELD_DEPLOYMENT FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DDS_PROVIDED_SERVICE_INSTANCEEVENT_QOS_PROPSS
+    {
+        internal static DDS_PROVIDED_SERVICE_INSTANCEEVENT_QOS_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DDS_PROVIDED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
@@ -3053,9 +3492,21 @@ namespace ValreRex.ASLL
     {
         internal static DDS_PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DDS_REQUIRED_SERVICE_INSTANCEEVENT_QOS_PROPSS
+    {
+        internal static DDS_REQUIRED_SERVICE_INSTANCEEVENT_QOS_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => DDS_REQUIRED_SERVICE_INSTANCEEVENT_QOS_PROPSSFromXml(s, out b);
+    }
     public partial class DDS_REQUIRED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
         internal static DDS_REQUIRED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNew(s, out b);
+    }
+    public partial class DDS_REQUIRED_SERVICE_INSTANCESECURE_COM_CONFIGS
+    {
+        internal static DDS_REQUIRED_SERVICE_INSTANCESECURE_COM_CONFIGS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DDS_REQUIRED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF
+    {
+        internal static DDS_REQUIRED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class DDS_REQUIRED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -3089,6 +3540,10 @@ namespace ValreRex.ASLL
     {
         internal static DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class DEFAULT_VALUE_ELEMENT
+    {
+        internal static DEFAULT_VALUE_ELEMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlC(s, out b);
+    }
     public partial class DEF_ITEM
     {
         internal static DEF_ITEM FromXml_local(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -3113,9 +3568,17 @@ namespace ValreRex.ASLL
         internal static DELEGATED_PORT_ANNOTATION FromXml(global::Native.XmlStreamScanner s, out bool b) => DelegatedPortAnnotationFromXml(s, out b);
         internal static DELEGATED_PORT_ANNOTATION dmm(global::Native.XmlStreamScanner s, out bool b) => DelegatedPortAnnotationFromXml(s, out b);
     }
+    public partial class DELEGATION_SW_CONNECTORINNER_PORT_IREF
+    {
+        internal static DELEGATION_SW_CONNECTORINNER_PORT_IREF dmr(global::Native.XmlStreamScanner s, out bool b) => DeserializeXml(s, out b);
+    }
     public partial class DELEGATION_SW_CONNECTORMAPPING_REF
     {
         internal static DELEGATION_SW_CONNECTORMAPPING_REF dmp(global::Native.XmlStreamScanner s, out bool b) => DeserializeXml(s, out b);
+    }
+    public partial class DELEGATION_SW_CONNECTOROUTER_PORT_REF
+    {
+        internal static DELEGATION_SW_CONNECTOROUTER_PORT_REF dms(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DELEGATION_SW_CONNECTORSHORT_NAME_FRAGMENTS
     {
@@ -3155,9 +3618,25 @@ namespace ValreRex.ASLL
     {
         internal static DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS dnh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSAUDIENCES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFS
     {
         internal static DIAGNOSTIC_ACCESS_PERMISSIONDIAGNOSTIC_SESSION_REFS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFirst(s, out b);
+    }
+    public partial class DIAGNOSTIC_ACCESS_PERMISSIONENVIRONMENTAL_CONDITION_REF
+    {
+        internal static DIAGNOSTIC_ACCESS_PERMISSIONENVIRONMENTAL_CONDITION_REF ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFS
+    {
+        internal static DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => doc(s, out b);
     }
     public partial class DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF
     {
@@ -3190,6 +3669,31 @@ namespace ValreRex.ASLL
         internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ___FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
         internal static DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM nxp(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class DIAGNOSTIC_AUDIENCE_ENUM
+    {
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromScanner_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromXmlPrive1(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromXml_FqX(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromXml_Helper_Team(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromXml_NoHeapCheck(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM FromXml_NoVerify(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM GetFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM Impl(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM ReadFromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM ReadXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM nxq(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+        internal static DIAGNOSTIC_AUDIENCE_ENUM xmlParseThis(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+    }
     public partial class DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS dok(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -3202,6 +3706,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_GROUPSHORT_NAME_FRAGMENTS don(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_CLEAR_CONDITION_NEEDSAUDIENCES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_NoHeapCheck(s, out b);
+    }
     public partial class DIAGNOSTIC_CLEAR_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_NEEDSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_NoHeapCheck(s, out b);
@@ -3209,6 +3717,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF
     {
         internal static DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => doz(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGPROCESS_REF
+    {
+        internal static DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGPROCESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPartA(s, out b);
     }
     public partial class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -3226,6 +3738,18 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => dpd(s, out b);
     }
+    public partial class DIAGNOSTIC_CLEAR_DTC_LIMITATION_ENUM
+    {
+        internal static DIAGNOSTIC_CLEAR_DTC_LIMITATION_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_EVENT_ALLOWED_BEHAVIOR_ENUM
+    {
+        internal static DIAGNOSTIC_CLEAR_EVENT_ALLOWED_BEHAVIOR_ENUM nxs(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_EVENT_BEHAVIOR_ENUM
+    {
+        internal static DIAGNOSTIC_CLEAR_EVENT_BEHAVIOR_ENUM nxt(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
+    }
     public partial class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF FromXml3(global::Native.XmlStreamScanner s, out bool b) => dpn(s, out b);
@@ -3242,17 +3766,33 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS ParseElement(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSAUDIENCES FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSSHORT_NAME_FRAGMENTS FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_COMPARE_TYPE_ENUM
+    {
+        internal static DIAGNOSTIC_COMPARE_TYPE_ENUM FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);
     }
     public partial class DIAGNOSTIC_COM_CONTROLACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_COM_CONTROLACCESS_PERMISSION_REF FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF
+    {
+        internal static DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class DIAGNOSTIC_COM_CONTROLSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_COM_CONTROLSHORT_NAME_FRAGMENTS FromXml_A81F2CD6(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_COM_CONTROL_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_COM_CONTROL_CLASSACCESS_PERMISSION_REF ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS
     {
@@ -3278,9 +3818,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CONDITION_INTERFACENAMESPACES drl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_CONNECTED_INDICATORHEALING_CYCLE_REF
+    {
+        internal static DIAGNOSTIC_CONNECTED_INDICATORHEALING_CYCLE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONNECTED_INDICATORINDICATOR_REF
+    {
+        internal static DIAGNOSTIC_CONNECTED_INDICATORINDICATOR_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_CONNECTED_INDICATORSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CONNECTED_INDICATORSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONNECTED_INDICATOR_BEHAVIOR_ENUM
+    {
+        internal static DIAGNOSTIC_CONNECTED_INDICATOR_BEHAVIOR_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_CONNECTIONFUNCTIONAL_REQUEST_REFS
     {
@@ -3306,6 +3858,11 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CONNECTIONSHORT_NAME_FRAGMENTS drt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_CONNECTION_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_CONNECTION_REF_CONDITIONAL _ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_CONNECTION_REF_CONDITIONAL_Internal(s, out b);
+        internal static DIAGNOSTIC_CONNECTION_REF_CONDITIONAL fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_CONNECTION_REF_CONDITIONAL_Internal(s, out b);
+    }
     public partial class DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFS
     {
         internal static DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFS dsk(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -3330,6 +3887,18 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSSHORT_NAME_FRAGMENTS SCAN(global::Native.XmlStreamScanner s, out bool b) => FromXml_Sub(s, out b);
     }
+    public partial class DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT
+    {
+        internal static DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT FromXml(global::Native.XmlStreamScanner s, out bool b) => dtc(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS
+    {
+        internal static DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS dtb(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFS_FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONTROL_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_CONTROL_NEEDSAUDIENCES ReadXml(global::Native.XmlStreamScanner s, out bool b) => dtg(s, out b);
+    }
     public partial class DIAGNOSTIC_CONTROL_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CONTROL_NEEDSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => dte(s, out b);
@@ -3345,6 +3914,22 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF
+    {
+        internal static DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CUSTOM_SERVICE_INSTANCESHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_CAPTURE_ENUM
+    {
+        internal static DIAGNOSTIC_DATA_CAPTURE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_CHANGE_TRIGGER
+    {
+        internal static DIAGNOSTIC_DATA_CHANGE_TRIGGER dts__0(global::Native.XmlStreamScanner s, out bool b) => dts(s, out b);
     }
     public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES
     {
@@ -3362,6 +3947,19 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES Scan(global::Native.XmlStreamScanner s, out bool b) => duu(s, out b);
     }
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_SETDATA_IDENTIFIER_REFS
+    {
+        internal static DIAGNOSTIC_DATA_IDENTIFIER_SETDATA_IDENTIFIER_REFS ScanDIAGNOSTIC_DATA_IDENTIFIER_SETDATA_IDENTIFIER_REFS(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DATA_IDENTIFIER_SETSHORT_NAME_FRAGMENTS ScanDIAGNOSTIC_DATA_IDENTIFIER_SETSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_SET_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_DATA_IDENTIFIER_SET_REF_CONDITIONAL Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DIAGNOSTIC_DATA_IDENTIFIER_SET_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3373,6 +3971,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSSHORT_NAME_FRAGMENTS dvo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM
+    {
+        internal static DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DOWNLOAD_INTERFACENAMESPACES
     {
@@ -3394,6 +3996,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+    }
     public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
@@ -3405,6 +4011,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_2090574585(s, out b);
+    }
+    public partial class DIAGNOSTIC_DTC_CHANGE_TRIGGER
+    {
+        internal static DIAGNOSTIC_DTC_CHANGE_TRIGGER dxg__0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACENAMESPACES
     {
@@ -3442,6 +4052,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF dym(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class DIAGNOSTIC_ECU_RESETECU_RESET_CLASS_REF
+    {
+        internal static DIAGNOSTIC_ECU_RESETECU_RESET_CLASS_REF dyn(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class DIAGNOSTIC_ECU_RESETSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ECU_RESETSHORT_NAME_FRAGMENTS dyl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_ECU_RESET_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_ECU_RESET_CLASSACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3450,25 +4068,93 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ECU_RESET_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_ECU_RESET_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ECU_RESET_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_ENABLE_CONDITIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ENABLE_CONDITIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS
+    {
+        internal static DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => dzg(s, out b);
     }
     public partial class DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => dze(s, out b);
     }
+    public partial class DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_ENABLE_CONDITION_NEEDSAUDIENCES FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromStream(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromStream(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGENABLE_CONDITION_REF
+    {
+        internal static DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGENABLE_CONDITION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => dzp(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGPROCESS_REF
+    {
+        internal static DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGPROCESS_REF Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => dzo(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF
+    {
+        internal static DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL dzu(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENVIRONMENTAL_CONDITIONMODE_ELEMENTS
+    {
+        internal static DIAGNOSTIC_ENVIRONMENTAL_CONDITIONMODE_ELEMENTS ean(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS eal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENV_MODE_CONDITION
+    {
+        internal static DIAGNOSTIC_ENV_MODE_CONDITION DIAGNOSTIC_ENV_MODE_CONDITIONFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENV_SWC_MODE_ELEMENT
+    {
+        internal static DIAGNOSTIC_ENV_SWC_MODE_ELEMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES FromXml_DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_EVENT_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => eba(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_MANAGER_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_EVENT_MANAGER_NEEDSAUDIENCES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Helper_Team(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_MANAGER_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_MANAGER_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Helper_Team(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_EVENT_NEEDSAUDIENCES ebo(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrive(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS
     {
@@ -3494,6 +4180,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_PORT_MAPPINGBSW_SERVICE_DEPENDENCY_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGBSW_SERVICE_DEPENDENCY_REF(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF
+    {
+        internal static DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF
+    {
+        internal static DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGPROCESS_REF(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -3502,17 +4196,41 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml_DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_InternalException(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_EVENT_REF_CONDITIONAL __MSC_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDEBOUNCE_ALGORITHM_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDEBOUNCE_ALGORITHM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ecp(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => eco(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGDIAGNOSTIC_EVENT_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGDIAGNOSTIC_EVENT_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGOPERATION_CYCLE_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGOPERATION_CYCLE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => AR_OPERATION_CYCLE_REF_4(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGDIAGNOSTIC_EVENT_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGDIAGNOSTIC_EVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ecz(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF
     {
@@ -3526,6 +4244,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __In_FromXml_Body(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGDIAGNOSTIC_EVENT_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGDIAGNOSTIC_EVENT_REF edj(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGSHORT_NAME_FRAGMENTS edi(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -3534,9 +4256,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF edk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1FFD50(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1FFD50(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM
+    {
+        internal static DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM FromXmlToEnum(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS
     {
@@ -3546,13 +4280,45 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_FIM_ALIAS_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFS
+    {
+        internal static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGACTUAL_EVENT_REF
+    {
+        internal static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGACTUAL_EVENT_REF OneIn(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGALIAS_EVENT_REF
+    {
+        internal static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGALIAS_EVENT_REF OneIn(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGSHORT_NAME_FRAGMENTS OneIn(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGACTUAL_EVENT_REF
+    {
+        internal static DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGACTUAL_EVENT_REF eep(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGALIAS_EVENT_REF
+    {
+        internal static DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGALIAS_EVENT_REF eeq(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGSHORT_NAME_FRAGMENTS eeo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FIM_EVENT_GROUPEVENT_REFS
+    {
+        internal static DIAGNOSTIC_FIM_EVENT_GROUPEVENT_REFS eew(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FIM_EVENT_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_FIM_EVENT_GROUPSHORT_NAME_FRAGMENTS eet(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF
     {
@@ -3566,21 +4332,82 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
     }
+    public partial class DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => Serialize(s, out b);
+    }
+    public partial class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF
+    {
+        internal static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => efv(s, out b);
+    }
+    public partial class DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class DIAGNOSTIC_GENERIC_UDS_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_GENERIC_UDS_NEEDSAUDIENCES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class DIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM
+    {
+        internal static DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class DIAGNOSTIC_INDICATOR_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_INDICATOR_INTERFACENAMESPACES egr(global::Native.XmlStreamScanner s, out bool b) => FromXml_Content(s, out b);
+    }
+    public partial class DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_INDICATOR_PORT_MAPPINGINDICATOR_REF
+    {
+        internal static DIAGNOSTIC_INDICATOR_PORT_MAPPINGINDICATOR_REF From(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_INDICATOR_PORT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_INDICATOR_PORT_MAPPINGSHORT_NAME_FRAGMENTS From(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_INDICATOR_TYPE_ENUM
+    {
+        internal static DIAGNOSTIC_INDICATOR_TYPE_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS_Scan(s, out b);
     }
+    public partial class DIAGNOSTIC_INHIBITION_MASK_ENUM
+    {
+        internal static DIAGNOSTIC_INHIBITION_MASK_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGEVENT_GROUP_REF
+    {
+        internal static DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGEVENT_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGINHIBITION_SOURCE_REF
+    {
+        internal static DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGINHIBITION_SOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM
+    {
+        internal static DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM nyh(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS
+    {
+        internal static DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS
     {
@@ -3594,9 +4421,29 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_IO_CONTROL_CLASSSHORT_NAME_FRAGMENTS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_IO_CONTROL_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_IO_CONTROL_NEEDSAUDIENCES FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromScanner_internal(s, out b);
+    }
+    public partial class DIAGNOSTIC_IO_CONTROL_NEEDSCURRENT_VALUE_REF
+    {
+        internal static DIAGNOSTIC_IO_CONTROL_NEEDSCURRENT_VALUE_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromScanner_internal(s, out b);
+    }
+    public partial class DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromScanner_internal(s, out b);
+    }
+    public partial class DIAGNOSTIC_IUMPREVENT_REF
+    {
+        internal static DIAGNOSTIC_IUMPREVENT_REF eij(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_IUMPRSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_IUMPRSHORT_NAME_FRAGMENTS eii(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS
+    {
+        internal static DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS ScanXmlDefinition(global::Native.XmlStreamScanner s, out bool b) => eip(s, out b);
     }
     public partial class DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPSHORT_NAME_FRAGMENTS
     {
@@ -3606,6 +4453,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_IUMPR_GROUPIUMPR_GROUP_IDENTIFIERS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class DIAGNOSTIC_IUMPR_GROUPIUMPR_REFS
+    {
+        internal static DIAGNOSTIC_IUMPR_GROUPIUMPR_REFS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF
+    {
+        internal static DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF eiv(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -3614,9 +4469,25 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMENODE_REF
+    {
+        internal static DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMENODE_REF Goto(global::Native.XmlStreamScanner s, out bool b) => FromXmlOps(s, out b);
+    }
     public partial class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESHORT_NAME_FRAGMENTS Goto(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFS
+    {
+        internal static DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFS Goto(global::Native.XmlStreamScanner s, out bool b) => __ns4_19__FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFSSPN_REF
+    {
+        internal static DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFSSPN_REF __ns4_19__FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlOps(s, out b);
+    }
+    public partial class DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFS
+    {
+        internal static DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFS DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class DIAGNOSTIC_J_1939_NODENM_NODE_REF
     {
@@ -3630,9 +4501,49 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_J_1939_SPNSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__DIAGNOSTIC_J_1939_SPNSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS
+    {
+        internal static DIAGNOSTIC_J_1939_SPN_MAPPINGSENDING_NODE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStatic(s, out b);
+    }
+    public partial class DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStatic(s, out b);
+    }
+    public partial class DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF
+    {
+        internal static DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF S_FROM_XML(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
+    }
     public partial class DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS S_FROM_XML(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
+    }
+    public partial class DIAGNOSTIC_LOGICAL_OPERATOR_ENUM
+    {
+        internal static DIAGNOSTIC_LOGICAL_OPERATOR_ENUM fromXml__all(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING
+    {
+        internal static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING ParseXml(global::Native.XmlStreamScanner s, out bool b) => ekl(s, out b);
+    }
+    public partial class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGMASTER_EVENT_REF
+    {
+        internal static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGMASTER_EVENT_REF ekj(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGSHORT_NAME_FRAGMENTS eki(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGSLAVE_EVENT_REF
+    {
+        internal static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGSLAVE_EVENT_REF ekk(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS
+    {
+        internal static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class DIAGNOSTIC_MEMORY_DESTINATION_MIRRORSHORT_NAME_FRAGMENTS
     {
@@ -3650,6 +4561,12 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINEDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class DIAGNOSTIC_MEMORY_ENTRY_STORAGE_TRIGGER_ENUM
+    {
+        internal static DIAGNOSTIC_MEMORY_ENTRY_STORAGE_TRIGGER_ENUM ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DIAGNOSTIC_MEMORY_ENTRY_STORAGE_TRIGGER_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DIAGNOSTIC_MEMORY_ENTRY_STORAGE_TRIGGER_ENUM __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_MEMORY_IDENTIFIERACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_MEMORY_IDENTIFIERACCESS_PERMISSION_REF FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -3662,6 +4579,18 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_MONITOR_INTERFACENAMESPACES fromXml(global::Native.XmlStreamScanner s, out bool b) => __ParseXml(s, out b);
     }
+    public partial class DIAGNOSTIC_MONITOR_UPDATE_KIND_ENUM
+    {
+        internal static DIAGNOSTIC_MONITOR_UPDATE_KIND_ENUM nyl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_OBD_SUPPORT_ENUM
+    {
+        internal static DIAGNOSTIC_OBD_SUPPORT_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_OCCURRENCE_COUNTER_PROCESSING_ENUM
+    {
+        internal static DIAGNOSTIC_OCCURRENCE_COUNTER_PROCESSING_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXML(s, out b);
+    }
     public partial class DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoCheck(s, out b);
@@ -3670,9 +4599,29 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_NEEDSAUDIENCES FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
+    }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
+    }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => emk(s, out b);
+    }
     public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => emj(s, out b);
+    }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL emp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_TYPE_ENUM
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXML(s, out b);
     }
     public partial class DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
@@ -3682,9 +4631,29 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_PARAMETER_SUPPORT_INFO FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_PERIODIC_RATE
+    {
+        internal static DIAGNOSTIC_PERIODIC_RATE emz(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_PERIODIC_RATE_CATEGORY_ENUM
+    {
+        internal static DIAGNOSTIC_PERIODIC_RATE_CATEGORY_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXML(s, out b);
+    }
+    public partial class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMEPID_REFS
+    {
+        internal static DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMEPID_REFS XmlS0000(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMESHORT_NAME_FRAGMENTS XmlS0000(global::Native.XmlStreamScanner s, out bool b) => ____FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_PROCESSING_STYLE_ENUM
+    {
+        internal static DIAGNOSTIC_PROCESSING_STYLE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXML(s, out b);
+    }
+    public partial class DIAGNOSTIC_PROTOCOLDIAGNOSTIC_CONNECTIONS
+    {
+        internal static DIAGNOSTIC_PROTOCOLDIAGNOSTIC_CONNECTIONS Scan(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
     }
     public partial class DIAGNOSTIC_PROTOCOLSERVICE_TABLES
     {
@@ -3693,6 +4662,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_PROTOCOLSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_PROTOCOLSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF
+    {
+        internal static DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -3706,17 +4679,33 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERREAD_CLASS_REF
+    {
+        internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIERREAD_CLASS_REF GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS GetXmlValue(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSACCESS_PERMISSION_REF FromXML(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS FromXML(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF
     {
         internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF_0080e09d(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDREAD_DATA_CLASS_REF
+    {
+        internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDREAD_DATA_CLASS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDREAD_DATA_CLASS_REF_0080e09d(s, out b);
     }
     public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDSHORT_NAME_FRAGMENTS
     {
@@ -3726,6 +4715,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSACCESS_PERMISSION_REF FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES
+    {
+        internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSPERIODIC_RATES FromXmlUnchecked(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -3733,6 +4726,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_READ_DTC_INFORMATIONACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_READ_DTC_INFORMATIONACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_DTC_INFORMATIONREAD_DTC_INFORMATION_CLASS_REF
+    {
+        internal static DIAGNOSTIC_READ_DTC_INFORMATIONREAD_DTC_INFORMATION_CLASS_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlRaw(s, out b);
     }
     public partial class DIAGNOSTIC_READ_DTC_INFORMATIONSHORT_NAME_FRAGMENTS
     {
@@ -3750,6 +4747,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS
+    {
+        internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBeforePosChecked(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSREAD_CLASS_REF
+    {
+        internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESSREAD_CLASS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanDIAGNOSTIC_READ_MEMORY_BY_ADDRESSREAD_CLASS_REF(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS(s, out b);
@@ -3766,6 +4771,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF epk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF
+    {
+        internal static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF epl(global::Native.XmlStreamScanner s, out bool b) => FromXmlAbstract(s, out b);
+    }
+    public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERREAD_SCALING_DATA_CLASS_REF
+    {
+        internal static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERREAD_SCALING_DATA_CLASS_REF epm(global::Native.XmlStreamScanner s, out bool b) => FromXmlAbstract(s, out b);
+    }
     public partial class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS epj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3778,9 +4791,18 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __n663b06ecf2f62e303a121165(s, out b);
     }
+    public partial class DIAGNOSTIC_RECORD_TRIGGER_ENUM
+    {
+        internal static DIAGNOSTIC_RECORD_TRIGGER_ENUM Create(global::Native.XmlStreamScanner s, out bool b) => FromXML(s, out b);
+        internal static DIAGNOSTIC_RECORD_TRIGGER_ENUM STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => FromXML(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEREQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEREQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICESHORT_NAME_FRAGMENTS
     {
@@ -3802,13 +4824,33 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAACCESS_PERMISSION_REF scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXml_A(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAPID_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAPID_REF scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAREQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAREQUEST_CURRENT_POWERTRAIN_DIAGNOSTIC_DATA_CLASS_REF scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATASHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATASHORT_NAME_FRAGMENTS scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXml_A(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS_TScan(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_DOWNLOADACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_DOWNLOADACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_DOWNLOADMEMORY_RANGE_REFS
+    {
+        internal static DIAGNOSTIC_REQUEST_DOWNLOADMEMORY_RANGE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_DOWNLOADREQUEST_DOWNLOAD_CLASS_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_DOWNLOADREQUEST_DOWNLOAD_CLASS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS
     {
@@ -3822,6 +4864,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS eqv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCREQUEST_EMISSION_RELATED_DTC_CLASS_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCREQUEST_EMISSION_RELATED_DTC_CLASS_REF DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCREQUEST_EMISSION_RELATED_DTC_CLASS_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSACCESS_PERMISSION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -3829,6 +4875,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSREQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSREQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF ScanTag(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSREQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF_FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSSHORT_NAME_FRAGMENTS ScanTag(global::Native.XmlStreamScanner s, out bool b) => scanfXML(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSACCESS_PERMISSION_REF
     {
@@ -3842,6 +4896,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_FILE_TRANSFERACCESS_PERMISSION_REF ers(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFERREQUEST_FILE_TRANSFER_CLASS_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_FILE_TRANSFERREQUEST_FILE_TRANSFER_CLASS_REF ert(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFERSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_FILE_TRANSFERSHORT_NAME_FRAGMENTS err(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -3853,6 +4911,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS ImplicitDataType_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSAUDIENCES _FromXml(global::Native.XmlStreamScanner s, out bool b) => Impl(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -3870,9 +4932,25 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSSHORT_NAME_FRAGMENTS esf(global::Native.XmlStreamScanner s, out bool b) => FromXml_x(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASSACCESS_PERMISSION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => esu(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAREQUEST_POWERTRAIN_FREEZE_FRAME_DATA_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAREQUEST_POWERTRAIN_FREEZE_FRAME_DATA_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => esv(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS
     {
@@ -3886,9 +4964,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_ROUTINE_RESULTSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFS
+    {
+        internal static DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_UPLOADREQUEST_UPLOAD_CLASS_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_UPLOADREQUEST_UPLOAD_CLASS_REF Inner_Scan(global::Native.XmlStreamScanner s, out bool b) => etp(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_UPLOADSHORT_NAME_FRAGMENTS
     {
@@ -3906,6 +4996,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_VEHICLE_INFOACCESS_PERMISSION_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFOINFO_TYPE_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_VEHICLE_INFOINFO_TYPE_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFOREQUEST_VEHICLE_INFORMATION_CLASS_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_VEHICLE_INFOREQUEST_VEHICLE_INFORMATION_CLASS_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -3922,9 +5020,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENTEVENTS
+    {
+        internal static DIAGNOSTIC_RESPONSE_ON_EVENTEVENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
+    }
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENTRESPONSE_ON_EVENT_CLASS_REF
+    {
+        internal static DIAGNOSTIC_RESPONSE_ON_EVENTRESPONSE_ON_EVENT_CLASS_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENT_ACTION_ENUM
+    {
+        internal static DIAGNOSTIC_RESPONSE_ON_EVENT_ACTION_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSACCESS_PERMISSION_REF
     {
@@ -3934,9 +5044,18 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDSAUDIENCES FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => s_FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDSSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => s_FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUM
+    {
+        internal static DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUM nyt(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class DIAGNOSTIC_ROUTINE_CONTROL_CLASSACCESS_PERMISSION_REF
     {
@@ -3954,6 +5073,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -3961,6 +5084,26 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_ROUTINE_TYPE_ENUM
     {
         internal static DIAGNOSTIC_ROUTINE_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class DIAGNOSTIC_SECURITY_ACCESSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_SECURITY_ACCESSACCESS_PERMISSION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_SECURITY_ACCESS_CLASSACCESS_PERMISSION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ASLL(s, out b);
+    }
+    public partial class DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SECURITY_ACCESS_CLASSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ASLL(s, out b);
+    }
+    public partial class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGDATA_ELEMENT_REF
+    {
+        internal static DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGDATA_ELEMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -3973,6 +5116,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_SECURITY_LEVEL_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_SECURITY_LEVEL_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStreamReaderOpeSymbolProps_s0(s, out b);
+    }
+    public partial class DIAGNOSTIC_SERVICE_DATA_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF
+    {
+        internal static DIAGNOSTIC_SERVICE_DATA_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_SERVICE_DATA_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -3989,6 +5136,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM
     {
         internal static DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class DIAGNOSTIC_SERVICE_TABLEDIAGNOSTIC_CONNECTIONS
+    {
+        internal static DIAGNOSTIC_SERVICE_TABLEDIAGNOSTIC_CONNECTIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => _ScanXml(s, out b);
     }
     public partial class DIAGNOSTIC_SERVICE_TABLEECU_INSTANCE_REF
     {
@@ -4014,6 +5165,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_SESSION_CONTROLACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_SESSION_CONTROLACCESS_PERMISSION_REF Unpack(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF
     {
@@ -4067,6 +5222,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_STORAGE_CONDITION_GROUPSTORAGE_CONDITIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanSTORAGE_CONDITIONS(s, out b);
     }
+    public partial class DIAGNOSTIC_STORAGE_CONDITION_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_STORAGE_CONDITION_NEEDSAUDIENCES FromXml(global::Native.XmlStreamScanner s, out bool b) => xmlParseThis(s, out b);
+    }
+    public partial class DIAGNOSTIC_STORAGE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_STORAGE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => xmlParseThis(s, out b);
+    }
     public partial class DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF
     {
         internal static DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGDIAGNOSTIC_STORAGE_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -4087,6 +5250,18 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
     }
+    public partial class DIAGNOSTIC_TEST_RESULTDIAGNOSTIC_EVENTS
+    {
+        internal static DIAGNOSTIC_TEST_RESULTDIAGNOSTIC_EVENTS fbc(global::Native.XmlStreamScanner s, out bool b) => __MSC_FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_TEST_RESULTEVENT_REF
+    {
+        internal static DIAGNOSTIC_TEST_RESULTEVENT_REF fbd(global::Native.XmlStreamScanner s, out bool b) => __MSC_FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_TEST_RESULTMONITORED_IDENTIFIER_REF
+    {
+        internal static DIAGNOSTIC_TEST_RESULTMONITORED_IDENTIFIER_REF fbe(global::Native.XmlStreamScanner s, out bool b) => FromXmlSkipStartTag(s, out b);
+    }
     public partial class DIAGNOSTIC_TRANSFER_EXITACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_TRANSFER_EXITACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -4094,6 +5269,22 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_TRANSFER_EXITSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_TRANSFER_EXITSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class DIAGNOSTIC_TRANSFER_EXIT_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_TRANSFER_EXIT_CLASSACCESS_PERMISSION_REF fbr(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class DIAGNOSTIC_TRANSFER_EXIT_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_TRANSFER_EXIT_CLASSSHORT_NAME_FRAGMENTS fbq(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_GROUPDTCS
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_GROUPDTCS FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_GROUPSHORT_NAME_FRAGMENTS FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_TROUBLE_CODE_J_1939DTC_PROPS_REF
     {
@@ -4106,6 +5297,22 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUM
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => fcg(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_OBDEVENT_READINESS_GROUPS
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_OBDEVENT_READINESS_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => fci(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_OBDSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_OBDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => fcf(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFSMEMORY_DESTINATION_REF
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFSMEMORY_DESTINATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL
     {
@@ -4147,6 +5354,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_UDS_SEVERITY_ENUM Xml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => fdu(s, out b);
+    }
     public partial class DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => fds(s, out b);
@@ -4154,6 +5365,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_VALUE_ACCESS_ENUM
     {
         internal static DIAGNOSTIC_VALUE_ACCESS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class DIAGNOSTIC_VALUE_NEEDSAUDIENCES
+    {
+        internal static DIAGNOSTIC_VALUE_NEEDSAUDIENCES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF
     {
@@ -4182,6 +5401,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS
+    {
+        internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => fex(s, out b);
     }
     public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS
     {
@@ -4241,6 +5464,14 @@ namespace ValreRex.ASLL
     public partial class DLT_ARGUMENTSHORT_NAME_FRAGMENTS
     {
         internal static DLT_ARGUMENTSHORT_NAME_FRAGMENTS xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
+    }
+    public partial class DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGDLT_LOG_CHANNEL_DESIGN_REF
+    {
+        internal static DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGDLT_LOG_CHANNEL_DESIGN_REF fgn(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS fgm(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGDLT_LOG_CHANNEL_REF
     {
@@ -4588,6 +5819,15 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_TP_CONNECTIONTP_SDU_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => fke(s, out b);
     }
+    public partial class DTC_KIND_ENUM
+    {
+        internal static DTC_KIND_ENUM FromXml_DTC_KIND_ENUM(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static DTC_KIND_ENUM nzl(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DTC_STATUS_CHANGE_NOTIFICATION_NEEDSAUDIENCES
+    {
+        internal static DTC_STATUS_CHANGE_NOTIFICATION_NEEDSAUDIENCES ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_NoVerify(s, out b);
+    }
     public partial class DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -4596,13 +5836,37 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_AFFECTION_ENUM nzo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class ECUC_BOOLEAN_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_BOOLEAN_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
+    public partial class ECUC_BOOLEAN_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_BOOLEAN_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
+    public partial class ECUC_BOOLEAN_PARAM_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_BOOLEAN_PARAM_DEFVALUE_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
     public partial class ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS
     {
         internal static ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class ECUC_CHOICE_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_CHOICE_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class ECUC_CHOICE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         internal static ECUC_CHOICE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => fFromXml(s, out b);
+    }
+    public partial class ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => fFromXml(s, out b);
+    }
+    public partial class ECUC_CHOICE_REFERENCE_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_CHOICE_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => fFromXml(s, out b);
     }
     public partial class ECUC_CONDITION_FORMULAECUC_QUERY_REF
     {
@@ -4627,6 +5891,14 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_CONTAINER_VALUEREFERENCE_VALUES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class ECUC_CONTAINER_VALUESHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_CONTAINER_VALUESHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => frn(s, out b);
+    }
+    public partial class ECUC_DEFINITION_COLLECTIONMODULE_REFS
+    {
+        internal static ECUC_DEFINITION_COLLECTIONMODULE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => frx(s, out b);
@@ -4647,6 +5919,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __fromXmlEcucEnumerationParamdefImplementationConfigClasses(s, out b);
     }
+    public partial class ECUC_ENUMERATION_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_ENUMERATION_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __fromXmlEcucEnumerationParamdefMultiplicityConfigClasses(s, out b);
+    }
     public partial class ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
@@ -4655,9 +5931,17 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_ENUMERATION_PARAM_DEFSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class ECUC_ENUMERATION_PARAM_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_ENUMERATION_PARAM_DEFVALUE_CONFIG_CLASSES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __fromXmlEcucEnumerationParamdefValueConfigClasses(s, out b);
+    }
     public partial class ECUC_FLOAT_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         internal static ECUC_FLOAT_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES iMPLEMENTATIONCONFIGCLASSES(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_FLOAT_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_FLOAT_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES mULTIPLICITYCONFIGCLASSES(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
@@ -4667,6 +5951,18 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS sHORTNAMEFRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => __InternalFromXml(s, out b);
     }
+    public partial class ECUC_FLOAT_PARAM_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_FLOAT_PARAM_DEFVALUE_CONFIG_CLASSES vALUECONFIGCLASSES(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_FOREIGN_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_FOREIGN_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Private(s, out b);
+    }
+    public partial class ECUC_FOREIGN_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_FOREIGN_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Private(s, out b);
+    }
     public partial class ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEvil(s, out b);
@@ -4674,6 +5970,14 @@ namespace ValreRex.ASLL
     public partial class ECUC_FOREIGN_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_FOREIGN_REFERENCE_DEFSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEvil(s, out b);
+    }
+    public partial class ECUC_FOREIGN_REFERENCE_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_FOREIGN_REFERENCE_DEFVALUE_CONFIG_CLASSES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Private(s, out b);
+    }
+    public partial class ECUC_FUNCTION_NAME_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_FUNCTION_NAME_DEFVALUE_CONFIG_CLASSES Read(global::Native.XmlStreamScanner s, out bool b) => FromXml_FromXml(s, out b);
     }
     public partial class ECUC_IMPLEMENTATION_CONFIGURATION_CLASS
     {
@@ -4691,9 +5995,17 @@ namespace ValreRex.ASLL
         internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS __fromXmlEcucImplementationConfigurationClass(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS fFromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class ECUC_INSTANCE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_INSTANCE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS ScanThis(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class ECUC_INSTANCE_REFERENCE_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_INSTANCE_REFERENCE_DEFVALUE_CONFIG_CLASSES ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ECUC_INSTANCE_REFERENCE_VALUE
     {
@@ -4707,6 +6019,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_IMPLEMENTATIONCONFIGCLASSES(s, out b);
     }
+    public partial class ECUC_INTEGER_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_INTEGER_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNS(s, out b);
+    }
     public partial class ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF(s, out b);
@@ -4714,6 +6030,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
+    }
+    public partial class ECUC_INTEGER_PARAM_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_INTEGER_PARAM_DEFVALUE_CONFIG_CLASSES __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNS(s, out b);
     }
     public partial class ECUC_LINKER_SYMBOL_DEFECUC_LINKER_SYMBOL_DEF_VARIANTS
     {
@@ -4723,6 +6043,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES fwj(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
     }
+    public partial class ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_LINKER_SYMBOL_DEFMULTIPLICITY_CONFIG_CLASSES fwl(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
+    }
     public partial class ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF fwf(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -4730,6 +6054,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_LINKER_SYMBOL_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_LINKER_SYMBOL_DEFSHORT_NAME_FRAGMENTS fwe(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class ECUC_LINKER_SYMBOL_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_LINKER_SYMBOL_DEFVALUE_CONFIG_CLASSES fwn(global::Native.XmlStreamScanner s, out bool b) => FromXmlRead(s, out b);
     }
     public partial class ECUC_LINKER_SYMBOL_DEF_CONDITIONAL
     {
@@ -4775,9 +6103,33 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
     }
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
+    }
     public partial class ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL
     {
         internal static ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
+    public partial class ECUC_MULTIPLICITY_CONFIGURATION_CLASS
+    {
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromXmlNS(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromXml_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromXml_ECUC_MULTIPLICITY_CONFIGURATION_CLASS(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromXml_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS FromXml_Private(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS Internal_ECUC_MULTIPLICITY_CONFIGURATION_CLASS(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS __fromXmlEcucMultiplicityConfigurationClass(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS fFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF
+    {
+        internal static ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF ScanECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF
     {
@@ -4790,6 +6142,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFS
     {
         internal static ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_GLOBAL_REF
     {
@@ -4843,6 +6199,34 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Extract_ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF(s, out b);
     }
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES(s, out b);
+    }
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES(s, out b);
+    }
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES(s, out b);
+    }
+    public partial class ECUC_URI_REFERENCE_DEFDESTINATION_URI_REF
+    {
+        internal static ECUC_URI_REFERENCE_DEFDESTINATION_URI_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => __xmlFromXml(s, out b);
+    }
+    public partial class ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class ECUC_URI_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_URI_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class ECUC_URI_REFERENCE_DEFVALUE_CONFIG_CLASSES
+    {
+        internal static ECUC_URI_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS gbo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -4851,9 +6235,28 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_VALUE_COLLECTIONECUC_VALUES FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class ECUC_VALUE_COLLECTIONECU_EXTRACT_REF
+    {
+        internal static ECUC_VALUE_COLLECTIONECU_EXTRACT_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ECUC_VALUE_CONFIGURATION_CLASS
+    {
+        internal static ECUC_VALUE_CONFIGURATION_CLASS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS FromXmlNS(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS FromXml_(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS FromXml_ECUC_VALUE_CONFIGURATION_CLASS(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS FromXml_FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS FromXml_Private(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS Internal_ECUC_VALUE_CONFIGURATION_CLASS(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS __fromXmlEcucValueConfigurationClass(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static ECUC_VALUE_CONFIGURATION_CLASS fFromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS
     {
@@ -4942,6 +6345,14 @@ namespace ValreRex.ASLL
         internal static EMPHASIS_TEXT Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
         internal static EMPHASIS_TEXT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class EMPTY_SIGNAL_MAPPING
+    {
+        internal static EMPTY_SIGNAL_MAPPING FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class EMPTY_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF
+    {
+        internal static EMPTY_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class END_2_END_EVENT_PROTECTION_PROPS
     {
         internal static END_2_END_EVENT_PROTECTION_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => gch(s, out b);
@@ -4985,6 +6396,10 @@ namespace ValreRex.ASLL
     {
         internal static END_TO_END_PROTECTION_VARIABLE_PROTOTYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class END_TO_END_TRANSFORMATION_COM_SPEC_PROPSE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
+    {
+        internal static END_TO_END_TRANSFORMATION_COM_SPEC_PROPSE_2_E_PROFILE_COMPATIBILITY_PROPS_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
     {
         internal static END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF gdk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5005,6 +6420,22 @@ namespace ValreRex.ASLL
     public partial class EOC_EVENT_REFBSW_MODULE_INSTANCE_REF
     {
         internal static EOC_EVENT_REFBSW_MODULE_INSTANCE_REF gen(global::Native.XmlStreamScanner s, out bool b) => BSW_MODULE_INSTANCE_REF(s, out b);
+    }
+    public partial class EOC_EVENT_REFDIRECT_SUCCESSOR_REFS
+    {
+        internal static EOC_EVENT_REFDIRECT_SUCCESSOR_REFS gen(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class EOC_EVENT_REFSHORT_NAME_FRAGMENTS
+    {
+        internal static EOC_EVENT_REFSHORT_NAME_FRAGMENTS gen(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class EOC_EVENT_REFSUCCESSOR_REFS
+    {
+        internal static EOC_EVENT_REFSUCCESSOR_REFS gen(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class EOC_EXECUTABLE_ENTITY_REF
+    {
+        internal static EOC_EXECUTABLE_ENTITY_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class EOC_EXECUTABLE_ENTITY_REFBSW_MODULE_INSTANCE_REF
     {
@@ -5061,6 +6492,10 @@ namespace ValreRex.ASLL
     public partial class ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
         internal static ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS ghk(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ETHERNET_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
+    {
+        internal static ETHERNET_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
     public partial class ETHERNET_CONNECTION_NEGOTIATION_ENUM
     {
@@ -5135,6 +6570,10 @@ namespace ValreRex.ASLL
     {
         internal static ETH_IP_PROPSSHORT_NAME_FRAGMENTS FromXml_ETH_IP_PROPSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
     }
+    public partial class ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => Deserialize_ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS(s, out b);
+    }
     public partial class ETH_TP_CONFIGCOMMUNICATION_CLUSTER_REF
     {
         internal static ETH_TP_CONFIGCOMMUNICATION_CLUSTER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Int(s, out b);
@@ -5143,13 +6582,33 @@ namespace ValreRex.ASLL
     {
         internal static ETH_TP_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Int(s, out b);
     }
+    public partial class ETH_TP_CONFIGTP_CONNECTIONS
+    {
+        internal static ETH_TP_CONFIGTP_CONNECTIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Int(s, out b);
+    }
+    public partial class ETH_TP_CONNECTION
+    {
+        internal static ETH_TP_CONNECTION __FromXml_Int(global::Native.XmlStreamScanner s, out bool b) => FromXml_body(s, out b);
+    }
+    public partial class EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS
+    {
+        internal static EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXmlElement(s, out b);
+    }
     public partial class EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFS
     {
         internal static EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXmlElement(s, out b);
+    }
     public partial class EVENT_ACCEPTANCE_STATUS_ENUM
     {
         internal static EVENT_ACCEPTANCE_STATUS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __nStatic_FromXml(s, out b);
+    }
+    public partial class EVENT_CONTROLLED_TIMING
+    {
+        internal static EVENT_CONTROLLED_TIMING FromXml(global::Native.XmlStreamScanner s, out bool b) => gkn(s, out b);
     }
     public partial class EVENT_GROUP_CONTROL_TYPE_ENUM
     {
@@ -5339,6 +6798,14 @@ namespace ValreRex.ASLL
     {
         internal static FIELD_SENDER_COM_SPECDATA_ELEMENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class FILE_INFO_COMMENT
+    {
+        internal static FILE_INFO_COMMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class FILTER_DEBOUNCING_ENUM
+    {
+        internal static FILTER_DEBOUNCING_ENUM oak(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class FIRE_AND_FORGET_MAPPING
     {
         internal static FIRE_AND_FORGET_MAPPING FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
@@ -5459,9 +6926,17 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS
+    {
+        internal static FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsLinkedObject(s, out b);
+    }
     public partial class FLEXRAY_NM_NODECONTROLLER_REF
     {
         internal static FLEXRAY_NM_NODECONTROLLER_REF gti(global::Native.XmlStreamScanner s, out bool b) => ScanFromScannerInternal(s, out b);
+    }
+    public partial class FLEXRAY_NM_NODEMACHINE_REF
+    {
+        internal static FLEXRAY_NM_NODEMACHINE_REF gtj(global::Native.XmlStreamScanner s, out bool b) => ScanFromScannerInternal(s, out b);
     }
     public partial class FLEXRAY_NM_NODENM_IF_ECU_REF
     {
@@ -5495,6 +6970,18 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_TP_CONFIGSHORT_NAME_FRAGMENTS __ne6367305c22fc2186d5c056d(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class FLEXRAY_TP_CONFIGTP_NODES
+    {
+        internal static FLEXRAY_TP_CONFIGTP_NODES __ned4f8a23aa8f750b8caa2d8d(global::Native.XmlStreamScanner s, out bool b) => FromXmlTag(s, out b);
+    }
+    public partial class FLEXRAY_TP_CONNECTIONDIRECT_TP_SDU_REF
+    {
+        internal static FLEXRAY_TP_CONNECTIONDIRECT_TP_SDU_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => s_FromXml(s, out b);
+    }
+    public partial class FLEXRAY_TP_CONNECTIONMULTICAST_REF
+    {
+        internal static FLEXRAY_TP_CONNECTIONMULTICAST_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => s_FromXml(s, out b);
+    }
     public partial class FLEXRAY_TP_CONNECTIONTP_CONNECTION_CONTROL_REF
     {
         internal static FLEXRAY_TP_CONNECTIONTP_CONNECTION_CONTROL_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCT(s, out b);
@@ -5506,6 +6993,14 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF
     {
         internal static FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FLEXRAY_TP_CONNECTION_CONTROLSHORT_NAME_FRAGMENTS
+    {
+        internal static FLEXRAY_TP_CONNECTION_CONTROLSHORT_NAME_FRAGMENTS gvi(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class FLEXRAY_TP_NODE
+    {
+        internal static FLEXRAY_TP_NODE FromXmlTag(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class FLEXRAY_TP_NODETP_ADDRESS_REF
     {
@@ -5523,9 +7018,25 @@ namespace ValreRex.ASLL
     {
         internal static FM_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
     }
+    public partial class FM_FEATUREDECOMPOSITIONS
+    {
+        internal static FM_FEATUREDECOMPOSITIONS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlBeg(s, out b);
+    }
     public partial class FM_FEATURESHORT_NAME_FRAGMENTS
     {
         internal static FM_FEATURESHORT_NAME_FRAGMENTS FromXml0(global::Native.XmlStreamScanner s, out bool b) => gwl(s, out b);
+    }
+    public partial class FM_FEATURE_DECOMPOSITION
+    {
+        internal static FM_FEATURE_DECOMPOSITION FromXmlBeg(global::Native.XmlStreamScanner s, out bool b) => gwy(s, out b);
+    }
+    public partial class FM_FEATURE_DECOMPOSITIONFEATURE_REFS
+    {
+        internal static FM_FEATURE_DECOMPOSITIONFEATURE_REFS gwx(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FM_FEATURE_MAPSHORT_NAME_FRAGMENTS
+    {
+        internal static FM_FEATURE_MAPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => gxa(s, out b);
     }
     public partial class FM_FEATURE_MAP_ASSERTIONSHORT_NAME_FRAGMENTS
     {
@@ -5611,6 +7122,10 @@ namespace ValreRex.ASLL
         internal static FULL_BINDING_TIME_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static FULL_BINDING_TIME_ENUM oas(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class FUNCTION_GROUP_SETFUNCTION_GROUPS
+    {
+        internal static FUNCTION_GROUP_SETFUNCTION_GROUPS haf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS
     {
         internal static FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS had(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -5641,6 +7156,10 @@ namespace ValreRex.ASLL
     {
         internal static FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS has(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class GENERAL_PARAMETER
+    {
+        internal static GENERAL_PARAMETER hbg(global::Native.XmlStreamScanner s, out bool b) => GENERAL_PARAMETER_FromXml(s, out b);
+    }
     public partial class GENERAL_PARAMETERSHORT_NAME_FRAGMENTS
     {
         internal static GENERAL_PARAMETERSHORT_NAME_FRAGMENTS GENERAL_PARAMETERSHORT_NAME_FRAGMENTS_FromXml(global::Native.XmlStreamScanner s, out bool b) => donotuse2(s, out b);
@@ -5657,6 +7176,18 @@ namespace ValreRex.ASLL
     {
         internal static GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => parse(s, out b);
     }
+    public partial class GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS
+    {
+        internal static GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlx(s, out b);
+    }
+    public partial class GENERIC_MODULE_INSTANTIATION
+    {
+        internal static GENERIC_MODULE_INSTANTIATION hcb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static GENERIC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class GENERIC_TP
     {
         internal static GENERIC_TP Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5668,6 +7199,14 @@ namespace ValreRex.ASLL
     public partial class GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS
     {
         internal static GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => hcn(s, out b);
+    }
+    public partial class GLOBAL_TIME_CAN_SLAVE
+    {
+        internal static GLOBAL_TIME_CAN_SLAVE ImportContents(global::Native.XmlStreamScanner s, out bool b) => hct(s, out b);
+    }
+    public partial class GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF
+    {
+        internal static GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF hcs(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
     }
     public partial class GLOBAL_TIME_CAN_SLAVESHORT_NAME_FRAGMENTS
     {
@@ -5690,6 +7229,14 @@ namespace ValreRex.ASLL
     public partial class GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF
     {
         internal static GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF FromXml_native(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class GLOBAL_TIME_ETH_MASTERCOMMUNICATION_CONNECTOR_REF
+    {
+        internal static GLOBAL_TIME_ETH_MASTERCOMMUNICATION_CONNECTOR_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class GLOBAL_TIME_ETH_MASTERSHORT_NAME_FRAGMENTS
+    {
+        internal static GLOBAL_TIME_ETH_MASTERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class GLOBAL_TIME_ETH_SLAVE
     {
@@ -5840,6 +7387,10 @@ namespace ValreRex.ASLL
     {
         internal static HW_ELEMENTNESTED_ELEMENTS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => hgq(s, out b);
     }
+    public partial class HW_ELEMENT_CONNECTORHW_PIN_CONNECTIONS
+    {
+        internal static HW_ELEMENT_CONNECTORHW_PIN_CONNECTIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLite(s, out b);
+    }
     public partial class HW_ELEMENT_REF_CONDITIONAL
     {
         internal static HW_ELEMENT_REF_CONDITIONAL hhf(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -5889,6 +7440,10 @@ namespace ValreRex.ASLL
     {
         internal static HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class HW_TYPEHW_TYPE_REF
+    {
+        internal static HW_TYPEHW_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => hio(s, out b);
+    }
     public partial class HW_TYPESHORT_NAME_FRAGMENTS
     {
         internal static HW_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => hin(s, out b);
@@ -5937,6 +7492,14 @@ namespace ValreRex.ASLL
     {
         internal static IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS SXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
     }
+    public partial class IDSM_MODULE_INSTANTIATIONTIME_BASES
+    {
+        internal static IDSM_MODULE_INSTANTIATIONTIME_BASES SXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+    }
+    public partial class IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class IDSM_SIGNATURE_SUPPORT_AP
     {
         internal static IDSM_SIGNATURE_SUPPORT_AP Scan(global::Native.XmlStreamScanner s, out bool b) => ReadFrom(s, out b);
@@ -5973,9 +7536,21 @@ namespace ValreRex.ASLL
     {
         internal static IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFast(s, out b);
     }
+    public partial class IEEE_1722_TP
+    {
+        internal static IEEE_1722_TP Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInl(s, out b);
+    }
+    public partial class IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS
+    {
+        internal static IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInl(s, out b);
+    }
     public partial class IKE_AUTHENTICATION_METHOD_ENUM
     {
         internal static IKE_AUTHENTICATION_METHOD_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => CreateIKE_AUTHENTICATION_METHOD_ENUM(s, out b);
+    }
+    public partial class IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS hou(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
     }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
     {
@@ -6130,6 +7705,10 @@ namespace ValreRex.ASLL
     {
         internal static INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF FromXmlNoDT1(global::Native.XmlStreamScanner s, out bool b) => hrj(s, out b);
     }
+    public partial class INSTANTIATION_TIMING_EVENT_PROPS
+    {
+        internal static INSTANTIATION_TIMING_EVENT_PROPS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoDT1(s, out b);
+    }
     public partial class INTEGER
     {
         internal static INTEGER Create(global::Native.XmlStreamScanner s, out bool b) => CreateINTEGER(s, out b);
@@ -6217,9 +7796,17 @@ namespace ValreRex.ASLL
     {
         internal static INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => hsp(s, out b);
     }
+    public partial class INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF
     {
         internal static INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class INTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF
     {
@@ -6264,6 +7851,18 @@ namespace ValreRex.ASLL
     {
         internal static IPV_4_ADDRESS_SOURCE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class IPV_4_AUTO_IP_PROPS
+    {
+        internal static IPV_4_AUTO_IP_PROPS IPV_4_AUTO_IP_PROPS_FromXmlInternal2(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class IPV_4_CONFIGURATION
+    {
+        internal static IPV_4_CONFIGURATION DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES
+    {
+        internal static IPV_4_CONFIGURATIONDNS_SERVER_ADDRESSES FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
     {
         internal static IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES FromXml(global::Native.XmlStreamScanner s, out bool b) => hve(s, out b);
@@ -6279,6 +7878,10 @@ namespace ValreRex.ASLL
     public partial class IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES
     {
         internal static IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES ReadXml(global::Native.XmlStreamScanner s, out bool b) => hvm(s, out b);
+    }
+    public partial class IPV_6_FRAGMENTATION_PROPS
+    {
+        internal static IPV_6_FRAGMENTATION_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Sub(s, out b);
     }
     public partial class IP_ADDRESS_KEEP_ENUM
     {
@@ -6361,6 +7964,10 @@ namespace ValreRex.ASLL
     {
         internal static I_PDU_SIGNAL_PROCESSING_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_I_PDU_SIGNAL_PROCESSING_ENUM(s, out b);
     }
+    public partial class I_PDU_TIMING
+    {
+        internal static I_PDU_TIMING FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+    }
     public partial class I_PSEC_DPD_ACTION_ENUM
     {
         internal static I_PSEC_DPD_ACTION_ENUM obe(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
@@ -6385,6 +7992,10 @@ namespace ValreRex.ASLL
     {
         internal static I_PV_6_EXT_HEADER_FILTER_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class I_SIGNALDATA_TRANSFORMATIONS
+    {
+        internal static I_SIGNALDATA_TRANSFORMATIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class I_SIGNALSHORT_NAME_FRAGMENTS
     {
         internal static I_SIGNALSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -6393,13 +8004,37 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNALSYSTEM_SIGNAL_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => hjr(s, out b);
     }
+    public partial class I_SIGNAL_GROUPCOM_BASED_SIGNAL_GROUP_TRANSFORMATIONS
+    {
+        internal static I_SIGNAL_GROUPCOM_BASED_SIGNAL_GROUP_TRANSFORMATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF
+    {
+        internal static I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class I_SIGNAL_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static I_SIGNAL_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class I_SIGNAL_I_PDUPDU_REPLICATIONS
+    {
+        internal static I_SIGNAL_I_PDUPDU_REPLICATIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_h(s, out b);
+    }
+    public partial class I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS
+    {
+        internal static I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFSCONTAINED_I_SIGNAL_I_PDU_GROUP_REF
     {
         internal static I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFSCONTAINED_I_SIGNAL_I_PDU_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS
+    {
+        internal static I_SIGNAL_I_PDU_GROUPI_SIGNAL_I_PDUS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class I_SIGNAL_I_PDU_GROUPNM_PDUS
+    {
+        internal static I_SIGNAL_I_PDU_GROUPNM_PDUS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class I_SIGNAL_I_PDU_GROUPSHORT_NAME_FRAGMENTS
     {
@@ -6412,6 +8047,14 @@ namespace ValreRex.ASLL
     public partial class I_SIGNAL_MAPPINGTARGET_SIGNAL_REF
     {
         internal static I_SIGNAL_MAPPINGTARGET_SIGNAL_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlLocal(s, out b);
+    }
+    public partial class I_SIGNAL_PORT
+    {
+        internal static I_SIGNAL_PORT FromXml(global::Native.XmlStreamScanner s, out bool b) => From0(s, out b);
+        internal static I_SIGNAL_PORT FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => From0(s, out b);
+        internal static I_SIGNAL_PORT GEN_FromXml(global::Native.XmlStreamScanner s, out bool b) => From0(s, out b);
+        internal static I_SIGNAL_PORT Scan(global::Native.XmlStreamScanner s, out bool b) => From0(s, out b);
+        internal static I_SIGNAL_PORT hlk(global::Native.XmlStreamScanner s, out bool b) => From0(s, out b);
     }
     public partial class I_SIGNAL_PORTSHORT_NAME_FRAGMENTS
     {
@@ -6498,6 +8141,10 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class J_1939_TP_CONFIGTP_NODES
+    {
+        internal static J_1939_TP_CONFIGTP_NODES MSCANJ_1939_TP_CONFIGTP_NODES(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelperTP_NODES(s, out b);
+    }
     public partial class J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS
     {
         internal static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS FromXmlP(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -6505,6 +8152,10 @@ namespace ValreRex.ASLL
     public partial class J_1939_TP_CONNECTIONTP_SDU_REFS
     {
         internal static J_1939_TP_CONNECTIONTP_SDU_REFS FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class J_1939_TP_CONNECTIONTRANSMITTER_REF
+    {
+        internal static J_1939_TP_CONNECTIONTRANSMITTER_REF FromXmlP(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class J_1939_TP_NODE
     {
@@ -6563,6 +8214,10 @@ namespace ValreRex.ASLL
         internal static LABELED_LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static LABELED_LIST hzt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class LIFE_CYCLE_INFO
+    {
+        internal static LIFE_CYCLE_INFO __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class LIFE_CYCLE_INFOLC_OBJECT_REF
     {
         internal static LIFE_CYCLE_INFOLC_OBJECT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => LIFE_CYCLE_INFOLC_OBJECT_REF_FromXmlCore(s, out b);
@@ -6578,6 +8233,10 @@ namespace ValreRex.ASLL
     public partial class LIFE_CYCLE_INFO_SETDEFAULT_LC_STATE_REF
     {
         internal static LIFE_CYCLE_INFO_SETDEFAULT_LC_STATE_REF FromArXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class LIFE_CYCLE_INFO_SETLIFE_CYCLE_INFOS
+    {
+        internal static LIFE_CYCLE_INFO_SETLIFE_CYCLE_INFOS FromArXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class LIFE_CYCLE_INFO_SETSHORT_NAME_FRAGMENTS
     {
@@ -6612,6 +8271,18 @@ namespace ValreRex.ASLL
     {
         internal static LIN_CONFIGURABLE_FRAME FromXml(global::Native.XmlStreamScanner s, out bool b) => ibx(s, out b);
     }
+    public partial class LIN_ERROR_RESPONSE
+    {
+        internal static LIN_ERROR_RESPONSE ica(global::Native.XmlStreamScanner s, out bool b) => FromXml_contract(s, out b);
+    }
+    public partial class LIN_ERROR_RESPONSEFRAME_TRIGGERING_REF
+    {
+        internal static LIN_ERROR_RESPONSEFRAME_TRIGGERING_REF FromXml_contract(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class LIN_ERROR_RESPONSERESPONSE_ERROR_REF
+    {
+        internal static LIN_ERROR_RESPONSERESPONSE_ERROR_REF FromXml_contract(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF
     {
         internal static LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => GetObject(s, out b);
@@ -6619,6 +8290,12 @@ namespace ValreRex.ASLL
     public partial class LIN_EVENT_TRIGGERED_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static LIN_EVENT_TRIGGERED_FRAMESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_contract(s, out b);
+    }
+    public partial class LIN_FRAME_TRIGGERING
+    {
+        internal static LIN_FRAME_TRIGGERING Constructor(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static LIN_FRAME_TRIGGERING FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static LIN_FRAME_TRIGGERING ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class LIN_FRAME_TRIGGERINGFRAME_PORT_REFS
     {
@@ -6636,6 +8313,10 @@ namespace ValreRex.ASLL
     {
         internal static LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class LIN_MASTER_CONDITIONALLIN_SLAVES
+    {
+        internal static LIN_MASTER_CONDITIONALLIN_SLAVES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRes_Internal(s, out b);
+    }
     public partial class LIN_ORDERED_CONFIGURABLE_FRAME
     {
         internal static LIN_ORDERED_CONFIGURABLE_FRAME FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Intern(s, out b);
@@ -6643,6 +8324,14 @@ namespace ValreRex.ASLL
     public partial class LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS
     {
         internal static LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class LIN_SLAVESHORT_NAME_FRAGMENTS
+    {
+        internal static LIN_SLAVESHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class LIN_SLAVE_CONFIG
+    {
+        internal static LIN_SLAVE_CONFIG FromXmlRes_Internal(global::Native.XmlStreamScanner s, out bool b) => iel(s, out b);
     }
     public partial class LIN_SLAVE_CONFIGLIN_SLAVE_ECU_REF
     {
@@ -6668,6 +8357,10 @@ namespace ValreRex.ASLL
     {
         internal static LIN_TP_CONFIGSHORT_NAME_FRAGMENTS iey(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class LIN_TP_CONFIGTP_NODES
+    {
+        internal static LIN_TP_CONFIGTP_NODES iff(global::Native.XmlStreamScanner s, out bool b) => Intern_FromXml(s, out b);
+    }
     public partial class LIN_TP_CONNECTIONDATA_PDU_REF
     {
         internal static LIN_TP_CONNECTIONDATA_PDU_REF LIN_TP_CONNECTIONDATA_PDU_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => Pdc_LIN_TP_CONNECTIONDATA_PDU_REF(s, out b);
@@ -6675,6 +8368,10 @@ namespace ValreRex.ASLL
     public partial class LIN_TP_CONNECTIONFLOW_CONTROL_REF
     {
         internal static LIN_TP_CONNECTIONFLOW_CONTROL_REF LIN_TP_CONNECTIONFLOW_CONTROL_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => Pdc_LIN_TP_CONNECTIONFLOW_CONTROL_REF(s, out b);
+    }
+    public partial class LIN_TP_CONNECTIONMULTICAST_REF
+    {
+        internal static LIN_TP_CONNECTIONMULTICAST_REF LIN_TP_CONNECTIONMULTICAST_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class LIN_TP_CONNECTIONRECEIVER_REFS
     {
@@ -6684,6 +8381,10 @@ namespace ValreRex.ASLL
     {
         internal static LIN_TP_CONNECTIONTRANSMITTER_REF LIN_TP_CONNECTIONTRANSMITTER_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class LIN_TP_NODE
+    {
+        internal static LIN_TP_NODE Intern_FromXml(global::Native.XmlStreamScanner s, out bool b) => ifu(s, out b);
+    }
     public partial class LIN_TP_NODECONNECTOR_REF
     {
         internal static LIN_TP_NODECONNECTOR_REF ifs(global::Native.XmlStreamScanner s, out bool b) => LIN_TP_NODECONNECTOR_REF_FromXml(s, out b);
@@ -6691,6 +8392,10 @@ namespace ValreRex.ASLL
     public partial class LIN_TP_NODESHORT_NAME_FRAGMENTS
     {
         internal static LIN_TP_NODESHORT_NAME_FRAGMENTS ifr(global::Native.XmlStreamScanner s, out bool b) => LIN_TP_NODESHORT_NAME_FRAGMENTS_FromXml(s, out b);
+    }
+    public partial class LIN_TP_NODETP_ADDRESS_REF
+    {
+        internal static LIN_TP_NODETP_ADDRESS_REF ift(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -6710,6 +8415,10 @@ namespace ValreRex.ASLL
     {
         internal static LOCAL_SUPERVISIONALIVE_SUPERVISIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
     }
+    public partial class LOCAL_SUPERVISIONLOGICAL_SUPERVISIONS
+    {
+        internal static LOCAL_SUPERVISIONLOGICAL_SUPERVISIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS
     {
         internal static LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
@@ -6722,6 +8431,14 @@ namespace ValreRex.ASLL
     {
         internal static LOGGING_BEHAVIOR_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class LOGICAL_SUPERVISION
+    {
+        internal static LOGICAL_SUPERVISION FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFS
+    {
+        internal static LOGICAL_SUPERVISIONFINAL_CHECKPOINT_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
+    }
     public partial class LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFS
     {
         internal static LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
@@ -6733,6 +8450,10 @@ namespace ValreRex.ASLL
     public partial class LOGICAL_SUPERVISIONTRANSITION_REFS
     {
         internal static LOGICAL_SUPERVISIONTRANSITION_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LOGIC_ADDRESS
+    {
+        internal static LOGIC_ADDRESS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class LOGIC_ADDRESSSHORT_NAME_FRAGMENTS
     {
@@ -6842,6 +8563,14 @@ namespace ValreRex.ASLL
     {
         internal static MC_FUNCTIONSUB_FUNCTION_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class MC_FUNCTION_DATA_REF_SET
+    {
+        internal static MC_FUNCTION_DATA_REF_SET FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class MC_FUNCTION_DATA_REF_SET_CONDITIONAL
+    {
+        internal static MC_FUNCTION_DATA_REF_SET_CONDITIONAL FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS
     {
         internal static MC_FUNCTION_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -6854,9 +8583,17 @@ namespace ValreRex.ASLL
     {
         internal static MC_GROUPMC_FUNCTION_REFS iki(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class MC_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static MC_GROUPSHORT_NAME_FRAGMENTS ikc(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class MC_GROUPSUB_GROUP_REFS
     {
         internal static MC_GROUPSUB_GROUP_REFS ikf(global::Native.XmlStreamScanner s, out bool b) => FromScanXml(s, out b);
+    }
+    public partial class MC_GROUP_DATA_REF_SET
+    {
+        internal static MC_GROUP_DATA_REF_SET ikm(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MC_GROUP_DATA_REF_SET_CONDITIONAL
     {
@@ -6934,6 +8671,18 @@ namespace ValreRex.ASLL
     {
         internal static MEASURED_EXECUTION_TIMESHORT_NAME_FRAGMENTS FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => iln(s, out b);
     }
+    public partial class MEASURED_HEAP_USAGE
+    {
+        internal static MEASURED_HEAP_USAGE GenTestDataIn(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
+    public partial class MEASURED_HEAP_USAGEHW_ELEMENT_REF
+    {
+        internal static MEASURED_HEAP_USAGEHW_ELEMENT_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class MEASURED_HEAP_USAGESHORT_NAME_FRAGMENTS
+    {
+        internal static MEASURED_HEAP_USAGESHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class MEASURED_STACK_USAGE
     {
         internal static MEASURED_STACK_USAGE UnsafeFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
@@ -6998,6 +8747,14 @@ namespace ValreRex.ASLL
     {
         internal static META_DATA_ITEM ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class META_DATA_ITEM_SETDATA_ELEMENT_REFS
+    {
+        internal static META_DATA_ITEM_SETDATA_ELEMENT_REFS imw(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class META_DATA_ITEM_SETMETA_DATA_ITEMS
+    {
+        internal static META_DATA_ITEM_SETMETA_DATA_ITEMS imy(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class METHOD_MAPPING
     {
         internal static METHOD_MAPPING FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -7033,6 +8790,10 @@ namespace ValreRex.ASLL
         internal static ML_FORMULA __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static ML_FORMULA ing(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class MODE_ACCESS_POINTMODE_GROUP_IREF
+    {
+        internal static MODE_ACCESS_POINTMODE_GROUP_IREF FromXml(global::Native.XmlStreamScanner s, out bool b) => ini(s, out b);
+    }
     public partial class MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS
     {
         internal static MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7042,9 +8803,31 @@ namespace ValreRex.ASLL
         internal static MODE_ACTIVATION_KIND FromXml(global::Native.XmlStreamScanner s, out bool b) => ocm(s, out b);
         internal static MODE_ACTIVATION_KIND FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ocm(s, out b);
     }
+    public partial class MODE_DECLARATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static MODE_DECLARATIONSHORT_NAME_FRAGMENTS inp(global::Native.XmlStreamScanner s, out bool b) => ino(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE
+    {
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class MODE_DECLARATION_GROUP_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         internal static MODE_DECLARATION_GROUP_PROTOTYPESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF
+    {
+        internal static MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
+    {
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF
+    {
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class MODE_DECLARATION_GROUP_PROTOTYPE_MAPPING
     {
@@ -7382,6 +9165,10 @@ namespace ValreRex.ASLL
         internal static MULTILANGUAGE_LONG_NAME xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME xml_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class MULTIPLEXED_I_PDUSTATIC_PARTS
+    {
+        internal static MULTIPLEXED_I_PDUSTATIC_PARTS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
     {
         internal static MULTI_LANGUAGE_OVERVIEW_PARAGRAPH APG(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
@@ -7682,6 +9469,10 @@ namespace ValreRex.ASLL
     {
         internal static NM_NETWORK_HANDLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class NM_PDU_REF_CONDITIONAL
+    {
+        internal static NM_PDU_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
     public partial class NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF
     {
         internal static NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -7801,6 +9592,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF ivd(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFS
+    {
+        internal static NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFS ScantagDATA_TYPE_MAPPING_REFS(global::Native.XmlStreamScanner s, out bool b) => ivi(s, out b);
+    }
     public partial class NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS
     {
         internal static NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS ScantagMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
@@ -7825,6 +9620,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS ScanXml(global::Native.XmlStreamScanner s, out bool b) => iwf(s, out b);
     }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => iwi(s, out b);
@@ -7846,21 +9645,57 @@ namespace ValreRex.ASLL
     {
         internal static N_PDUSHORT_NAME_FRAGMENTS ScanNext(global::Native.XmlStreamScanner s, out bool b) => _N_PDUSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class OBD_CONTROL_SERVICE_NEEDSAUDIENCES
+    {
+        internal static OBD_CONTROL_SERVICE_NEEDSAUDIENCES FindOBD_CONTROL_SERVICE_NEEDSAUDIENCES(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class OBD_CONTROL_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static OBD_CONTROL_SERVICE_NEEDSSHORT_NAME_FRAGMENTS FindOBD_CONTROL_SERVICE_NEEDSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class OBD_MONITOR_SERVICE_NEEDSAPPLICATION_DATA_TYPE_REF
     {
         internal static OBD_MONITOR_SERVICE_NEEDSAPPLICATION_DATA_TYPE_REF ixz(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class OBD_MONITOR_SERVICE_NEEDSAUDIENCES
+    {
+        internal static OBD_MONITOR_SERVICE_NEEDSAUDIENCES ixy(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF
+    {
+        internal static OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF iya(global::Native.XmlStreamScanner s, out bool b) => OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF_FromXml1(s, out b);
     }
     public partial class OBD_MONITOR_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static OBD_MONITOR_SERVICE_NEEDSSHORT_NAME_FRAGMENTS ixw(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class OBD_PID_SERVICE_NEEDSAUDIENCES
+    {
+        internal static OBD_PID_SERVICE_NEEDSAUDIENCES FromXml0(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class OBD_PID_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static OBD_PID_SERVICE_NEEDSSHORT_NAME_FRAGMENTS FromXml0(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class OBD_RATIO_DENOMINATOR_NEEDSAUDIENCES
+    {
+        internal static OBD_RATIO_DENOMINATOR_NEEDSAUDIENCES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => iyk(s, out b);
+    }
+    public partial class OBD_RATIO_DENOMINATOR_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static OBD_RATIO_DENOMINATOR_NEEDSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => iyi(s, out b);
+    }
+    public partial class OBD_RATIO_SERVICE_NEEDSUSED_SECONDARY_FID_REFSUSED_SECONDARY_FID_REF
+    {
+        internal static OBD_RATIO_SERVICE_NEEDSUSED_SECONDARY_FID_REFSUSED_SECONDARY_FID_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Tag(s, out b);
+    }
     public partial class OFFSET_TIMING_CONSTRAINTSOURCE_REF
     {
         internal static OFFSET_TIMING_CONSTRAINTSOURCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class OFFSET_TIMING_CONSTRAINTTARGET_REF
+    {
+        internal static OFFSET_TIMING_CONSTRAINTTARGET_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class OFFSET_TIMING_CONSTRAINTTIMING_CONDITION_REF
     {
@@ -7902,6 +9737,10 @@ namespace ValreRex.ASLL
     {
         internal static OPERATION_CYCLE_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => oda(s, out b);
     }
+    public partial class OPERATION_INVOKED_EVENTSTART_ON_EVENT_REF
+    {
+        internal static OPERATION_INVOKED_EVENTSTART_ON_EVENT_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
     {
         internal static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml50(s, out b);
@@ -7909,6 +9748,10 @@ namespace ValreRex.ASLL
     public partial class OPERATION_IN_SYSTEM_INSTANCE_REFTARGET_OPERATION_REF
     {
         internal static OPERATION_IN_SYSTEM_INSTANCE_REFTARGET_OPERATION_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml50(s, out b);
+    }
+    public partial class ORDERED_MASTER
+    {
+        internal static ORDERED_MASTER ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class OS_MODULE_INSTANTIATION
     {
@@ -8053,9 +9896,17 @@ namespace ValreRex.ASLL
         internal static PDU_COLLECTION_TRIGGER_ENUM FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PDU_COLLECTION_TRIGGER_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PDU_MAPPING_DEFAULT_VALUE
+    {
+        internal static PDU_MAPPING_DEFAULT_VALUE FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS jfk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PDU_TRIGGERINGI_PDU_PORT_REFS
+    {
+        internal static PDU_TRIGGERINGI_PDU_PORT_REFS FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
     }
     public partial class PDU_TRIGGERINGI_PDU_REF
     {
@@ -8064,6 +9915,10 @@ namespace ValreRex.ASLL
     public partial class PDU_TRIGGERINGI_SIGNAL_TRIGGERINGS
     {
         internal static PDU_TRIGGERINGI_SIGNAL_TRIGGERINGS FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlM(s, out b);
+    }
+    public partial class PDU_TRIGGERINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PDU_TRIGGERINGSHORT_NAME_FRAGMENTS FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
     }
     public partial class PDU_TRIGGERINGTRIGGER_I_PDU_SEND_CONDITIONS
     {
@@ -8099,6 +9954,10 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_DATA_ELEMENTTYPE_TREF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class PERSISTENCY_DATA_REQUIRED_COM_SPECDATA_ELEMENT_REF
+    {
+        internal static PERSISTENCY_DATA_REQUIRED_COM_SPECDATA_ELEMENT_REF FromXml2(global::Native.XmlStreamScanner s, out bool b) => _FromXmlBeforeMain(s, out b);
+    }
     public partial class PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF
     {
         internal static PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF FromXml_jhl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -8123,10 +9982,26 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGDLT_LOG_CHANNEL_REF
+    {
+        internal static PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGDLT_LOG_CHANNEL_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF
+    {
+        internal static PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM
     {
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PERSISTENCY_FILE_ELEMENT
+    {
+        internal static PERSISTENCY_FILE_ELEMENT ReadXml(global::Native.XmlStreamScanner s, out bool b) => XmlReadElement(s, out b);
     }
     public partial class PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS
     {
@@ -8140,6 +10015,10 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_FILE_STORAGESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class PERSISTENCY_FILE_STORAGE_INTERFACEFILE_ELEMENTS
+    {
+        internal static PERSISTENCY_FILE_STORAGE_INTERFACEFILE_ELEMENTS Read(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class PERSISTENCY_FILE_STORAGE_INTERFACENAMESPACES
     {
         internal static PERSISTENCY_FILE_STORAGE_INTERFACENAMESPACES Read(global::Native.XmlStreamScanner s, out bool b) => jiq(s, out b);
@@ -8147,6 +10026,14 @@ namespace ValreRex.ASLL
     public partial class PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS
     {
         internal static PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS Read(global::Native.XmlStreamScanner s, out bool b) => jis(s, out b);
+    }
+    public partial class PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF
+    {
+        internal static PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFromXmlLowLevel(s, out b);
+    }
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF
+    {
+        internal static PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACENAMESPACES
     {
@@ -8293,6 +10180,10 @@ namespace ValreRex.ASLL
     {
         internal static PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class PHYSICAL_DIMENSION_MAPPING
+    {
+        internal static PHYSICAL_DIMENSION_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool b) => jnf(s, out b);
+    }
     public partial class PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF
     {
         internal static PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF jnd(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -8331,6 +10222,10 @@ namespace ValreRex.ASLL
     {
         internal static PNC_MAPPINGPHYSICAL_CHANNEL_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class PNC_MAPPINGPNC_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS
+    {
+        internal static PNC_MAPPINGPNC_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => joi(s, out b);
+    }
     public partial class PNC_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static PNC_MAPPINGSERVICE_INSTANCE_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -8350,6 +10245,10 @@ namespace ValreRex.ASLL
     public partial class PORT_API_OPTIONPORT_REF
     {
         internal static PORT_API_OPTIONPORT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_API_OPTIONSUPPORTED_FEATURES
+    {
+        internal static PORT_API_OPTIONSUPPORTED_FEATURES Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PORT_DEFINED_ARGUMENT_BLUEPRINT
     {
@@ -8386,9 +10285,17 @@ namespace ValreRex.ASLL
     {
         internal static PORT_GROUP_IN_SYSTEM_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFPORT_INTERFACE_REF
+    {
+        internal static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFPORT_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
         internal static PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF
+    {
+        internal static PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImp(s, out b);
     }
     public partial class PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF
     {
@@ -8530,10 +10437,27 @@ namespace ValreRex.ASLL
         internal static POSITIVE_INTEGER schemaShared(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static POSITIVE_INTEGER theFactory(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class POSITIVE_UNLIMITED_INTEGER
+    {
+        internal static POSITIVE_UNLIMITED_INTEGER FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_UNLIMITED_INTEGER FromXml_P(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_UNLIMITED_INTEGER Parse1_POSITIVE_UNLIMITED_INTEGER(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_UNLIMITED_INTEGER Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_UNLIMITED_INTEGER ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static POSITIVE_UNLIMITED_INTEGER odl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class POST_BUILD_VARIANT_CONDITION
     {
         internal static POST_BUILD_VARIANT_CONDITION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static POST_BUILD_VARIANT_CONDITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF
+    {
+        internal static POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF DeserializeBegin_POST_BUILD_VARIANT_CRITERIONCOMPU_METHOD_REF(global::Native.XmlStreamScanner s, out bool b) => ScanForm(s, out b);
+    }
+    public partial class POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS
+    {
+        internal static POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS DeserializeBegin_POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ScanForm(s, out b);
     }
     public partial class POST_BUILD_VARIANT_CRITERION_VALUE
     {
@@ -8551,9 +10475,21 @@ namespace ValreRex.ASLL
     {
         internal static PREDEFINED_VARIANTINCLUDED_VARIANT_REFSINCLUDED_VARIANT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
     }
+    public partial class PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF
+    {
+        internal static PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF ScanChilds(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PREDEFINED_VARIANTSHORT_NAME_FRAGMENTS
     {
         internal static PREDEFINED_VARIANTSHORT_NAME_FRAGMENTS jtt(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
+    }
+    public partial class PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS
+    {
+        internal static PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS juc(global::Native.XmlStreamScanner s, out bool b) => FromXml_Recurse(s, out b);
+    }
+    public partial class PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF
+    {
+        internal static PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF FromXml_Recurse(global::Native.XmlStreamScanner s, out bool b) => ScanChilds(s, out b);
     }
     public partial class PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF
     {
@@ -8562,6 +10498,12 @@ namespace ValreRex.ASLL
     public partial class PRIMITIVE_ATTRIBUTE_TAILORINGSHORT_NAME_FRAGMENTS
     {
         internal static PRIMITIVE_ATTRIBUTE_TAILORINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLoc(s, out b);
+    }
+    public partial class PRMS
+    {
+        internal static PRMS FromXml1(global::Native.XmlStreamScanner s, out bool b) => __xmlScan(s, out b);
+        internal static PRMS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __xmlScan(s, out b);
+        internal static PRMS jvc(global::Native.XmlStreamScanner s, out bool b) => __xmlScan(s, out b);
     }
     public partial class PRM_CHAR
     {
@@ -8596,6 +10538,10 @@ namespace ValreRex.ASLL
         internal static PROCESSING_KIND_ENUM From(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
         internal static PROCESSING_KIND_ENUM SCN(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class PROCESSOR
+    {
+        internal static PROCESSOR jxe(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PROCESSOR_CORE
     {
         internal static PROCESSOR_CORE FromXml(global::Native.XmlStreamScanner s, out bool b) => jxh(s, out b);
@@ -8607,6 +10553,18 @@ namespace ValreRex.ASLL
     public partial class PROCESS_DESIGNSHORT_NAME_FRAGMENTS
     {
         internal static PROCESS_DESIGNSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING
+    {
+        internal static PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING ReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SETPROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS
+    {
+        internal static PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SETPROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS Parse(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SETSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
     public partial class PROCESS_EXECUTION_ERRORSHORT_NAME_FRAGMENTS
     {
@@ -8645,13 +10603,29 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEEVENT_PROPSS
+    {
+        internal static PROVIDED_SOMEIP_SERVICE_INSTANCEEVENT_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlTraceWraper(s, out b);
+    }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEMETHOD_RESPONSE_PROPSS
+    {
+        internal static PROVIDED_SOMEIP_SERVICE_INSTANCEMETHOD_RESPONSE_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlTraceWraper(s, out b);
+    }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => jzc(s, out b);
+    }
+    public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS
+    {
+        internal static PROVIDED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF
+    {
+        internal static PROVIDED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -8660,6 +10634,14 @@ namespace ValreRex.ASLL
     public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
         internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
+    public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS
+    {
+        internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF
+    {
+        internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -8677,9 +10659,23 @@ namespace ValreRex.ASLL
     {
         internal static PR_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => jti(s, out b);
     }
+    public partial class PSK_IDENTITY_TO_KEY_SLOT_MAPPING
+    {
+        internal static PSK_IDENTITY_TO_KEY_SLOT_MAPPING FromXmlMySelf(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
+    }
+    public partial class PSK_IDENTITY_TO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PSK_IDENTITY_TO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoHeader(s, out b);
+    }
     public partial class PULSE_TEST_ENUM
     {
         internal static PULSE_TEST_ENUM odp(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF
+    {
+        internal static P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => __FromXml0(s, out b);
+        internal static P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF inh(global::Native.XmlStreamScanner s, out bool b) => __FromXml0(s, out b);
+        internal static P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF jap(global::Native.XmlStreamScanner s, out bool b) => __FromXml0(s, out b);
     }
     public partial class P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF
     {
@@ -8689,9 +10685,17 @@ namespace ValreRex.ASLL
     {
         internal static P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF __FromXml0(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class P_MODE_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static P_MODE_IN_SYSTEM_INSTANCE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => xFromXml(s, out b);
+    }
     public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
+    {
+        internal static P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF xFromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml0(s, out b);
     }
     public partial class P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_REF
     {
@@ -8717,6 +10721,15 @@ namespace ValreRex.ASLL
     public partial class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF
     {
         internal static P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFTARGET_PROVIDED_OPERATION_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class P_PORT_IN_COMPOSITION_INSTANCE_REF
+    {
+        internal static P_PORT_IN_COMPOSITION_INSTANCE_REF DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static P_PORT_IN_COMPOSITION_INSTANCE_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class P_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static P_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
     {
@@ -8811,6 +10824,18 @@ namespace ValreRex.ASLL
     public partial class RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
         internal static RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS ReadXML_SHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTSScan(s, out b);
+    }
+    public partial class RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN_REF
+    {
+        internal static RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN_REF FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase_Internal(s, out b);
+    }
+    public partial class RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF
+    {
+        internal static RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS
+    {
+        internal static RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class RAW_DATA_STREAM_SERVER_INTERFACENAMESPACES
     {
@@ -8926,6 +10951,10 @@ namespace ValreRex.ASLL
     {
         internal static REQUEST_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF keq(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
         internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ken(s, out b);
@@ -8933,6 +10962,14 @@ namespace ValreRex.ASLL
     public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
     {
         internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => kem(s, out b);
+    }
+    public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF
+    {
+        internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => LocalFromXml(s, out b);
+    }
+    public partial class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF
+    {
+        internal static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF Scan(global::Native.XmlStreamScanner s, out bool b) => LocalFromXml(s, out b);
     }
     public partial class REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPINGREQUIRED_SERVICE_INSTANCE_REF
     {
@@ -8946,6 +10983,10 @@ namespace ValreRex.ASLL
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCEBLACKLISTED_VERSIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEMETHOD_REQUEST_PROPSS
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCEMETHOD_REQUEST_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -8953,6 +10994,14 @@ namespace ValreRex.ASLL
     public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESD_CLIENT_CONFIG_REF
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCESD_CLIENT_CONFIG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
@@ -9011,6 +11060,14 @@ namespace ValreRex.ASLL
     public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS
     {
         internal static REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS __FromXml(global::Native.XmlStreamScanner s, out bool b) => REST_HTTP_PORT_PROTOTYPE_MAPPINGACCEPTS_ENCODINGS_FromXml(s, out b);
+    }
+    public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGHOST_REF
+    {
+        internal static REST_HTTP_PORT_PROTOTYPE_MAPPINGHOST_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGPROCESS_REF
+    {
+        internal static REST_HTTP_PORT_PROTOTYPE_MAPPINGPROCESS_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -9198,9 +11255,17 @@ namespace ValreRex.ASLL
         internal static RPT_ENABLER_IMPL_TYPE_ENUM ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static RPT_ENABLER_IMPL_TYPE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
+    {
+        internal static RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_PRE_REFS
     {
         internal static RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_PRE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => knz(s, out b);
+    }
+    public partial class RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class RPT_EXECUTABLE_ENTITY_PROPERTIES
     {
@@ -9279,6 +11344,10 @@ namespace ValreRex.ASLL
     {
         internal static RULE_ARGUMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXmlElement(s, out b);
     }
+    public partial class RULE_BASED_AXIS_CONTUNIT_REF
+    {
+        internal static RULE_BASED_AXIS_CONTUNIT_REF kpi(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class RULE_BASED_VALUE_SPECIFICATION
     {
         internal static RULE_BASED_VALUE_SPECIFICATION FromXmlN1(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -9328,6 +11397,10 @@ namespace ValreRex.ASLL
     {
         internal static RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_REF FromXML_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class RUNTIME_ADDRESS_CONFIGURATION_ENUM
+    {
+        internal static RUNTIME_ADDRESS_CONFIGURATION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+    }
     public partial class RUNTIME_ERROR
     {
         internal static RUNTIME_ERROR WalkXml(global::Native.XmlStreamScanner s, out bool b) => GetElements(s, out b);
@@ -9335,6 +11408,14 @@ namespace ValreRex.ASLL
     public partial class RUNTIME_ERRORSHORT_NAME_FRAGMENTS
     {
         internal static RUNTIME_ERRORSHORT_NAME_FRAGMENTS GetElements(global::Native.XmlStreamScanner s, out bool b) => FromXML_(s, out b);
+    }
+    public partial class RX_ACCEPT_CONTAINED_I_PDU_ENUM
+    {
+        internal static RX_ACCEPT_CONTAINED_I_PDU_ENUM __RX_ACCEPT_CONTAINED_I_PDU_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+    }
+    public partial class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF
+    {
+        internal static R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF inh(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF
     {
@@ -9395,6 +11476,10 @@ namespace ValreRex.ASLL
     {
         internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF
+    {
+        internal static R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF kbp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF
     {
         internal static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ROJ_FromXml(s, out b);
@@ -9407,6 +11492,10 @@ namespace ValreRex.ASLL
     public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF
     {
         internal static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF ROJ_FromXml(global::Native.XmlStreamScanner s, out bool b) => Get_R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_ELEMENT_REF_ScanTable(s, out b);
+    }
+    public partial class SAVE_CONFIGURATION_ENTRY
+    {
+        internal static SAVE_CONFIGURATION_ENTRY FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF
     {
@@ -9491,6 +11580,10 @@ namespace ValreRex.ASLL
     {
         internal static SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONVALID_BINDING_TIMES ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SDG_TAILORINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SDG_TAILORINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => InnerFromXml(s, out b);
+    }
     public partial class SECTION_INITIALIZATION_POLICY_TYPE
     {
         internal static SECTION_INITIALIZATION_POLICY_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_SECTION_INITIALIZATION_POLICY_TYPE_1(s, out b);
@@ -9507,6 +11600,10 @@ namespace ValreRex.ASLL
     {
         internal static SECTION_NAME_PREFIXSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => kvc(s, out b);
     }
+    public partial class SECURED_I_PDUAUTHENTICATION_PROPS_REF
+    {
+        internal static SECURED_I_PDUAUTHENTICATION_PROPS_REF Get(global::Native.XmlStreamScanner s, out bool b) => kwd(s, out b);
+    }
     public partial class SECURED_I_PDUFRESHNESS_PROPS_REF
     {
         internal static SECURED_I_PDUFRESHNESS_PROPS_REF Get(global::Native.XmlStreamScanner s, out bool b) => ms_FromXml(s, out b);
@@ -9514,6 +11611,10 @@ namespace ValreRex.ASLL
     public partial class SECURED_I_PDUPAYLOAD_REF
     {
         internal static SECURED_I_PDUPAYLOAD_REF Get(global::Native.XmlStreamScanner s, out bool b) => ms_FromXml(s, out b);
+    }
+    public partial class SECURED_I_PDUSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURED_I_PDUSHORT_NAME_FRAGMENTS Get(global::Native.XmlStreamScanner s, out bool b) => kwc(s, out b);
     }
     public partial class SECURE_COMMUNICATION_AUTHENTICATION_PROPS
     {
@@ -9527,9 +11628,29 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_CONTEXT_DATA __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart2(s, out b);
     }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart2(s, out b);
+    }
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart2(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEFILTER_CHAINS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEFILTER_CHAINS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEIDSM_INSTANCES
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEIDSM_INSTANCES FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULESHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORFILTER_CHAINS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORFILTER_CHAINS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORIDSM_INSTANCES
     {
@@ -9539,13 +11660,33 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERFILTER_CHAINS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERFILTER_CHAINS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERIDSM_INSTANCES
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERIDSM_INSTANCES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class SECURITY_EVENT_CONTEXT_PROPSCONTEXT_DATAS
+    {
+        internal static SECURITY_EVENT_CONTEXT_PROPSCONTEXT_DATAS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS
+    {
+        internal static SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
     public partial class SECURITY_EVENT_CONTEXT_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_CONTEXT_PROPSSHORT_NAME_FRAGMENTS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_DEFINITIONSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURITY_EVENT_DEFINITIONSHORT_NAME_FRAGMENTS schema(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class SECURITY_EVENT_DEFINITION_REF_CONDITIONAL
     {
@@ -9554,6 +11695,11 @@ namespace ValreRex.ASLL
     public partial class SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS kyk(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL
+    {
+        internal static SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL FromXmlPart2(global::Native.XmlStreamScanner s, out bool b) => kyn(s, out b);
+        internal static SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => kyn(s, out b);
     }
     public partial class SECURITY_EVENT_MAPPINGPROCESS_REF
     {
@@ -9570,6 +11716,10 @@ namespace ValreRex.ASLL
     public partial class SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SECURITY_EVENT_REPORTING_MODE_ENUM
+    {
+        internal static SECURITY_EVENT_REPORTING_MODE_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
     }
     public partial class SECURITY_EVENT_REPORT_INTERFACENAMESPACES
     {
@@ -9672,6 +11822,10 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_INTERFACEINVALIDATION_POLICYS lbg(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class SENDER_RECEIVER_INTERFACEMETA_DATA_ITEM_SETS
+    {
+        internal static SENDER_RECEIVER_INTERFACEMETA_DATA_ITEM_SETS lbi(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class SENDER_RECEIVER_INTERFACENAMESPACES
     {
         internal static SENDER_RECEIVER_INTERFACENAMESPACES lbc(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
@@ -9680,9 +11834,17 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS
+    {
+        internal static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => __my_Scan(s, out b);
+    }
     public partial class SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SEND_INDICATION_ENUM
+    {
+        internal static SEND_INDICATION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
     }
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -9695,6 +11857,10 @@ namespace ValreRex.ASLL
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SEQUENCE_COUNTER_MAPPING
+    {
+        internal static SEQUENCE_COUNTER_MAPPING FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SERVER_COM_SPECGETTER_REF
     {
@@ -9712,6 +11878,10 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__Element(s, out b);
     }
+    public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__Element(s, out b);
+    }
     public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REF
     {
         internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REF lei(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -9723,6 +11893,13 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static SERVICE_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG
+    {
+        internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG Parse(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF
     {
@@ -9780,13 +11957,29 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFS lgd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SERVICE_INTERFACE_MAPPING_SETELEMENT_MAPPINGS
+    {
+        internal static SERVICE_INTERFACE_MAPPING_SETELEMENT_MAPPINGS FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS
     {
         internal static SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => __FromXmlA__(s, out b);
     }
+    public partial class SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_METHOD_MAPPING
+    {
+        internal static SERVICE_INTERFACE_METHOD_MAPPING lgq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SERVICE_INTERFACE_METHOD_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => lgn(s, out b);
+    }
+    public partial class SERVICE_INTERFACE_METHOD_MAPPINGSOURCE_METHOD_REF
+    {
+        internal static SERVICE_INTERFACE_METHOD_MAPPINGSOURCE_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => lgo(s, out b);
     }
     public partial class SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF
     {
@@ -10050,6 +12243,10 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS_FromXmlScan(s, out b);
     }
+    public partial class SOFTWARE_CLUSTERCONTAINED_PROCESS_REFS
+    {
+        internal static SOFTWARE_CLUSTERCONTAINED_PROCESS_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SOFTWARE_CLUSTERDESIGN_REFS
     {
         internal static SOFTWARE_CLUSTERDESIGN_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -10057,6 +12254,10 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_CLUSTERDIAGNOSTIC_ADDRESSS
     {
         internal static SOFTWARE_CLUSTERDIAGNOSTIC_ADDRESSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTERDIAGNOSTIC_EXTRACT_REF
+    {
+        internal static SOFTWARE_CLUSTERDIAGNOSTIC_EXTRACT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => __nc56428607c1e11ecd08dfa75(s, out b);
     }
     public partial class SOFTWARE_CLUSTERLICENSE_REFSLICENSE_REF
     {
@@ -10089,6 +12290,10 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_ADDRESSS
     {
         internal static SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_ADDRESSS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_CONTRIBUTION_REFS
+    {
+        internal static SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_CONTRIBUTION_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF
     {
@@ -10138,6 +12343,10 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_PACKAGE_ACTION_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS
+    {
+        internal static SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class SOFTWARE_PACKAGE_STEPPROCESS_REF
     {
         internal static SOFTWARE_PACKAGE_STEPPROCESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml_(s, out b);
@@ -10166,9 +12375,18 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_PACKAGE_STORING_ENUM FromXml_SOFTWARE_PACKAGE_STORING_ENUM(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class SOMEIP_COLLECTION_PROPS
+    {
+        internal static SOMEIP_COLLECTION_PROPS FromXml_Int(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_COLLECTION_PROPS(s, out b);
+        internal static SOMEIP_COLLECTION_PROPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_COLLECTION_PROPS(s, out b);
+    }
     public partial class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS ScanSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSOMEIP_TRANSFORMATION_PROPS_REF
+    {
+        internal static SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSOMEIP_TRANSFORMATION_PROPS_REF ScanSOMEIP_TRANSFORMATION_PROPS_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SOMEIP_EVENT_GROUP
     {
@@ -10182,6 +12400,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS FromXmlFast_SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => SOMEIP_EVENT_GROUPSHORT_NAME_FRAGMENTS__FromXml(s, out b);
     }
+    public partial class SOMEIP_EVENT_PROPS
+    {
+        internal static SOMEIP_EVENT_PROPS FromXmlTraceWraper(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SOMEIP_MESSAGE_TYPE_ENUM
     {
         internal static SOMEIP_MESSAGE_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -10193,6 +12415,11 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
+    }
+    public partial class SOMEIP_METHOD_PROPS
+    {
+        internal static SOMEIP_METHOD_PROPS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Int(s, out b);
+        internal static SOMEIP_METHOD_PROPS FromXmlTraceWraper(global::Native.XmlStreamScanner s, out bool b) => FromXml_Int(s, out b);
     }
     public partial class SOMEIP_PROVIDED_EVENT_GROUPEVENT_GROUP_REF
     {
@@ -10250,9 +12477,17 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFS
+    {
+        internal static SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS
     {
         internal static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFS
+    {
+        internal static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS
     {
@@ -10278,6 +12513,26 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_TP_CHANNELSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF
+    {
+        internal static SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF FromXml2(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
+    }
+    public partial class SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS
+    {
+        internal static SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS FromXml2(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
+    }
+    public partial class SOMEIP_TP_CONFIGTP_CHANNELS
+    {
+        internal static SOMEIP_TP_CONFIGTP_CHANNELS FromXml2(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
+    }
+    public partial class SOMEIP_TP_CONFIGTP_CONNECTIONS
+    {
+        internal static SOMEIP_TP_CONFIGTP_CONNECTIONS FromXml2(global::Native.XmlStreamScanner s, out bool b) => TP_CONNECTIONS_FromXmlScanner(s, out b);
+    }
+    public partial class SOMEIP_TP_CONNECTION
+    {
+        internal static SOMEIP_TP_CONNECTION SOMEIP_TP_CONNECTION_FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class SOMEIP_TP_CONNECTIONTP_CHANNEL_REF
     {
         internal static SOMEIP_TP_CONNECTIONTP_CHANNEL_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -10285,6 +12540,14 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_TP_CONNECTIONTP_SDU_REF
     {
         internal static SOMEIP_TP_CONNECTIONTP_SDU_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_TP_CONNECTIONTRANSPORT_PDU_REF
+    {
+        internal static SOMEIP_TP_CONNECTIONTRANSPORT_PDU_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS
+    {
+        internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFS
     {
@@ -10367,6 +12630,10 @@ namespace ValreRex.ASLL
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class STATIC_PART
+    {
+        internal static STATIC_PART lxu(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class STATIC_PARTI_PDU_REF
     {
         internal static STATIC_PARTI_PDU_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -10403,6 +12670,15 @@ namespace ValreRex.ASLL
     public partial class STD_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
     {
         internal static STD_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalLoadXml(s, out b);
+    }
+    public partial class STORAGE_CONDITION_STATUS_ENUM
+    {
+        internal static STORAGE_CONDITION_STATUS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+    }
+    public partial class STRONG_REVISION_LABEL_STRING
+    {
+        internal static STRONG_REVISION_LABEL_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+        internal static STRONG_REVISION_LABEL_STRING Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
     }
     public partial class STRUCTURED_REQ
     {
@@ -10454,6 +12730,10 @@ namespace ValreRex.ASLL
     {
         internal static SUPERVISED_ENTITY_NEEDSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
     }
+    public partial class SUPPORT_BUFFER_LOCKING_ENUM
+    {
+        internal static SUPPORT_BUFFER_LOCKING_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+    }
     public partial class SUPSCRIPT
     {
         internal static SUPSCRIPT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -10461,6 +12741,10 @@ namespace ValreRex.ASLL
         internal static SUPSCRIPT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SUPSCRIPT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SUPSCRIPT aek(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_BSW_MAPPINGBSW_BEHAVIOR_REF
+    {
+        internal static SWC_BSW_MAPPINGBSW_BEHAVIOR_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -10474,9 +12758,17 @@ namespace ValreRex.ASLL
     {
         internal static SWC_BSW_RUNNABLE_MAPPINGBSW_ENTITY_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SWC_BSW_RUNNABLE_MAPPINGSWC_RUNNABLE_REF
+    {
+        internal static SWC_BSW_RUNNABLE_MAPPINGSWC_RUNNABLE_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SWC_BSW_SYNCHRONIZED_TRIGGER
     {
         internal static SWC_BSW_SYNCHRONIZED_TRIGGER FromXml(global::Native.XmlStreamScanner s, out bool b) => ___metafromxml(s, out b);
+    }
+    public partial class SWC_EXCLUSIVE_AREA_POLICY
+    {
+        internal static SWC_EXCLUSIVE_AREA_POLICY FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_IMPLEMENTATIONBEHAVIOR_REF
     {
@@ -10530,6 +12822,10 @@ namespace ValreRex.ASLL
     {
         internal static SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS
+    {
+        internal static SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS
     {
         internal static SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCustom(s, out b);
@@ -10553,6 +12849,30 @@ namespace ValreRex.ASLL
     public partial class SWC_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static SWC_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFBASE_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFBASE_REF mjc(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFROOT_CONTEXT_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFROOT_CONTEXT_REF mjd(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF Ext(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF From(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF FromXml_SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF
     {
@@ -10592,6 +12912,11 @@ namespace ValreRex.ASLL
     {
         internal static SWC_TIMINGSHORT_NAME_FRAGMENTS fromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SWC_TO_APPLICATION_PARTITION_MAPPING
+    {
+        internal static SWC_TO_APPLICATION_PARTITION_MAPPING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SWC_TO_APPLICATION_PARTITION_MAPPING mkg(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SWC_TO_APPLICATION_PARTITION_MAPPINGAPPLICATION_PARTITION_REF
     {
         internal static SWC_TO_APPLICATION_PARTITION_MAPPINGAPPLICATION_PARTITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -10599,6 +12924,14 @@ namespace ValreRex.ASLL
     public partial class SWC_TO_APPLICATION_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SWC_TO_APPLICATION_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class SWC_TO_ECU_MAPPING
+    {
+        internal static SWC_TO_ECU_MAPPING _FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
+    }
+    public partial class SWC_TO_ECU_MAPPINGCOMPONENT_IREFS
+    {
+        internal static SWC_TO_ECU_MAPPINGCOMPONENT_IREFS ParseElement(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class SWC_TO_ECU_MAPPINGCONTROLLED_HW_ELEMENT_REF
     {
@@ -10624,6 +12957,22 @@ namespace ValreRex.ASLL
     {
         internal static SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE fOpt17(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SWC_TO_IMPL_MAPPING
+    {
+        internal static SWC_TO_IMPL_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => mkz(s, out b);
+    }
+    public partial class SWC_TO_IMPL_MAPPINGCOMPONENT_IMPLEMENTATION_REF
+    {
+        internal static SWC_TO_IMPL_MAPPINGCOMPONENT_IMPLEMENTATION_REF mkw(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SWC_TO_IMPL_MAPPINGCOMPONENT_IREFS
+    {
+        internal static SWC_TO_IMPL_MAPPINGCOMPONENT_IREFS mky(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SWC_TO_IMPL_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SWC_TO_IMPL_MAPPINGSHORT_NAME_FRAGMENTS mkv(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM
     {
         internal static SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -10645,6 +12994,10 @@ namespace ValreRex.ASLL
     public partial class SW_ADDR_METHODSHORT_NAME_FRAGMENTS
     {
         internal static SW_ADDR_METHODSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SW_AXIS_CONTUNIT_REF
+    {
+        internal static SW_AXIS_CONTUNIT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWorker(s, out b);
     }
     public partial class SW_AXIS_GENERIC
     {
@@ -10670,6 +13023,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_AXIS_INDIVIDUALCOMPU_METHOD_REF map(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SW_AXIS_INDIVIDUALDATA_CONSTR_REF
+    {
+        internal static SW_AXIS_INDIVIDUALDATA_CONSTR_REF map(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SW_AXIS_INDIVIDUALSW_VARIABLE_REFS
     {
         internal static SW_AXIS_INDIVIDUALSW_VARIABLE_REFS map(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -10678,6 +13035,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_AXIS_INDIVIDUALSW_VARIABLE_REFS_NESTED_SEQMC_DATA_INSTANCE_VAR_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => map(s, out b);
     }
+    public partial class SW_AXIS_INDIVIDUALUNIT_REF
+    {
+        internal static SW_AXIS_INDIVIDUALUNIT_REF map(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SW_BASE_TYPESHORT_NAME_FRAGMENTS
     {
         internal static SW_BASE_TYPESHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => mbf(s, out b);
@@ -10685,6 +13046,12 @@ namespace ValreRex.ASLL
     public partial class SW_BIT_REPRESENTATION
     {
         internal static SW_BIT_REPRESENTATION mbl(global::Native.XmlStreamScanner s, out bool b) => XmlScan(s, out b);
+    }
+    public partial class SW_CALIBRATION_ACCESS_ENUM
+    {
+        internal static SW_CALIBRATION_ACCESS_ENUM ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+        internal static SW_CALIBRATION_ACCESS_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+        internal static SW_CALIBRATION_ACCESS_ENUM ofx(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
     }
     public partial class SW_CALPRM_AXISBASE_TYPE_REF
     {
@@ -10701,6 +13068,10 @@ namespace ValreRex.ASLL
     public partial class SW_COMPONENT_PROTOTYPETYPE_TREF
     {
         internal static SW_COMPONENT_PROTOTYPETYPE_TREF __Read(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class SW_COMPONENT_PROTOTYPE_ASSIGNMENT
+    {
+        internal static SW_COMPONENT_PROTOTYPE_ASSIGNMENT FromXmlLocal(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
     }
     public partial class SW_DATA_DEF_PROPS_CONDITIONALBASE_TYPE_REF
     {
@@ -10721,6 +13092,14 @@ namespace ValreRex.ASLL
     public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_ADDR_METHOD_REF
     {
         internal static SW_DATA_DEF_PROPS_CONDITIONALSW_ADDR_METHOD_REF mcc(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES mci(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF mco(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS
     {
@@ -10754,6 +13133,13 @@ namespace ValreRex.ASLL
     {
         internal static SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class SW_IMPL_POLICY_ENUM
+    {
+        internal static SW_IMPL_POLICY_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+        internal static SW_IMPL_POLICY_ENUM FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+        internal static SW_IMPL_POLICY_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+        internal static SW_IMPL_POLICY_ENUM ofy(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+    }
     public partial class SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF
     {
         internal static SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF ScanInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -10761,6 +13147,14 @@ namespace ValreRex.ASLL
     public partial class SW_RECORD_LAYOUTSHORT_NAME_FRAGMENTS
     {
         internal static SW_RECORD_LAYOUTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanInternal(s, out b);
+    }
+    public partial class SW_RECORD_LAYOUT_GROUPSW_GENERIC_AXIS_PARAM_TYPE_REF
+    {
+        internal static SW_RECORD_LAYOUT_GROUPSW_GENERIC_AXIS_PARAM_TYPE_REF FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF
+    {
+        internal static SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF
     {
@@ -10863,6 +13257,17 @@ namespace ValreRex.ASLL
         internal static SYMBOL_STRING NSYMBOLSTRINGFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static SYMBOL_STRING Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SYNCHRONIZATION_POINT_CONSTRAINT
+    {
+        internal static SYNCHRONIZATION_POINT_CONSTRAINT FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SYNCHRONIZATION_POINT_CONSTRAINT FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SYNCHRONIZATION_POINT_CONSTRAINT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SYNCHRONIZATION_POINT_CONSTRAINT FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SYNCHRONIZATION_POINT_CONSTRAINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SYNCHRONIZATION_POINT_CONSTRAINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SYNCHRONIZATION_POINT_CONSTRAINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SYNCHRONIZATION_POINT_CONSTRAINT mmi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SYNCHRONIZATION_POINT_CONSTRAINTSOURCE_EEC_REFSSOURCE_EEC_REF
     {
         internal static SYNCHRONIZATION_POINT_CONSTRAINTSOURCE_EEC_REFSSOURCE_EEC_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -10870,6 +13275,10 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFS
     {
         internal static SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanTag_SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFS(s, out b);
+    }
+    public partial class SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFS
+    {
+        internal static SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => mmh(s, out b);
     }
     public partial class SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF
     {
@@ -10930,6 +13339,10 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS
     {
         internal static SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS mni(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES
+    {
+        internal static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => ___FromXml(s, out b);
     }
     public partial class SYNCHRONOUS_SERVER_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF
     {
@@ -11015,9 +13428,21 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SYSTEM_MAPPINGSWC_TO_APPLICATION_PARTITION_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGSWC_TO_APPLICATION_PARTITION_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class SYSTEM_MAPPINGSW_CLUSTER_MAPPINGS
     {
         internal static SYSTEM_MAPPINGSW_CLUSTER_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGSW_IMPL_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGSW_IMPL_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGSW_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGSW_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SYSTEM_MEMORY_USAGE
     {
@@ -11151,6 +13576,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_I_PDUECU_INSTANCE_REF FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlCode(s, out b);
     }
+    public partial class TD_EVENT_I_PDUPHYSICAL_CHANNEL_REF
+    {
+        internal static TD_EVENT_I_PDUPHYSICAL_CHANNEL_REF FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class TD_EVENT_I_PDUSHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_I_PDUSHORT_NAME_FRAGMENTS FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlCode(s, out b);
@@ -11178,6 +13607,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_I_SIGNAL_TYPE_ENUM
     {
         internal static TD_EVENT_I_SIGNAL_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ogn(s, out b);
+    }
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSIONARGUMENTS
+    {
+        internal static TD_EVENT_OCCURRENCE_EXPRESSIONARGUMENTS muy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF
     {
@@ -11346,9 +13779,22 @@ namespace ValreRex.ASLL
     {
         internal static TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS mxv(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TIME_BASE_RESOURCE_REF_CONDITIONAL
+    {
+        internal static TIME_BASE_RESOURCE_REF_CONDITIONAL FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TIME_RANGE_TYPE
+    {
+        internal static TIME_RANGE_TYPE Scan_Open_Data_Reference_Array_Value_Type(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static TIME_RANGE_TYPE myd(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class TIME_SYNCHRONIZATION_KIND_ENUM
     {
         internal static TIME_SYNCHRONIZATION_KIND_ENUM __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class TIME_SYNC_CLIENT_CONFIGURATIONORDERED_MASTER_LIST
+    {
+        internal static TIME_SYNC_CLIENT_CONFIGURATIONORDERED_MASTER_LIST FromXml2(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class TIME_SYNC_SERVER_CONFIGURATION
     {
@@ -11415,6 +13861,14 @@ namespace ValreRex.ASLL
     {
         internal static TIMING_CONDITION_FORMULATIMING_MODE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class TIMING_DESCRIPTION_EVENT_CHAIN
+    {
+        internal static TIMING_DESCRIPTION_EVENT_CHAIN FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TIMING_DESCRIPTION_EVENT_CHAIN FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TIMING_DESCRIPTION_EVENT_CHAIN _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TIMING_DESCRIPTION_EVENT_CHAIN __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TIMING_DESCRIPTION_EVENT_CHAIN mzn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF
     {
         internal static TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF mzk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -11431,6 +13885,10 @@ namespace ValreRex.ASLL
     {
         internal static TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF
+    {
+        internal static TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF nam(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
     public partial class TLS_CRYPTO_CIPHER_SUITEKEY_EXCHANGE_REFS
     {
         internal static TLS_CRYPTO_CIPHER_SUITEKEY_EXCHANGE_REFS naq(global::Native.XmlStreamScanner s, out bool b) => FromXml_NT(s, out b);
@@ -11443,9 +13901,29 @@ namespace ValreRex.ASLL
     {
         internal static TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS nak(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFS
+    {
+        internal static TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class TLS_DEPLOYMENT
+    {
+        internal static TLS_DEPLOYMENT nbh(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class TLS_DEPLOYMENTPSK_IDENTITY_TO_KEY_SLOT_MAPPINGS
+    {
+        internal static TLS_DEPLOYMENTPSK_IDENTITY_TO_KEY_SLOT_MAPPINGS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXmlMySelf(s, out b);
+    }
+    public partial class TLS_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static TLS_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXmlMySelf(s, out b);
+    }
+    public partial class TLS_DEPLOYMENTTLS_JOB_MAPPINGS
+    {
+        internal static TLS_DEPLOYMENTTLS_JOB_MAPPINGS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXmlMySelf(s, out b);
     }
     public partial class TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFS
     {
@@ -11545,6 +14023,14 @@ namespace ValreRex.ASLL
         internal static TRACEABLE_TEXT __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
         internal static TRACEABLE_TEXT ndp(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
     }
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS
+    {
+        internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS
+    {
+        internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGMETHOD_REFS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGMETHOD_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -11552,6 +14038,10 @@ namespace ValreRex.ASLL
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => ney(s, out b);
     }
     public partial class TRANSFORMER_HARD_ERROR_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -11565,6 +14055,14 @@ namespace ValreRex.ASLL
     {
         internal static TRANSIENT_FAULTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TRANSMISSION_MODE_CONDITION
+    {
+        internal static TRANSMISSION_MODE_CONDITION ReadXml(global::Native.XmlStreamScanner s, out bool b) => nfl(s, out b);
+    }
+    public partial class TRANSMISSION_MODE_DECLARATION
+    {
+        internal static TRANSMISSION_MODE_DECLARATION FromXml0(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_FALSE_CONDITIONS
     {
         internal static TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_FALSE_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -11572,6 +14070,14 @@ namespace ValreRex.ASLL
     public partial class TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_TRUE_CONDITIONS
     {
         internal static TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_TRUE_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class TRANSMISSION_MODE_DECLARATIONTRANSMISSION_MODE_CONDITIONS
+    {
+        internal static TRANSMISSION_MODE_DECLARATIONTRANSMISSION_MODE_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class TRANSMISSION_MODE_TIMING
+    {
+        internal static TRANSMISSION_MODE_TIMING Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TRIGGER_INTERFACENAMESPACES
     {
@@ -11634,6 +14140,10 @@ namespace ValreRex.ASLL
     {
         internal static TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS nhl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TRUSTED_PLATFORM_EXECUTABLE_LAUNCH_BEHAVIOR_ENUM
+    {
+        internal static TRUSTED_PLATFORM_EXECUTABLE_LAUNCH_BEHAVIOR_ENUM FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TT
     {
         internal static TT FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -11657,6 +14167,22 @@ namespace ValreRex.ASLL
     {
         internal static TTCAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TTCAN_TRIGGER_TYPE
+    {
+        internal static TTCAN_TRIGGER_TYPE FromXmlAfterCounter(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class UCM_DESCRIPTION
+    {
+        internal static UCM_DESCRIPTION nje(global::Native.XmlStreamScanner s, out bool b) => FromXmlDM(s, out b);
+    }
+    public partial class UCM_DESCRIPTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static UCM_DESCRIPTIONSHORT_NAME_FRAGMENTS FromXmlDM(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class UCM_DESCRIPTIONUCM_MODULE_INSTANTIATION_REF
+    {
+        internal static UCM_DESCRIPTIONUCM_MODULE_INSTANTIATION_REF FromXmlDM(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class UCM_STEPSHORT_NAME_FRAGMENTS
     {
         internal static UCM_STEPSHORT_NAME_FRAGMENTS ScanUCM_STEPSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -11664,6 +14190,15 @@ namespace ValreRex.ASLL
     public partial class UCM_STEPUCM_REF
     {
         internal static UCM_STEPUCM_REF ScanUCM_STEPUCM_REF(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class UDP_CHECKSUM_CALCULATION_ENUM
+    {
+        internal static UDP_CHECKSUM_CALCULATION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static UDP_CHECKSUM_CALCULATION_ENUM ScanFrom(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class UDP_COLLECTION_TRIGGER_ENUM
+    {
+        internal static UDP_COLLECTION_TRIGGER_ENUM FromXml_UDP_COLLECTION_TRIGGER_ENUM(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF
     {
@@ -11713,6 +14248,14 @@ namespace ValreRex.ASLL
     {
         internal static UNASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nkq(s, out b);
     }
+    public partial class UNITPHYSICAL_DIMENSION_REF
+    {
+        internal static UNITPHYSICAL_DIMENSION_REF FromXml_UNITPHYSICAL_DIMENSION_REF(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
+    public partial class UNITSHORT_NAME_FRAGMENTS
+    {
+        internal static UNITSHORT_NAME_FRAGMENTS FromXml_UNITSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
     public partial class UNIT_GROUPSHORT_NAME_FRAGMENTS
     {
         internal static UNIT_GROUPSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => nkz(s, out b);
@@ -11720,6 +14263,10 @@ namespace ValreRex.ASLL
     public partial class UNIT_GROUPUNIT_REFS
     {
         internal static UNIT_GROUPUNIT_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => nlc(s, out b);
+    }
+    public partial class UNLIMITED_INTEGER
+    {
+        internal static UNLIMITED_INTEGER FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY
     {
@@ -11765,6 +14312,12 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
     }
+    public partial class USER_DEFINED_FIELD_DEPLOYMENT
+    {
+        internal static USER_DEFINED_FIELD_DEPLOYMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static USER_DEFINED_FIELD_DEPLOYMENT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static USER_DEFINED_FIELD_DEPLOYMENT FromXml_0(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class USER_DEFINED_FIELD_DEPLOYMENTFIELD_REF
     {
         internal static USER_DEFINED_FIELD_DEPLOYMENTFIELD_REF Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -11796,6 +14349,17 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS
     {
         internal static USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class USER_DEFINED_METHOD_DEPLOYMENT
+    {
+        internal static USER_DEFINED_METHOD_DEPLOYMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => nnc(s, out b);
+        internal static USER_DEFINED_METHOD_DEPLOYMENT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => nnc(s, out b);
+        internal static USER_DEFINED_METHOD_DEPLOYMENT FromXml_0(global::Native.XmlStreamScanner s, out bool b) => nnc(s, out b);
+        internal static USER_DEFINED_METHOD_DEPLOYMENT Scan(global::Native.XmlStreamScanner s, out bool b) => nnc(s, out b);
+    }
+    public partial class USER_DEFINED_METHOD_DEPLOYMENTMETHOD_REF
+    {
+        internal static USER_DEFINED_METHOD_DEPLOYMENTMETHOD_REF nnb(global::Native.XmlStreamScanner s, out bool b) => ______InitFromScanner(s, out b);
     }
     public partial class USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
@@ -11946,6 +14510,10 @@ namespace ValreRex.ASLL
     public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF
     {
         internal static VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nra(s, out b);
+    }
+    public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF
+    {
+        internal static VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => DeserializeFromXml(s, out b);
     }
     public partial class VARIATION_POINT
     {
@@ -12195,6 +14763,10 @@ namespace ValreRex.ASLL
         internal static VERBATIM_STRING ScanXmlElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
         internal static VERBATIM_STRING nsp(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class VFB_TIMINGCOMPONENT_REF
+    {
+        internal static VFB_TIMINGCOMPONENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ntc(s, out b);
+    }
     public partial class VFB_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static VFB_TIMINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -12247,6 +14819,10 @@ namespace ValreRex.ASLL
     {
         internal static WAIT_POINTSHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class WARNING_INDICATOR_REQUESTED_BIT_NEEDSAUDIENCES
+    {
+        internal static WARNING_INDICATOR_REQUESTED_BIT_NEEDSAUDIENCES WARNING_INDICATOR_REQUESTED_BIT_NEEDSAUDIENCESImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTS WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTSImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
@@ -12262,6 +14838,10 @@ namespace ValreRex.ASLL
     public partial class WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS
     {
         internal static WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class XCP_PDUSHORT_NAME_FRAGMENTS
+    {
+        internal static XCP_PDUSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class XDOC
     {
