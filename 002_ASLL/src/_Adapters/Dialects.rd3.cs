@@ -437,7 +437,6 @@ namespace ValreRex.Xml.Dialects.F2844 { internal static unsafe class D_rd3 {
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
       internal void Advance(long n) => s.ReadPosition += (uint)n;
       internal bool IsNameAt(long o, string t) { for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[s.ReadPosition + o + k] != t[k]) return false; } return true; }
-      internal bool IsMatch(long o) => s.IsTagEnd((uint)o);
       internal bool IsMatch(long n, string t) { if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false; for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[s.ReadPosition + 2 + k] != t[k]) return false; } return true; }
   }
 } }
