@@ -4,8 +4,8 @@ using System.Linq;
 using System.Resources;
 
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Helper.Generator;
-using ValreRex.Xml.Helper.Generator.Rules;
+
+
 
 
 namespace ValreRex.ASLL

@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
                 {
                     s.ReadEndWhiteSpaceAndNoMixedContent();
                     s.ReserveNextChars(16);
-                    if (*(UInt16*)(s.pInput + s.Pos) != '<' || *(UInt16*)(s.pInput + s.Pos + 1U) != 'P' || (*(Int64*)(s.pInput + s.Pos + 1U) - 12666739028656208L | (*(Int64*)(s.pInput + s.Pos + 5U) - 19985036884443220L) | (*(Int64*)(s.pInput + s.Pos + 9U) - 20548025491718215L) | ((Int64)*(UInt32*)(s.pInput + s.Pos + 13U) - 4653134L)) != 0 || !s.HasNextChars(15U))
+                    if (*(UInt16*)(s.pInput + s.Pos) != '<' || *(UInt16*)(s.pInput + s.Pos + 1U) != 'P' || (*(Int64*)(s.pInput + s.Pos + 1U) - 12666739028656208L | (*(Int64*)(s.pInput + s.Pos + 5U) - 19985036884443220L) | (*(Int64*)(s.pInput + s.Pos + 9U) - 20548025491718215L) | ((long)*(UInt32*)(s.pInput + s.Pos + 13U) - 4653134L)) != 0 || !s.HasNextChars(15U))
                     {
                         break;
                     }
@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
                     if (bScanEndTag_PDU_TRIGGERING)
                     {
                         s.ReserveNextChars(17);
-                        if ((((Int64)*(UInt32*)(s.pInput + s.Pos) - 3080252L) | (*(Int64*)(s.pInput + s.Pos + 2U) - 12666739028656208L) | (*(Int64*)(s.pInput + s.Pos + 6U) - 19985036884443220L) | (*(Int64*)(s.pInput + s.Pos + 10U) - 20548025491718215L) | ((Int64)*(UInt32*)(s.pInput + s.Pos + 14U) - 4653134L)) != 0)
+                        if ((((long)*(UInt32*)(s.pInput + s.Pos) - 3080252L) | (*(Int64*)(s.pInput + s.Pos + 2U) - 12666739028656208L) | (*(Int64*)(s.pInput + s.Pos + 6U) - 19985036884443220L) | (*(Int64*)(s.pInput + s.Pos + 10U) - 20548025491718215L) | ((long)*(UInt32*)(s.pInput + s.Pos + 14U) - 4653134L)) != 0)
                         {
                             s.ReportTagIsMissing("PDU-TRIGGERING");
                         }

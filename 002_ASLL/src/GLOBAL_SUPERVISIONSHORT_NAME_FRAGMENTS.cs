@@ -84,8 +84,8 @@ namespace ValreRex.ASLL
                           |  (*(UInt64*)(s.Source + s.Position + (5 * sizeof(Char))) ^ 18296208496590932)
                           |  (*(UInt64*)(s.Source + s.Position + (9 * sizeof(Char))) ^ 19703441647796301)
                           |  (*(UInt64*)(s.Source + s.Position + (13 * sizeof(Char))) ^ 21673878153658450)
-                          | ((UInt32)*(UInt32*)(s.Source + s.Position + (17 * sizeof(Char))) ^ 5111877U)
-                          | ((UInt32)*(UInt16*)(s.Source + s.Position + (19 * sizeof(Char))) ^ 84) ) == 0   &&  s.__Check(20)    )
+                          | ((uint)*(UInt32*)(s.Source + s.Position + (17 * sizeof(Char))) ^ 5111877U)
+                          | ((uint)*(UInt16*)(s.Source + s.Position + (19 * sizeof(Char))) ^ 84) ) == 0   &&  s.__Check(20)    )
                     {
                         s.Position+=20;
                         if (_o_.m_SHORT_NAME_FRAGMENT == null)
@@ -97,13 +97,13 @@ namespace ValreRex.ASLL
                         if (b)
                         {
                             s.IncrementCheckPosition(22);
-                            if( (((UInt32)*(UInt32*)(s.Source + s.Position)           ^ 3080252U)
+                            if( (((uint)*(UInt32*)(s.Source + s.Position)           ^ 3080252U)
                               |  (*(UInt64*)(s.Source + s.Position + (2 * sizeof(Char))) ^ 23081287397408851)
                               |  (*(UInt64*)(s.Source + s.Position + (6 * sizeof(Char))) ^ 18296208496590932)
                               |  (*(UInt64*)(s.Source + s.Position + (10 * sizeof(Char))) ^ 19703441647796301)
                               |  (*(UInt64*)(s.Source + s.Position + (14 * sizeof(Char))) ^ 21673878153658450)
-                              | ((UInt32)*(UInt32*)(s.Source + s.Position + (18 * sizeof(Char))) ^ 5111877U)
-                              | ((UInt32)*(UInt16*)(s.Source + s.Position + (20 * sizeof(Char))) ^ 84) ) != 0 )s.__ScanEndTag("SHORT-NAME-FRAGMENT");
+                              | ((uint)*(UInt32*)(s.Source + s.Position + (18 * sizeof(Char))) ^ 5111877U)
+                              | ((uint)*(UInt16*)(s.Source + s.Position + (20 * sizeof(Char))) ^ 84) ) != 0 )s.__ScanEndTag("SHORT-NAME-FRAGMENT");
                             s.Position += 21;
                             if (   ( *(UInt16*)(s.Source + s.Position)           & 65535U) == 62  )
                             {

@@ -248,7 +248,7 @@ namespace ValreRex.ASLL
 					else
 					{
 						s.m_last_xml_att_scanned = "UUID";
-						if (*(ushort*)((sbyte*)s.__pCur + s.__iCur * 2) == (ushort)0x55 && ((Int64)*(Int64*)((sbyte*)s.__pCur + s.__iCur * 2) - 0x44_0049_0055_0055L | (Int64)(*(UInt16*)((sbyte*)s.__pCur + (s.__iCur + 4) * 2) - 0x3d)) == 0)
+						if (*(ushort*)((sbyte*)s.__pCur + s.__iCur * 2) == (ushort)0x55 && ((long)*(Int64*)((sbyte*)s.__pCur + s.__iCur * 2) - 0x44_0049_0055_0055L | (Int64)(*(UInt16*)((sbyte*)s.__pCur + (s.__iCur + 4) * 2) - 0x3d)) == 0)
 						{
 							s.__iCur += 5;
 							if(m_UuuUSeenUUID)
@@ -369,7 +369,7 @@ namespace ValreRex.ASLL
 				s.__iAnkerStack++;
 				s.__aAnkerStack[s.__iAnkerStack] = "DESC";
 				s.ensure_buffer(6);
-				if (*(ushort*)((sbyte*)s.__pCur + s.__iCur * 2) == (ushort)0x3c && *(ushort*)((sbyte*)s.__pCur + (s.__iCur + 1) * 2) == (ushort)0x44 && ((Int64)*(Int64*)((sbyte*)s.__pCur + (s.__iCur + 1) * 2) - 0x43_0053_0045_0044L) == 0 && s.has_elements(5))
+				if (*(ushort*)((sbyte*)s.__pCur + s.__iCur * 2) == (ushort)0x3c && *(ushort*)((sbyte*)s.__pCur + (s.__iCur + 1) * 2) == (ushort)0x44 && ((long)*(Int64*)((sbyte*)s.__pCur + (s.__iCur + 1) * 2) - 0x43_0053_0045_0044L) == 0 && s.has_elements(5))
 				{
 					s.__iCur += 5;
 					bool bScanEndTag_;

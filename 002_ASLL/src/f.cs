@@ -105,7 +105,7 @@ public partial class SOFTWARE_CLUSTERLICENSE_REFS
         {
           xsc.CheckBuffer_WillFit (14);
 
-          if ((Int64) *((UInt32 *) (xsc.xmlBuf + xsc.i)) != 0x2F003C ||
+          if ((long) *((UInt32 *) (xsc.xmlBuf + xsc.i)) != 0x2F003C ||
               *((Int64 *) (xsc.xmlBuf + xsc.i + 2)) != 0x0045_0043_0049_004C ||
               *((Int64 *) (xsc.xmlBuf + xsc.i + 6)) != 0x002D_0045_0053_004E ||
               *((UInt32 *) (xsc.xmlBuf + xsc.i + 10)) != 0x0045_0052 ||
@@ -520,7 +520,7 @@ public partial class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS
         {
           xsc.CheckBuffer_WillFit (27);
 
-          if ((Int64) *((UInt32 *) (xsc.xmlBuf + xsc.i)) != 0x2F003C ||
+          if ((long) *((UInt32 *) (xsc.xmlBuf + xsc.i)) != 0x2F003C ||
               *((Int64 *) (xsc.xmlBuf + xsc.i + 2)) != 0x0055_0044_004F_004D ||
               *((Int64 *) (xsc.xmlBuf + xsc.i + 6)) != 0x0049_002D_0045_004C ||
               *((Int64 *) (xsc.xmlBuf + xsc.i + 10)) != 0x0041_0054_0053_004E ||

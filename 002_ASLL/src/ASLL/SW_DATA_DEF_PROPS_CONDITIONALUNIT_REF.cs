@@ -65,7 +65,7 @@ public partial class SW_DATA_DEF_PROPS_CONDITIONALUNIT_REF : ARRefBase
 		}
 		else
 		{
-			oop.EnumError();
+			global::d.h.oop.EnumError();
 		}
 		sbXml.Append('"');
 		if (m_S != null)

@@ -274,7 +274,7 @@ namespace ValreRex.ASLL
             }
             if (bScanEndTag)
             {
-                synchronizedTimeBaseProviderInterface.m_SHORT_NAME = ReadElement<IDENTIFIER>(sXmlScanner, "SHORT-NAME", true, IDENTIFIER.__Tag_Create);
+                synchronizedTimeBaseProviderInterface.m_SHORT_NAME = ReadElement<IDENTIFIER>(sXmlScanner, "SHORT-NAME", true, IDENTIFIER.FromXml);
                 synchronizedTimeBaseProviderInterface.m_SHORT_NAME_FRAGMENTS = ReadElement<SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS>(sXmlScanner, "SHORT-NAME-FRAGMENTS", false, SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS.__Tag_Create);
                 synchronizedTimeBaseProviderInterface.m_LONG_NAME = ReadElement<MULTILANGUAGE_LONG_NAME>(sXmlScanner, "LONG-NAME", false, MULTILANGUAGE_LONG_NAME.__Tag_Create);
                 synchronizedTimeBaseProviderInterface.m_DESC = ReadElement<MULTI_LANGUAGE_OVERVIEW_PARAGRAPH>(sXmlScanner, "DESC", false, MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.__Tag_Create);
@@ -284,7 +284,7 @@ namespace ValreRex.ASLL
                 synchronizedTimeBaseProviderInterface.m_ANNOTATIONS = ReadElement<global::ValreRex.ASLL.ANNOTATIONS>(sXmlScanner, "ANNOTATIONS", false, global::ValreRex.ASLL.ANNOTATIONS.__Tag_Create);
                 synchronizedTimeBaseProviderInterface.m_VARIATION_POINT = ReadElement<global::ValreRex.ASLL.VARIATION_POINT>(sXmlScanner, "VARIATION-POINT", false, global::ValreRex.ASLL.VARIATION_POINT.__Tag_Create);
                 synchronizedTimeBaseProviderInterface.m_BLUEPRINT_POLICYS = ReadElement<SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS>(sXmlScanner, "BLUEPRINT-POLICYS", false, SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS.__Tag_Create);
-                synchronizedTimeBaseProviderInterface.m_SHORT_NAME_PATTERN = ReadElement<STRING>(sXmlScanner, "SHORT-NAME-PATTERN", false, STRING.__Tag_Create);
+                synchronizedTimeBaseProviderInterface.m_SHORT_NAME_PATTERN = ReadElement<STRING>(sXmlScanner, "SHORT-NAME-PATTERN", false, STRING.FromXml);
                 synchronizedTimeBaseProviderInterface.m_IS_SERVICE = ReadElement<BOOLEAN>(sXmlScanner, "IS-SERVICE", false, BOOLEAN.__Tag_Create);
                 synchronizedTimeBaseProviderInterface.m_NAMESPACES = ReadElement<SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES>(sXmlScanner, "NAMESPACES", false, SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES.__Tag_Create);
                 synchronizedTimeBaseProviderInterface.m_SERVICE_KIND = ReadElement<SERVICE_PROVIDER_ENUM>(sXmlScanner, "SERVICE-KIND", false, SERVICE_PROVIDER_ENUM.__Tag_Create);

@@ -941,6 +941,10 @@ namespace ValreRex.ASLL
     {
         internal static BACKGROUND_EVENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
     }
+    public partial class BASELINECUSTOM_SDG_DEF_REFS
+    {
+        internal static BASELINECUSTOM_SDG_DEF_REFS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class BASELINECUSTOM_SPECIFICATION_REFS
     {
         internal static BASELINECUSTOM_SPECIFICATION_REFS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_UnsafeBlock(s, out b);
@@ -1200,6 +1204,10 @@ namespace ValreRex.ASLL
     public partial class BSW_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BSW_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
     }
     public partial class BSW_DATA_RECEIVED_EVENTDATA_REF
     {
@@ -2349,6 +2357,10 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF
+    {
+        internal static CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF __GetXmlScanner(global::Native.XmlStreamScanner s, out bool b) => cdx(s, out b);
+    }
     public partial class CLIENT_SERVER_OPERATION_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF
     {
         internal static CLIENT_SERVER_OPERATION_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF __GetXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
@@ -2901,6 +2913,10 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_PORTWAKEUP_SLEEP_ON_DATALINE_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class COUPLING_PORT_CONNECTIONNODE_PORTS
+    {
+        internal static COUPLING_PORT_CONNECTIONNODE_PORTS ToXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class COUPLING_PORT_CONNECTIONSECOND_PORT_REF
     {
         internal static COUPLING_PORT_CONNECTIONSECOND_PORT_REF ToXml(global::Native.XmlStreamScanner s, out bool b) => cug(s, out b);
@@ -3175,6 +3191,10 @@ namespace ValreRex.ASLL
     public partial class CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class CRYPTO_SERVICE_JOB_NEEDSSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_SERVICE_JOB_NEEDSSHORT_NAME_FRAGMENTS FromXmlA(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
     }
     public partial class CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS
     {
@@ -4068,6 +4088,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ECU_RESET_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES
+    {
+        internal static DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => Instance(s, out b);
+    }
     public partial class DIAGNOSTIC_ECU_RESET_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ECU_RESET_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
@@ -4875,6 +4899,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSACCESS_PERMISSION_REF ScanTag(global::Native.XmlStreamScanner s, out bool b) => scanfXML(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSREQUEST_EMISSION_RELATED_DTC_CLASS_PERMANENT_STATUS_REF
     {
@@ -5806,6 +5834,10 @@ namespace ValreRex.ASLL
     public partial class DO_IP_TP_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_TP_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_9(s, out b);
+    }
+    public partial class DO_IP_TP_CONNECTION
+    {
+        internal static DO_IP_TP_CONNECTION FromXml_(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class DO_IP_TP_CONNECTIONDO_IP_SOURCE_ADDRESS_REF
     {
@@ -6742,6 +6774,10 @@ namespace ValreRex.ASLL
     {
         internal static EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
     }
+    public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF
+    {
+        internal static EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS Scan_E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7144,6 +7180,10 @@ namespace ValreRex.ASLL
     {
         internal static FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REFTARGET_MODE_DECLARATION_REF FromXml_loc(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class FUNCTION_INHIBITION_AVAILABILITY_NEEDSCONTROLLED_FID_REF
+    {
+        internal static FUNCTION_INHIBITION_AVAILABILITY_NEEDSCONTROLLED_FID_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class FUNCTION_INHIBITION_AVAILABILITY_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static FUNCTION_INHIBITION_AVAILABILITY_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_loc(s, out b);
@@ -7366,6 +7406,10 @@ namespace ValreRex.ASLL
     public partial class HW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS
     {
         internal static HW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS __FromXmlHW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalFunction(s, out b);
+    }
+    public partial class HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS __FromXmlHW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlA(s, out b);
     }
     public partial class HW_ATTRIBUTE_DEFUNIT_REF
     {
@@ -8368,6 +8412,10 @@ namespace ValreRex.ASLL
     public partial class LIN_TP_CONNECTIONFLOW_CONTROL_REF
     {
         internal static LIN_TP_CONNECTIONFLOW_CONTROL_REF LIN_TP_CONNECTIONFLOW_CONTROL_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => Pdc_LIN_TP_CONNECTIONFLOW_CONTROL_REF(s, out b);
+    }
+    public partial class LIN_TP_CONNECTIONLIN_TP_N_SDU_REF
+    {
+        internal static LIN_TP_CONNECTIONLIN_TP_N_SDU_REF LIN_TP_CONNECTIONLIN_TP_N_SDU_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class LIN_TP_CONNECTIONMULTICAST_REF
     {
@@ -9999,6 +10047,10 @@ namespace ValreRex.ASLL
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PERSISTENCY_FILESHORT_NAME_FRAGMENTS
+    {
+        internal static PERSISTENCY_FILESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => internalFromXml(s, out b);
+    }
     public partial class PERSISTENCY_FILE_ELEMENT
     {
         internal static PERSISTENCY_FILE_ELEMENT ReadXml(global::Native.XmlStreamScanner s, out bool b) => XmlReadElement(s, out b);
@@ -10293,6 +10345,10 @@ namespace ValreRex.ASLL
     {
         internal static PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS
+    {
+        internal static PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF
     {
         internal static PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImp(s, out b);
@@ -10445,6 +10501,10 @@ namespace ValreRex.ASLL
         internal static POSITIVE_UNLIMITED_INTEGER Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static POSITIVE_UNLIMITED_INTEGER ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static POSITIVE_UNLIMITED_INTEGER odl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS jse(global::Native.XmlStreamScanner s, out bool b) => __POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS(s, out b);
     }
     public partial class POST_BUILD_VARIANT_CONDITION
     {
@@ -10743,6 +10803,10 @@ namespace ValreRex.ASLL
     {
         internal static P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF
+    {
+        internal static P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREFFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+    }
     public partial class P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
     {
         internal static P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS P_PORT_PROTOTYPESHORT_NAME_FRAGMENTSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => xml_P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS(s, out b);
@@ -10871,6 +10935,10 @@ namespace ValreRex.ASLL
     public partial class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGPROCESS_REF
     {
         internal static RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGPROCESS_REF kdp(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGRECOVERY_NOTIFICATION_REF
+    {
+        internal static RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGRECOVERY_NOTIFICATION_REF kdq(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -11862,6 +11930,10 @@ namespace ValreRex.ASLL
     {
         internal static SEQUENCE_COUNTER_MAPPING FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SERVER_ARGUMENT_IMPL_POLICY_ENUM
+    {
+        internal static SERVER_ARGUMENT_IMPL_POLICY_ENUM oeu(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
+    }
     public partial class SERVER_COM_SPECGETTER_REF
     {
         internal static SERVER_COM_SPECGETTER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -12259,9 +12331,17 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTERDIAGNOSTIC_EXTRACT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => __nc56428607c1e11ecd08dfa75(s, out b);
     }
+    public partial class SOFTWARE_CLUSTERLICENSE_REFS
+    {
+        internal static SOFTWARE_CLUSTERLICENSE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
+    }
     public partial class SOFTWARE_CLUSTERLICENSE_REFSLICENSE_REF
     {
         internal static SOFTWARE_CLUSTERLICENSE_REFSLICENSE_REF DoFromXml(global::Native.XmlStreamScanner s, out bool b) => __nc56428607c1e11ecd08dfa75(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS
+    {
+        internal static SOFTWARE_CLUSTERMODULE_INSTANTIATION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
     }
     public partial class SOFTWARE_CLUSTERRELEASE_NOTES_REF
     {
@@ -12826,6 +12906,10 @@ namespace ValreRex.ASLL
     {
         internal static SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS
+    {
+        internal static SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS
     {
         internal static SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCustom(s, out b);
@@ -13105,6 +13189,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS mcb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONALUNIT_REF
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONALUNIT_REF mcp(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF
     {
         internal static SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF mcq(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
@@ -13188,6 +13276,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_VALUES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static SW_VALUES __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SW_VALUE_CONTUNIT_REF
+    {
+        internal static SW_VALUE_CONTUNIT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => ARRefScan(s, out b);
     }
     public partial class SW_VARIABLE_REF_PROXY
     {
@@ -13791,6 +13883,10 @@ namespace ValreRex.ASLL
     public partial class TIME_SYNCHRONIZATION_KIND_ENUM
     {
         internal static TIME_SYNCHRONIZATION_KIND_ENUM __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class TIME_SYNC_CLIENT_CONFIGURATION
+    {
+        internal static TIME_SYNC_CLIENT_CONFIGURATION myg(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class TIME_SYNC_CLIENT_CONFIGURATIONORDERED_MASTER_LIST
     {

@@ -159,7 +159,7 @@ namespace ValreRex.ASLL
         (long) (*(ushort*)(s.pXml + s.i + 17) - 83)) == 0L && s.checkstructnameEQ(18)) {
 						s.i += 18;
 
-						bool b_SEGMENT_POSITIONS; sct.m_SEGMENT_POSITIONS = @DYNAMIC_PARTSEGMENT_POSITIONS.FromXml(s, out b_SEGMENT_POSITIONS);
+						bool b_SEGMENT_POSITIONS; sct.m_SEGMENT_POSITIONS = @DYNAMIC_PARTSEGMENT_POSITIONS.ReadElement(s, out b_SEGMENT_POSITIONS);
 
 						if(b_SEGMENT_POSITIONS) {
 							s.checkfreespace(20);
@@ -193,7 +193,7 @@ namespace ValreRex.ASLL
         (long) (*(ushort*)(s.pXml + s.i + 25) - 83)) == 0L && s.checkstructnameEQ(26)) {
 						s.i += 26;
 
-						bool b_DYNAMIC_PART_ALTERNATIVES; sct.m_DYNAMIC_PART_ALTERNATIVES = @DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES.FromXml(s, out b_DYNAMIC_PART_ALTERNATIVES);
+						bool b_DYNAMIC_PART_ALTERNATIVES; sct.m_DYNAMIC_PART_ALTERNATIVES = @DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES.ReadElement(s, out b_DYNAMIC_PART_ALTERNATIVES);
 
 						if(b_DYNAMIC_PART_ALTERNATIVES) {
 							s.checkfreespace(28);

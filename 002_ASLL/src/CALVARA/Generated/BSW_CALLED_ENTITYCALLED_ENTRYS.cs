@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
 					s.FindToken();
 					s.EnsureCapacity(34);
 					if(*(UInt16*)(s.pChars+s.nPos)!=0x3C||*(UInt16*)(s.pChars+s.nPos+1)!=0x42 || (
-					((Int64)*(UInt64*)(s.pChars+s.nPos+1)-0x2D005700530042L)
+					((long)*(UInt64*)(s.pChars+s.nPos+1)-0x2D005700530042L)
 					|*(Int64*)(s.pChars+s.nPos+5)-0x550044004F004DL
 					|*(Int64*)(s.pChars+s.nPos+9)-0x45002D0045004CL
 					|*(Int64*)(s.pChars+s.nPos+13)-0x5900520054004EL
@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 					{
 						s.EnsureCapacity(35);
 						if((*(UInt32*)(s.pChars+s.nPos)-0x2F003CL
-						|(Int64)*(UInt64*)(s.pChars+s.nPos+2)-0x2D005700530042L
+						|(long)*(UInt64*)(s.pChars+s.nPos+2)-0x2D005700530042L
 						|*(Int64*)(s.pChars+s.nPos+6)-0x550044004F004DL
 						|*(Int64*)(s.pChars+s.nPos+10)-0x45002D0045004CL
 						|*(Int64*)(s.pChars+s.nPos+14)-0x5900520054004EL

@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F3141;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using VTB=ValreRex.Toolbox.DevTools;
-using XRL=XmlReaderLite;
+using XRL=global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
@@ -71,7 +71,7 @@ public partial class BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFS
             while (true) {
                 xrl.SkipWS();
                 xrl.ValidateSize(24);
-                if (*(ushort*)(xrl.pszXml + xrl.nIdx) == 60 && *(ushort*)(xrl.pszXml + xrl.nIdx + 1) == 67 && ((*(long*)(xrl.pszXml + xrl.nIdx + 1) - 23644233056321603L) | (*(long*)(xrl.pszXml + xrl.nIdx + 5) - 12666734734999621L) | (*(long*)(xrl.pszXml + xrl.nIdx + 9) - 20548004017143884L) | (*(long*)(xrl.pszXml + xrl.nIdx + 13) - 20548034081390676L) | (*(long*)(xrl.pszXml + xrl.nIdx + 17) - 23081141368913999L) | (*(uint*)(xrl.pszXml + xrl.nIdx + 21) - 4587589)) == 0L && xrl.ValidateSize(23)) {
+                if (*(ushort*)(xrl.pszXml + xrl.nIdx) == 60 && *(ushort*)(xrl.pszXml + xrl.nIdx + 1) == 67 && ((*(long*)(xrl.pszXml + xrl.nIdx + 1) - 23644233056321603L) | (*(long*)(xrl.pszXml + xrl.nIdx + 5) - 12666734734999621L) | (*(long*)(xrl.pszXml + xrl.nIdx + 9) - 20548004017143884L) | (*(long*)(xrl.pszXml + xrl.nIdx + 13) - 20548034081390676L) | (*(long*)(xrl.pszXml + xrl.nIdx + 17) - 23081141368913999L) | (*(uint*)(xrl.pszXml + xrl.nIdx + 21) - 4587589)) == 0L && xrl.IsTagEnd(23)) {
                     xrl.nIdx += 23;
                     if (xo.m_CONTEXT_LIMITATION_REF == null) {
                         xo.m_CONTEXT_LIMITATION_REF = new System.Collections.Generic.List<BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF>();

@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
 
     public override void ToXml  (XmlStreamWriter sbXml, string sTag, string sType)
     {
-    D.oop.IsNotNull(sbXml);
+    D_oop.IsNotNull(sbXml);
       __ToXml(sbXml, sTag, sType);
 
       sbXml.Append((byte)'\r', (byte)'\n');
@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
 
     public static DO_IP_TP_CONNECTION FromXml  (string  sXml)
     {
-      D.oop.IsNotNull(sXml);
+      D_oop.IsNotNull(sXml);
       using  XmlScanner  s = new XmlScanner(sXml, "DO-IP-TP-CONNECTION", false);
       return  __FromXml(s,  out  bool  bScanEndTag);
     }

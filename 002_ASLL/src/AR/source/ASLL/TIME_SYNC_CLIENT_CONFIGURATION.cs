@@ -178,12 +178,12 @@ namespace ValreRex.ASLL
                 if (by) // if endtag not yet scanned
                 {
                 s.EnsureBudget(22);
-                if(  *(uint*)(s.m_pS+s.m_iCur)-/*</*/ 3080252|*(long*)(s.m_pS+s.m_iCur+2)-/*ORDE*/ 19422065456185423L
+                if( (*(uint*)(s.m_pS+s.m_iCur)-/*</*/ 3080252|*(long*)(s.m_pS+s.m_iCur+2)-/*ORDE*/ 19422065456185423L
                 |*(long*)(s.m_pS+s.m_iCur+6)-/*RED-*/ 12666666014277714L
                 |*(long*)(s.m_pS+s.m_iCur+10)-/*MAST*/ 23644254530240589L
                 |*(long*)(s.m_pS+s.m_iCur+14)-/*ER-L*/ 21392291508912197L
                 |*(uint*)(s.m_pS+s.m_iCur+18)-/*IS*/ 5439561
-                |*(ushort*)(s.m_pS+s.m_iCur+20)-/*T*/ 84!=0)
+                |*(ushort*)(s.m_pS+s.m_iCur+20)-/*T*/ 84)!=0)
                 {
                 s.XmlScanError("ORDERED-MASTER-LIST");
                 }
@@ -219,11 +219,11 @@ namespace ValreRex.ASLL
                 if (ek) // if endtag not yet scanned
                 {
                 s.EnsureBudget(23);
-                if(  *(uint*)(s.m_pS+s.m_iCur)-/*</*/ 3080252|*(long*)(s.m_pS+s.m_iCur+2)-/*TIME*/ 19422104110301268L
+                if( (*(uint*)(s.m_pS+s.m_iCur)-/*</*/ 3080252|*(long*)(s.m_pS+s.m_iCur+2)-/*TIME*/ 19422104110301268L
                 |*(long*)(s.m_pS+s.m_iCur+6)-/*-SYN*/ 21955430440960045L
                 |*(long*)(s.m_pS+s.m_iCur+10)-/*C-TE*/ 19422134173237315L
                 |*(long*)(s.m_pS+s.m_iCur+14)-/*CHNO*/ 22236858172309571L
-                |*(long*)(s.m_pS+s.m_iCur+18)-/*LOGY*/ 25051577875103820L!=0)
+                |*(long*)(s.m_pS+s.m_iCur+18)-/*LOGY*/ 25051577875103820L)!=0)
                 {
                 s.XmlScanError("TIME-SYNC-TECHNOLOGY");
                 }

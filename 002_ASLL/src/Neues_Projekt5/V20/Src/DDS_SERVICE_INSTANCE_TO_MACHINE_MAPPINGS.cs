@@ -2,8 +2,8 @@ using Scanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3319;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
-using c = ASLL.Constants;
-using g = ASLL.Globals;
+using c = ValreRex.ASLL.Constants;
+using g = ValreRex.ASLL.Globals;
 
 namespace ValreRex.ASLL
 {

@@ -71,7 +71,7 @@ namespace ValreRex.ASLL {
         /// <summary>Creates and initializes a DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUSACCESS-PERMISSION-REF instance from the specified <paramref name="sXml"/></summary>
         public static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSACCESS_PERMISSION_REF FromXml(string sXml) {
             DebugHelper.WriteLineStackTrace();
-            using (var s = new ValreRex.Xml.Helper.XmlPreScanner(sXml, "ACCESS-PERMISSION-REF", false)) {
+            using (var s = new XmlPreScanner(sXml, "ACCESS-PERMISSION-REF", false)) {
                 bool bTemp;
                 return scanfXML(s, out bTemp);
             } // using

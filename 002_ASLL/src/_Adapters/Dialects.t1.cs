@@ -1,0 +1,92 @@
+// Helper t1: dialect members and file-local names for files of its round-5 list (each in the file's own namespace).
+
+// ASLL/ASLL1.NAMESPACES.cs compares the buffer's character with XmlTag.GreaterThan ('>' closes the start tag)
+namespace ValreRex.Xml.Dialects.F635
+{
+    internal static class XmlTag
+    {
+        internal const char GreaterThan = '>';
+    }
+}
+
+// ASLL/CommunicationSpecification/HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS.cs: `_ = new StackInfo();` opens the public
+// entries: the licence guard
+namespace ValreRex.Xml.Dialects.F890
+{
+    internal sealed class StackInfo
+    {
+        internal StackInfo() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
+
+// CS49/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: XmlSettings.Init() opens the public entries: the licence guard
+namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe class D_t1 {
+    extension(global::ValreRex.Xml.Helper.XmlSettings)
+    {
+        internal static void Init() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+} }
+
+// DEVEL/VTBuild/TMP/ValreRex.VTBuild.Generated.DiagnosticComponentNeedsPackage.cs: a tag compare may read up to
+// m_ModelLimit, the end of the filled characters
+namespace ValreRex.Xml.Dialects.F2652 { internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+      internal char* m_ModelLimit => (char*)s.CharBuffer + s.FilledLength;
+} } }
+
+// Service/SW_AXIS_INDIVIDUAL.cs: DebugCheck.True(condition, name) asserts an argument in debug builds
+namespace ValreRex.Xml.Dialects.F3640
+{
+    internal static class DebugCheck
+    {
+        internal static void True(bool condition, string name) { global::System.Diagnostics.Debug.Assert(condition, name); }
+    }
+}
+
+// ValreRex.ASLL.49.0/CouplingPortConnection_top.cs: `_.IsTypeOf = type;` opens the public entries: the licence guard,
+// and the type that was entered
+namespace ValreRex.Xml.Dialects.F3897
+{
+    internal static class _
+    {
+        private static global::System.Type s_IsTypeOf;
+        internal static global::System.Type IsTypeOf
+        {
+            get { return s_IsTypeOf; }
+            set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_IsTypeOf = value; }
+        }
+    }
+}
+
+// ValreRex.Semanticweb.ASAM.SL/SoftwareLibrary.cs: the character that closes a tag
+namespace ValreRex.Xml.Dialects.F4269
+{
+    internal static class XmlStreamReader
+    {
+        internal const char c_EndTag_GreaterThan = '>';
+    }
+}
+
+// csharp/ValreRex/ASLL/CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES.cs: the character at the read position
+namespace ValreRex.Xml.Dialects.F5137 { internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+      internal char Current => (char)s.CharBuffer[s.ReadPosition];
+} } }
+
+// source/GeneratedFromXSD/DO-IP-TP-CONNECTION.cs: D_oop.IsNotNull(arg) opens the public entries: the licence guard,
+// then the argument must be given
+namespace ValreRex.Xml.Dialects.F5534
+{
+    internal static class D_oop
+    {
+        internal static void IsNotNull(object arg)
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            if (arg == null) throw new global::System.ArgumentNullException();
+        }
+    }
+}
+
+// XmlSchema-WELTEVIK/CONTROLLED-FID-REF/FUNCTION-INHIBITION-AVAILABILITY-NEEDSCONTROLLED-FID-REF.cs: DEST="..." read as
+// the index of its value in the name table
+namespace ValreRex.Xml.Dialects.F4811 { internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+      internal int IndexOf(string[] labels) => s.ReadAttributeEnumIndex(labels);
+} } }
