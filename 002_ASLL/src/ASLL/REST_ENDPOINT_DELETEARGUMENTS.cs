@@ -43,7 +43,7 @@ namespace ValreRex.ASLL {
         public static ValreRex.ASLL.REST_ENDPOINT_DELETEARGUMENTS FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (__XmlStreamScan.__XmlToObjectScanner iScanner = new __XmlStreamScan.__XmlToObjectScanner(sXml, "ARGUMENTS", false))
+            using (global::Native.XmlStreamScanner iScanner = new global::Native.XmlStreamScanner(sXml, "ARGUMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXml0(iScanner, out bScanEndTag);

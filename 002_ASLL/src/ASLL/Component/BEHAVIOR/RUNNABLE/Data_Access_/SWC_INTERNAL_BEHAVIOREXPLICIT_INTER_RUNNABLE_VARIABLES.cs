@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
 #pragma warning disable 618
-            Toolbox.NotUsed();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #pragma warning restore 618
             ToXml_Internal(sbXml, sTag);
             sbXml.Append((char)13, (char)10); // new line for readability of Xml file
@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
         public static SWC_INTERNAL_BEHAVIOREXPLICIT_INTER_RUNNABLE_VARIABLES FromXml(string sXml)
         {
 #pragma warning disable 618
-            Toolbox.NotUsed();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #pragma warning restore 618
             using (XmlCharBuffer r = new XmlCharBuffer(sXml, "EXPLICIT-INTER-RUNNABLE-VARIABLES", false))
             {
