@@ -3,7 +3,7 @@ using XmlScanner_UTF8 = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F759;
 using System;
 using ValreRex.Xml.Helper;
-using static XmlScanners;
+using static global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {

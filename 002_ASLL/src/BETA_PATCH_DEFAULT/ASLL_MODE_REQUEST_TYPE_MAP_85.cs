@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
                 {
                     s.CHAR += 29;
                     bool bSubel;
-                    x.m_IMPLEMENTATION_DATA_TYPE_REF = MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.ReadXmlSubtree(s, out bSubel);
+                    x.m_IMPLEMENTATION_DATA_TYPE_REF = MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.FromXmlCore(s, out bSubel);
                     if (bSubel)
                     {
                         s.ScanEndTagOrDefine(31);
@@ -164,7 +164,7 @@ namespace ValreRex.ASLL
                 {
                     s.CHAR += 15;
                     bool bSubel;
-                    x.m_MODE_GROUP_REF = MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.ReadXmlSubtree(s, out bSubel);
+                    x.m_MODE_GROUP_REF = MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.FromXmlCore(s, out bSubel);
                     if (bSubel)
                     {
                         s.ScanEndTagOrDefine(17);

@@ -26,3 +26,21 @@ namespace ValreRex.Xml.Dialects.F2155 { internal static class VersionGuard {
 namespace ValreRex.Xml.Dialects.F1796 { internal static class AutoSAR {
       internal static void AddObject(object o) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } }
+
+// 002_ASLL/src/ASLL/VARIABLE-DATA-PROTOTYPE.autoextensions.cs: after the tag name, the attributes up to the tag end;
+// false for an empty element "/>"
+namespace ValreRex.Xml.Dialects.F1731 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/08_Development/00_Source/CAT_LOC_11.27.0.0/ASLL/GenClasses/ASLL.cs: whether values are checked
+// against their patterns when set (COLSEPCheck, ROWSEPCheck)
+namespace ValreRex.Xml.Dialects.F19 { internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool AccessChecks => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+
+// 002_ASLL/src/ASLL/BSW_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF.cs: the text after its leading white space
+// (read by ReadOptionalText), up to the next tag
+namespace ValreRex.Xml.Dialects.F759 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanTrailingChoiceTextUntil(char cEnd) => s.ReadString();
+} } }

@@ -40,7 +40,7 @@ namespace ValreRex.ASLL {
         }
 
         public static DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS FromXml(string sXml) {
-            using (StringReaderX strmObjX = new StringReaderX(sXml,"SHORT-NAME-FRAGMENTS",false)) {
+            using (global::Native.XmlStreamScanner strmObjX = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false)) {
                 bool bScanEndTag;
                 return sFromXml(strmObjX, out bScanEndTag);
             }

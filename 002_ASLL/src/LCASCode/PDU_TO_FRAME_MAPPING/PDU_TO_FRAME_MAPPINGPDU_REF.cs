@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" DEST=\"");
             if (((int)m_DEST) < 15)
             {
-                sbXml.AppendRaw(global::Enums.Strings.PDU__SUBTYPES[(int)m_DEST]);
+                sbXml.AppendRaw(Enums.Strings.PDU__SUBTYPES[(int)m_DEST]);
             }
             sbXml.Append('\"');
 
@@ -171,7 +171,7 @@ namespace ValreRex.ASLL
                         throw new global::ValreRex.Xml.Helper.XmlScanException(
                             global::ValreRex.Xml.Helper.Error.DUPLICATE_ELEMENT, @"DEST", xmlScanner.m_sXml);
                     }
-                    objPDU_TO_FRAME_MAPPINGPDU_REF.m_DEST = (PDU__SUBTYPES_ENUM)(xmlScanner.ScanEnum(global::Enums.Strings.PDU__SUBTYPES));
+                    objPDU_TO_FRAME_MAPPINGPDU_REF.m_DEST = (PDU__SUBTYPES_ENUM)(xmlScanner.ScanEnum(Enums.Strings.PDU__SUBTYPES));
                     b_DEST = true;
                 }
                 else
