@@ -78,7 +78,7 @@ public partial class DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS {
 				if(bDummy)
 				{
             xs.AssurePos(22);
-			if (((long)*(uint*)&xs._pText[xs._iPos] - 0x2F003CL) | ((*(long*)&xs._pText[xs._iPos + 2] - 23081287397408851L) | (*(long*)&xs._pText[xs._iPos + 6] - 18296208496590932L) | (*(long*)&xs._pText[xs._iPos + 10] - 19703441647796301L) | (*(long*)&xs._pText[xs._iPos + 14] - 21673878153658450L) | ((long)*(uint*)&xs._pText[xs._iPos + 18] - 0x4E0045L) | ((long)*(ushort*)&xs._pText[xs._iPos + 20] - 0x54)) != 0)
+			if ((((long)*(uint*)&xs._pText[xs._iPos] - 0x2F003CL) | ((*(long*)&xs._pText[xs._iPos + 2] - 23081287397408851L) | (*(long*)&xs._pText[xs._iPos + 6] - 18296208496590932L) | (*(long*)&xs._pText[xs._iPos + 10] - 19703441647796301L) | (*(long*)&xs._pText[xs._iPos + 14] - 21673878153658450L) | ((long)*(uint*)&xs._pText[xs._iPos + 18] - 0x4E0045L) | ((long)*(ushort*)&xs._pText[xs._iPos + 20] - 0x54))) != 0)
             {
                 xs.ScanEndTagFailed("SHORT-NAME-FRAGMENT");
             }

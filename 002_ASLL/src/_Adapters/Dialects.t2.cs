@@ -44,3 +44,63 @@ namespace ValreRex.Xml.Dialects.F19 { internal static class XmlSettingsChecks { 
 namespace ValreRex.Xml.Dialects.F759 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTrailingChoiceTextUntil(char cEnd) => s.ReadString();
 } } }
+
+// 002_ASLL/src/ValreRex.ASLL/Classes/ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS.cs: ReportExpected(TagType.Stag) where a
+// tag's closing '>' is missing
+namespace ValreRex.Xml.Dialects.F4043
+{
+    internal enum TagType { Stag }
+    internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ReportExpected(TagType t) => s.ReadEndTagClose();
+    } }
+}
+
+// 002_ASLL/src/ValreRex.ASLL/SENDER_REC_RECORD_TYPE_MAPPING.cs: EqHelper.IsEqual(p, "<TAG") - the chars at p are the string's chars
+namespace ValreRex.Xml.Dialects.F4161
+{
+    internal static unsafe class EqHelper
+    {
+        internal static bool IsEqual(char* p, string sText)
+        {
+            for (int i = 0; i < sText.Length; i++)
+                if (p[i] != sText[i]) return false;
+            return true;
+        }
+    }
+}
+
+// 002_ASLL/src/ValreRex/ASLL/HW-ATTRIBUTE-VALUEHW-ATTRIBUTE-DEF-REF.auto.cs: XmlScannerAllInBounds.RangeCheckSuppressed()
+// opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F4404 { internal static class D_t2 { extension(global::Native.XmlStreamScanner) {
+      internal static void RangeCheckSuppressed() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+} } }
+
+// 002_ASLL/src/XmlSchema/VALREREX/ASLL/APPLICATION_RECORD_ELEMENT.cs: Debug.Counter++ opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F4814 { internal static class Debug {
+      static int s_nCounter;
+      internal static int Counter { get => s_nCounter; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_nCounter = value; } }
+} }
+
+// 002_ASLL/src/calvilin/ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_SECOND-APPLICATION-ERROR-REF.cs: the XML names of
+// APPLICATION_ERROR__SUBTYPES_ENUM (DEST), in enum order
+namespace ValreRex.Xml.Dialects.F5053 { internal static class T2EnumStrings {
+      internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = { "APPLICATION-ERROR" };
+} }
+
+// 002_ASLL/src/mip_package-main/ValreRex.ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS.cs: whether the element's end tag
+// "</name" is next (the caller reads it)
+namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag(string t)
+      {
+          s.EnsureChars(t.Length + 2);
+          if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false;
+          for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false;
+          return true;
+      }
+} } }
+
+// 002_ASLL/src/rtiddssecurity/vendor/x86_64Windows10VisualStudio_2022/ndds_asll_field_notifier_qos_props.cs: an end tag's
+// name matched and no '>' follows at once
+namespace ValreRex.Xml.Dialects.F5436 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ReadOpeningTagUp() => s.ReadEndTagClose();
+} } }

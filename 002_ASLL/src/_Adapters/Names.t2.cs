@@ -45,3 +45,34 @@ namespace d.h
         internal static void Parameter(object o, string s) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 }
+
+namespace ValreRex.Xml.Helper.Masks { }     // aliased (m) by 002_ASLL/src/Wiper/Schemas/ARXML/_generated_SystemDesc/MODE-DECLARATION-GROUPINITIAL-MODE-REF.cs, names nothing
+namespace ValreRex.ASLL.ASLL_Resources { }  // aliased (Res) by the same file, names nothing
+
+namespace ValreRex.ASLL
+{
+    internal static partial class c
+    {
+        internal static partial class e
+        {
+            // DIAGNOSTIC_TRANSFER_EXITTRANSFER_EXIT_CLASS_REF.cs: the XML names of DIAGNOSTIC_TRANSFER_EXIT_CLASS__SUBTYPES_ENUM
+            internal static readonly string[] lc = { "DIAGNOSTIC-TRANSFER-EXIT-CLASS" };
+        }
+    }
+
+    internal static partial class AsllRuntime
+    {
+        internal static partial class Instance
+        {
+            // PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs: AsllRuntime.Instance.Check() opens ToXml / FromXml: the licence guard
+            internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+        }
+    }
+
+    // XML2ARXX.SharpAL/ASLLv491/BSW_ASYNCHRONOUS_SERVER_CALL_POINT.cs: m_repeat_scan = 0 opens ToXml / FromXml: the licence guard
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINT
+    {
+        static int s_repeat_scan;
+        static int m_repeat_scan { get => s_repeat_scan; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_repeat_scan = value; } }
+    }
+}

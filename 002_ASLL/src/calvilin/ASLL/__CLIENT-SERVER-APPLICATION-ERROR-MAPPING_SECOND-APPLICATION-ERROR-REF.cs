@@ -5,6 +5,7 @@ using System;
 using System.Text;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.EnumStrings;
+using static ValreRex.Xml.Dialects.F5053.T2EnumStrings;
 
 namespace ValreRex.ASLL
 {

@@ -94,7 +94,7 @@ namespace ValreRex.ASLL
                             newObject.m_DDS_FIELD_QOS_PROPS = new List<DDS_FIELD_QOS_PROPS>();
                         }
                         bool bScanEndTag_DDS_FIELD_QOS_PROPS;
-                        newObject.m_DDS_FIELD_QOS_PROPS.Add(ValreRex.ASLL.DDS_FIELD_QOS_PROPS.DDS_FIELD_QOS_PROPSFromXml(streamReader, out bScanEndTag_DDS_FIELD_QOS_PROPS));
+                        newObject.m_DDS_FIELD_QOS_PROPS.Add(ValreRex.ASLL.DDS_FIELD_QOS_PROPS.djv(streamReader, out bScanEndTag_DDS_FIELD_QOS_PROPS));
                         if (bScanEndTag_DDS_FIELD_QOS_PROPS)
                         {
                             streamReader.ReduceCharLength(22);
