@@ -1,0 +1,106 @@
+// Dialect members and per-file names of the files in slice t2 (branch `t2`). Each block serves the one file named
+// above it; the guard spellings forward to the one licence guard, VToolbox.require.
+
+// 002_ASLL/src/ASLL/ALIAS_NAME_ASSIGNMENT.cs: SCHEMA_VERSION.lVersionMinor = n opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F471 { internal static class SCHEMA_VERSION {
+      static long s_lVersionMinor;
+      internal static long lVersionMinor { get => s_lVersionMinor; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_lVersionMinor = value; } }
+} }
+
+// 002_ASLL/src/AR50_310/ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF.cs: Debug.Assert(NameConstants.Verify()) opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F170 { internal static class NameConstants {
+      internal static bool Verify() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; }
+} }
+
+// 002_ASLL/src/ASLL/DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE.cs: Debug.Assert(Defaults.We_run_on_that_platform) opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F998 { internal static class Defaults {
+      internal static bool We_run_on_that_platform { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; } }
+} }
+
+// 002_ASLL/src/ASSIGN-NAD.cs: VersionGuard.Check() opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F2155 { internal static class VersionGuard {
+      internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+} }
+
+// 002_ASLL/src/ASLL/_AUTOSAR-Types/RPT_EXECUTION_CONTEXT.cs: AutoSAR.AddObject(o) opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F1796 { internal static class AutoSAR {
+      internal static void AddObject(object o) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+} }
+
+// 002_ASLL/src/ASLL/VARIABLE-DATA-PROTOTYPE.autoextensions.cs: after the tag name, the attributes up to the tag end;
+// false for an empty element "/>"
+namespace ValreRex.Xml.Dialects.F1731 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
+} } }
+
+// 002_ASLL/src/08_Development/00_Source/CAT_LOC_11.27.0.0/ASLL/GenClasses/ASLL.cs: whether values are checked
+// against their patterns when set (COLSEPCheck, ROWSEPCheck)
+namespace ValreRex.Xml.Dialects.F19 { internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool AccessChecks => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+
+// 002_ASLL/src/ASLL/BSW_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF.cs: the text after its leading white space
+// (read by ReadOptionalText), up to the next tag
+namespace ValreRex.Xml.Dialects.F759 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanTrailingChoiceTextUntil(char cEnd) => s.ReadString();
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/Classes/ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS.cs: ReportExpected(TagType.Stag) where a
+// tag's closing '>' is missing
+namespace ValreRex.Xml.Dialects.F4043
+{
+    internal enum TagType { Stag }
+    internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ReportExpected(TagType t) => s.ReadEndTagClose();
+    } }
+}
+
+// 002_ASLL/src/ValreRex.ASLL/SENDER_REC_RECORD_TYPE_MAPPING.cs: EqHelper.IsEqual(p, "<TAG") - the chars at p are the string's chars
+namespace ValreRex.Xml.Dialects.F4161
+{
+    internal static unsafe class EqHelper
+    {
+        internal static bool IsEqual(char* p, string sText)
+        {
+            for (int i = 0; i < sText.Length; i++)
+                if (p[i] != sText[i]) return false;
+            return true;
+        }
+    }
+}
+
+// 002_ASLL/src/ValreRex/ASLL/HW-ATTRIBUTE-VALUEHW-ATTRIBUTE-DEF-REF.auto.cs: XmlScannerAllInBounds.RangeCheckSuppressed()
+// opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F4404 { internal static class D_t2 { extension(global::Native.XmlStreamScanner) {
+      internal static void RangeCheckSuppressed() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+} } }
+
+// 002_ASLL/src/XmlSchema/VALREREX/ASLL/APPLICATION_RECORD_ELEMENT.cs: Debug.Counter++ opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F4814 { internal static class Debug {
+      static int s_nCounter;
+      internal static int Counter { get => s_nCounter; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_nCounter = value; } }
+} }
+
+// 002_ASLL/src/calvilin/ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_SECOND-APPLICATION-ERROR-REF.cs: the XML names of
+// APPLICATION_ERROR__SUBTYPES_ENUM (DEST), in enum order
+namespace ValreRex.Xml.Dialects.F5053 { internal static class T2EnumStrings {
+      internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = { "APPLICATION-ERROR" };
+} }
+
+// 002_ASLL/src/mip_package-main/ValreRex.ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS.cs: whether the element's end tag
+// "</name" is next (the caller reads it)
+namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndTag(string t)
+      {
+          s.EnsureChars(t.Length + 2);
+          if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false;
+          for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false;
+          return true;
+      }
+} } }
+
+// 002_ASLL/src/rtiddssecurity/vendor/x86_64Windows10VisualStudio_2022/ndds_asll_field_notifier_qos_props.cs: an end tag's
+// name matched and no '>' follows at once
+namespace ValreRex.Xml.Dialects.F5436 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal void ReadOpeningTagUp() => s.ReadEndTagClose();
+} } }
