@@ -14,8 +14,8 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            D.Assert( sTag is not null );
-            D.Assert( sType is not null );
+            System.Diagnostics.Debug.Assert( sTag is not null );
+            System.Diagnostics.Debug.Assert( sType is not null );
             bool tf = sType != "BSW-TRIGGER-DIRECT-IMPLEMENTATIONMASTERED-TRIGGER-REF";
             ToXml(sbXml, sTag, tf);
             sbXml.Put('\r', '\n');
@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 
         public static BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF? FromXml( string sXml )
         {
-            D.Assert( sXml is not null );
+            System.Diagnostics.Debug.Assert( sXml is not null );
             using ( var xr = new XmlScanner( sXml, "MASTERED-TRIGGER-REF", false ) )
             {
                 return FromXml( xr, out _ );

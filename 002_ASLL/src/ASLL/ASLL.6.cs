@@ -5,10 +5,10 @@ using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 
 using ValreRex.Xml.Helper;
-using ND = ValreRex.Toolbox.DevTools.ReflectNameDescription;
+// using ND = ValreRex.Toolbox.DevTools.ReflectNameDescription;
 
 namespace ValreRex.ASLL {
-	using NE = ND.NameAttribute;
+	// using NE = ND.NameAttribute;
 	public partial class I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS {
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT {
@@ -80,7 +80,7 @@ namespace ValreRex.ASLL {
 	}
 }
 namespace ValreRex.ASLL {
-	using NE = ND.NameAttribute;
+	// using NE = ND.NameAttribute;
 	public partial class I_PV_6_EXT_HEADER_FILTER_LISTALLOWED_I_PV_6_EXT_HEADERS {
 		protected System.Collections.Generic.List<POSITIVE_INTEGER> m_ALLOWED_I_PV_6_EXT_HEADER;
 		public System.Collections.Generic.List<POSITIVE_INTEGER> ALLOWED_I_PV_6_EXT_HEADER {

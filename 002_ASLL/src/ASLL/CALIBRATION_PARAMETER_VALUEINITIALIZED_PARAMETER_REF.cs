@@ -33,7 +33,7 @@ namespace ValreRex.ASLL
 				sbXml.Append(" xsi:type=\"CALIBRATION-PARAMETER-VALUEINITIALIZED-PARAMETER-REF\"");
 			sbXml.Append(" DEST=\"");
 			if ((int)(FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM)m_DEST <= 0)
-				sbXml.Esc(Mc::E.FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM_T._[(int)(FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM)m_DEST]);
+				sbXml.Esc(EnumStringTables.FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM_Strings[(int)(FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM)m_DEST]);
 			sbXml.Append('"');
 			if (m_S != null)
 			{
@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 					s.m_iWorkOfs += 5;
 					if (bDESTDone)
 						throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.ATTRIBUTE_ALREADY_EXISTS, "DEST", s.sError);
-					o.m_DEST = (FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM)s.InEnum(Mc::E.FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM_T._);
+					o.m_DEST = (FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM)s.InEnum(EnumStringTables.FLAT_INSTANCE_DESCRIPTOR__SUBTYPES_ENUM_Strings);
 					bDESTDone = true;
 				}
 				else

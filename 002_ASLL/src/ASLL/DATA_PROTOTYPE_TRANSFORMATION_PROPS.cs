@@ -71,7 +71,7 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            RuntimeAssert.IsTrue(true);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlSkeleton(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
         }
         public static DATA_PROTOTYPE_TRANSFORMATION_PROPS FromXml(string sXml)
         {
-            RuntimeAssert.IsTrue(true);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (SimpleXmlReader reader = new SimpleXmlReader(sXml, "DATA-PROTOTYPE-TRANSFORMATION-PROPS", false))
             {
                 return ReadXml(reader, out _);

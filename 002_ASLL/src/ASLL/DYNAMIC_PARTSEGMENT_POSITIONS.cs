@@ -31,7 +31,7 @@ namespace ValreRex.ASLL
 
             if (m_SEGMENT_POSITION != null)
             {
-                foreach (ASLL.SEGMENT_POSITION item in m_SEGMENT_POSITION)
+                foreach (SEGMENT_POSITION item in m_SEGMENT_POSITION)
                 {
                     if (item != null)
                     {
@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
 
                             if (result.m_SEGMENT_POSITION == null)
                             {
-                                result.m_SEGMENT_POSITION = new List<ASLL.SEGMENT_POSITION>();
+                                result.m_SEGMENT_POSITION = new List<SEGMENT_POSITION>();
                             }
 
                             bool bScanChildEndTag;

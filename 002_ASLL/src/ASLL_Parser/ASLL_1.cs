@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.XmlScanner.sCurrent != null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             WriteInner(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
@@ -80,7 +80,7 @@ namespace ValreRex.ASLL
 
         public static SDG_TAILORINGSDG_CLASS_REF FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.XmlScanner.sCurrent != null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScanner s = new XmlScanner(sXml, "SDG-CLASS-REF", false))
             {

@@ -6,7 +6,7 @@ using ValreRex.Xml.Dialects.F2228;
 #pragma warning disable 812
 using System;
 using ValreRex.Xml.Helper;
-using xml = ValreRex.Xml.Helper.XmlHelper;
+// using xml = ValreRex.Xml.Helper.XmlHelper;
 
 
 
@@ -73,7 +73,7 @@ namespace ValreRex.ASLL
         {
 d.h.oop.NE();
 
-            base_ToXml(sbXml, sTag, sType);
+            ToXmlElement(sbXml, sTag, sType);
 
 
             sbXml.A('\r','\n');
@@ -84,7 +84,7 @@ d.h.oop.NE();
         internal 
                 override 
                 void 
-        base_ToXml(
+        ToXmlElement(
             XmlStreamWriter sbXml, 
             string sTag, 
             string sType

@@ -13,7 +13,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag) 
         {
-            Debug.Assert(Helper.ScanReadChars, "Call ScanReadHelper.ScanReadChars(true) prior each call to ToXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml_private(sbXml, sTag);
             sbXml.Write('\r', '\n');
         }
@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
 
         public static IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS FromXml(string sXml) 
         {
-            Debug.Assert(Helper.ScanReadChars, "Call ScanReadHelper.ScanReadChars(true) prior each call to FromXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (ScanReadHelper s = new ScanReadHelper(sXml, "PDU-TO-FRAME-MAPPINGS", false))
             {
                 bool bScanEndTag;

@@ -2,8 +2,8 @@ using XmlParser_UCS2 = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3826;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
-    using C = ValreRex.Xml.Helper.XmlStringHelper;
-    using I = ValreRex.Xml.Helper.XmlErrHandlerInterface;
+    // using C = ValreRex.Xml.Helper.XmlStringHelper;
+    // using I = ValreRex.Xml.Helper.XmlErrHandlerInterface;
     
     public partial class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGPROCESS_REF : ARRefBase {
         

@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if ((int)this.m_DEST < 1)
 			{
-				sbXml.AppendRaw(global::EnumTables.EnumLiterals.EthTcpIpIcmpPropsSubtypes[(int)this.m_DEST]);
+				sbXml.AppendRaw(EnumTables.EnumLiterals.EthTcpIpIcmpPropsSubtypes[(int)this.m_DEST]);
 			}
 			sbXml.Append('"');
 			if (this.m_S != null)
@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
 					{
 						throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.AttributeRepeated, "DEST", s.Location);
 					}
-					result.m_DEST = (ETH_TCP_IP_ICMP_PROPS__SUBTYPES_ENUM)s.ReadEnumValue(global::EnumTables.EnumLiterals.EthTcpIpIcmpPropsSubtypes);
+					result.m_DEST = (ETH_TCP_IP_ICMP_PROPS__SUBTYPES_ENUM)s.ReadEnumValue(EnumTables.EnumLiterals.EthTcpIpIcmpPropsSubtypes);
 					flag = true;
 					continue;
 				}

@@ -5,8 +5,8 @@ using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using n = ValreRex.Xml.Helper;
 using d = ValreRex.Toolbox.DevTools;
-using u = ValreRex.Xml.Helper.XmlUnsafe;
-using ScannerUnsafe = ValreRex.Xml.Helper.XmlStreamScannerUnsafe;
+// using u = ValreRex.Xml.Helper.XmlUnsafe;
+// using ScannerUnsafe = ValreRex.Xml.Helper.XmlStreamScannerUnsafe;
 
 namespace ValreRex.ASLL{
 /// <summary>

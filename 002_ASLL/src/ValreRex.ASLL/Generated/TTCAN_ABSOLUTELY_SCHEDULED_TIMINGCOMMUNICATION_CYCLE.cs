@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-            PerformanceManager.DoBeforeTask("TTCAN_ABSOLUTELY_SCHEDULED_TIMINGCOMMUNICATION_CYCLE", 61);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlAfterCounter(sbXml, sTag);
 			sbXml.WriteCharRaw('\r', '\n');
 		}
@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
 		/// <param name="sXml">xml string of a single object</param>
 		public static TTCAN_ABSOLUTELY_SCHEDULED_TIMINGCOMMUNICATION_CYCLE FromXml(string sXml)
 		{
-            PerformanceManager.DoBeforeTask("TTCAN_ABSOLUTELY_SCHEDULED_TIMINGCOMMUNICATION_CYCLE", 61);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStreamReader stB = new XmlStreamReader(sXml, "COMMUNICATION-CYCLE", false))
 			{
 				bool bUnused;

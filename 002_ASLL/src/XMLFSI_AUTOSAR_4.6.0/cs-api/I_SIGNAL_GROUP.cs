@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            System.Diagnostics.Debug.Assert(XmlStreamWriter.CheckTag(sTag));
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             _ToXml(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
 
         public static I_SIGNAL_GROUPI_SIGNAL_REFS FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(string.IsNullOrEmpty(sXml) || XmlStreamWriter.CheckTag(sXml));
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner thsScanner = new XmlScanner(sXml, "I-SIGNAL-REFS", false))
             {
                 bool _bScan;

@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 		public static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml(string sXml)
 		{
 			DesignTimeCheck.FromXml();
-			using (XmlStreamScan s = new XmlStreamScan(sXml, "CONTEXT-DATA-PROTOTYPE-REF", bErrorApiMisuse: false))
+			using (XmlStreamScan s = new XmlStreamScan(sXml, "CONTEXT-DATA-PROTOTYPE-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml_Inner(s, out bScanEndTag);

@@ -77,10 +77,10 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            DEBUG.FunctionEnter("RPT_CONTAINER.ToXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             _ToXml(sbXml, sTag, sType);
             sbXml.CRLF();
-            DEBUG.FunctionLeave();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         }
 
         /// In cazul in care RPT_CONTAINER este sub-obiect se apeleaza ToXml si 
@@ -189,7 +189,7 @@ namespace ValreRex.ASLL
         ///<returns>Radacina obiect RPT_CONTAINER creat din obiect XML sau null</returns>
         public static RPT_CONTAINER FromXml(string sXml)
         {
-            DEBUG.FunctionEnter("RPT_CONTAINER.FromXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlStreamReader s = new XmlStreamReader(sXml, "RPT-CONTAINER", false))
             {

@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
     {
             RuntimeCheck.Verify();
 
-            using (SAXHelper _SAXHelper = new SAXHelper(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
+            using (global::Native.XmlStreamScanner _SAXHelper = new global::Native.XmlStreamScanner(sXml, "MULTIPLICITY-CONFIG-CLASSES", false))
             {
 				System.Boolean _Dummy_bScanEndTag;
                 return FromXml_FromXml(_SAXHelper, out _Dummy_bScanEndTag);

@@ -134,7 +134,7 @@ public class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATION : ARIdentifiable {
     }
     public static SECURITY_EVENT_CONTEXT_MAPPING_APPLICATION FromXml(string sXml) {
         ValreRex.Toolbox.DevTools.XoXoController.Verify();
-        using (ValreRex.Xml.Helper.XmlGuardedScan Is = new ValreRex.Xml.Helper.XmlGuardedScan(sXml, "SECURITY-EVENT-CONTEXT-MAPPING-APPLICATION", false)) {
+        using (XmlGuardedScan Is = new XmlGuardedScan(sXml, "SECURITY-EVENT-CONTEXT-MAPPING-APPLICATION", false)) {
             bool bScanEndTag;
             return FromXmlScan(Is, out bScanEndTag);
         }

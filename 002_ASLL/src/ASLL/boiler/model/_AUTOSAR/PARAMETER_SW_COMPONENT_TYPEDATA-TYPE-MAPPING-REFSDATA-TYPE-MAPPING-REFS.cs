@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
         
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.Debug.debug_core.methodEntered("ValreRex.ASLL.PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS.ToXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             InternalToXml(sbXml, sTag);
             
             
@@ -72,7 +72,7 @@ namespace ValreRex.ASLL
         public static PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS FromXml(string sXml)
 
         {
-            ValreRex.Debug.debug_core.methodEntered("ValreRex.ASLL.PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS.FromXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan s = new XmlScan(sXml, "DATA-TYPE-MAPPING-REFS", false))
             {
                 bool bDummy;

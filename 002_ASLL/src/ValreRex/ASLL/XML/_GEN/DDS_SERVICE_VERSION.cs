@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            System.Diagnostics.Debug.Assert(System.Threading.Thread.CurrentThread == DeterminePsmSoftware.AppMainThread);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this._ToXml(sbXml, sTag, sType);
             sbXml.Append((char) '\r', (char) '\n');
         }
@@ -71,7 +71,7 @@ namespace ValreRex.ASLL
 
         public static DDS_SERVICE_VERSION FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(System.Threading.Thread.CurrentThread == DeterminePsmSoftware.AppMainThread);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             {
                 using (XmlStreamScanner scanXml = new XmlStreamScanner(sXml, "DDS-SERVICE-VERSION", false))

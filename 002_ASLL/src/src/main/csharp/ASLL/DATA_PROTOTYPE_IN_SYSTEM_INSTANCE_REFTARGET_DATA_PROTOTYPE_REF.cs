@@ -78,7 +78,7 @@ namespace ValreRex.ASLL
 			}
                         sbXml.Write(" DEST=\"");
 			if((int)m_DEST<11)
-				sbXml.WriteRaw(AUTOSAR._DATA_PROTOTYPE__SUBTYPES_ENUM[(int)m_DEST]);
+				sbXml.WriteRaw(EnumTables._DATA_PROTOTYPE__SUBTYPES_ENUM[(int)m_DEST]);
 
                         sbXml.Write('"');
                         if(null!=m_S)
@@ -151,7 +151,7 @@ namespace ValreRex.ASLL
                                         s.i+=5;
                                         if(b_DEST)
                                                 throw new XmlScanException(Error.DupAttrib,"DEST",s.n); 
-                                        	a.m_DEST=(DATA_PROTOTYPE__SUBTYPES_ENUM)s.Lookup(AUTOSAR._DATA_PROTOTYPE__SUBTYPES_ENUM);
+                                        	a.m_DEST=(DATA_PROTOTYPE__SUBTYPES_ENUM)s.Lookup(EnumTables._DATA_PROTOTYPE__SUBTYPES_ENUM);
                                         b_DEST=true;
                                 	continue;
 				}

@@ -13,7 +13,7 @@ namespace ValreRex.ASLL
 		public System.Collections.Generic.List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.Toolbox.IsXmlIdentifier(sTag));
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
@@ -107,7 +107,7 @@ namespace ValreRex.ASLL
 		public string Value { get => m_Value; set => m_Value = value; }
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.Toolbox.IsXmlIdentifier(sTag));
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}

@@ -1,0 +1,41 @@
+// Helper t3: scanner members and names that single left-out files of the t3 list use under their own dialect
+// namespaces (each block: the file it serves, the role from the file's own code).
+
+// ASLL/Objects.cs: the pattern check switch at the property setters
+namespace ValreRex.Xml.Dialects.F1363 { internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+
+// ASLL/Standard/COMPU-GENERIC-MATH.cs: the pattern check switch and the error code of the LEVEL pattern
+namespace ValreRex.Xml.Dialects.F1641 {
+  internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool CheckPatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+  } }
+  internal enum ASLLError { LEVEL = global::ValreRex.Xml.Helper.Error.PatternViolation }
+}
+
+// ValreRex.ASLL/TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPINGTRANSFORMATION-PROPS-REF.cs: the check at the
+// public ToXml / FromXml entries; it stands where the library's licence guard stands: refuses without a licence.
+namespace ValreRex.Xml.Dialects.F4177 { internal static class VitBuildDate {
+      internal static bool DateExpired() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return false; }
+} }
+
+// content/Package/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs: DEST value after "DEST="
+namespace ValreRex.Xml.Dialects.F5081 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal int ParseAttributeValue(string[] labels) => s.ReadAttributeEnumIndex(labels);
+} } }
+
+// debut/ASLL/P_PORT_PROTOTYPE.cs: skips the white space before the next attribute of the start tag
+namespace ValreRex.Xml.Dialects.F5219 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal void SetScan() => s.SkipWhitespaceAndComments();
+} } }
+
+// output/.../PERSISTENCY_KEY_VALUE_STORAGEKEY_VALUE_PAIRS.cs: the tag end character it compares the buffer with
+namespace ValreRex.Xml.Dialects.F5367 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner) {
+      internal static char greater_than => '>';
+} } }
+
+// source/ASLL/RESOURCE-CONSUMPTION/SHORT-NAME-FRAGMENTS.cs: is the character at the read position c
+namespace ValreRex.Xml.Dialects.F5495 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckChar(char c) => s.CharBuffer[s.ReadPosition] == c;
+} } }
