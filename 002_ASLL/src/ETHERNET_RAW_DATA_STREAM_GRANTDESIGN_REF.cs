@@ -29,7 +29,7 @@ namespace ValreRex.ASLL {
             sbXml.AppendLine();
         }
 
-        override internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
             int ilen = 5 + sTag.Length;
             {ilen += 8+28;}
             {ilen += 5 + ((m_S != null) ? m_S.Length*8:0);}
@@ -48,7 +48,7 @@ namespace ValreRex.ASLL {
 
             sbXml.Append(" DEST=\"");
             if(m_DEST <= (RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM)1) {
-                sbXml.Append(RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES[(int)m_DEST]);
+                sbXml.Append(T_t3.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES[(int)m_DEST]);
             }
             sbXml.Append('"');
             if (m_S != null) {
@@ -114,7 +114,7 @@ namespace ValreRex.ASLL {
                     if (bDESTdone) {
                         throw new XmlScanException(Error.XmlAttrRedefinition,s.curAttName,s.XmlData);
                     }
-                    self.m_DEST = (RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM) s.ScanAttributeValueEnum(RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES);
+                    self.m_DEST = (RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM) s.ScanAttributeValueEnum(T_t3.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES);
                     bDESTdone=true;
                 }
                 else {

@@ -5,7 +5,7 @@ namespace ValreRex.ASLL {
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
     using ValreRex.Xml.Helper;
-    using asll = global::ValreRex.ASLL;
+    // using asll = global::ValreRex.ASLL;
 
     /// <summary>
     /// A reference to an context component (instance) of CONTEXT-SWC-SERVICE-DEPENDENCY.

@@ -2,10 +2,10 @@ using ScanState = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1709;
 using ValreRex.Xml.Helper;
 using CReflection = System.Reflection.CustomAttributeExtensions;
-using d = ValreRex.DevTools.Toolbox;
+// using d = ValreRex.DevTools.Toolbox;
 using h = ValreRex.Xml.Helper;
-using c = ValreRex.ASLL.Common;
-using oop = ValreRex.DevTools.Toolbox.Debugging;
+// using c = ValreRex.ASLL.Common;
+// using oop = ValreRex.DevTools.Toolbox.Debugging;
 
 namespace ValreRex.ASLL {
 	public class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF : ARRefBase {
@@ -20,7 +20,7 @@ namespace ValreRex.ASLL {
 			set { m_Value = value;}
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) {
-			oop.ON(); WriteXml(sbXml, sTag, sType);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require(); WriteXml(sbXml, sTag, sType);
 			sbXml.Write('\r', '\n');
 		}
 		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType) {
@@ -76,7 +76,7 @@ namespace ValreRex.ASLL {
 			sbXml.WriteEndTag(sTag);
 		}
 		public static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF FromXml(string sXml) {
-			oop.ON();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (var s = new ScanState(sXml, "SECURE-COM-PROPS-FOR-UDP-REF", false)) {
 				var v = USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF.FromXml(s, out bool bScanEndTag);
 				return v;

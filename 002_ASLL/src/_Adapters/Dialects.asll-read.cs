@@ -4408,7 +4408,7 @@ namespace ValreRex.Xml.Dialects.F2467 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/C_/ASLL/ECUC_CONDITION_FORMULA.cs
 namespace ValreRex.Xml.Dialects.F2468 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal string ScanPureText() => s.ReadString();
+      internal global::ValreRex.Xml.Helper.XString ScanPureText() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/C_/ASLL/generated/fieldtypetref.cs

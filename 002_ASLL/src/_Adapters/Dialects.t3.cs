@@ -39,3 +39,45 @@ namespace ValreRex.Xml.Dialects.F5367 { internal static unsafe class D_t3 { exte
 namespace ValreRex.Xml.Dialects.F5495 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
+
+// A_21.11/Generated/NV_BLOCK_SW_COMPONENT_TYPEPORTS.cs: does the tag name end at offset o (after "<P-PORT-PROTOTYPE")
+namespace ValreRex.Xml.Dialects.F2213 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal bool CheckNsTag(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// C_/ASLL/ECUC_CONDITION_FORMULA.cs: the text of a mixed-content piece (XString read by ScanPureText)
+namespace ValreRex.Xml.Dialects.F2468 { internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string m_sVal { get => x.Text; set => x.Text = value; }
+} } }
+
+// Data/ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch at the property setters
+namespace ValreRex.Xml.Dialects.F2715 { internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool CheckOnSet => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+
+// ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF.cs: XML names of RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM (index = enum value)
+namespace ValreRex.Xml.Dialects.F2803 { internal static class T_t3 {
+      internal static readonly string[] RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES = { "RAW-DATA-STREAM-GRANT-DESIGN" };
+} }
+
+// Machine_Generated_Code/ASLL49/clsASLL_DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF.cs: chars needed before the
+// attribute compare; XML names of DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM (index = enum value)
+namespace ValreRex.Xml.Dialects.F3243 {
+  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal int MinCharsLeft { set => s.EnsureChars(value); }
+  } }
+  internal static class T_t3 {
+      internal static readonly string[] c_DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUMNamesXmlReplacementsTable = { "DIAGNOSTIC-ACCESS-PERMISSION" };
+  }
+}
+
+// SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF.cs: skips an attribute the
+// class does not know (as its sibling TARGET-SWC-SERVICE-DEPENDENCY-REF, F3589)
+namespace ValreRex.Xml.Dialects.F3588 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanAttribute() => s.ExpectEqualSign();
+} } }
+
+// ValreRex-ARAL/.../SWC_BSW_MAPPINGRUNNABLE_MAPPINGS.cs: pushes the child tag on the tag stack (zPopPath pops it)
+namespace ValreRex.Xml.Dialects.F3873 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal void zPushPathElem(int level, string tag) => s.PushTag(tag);
+} } }

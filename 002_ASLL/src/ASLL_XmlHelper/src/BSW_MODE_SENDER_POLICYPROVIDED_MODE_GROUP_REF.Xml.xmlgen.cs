@@ -4,7 +4,7 @@ namespace ValreRex.ASLL
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
-using conv = ValreRex.ASLL.XmlConv;
+// using conv = ValreRex.ASLL.XmlConv;
 using Scanner = global::Native.XmlStreamScanner;
 
 public partial class BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF : ARRefBase
@@ -51,7 +51,7 @@ public partial class BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF : ARRefBase
 		}
 		sbXml.Append(" DEST=\"");
 		if (m_DEST != (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)1)
-			sbXml.Append(conv.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES.ToString((UInt32)m_DEST));
+			sbXml.Append(conv.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES.tab[(int)m_DEST]);
 		sbXml.Append('"');
 		if (m_S != null)
 		{

@@ -108,12 +108,12 @@ namespace ValreRex.ASLL
 					SYSC_STRING_REF stringRef = item as SYSC_STRING_REF;
 					if (stringRef != null)
 					{
-						stringRef.ToXmlCore(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+						stringRef.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
 					}
 					SYSC_REF sysRef = item as SYSC_REF;
 					if (sysRef != null)
 					{
-						sysRef.ToXmlCore(sbXml, "SYSC-REF", "SYSC-REF");
+						sysRef.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
 					}
 					if (item is XString)
 					{

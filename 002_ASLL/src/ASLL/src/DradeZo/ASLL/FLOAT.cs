@@ -6,7 +6,7 @@ using ValreRex.Toolbox.DevTools;
 using ValreRex.Toolbox.DevTools.Extensions;
 using ValreRex.Xml.Helper;
 
-using c = ValreRex.ASLL.schema;
+// using c = ValreRex.ASLL.schema;
 
 namespace ValreRex.ASLL
 {

@@ -24,7 +24,7 @@ namespace ValreRex.ASLL {
       sbXml.AddCloseTag(sTag);
     }
     public static SWC_BSW_MAPPINGRUNNABLE_MAPPINGS FromXml(string sXml) {
-      using (XmlReadData sc = new ValreRex.ASLL.XmlReadData(sXml, "RUNNABLE-MAPPINGS", false)) {
+      using (XmlReadDataBase sc = new XmlReadDataBase(sXml, "RUNNABLE-MAPPINGS", false)) {
         bool bScanEndTag = false;
         return FromXml(
         sc, out bScanEndTag);
