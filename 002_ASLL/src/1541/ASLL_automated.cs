@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
       public void ToXml(XmlStreamWriter sbXml, string sTag)
       {
          {
-            Startup.Initialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          }
          ToXmlImpl(sbXml, sTag);
          sbXml.Append("\r\n");
@@ -67,7 +67,7 @@ namespace ValreRex.ASLL
       public static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS FromXml(string sXml)
       {
          {
-            Startup.Initialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          }
          using (XmlScanStream stream = new XmlScanStream(sXml, "SHORT-NAME-FRAGMENTS", false))
          {
@@ -175,7 +175,7 @@ namespace ValreRex.ASLL
       public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
          {
-            Startup.Initialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          }
          ToXmlImpl(sbXml, sTag, sType);
          sbXml.Append("\r\n");
@@ -244,7 +244,7 @@ namespace ValreRex.ASLL
       public static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCACCESS_PERMISSION_REF FromXml(string sXml)
       {
          {
-            Startup.Initialize();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          }
          using (XmlScanStream stream = new XmlScanStream(sXml, "ACCESS-PERMISSION-REF", false))
          {

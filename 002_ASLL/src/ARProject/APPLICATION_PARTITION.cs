@@ -30,7 +30,7 @@ namespace ValreRex.ASLL {
     #region ToXml method
 
     public override void ToXml( ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType ) {
-      ValreRex.DevTools.Assert.__n455c2b9cd69547476cabc527( ValreRex.Toolbox.CrosscheckMode.AssertOnnCrosscheckError );
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
       __n2db1beb22c24b1d2b270bcc3( sbXml, sTag, sType );
       sbXml.__n34ba19e9bfdbd1b774bd8080( '\r', '\n');
@@ -103,9 +103,9 @@ namespace ValreRex.ASLL {
     #region FromXml method
 
     public static APPLICATION_PARTITION FromXml( System.String sXml ) {
-      ValreRex.DevTools.Assert.__n455c2b9cd69547476cabc527( ValreRex.Toolbox.CrosscheckMode.AssertOnnCrosscheckError );
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-      using( global::Native.XmlStreamScanner xmlner = new ValreRex.Xml.Helper.XmlStreamScanner( sXml, "APPLICATION-PARTITION", false ) ) {
+      using( global::Native.XmlStreamScanner xmlner = new global::Native.XmlStreamScanner( sXml, "APPLICATION-PARTITION", false ) ) {
         bool dummy;
         return FromXml( xmlner, out dummy );
       }

@@ -4,7 +4,7 @@ using System;
 
 using ValreRex.Xml.Helper;
 using System.Collections.Concurrent;
-using static ValreRex.ASLL.XMLHelper;
+// using static ValreRex.ASLL.XMLHelper;
 namespace ValreRex.ASLL
 {
 public class DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING : ARIdentifiable
@@ -37,13 +37,13 @@ public SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF SWC_SERVICE_DEPENDENCY
 public
 override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
-_ = SDiag.Verify();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 __ToXml(sbXml, sTag, sType);
 sbXml.WriteChar('\r', '\n');
 }
 
 internal
-override void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 {
 int iCapacity = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 40 + 12;
 sbXml.AddCapacity((UInt32)iCapacity);
@@ -138,7 +138,7 @@ sbXml.WriteCloseTag(sTag);
 public unsafe static
 DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING FromXml(string sXml)
 {
-_ = SDiag.Verify();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 using (__ScanStringDiag s = new __ScanStringDiag(sXml, "DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPING", false))
 {
 bool bScan_End_Tag; return Scan(s, out bScan_End_Tag);

@@ -26,7 +26,7 @@ namespace ValreRex.ASLL {
 
         #region ToXml
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
-            EnterFunction("SW_GENERIC_AXIS_PARAM_TYPEDATA_CONSTR_REF.ToXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Var(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -40,7 +40,7 @@ namespace ValreRex.ASLL {
             }
             sbXml.Append(" DEST=\"");
             if((int)m_DEST < 1) {
-                sbXml.Append(s_aDATA_CONSTR__SUBTYPES_ENUM_Key[(int)m_DEST]);
+                sbXml.Append(T_t3.s_aDATA_CONSTR__SUBTYPES_ENUM_Key[(int)m_DEST]);
             }
             sbXml.Append('"');
 
@@ -82,7 +82,7 @@ namespace ValreRex.ASLL {
 
         #region FromXml
         public static SW_GENERIC_AXIS_PARAM_TYPEDATA_CONSTR_REF FromXml(string sXml) {
-            EnterFunction("SW_GENERIC_AXIS_PARAM_TYPEDATA_CONSTR_REF.FromXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using ( XmlStreamScanner s = new XmlStreamScanner(sXml, "DATA-CONSTR-REF", false) ) {
                 bool bScanEndTag;
                 return FromXml(s, out bScanEndTag);
@@ -105,7 +105,7 @@ namespace ValreRex.ASLL {
                     if (bDest == true) {
                         throw new XmlScanException(Error.MultiplicityError6, "DEST", s.iLextPos);
                     } else {
-                        o.m_DEST = (DATA_CONSTR__SUBTYPES_ENUM)s.ScanEnum( s_aDATA_CONSTR__SUBTYPES_ENUM_Key );
+                        o.m_DEST = (DATA_CONSTR__SUBTYPES_ENUM)s.ScanEnum( T_t3.s_aDATA_CONSTR__SUBTYPES_ENUM_Key );
                         bDest = true;
                     }
                 } else {

@@ -21,7 +21,7 @@ namespace ValreRex
 
 			public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 			{
-				XmlHelperBase.s_Counter++;
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				ToXml_ARRefBase(sbXml, sTag, sType);
 				sbXml.Append('\r', '\n');
 			}
@@ -70,7 +70,7 @@ namespace ValreRex
 		
 			public static CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF FromXml(string sXml)
 			{
-				XmlHelperBase.s_Counter++;
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				using (var sg = new XmlScanGlobal(sXml, "COUPLED-CLUSTER-REF", false))
 					return FromXml_CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF(sg, out bool dummy);
 			}
@@ -167,7 +167,7 @@ namespace ValreRex
 
 			public void ToXml(XmlStreamWriter sbXml, string sTag)
 			{
-				XmlHelperBase.s_Counter++;
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				ToXml_CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS(sbXml, sTag);
 				sbXml.Append('\r', '\n');
 			}
@@ -190,7 +190,7 @@ namespace ValreRex
 
 			public static CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS FromXml(string sXml)
 			{
-				XmlHelperBase.s_Counter++;
+				global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 				using (var sg = new XmlScanGlobal(sXml, "COUPLED-CLUSTER-REFS", false))
 					return FromXml_CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS(sg, out bool dummy);
 			}

@@ -39,13 +39,13 @@ namespace ValreRex.ASLL
 				{
 					if (oChoice != null)
 					{	
-						if (oChoice is ASLL.CAN_FRAME_TRIGGERING o)
+						if (oChoice is CAN_FRAME_TRIGGERING o)
 						o.ToXml(sbXml, "CAN-FRAME-TRIGGERING", "CAN-FRAME-TRIGGERING");
-						if (oChoice is ASLL.ETHERNET_FRAME_TRIGGERING o1)
+						if (oChoice is ETHERNET_FRAME_TRIGGERING o1)
 						o1.ToXml(sbXml, "ETHERNET-FRAME-TRIGGERING", "ETHERNET-FRAME-TRIGGERING");
-						if (oChoice is ASLL.FLEXRAY_FRAME_TRIGGERING o2)
+						if (oChoice is FLEXRAY_FRAME_TRIGGERING o2)
 						o2.ToXml(sbXml, "FLEXRAY-FRAME-TRIGGERING", "FLEXRAY-FRAME-TRIGGERING");
-						if (oChoice is ASLL.LIN_FRAME_TRIGGERING o3)
+						if (oChoice is LIN_FRAME_TRIGGERING o3)
 						o3.ToXml(sbXml, "LIN-FRAME-TRIGGERING", "LIN-FRAME-TRIGGERING");
 					}
 				} /* for each */

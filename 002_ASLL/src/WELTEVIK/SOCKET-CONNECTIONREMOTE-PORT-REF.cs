@@ -4,8 +4,8 @@ using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
-using static ValreRex.ASLL.Internal.Runtime;
-using static ValreRex.ASLL.Internal.EnumNames;
+// using static ValreRex.ASLL.Internal.Runtime;
+using static ValreRex.ASLL.EnumNames;
 
 namespace ValreRex.ASLL
 {

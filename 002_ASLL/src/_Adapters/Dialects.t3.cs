@@ -81,3 +81,47 @@ namespace ValreRex.Xml.Dialects.F3588 { internal static unsafe class D_t3 { exte
 namespace ValreRex.Xml.Dialects.F3873 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
       internal void zPushPathElem(int level, string tag) => s.PushTag(tag);
 } } }
+
+// ARXmlBuilderF1/.../REFERENCE_BASEGLOBAL_IN_PACKAGE_REFSGLOBAL_IN_PACKAGE_REF.cs: do the chars at index at spell t
+// (attribute name and '='); the file called it Equals, which object.Equals hides: the calls name EqualsAt
+namespace ValreRex.Xml.Dialects.F281 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal bool EqualsAt(uint at, string t)
+      {
+          for (int k = 0; k < t.Length; k++) if (s.CharBuffer[at + k] != t[k]) return false;
+          return true;
+      }
+} } }
+
+// ASLL/G_TRIGGER_TO_SIGNAL_MAPPING.cs: the argument asserts that open the public ToXml / FromXml entries (the place
+// of the licence guard) and the child read
+namespace ValreRex.Xml.Dialects.F1199 { internal static class Debug {
+      internal static void NotNull(object value) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); global::System.Diagnostics.Debug.Assert(value != null); }
+      internal static void NotNullOrEmpty(string value) { global::System.Diagnostics.Debug.Assert(!string.IsNullOrEmpty(value)); }
+} }
+
+// ASLL/SW-GENERIC-AXIS-PARAM-TYPEDATA-CONSTR-REF.cs: XML names of DATA_CONSTR__SUBTYPES_ENUM (index = enum value)
+namespace ValreRex.Xml.Dialects.F1570 { internal static class T_t3 {
+      internal static readonly string[] s_aDATA_CONSTR__SUBTYPES_ENUM_Key = { "DATA-CONSTR" };
+} }
+
+// Workspace/ASLL/ASLL/TD_EVENT_OPERATIONOPERATION_REF.cs: XML names of CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
+namespace ValreRex.Xml.Dialects.F4665 { internal static class T_t3 {
+      internal static readonly string[] CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_Strings = { "CLIENT-SERVER-OPERATION" };
+} }
+
+// d_generated/ASLL/d_GENERATED/COUPLING_ELEMENT_ENUM.cs: the element text read as a literal of T; the XML names of
+// COUPLING_ELEMENT_ENUM__SIMPLE (index = enum value)
+namespace ValreRex.Xml.Dialects.F5203 {
+  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
+  } }
+  internal static class T_t3 {
+      internal static readonly string[] COUPLING_ELEMENT_ENUM__ENCODED = { "HUB", "ROUTER", "SWITCH" };
+  }
+}
+
+// nAFDX_WELTEVIK/WELTEVIK.cs: DEST names of its two reference classes (index = enum value)
+namespace ValreRex.Xml.Dialects.F5349 { internal static class T_t3 {
+      internal static readonly string[] ms_DEST_SWC_SERVICE_DEPENDENC = { "SWC-SERVICE-DEPENDENCY" }; // SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM
+      internal static readonly string[] ms_DEST_DIAGNOSTIC_FUNCTION = { "DIAGNOSTIC-FUNCTION-IDENTIFIER" }; // DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM
+} }

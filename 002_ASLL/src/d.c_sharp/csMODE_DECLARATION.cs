@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
         {
             #pragma warning restore 0219,0414
 
-            Support.Guard.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             
             {
                 this.ToXmlContent
@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
         }
 
         internal
-        override
+        
         void
         ToXmlContent
         (
@@ -284,7 +284,7 @@ namespace ValreRex.ASLL
         {
             #pragma warning restore 0219,0414
 
-            Support.Guard.Check();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             
             using
             (

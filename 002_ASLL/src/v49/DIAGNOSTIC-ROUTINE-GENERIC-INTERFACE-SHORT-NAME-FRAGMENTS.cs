@@ -20,7 +20,7 @@ namespace ValreRex.ASLL
         public void ToXml( XmlStreamWriter sbXml, string sTag )
         {
             #if !VALREREX_ASLL_NOSYMBOLSERVER
-            if( ( SymbolServer.DomainKey != null ) && !( this is ARObjectBase ) ) { SymbolServer.DomainKey.InitDomain(); }
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             #endif
             ToXmlImpl( sbXml, sTag );
             sbXml.Append( "\r\n" );
@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACESHORT_NAME_FRAGMENTS FromXml( string sXml )
         {
             #if !VALREREX_ASLL_NOSYMBOLSERVER
-            if( SymbolServer.DomainKey != null ) { SymbolServer.DomainKey.InitDomain(); }
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             #endif
             using( XmlScanner s = new XmlScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) )
                 return FromXmlImpl( s, out bool bScanEndTag );

@@ -36,7 +36,7 @@ namespace ValreRex.ASLL
 		/// <param name="sTag"><![CDATA[XML Tag]]></param>
 		public void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			Xml.Helper.XmlHelper.TraceContractFunc(Xml.Helper.Tracing.ValreRex_ASLL_ToXml);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag);
 			sbXml.Append('\r', '\n');
 		}
@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
 		/// <param name="sXml">XML from stream reader</param>
 		public static COMPOSITE_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			Xml.Helper.XmlHelper.TraceContractFunc(Xml.Helper.Tracing.ValreRex_ASLL_FromXml);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXml(s, out _);

@@ -32,7 +32,7 @@ namespace ValreRex.ASLL
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
             // ReSharper disable InconsistentNaming
-h.oop.Instance();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             // ReSharper restore InconsistentNaming
             WriteXml(sbXml, sTag);
             sbXml.Write('\r', '\n');
@@ -71,7 +71,7 @@ h.oop.Instance();
         public static ALLOCATORSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             // ReSharper disable InconsistentNaming
-h.oop.Instance();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             // ReSharper restore InconsistentNaming
 
             using (var s = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS", false))
@@ -199,7 +199,7 @@ h.oop.Instance();
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
             // ReSharper disable InconsistentNaming
-h.oop.Instance();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             // ReSharper restore InconsistentNaming
             WriteXml(sbXml, sTag);
             sbXml.Write('\r', '\n');
@@ -238,7 +238,7 @@ h.oop.Instance();
         public static ALLOCATORNAMESPACES FromXml(string sXml)
         {
             // ReSharper disable InconsistentNaming
-h.oop.Instance();
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             // ReSharper restore InconsistentNaming
 
             using (var s = new global::Native.XmlStreamScanner(sXml,"NAMESPACES", false))

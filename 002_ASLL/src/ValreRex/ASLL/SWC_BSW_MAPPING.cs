@@ -9,13 +9,13 @@ namespace ValreRex.ASLL
 	{
 		#region private fields
 
-		protected ASLL.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+		protected MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 		protected string m_Value;
 		#endregion
 
 		#region public properties
 
-		public ASLL.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM DEST
+		public MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM DEST
 		{
 			get
 			{
@@ -67,7 +67,7 @@ namespace ValreRex.ASLL
 			}
 			sbXml.Append(" DEST=\"");
 			
-			if (m_DEST < ValreRex.ASLL.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM.NOT_AVAILABLE)
+			if ((int)m_DEST < EnumStrings.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM__STR.Length)
 			{
 				sbXml.AppendRaw(EnumStrings.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM__STR[(int)m_DEST]);
 			}
@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
 						if (DEST)
 							throw new XmlScanException(Error.AttrAlreadyFound, "DEST", Scan.m_sXml);
 						
-						ret.m_DEST = (ASLL.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)Scan.GetEnumAsInt(EnumStrings.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM__STR);
+						ret.m_DEST = (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)Scan.GetEnumAsInt(EnumStrings.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM__STR);
 						DEST = true;
 					}
 					else

@@ -228,7 +228,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 diagnosticDataTransfer.m_SHORT_NAME = ScanElement<IDENTIFIER>(s, "SHORT-NAME", IDENTIFIER.Scan, true);
-                diagnosticDataTransfer.m_SHORT_NAME_FRAGMENTS = ScanElement<DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS>(s, "SHORT-NAME-FRAGMENTS", DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS.Scan, false);
+                diagnosticDataTransfer.m_SHORT_NAME_FRAGMENTS = ScanElement<DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS>(s, "SHORT-NAME-FRAGMENTS", DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS.FromXml, false);
                 diagnosticDataTransfer.m_LONG_NAME = ScanElement<MULTILANGUAGE_LONG_NAME>(s, "LONG-NAME", MULTILANGUAGE_LONG_NAME.Scan, false);
                 diagnosticDataTransfer.m_DESC = ScanElement<MULTI_LANGUAGE_OVERVIEW_PARAGRAPH>(s, "DESC", MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.Scan, false);
                 diagnosticDataTransfer.m_CATEGORY = ScanElement<CATEGORY_STRING>(s, "CATEGORY", CATEGORY_STRING.Scan, false);
@@ -236,8 +236,8 @@ namespace ValreRex.ASLL
                 diagnosticDataTransfer.m_INTRODUCTION = ScanElement<DOCUMENTATION_BLOCK>(s, "INTRODUCTION", DOCUMENTATION_BLOCK.Scan, false);
                 diagnosticDataTransfer.m_ANNOTATIONS = ScanElement<ValreRex.ASLL.ANNOTATIONS>(s, "ANNOTATIONS", ValreRex.ASLL.ANNOTATIONS.Scan, false);
                 diagnosticDataTransfer.m_VARIATION_POINT = ScanElement<ValreRex.ASLL.VARIATION_POINT>(s, "VARIATION-POINT", ValreRex.ASLL.VARIATION_POINT.Scan, false);
-                diagnosticDataTransfer.m_ACCESS_PERMISSION_REF = ScanElement<DIAGNOSTIC_DATA_TRANSFERACCESS_PERMISSION_REF>(s, "ACCESS-PERMISSION-REF", DIAGNOSTIC_DATA_TRANSFERACCESS_PERMISSION_REF.Scan, false);
-                diagnosticDataTransfer.m_DATA_TRANSFER_CLASS_REF = ScanElement<DIAGNOSTIC_DATA_TRANSFERDATA_TRANSFER_CLASS_REF>(s, "DATA-TRANSFER-CLASS-REF", DIAGNOSTIC_DATA_TRANSFERDATA_TRANSFER_CLASS_REF.Scan, false);
+                diagnosticDataTransfer.m_ACCESS_PERMISSION_REF = ScanElement<DIAGNOSTIC_DATA_TRANSFERACCESS_PERMISSION_REF>(s, "ACCESS-PERMISSION-REF", DIAGNOSTIC_DATA_TRANSFERACCESS_PERMISSION_REF.FromXml, false);
+                diagnosticDataTransfer.m_DATA_TRANSFER_CLASS_REF = ScanElement<DIAGNOSTIC_DATA_TRANSFERDATA_TRANSFER_CLASS_REF>(s, "DATA-TRANSFER-CLASS-REF", DIAGNOSTIC_DATA_TRANSFERDATA_TRANSFER_CLASS_REF.FromXmlEx, false);
                 s.SkipWhitespace();
             }
             else

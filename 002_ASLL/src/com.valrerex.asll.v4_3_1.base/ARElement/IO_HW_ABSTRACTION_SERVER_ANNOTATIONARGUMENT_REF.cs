@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            CallStackManager.AddStackFrame(ARObjectBase.TraceLevel, "ARExplorer");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToUnformattedXml(sbXml, sTag, sType);
             sbXml.Append('\r');
             sbXml.Append('\n');
@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
 
         public static IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF FromXml(string sXml)
         {
-            CallStackManager.AddStackFrame(ARObjectBase.TraceLevel, "ARExplorer");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             XmlScanState xs = new XmlScanState(sXml, "ARGUMENT-REF", false);
             using (xs)
             {

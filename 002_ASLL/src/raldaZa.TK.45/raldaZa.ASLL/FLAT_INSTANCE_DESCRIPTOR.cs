@@ -163,7 +163,7 @@ namespace ValreRex.ASLL
         } // ToXml
 
         /// <summary>Create a string from the current value.</summary>
-        internal override void
+        internal void
         ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
             int
@@ -215,11 +215,11 @@ namespace ValreRex.ASLL
             return (v0);
         } //FromXml
 
-        internal unsafe static ASLL.FLAT_INSTANCE_DESCRIPTOR
+        internal unsafe static FLAT_INSTANCE_DESCRIPTOR
             FromXml_FLAT_INSTANCE_DESCRIPTOR(global::Native.XmlStreamScanner xsr0, out bool bScanEndTag)
         {
             ValreRex.ASLL.FLAT_INSTANCE_DESCRIPTOR
-                v0 = new ASLL.FLAT_INSTANCE_DESCRIPTOR();
+                v0 = new FLAT_INSTANCE_DESCRIPTOR();
             bool
                 b1 = false,
                 b2 = false,

@@ -2,9 +2,9 @@ using ValreRex.Xml.Dialects.F421;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ops = global::operators;
+// using ops = global::operators;
 using ds = global::d.h;
-using c = global::common;
+// using c = global::common;
 
 namespace ValreRex.ASLL 
 {
@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
 						if (bTmp)
 						{
 							s.PreScan(31);
-							if (	(	( *(uint*)(s.sXmlBuffer + s.nPtr)	) - 3080252	 )		|
+							if (	((	( *(uint*)(s.sXmlBuffer + s.nPtr)	) - 3080252	 )		|
 									(	*(ulong*)(s.sXmlBuffer + ( s.nPtr + 2 )) - 12666739028656208L /* L'PDU-' */ |
 										*(ulong*)(s.sXmlBuffer + ( s.nPtr + 6 )) - 20548034081521729L /* L'ACTI' */ |
 										*(ulong*)(s.sXmlBuffer + ( s.nPtr + 10 )) - 20548034081390678L /* L'VATI' */ |
@@ -104,7 +104,7 @@ namespace ValreRex.ASLL
 										*(ulong*)(s.sXmlBuffer + ( s.nPtr + 18 )) - 20548034082701391L /* L'OUTI' */ |
 										*(ulong*)(s.sXmlBuffer + ( s.nPtr + 22 )) - 19984916624638030L /* L'NG-G' */ |
 										*(ulong*)(s.sXmlBuffer + ( s.nPtr + 26 )) - 22518363214250066L /* L'ROUP' */
-									) != 0
+									)) != 0
 								)
 								s.ElementError("PDU-ACTIVATION-ROUTING-GROUP");
 							s.nPtr += 30;
@@ -433,13 +433,13 @@ namespace ValreRex.ASLL
 						if (bTmp)
 						{
 							s.PreScan(20);
-							if (	(	( *(uint*)(s.sXmlBuffer + s.nPtr)	) - 3080252	 )		|
+							if (	((	( *(uint*)(s.sXmlBuffer + s.nPtr)	) - 3080252	 )		|
 									(	*(ulong*)(s.sXmlBuffer + ( s.nPtr + 2 )) - 23644263121092690L /* L'ROUT' */ |
 										*(ulong*)(s.sXmlBuffer + ( s.nPtr + 6 )) - 12666678899769417L /* L'ING-' */ |
 										*(ulong*)(s.sXmlBuffer + ( s.nPtr + 10 )) - 23925712328196167L /* L'GROU' */ |
 										*(ulong*)(s.sXmlBuffer + ( s.nPtr + 14 )) - 19422125583302736L /* L'P-RE' */ |
 										(uint)(*(ushort*)(s.sXmlBuffer + ( s.nPtr + 18 )) - 'F')
-									) != 0
+									)) != 0
 								)
 								s.ElementError("ROUTING-GROUP-REF");
 							s.nPtr += 19;

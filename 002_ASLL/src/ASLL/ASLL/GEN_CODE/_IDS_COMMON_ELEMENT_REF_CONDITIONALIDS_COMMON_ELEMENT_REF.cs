@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
     /// TOC_CATEGORY=Xml
       public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
       {
-        ValreRex.Xml.Helper.ASCert.IsTrue(OOPUrsprung.td_);
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         __ToXml(sbXml, sTag, sType);
         sbXml.Append((char)0x0D, (char)0x0A);
       }
@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
         // write: " DEST=&quot;":
         sbXml.Append(" DEST=\"");
 
-        if (m_DEST < IDS_COMMON_ELEMENT__SUBTYPES_ENUM.UNDEFINED)
+        if ((int)m_DEST < XmlEnumTables.IdsCommonElementSubtypes.Length)
         {
           sbXml.AppendEnum(XmlEnumTables.IdsCommonElementSubtypes[(int)m_DEST]);
         }
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL
     /// TOC_CATEGORY=Xml
       public static IDS_COMMON_ELEMENT_REF_CONDITIONALIDS_COMMON_ELEMENT_REF FromXml(string sXml)
       {
-        ValreRex.Xml.Helper.ASCert.IsTrue(OOPUrsprung.td_);
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using (XmlScanner s = new XmlScanner(sXml, "IDS-COMMON-ELEMENT-REF", false))
         {
           bool bScanEndTag;

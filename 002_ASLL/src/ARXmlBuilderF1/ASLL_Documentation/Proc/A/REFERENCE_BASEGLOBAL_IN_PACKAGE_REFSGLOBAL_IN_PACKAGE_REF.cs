@@ -124,7 +124,7 @@ namespace ValreRex.ASLL
 				s.SkipWS();
 				s.Validate(16);
 				s.Path = "DEST";
-				if (s.Equals(s.i, "DEST="))
+				if (s.EqualsAt(s.i, "DEST="))
 				{
 					s.i += 5;
 					if (BmDEST)
@@ -154,7 +154,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				s.Path = "BASE";
-				if (s.Equals(s.i, "BASE="))
+				if (s.EqualsAt(s.i, "BASE="))
 				{
 					s.i += 5;
 					if (BmBASE)
@@ -164,7 +164,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				s.Path = "BLUEPRINT-VALUE";
-				if (s.Equals(s.i, "BLUEPRINT-VALUE="))
+				if (s.EqualsAt(s.i, "BLUEPRINT-VALUE="))
 				{
 					s.i += 16;
 					if (BmBLUEPRINT_VALUE)
@@ -174,7 +174,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				s.Path = "INDEX";
-				if (s.Equals(s.i, "INDEX="))
+				if (s.EqualsAt(s.i, "INDEX="))
 				{
 					s.i += 6;
 					if (BmINDEX)
