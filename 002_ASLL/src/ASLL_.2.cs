@@ -116,7 +116,7 @@ namespace ValreRex.ASLL {
         if(*(UInt32*)(s.pC+s.iC) == 0x003D0053u) {
           s.iC+=2;
           if(bSScanned) {
-            throw new XmlScanException(Error.KeyAlreadyUsed, "S", (Int32)s.nLinePos);
+            throw new XmlScanException(Error.KeyAlreadyUsed, "S", s.nLinePos);
           }
           v.m_S = s.scanString();
           bSScanned = true;
@@ -125,7 +125,7 @@ namespace ValreRex.ASLL {
           if(*(UInt32*)(s.pC+s.iC) == 0x003D0054u) {
             s.iC+=2;
             if(bTScanned) {
-              throw new XmlScanException(Error.KeyAlreadyUsed, "T", (Int32)s.nLinePos);
+              throw new XmlScanException(Error.KeyAlreadyUsed, "T", s.nLinePos);
             }
             v.m_T = s.scanString();
             bTScanned = true;
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL {
             if(*(UInt16*)(s.pC+s.iC) == 0x55 && (*(UInt64*)(s.pC+s.iC) - 0x0044004900550055u | ((UInt64)(*(UInt16*)(s.pC+s.iC+4))) - 0x3D) == 0) {
               s.iC+=5;
               if(bUUIDScanned) {
-                throw new XmlScanException(Error.KeyAlreadyUsed, "UUID", (Int32)s.nLinePos);
+                throw new XmlScanException(Error.KeyAlreadyUsed, "UUID", s.nLinePos);
               }
               v.m_UUID = s.scanString();
               bUUIDScanned = true;
@@ -176,7 +176,7 @@ namespace ValreRex.ASLL {
             }
           }
         }else{
-          throw new XmlScanException(Error.XmlMissing, "SHORT-NAME", (Int32)s.nLinePos);
+          throw new XmlScanException(Error.XmlMissing, "SHORT-NAME", s.nLinePos);
         }
         s.CurDepth--;
         s.SkipSpaceEx();

@@ -33,7 +33,7 @@ namespace ValreRex.ASLL
 		{
 			CAN_TP_ADDRESSSHORT_NAME_FRAGMENTS _ret = new CAN_TP_ADDRESSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;
-			if (*(EscapedChar*)((nuint)xScan.pEscBuffer + (uint)((nuint)xScan.uCurrentPos * 2)) != 62) bScanEndTag = xScan.IsEmptyTag();
+			if (*(ushort*)((nuint)xScan.pEscBuffer + (uint)((nuint)xScan.uCurrentPos * 2)) != 62) bScanEndTag = xScan.IsEmptyTag();
 			else xScan.uCurrentPos++;
 			if (bScanEndTag)
 			{
@@ -43,17 +43,17 @@ namespace ValreRex.ASLL
 				{
 					xScan.SkipWhiteSpace();
 					xScan.CheckBuffer(21);
-					if (*(EscapedChar*)((nuint)xScan.pEscBuffer + (uint)((nuint)xScan.uCurrentPos * 2)) != 60 || *(EscapedChar*)((nuint)xScan.pEscBuffer + 2 + (uint)((nuint)xScan.uCurrentPos * 2)) != 83 || *((ulong *)((nuint)xScan.pEscBuffer + 2 + (uint)((nuint)xScan.uCurrentPos * 2)))!= 0x52004F00480053 || *(ulong*)((nuint)xScan.pEscBuffer + 10 + (uint)((nuint)xScan.uCurrentPos * 2)) != 0x41004E002D0054 || *(ulong*)((nuint)xScan.pEscBuffer + 18 + (uint)((nuint)xScan.uCurrentPos * 2)) != 0x46002D0045004D || *(ulong*)((nuint)xScan.pEscBuffer + 26 + (uint)((nuint)xScan.uCurrentPos * 2)) != 0x4D004700410052 || *(uint*)((nuint)xScan.pEscBuffer + 34 + (uint)((nuint)xScan.uCurrentPos * 2)) != 0x4E0045 || *(EscapedChar*)((nuint)xScan.pEscBuffer + 38 + (uint)((nuint)xScan.uCurrentPos * 2)) != 84 || !xScan.IsNameEnd(20)) break;
+					if (*(ushort*)((nuint)xScan.pEscBuffer + (uint)((nuint)xScan.uCurrentPos * 2)) != 60 || *(ushort*)((nuint)xScan.pEscBuffer + 2 + (uint)((nuint)xScan.uCurrentPos * 2)) != 83 || *((ulong *)((nuint)xScan.pEscBuffer + 2 + (uint)((nuint)xScan.uCurrentPos * 2)))!= 0x52004F00480053 || *(ulong*)((nuint)xScan.pEscBuffer + 10 + (uint)((nuint)xScan.uCurrentPos * 2)) != 0x41004E002D0054 || *(ulong*)((nuint)xScan.pEscBuffer + 18 + (uint)((nuint)xScan.uCurrentPos * 2)) != 0x46002D0045004D || *(ulong*)((nuint)xScan.pEscBuffer + 26 + (uint)((nuint)xScan.uCurrentPos * 2)) != 0x4D004700410052 || *(uint*)((nuint)xScan.pEscBuffer + 34 + (uint)((nuint)xScan.uCurrentPos * 2)) != 0x4E0045 || *(ushort*)((nuint)xScan.pEscBuffer + 38 + (uint)((nuint)xScan.uCurrentPos * 2)) != 84 || !xScan.IsNameEnd(20)) break;
 					xScan.uCurrentPos += 20;
 					if (_ret.m_SHORT_NAME_FRAGMENT == null) _ret.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 					_ret.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(xScan, out var bSETEnd));
 					if (bSETEnd)
 					{
 						xScan.CheckBuffer(22);
-						if ((*(uint*)((nuint)xScan.pEscBuffer + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x2F003C | *(ulong*)((nuint)xScan.pEscBuffer + 4 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x52004F00480053 | *(ulong*)((nuint)xScan.pEscBuffer + 12 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x41004E002D0054 | *(ulong*)((nuint)xScan.pEscBuffer + 20 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x46002D0045004D | *(ulong*)((nuint)xScan.pEscBuffer + 28 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x4D004700410052 | *(uint*)((nuint)xScan.pEscBuffer + 36 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x4E0045 | (uint)(*(EscapedChar*)((nuint)xScan.pEscBuffer + 40 + (uint)((nuint)xScan.uCurrentPos * 2)) - 84)) != 0)
+						if ((*(uint*)((nuint)xScan.pEscBuffer + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x2F003C | *(ulong*)((nuint)xScan.pEscBuffer + 4 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x52004F00480053 | *(ulong*)((nuint)xScan.pEscBuffer + 12 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x41004E002D0054 | *(ulong*)((nuint)xScan.pEscBuffer + 20 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x46002D0045004D | *(ulong*)((nuint)xScan.pEscBuffer + 28 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x4D004700410052 | *(uint*)((nuint)xScan.pEscBuffer + 36 + (uint)((nuint)xScan.uCurrentPos * 2)) - 0x4E0045 | (uint)(*(ushort*)((nuint)xScan.pEscBuffer + 40 + (uint)((nuint)xScan.uCurrentPos * 2)) - 84)) != 0)
 							xScan.SkippedClosingTag("SHORT-NAME-FRAGMENT");
 						xScan.uCurrentPos += 21;
-						if (*(EscapedChar*)((nuint)xScan.pEscBuffer + (uint)((nuint)xScan.uCurrentPos * 2)) == 62) xScan.uCurrentPos++;
+						if (*(ushort*)((nuint)xScan.pEscBuffer + (uint)((nuint)xScan.uCurrentPos * 2)) == 62) xScan.uCurrentPos++;
 						else xScan.EndTagRequired();
 					}
 				}

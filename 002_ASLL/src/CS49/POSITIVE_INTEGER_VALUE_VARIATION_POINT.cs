@@ -86,7 +86,7 @@ public unsafe partial class POSITIVE_INTEGER_VALUE_VARIATION_POINT : ARObjectBas
    public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
    {
       #pragma warning disable CS0618 // Type or member is obsolete
-      XmlSettings.Init();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       #pragma warning restore CS0618 // Type or member is obsolete
       ToXmlInternal(sbXml, sTag, sType);
       sbXml.Write('\r', '\n');
@@ -149,12 +149,12 @@ public unsafe partial class POSITIVE_INTEGER_VALUE_VARIATION_POINT : ARObjectBas
             if (oUnion is SYSC_STRING_REF)
             {
                var aSYSC_STRING_REF = (SYSC_STRING_REF)oUnion;
-               aSYSC_STRING_REF.ToXmlInternal(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+               aSYSC_STRING_REF.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
             }
             if (oUnion is SYSC_REF)
             {
                var aSYSC_REF = (SYSC_REF)oUnion;
-               aSYSC_REF.ToXmlInternal(sbXml, "SYSC-REF", "SYSC-REF");
+               aSYSC_REF.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
             }
             if (oUnion is XString)
             {
@@ -170,7 +170,7 @@ public unsafe partial class POSITIVE_INTEGER_VALUE_VARIATION_POINT : ARObjectBas
    public static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXml(string sXml)
    {
       #pragma warning disable CS0618 // Type or member is obsolete
-      XmlSettings.Init();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       #pragma warning restore CS0618 // Type or member is obsolete
       using (var s = new XmlScanner(sXml, "POSITIVE-INTEGER-VALUE-VARIATION-POINT", false))
          return __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out _);

@@ -44,38 +44,38 @@ namespace ValreRex.ASLL
 		    if(m_S != null)
 		    {
 			    sbXml.Append(" S=\"");
-				EncodeToXml(sbXml, m_S);
+				T_t3.EncodeToXml(sbXml, m_S);
 			    sbXml.Append('"');
 			}
 		    if(m_T != null)
 		    {
 			    sbXml.Append(" T=\"");
-				EncodeToXml(sbXml, m_T);
+				T_t3.EncodeToXml(sbXml, m_T);
 			    sbXml.Append('"');
 			}
 		    if(m_BASE != null)
 		    {
 			    sbXml.Append(" BASE=\"");
-				EncodeToXml(sbXml, m_BASE);
+				T_t3.EncodeToXml(sbXml, m_BASE);
 			    sbXml.Append('"');
 			}
 		    if(m_BLUEPRINT_VALUE != null)
 		    {
 			    sbXml.Append(" BLUEPRINT-VALUE=\"");
-				EncodeToXml(sbXml, m_BLUEPRINT_VALUE);
+				T_t3.EncodeToXml(sbXml, m_BLUEPRINT_VALUE);
 			    sbXml.Append('"');
 			}
 		    if(m_INDEX != null)
 		    {
 			    sbXml.Append(" INDEX=\"");
-				EncodeToXml(sbXml, m_INDEX);
+				T_t3.EncodeToXml(sbXml, m_INDEX);
 			    sbXml.Append('"');
 			}
 			sbXml.Append('>');
 
 		    if(m_Value != null)
 		    {
-				EncodeToXml(sbXml, m_Value);
+				T_t3.EncodeToXml(sbXml, m_Value);
 		    }
 
 	        sbXml.Append("</");

@@ -38,7 +38,7 @@ public partial class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF : ARRefBase {
 		sbXml.Append(sTag);
 		if(sType != "DATA-RECEIVED-EVENTSTART-ON-EVENT-REF") { sbXml.Append(" xsi:type=\"DATA-RECEIVED-EVENTSTART-ON-EVENT-REF\""); }
 		sbXml.Append(" DEST=\"");
-		if ((int)m_DEST < 1) { sbXml.Append(c.c.cS[(int)m_DEST]);}
+		if ((int)m_DEST < 1) { sbXml.Append(T_t3.cS[(int)m_DEST]);}
 		sbXml.Append('"');
 		if (m_S != null) {
 			sbXml.Append(" S=\"");
@@ -87,10 +87,10 @@ public partial class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF : ARRefBase {
 			s.FirstAttribute();
 			s.Reserve(16);
 			s.m_Name = "DEST";
-			if(*((((UInt16*)s.m_cptr)+s.m_uiPos+1))==0x45 &&	(*((Int64*)(((UInt16*)s.m_cptr)+s.m_uiPos))^(Int64)23644254530502724L | (Int64)(((UInt32)*((((UInt16*)s.m_cptr)+s.m_uiPos+4)))-0x3d) )==0) {
+			if(*((((UInt16*)s.m_cptr)+s.m_uiPos+1))==0x45 &&	(*((Int64*)(((UInt16*)s.m_cptr)+s.m_uiPos))^(Int64)23644254530502724L | (Int64)(((uint)*((((UInt16*)s.m_cptr)+s.m_uiPos+4)))-0x3d) )==0) {
 				s.m_uiPos+=5;
 				if(fDEST) { throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE, "DEST", s.m_iLineNo); }
-				a.m_DEST = (RUNNABLE_ENTITY__SUBTYPES_ENUM)s.ScanEnum(c.c.cS);
+				a.m_DEST = (RUNNABLE_ENTITY__SUBTYPES_ENUM)s.ScanEnum(T_t3.cS);
 				fDEST = true;
 			} else {
 				 s.m_Name = "S";
@@ -108,7 +108,7 @@ public partial class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF : ARRefBase {
 						fT = true;
 					} else {
 						 s.m_Name = "BASE";
-						if(*((((UInt16*)s.m_cptr)+s.m_uiPos+1))==0x41 &&	(*((Int64*)(((UInt16*)s.m_cptr)+s.m_uiPos))^(Int64)19422129879580738L | (Int64)(((UInt32)*((((UInt16*)s.m_cptr)+s.m_uiPos+4)))-0x3d) )==0) {
+						if(*((((UInt16*)s.m_cptr)+s.m_uiPos+1))==0x41 &&	(*((Int64*)(((UInt16*)s.m_cptr)+s.m_uiPos))^(Int64)19422129879580738L | (Int64)(((uint)*((((UInt16*)s.m_cptr)+s.m_uiPos+4)))-0x3d) )==0) {
 							s.m_uiPos+=5;
 							if(fBASE) { throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE, "BASE", s.m_iLineNo); }
 							a.m_BASE = s.ScanString();
@@ -122,7 +122,7 @@ public partial class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF : ARRefBase {
 								fBLUEPRINT_VALUE = true;
 							} else {
 								 s.m_Name = "INDEX";
-								if(*((((UInt16*)s.m_cptr)+s.m_uiPos+1))==0x4e &&	(*((Int64*)(((UInt16*)s.m_cptr)+s.m_uiPos))^(Int64)19422065455923273L | (Int64)(((UInt32)*(UInt32*)(((UInt16*)s.m_cptr)+s.m_uiPos+4))-0x3d0058U) )==0) {
+								if(*((((UInt16*)s.m_cptr)+s.m_uiPos+1))==0x4e &&	(*((Int64*)(((UInt16*)s.m_cptr)+s.m_uiPos))^(Int64)19422065455923273L | (Int64)(((uint)*(UInt32*)(((UInt16*)s.m_cptr)+s.m_uiPos+4))-0x3d0058U) )==0) {
 									s.m_uiPos+=6;
 									if(fINDEX) { throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE, "INDEX", s.m_iLineNo); }
 									a.m_INDEX = s.ScanString();

@@ -125,3 +125,85 @@ namespace ValreRex.Xml.Dialects.F5349 { internal static class T_t3 {
       internal static readonly string[] ms_DEST_SWC_SERVICE_DEPENDENC = { "SWC-SERVICE-DEPENDENCY" }; // SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM
       internal static readonly string[] ms_DEST_DIAGNOSTIC_FUNCTION = { "DIAGNOSTIC-FUNCTION-IDENTIFIER" }; // DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM
 } }
+
+// XmlAsllLib/DATA_RECEIVED_EVENTSTART_ON_EVENT_REF.cs: XML names of RUNNABLE_ENTITY__SUBTYPES_ENUM (index = enum value)
+namespace ValreRex.Xml.Dialects.F4770 { internal static class T_t3 {
+      internal static readonly string[] cS = { "RUNNABLE-ENTITY" };
+} }
+
+// d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs: chars needed before a compare; the element text read
+// as a literal of T; the XML names of CRYPTO_CERTIFICATE_FORMAT_ENUM__SIMPLE (index = enum value)
+namespace ValreRex.Xml.Dialects.F5207 {
+  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal void Accommodate(long n) => s.EnsureChars((int)n);
+      internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
+  } }
+  internal static class T_t3 {
+      internal static readonly string[] CRYPTO_CERTIFICATE_FORMAT_ENUM__ENCODED = { "CVC", "X-509" };
+  }
+}
+
+// ASLL/Gen-02.a/WORST_CASE_STACK_USAGEHW_ELEMENT_REF.cs: an attribute value with the XML special characters escaped
+namespace ValreRex.Xml.Dialects.F1200 { internal static class T_t3 {
+      internal static string Sec(string value) => global::System.Security.SecurityElement.Escape(value);
+} }
+
+// ASLL_.2.cs: the argument asserts that open the public ToXml / FromXml entries (the place of the licence guard)
+namespace ValreRex.Xml.Dialects.F2013 { internal static class Assert {
+      internal static void NotNull(object value) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); global::System.Diagnostics.Debug.Assert(value != null); }
+} }
+
+// C_/ASLL/generated/fieldshortnamefragments.cs: the characters it writes and compares under the names of Solver
+namespace ValreRex.Xml.Dialects.F2473 { internal static class Solver {
+      internal const char aCR = '\r', aLF = '\n', aGT = '>';
+} }
+
+// JALRAVIO/.../DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS.V.cs: __nSizeTest names the chars
+// that __CheckScanPointerLimit then makes available; __SchemaScanError throws at a char the schema does not allow there
+namespace ValreRex.Xml.Dialects.F3134 {
+  internal enum ScanError { UnexpectedChar }
+  internal static unsafe class D_t3 {
+      [global::System.ThreadStatic] private static int s_nSizeTest;
+      extension(global::Native.XmlStreamScanner s) {
+          internal int __nSizeTest { get => s_nSizeTest; set => s_nSizeTest = value; }
+          internal void __CheckScanPointerLimit() => s.EnsureChars(s_nSizeTest);
+          internal void __SchemaScanError(ScanError e) => throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.InvalidETagFormat, s.LineNumber);
+      }
+  }
+}
+
+// ValreRex_ASLL/ACL_OBJECT_SETCOLLECTION_REF.cs: writes an attribute value with the XML special characters escaped
+namespace ValreRex.Xml.Dialects.F4569 { internal static class T_t3 {
+      internal static void EncodeToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
+} }
+
+// source_code/.../ServiceinstancetoportprototypemappingProcessrefUnion.cs: writes a value with the XML special
+// characters escaped
+namespace ValreRex.Xml.Dialects.F5594 { internal static class T_t3 {
+      internal static void xS(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
+} }
+
+// ASLL/GeneratedClasses/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs: do the chars at p spell the given characters
+// (an attribute name with its '=', or the tag end)
+namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class T_t3 {
+      private static bool NoDiff(char* p, byte[] c) { for (int k = 0; k < c.Length; k++) if (p[k] != (char)c[k]) return false; return true; }
+      internal static bool NoDiff2(char* p, params byte[] c) => NoDiff(p, c);
+      internal static bool NoDiff5(char* p, params byte[] c) => NoDiff(p, c);
+      internal static bool NoDiff6(char* p, params byte[] c) => NoDiff(p, c);
+      internal static bool NoDiff16(char* p, params byte[] c) => NoDiff(p, c);
+} }
+
+// CS49/POSITIVE_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece
+namespace ValreRex.Xml.Dialects.F2448 { internal static class D_t3 {
+  extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+  }
+  extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string m_String { get => x.Text; set => x.Text = value; }
+  }
+} }
+
+// ValreRex/ASLL/model/grBuild_ActionBLUEPRINT_POLICYS.cs: the tag characters it compares the buffer with
+namespace ValreRex.Xml.Dialects.F4501 { internal static class XmlDefine {
+      internal const char TAG_CHAR_OPEN = '<', TAG_CHAR_CLOSE = '>';
+} }

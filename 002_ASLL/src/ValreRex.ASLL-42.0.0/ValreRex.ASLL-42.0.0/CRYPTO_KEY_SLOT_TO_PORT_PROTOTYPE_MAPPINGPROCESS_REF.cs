@@ -143,7 +143,7 @@ namespace ValreRex.ASLL
                     if (!bok_DEST)
                         bok_DEST = true;
                     else
-                        throw new XmlScanException(Error.ElementAlreadyParsed, "DEST", s.pRecord);
+                        throw new XmlScanException(Error.ElementAlreadyParsed, "DEST", s.LineNumber);
                     aCur.m_DEST = (PROCESS__SUBTYPES_ENUM)s.ScanEnum(cXMLD.peArr);
                 }
                 //-- S######
@@ -154,7 +154,7 @@ namespace ValreRex.ASLL
                     if (!bok_S)
                         bok_S = true;
                     else
-                        throw new XmlScanException(Error.ElementAlreadyParsed, "S", s.pRecord);
+                        throw new XmlScanException(Error.ElementAlreadyParsed, "S", s.LineNumber);
             
                     aCur.m_S = s.ScanXmlUnicodeString();
 
@@ -168,7 +168,7 @@ namespace ValreRex.ASLL
                     if (!bok_T)
                         bok_T = true;
                     else
-                        throw new XmlScanException(Error.ElementAlreadyParsed, "T", s.pRecord);
+                        throw new XmlScanException(Error.ElementAlreadyParsed, "T", s.LineNumber);
             
                     aCur.m_T = s.ScanXmlUnicodeString();
 
@@ -182,7 +182,7 @@ namespace ValreRex.ASLL
                     if (!bok_BASE)
                         bok_BASE = true;
                     else
-                        throw new XmlScanException(Error.ElementAlreadyParsed, "BASE", s.pRecord);
+                        throw new XmlScanException(Error.ElementAlreadyParsed, "BASE", s.LineNumber);
             
                     aCur.m_BASE = s.ScanXmlUnicodeString();
 
@@ -196,7 +196,7 @@ namespace ValreRex.ASLL
                     if (!bok_BLUEPRINT_VALUE)
                         bok_BLUEPRINT_VALUE = true;
                     else
-                        throw new XmlScanException(Error.ElementAlreadyParsed, "BLUEPRINT-VALUE", s.pRecord);
+                        throw new XmlScanException(Error.ElementAlreadyParsed, "BLUEPRINT-VALUE", s.LineNumber);
             
                     aCur.m_BLUEPRINT_VALUE = s.ScanXmlUnicodeString();
 
@@ -210,7 +210,7 @@ namespace ValreRex.ASLL
                     if (!bok_INDEX)
                         bok_INDEX = true;
                     else
-                        throw new XmlScanException(Error.ElementAlreadyParsed, "INDEX", s.pRecord);
+                        throw new XmlScanException(Error.ElementAlreadyParsed, "INDEX", s.LineNumber);
             
                     aCur.m_INDEX = s.ScanXmlUnicodeString();
 
@@ -225,7 +225,7 @@ namespace ValreRex.ASLL
 
             //-- Check whether all mandatory elements have been parsed.
             if (!(bok_DEST))
-                throw new XmlScanException(Error.MissingMandatoryElement, "CRYPTO-KEY-SLOT-TO-PORT-PROTOTYPE-MAPPINGPROCESS-REF", s.pRecord);
+                throw new XmlScanException(Error.MissingMandatoryElement, "CRYPTO-KEY-SLOT-TO-PORT-PROTOTYPE-MAPPINGPROCESS-REF", s.LineNumber);
 
 
             //-- End Close Tag ?

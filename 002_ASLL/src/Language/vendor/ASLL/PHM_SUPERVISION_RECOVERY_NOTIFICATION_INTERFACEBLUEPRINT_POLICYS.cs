@@ -14,9 +14,9 @@ namespace ValreRex.ASLL
 {
     public partial class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS
     {
-        protected System.Collections.Generic.List<ASLL.ARObjectBase> m_Choice;
+        protected System.Collections.Generic.List<ARObjectBase> m_Choice;
 
-        public System.Collections.Generic.List<ASLL.ARObjectBase> Choice
+        public System.Collections.Generic.List<ARObjectBase> Choice
         {
             get
             {
@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
             sbXml.Constant('>', '\r', '\n');
             if (m_Choice != null)
             {
-                foreach (ASLL.ARObjectBase item in m_Choice)
+                foreach (ARObjectBase item in m_Choice)
                 {
                     BLUEPRINT_POLICY_LIST objBLUEPRINT_POLICY_LIST = item as BLUEPRINT_POLICY_LIST;
                     if (objBLUEPRINT_POLICY_LIST != null)
@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
                 while (true)
                 {
                     s.SkipWhiteSpace();
-                    ASLL.ARObjectBase mr_ItemTemp1 = null;
+                    ARObjectBase mr_ItemTemp1 = null;
                     s.nHandlingStackIndex++;
                     s.HandlingStack[s.nHandlingStackIndex] = "BLUEPRINT-POLICY-LIST"; // Start Complex type handling
                     s.EnsureCapacity(23);
@@ -231,7 +231,7 @@ namespace ValreRex.ASLL
 
                     if (objOutput.m_Choice == null)
                     {
-                        objOutput.m_Choice = new System.Collections.Generic.List<ASLL.ARObjectBase>();
+                        objOutput.m_Choice = new System.Collections.Generic.List<ARObjectBase>();
                     }
 
                     objOutput.m_Choice.Add(mr_ItemTemp1);
