@@ -41,7 +41,7 @@ namespace ValreRex.ASLL {
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType) {
             #if !AUTOSAR4_0_3
-                global::AutosarRelease.Use_ASLL_code_for_AUTOSAR_R19_11();
+                global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             #endif
             ToXml_b(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
@@ -149,7 +149,7 @@ namespace ValreRex.ASLL {
 
         public static PNC_MAPPING FromXml(string sXml) {
             #if !AUTOSAR4_0_3
-                global::AutosarRelease.Use_ASLL_code_for_AUTOSAR_R19_11();
+                global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             #endif
 
             using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "PNC-MAPPING", false)) {

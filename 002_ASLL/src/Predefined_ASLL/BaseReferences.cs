@@ -7,7 +7,7 @@ using ValreRex.Xml.Dialects.F3414;
 
 #pragma warning disable 162, 219, 414
 
-using c = ValreRex.Xml.Helper.Const;
+using c = ValreRex.Xml.Dialects.F3414.Const;
 using d.h;
 
 
@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
                                                  '\n');
             }
         }
-        internal override unsafe void
+        internal unsafe void
         __n2db1beb22c24b1d2b270bcc3(
                                    ValreRex.Xml.Helper.
                                    XmlStreamWriter sbXml,

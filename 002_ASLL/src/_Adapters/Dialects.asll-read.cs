@@ -1653,7 +1653,7 @@ namespace ValreRex.Xml.Dialects.F914 { internal static unsafe class D_asll_read 
 // 002_ASLL/src/ASLL/DCC/ASLL/NAME_TOKEN_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F915 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNonElement() => s.ExpectEqualSign();
-      internal string ScanXString() => s.ReadString();
+      internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/ASLL/DDSEvent.cs

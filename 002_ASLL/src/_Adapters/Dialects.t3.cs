@@ -207,3 +207,95 @@ namespace ValreRex.Xml.Dialects.F2448 { internal static class D_t3 {
 namespace ValreRex.Xml.Dialects.F4501 { internal static class XmlDefine {
       internal const char TAG_CHAR_OPEN = '<', TAG_CHAR_CLOSE = '>';
 } }
+
+// ASLL/DCC/ASLL/NAME_TOKEN_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece;
+// XML names of BINDING_TIME_ENUM__SIMPLE (index = enum value)
+namespace ValreRex.Xml.Dialects.F915 {
+  internal static class D_t3 {
+    extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool bValidateStrings => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+    }
+    extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string S { get => x.Text; set => x.Text = value; }
+    }
+  }
+  internal static class T_t3 {
+      internal static readonly string[] BINDING_TIME_ENUM__SIMPLEMembers = { "CODE-GENERATION-TIME", "LINK-TIME", "PRE-COMPILE-TIME", "SYSTEM-DESIGN-TIME" };
+  }
+}
+
+// Aslll/.../DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONALDIAGNOSTIC_COMMON_ELEMENT_REF.cs: an attribute value with the XML
+// special characters escaped
+namespace ValreRex.Xml.Dialects.F2249 { internal static class XmlScanHelper {
+      internal static string EncIt(string value) => global::System.Security.SecurityElement.Escape(value);
+} }
+
+// Predefined_ASLL/BaseReferences.cs: the DEST label table of TD-EVENT-I-PDU I-PDU-REF (I_PDU__SUBTYPES_ENUM), read and
+// written through the file's alias c
+namespace ValreRex.Xml.Dialects.F3414 { internal static class Const { internal static class e {
+      internal static string[] ew => global::ValreRex.ASLL._enum.I_PDU__SUBTYPES;
+} } }
+
+// FIBEX41/Autosar/FIBEX/ASLL/SOFTWARE-CLUSTER-DESIGN.cs: do the chars at p spell t (a tag or an attribute name)
+namespace ValreRex.Xml.Dialects.F2872 { internal static unsafe class pFastStr {
+      internal static bool EqualsAsciiNC(char* p, string t)
+      {
+          for (int k = 0; k < t.Length; k++) if (p[k] != t[k]) return false;
+          return true;
+      }
+} }
+
+// C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs: writes a value with the XML special
+// characters escaped; XML names of ECU_INSTANCE__SUBTYPES_ENUM (index = enum value)
+namespace ValreRex.Xml.Dialects.F2460 { internal static class T_t3 {
+      internal static void ToStringEsc(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
+      internal static readonly string[] ECU_INSTANCE__SUBTYPES_ENUM_DEST_s = { "ECU-INSTANCE" };
+} }
+
+// ValreRex/ASLL/3/UdpAsllDefs.cs: DEST names of its NM-ECU and NM-PDU references (index = enum value)
+namespace ValreRex.Xml.Dialects.F4304 { internal static class XmlHelper {
+      internal static readonly string[] s_NM_ECU__SUBTYPES_ENUM = { "NM-ECU" };
+      internal static readonly string[] s_NM_PDU__SUBTYPES_ENUM = { "NM-PDU" };
+} }
+
+// ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs: writes the tag name, and an attribute value with the XML special characters
+// escaped (called on the scanner type the file names XmlScan)
+namespace ValreRex.Xml.Dialects.F1256 { internal static class D_t3 { extension(global::Native.XmlStreamScanner) {
+      internal static void AppendTag(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) => sbXml.Append(sTag);
+      internal static void AppendContent(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
+} } }
+
+// ASLL/generated/XML.BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFSRECOMMENDED_CONFIGURATION_REF.cs: the DEST value
+// after "DEST="; XML names of ECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM (index = enum value)
+namespace ValreRex.Xml.Dialects.F1889 {
+  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal int FromXmlNameFast(string[] labels) => s.ReadAttributeEnumIndex(labels);
+  } }
+  internal static class T_t3 {
+      internal static readonly string[] asECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM = { "ECUC-MODULE-CONFIGURATION-VALUES" };
+  }
+}
+
+// ASLL.17.cs: the line end the writers append and its length; XML names of CONSTANT_SPECIFICATION__SUBTYPES_ENUM
+namespace ValreRex.Xml.Dialects.F327 {
+  internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
+      internal static string s_EndLine => "\r\n";
+      internal static int s_EndLineLen => 2;
+  } }
+  internal static class T_t3 {
+      internal static readonly string[] v_CONSTANT_SPECIFICATION__SUBTYPES_ENUM = { "CONSTANT-SPECIFICATION" };
+  }
+}
+
+// ASLL/ASLL.12.cs: the DEST label tables of its two reference classes by key ('e' SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM,
+// 'q' PORT_PROTOTYPE__SUBTYPES_ENUM); IniGlobalDicInvTo opens the public ToXml / FromXml entries under g_lock (the
+// place of the licence guard)
+namespace ValreRex.Xml.Dialects.F537 { internal static class T_t3 {
+      internal static readonly object g_lock = new object();
+      internal static readonly global::System.Collections.Generic.Dictionary<char, string[]> g_EnumDic = new global::System.Collections.Generic.Dictionary<char, string[]>
+      {
+          ['e'] = new[] { "SW-COMPONENT-PROTOTYPE" },
+          ['q'] = new[] { "ABSTRACT-PROVIDED-PORT-PROTOTYPE", "ABSTRACT-REQUIRED-PORT-PROTOTYPE", "P-PORT-PROTOTYPE", "PORT-PROTOTYPE", "PR-PORT-PROTOTYPE", "R-PORT-PROTOTYPE" },
+      };
+      internal static void IniGlobalDicInvTo() => global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+} }

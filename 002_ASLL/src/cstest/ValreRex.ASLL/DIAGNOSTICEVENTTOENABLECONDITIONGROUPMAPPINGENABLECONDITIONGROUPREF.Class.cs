@@ -1,5 +1,6 @@
 using ValreRex.Xml.Dialects.F5141;
 namespace ValreRex.ASLL;
+using System;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -175,10 +175,10 @@ namespace ValreRex.ASLL
                     ss.iBufferPos += 2U;
                     if (bS)
                     {
-                        throw new XmlScanException(Error.bXmlScanDoubleAttribute, new string[] {
+                        throw new XmlScanException(Error.bXmlScanDoubleAttribute, 
                                 "S",
                                 ss.getaSScanStack()
-                            });
+                            );
                     }
                     
                     r.m_S = ss.ScanAttribute();
@@ -192,10 +192,10 @@ namespace ValreRex.ASLL
                     ss.iBufferPos += 2U;
                     if (bT)
                     {
-                        throw new XmlScanException(Error.bXmlScanDoubleAttribute, new string[] {
+                        throw new XmlScanException(Error.bXmlScanDoubleAttribute, 
                                 "T",
                                 ss.getaSScanStack()
-                            });
+                            );
                     }
                     
                     r.m_T = ss.ScanAttribute();
@@ -209,10 +209,10 @@ namespace ValreRex.ASLL
                     ss.iBufferPos += 5U;
                     if (bUUID)
                     {
-                        throw new XmlScanException(Error.bXmlScanDoubleAttribute, new string[] {
+                        throw new XmlScanException(Error.bXmlScanDoubleAttribute, 
                                 "UUID",
                                 ss.getaSScanStack()
-                            });
+                            );
                     }
                     
                     r.m_UUID = ss.ScanAttribute();
@@ -271,10 +271,10 @@ namespace ValreRex.ASLL
                 }
                 else
                 {
-                    throw new XmlScanException(Error.bUnknownChild, new string[] {
+                    throw new XmlScanException(Error.bUnknownChild, 
                             "SHORT-NAME",
                             ss.getaSScanStack()
-                        });
+                        );
                 }
                 
                 ss.iStackDepth -= 1U;

@@ -11,9 +11,9 @@ namespace ValreRex.ASLL
     //=========================================================================
     public class DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONALDIAGNOSTIC_COMMON_ELEMENT_REF : ARRefBase
     {
-        protected ASLL.DIAGNOSTIC_COMMON_ELEMENT__SUBTYPES_ENUM m_DEST;
+        protected DIAGNOSTIC_COMMON_ELEMENT__SUBTYPES_ENUM m_DEST;
 
-        public ASLL.DIAGNOSTIC_COMMON_ELEMENT__SUBTYPES_ENUM DEST
+        public DIAGNOSTIC_COMMON_ELEMENT__SUBTYPES_ENUM DEST
         {
             get { return m_DEST; }
             set { m_DEST = value; }
@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
                     {
                         s.pos_ += 5;
                         if (bDEST) throw new XmlScanException(Error.DUPLICATE_ELEMENT, "DEST", s.input_);
-                        o.m_DEST = (ASLL.DIAGNOSTIC_COMMON_ELEMENT__SUBTYPES_ENUM)s.ScanEnum(ASLL.c.e.ig);
+                        o.m_DEST = (DIAGNOSTIC_COMMON_ELEMENT__SUBTYPES_ENUM)s.ScanEnum(ASLL.c.e.ig);
                         bDEST = true;
                         continue;
                     }

@@ -27,7 +27,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 	{
 
 #if !INLINE_TOXML
-		VMSASLL_LIB.AsllDefs.TryXmlToEx();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 #endif
 		ToXmlEx(sbXml, sTag, sType);
@@ -103,7 +103,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 	    public static UDP_NM_NODENM_IF_ECU_REF FromXml(string sXml)
 	    {
 #if !INLINE_TOXML
-		VMSASLL_LIB.AsllDefs.TryXmlToEx();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
 		using (XmlParser px = new XmlParser(sXml, "NM-IF-ECU-REF", false))
 		{
@@ -310,7 +310,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 	{
 
 #if !INLINE_TOXML
-		VMSASLL_LIB.AsllDefs.TryXmlToEx();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 #endif
 		ToXmlEx(sbXml, sTag, sType);
@@ -386,7 +386,7 @@ public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTa
 	    public static UDP_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF FromXml(string sXml)
 	    {
 #if !INLINE_TOXML
-		VMSASLL_LIB.AsllDefs.TryXmlToEx();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endif
 		using (XmlParser px = new XmlParser(sXml, "RX-NM-PDU-REF", false))
 		{

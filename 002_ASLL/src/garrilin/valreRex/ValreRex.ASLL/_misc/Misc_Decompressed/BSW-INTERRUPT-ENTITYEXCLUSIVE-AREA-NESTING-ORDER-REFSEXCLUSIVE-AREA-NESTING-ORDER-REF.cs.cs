@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F5282;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
-using Data = ValreRex.Toolbox.DevTools.DestData;
+// using Data = ValreRex.Toolbox.DevTools.DestData;
 
 namespace ValreRex.ASLL
 {
@@ -92,7 +92,7 @@ void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 /// <param name="sType">
 /// Object type / subtype, e.g. ECUC-INTEGER-PARAM-DEF:IPDEF
 /// </param>
-internal override
+internal
 void __ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 	{
 	// Beginnend Start tag, optional type attribute, attributes
