@@ -10,7 +10,7 @@ public List<I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFSI_SIGNAL_PORT_REF> I_SIGNAL_POR
 public void
 ToXml(XmlStreamWriter sbXml, string sTag)
 {
-ValreRex.DevTools.DEBUG_InstanceWatch.Instance().Count++;
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 DoToXml(sbXml, sTag);
 sbXml.Append((char)13, (char)10);
 }
@@ -34,7 +34,7 @@ sbXml.AppendEndTag(sTag);
 ///</summary>
 ///<param name="sXml"> XML to scan.</param>
 public static I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFS FromXml(string sXml) {
-ValreRex.DevTools.DEBUG_InstanceWatch.Instance().Count++;
+global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 using (XmlStreamReader s=new XmlStreamReader(sXml,"I-SIGNAL-PORT-REFS",false)) {
 		bool bScanEndTag;
 		return DoFromXml(s,out bScanEndTag);

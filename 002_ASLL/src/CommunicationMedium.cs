@@ -191,7 +191,7 @@ namespace ValreRex.ASLL
       sbXml.Append(" DEST=\"");
       if ((int)m_DEST < 10)
       {
-        sbXml.AppendRaw(global::EnumTexts.COMMUNICATION_CONTROLLER__SUBTYPES_ENUM[(int)m_DEST]);
+        sbXml.AppendRaw(global::ValreRex.ASLL.EnumTexts.COMMUNICATION_CONTROLLER__SUBTYPES_ENUM[(int)m_DEST]);
       }
       sbXml.Append('"');
       if (m_S != null) 
@@ -257,7 +257,7 @@ namespace ValreRex.ASLL
         {
           s.Index += 5;
           if (xDEST) throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.NODE_SHOULD_OCCUR_MAX_1_TIMES, "DEST", s.Position);
-          else r.m_DEST = (COMMUNICATION_CONTROLLER__SUBTYPES_ENUM)s.ReadEnum(global::EnumTexts.COMMUNICATION_CONTROLLER__SUBTYPES_ENUM);
+          else r.m_DEST = (COMMUNICATION_CONTROLLER__SUBTYPES_ENUM)s.ReadEnum(global::ValreRex.ASLL.EnumTexts.COMMUNICATION_CONTROLLER__SUBTYPES_ENUM);
           xDEST = true;
           continue;
         }

@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
 		public static EXECUTION_TIME_CONSTRAINTTRACE_REFS FromXml(string sXml)
 		{
 			XmlHelperRuntime.Check();
-			using (ScanBuffer scanbuffer1 = new ScanBuffer(sXml, "TRACE-REFS", false))
+			using (global::Native.XmlStreamScanner scanbuffer1 = new global::Native.XmlStreamScanner(sXml, "TRACE-REFS", false))
 			{
 				bool b1;
 				return m_FromXml_Body(scanbuffer1, out b1);

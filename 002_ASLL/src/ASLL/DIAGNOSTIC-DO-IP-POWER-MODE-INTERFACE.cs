@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
 
       public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
       {
-         TMSG.SetRequestVersion( "V1.0.0" );
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          ToXml2(sbXml, sTag, sType);
 
          sbXml.Append('\r', '\n');
@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
 
       public static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE FromXml(String sXml)
       {
-         TMSG.SetRequestVersion( "V1.0.0" );
+         global::ValreRex.ASLL.VToolbox.INSTANCE.require();
          using (XmlScanner s = new XmlScanner(sXml, "DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE", false))
          {
             Boolean bScanEndTag;

@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
 			Value { get { return m_Value; } set { m_Value = value; } }
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			global::ValreRex.ASLL.VToolbox.INSTANCE.require(); InitInstance();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
 		}
 		public static INIT_EVENTSTART_ON_EVENT_REF FromXml(string sXml)
 		{
-			global::ValreRex.ASLL.VToolbox.INSTANCE.require(); InitInstance();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "START-ON-EVENT-REF", false)) {
 				bool
 					bScanEndTag;

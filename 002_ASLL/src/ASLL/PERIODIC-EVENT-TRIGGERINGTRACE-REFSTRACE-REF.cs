@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">The XML schema real type of this object</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			AutosarError.SetCurXmlPath(null);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml2(sbXml, sTag, sType);
 			sbXml.AppendSafe('\r', '\n');
 		}
@@ -245,7 +245,7 @@ namespace ValreRex.ASLL
 			/// <returns>A new PERIODIC_EVENT_TRIGGERINGTRACE_REFSTRACE_REF object</returns>
 			public static PERIODIC_EVENT_TRIGGERINGTRACE_REFSTRACE_REF FromXml(string sXml)
 			{
-			  AutosarError.SetCurXmlPath(null);
+			  global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			  using (XmlScanner s = new XmlScanner(sXml, "TRACE-REF", false))
 			  {
 			    bool bScanEndTag;

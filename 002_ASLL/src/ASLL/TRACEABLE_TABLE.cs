@@ -27,7 +27,7 @@ public partial class TRACEABLE_TABLE : ARIdentifiable {
   }
   public string VIEW {
     get { return m_VIEW; }
-    set { if ( value != null && XmlSettings.bCheck && !VIEWCheck( value ) ) throw new XmlScanException( Error.DataTypePattern, "VIEW" );
+    set { if ( value != null && XmlSettings.PatternCheckEnabled && !VIEWCheck( value ) ) throw new XmlScanException( Error.DataTypePattern, "VIEW" );
           m_VIEW = value; }
   }
   public bool VIEWCheck( string s ) {
@@ -148,7 +148,7 @@ public partial class TRACEABLE_TABLE : ARIdentifiable {
   public static TRACEABLE_TABLE FromXml( string sXml ) {
     TRACEABLE_TABLE x; bool bScanEndTag;
     Xh_Scan s;
-    Central();
+    global::ValreRex.ASLL.VToolbox.INSTANCE.require();
     using ( s = new Xh_Scan( sXml, "TRACEABLE-TABLE", false ) ) {
       x = FromXml( s, out bScanEndTag );
       return x;

@@ -96,11 +96,11 @@ namespace ValreRex.ASLL
             }
             if (null != m_S)
             {
-                sbXml.Append(" S=\"").Append(m_S, XmlEscape.Attribute).Char('"');
+                sbXml.Append(" S=\"").AppendXmlEscape(m_S).Char('"');
             }
             if (null != m_T)
             {
-                sbXml.Append(" T=\"").Append(m_T, XmlEscape.Attribute).Char('"');
+                sbXml.Append(" T=\"").AppendXmlEscape(m_T).Char('"');
             }
             
             sbXml.Append(">\r\n");

@@ -66,7 +66,7 @@ public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING : ARIdentifiable
 
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		Guard.AssertInitialized(true);
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		this.InternalToXml(sbXml, sTag, sType);
 		sbXml.AppendCrLf();
 	}
@@ -150,7 +150,7 @@ public class PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING : ARIdentifiable
 
 	public static PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING FromXml(string sXml)
 	{
-		Guard.AssertInitialized(true);
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using XmlScan scan = new XmlScan(sXml, "PERSISTENCY-DEPLOYMENT-TO-DLT-LOG-CHANNEL-MAPPING", false);
 		return FromXml(scan, out var _);
 	}

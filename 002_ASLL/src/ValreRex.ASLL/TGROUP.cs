@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
 		{                                   
 			set                               
 			{                                 
-				if(XmlSettings.bCheckProperties && value!=null && !COLSCheck(value))	throw new XmlScanException(Error.PropertyFormat,"COLS");
+				if(XmlSettings.PatternCheckEnabled && value!=null && !COLSCheck(value))	throw new XmlScanException(Error.PropertyFormat,"COLS");
 				m_COLS = value;               
 			}                                 
 			get {return m_COLS;}             
@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
 		{                                   
 			set                               
 			{                                 
-				if(XmlSettings.bCheckProperties && value!=null && !COLSEPCheck(value))	throw new XmlScanException(Error.PropertyFormat,"COLSEP");
+				if(XmlSettings.PatternCheckEnabled && value!=null && !COLSEPCheck(value))	throw new XmlScanException(Error.PropertyFormat,"COLSEP");
 				m_COLSEP = value;               
 			}                                 
 			get {return m_COLSEP;}             
@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
 		{                                   
 			set                               
 			{                                 
-				if(XmlSettings.bCheckProperties && value!=null && !ROWSEPCheck(value))	throw new XmlScanException(Error.PropertyFormat,"ROWSEP");
+				if(XmlSettings.PatternCheckEnabled && value!=null && !ROWSEPCheck(value))	throw new XmlScanException(Error.PropertyFormat,"ROWSEP");
 				m_ROWSEP = value;               
 			}                                 
 			get {return m_ROWSEP;}             

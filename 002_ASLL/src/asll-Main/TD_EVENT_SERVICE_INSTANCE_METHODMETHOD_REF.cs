@@ -61,7 +61,7 @@ sbXml.AppendEndTag(sTag);
 }
 public static TD_EVENT_SERVICE_INSTANCE_METHODMETHOD_REF FromXml(string sXml) {
 ValreRex.Toolbox.DevTools.d.h.oop.__n27e57941036901c1dd22e0d4();
-using (ValreRex.Xml.Helper.XmlFastScanner s=new ValreRex.Xml.Helper.XmlFastScanner(sXml,@"METHOD-REF",false)) {
+using (XmlFastScanner s=new XmlFastScanner(sXml,@"METHOD-REF",false)) {
 bool bScanEndTag;
 return From_Xml(s,out bScanEndTag);
 }}

@@ -76,7 +76,7 @@ public class REST_SERVICE_INTERFACE: ARATPBluePrint {
     }
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType) 
     {
-      VALREREX_ASSERT.ASSUMPTION("ToXml(XmlStreamWriter sbXml, string sTag, string " + "sType)");
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXml(sbXml, sTag, sType, true);
       sbXml.Write("\r\n");
     }
@@ -181,7 +181,7 @@ public class REST_SERVICE_INTERFACE: ARATPBluePrint {
     }
     public static REST_SERVICE_INTERFACE FromXml(string sXml)
     {
-      VALREREX_ASSERT.ASSUMPTION("FromXml(string sXml)");
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlIScanner s = new XmlIScanner(sXml, "REST-SERVICE-INTERFACE", false))
       {
         bool bScanEndTag;

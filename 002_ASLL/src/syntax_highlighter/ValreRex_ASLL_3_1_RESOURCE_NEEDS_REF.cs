@@ -31,7 +31,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(sTag);
 			if (sType != "CP-SOFTWARE-CLUSTER-SERVICE-RESOURCERESOURCE-NEEDS-REFSRESOURCE-NEEDS-REF") sbXml.Append(" xsi:type=\"CP-SOFTWARE-CLUSTER-SERVICE-RESOURCERESOURCE-NEEDS-REFSRESOURCE-NEEDS-REF\"");				
 			sbXml.Append(" DEST=\"");
-			if ((int)m_DEST < 1) sbXml.Append(ECUC_CONTAINER_VALUE__SUBTYPES_ENUM_ARR[(int)m_DEST]);
+			if ((int)m_DEST < 1) sbXml.Append(XmlScan.ECUC_CONTAINER_VALUE__SUBTYPES_ENUM_ARR[(int)m_DEST]);
 			sbXml.Append('"');
 			if (m_S != null)
 			{ sbXml.Append(" S=\"");

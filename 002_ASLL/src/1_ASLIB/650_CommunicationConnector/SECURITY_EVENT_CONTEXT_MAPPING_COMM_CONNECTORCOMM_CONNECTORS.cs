@@ -2,7 +2,7 @@ using UnionScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F43;
 using System;
 using System.Collections.Generic;
-using ValreRex.Xml.Helper; using System.Xml; using ValreRex.Xml.Scanning;
+using ValreRex.Xml.Helper; using System.Xml;
 using System.Xml.Serialization;
 
 /// <summary>
@@ -153,7 +153,7 @@ namespace ValreRex.ASLL
                               obj.m_COMMUNICATION_CONNECTOR_REF_CONDITIONAL  = new List<COMMUNICATION_CONNECTOR_REF_CONDITIONAL> ();
                           }
 						  bool bScanEnd;
-                          obj.m_COMMUNICATION_CONNECTOR_REF_CONDITIONAL.Add(COMMUNICATION_CONNECTOR_REF_CONDITIONAL.intern_FromXml(s,out bScanEnd));       // s.m_strElem[s.m_uiLevel] == COMMUNICATION-CONNECTOR-REF-CONDITIONAL 
+                          obj.m_COMMUNICATION_CONNECTOR_REF_CONDITIONAL.Add(global::ValreRex.ASLL.COMMUNICATION_CONNECTOR_REF_CONDITIONAL.FromScanner(s,out bScanEnd));       // s.m_strElem[s.m_uiLevel] == COMMUNICATION-CONNECTOR-REF-CONDITIONAL 
                           if (bScanEnd) // check if valid end
                           {
                              s.CheckBuffer(42);

@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            DataIO.CheckRequiredAttributes(this);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXmlAttributes(sbXml, sTag, sType);
 
@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
 
         public static SOMEIP_PROVIDED_EVENT_GROUPSD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF FromXml(string sXml)
         {
-            DataIO.CheckRequiredAttributes(new SOMEIP_PROVIDED_EVENT_GROUPSD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF());
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScanner xs = new XmlScanner(sXml, "SD-SERVER-EVENT-GROUP-TIMING-CONFIG-REF", false))
             {

@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            System.Diagnostics.Debug.Assert(XmlHelper.g_XmlHelper != null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             Wr(sbXml, sTag);
             sbXml.Append("\r\n");
         }
@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
         /// </summary>
         public static ValreRex.ASLL.COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(XmlHelper.g_XmlHelper != null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "COUPLING-PORT-STRUCTURAL-ELEMENTS", false))
                 return ArmFromXml(scanner, out bool bScanEndTag);
         }

@@ -23,7 +23,7 @@ namespace ValreRex.ASLL
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
 			#region Conformance checks
-			oop.__n27e57941036901c1dd22e0d4();
+			d.h.oop.__n27e57941036901c1dd22e0d4();
 			#endregion
 			ncr(sbXml, sTag);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
 		public static TOPIC_1SHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			#region Conformance checks
-			oop.__n27e57941036901c1dd22e0d4();
+			d.h.oop.__n27e57941036901c1dd22e0d4();
 			#endregion
 			using (XmlScanner s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{

@@ -19,7 +19,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
-            ARDevelopDebug.GetInstance().__m_CountReferenceElement(TagNameWhenNull);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             __m_ToXml(sbXml, sTag, sType);
 
@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
 
         public static FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF FromXml(String sXml)
         {
-            ARDevelopDebug.GetInstance().__m_CountReferenceElement("FLEXRAY-TP-CONNECTIONREVERSED-TP-SDU-REF");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScanner xmlScanner = new XmlScanner(sXml, "REVERSED-TP-SDU-REF", false))
             {

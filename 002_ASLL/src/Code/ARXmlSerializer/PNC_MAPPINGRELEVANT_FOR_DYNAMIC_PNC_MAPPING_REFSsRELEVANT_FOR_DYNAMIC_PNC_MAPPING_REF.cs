@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
 
     public static PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS FromXml( string sXml )
     {
-      using ( global::Native.XmlStreamScanner s = new XmlValueScanner(sXml, "RELEVANT-FOR-DYNAMIC-PNC-MAPPING-REFS", false))
+      using ( global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RELEVANT-FOR-DYNAMIC-PNC-MAPPING-REFS", false))
       {
         bool bScanEndTag;
         return FromXmlCore( s, out bScanEndTag);

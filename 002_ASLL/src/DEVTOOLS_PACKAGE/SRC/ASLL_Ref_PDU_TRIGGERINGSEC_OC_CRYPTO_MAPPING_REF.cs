@@ -142,7 +142,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 r.m_debugEntity = @"S";
-                if (NBuf4(r, r.I) == 0x003d0053)
+                if (ARRefBase.NBuf4(r, r.I) == 0x003d0053)
                 {
                     r.I += 2;
                     if (bAttS)
@@ -153,7 +153,7 @@ namespace ValreRex.ASLL
                     continue;
                 }
                 r.m_debugEntity = @"T";
-                if (NBuf4(r, r.I) == 0x003d0054)
+                if (ARRefBase.NBuf4(r, r.I) == 0x003d0054)
                 {
                     r.I += 2;
                     if (bAttT)

@@ -3,10 +3,7 @@ using ValreRex.Xml.Dialects.F3001;
 using System;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
-using static ValreRex.DevTools.MLHidden;
-using static ValreRex.DevTools.Application;
 
-using static ValreRex.Xml.Helper.UXmlHelper;
 
 #nullable enable
 namespace ValreRex.ASLL {

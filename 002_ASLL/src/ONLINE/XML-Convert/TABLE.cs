@@ -72,7 +72,7 @@ namespace ValreRex.ASLL {
                 return this.m_VIEW;
             }
             set {
-                if (value != null && ValreRex.Xml.Helper.XmlSettings.DoConsistencyChecks && !VIEWCheck(value))
+                if (value != null && ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled && !VIEWCheck(value))
                     throw new XmlScanException(Error.ArgumentExceptionValue, "VIEW");
                 this.m_VIEW = value;
             }
@@ -131,7 +131,7 @@ namespace ValreRex.ASLL {
                 return this.m_COLSEP;
             }
             set {
-                if (value != null && ValreRex.Xml.Helper.XmlSettings.DoConsistencyChecks && !COLSEPCheck(value))
+                if (value != null && ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled && !COLSEPCheck(value))
                     throw new XmlScanException(Error.ArgumentExceptionValue, "COLSEP");
                 this.m_COLSEP = value;
             }
@@ -227,7 +227,7 @@ namespace ValreRex.ASLL {
                 return this.m_ROWSEP;
             }
             set {
-                if (value != null && ValreRex.Xml.Helper.XmlSettings.DoConsistencyChecks && !ROWSEPCheck(value))
+                if (value != null && ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled && !ROWSEPCheck(value))
                     throw new XmlScanException(Error.ArgumentExceptionValue, "ROWSEP");
                 this.m_ROWSEP = value;
             }

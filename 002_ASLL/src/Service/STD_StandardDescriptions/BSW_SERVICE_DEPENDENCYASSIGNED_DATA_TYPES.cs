@@ -22,7 +22,7 @@ public partial class BSW_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES
     /// <param name="sTag"></param>
     public void ToXml(XmlStreamWriter sbXml, String sTag)
     {
-        RepoCT26.SER_ctr++;
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         ToXml2Out(sbXml, sTag);
         sbXml.Write("\r\n");
     }
@@ -58,7 +58,7 @@ public partial class BSW_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES
     /// <param name="sXml">XML string containing the description</param>
     public static BSW_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES FromXml(string sXml)
     {
-        RepoCT26.SER_ctr++;
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using( XmlScanner s = new XmlScanner(sXml, "ASSIGNED-DATA-TYPES", false) ) {
             bool scanEnd;
             return FromXml2In(s, out scanEnd);

@@ -22,7 +22,7 @@ public partial class BSW_SERVICE_DEPENDENCYASSIGNED_ENTRY_ROLES
     /// <param name="sTag"></param>
     public void ToXml(XmlStreamWriter sbXml, String sTag)
     {
-        RepoCT26.SER_ctr++;
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         ToXml2Out(sbXml, sTag);
         sbXml.Write("\r\n");
     }
@@ -58,7 +58,7 @@ public partial class BSW_SERVICE_DEPENDENCYASSIGNED_ENTRY_ROLES
     /// <param name="sXml">XML string containing the description</param>
     public static BSW_SERVICE_DEPENDENCYASSIGNED_ENTRY_ROLES FromXml(string sXml)
     {
-        RepoCT26.SER_ctr++;
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using( XmlScanner s = new XmlScanner(sXml, "ASSIGNED-ENTRY-ROLES", false) ) {
             bool scanEnd;
             return FromXml2In(s, out scanEnd);
@@ -97,7 +97,7 @@ public partial class BSW_SERVICE_DEPENDENCYASSIGNED_ENTRY_ROLES
                 if ( bRes.m_ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT == null )
                     bRes.m_ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT = new List<ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT>();
                 bool ScanEnd;
-                bRes.m_ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT.Add(ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT.FromXml2In(s, out ScanEnd));
+                bRes.m_ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT.Add(global::ValreRex.ASLL.ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT.FromXmlScanner(s, out ScanEnd));
                 if (ScanEnd)
                 {
                     s.Test(41);

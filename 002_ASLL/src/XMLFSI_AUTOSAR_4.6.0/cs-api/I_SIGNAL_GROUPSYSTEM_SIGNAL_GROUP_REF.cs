@@ -31,7 +31,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            System.Diagnostics.Debug.Assert(XmlStreamWriter.CheckTag(sTag));
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             _ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -91,7 +91,7 @@ namespace ValreRex.ASLL
 
         public static I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(string.IsNullOrEmpty(sXml) || XmlStreamWriter.CheckTag(sXml));
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner thsScanner = new XmlScanner(sXml, "SYSTEM-SIGNAL-GROUP-REF", false))
             {
                 bool _bScan;

@@ -69,6 +69,9 @@ namespace ValreRex.ASLL
             sbXml.Append('\r').Append('\n');
         } //METHOD
 
+        // room the writer reserves before the element: the attribute texts at their UTF-16 size, plus the tag frame
+        internal uint GetXmlReserveSize() => (uint)(64 + (((m_S?.Length ?? 0) + (m_T?.Length ?? 0) + (m_UUID?.Length ?? 0)) << 3));
+
         internal unsafe void ToXmlData(XmlStreamWriter sbXml, string sTag, string sType)
         {
             int length = 5 + sTag.Length + 5 + ((m_S != null) ? m_S.Length << 3 : 0) + 5 + ((m_T != null) ? m_T.Length << 3 : 0) + 8 + ((m_UUID != null) ? m_UUID.Length << 3 : 0) + 30 + 12;

@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
         /// </returns>
         public static UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            using (ValreRex.Xml.Helper.XmlTextReader r = new ValreRex.Xml.Helper.XmlTextReader(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (XmlTextReader r = new XmlTextReader(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool b;
                 return Internal_UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS(r, out b);

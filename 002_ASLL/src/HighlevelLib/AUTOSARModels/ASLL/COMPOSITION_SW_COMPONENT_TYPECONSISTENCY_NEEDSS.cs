@@ -20,7 +20,7 @@ namespace ValreRex.ASLL
 		#endregion
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {
 			#region XmlSave
-			_ = L_SW1.Instance;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			cmx(sbXml, sTag); 
 			sbXml.Write('\r', '\n');
 			#endregion
@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
 
 		#endregion
 		public static COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml(string sXml) {
-			_ = L_SW1.Instance;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner __ns = new global::Native.XmlStreamScanner(sXml, "CONSISTENCY-NEEDSS", false)) {
 				return cmy(__ns, out var __bScanEndTag);
 			}

@@ -70,7 +70,7 @@ public partial class LIN_MASTERSHORT_NAME_FRAGMENTS
             do {
                 xs.SkipWhiteSpaceInMemory();
                 xs.EnsureXmlIndexWithinBoundaries(21);
-                if ((((*(char*)(xs.m_pXml + xs.m_iXml)) == '<') && ((*(char*)(xs.m_pXml + (xs.m_iXml + 1))) == 'S') && (((*(long*)(xs.m_pXml + (xs.m_iXml + 1))) - 23081287397408851L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 5))) - 18296208496590932L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 9))) - 19703441647796301L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 13))) - 21673878153658450L) | (((*(int*)(xs.m_pXml + (xs.m_iXml + 17))) - 5111877u)) | (((*(char*)(int*)(xs.m_pXml + (xs.m_iXml + 19))) - 84)))) == 0 && (xs.IsSmartMatchXmlTagToken(20)))
+                if ((((*(char*)(xs.m_pXml + xs.m_iXml)) == '<') && ((*(char*)(xs.m_pXml + (xs.m_iXml + 1))) == 'S') && (((*(long*)(xs.m_pXml + (xs.m_iXml + 1))) - 23081287397408851L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 5))) - 18296208496590932L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 9))) - 19703441647796301L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 13))) - 21673878153658450L) | (((*(int*)(xs.m_pXml + (xs.m_iXml + 17))) - 5111877u)) | (((*(char*)(int*)(xs.m_pXml + (xs.m_iXml + 19))) - 84))) == 0) && (xs.IsSmartMatchXmlTagToken(20)))
                 {
                     xs.m_iXml += 20;
                     if (xO.m_SHORT_NAME_FRAGMENT == null)
@@ -177,7 +177,7 @@ public partial class LIN_MASTERLIN_MASTER_VARIANTS
             do {
                 xs.SkipWhiteSpaceInMemory();
                 xs.EnsureXmlIndexWithinBoundaries(24);
-                if ((((*(char*)(xs.m_pXml + xs.m_iXml)) == '<') && ((*(char*)(xs.m_pXml + (xs.m_iXml + 1))) == 'L') && (((*(long*)(xs.m_pXml + (xs.m_iXml + 1))) - 12666708964212812L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 5))) - 23644254530240589L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 9))) - 18859016718516293L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 13))) - 20547965362765903L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 17))) - 21955387490631764L) | (((*(int*)(xs.m_pXml + (xs.m_iXml + 21))) - 4980801u)))) == 0 && (xs.IsSmartMatchXmlTagToken(23)))
+                if ((((*(char*)(xs.m_pXml + xs.m_iXml)) == '<') && ((*(char*)(xs.m_pXml + (xs.m_iXml + 1))) == 'L') && (((*(long*)(xs.m_pXml + (xs.m_iXml + 1))) - 12666708964212812L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 5))) - 23644254530240589L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 9))) - 18859016718516293L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 13))) - 20547965362765903L) | ((*(long*)(xs.m_pXml + (xs.m_iXml + 17))) - 21955387490631764L) | (((*(int*)(xs.m_pXml + (xs.m_iXml + 21))) - 4980801u))) == 0) && (xs.IsSmartMatchXmlTagToken(23)))
                 {
                     xs.m_iXml += 23;
                     if (xO.m_LIN_MASTER_CONDITIONAL == null)

@@ -1,4 +1,3 @@
-using ASLLHelper<string> = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5071;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -13,7 +12,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            ASLLHelper<string>.CheckRequirements();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             bth(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -40,14 +39,14 @@ namespace ValreRex.ASLL
 
         public static BUS_MIRROR_CHANNELCHANNELS FromXml(string sXml)
         {
-            ASLLHelper<string>.CheckRequirements();
-            using (ASLLHelper<string> oXmlScanner = new ASLLHelper<string>(sXml, "CHANNELS", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner oXmlScanner = new global::Native.XmlStreamScanner(sXml, "CHANNELS", false))
             {
                 return (bti(oXmlScanner, out bool _));
             }
         }
 
-        internal unsafe static BUS_MIRROR_CHANNELCHANNELS bti(ASLLHelper<string> oXmlScanner, out bool bScanEndTag)
+        internal unsafe static BUS_MIRROR_CHANNELCHANNELS bti(global::Native.XmlStreamScanner oXmlScanner, out bool bScanEndTag)
         {
             BUS_MIRROR_CHANNELCHANNELS oValue = new BUS_MIRROR_CHANNELCHANNELS();
             bScanEndTag = true;

@@ -62,9 +62,9 @@ namespace ValreRex.ASLL
 			sbXml.AppendString(" DEST=\"");
 			if ((int)m_DEST < 1) {
 				int iTempIdx = (int)(m_DEST);
-				ValreRex.Xml.Helper.EnumCode c = APPLICATION_RECORD_ELEMENT__SUBTYPES_ENUM_C_ENUM.cc[iTempIdx];
+				string c = APPLICATION_RECORD_ELEMENT__SUBTYPES_ENUM_C_ENUM.cc[iTempIdx];
 
-				sbXml.AppendSpan(c);
+				sbXml.AppendString(c);
 			}
 			sbXml.AppendString('"');
 

@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
             {
-            Debug.Trace( "BUILD_ACTION_ENVIRONMENT::ToXmlFast(sbXml, sTag)\n" );
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             WriteXmlElement(sbXml, sTag, sType);
             sbXml.Write('\r', '\n');
             }
@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
 
         public static BUILD_ACTION_ENVIRONMENT FromXml( string sXml )
             {
-            Debug.Trace( "BUILD_ACTION_ENVIRONMENT::FromXml(string sXml)\n" );
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanStrictFast s =
                 new XmlScanStrictFast(sXml, "BUILD-ACTION-ENVIRONMENT", false))
                 {

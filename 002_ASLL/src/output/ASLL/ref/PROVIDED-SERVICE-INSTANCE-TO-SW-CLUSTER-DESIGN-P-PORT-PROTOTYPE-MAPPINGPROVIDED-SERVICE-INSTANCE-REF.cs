@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
 		// ---------------------------------------------------------------------
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{   // ---------------------------------------------------------------------
-			Functions.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlInternal1(sbXml, sTag, sType);
 			sbXml.AddChar('\r','\n');
 		} // ---------------------------------------------------------------------
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
 		// ---------------------------------------------------------------------
 		public static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGPROVIDED_SERVICE_INSTANCE_REF FromXml(string sXml)
 		{   // ---------------------------------------------------------------------
-			Functions.Enter();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (WorkData workdata = new WorkData(sXml, "PROVIDED-SERVICE-INSTANCE-REF", false))
 			{
 				bool bTemp;

@@ -78,7 +78,7 @@ namespace ValreRex.ASLL
 				{
 					s.SkipWS();
 					s.Validate(23);
-					if (s.s[s.i] == '<' && s.s[s.i+1] == 'G' && s.Equals(s.i+1, "GLOBAL-IN-PACKAGE-REF") && s.CheckEndTag(22))
+					if (s.s[s.i] == '<' && s.s[s.i+1] == 'G' && s.EqualsAt(s.i+1, "GLOBAL-IN-PACKAGE-REF") && s.CheckEndTag(22))
 					{
 						s.i += 22;
 						if (obj.m_GLOBAL_IN_PACKAGE_REF == null)
@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
 						if (__bScanEndTag)
 						{
 							s.Validate(24);
-							if (s.Equals(s.i, "</GLOBAL-IN-PACKAGE-REF") == false)
+							if (s.EqualsAt(s.i, "</GLOBAL-IN-PACKAGE-REF") == false)
 								s.EndTagError("GLOBAL-IN-PACKAGE-REF");
 							s.i += 23;
 							if (s.s[s.i] == '>')

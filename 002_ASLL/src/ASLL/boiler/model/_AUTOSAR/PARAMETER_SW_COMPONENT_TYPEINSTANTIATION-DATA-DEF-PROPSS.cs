@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
         
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            ValreRex.Debug.debug_core.methodEntered("ValreRex.ASLL.PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS.ToXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             InternalToXml(sbXml, sTag);
             
             
@@ -72,7 +72,7 @@ namespace ValreRex.ASLL
         public static PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS FromXml(string sXml)
 
         {
-            ValreRex.Debug.debug_core.methodEntered("ValreRex.ASLL.PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS.FromXml");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan s = new XmlScan(sXml, "INSTANTIATION-DATA-DEF-PROPSS", false))
             {
                 bool bDummy;
@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
                     x.m_INSTANTIATION_DATA_DEF_PROPS = new List<INSTANTIATION_DATA_DEF_PROPS>();
                 }
                 bool bDummy;
-                x.m_INSTANTIATION_DATA_DEF_PROPS.Add(INSTANTIATION_DATA_DEF_PROPS.FromXml(s, out bDummy)); 
+                x.m_INSTANTIATION_DATA_DEF_PROPS.Add(global::ValreRex.ASLL.INSTANTIATION_DATA_DEF_PROPS.FromXmlInternal(s, out bDummy)); 
                 if (bDummy == true) {
                     s.Ensure(31);
                     if (((int)(*(int*)(s.m_wp * 2 + (byte*)s.m_psz) - 3080252) | *(long*)((s.m_wp + 2) * 2 + (byte*)s.m_psz) - 23644254531092553L | *(long*)((s.m_wp + 6) * 2 + (byte*)s.m_psz) - 20548034082242625L | *(long*)((s.m_wp + 10) * 2 + (byte*)s.m_psz) - 22236836698259521L | *(long*)((s.m_wp + 14) * 2 + (byte*)s.m_psz) - 18296165546917966L | *(long*)((s.m_wp + 18) * 2 + (byte*)s.m_psz) - 19140491694112852L | *(long*)((s.m_wp + 22) * 2 + (byte*)s.m_psz) - 22518191414968389L | *(long*)((s.m_wp + 26) * 2 + (byte*)s.m_psz) - 23362766669545554L) != 0)

@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
             sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
         }
 
-        internal void ihw(__ne1bf3cb5cc3d292e69c859c8.XmlStreamWriter sbXml, string sTag)
+        internal void ihw(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
             int iTagLength = 5 + sTag.Length;
             sbXml.__n25847212264bcb4a2fbc2383((uint)iTagLength);

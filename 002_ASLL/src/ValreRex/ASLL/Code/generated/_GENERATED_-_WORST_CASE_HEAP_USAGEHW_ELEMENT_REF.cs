@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
 
             sbXml.Write(" DEST=\"");
             if ((int)m_DEST < 1)
-                sbXml.WriteToken(ValreRex.ASLL.Table.HMap<HW_ELEMENT__SUBTYPES_ENUM>.ms_Enum[(int)m_DEST]);
+                sbXml.WriteToken(global::ValreRex.ASLL.EnumStringTables.HW_ELEMENT__SUBTYPES[(int)m_DEST]);
 
             sbXml.Write('"');
 
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
                 {
                     s.ptrCur += 5;
                     if (DEST_f) throw new XmlScanException(Error.ERR_REPEATED_ATTRIBUTE, "DEST", s.iErrPos);
-                    item.m_DEST = (HW_ELEMENT__SUBTYPES_ENUM)s.EnumID(Table.HMap<HW_ELEMENT__SUBTYPES_ENUM>.ms_Enum);
+                    item.m_DEST = (HW_ELEMENT__SUBTYPES_ENUM)s.EnumID(global::ValreRex.ASLL.EnumStringTables.HW_ELEMENT__SUBTYPES);
                     DEST_f = true;
                     continue;
                 }

@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            System.Diagnostics.Debug.Assert(System.Threading.Thread.CurrentThread == DeterminePsmSoftware.AppMainThread);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this._ToXml(sbXml, sTag);
             sbXml.Append((char) '\r', (char) '\n');
         }
@@ -43,7 +43,7 @@ namespace ValreRex.ASLL
 
         public static DEADLINE_SUPERVISIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(System.Threading.Thread.CurrentThread == DeterminePsmSoftware.AppMainThread);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             {
                 using (XmlStreamScanner scanXml = new XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))

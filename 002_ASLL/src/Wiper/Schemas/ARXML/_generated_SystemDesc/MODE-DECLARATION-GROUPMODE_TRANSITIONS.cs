@@ -5,8 +5,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;		// XmlStreamWriter
-using m = ValreRex.Xml.Helper.Masks;
-using Res = ValreRex.ASLL.ASLL_Resources;
  
 namespace ValreRex.ASLL
 {

@@ -1,0 +1,110 @@
+// Helper t4: dialect members that single files of slice t4 use under their own names.
+
+// 002_ASLL/src/ValreRex.ASLL/CP/CP/CPDO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF.cs
+namespace ValreRex.Xml.Dialects.F4030 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanText() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/ARXmlBuilderF1/ASLL_Documentation/Proc/A/REFERENCE_BASEGLOBAL_IN_PACKAGE_REFS.cs
+namespace ValreRex.Xml.Dialects.F280 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      // the text t stands in the buffer at index p (the file's s.Equals(p, t), renamed: object.Equals hides it)
+      internal bool EqualsAt(uint p, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[p + k] != t[k]) return false; return true; }
+} } }
+
+// 002_ASLL/src/ASLL/Ethernet/Switch/RPT-CONTAINERSHORT-NAME-FRAGMENTSProps.cs: XML names of RPT_PROFILE__SUBTYPES_ENUM (index = enum value)
+namespace ValreRex.Xml.Dialects.F1131
+{
+    internal static class XmlHelper { internal static readonly string[] EnumString = { "RPT-PROFILE" }; }
+}
+
+// 002_ASLL/src/ASLL_V4.9.0.0/Signal_Layer_Data_Classes/IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF.cs: XML names of IP_SEC_CONFIG_PROPS__SUBTYPES_ENUM
+namespace ValreRex.Xml.Dialects.F2115
+{
+    internal static class Base { internal static readonly string[] m_ENUM_D = { "IP-SEC-CONFIG-PROPS" }; }
+}
+
+// 002_ASLL/src/FISupport/Types/simple/ENUM/SERIALIZATION_TECHNOLOGY_ENUM.cs: XML names of SERIALIZATION_TECHNOLOGY_ENUM__SIMPLE
+namespace ValreRex.Xml.Dialects.F2879
+{
+    internal static class XmlConvertNames
+    {
+        extension(global::ValreRex.ASLL.XmlConvert)
+        {
+            internal static string[] ASLL__SERIALIZATION_TECHNOLOGY_ENUM__SIMPLE => s_aSerializationTechnology;
+        }
+        static readonly string[] s_aSerializationTechnology = { "SIGNAL-BASED", "SOMEIP" };
+    }
+}
+
+// 002_ASLL/src/ValreRex.Dev/Jupyter/AutosarSoftwareLinkageLibrary/ASLL.Code/CODECODE_FRAGMENTS/ASLL.CODEARTIFACT_DESCRIPTORS.cs
+namespace ValreRex.Xml.Dialects.F4255
+{
+    internal static class XmlParser { internal const char CHAR_GREATER = '>'; }
+}
+
+// 002_ASLL/src/__2cb3f80555828b47fb075b83/__5e5b2f538ac10e6b6cd698d8.cs: XML names of E_2_E_PROFILE_CONFIGURATION__SUBTYPES_ENUM,
+// which the file reads as a static of its scanner alias
+namespace ValreRex.Xml.Dialects.F4897
+{
+    internal static class ScannerEnumNames
+    {
+        extension(global::Native.XmlStreamScanner)
+        {
+            internal static string[] E_2_E_PROFILE_CONFIGURATION__SUBTYPES_ENUM_ToString => global::ValreRex.ASLL.XmlConsts.E_2_E_PROFILE_CONFIGURATION__SUBTYPES_List;
+        }
+    }
+}
+
+// 002_ASLL/src/syntax_highlighter/ValreRex_ASLL_3_1_RESOURCE_NEEDS_REF.cs: XML names of ECUC_CONTAINER_VALUE__SUBTYPES_ENUM,
+// read as a static of the file's scanner alias
+namespace ValreRex.Xml.Dialects.F5617
+{
+    internal static class ScannerEnumNames
+    {
+        extension(global::Native.XmlStreamScanner)
+        {
+            internal static string[] ECUC_CONTAINER_VALUE__SUBTYPES_ENUM_ARR => global::ValreRex.ASLL.EnumTable.EnumStrings;
+        }
+    }
+}
+
+// 002_ASLL/src/ARXML/ASLL/DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS.cs: tag delimiters under the scanner alias
+namespace ValreRex.Xml.Dialects.F244
+{
+    internal static class ScannerChars
+    {
+        extension(global::Native.XmlStreamScanner)
+        {
+            internal static char CHAR_LT => '<';
+            internal static char CHAR_GT => '>';
+        }
+    }
+}
+
+// 002_ASLL/src/ASLL/ASLL/DIAGNOSTIC_J_1939_SPN_MAPPING.cs: attribute values written with the XML escapes
+namespace ValreRex.Xml.Dialects.F589
+{
+    internal static class XmlString
+    {
+        internal static void EncodeSpecial(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string s) => sbXml.WriteEscaped(s);
+    }
+}
+
+// 002_ASLL/src/ASLL/FIBEX/DataRelationships/GLOBAL_TIME_DOMAINGATEWAYS.cs
+namespace ValreRex.Xml.Dialects.F1145 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      internal void Check(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/ASLL_autosar_bsw_main/ASLL/Rec_ANNDataElementRef.cs: XML names of VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM (using static)
+namespace ValreRex.Xml.Dialects.F2131
+{
+    internal static class ASLL_ScanHelper
+    {
+        internal static readonly string[] Scan_VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM_array = global::ValreRex.ASLL.ASScanTables.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM_SET;
+    }
+}
+
+// 002_ASLL/src/DEVTOOLS_PACKAGE/SRC/ASLL_Ref_PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF.cs: DEST read as an attribute enum index
+namespace ValreRex.Xml.Dialects.F2656 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanString(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
