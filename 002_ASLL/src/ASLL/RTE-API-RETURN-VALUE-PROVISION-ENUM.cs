@@ -14,12 +14,14 @@ namespace ValreRex
         public partial class RTE_API_RETURN_VALUE_PROVISION_ENUM : ARObjectBase
         {
             protected RTE_API_RETURN_VALUE_PROVISION_ENUM__SIMPLE m_Value;
+            // XML names of the literals (index = enum value)
+            static readonly string[] Clb = { "NO-RETURN-VALUE-PROVIDED", "RETURN-VALUE-PROVIDED" };
 
             public RTE_API_RETURN_VALUE_PROVISION_ENUM__SIMPLE Value { get { return m_Value; } set { m_Value = value; } }
 
             public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
             { unsafe {
-                System.Diagnostics.Debug.Assert(!m_bIsString);
+                global::ValreRex.ASLL.VToolbox.INSTANCE.require();
                 ToXml__(sbXml, sTag, sType);
 
                 sbXml.Append((char)13, (char)10);

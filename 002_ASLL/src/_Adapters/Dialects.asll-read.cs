@@ -4948,7 +4948,7 @@ namespace ValreRex.Xml.Dialects.F2720 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/Data/ECUC/ECUC_QUERY_EXPRESSION.cs
 namespace ValreRex.Xml.Dialects.F2721 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal string ScanStringContentWs() => s.ReadString();
+      internal global::ValreRex.Xml.Helper.XString ScanStringContentWs() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/Data/ECUC_MODULE_DEF.cs

@@ -108,3 +108,53 @@ namespace ValreRex.Xml.Dialects.F2131
 namespace ValreRex.Xml.Dialects.F2656 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
       internal int ScanString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
+
+// 002_ASLL/src/EXECUTION-TIME-CONSTRAINTTRACE-REFSTRACE-REF.cs: leading text before the element text
+namespace ValreRex.Xml.Dialects.F2813 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      internal string m_ScanCharsToString() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/com/valmenex/ASLL/BUS_MIRROR_CHANNELCHANNELS.cs: the close of an end tag after its name
+namespace ValreRex.Xml.Dialects.F5071 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanTagEnd_order_ns_not_allowed() => s.ReadEndTagClose();
+} } }
+
+// 002_ASLL/src/Data/ECUC/ECUC_QUERY_EXPRESSION.cs: leading text of a mixed-content choice, and the text of its XString
+namespace ValreRex.Xml.Dialects.F2721
+{
+    internal static unsafe class D_t4
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal string ScanStringWs() => s.ReadOptionalText();
+        }
+        extension(global::ValreRex.Xml.Helper.XString x)
+        {
+            internal string s { get => x.Text; set => x.Text = value; }
+        }
+    }
+}
+
+// 002_ASLL/src/_EXCLUDE_6567_6752/VALREREX/_ASLL/_Generated/ASLL.Package.PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS.cs:
+// the scanner over a string (static factory of the alias), and the tag stack entered/left around the child loop
+namespace ValreRex.Xml.Dialects.F4872
+{
+    internal readonly struct ScanNodeStack
+    {
+        readonly global::Native.XmlStreamScanner m_s;
+        internal ScanNodeStack(global::Native.XmlStreamScanner s) { m_s = s; }
+        internal void Goto(string sTag) => m_s.PushTag(sTag);
+        internal void Leave() => m_s.PopTag();
+    }
+    internal static unsafe class D_t4
+    {
+        extension(global::Native.XmlStreamScanner)
+        {
+            internal static global::Native.XmlStreamScanner StartStaticScan(string sXml, string sStartTag, global::ValreRex.Xml.Helper.Error[] aErrors) => new global::Native.XmlStreamScanner(sXml, sStartTag, false);
+        }
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal ScanNodeStack m_ND => new ScanNodeStack(s);
+        }
+    }
+}

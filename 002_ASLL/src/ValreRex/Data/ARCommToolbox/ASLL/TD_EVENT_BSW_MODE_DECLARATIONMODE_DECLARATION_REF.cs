@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
         {
             unsafe
             {
-                ToXml_Start();
+                global::ValreRex.ASLL.VToolbox.INSTANCE.require();
                 __Lxml(sbXml, sTag, sType);
                 sbXml.Add('\r', '\n');
             }
@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
         {
             unsafe
             {
-                FromXml_Start();
+                global::ValreRex.ASLL.VToolbox.INSTANCE.require();
                 using (XmlObjScanner s = new XmlObjScanner(sXml,
       "MODE-DECLARATION-REF", false))
                 {
@@ -96,7 +96,7 @@ namespace ValreRex.ASLL
         internal unsafe static TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF FromXml___NoID__End(XmlObjScanner s,
 out bool bScanEndTag)
         {
-            fixed (char* pNonConstbuffer = s.m_ScanBuffer)
+            char* pNonConstbuffer = s.m_ScanBuffer;
                 unsafe
                 {
                     TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF o = new TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF();
