@@ -1,4 +1,5 @@
 using System;
+using ValreRex.Xml.Dialects.Tb1_DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {

@@ -6349,7 +6349,6 @@ namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe class D_asll_read
 namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal string DiscardWhiteSpacesGetTillNonWhiteSpacesAndCopy() => s.ReadOptionalText();
       internal int ScanEnumerationString(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal void Skip(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE.cs

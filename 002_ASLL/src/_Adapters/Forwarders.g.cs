@@ -8255,6 +8255,13 @@ namespace ValreRex.ASLL
     {
         internal static LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
     }
+    public partial class LIMIT
+    {
+        internal static LIMIT FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => XScanLIMIT(s, out b);
+        internal static LIMIT ScanXml(global::Native.XmlStreamScanner s, out bool b) => XScanLIMIT(s, out b);
+        internal static LIMIT ibc(global::Native.XmlStreamScanner s, out bool b) => XScanLIMIT(s, out b);
+        internal static LIMIT lIMIT(global::Native.XmlStreamScanner s, out bool b) => XScanLIMIT(s, out b);
+    }
     public partial class LINKER
     {
         internal static LINKER FromXml(global::Native.XmlStreamScanner s, out bool b) => igc(s, out b);
@@ -12338,6 +12345,18 @@ namespace ValreRex.ASLL
         internal static SOFTWARE_CONTEXT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SOFTWARE_CONTEXT ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SOFTWARE_CONTEXT lqi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOFTWARE_PACKAGEPACKAGER_SIGNATURE_REF
+    {
+        internal static SOFTWARE_PACKAGEPACKAGER_SIGNATURE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => OnFromXml(s, out b);
+    }
+    public partial class SOFTWARE_PACKAGEPRE_ACTIVATE_IREFS
+    {
+        internal static SOFTWARE_PACKAGEPRE_ACTIVATE_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => OnFromXml(s, out b);
+    }
+    public partial class SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS
+    {
+        internal static SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => OnFromXml(s, out b);
     }
     public partial class SOFTWARE_PACKAGE_ACTION_TYPE_ENUM
     {

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.Tb1_BSW_INTERNAL_BEHAVIOREVENTS;
 namespace ValreRex.ASLL
 {
 

@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.Tb1_ServiceSwComponentTypeInternalBehaviors;
 namespace ValreRex.ASLL
 {
 	public class SERVICE_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
@@ -80,7 +81,7 @@ namespace ValreRex.ASLL
 							res.m_SWC_INTERNAL_BEHAVIOR = new System.Collections.Generic.List<SWC_INTERNAL_BEHAVIOR>();
 						}
 						bool bHasNewTag = false;
-						res.m_SWC_INTERNAL_BEHAVIOR.Add(ValreRex.ASLL.SWC_INTERNAL_BEHAVIOR.FromXml(s, out bHasNewTag, true));
+						res.m_SWC_INTERNAL_BEHAVIOR.Add(ValreRex.ASLL.SWC_INTERNAL_BEHAVIOR.__FromXml(s, out bHasNewTag));
 						if (bHasNewTag)
 						{
 							s.EnsureDocLeftLen(24);

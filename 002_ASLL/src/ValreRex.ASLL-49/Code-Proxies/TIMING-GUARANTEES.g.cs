@@ -1,4 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.Tb1_TIMING_GUARANTEES;
 using System;
 using System.Linq;
 using System.Xml;

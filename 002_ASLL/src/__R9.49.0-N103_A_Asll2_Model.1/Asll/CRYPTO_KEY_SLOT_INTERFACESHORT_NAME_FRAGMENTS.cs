@@ -1,4 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.Tb1_CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

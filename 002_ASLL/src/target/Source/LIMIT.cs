@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
 			set
 			{
 				// Constraint prüfen 
-				if (value != null && XmlSettings.bCheckConstraints == true)
+				if (value != null && XmlSettings.CheckPatternAtSet == true)
 				{
 					if (!this.SHORT_LABELCheck(value)) throw new XmlScanException(Error.ConstraintFailure, nameof(SHORT_LABEL));
 				}
@@ -225,12 +225,12 @@ namespace ValreRex.ASLL
 			SYSC_STRING_REF o_SYSC_STRING_REF = o as SYSC_STRING_REF;
 			if (o_SYSC_STRING_REF != null)
 			{
-						o_SYSC_STRING_REF.__ToXml(sbXml,"SYSC-STRING-REF","SYSC-STRING-REF");
+						o_SYSC_STRING_REF.ToXml_impl(sbXml,"SYSC-STRING-REF","SYSC-STRING-REF");
 			}
 			SYSC_REF o_SYSC_REF = o as SYSC_REF;
 			if (o_SYSC_REF != null)
 			{
-						o_SYSC_REF.__ToXml(sbXml,"SYSC-REF","SYSC-REF");
+						o_SYSC_REF.ToXml_impl(sbXml,"SYSC-REF","SYSC-REF");
 			}
 			if (o is XString)
 			{

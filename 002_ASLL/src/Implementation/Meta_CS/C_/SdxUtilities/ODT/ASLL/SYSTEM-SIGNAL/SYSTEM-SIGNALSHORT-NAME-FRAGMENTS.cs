@@ -1,3 +1,4 @@
+using ValreRex.Xml.Dialects.Tb1_SYSTEM_SIGNALSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 #pragma warning disable CA1050, MA0048, IDE1006, CA1051, CA1822
@@ -42,12 +43,12 @@ namespace ValreRex.ASLL
 
         public static SYSTEM_SIGNALSHORT_NAME_FRAGMENTS? FromXml(String sXml)
         {
-            Helper.InitBlock();
-            using ValreRex.Xml.Helper.XmlStreamReader.TagScanner s = new(sXml, "SHORT-NAME-FRAGMENTS", false);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using global::Native.XmlStreamScanner s = new(sXml, "SHORT-NAME-FRAGMENTS", false);
             return FromXmlInternal(s, out bool bScanEndTag);
         }
 
-        internal static unsafe SYSTEM_SIGNALSHORT_NAME_FRAGMENTS? FromXmlInternal(ValreRex.Xml.Helper.XmlStreamReader.TagScanner? s, out bool bScanEndTag)
+        internal static unsafe SYSTEM_SIGNALSHORT_NAME_FRAGMENTS? FromXmlInternal(global::Native.XmlStreamScanner? s, out bool bScanEndTag)
         {
             SYSTEM_SIGNALSHORT_NAME_FRAGMENTS sys_sig = new();
             bScanEndTag = true;
