@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
 
             // Aspect: guards this function
             //
-            StaticStorage.Guard();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             // --------------------------------------------
 
             using (XmlStreamReader xsIn = new XmlStreamReader(sXml, "RESOURCE-REF"))
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.e_XML_DUPLICATE_ATTRIBUTE, "S", xsIn.XmlDataString);
                     }
-                    SelfPtr.m_S = StaticStorage.UnStringType(xsIn);
+                    SelfPtr.m_S = xsIn.ReadAttributeString();
                     b_S = true;
                     continue;
                 }
@@ -171,7 +171,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.e_XML_DUPLICATE_ATTRIBUTE, "T", xsIn.XmlDataString);
                     }
-                    SelfPtr.m_T = StaticStorage.UnStringType(xsIn);
+                    SelfPtr.m_T = xsIn.ReadAttributeString();
                     b_T = true;
                     continue;
                 }
@@ -185,7 +185,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.e_XML_DUPLICATE_ATTRIBUTE, "BASE", xsIn.XmlDataString);
                     }
-                    SelfPtr.m_BASE = StaticStorage.UnStringType(xsIn);
+                    SelfPtr.m_BASE = xsIn.ReadAttributeString();
                     b_BASE = true;
                     continue;
                 }
@@ -199,7 +199,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.e_XML_DUPLICATE_ATTRIBUTE, "BLUEPRINT-VALUE", xsIn.XmlDataString);
                     }
-                    SelfPtr.m_BLUEPRINT_VALUE = StaticStorage.UnStringType(xsIn);
+                    SelfPtr.m_BLUEPRINT_VALUE = xsIn.ReadAttributeString();
                     b_BLUEPRINT_VALUE = true;
                     continue;
                 }
@@ -213,13 +213,13 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.e_XML_DUPLICATE_ATTRIBUTE, "INDEX", xsIn.XmlDataString);
                     }
-                    SelfPtr.m_INDEX = StaticStorage.UnStringType(xsIn);
+                    SelfPtr.m_INDEX = xsIn.ReadAttributeString();
                     b_INDEX = true;
                     continue;
                 }
 
 
-                if (xsIn.IsNextCharEqualTo((Char)0x003E, StaticStorage.EmptyTagEndMarker[0], StaticStorage.EmptyTagEndMarker[1]))
+                if (xsIn.IsNextCharEqualTo((Char)0x003E, '/', '>'))
                 {
                     break;
                 }
