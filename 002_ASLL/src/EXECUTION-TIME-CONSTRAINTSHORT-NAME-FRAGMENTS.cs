@@ -54,13 +54,13 @@ namespace ValreRex.ASLL
 		public static EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			XmlHelperRuntime.Check();
-			using (ScanBuffer scanbuffer1 = new ScanBuffer(sXml, "SHORT-NAME-FRAGMENTS", false))
+			using (global::Native.XmlStreamScanner scanbuffer1 = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool b1;
 				return m_FromXml_Body(scanbuffer1, out b1);
 			}
 		}
-		internal unsafe static EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS m_FromXml_Body(ScanBuffer scanbuffer1, out bool bScanEndTag)
+		internal unsafe static EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS m_FromXml_Body(global::Native.XmlStreamScanner scanbuffer1, out bool bScanEndTag)
 		{
 			EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS ret1 = new EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

@@ -1,4 +1,5 @@
 using ValreRex.Xml.Dialects.F743;
+using XmlHelper = ValreRex.Xml.Helper;
 using System;
 
 namespace ValreRex.ASLL

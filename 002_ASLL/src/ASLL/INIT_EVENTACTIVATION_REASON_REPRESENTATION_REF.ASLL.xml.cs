@@ -1,4 +1,4 @@
-
+using ValreRex.Xml.Dialects.Ftb2_ScanTools;
 
 using d.h;
 
@@ -158,6 +158,14 @@ namespace ValreRex.ASLL
 			using (ScanTools.NewScanState(sXml, "ACTIVATION-REASON-REPRESENTATION-REF"))
 			{
 				return FromXml_(out Boolean bScanEndTag);
+			}
+		}
+
+		internal static INIT_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+		{
+			using (ScanTools.UseScanner(s))
+			{
+				return FromXml_(out bScanEndTag);
 			}
 		}
 

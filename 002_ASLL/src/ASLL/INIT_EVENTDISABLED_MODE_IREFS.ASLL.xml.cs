@@ -1,4 +1,4 @@
-
+using ValreRex.Xml.Dialects.Ftb2_ScanTools;
 
 using d.h;
 
@@ -114,6 +114,14 @@ namespace ValreRex.ASLL
 			}
 		}
 
+		internal static INIT_EVENTDISABLED_MODE_IREFS FromXml_(global::Native.XmlStreamScanner s, out bool bScanEndTag)
+		{
+			using (ScanTools.UseScanner(s))
+			{
+				return FromXml_(out bScanEndTag);
+			}
+		}
+
 		internal static unsafe INIT_EVENTDISABLED_MODE_IREFS FromXml_(out bool bScanEndTag)
 		{
 			INIT_EVENTDISABLED_MODE_IREFS ci = new INIT_EVENTDISABLED_MODE_IREFS();
@@ -153,7 +161,7 @@ namespace ValreRex.ASLL
 
 					#region Scan class list entries
 
-					R_MODE_IN_ATOMIC_SWC_INSTANCE_REF cChild = R_MODE_IN_ATOMIC_SWC_INSTANCE_REF.FromXml_(out bool bScanEndTagChildCall);
+					R_MODE_IN_ATOMIC_SWC_INSTANCE_REF cChild = R_MODE_IN_ATOMIC_SWC_INSTANCE_REF.FromXml(ScanTools.Scanner, out bool bScanEndTagChildCall);
 					if (ci.DISABLED_MODE_IREF == null)
 					{
 						ci.DISABLED_MODE_IREF = new List<R_MODE_IN_ATOMIC_SWC_INSTANCE_REF>();

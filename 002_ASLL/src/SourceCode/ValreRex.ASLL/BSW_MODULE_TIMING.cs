@@ -657,7 +657,7 @@ namespace ValreRex.ASLL
                      s.HasMinLength(1 * 0x12))
                 {
                     s.PosCur += 18;
-                    xo.m_TIMING_GUARANTEES = BSW_MODULE_TIMINGTIMING_GUARANTEES._FromXml(@s, out bool bScanEnd);     // have <..></..> closing tag scanned
+                    xo.m_TIMING_GUARANTEES = BSW_MODULE_TIMINGTIMING_GUARANTEES.FromXmlInner(@s, out bool bScanEnd);     // have <..></..> closing tag scanned
                     if (bScanEnd)
                     {
                         s.EnsureLength(1 * 19 + 1);

@@ -1,0 +1,151 @@
+// Scanner dialect members of the files of slice tb2 (added to the blocks of Dialects.g.cs; same namespaces).
+
+// 002_ASLL/src/ASLL.22.cs (obfuscated names on the 013 scanner; the file had no dialect block)
+namespace ValreRex.Xml.Dialects.Ftb2_ASLL22 { internal static unsafe class D_tb2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal ushort* __nc02178d24f5ed778c06f45b1 => s.CharBuffer;
+      internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
+      internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint __nc56c8504fd170a4b9af90909 => s.LineNumber;
+      internal void __n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
+      internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
+      internal void __n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
+      internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
+      internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
+      internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
+      internal bool __nfe493f531edc16447b242354() => s.SkipAttributesUntilTagEnd();
+      internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
+      internal string __n07a82d4871b7af9b64a27f37() => s.ReadOptionalText();
+      internal string __n2b556f842dd784d15915e97c() => s.ReadString();
+      internal int __n94e3eb4631c0de35e1c1c7c6(string[] a) => s.ReadAttributeEnumIndex(a);
+} } }
+
+// 002_ASLL/src/ASLL/INIT_EVENTDISABLED_MODE_IREFS.ASLL.xml.cs, INIT_EVENTACTIVATION_REASON_REPRESENTATION_REF.ASLL.xml.cs:
+// their read methods take no scanner: ScanTools holds the scanner of the running read (per thread) and names its parts.
+namespace ValreRex.Xml.Dialects.Ftb2_ScanTools
+{
+    internal static unsafe class ScanTools
+    {
+        [global::System.ThreadStatic] internal static global::Native.XmlStreamScanner Scanner;
+
+        /// <summary>reads sXml (its root tag sTag) with a new scanner until the result is disposed.</summary>
+        internal static global::System.IDisposable NewScanState(string sXml, string sTag) => new ScanState(new global::Native.XmlStreamScanner(sXml, sTag, false), true);
+        /// <summary>reads on with the caller's scanner s until the result is disposed.</summary>
+        internal static global::System.IDisposable UseScanner(global::Native.XmlStreamScanner s) => new ScanState(s, false);
+
+        internal static ushort* Xml => Scanner.CharBuffer;
+        internal static uint CurPos { get => Scanner.ReadPosition; set => Scanner.ReadPosition = value; }
+        internal static string[] TagStack => Scanner.TagStack;
+        internal static int TagStackPos => Scanner.TagDepth;
+        internal static string CurTag { get => Scanner.LastAttributeName; set => Scanner.LastAttributeName = value; }
+        internal static uint StateInfo => Scanner.LineNumber;
+        internal static void TagStackPos_GotoNext() => Scanner.TagDepth++;
+        internal static void TagStackPos_GotoPrev() => Scanner.TagDepth--;
+        internal static void PerfHit_NextWhile() => Scanner.SkipWhitespaceAndComments();
+        internal static void PrepareScan(int nChars) { Scanner.SkipWhitespaceAndComments(); Scanner.EnsureChars(nChars); }
+        internal static bool CheckBufferSize(uint nOffset) => Scanner.IsTagEnd(nOffset);
+        internal static bool GT() => Scanner.ReadTagClose();
+        internal static bool Scan_Gt_or_Slash_Gt() => Scanner.ReadTagClose();
+        internal static void ScanTagConforming(string sTag) => Scanner.ThrowEndTagMismatch(sTag);
+        internal static void Scan_Gt_Or_Context_StateInfo() => Scanner.ReadEndTagClose();
+        internal static void ScanElemError() => Scanner.ExpectEqualSign();
+        internal static string ScanStringDQ() => Scanner.ReadAttributeString();
+        internal static int ScanEnumTokenNoAssign(string[] aLabels) => Scanner.ReadAttributeEnumIndex(aLabels);
+        internal static string ScanStartTagValueBeforeElems() => Scanner.ReadOptionalText();
+        internal static string ScanValueAfterElemsTilEndTag() => Scanner.ReadString();
+
+        sealed class ScanState : global::System.IDisposable
+        {
+            readonly global::Native.XmlStreamScanner _Previous = Scanner;
+            readonly global::Native.XmlStreamScanner _Own;
+
+            internal ScanState(global::Native.XmlStreamScanner s, bool bOwn)
+            {
+                Scanner = s;
+                _Own = bOwn ? s : null;
+            }
+
+            public void Dispose()
+            {
+                Scanner = _Previous;
+                _Own?.Dispose();
+            }
+        }
+    }
+
+    internal static class D_tb2
+    {
+        extension(string sName)
+        {
+            /// <summary>the licence guard at the start of ToXml / FromXml.</summary>
+            internal void PerfHit() => global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+        }
+    }
+}
+
+// 002_ASLL/src/ASLL/asrc_inc/TD-EVENT-FR-CLUSTER-CYCLE-STARTFR-CLUSTER-REF.cs
+namespace ValreRex.Xml.Dialects.F1824 { internal static unsafe class D_tb2 { extension(global::Native.XmlStreamScanner s) {
+      internal string SAuto() => s.ReadAttributeString();
+      internal string CDATA() => s.ReadOptionalText();
+} } }
+
+// 002_ASLL/src/SourceCode/ValreRex.ASLL/BSW_MODULE_TIMING.cs: the character codes its writer names
+namespace ValreRex.Xml.Dialects.F3662
+{
+    internal static class ASCII
+    {
+        internal static class Chars
+        {
+            internal const char LT = '<', GT = '>', DQUOTE = '"';
+        }
+        internal static class Helpers
+        {
+            internal const char CR = '\r', LF = '\n';
+        }
+    }
+}
+
+// 002_ASLL/src/ASLL/BSW-SCHEDULABLE-ENTITY.cs: s.m_iRemLen = n makes n chars ready before each compare group; the
+// compares name no text, they test the text at the read position against the name the file has just set: the
+// attribute name in m_stCur ("NAME="), the start tag "<TAG" or end tag "</TAG" of the tag on top of m_aTags,
+// '>' (Short1) or "/>" (Short2). A compare group may split the text into windows: each window tests the whole text.
+namespace ValreRex.Xml.Dialects.F743
+{
+    internal static unsafe class D_tb2
+    {
+        [global::System.ThreadStatic] static global::Native.XmlStreamScanner _Current;
+        [global::System.ThreadStatic] static uint _StartLine;
+
+        static bool TextAt(char* pBuf, string sText)
+        {
+            for (int i = 0; i < sText.Length; i++)
+            {
+                if (pBuf[i] != sText[i])
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        static bool StartTagAt(char* pBuf, uint nAt) => pBuf[nAt] == '<' && TextAt(pBuf + nAt + 1, _Current.TagStack[_Current.TagDepth]);
+
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal int m_iRemLen { get => (int)(s.FilledLength - s.ReadPosition); set { _Current = s; s.EnsureChars(value); } }
+            internal uint m_iSline { get => _StartLine; set => _StartLine = value; }
+            internal bool UnsafeCompareShortN1_4(char* pBuf, uint nAt) => pBuf[nAt] == '<' && pBuf[nAt + 1] == '/' && TextAt(pBuf + nAt + 2, s.TagStack[s.TagDepth]);
+        }
+
+        extension(global::Native.XmlStreamScanner)
+        {
+            internal static bool UnsafeCompareShort1(char* pBuf, uint nAt) => pBuf[nAt] == '>';
+            internal static bool UnsafeCompareShort2(char* pBuf, uint nAt) => pBuf[nAt] == '/' && pBuf[nAt + 1] == '>';
+            internal static bool UnsafeCompareShortN2(char* pBuf, uint nAt, int nLen) => TextAt(pBuf + nAt, _Current.LastAttributeName) && pBuf[nAt + (uint)_Current.LastAttributeName.Length] == '=';
+            internal static bool UnsafeCompareShortN1_2(char* pBuf, uint nAt, int nLen) => StartTagAt(pBuf, nAt);
+            internal static bool UnsafeCompareLongN1(char* pBuf, uint nAt) => StartTagAt(pBuf, _Current.ReadPosition);
+            internal static bool UnsafeCompareLongN2(char* pBuf, uint nAt, int nLen) => StartTagAt(pBuf, _Current.ReadPosition);
+        }
+    }
+}
