@@ -149,3 +149,113 @@ namespace ValreRex.Xml.Dialects.F743
         }
     }
 }
+
+// 002_ASLL/src/sybevel_cs/ASLL/PHM_SUPERVISED_ENTITY_INTERFACE.cs: s.CurrentVXml is the text at the read position,
+// compared with a start tag "<TAG" (XmlTag.lt_TAG) or an end tag "</TAG" (XmlTag.TAG_end); VXlError throws with the
+// line; DTrace.Assert(CTX_ID == CTX_ID_Calc) opens ToXml / FromXml: the licence guard works out CTX_ID_Calc.
+namespace ValreRex.Xml.Dialects.F5615
+{
+    internal readonly unsafe struct VXmlText
+    {
+        readonly ushort* _Text;
+
+        internal VXmlText(ushort* pText) { _Text = pText; }
+
+        public static bool operator ==(VXmlText a, string sTag)
+        {
+            for (int i = 0; i < sTag.Length; i++)
+            {
+                if (a._Text[i] != sTag[i])
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        public static bool operator !=(VXmlText a, string sTag) => !(a == sTag);
+        public override bool Equals(object o) => o is string sTag && this == sTag;
+        public override int GetHashCode() => (int)(long)_Text;
+    }
+
+    internal static class XmlTag
+    {
+        internal const string ADMIN_DATA_end = "</ADMIN-DATA";
+        internal const string ANNOTATIONS_end = "</ANNOTATIONS";
+        internal const string BLUEPRINT_POLICYS_end = "</BLUEPRINT-POLICYS";
+        internal const string CATEGORY_end = "</CATEGORY";
+        internal const string CHECKPOINTS_end = "</CHECKPOINTS";
+        internal const string DESC_end = "</DESC";
+        internal const string INTRODUCTION_end = "</INTRODUCTION";
+        internal const string IS_SERVICE_end = "</IS-SERVICE";
+        internal const string LONG_NAME_end = "</LONG-NAME";
+        internal const string NAMESPACES_end = "</NAMESPACES";
+        internal const string SERVICE_KIND_end = "</SERVICE-KIND";
+        internal const string SHORT_NAME_FRAGMENTS_end = "</SHORT-NAME-FRAGMENTS";
+        internal const string SHORT_NAME_PATTERN_end = "</SHORT-NAME-PATTERN";
+        internal const string SHORT_NAME_end = "</SHORT-NAME";
+        internal const string VARIATION_POINT_end = "</VARIATION-POINT";
+        internal const string lt_ADMIN_DATA = "<ADMIN-DATA";
+        internal const string lt_ANNOTATIONS = "<ANNOTATIONS";
+        internal const string lt_BLUEPRINT_POLICYS = "<BLUEPRINT-POLICYS";
+        internal const string lt_CATEGORY = "<CATEGORY";
+        internal const string lt_CHECKPOINTS = "<CHECKPOINTS";
+        internal const string lt_DESC = "<DESC";
+        internal const string lt_INTRODUCTION = "<INTRODUCTION";
+        internal const string lt_IS_SERVICE = "<IS-SERVICE";
+        internal const string lt_LONG_NAME = "<LONG-NAME";
+        internal const string lt_NAMESPACES = "<NAMESPACES";
+        internal const string lt_SERVICE_KIND = "<SERVICE-KIND";
+        internal const string lt_SHORT_NAME = "<SHORT-NAME";
+        internal const string lt_SHORT_NAME_FRAGMENTS = "<SHORT-NAME-FRAGMENTS";
+        internal const string lt_SHORT_NAME_PATTERN = "<SHORT-NAME-PATTERN";
+        internal const string lt_VARIATION_POINT = "<VARIATION-POINT";
+    }
+
+    internal static class DTrace
+    {
+        internal const int CTX_ID = 1;
+        internal static int CTX_ID_Calc { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return CTX_ID; } }
+
+        internal static void Assert(bool bCondition)
+        {
+            if (!bCondition)
+            {
+                throw new global::System.InvalidOperationException("DTrace.Assert");
+            }
+        }
+    }
+
+    internal static unsafe class D_tb2
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal VXmlText CurrentVXml => new VXmlText(s.CharBuffer + s.ReadPosition);
+            internal void VXlError(global::ValreRex.Xml.Helper.Error eError, string sTag) => throw new global::ValreRex.Xml.Helper.XmlScanException(eError, sTag, s.LineNumber);
+        }
+    }
+}
+
+// 002_ASLL/src/ValreRex.ASLL/CONTAINER_I_PDU.cs writes its children as ToXml(sbXml, "TAG"): each with its own type,
+// so with no xsi:type (the type name the writers compare with is the class name spelled with '-').
+namespace ValreRex.Xml.Dialects.F4028 { internal static class D_tb2 { extension(global::ValreRex.ASLL.ABSTRACT_OBJECTBase o) {
+      internal void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) => o.ToXml(sbXml, sTag, o.GetType().Name.Replace('_', '-'));
+} } }
+
+// 002_ASLL/src/__R9.49.0-N103_A_Asll2_Model.1/Asll/CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE.cs (the file had no dialect block)
+namespace ValreRex.Xml.Dialects.Ftb2_CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE { internal static unsafe class D_tb2 { extension(global::Native.XmlStreamScanner s) {
+      internal uint _p_ScanLength { get => s.ReadPosition; set => s.ReadPosition = value; }
+      internal char* m_pBuffer => (char*)s.CharBuffer;
+      internal int m_nXmlDepth { get => s.TagDepth; set => s.TagDepth = value; }
+      internal string[] m_ascElements => s.TagStack;
+      internal string EscapeContext { get => s.LastAttributeName; set => s.LastAttributeName = value; }
+      internal uint Position => s.LineNumber;
+      internal void RepairPos(long n) => s.EnsureChars((int)n);
+      internal bool IsNameEnd(uint o) => s.IsTagEnd(o);
+      internal void RepairList() => s.SkipWhitespaceAndComments();
+      internal void SkipElement(string t) => s.ThrowEndTagMismatch(t);
+      internal void SkipToTagEnd() => s.ReadEndTagClose();
+      internal bool ScanStartTagEnd() => s.SkipAttributesUntilTagEnd();
+      internal string ScanAttributeValue() => s.ReadAttributeString();
+      internal void SkipAttribute() => s.ExpectEqualSign();
+} } }

@@ -1,5 +1,6 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5615;
+using static ValreRex.Xml.Dialects.F5615.DTrace;
 namespace ValreRex.ASLL {
   using System;
   using System.Runtime.CompilerServices;
