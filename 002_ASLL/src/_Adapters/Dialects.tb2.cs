@@ -259,3 +259,62 @@ namespace ValreRex.Xml.Dialects.Ftb2_CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE { int
       internal string ScanAttributeValue() => s.ReadAttributeString();
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
+
+// 002_ASLL/src/ASLL.50.cs: s.M(...) tests the text at the read position (the position stays; Step / XS_ pass it):
+// Xuu._LT ... opens the start tag "<TAG", Xuu.LT ... the end tag "</TAG" of the tag on top of s_aStackElements (each
+// followed by the tag end), any other piece the attribute named in s_sPropertyName ("NAME="); the leading count and
+// the letter pieces spell the same name. DbugCallTracker.Enter opens ToXml / FromXml: the licence guard.
+namespace ValreRex.Xml.Dialects.F363
+{
+    internal enum Xuu { _LT, LT, GT, A, C, D, E, F, G, H, I, L, M, N, O, R, S, T, U, V, Y, _M, __D, __N, __P, __R, __S, S_, T_, U_U_I_D }
+
+    internal static class DbugCallTracker
+    {
+        internal readonly struct Scope : global::System.IDisposable
+        {
+            public void Dispose() { }
+        }
+
+        internal static Scope Enter(string sXml = null)
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            return default;
+        }
+    }
+
+    internal static unsafe class D_tb2
+    {
+        static bool TextAt(global::Native.XmlStreamScanner s, string sText, uint nAt)
+        {
+            for (int i = 0; i < sText.Length; i++)
+            {
+                if (s.CharBuffer[s.ReadPosition + nAt + (uint)i] != sText[i])
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal char c => (char)s.CharBuffer[s.ReadPosition];
+            internal char cNext => (char)s.CharBuffer[s.ReadPosition + 1];
+            internal void XS_() => s.ReadPosition += (uint)s.LastAttributeName.Length + 1;
+            internal bool M(int nCount, params Xuu[] aPieces) => s.M(aPieces);
+
+            internal bool M(params Xuu[] aPieces)
+            {
+                if (aPieces[0] == Xuu._LT || aPieces[0] == Xuu.LT)
+                {
+                    string sTag = (aPieces[0] == Xuu._LT ? "<" : "</") + s.TagStack[s.TagDepth];
+                    s.EnsureChars(sTag.Length + 1);
+                    return TextAt(s, sTag, 0) && s.IsTagEnd((uint)sTag.Length);
+                }
+                string sName = s.LastAttributeName;
+                s.EnsureChars(sName.Length + 1);
+                return TextAt(s, sName, 0) && s.CharBuffer[s.ReadPosition + (uint)sName.Length] == '=';
+            }
+        }
+    }
+}
