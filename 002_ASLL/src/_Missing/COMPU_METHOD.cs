@@ -1,0 +1,397 @@
+using ValreRex.Xml.Helper;
+using XmlScanner = global::Native.XmlStreamScanner;
+
+namespace ValreRex.ASLL
+{
+    /// <summary>COMPU-METHOD: the conversion between the internal and the physical values of a data type (COMPU-PHYS-TO-INTERNAL, COMPU-INTERNAL-TO-PHYS) and its UNIT-REF, one of the ELEMENTS of an AR-PACKAGE.</summary>
+    public partial class COMPU_METHOD : ARIdentifiable
+    {
+        protected COMPU_METHODSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        protected VARIATION_POINT m_VARIATION_POINT;
+        protected COMPU_METHODBLUEPRINT_POLICYS m_BLUEPRINT_POLICYS;
+        protected DISPLAY_FORMAT_STRING m_DISPLAY_FORMAT;
+        protected COMPU_METHODUNIT_REF m_UNIT_REF;
+        protected COMPU m_COMPU_PHYS_TO_INTERNAL;
+        protected COMPU m_COMPU_INTERNAL_TO_PHYS;
+
+        public COMPU_METHODSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
+        {
+            get { return m_SHORT_NAME_FRAGMENTS; }
+            set { m_SHORT_NAME_FRAGMENTS = value; }
+        }
+
+        public VARIATION_POINT VARIATION_POINT
+        {
+            get { return m_VARIATION_POINT; }
+            set { m_VARIATION_POINT = value; }
+        }
+
+        public COMPU_METHODBLUEPRINT_POLICYS BLUEPRINT_POLICYS
+        {
+            get { return m_BLUEPRINT_POLICYS; }
+            set { m_BLUEPRINT_POLICYS = value; }
+        }
+
+        public DISPLAY_FORMAT_STRING DISPLAY_FORMAT
+        {
+            get { return m_DISPLAY_FORMAT; }
+            set { m_DISPLAY_FORMAT = value; }
+        }
+
+        public COMPU_METHODUNIT_REF UNIT_REF
+        {
+            get { return m_UNIT_REF; }
+            set { m_UNIT_REF = value; }
+        }
+
+        public COMPU COMPU_PHYS_TO_INTERNAL
+        {
+            get { return m_COMPU_PHYS_TO_INTERNAL; }
+            set { m_COMPU_PHYS_TO_INTERNAL = value; }
+        }
+
+        public COMPU COMPU_INTERNAL_TO_PHYS
+        {
+            get { return m_COMPU_INTERNAL_TO_PHYS; }
+            set { m_COMPU_INTERNAL_TO_PHYS = value; }
+        }
+
+        public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            VToolbox.INSTANCE.require();
+            WriteXml(sbXml, sTag, sType);
+            sbXml.Append('\r');
+            sbXml.Append('\n');
+        }
+
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            sbXml.EnsureCapacity((uint)(5 + sTag.Length + 24 + (m_S == null ? 0 : m_S.Length * 8) + (m_T == null ? 0 : m_T.Length * 8) + (m_UUID == null ? 0 : m_UUID.Length * 8) + 16));
+            sbXml.Append('<');
+            sbXml.Append(sTag);
+            if (sType != "COMPU-METHOD")
+            {
+                sbXml.Append(" xsi:type=\"COMPU-METHOD\"");
+            }
+            if (m_S != null)
+            {
+                sbXml.Append(" S=\"");
+                sbXml.WriteEscaped(m_S);
+                sbXml.Append('"');
+            }
+            if (m_T != null)
+            {
+                sbXml.Append(" T=\"");
+                sbXml.WriteEscaped(m_T);
+                sbXml.Append('"');
+            }
+            if (m_UUID != null)
+            {
+                sbXml.Append(" UUID=\"");
+                sbXml.WriteEscaped(m_UUID);
+                sbXml.Append('"');
+            }
+            sbXml.Append(">\r\n");
+            if (m_SHORT_NAME != null)
+            {
+                m_SHORT_NAME.ToXml(sbXml, "SHORT-NAME", "IDENTIFIER");
+            }
+            if (m_SHORT_NAME_FRAGMENTS != null)
+            {
+                m_SHORT_NAME_FRAGMENTS.ToXml(sbXml, "SHORT-NAME-FRAGMENTS");
+            }
+            if (m_LONG_NAME != null)
+            {
+                m_LONG_NAME.ToXml(sbXml, "LONG-NAME", "MULTILANGUAGE-LONG-NAME");
+            }
+            if (m_DESC != null)
+            {
+                m_DESC.ToXml(sbXml, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
+            }
+            if (m_CATEGORY != null)
+            {
+                m_CATEGORY.ToXml(sbXml, "CATEGORY", "CATEGORY-STRING");
+            }
+            if (m_ADMIN_DATA != null)
+            {
+                m_ADMIN_DATA.ToXml(sbXml, "ADMIN-DATA", "ADMIN-DATA");
+            }
+            if (m_INTRODUCTION != null)
+            {
+                m_INTRODUCTION.ToXml(sbXml, "INTRODUCTION", "DOCUMENTATION-BLOCK");
+            }
+            if (m_ANNOTATIONS != null)
+            {
+                m_ANNOTATIONS.ToXml(sbXml, "ANNOTATIONS");
+            }
+            if (m_VARIATION_POINT != null)
+            {
+                m_VARIATION_POINT.ToXml(sbXml, "VARIATION-POINT", "VARIATION-POINT");
+            }
+            if (m_BLUEPRINT_POLICYS != null)
+            {
+                m_BLUEPRINT_POLICYS.ToXml(sbXml, "BLUEPRINT-POLICYS");
+            }
+            if (m_DISPLAY_FORMAT != null)
+            {
+                m_DISPLAY_FORMAT.ToXml(sbXml, "DISPLAY-FORMAT", "DISPLAY-FORMAT-STRING");
+            }
+            if (m_UNIT_REF != null)
+            {
+                m_UNIT_REF.ToXml(sbXml, "UNIT-REF", "COMPU-METHODUNIT-REF");
+            }
+            if (m_COMPU_PHYS_TO_INTERNAL != null)
+            {
+                m_COMPU_PHYS_TO_INTERNAL.ToXml(sbXml, "COMPU-PHYS-TO-INTERNAL", "COMPU");
+            }
+            if (m_COMPU_INTERNAL_TO_PHYS != null)
+            {
+                m_COMPU_INTERNAL_TO_PHYS.ToXml(sbXml, "COMPU-INTERNAL-TO-PHYS", "COMPU");
+            }
+            sbXml.WriteEndTag(sTag);
+        }
+
+        public static COMPU_METHOD FromXml(string sXml)
+        {
+            VToolbox.INSTANCE.require();
+            using (XmlScanner s = new XmlScanner(sXml, "COMPU-METHOD", false))
+            {
+                return FromXml(s, out bool bScanEndTag);
+            }
+        }
+
+        /// <summary>true when the scanner stands at the attribute sName and its '='; the position is then behind the '='.</summary>
+        static unsafe bool AtAttribute(XmlScanner s, string sName)
+        {
+            s.EnsureChars(sName.Length + 1);
+            ushort* p = s.CharBuffer + s.ReadPosition;
+            for (int i = 0; i < sName.Length; i++)
+            {
+                if (p[i] != sName[i])
+                {
+                    return false;
+                }
+            }
+            if (p[sName.Length] != '=')
+            {
+                return false;
+            }
+            s.LastAttributeName = sName;
+            s.ReadPosition += (uint)sName.Length + 1;
+            return true;
+        }
+
+        /// <summary>true when the scanner stands at the start tag sTag; the position is then behind the tag name.</summary>
+        static unsafe bool AtElement(XmlScanner s, string sTag)
+        {
+            s.EnsureChars(sTag.Length + 2);
+            ushort* p = s.CharBuffer + s.ReadPosition;
+            if (p[0] != '<')
+            {
+                return false;
+            }
+            for (int i = 0; i < sTag.Length; i++)
+            {
+                if (p[i + 1] != sTag[i])
+                {
+                    return false;
+                }
+            }
+            if (!s.IsTagEnd((uint)sTag.Length + 1))
+            {
+                return false;
+            }
+            s.ReadPosition += (uint)sTag.Length + 1;
+            return true;
+        }
+
+        internal static unsafe COMPU_METHOD FromXml(XmlScanner s, out bool bScanEndTag)
+        {
+            COMPU_METHOD o = new COMPU_METHOD();
+            bool bS = false;
+            bool bT = false;
+            bool bUUID = false;
+            while (true)
+            {
+                s.SkipWhitespaceAndComments();
+                if (AtAttribute(s, "S"))
+                {
+                    if (bS)
+                    {
+                        throw new XmlScanException(Error.AttributeAlreadyDefined, "S", s.LineNumber);
+                    }
+                    o.m_S = s.ReadAttributeString();
+                    bS = true;
+                    continue;
+                }
+                if (AtAttribute(s, "T"))
+                {
+                    if (bT)
+                    {
+                        throw new XmlScanException(Error.AttributeAlreadyDefined, "T", s.LineNumber);
+                    }
+                    o.m_T = s.ReadAttributeString();
+                    bT = true;
+                    continue;
+                }
+                if (AtAttribute(s, "UUID"))
+                {
+                    if (bUUID)
+                    {
+                        throw new XmlScanException(Error.AttributeAlreadyDefined, "UUID", s.LineNumber);
+                    }
+                    o.m_UUID = s.ReadAttributeString();
+                    bUUID = true;
+                    continue;
+                }
+                if (s.CharBuffer[s.ReadPosition] == '>' || (s.CharBuffer[s.ReadPosition] == '/' && s.CharBuffer[s.ReadPosition + 1] == '>'))
+                {
+                    break;
+                }
+                s.ExpectEqualSign();
+            }
+            s.LastAttributeName = null;
+            bScanEndTag = true;
+            if (s.CharBuffer[s.ReadPosition] == '>')
+            {
+                s.ReadPosition++;
+            }
+            else
+            {
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
+            }
+            s.SkipWhitespaceAndComments();
+            if (!bScanEndTag)
+            {
+                return o;
+            }
+            if (AtElement(s, "SHORT-NAME"))
+            {
+                o.m_SHORT_NAME = ValreRex.ASLL.IDENTIFIER.FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("SHORT-NAME");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "SHORT-NAME-FRAGMENTS"))
+            {
+                o.m_SHORT_NAME_FRAGMENTS = ValreRex.ASLL.COMPU_METHODSHORT_NAME_FRAGMENTS.FromXml_(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("SHORT-NAME-FRAGMENTS");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "LONG-NAME"))
+            {
+                o.m_LONG_NAME = ValreRex.ASLL.MULTILANGUAGE_LONG_NAME.FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("LONG-NAME");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "DESC"))
+            {
+                o.m_DESC = ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("DESC");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "CATEGORY"))
+            {
+                o.m_CATEGORY = ValreRex.ASLL.CATEGORY_STRING.FromXml__0(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("CATEGORY");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "ADMIN-DATA"))
+            {
+                o.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.ScanXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("ADMIN-DATA");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "INTRODUCTION"))
+            {
+                o.m_INTRODUCTION = ValreRex.ASLL.DOCUMENTATION_BLOCK.FromXmlInternal(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("INTRODUCTION");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "ANNOTATIONS"))
+            {
+                o.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.ANNOTATIONS_FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("ANNOTATIONS");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "VARIATION-POINT"))
+            {
+                o.m_VARIATION_POINT = ValreRex.ASLL.VARIATION_POINT._FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("VARIATION-POINT");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "BLUEPRINT-POLICYS"))
+            {
+                o.m_BLUEPRINT_POLICYS = ValreRex.ASLL.COMPU_METHODBLUEPRINT_POLICYS.ReadXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("BLUEPRINT-POLICYS");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "DISPLAY-FORMAT"))
+            {
+                o.m_DISPLAY_FORMAT = ValreRex.ASLL.DISPLAY_FORMAT_STRING.__Impl(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("DISPLAY-FORMAT");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "UNIT-REF"))
+            {
+                o.m_UNIT_REF = ValreRex.ASLL.COMPU_METHODUNIT_REF.ReadXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("UNIT-REF");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "COMPU-PHYS-TO-INTERNAL"))
+            {
+                o.m_COMPU_PHYS_TO_INTERNAL = ValreRex.ASLL.COMPU.cnz(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("COMPU-PHYS-TO-INTERNAL");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "COMPU-INTERNAL-TO-PHYS"))
+            {
+                o.m_COMPU_INTERNAL_TO_PHYS = ValreRex.ASLL.COMPU.cnz(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("COMPU-INTERNAL-TO-PHYS");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            return o;
+        }
+    }
+}
