@@ -97,7 +97,7 @@ namespace ValreRex.Xml.Dialects.F3662
     {
         internal static class Chars
         {
-            internal const char LT = '<', GT = '>', DQUOTE = '"';
+            internal const char LT = '<', GT = '>', DQUOTE = '"', SLASH = '/';
         }
         internal static class Helpers
         {
