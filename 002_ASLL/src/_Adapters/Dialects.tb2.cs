@@ -318,3 +318,16 @@ namespace ValreRex.Xml.Dialects.F363
         }
     }
 }
+
+// 002_ASLL/src/ASLL/CommunicationConnectorRefConditional.cs reads the buffer through ScanBuffer (ASLL/ScanBuffer.cs,
+// written for a scanner type that no file holds): the same reads at the read position of the 013 scanner. When
+// ValreRex.ASLL.ScanBuffer is built, it answers first.
+namespace ValreRex.Xml.Dialects.F887
+{
+    internal static unsafe class ScanBuffer
+    {
+        internal static ushort CharAt(global::Native.XmlStreamScanner scanr, uint offset) => scanr.CharBuffer[scanr.ReadPosition + offset];
+        internal static uint UInt32At(global::Native.XmlStreamScanner scanr, uint offset) => *(uint*)(scanr.CharBuffer + scanr.ReadPosition + offset);
+        internal static long Int64At(global::Native.XmlStreamScanner scanr, uint offset) => *(long*)(scanr.CharBuffer + scanr.ReadPosition + offset);
+    }
+}
