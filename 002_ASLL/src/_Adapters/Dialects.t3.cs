@@ -299,3 +299,30 @@ namespace ValreRex.Xml.Dialects.F537 { internal static class T_t3 {
       };
       internal static void IniGlobalDicInvTo() => global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 } }
+
+// WELTEVIK/Class1.cs: one, two and four UTF-16 chars of the scanner buffer at index i (first char in the low bits),
+// compared with the tag names' codes
+namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe class XmlScan {
+      internal static char Get16(char* p, uint i) => p[i];
+      internal static uint Get32(char* p, uint i) => *(uint*)(p + i);
+      internal static long Get64(char* p, uint i) => *(long*)(p + i);
+} }
+
+// source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefList.cs: the file reads the scanner buffer inside
+// fixed statements (fixed (char* p = stream.m_Buffer)); the buffer is unmanaged memory, so m_Buffer hands it out as a
+// pinnable reference to its first char. XmlToException: thrown when a read or write runs out of stack.
+namespace ValreRex.Xml.Dialects.F5553 {
+  internal readonly unsafe struct PinnedChars
+  {
+      private readonly char* m_p;
+      internal PinnedChars(char* p) { m_p = p; }
+      public ref char GetPinnableReference() => ref *m_p;
+  }
+  internal sealed class XmlToException : global::System.Exception
+  {
+      internal global::ValreRex.Xml.Helper.Error ErrorCode { get; }
+      internal string ElementType { get; set; }
+      internal XmlToException(global::ValreRex.Xml.Helper.Error error) { ErrorCode = error; }
+      public override string Message => ErrorCode + (ElementType == null ? "" : " (" + ElementType + ")");
+  }
+}
