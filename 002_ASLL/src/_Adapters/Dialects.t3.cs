@@ -326,3 +326,30 @@ namespace ValreRex.Xml.Dialects.F5553 {
       public override string Message => ErrorCode + (ElementType == null ? "" : " (" + ElementType + ")");
   }
 }
+
+// ASLL/gen/Src/ARRefBase_derived_classes/R-PORT-PROTOTYPE-...-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF_.cs: the start of the
+// attribute loop skips white space; the start tag's end ('>' = content follows, "/>" = empty); the element text up to
+// '<'; ScanCharAndPos('/') checks that the end tag "</" follows (ScanTagText checks its name; the caller reads it);
+// ToXmlStart writes '<', the tag and the xsi:type of a derived use
+namespace ValreRex.Xml.Dialects.F1856 {
+  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanStartTag() => s.SkipWhitespaceAndComments();
+      internal bool SearchChar(char c) => s.SkipAttributesUntilTagEnd();
+      internal string ReadUntil(char c) => s.ReadString();
+      internal void ScanCharAndPos(char c)
+      {
+          s.EnsureChars(2);
+          if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != c)
+              throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.InvalidETagFormat, s.LineNumber);
+      }
+  } }
+  internal static class T_t3 {
+      private const string XmlType = "R-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF";
+      internal static void ToXmlStart(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      {
+          sbXml.Append('<');
+          sbXml.Append(sTag);
+          if (sType != XmlType) sbXml.Append(" xsi:type=\"" + XmlType + "\"");
+      }
+  }
+}
