@@ -40,6 +40,12 @@ namespace ValreRex.ASLL
         internal static readonly string[] ASLL__SENDER_INTENT_ENUM__SIMPLE = { "WILL-SEND", "WONT-SEND" };
     }
 
+    // ValreRex/ASLL/ARXML.cs: XML name of a PROCESS__SUBTYPES_ENUM value
+    internal static partial class PROCESS__SUBTYPES_ENUM_Converter
+    {
+        internal static string EnumToARXML(int value) => sa_PROCESS__SUBTYPES_ENUM[value];
+    }
+
     // ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs: the line end written after an element
     internal static partial class GBL
     {
