@@ -353,3 +353,10 @@ namespace ValreRex.Xml.Dialects.F1856 {
       }
   }
 }
+
+// Model/Can-TP-Channel/Can-TP-ChannelShortNameFragments.cs: the writer writes through its BaseStream (the writer
+// itself), and makes room for n more chars there
+namespace ValreRex.Xml.Dialects.F3272 { internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+      internal global::ValreRex.Xml.Helper.XmlStreamWriter BaseStream => w;
+      internal void EnsureBytesFree(uint n) => w.EnsureCapacity(n);
+} } }

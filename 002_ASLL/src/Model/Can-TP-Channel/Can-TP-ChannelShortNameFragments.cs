@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F3272;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-using static ValreRex.ToolBox.Helper.ParseTextPointer;
+// using static ValreRex.ToolBox.Helper.ParseTextPointer;
 
 namespace ValreRex.ASLL
 {
