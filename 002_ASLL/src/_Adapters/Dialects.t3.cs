@@ -299,3 +299,64 @@ namespace ValreRex.Xml.Dialects.F537 { internal static class T_t3 {
       };
       internal static void IniGlobalDicInvTo() => global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 } }
+
+// WELTEVIK/Class1.cs: one, two and four UTF-16 chars of the scanner buffer at index i (first char in the low bits),
+// compared with the tag names' codes
+namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe class XmlScan {
+      internal static char Get16(char* p, uint i) => p[i];
+      internal static uint Get32(char* p, uint i) => *(uint*)(p + i);
+      internal static long Get64(char* p, uint i) => *(long*)(p + i);
+} }
+
+// source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefList.cs: the file reads the scanner buffer inside
+// fixed statements (fixed (char* p = stream.m_Buffer)); the buffer is unmanaged memory, so m_Buffer hands it out as a
+// pinnable reference to its first char. XmlToException: thrown when a read or write runs out of stack.
+namespace ValreRex.Xml.Dialects.F5553 {
+  internal readonly unsafe struct PinnedChars
+  {
+      private readonly char* m_p;
+      internal PinnedChars(char* p) { m_p = p; }
+      public ref char GetPinnableReference() => ref *m_p;
+  }
+  internal sealed class XmlToException : global::System.Exception
+  {
+      internal global::ValreRex.Xml.Helper.Error ErrorCode { get; }
+      internal string ElementType { get; set; }
+      internal XmlToException(global::ValreRex.Xml.Helper.Error error) { ErrorCode = error; }
+      public override string Message => ErrorCode + (ElementType == null ? "" : " (" + ElementType + ")");
+  }
+}
+
+// ASLL/gen/Src/ARRefBase_derived_classes/R-PORT-PROTOTYPE-...-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF_.cs: the start of the
+// attribute loop skips white space; the start tag's end ('>' = content follows, "/>" = empty); the element text up to
+// '<'; ScanCharAndPos('/') checks that the end tag "</" follows (ScanTagText checks its name; the caller reads it);
+// ToXmlStart writes '<', the tag and the xsi:type of a derived use
+namespace ValreRex.Xml.Dialects.F1856 {
+  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanStartTag() => s.SkipWhitespaceAndComments();
+      internal bool SearchChar(char c) => s.SkipAttributesUntilTagEnd();
+      internal string ReadUntil(char c) => s.ReadString();
+      internal void ScanCharAndPos(char c)
+      {
+          s.EnsureChars(2);
+          if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != c)
+              throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.InvalidETagFormat, s.LineNumber);
+      }
+  } }
+  internal static class T_t3 {
+      private const string XmlType = "R-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF";
+      internal static void ToXmlStart(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      {
+          sbXml.Append('<');
+          sbXml.Append(sTag);
+          if (sType != XmlType) sbXml.Append(" xsi:type=\"" + XmlType + "\"");
+      }
+  }
+}
+
+// Model/Can-TP-Channel/Can-TP-ChannelShortNameFragments.cs: the writer writes through its BaseStream (the writer
+// itself), and makes room for n more chars there
+namespace ValreRex.Xml.Dialects.F3272 { internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+      internal global::ValreRex.Xml.Helper.XmlStreamWriter BaseStream => w;
+      internal void EnsureBytesFree(uint n) => w.EnsureCapacity(n);
+} } }
