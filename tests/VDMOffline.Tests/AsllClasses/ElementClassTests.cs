@@ -1,0 +1,46 @@
+using System.IO;
+using Native;
+using ValreRex.ASLL;
+using ValreRex.Xml.Helper;
+using Xunit;
+
+namespace VDMOffline.Tests.AsllClasses
+{
+    /// <summary>An AR-PACKAGE element class written for issue 7, read and written back through its internal methods, behind the licence check.</summary>
+    public class ElementClassTests
+    {
+        [Fact]
+        public void DiagnosticServiceSwMapping_ReadsItsChildren_AndWritesItsOwnPart()
+        {
+            const string xml = "<DIAGNOSTIC-SERVICE-SW-MAPPING UUID=\"u-1\">\r\n"
+                + "<SHORT-NAME>ReadVin</SHORT-NAME>\r\n"
+                + "<DIAGNOSTIC-DATA-ELEMENT-REF DEST=\"DIAGNOSTIC-DATA-ELEMENT\">/Diag/Vin</DIAGNOSTIC-DATA-ELEMENT-REF>\r\n"
+                + "<SERVICE-INSTANCE-REF DEST=\"DIAGNOSTIC-READ-DATA-BY-IDENTIFIER\">/Diag/ReadVin</SERVICE-INSTANCE-REF>\r\n"
+                + "</DIAGNOSTIC-SERVICE-SW-MAPPING>";
+            DIAGNOSTIC_SERVICE_SW_MAPPING read;
+            using (var s = new XmlStreamScanner(xml, "DIAGNOSTIC-SERVICE-SW-MAPPING", false))
+            {
+                read = DIAGNOSTIC_SERVICE_SW_MAPPING.FromXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                s.ReadEndTag("DIAGNOSTIC-SERVICE-SW-MAPPING");
+            }
+            Assert.Equal("u-1", read.UUID);
+            Assert.Equal("ReadVin", read.SHORT_NAME.Value);
+            Assert.Equal("/Diag/Vin", read.DIAGNOSTIC_DATA_ELEMENT_REF.Value);
+            Assert.Equal(DIAGNOSTIC_SERVICE_INSTANCE__SUBTYPES_ENUM.DIAGNOSTIC_READ_DATA_BY_IDENTIFIER, read.SERVICE_INSTANCE_REF.DEST);
+
+            // the children write through their public ToXml, which refuses without a licence: the element's own part is written back
+            read.SHORT_NAME = null;
+            read.DIAGNOSTIC_DATA_ELEMENT_REF = null;
+            read.SERVICE_INSTANCE_REF = null;
+            var ms = new MemoryStream();
+            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
+            {
+                read.WriteXml(w, "ELEMENT", "DIAGNOSTIC-SERVICE-SW-MAPPING");
+                Assert.Throws<ValreRex.Xml.Helper.License.InvalidLicenseException>(() => read.ToXml(w, "ELEMENT", "DIAGNOSTIC-SERVICE-SW-MAPPING"));
+            }
+            string written = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+            Assert.Equal("<ELEMENT UUID=\"u-1\">\r\n</ELEMENT>", written.Substring(written.IndexOf("<ELEMENT")));
+        }
+    }
+}
