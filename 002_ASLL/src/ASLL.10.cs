@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            VxDevDump.Write(4);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml2(sbXml, sTag);
             sbXml.Append("\r\n");
         }
@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
 
         public static BSW_OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            VxDevDump.Write(4);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStream xml = new XmlStream(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bReject;
@@ -156,7 +156,7 @@ namespace ValreRex.ASLL
         }
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            VxDevDump.Write(4);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml2(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
@@ -217,7 +217,7 @@ namespace ValreRex.ASLL
 
         public static BSW_OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(string sXml)
         {
-            VxDevDump.Write(4);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlStream xml = new XmlStream(sXml, "ACTIVATION-REASON-REPRESENTATION-REF", false))
             {
                 bool bReject;

@@ -33,7 +33,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			_ = oop.oNs;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlN1(sbXml, sTag, sType);
 			sbXml.PlainText("\r\n");
 		}
@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
 		}
 		public static RULE_BASED_VALUE_CONTUNIT_REF FromXml(string sXml)
 		{
-			_ = oop.oNs;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using XmlScanner S = new XmlScanner(sXml, "UNIT-REF", false);
 			return FromXmlN1(S, out var _);
 		}
@@ -262,7 +262,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			_ = oop.oNs;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlN1(sbXml, sTag, sType);
 			sbXml.PlainText("\r\n");
 		}
@@ -305,7 +305,7 @@ namespace ValreRex.ASLL
 		}
 		public static RULE_BASED_VALUE_CONT FromXml(string sXml)
 		{
-			_ = oop.oNs;
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using XmlScanner S = new XmlScanner(sXml, "RULE-BASED-VALUE-CONT", false);
 			return FromXmlN1(S, out var _);
 		}

@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
 		/// <param name="sTag">Tag of start and end tag</param>
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			Xml.Helper.RootElement.RegisterAssembly("ASLL");
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			// Create XML
 			dvt(sbXml, sTag);
@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
 		/// <returns>Element content as deserialized object</returns>
 		public static DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			Xml.Helper.RootElement.RegisterAssembly("ASLL");
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
@@ -186,7 +186,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType">Type value of type attribut. If it is equal to base type name, the type attribut is omitted</param>
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Xml.Helper.RootElement.RegisterAssembly("ASLL");
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			// Create XML
 			__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
@@ -275,7 +275,7 @@ namespace ValreRex.ASLL
 		/// <returns>Element content as deserialized object</returns>
 		public static DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF FromXml(string sXml)
 		{
-			Xml.Helper.RootElement.RegisterAssembly("ASLL");
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "DATA-ELEMENT-REF", false))
 			{

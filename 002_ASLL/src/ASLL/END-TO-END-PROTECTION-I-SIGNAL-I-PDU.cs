@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
         public override void ToXml(asAllocBuf  sbXml, string sTag, string sType)
         {
             #region SMART-COUNTER
-            d.h.oop.Count(); 
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
             #endregion
             ToXml(sbXml, sTag, sType, false);  
             sbXml.Append('\r', '\n');   
@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
         public static END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF FromXml(string sXml)
         {
             #region SMART-COUNTER
-            d.h.oop.Count(); 
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
             #endregion
             using (XmlStreamReader xScan = new XmlStreamReader(sXml, "I-SIGNAL-GROUP-REF", false))
             {
@@ -247,7 +247,7 @@ namespace ValreRex.ASLL
         public override void ToXml(asAllocBuf  sbXml, string sTag, string sType)
         {
             #region SMART-COUNTER
-            d.h.oop.Count(); 
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
             #endregion
             ToXml(sbXml, sTag, sType, false);  
             sbXml.Append('\r', '\n');   
@@ -311,7 +311,7 @@ namespace ValreRex.ASLL
         public static END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_I_PDU_REF FromXml(string sXml)
         {
             #region SMART-COUNTER
-            d.h.oop.Count(); 
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
             #endregion
             using (XmlStreamReader xScan = new XmlStreamReader(sXml, "I-SIGNAL-I-PDU-REF", false))
             {

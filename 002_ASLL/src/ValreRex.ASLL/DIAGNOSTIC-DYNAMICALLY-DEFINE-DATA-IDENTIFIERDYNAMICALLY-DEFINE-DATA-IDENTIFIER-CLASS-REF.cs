@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
     /// <param name="sType">Type with which caller defines type of this element</param>
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
-      ASLLVersion.CheckVersion(VERSION);
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       _ToXml(sbXml, sTag, sType);
       sbXml.Append('\r', '\n');
     }
@@ -119,7 +119,7 @@ namespace ValreRex.ASLL
     /// <returns>new Diagnostik-DYNAMICALLY-DEFINE-DATA-IDENTIFIERDYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF element or <see langword="null" /></returns>
     public static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF FromXml(string sXml)
     {
-      ASLLVersion.CheckVersion(VERSION);
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       using (XmlScanner s = new XmlScanner(sXml, "DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF"))
       {
         return FromXml(s, out bool bScanEndTag);

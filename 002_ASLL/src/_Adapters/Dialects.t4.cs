@@ -158,3 +158,43 @@ namespace ValreRex.Xml.Dialects.F4872
         }
     }
 }
+
+// 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_ROLE_ENUM.cs: XML names of COUPLING_PORT_ROLE_ENUM__SIMPLE (index = enum value),
+// the content read as a text enum
+namespace ValreRex.Xml.Dialects.F5205
+{
+    internal static class T_t4
+    {
+        internal static readonly string[] COUPLING_PORT_ROLE_ENUM__ENCODED = { "HOST-PORT", "STANDARD-PORT", "UP-LINK-PORT" };
+    }
+    internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      internal T GetValueSimple<T>(string[] l, string[] l2) where T : struct, System.Enum => (T)System.Enum.ToObject(typeof(T), s.ReadEnumIndex(l));
+    } }
+}
+
+// 002_ASLL/src/ASLL/tmp/_XML4Toolbox_cs_/BLUEPRINT_POLICY_NOT_MODIFIABLE.cs: argument checks at the entries
+namespace ValreRex.Xml.Dialects.F1955
+{
+    internal static class Debug2
+    {
+        internal static void ThrowIfTrue(bool condition) { if (condition) throw new global::System.ArgumentException("argument check failed"); }
+        internal static void ThrowIfFalse(bool condition) { if (!condition) throw new global::System.ArgumentException("argument check failed"); }
+    }
+}
+
+// 002_ASLL/src/ARXML/ValreRex_ARXML_AUTOSAR/Repository/ASLL/P-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REFTARGET-P-PORT-PROTOTYPE-REF.cs:
+// argument checks at the entries, and the DEST value written under its XML name
+namespace ValreRex.Xml.Dialects.F261
+{
+    internal static class XmlObject
+    {
+        internal static void Arg_NonNull(object value, string name) { if (value == null) throw new global::System.ArgumentNullException(name); }
+    }
+    internal static class PPortPrototypeSubtypesXml
+    {
+        extension(global::ValreRex.ASLL.P_PORT_PROTOTYPE__SUBTYPES_ENUM e)
+        {
+            internal void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml) { if ((int)e < global::ValreRex.ASLL.EnumString.P_PORT_PROTOTYPE__SUBTYPES_STRING.Length) sbXml.Append(global::ValreRex.ASLL.EnumString.P_PORT_PROTOTYPE__SUBTYPES_STRING[(int)e]); }
+        }
+    }
+}

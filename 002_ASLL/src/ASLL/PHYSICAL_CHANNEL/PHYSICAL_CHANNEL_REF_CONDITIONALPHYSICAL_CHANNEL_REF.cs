@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
 		/// </summary>
 		public override void ToXml(c::XmlStreamWriter sbXml,string sTag, string sType)
 		{
-			d::XmlRuntime.Current.AssertLegacyXmlMetadata();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlStatic(sbXml, sTag, sType);
 			sbXml.WriteRaw('\r', '\n');
 		}
@@ -78,7 +78,7 @@ PHYSICAL_CHANNEL__SUBTYPES_ENUM_ENCODINGS.m_aTexts[(int) (m_DEST)]);
 		#region XML Code
 		public static PHYSICAL_CHANNEL_REF_CONDITIONALPHYSICAL_CHANNEL_REF FromXml(string sXml)
 		{
-			d::XmlRuntime.Current.AssertLegacyXmlMetadata();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		using (XmlScanReader xr = new XmlScanReader(sXml, "PHYSICAL-CHANNEL-REF", false))
 		 return ParseRoot(xr, out bool bScanEndTag);
 		}
@@ -209,7 +209,7 @@ PHYSICAL_CHANNEL__SUBTYPES_ENUM_ENCODINGS.m_aTexts[(int) (m_DEST)]);
 		/// </summary>
 		public override void ToXml(c::XmlStreamWriter sbXml,string sTag, string sType)
 		{
-			d::XmlRuntime.Current.AssertLegacyXmlMetadata();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlStatic(sbXml, sTag, sType);
 			sbXml.WriteRaw('\r', '\n');
 		}
@@ -243,7 +243,7 @@ PHYSICAL_CHANNEL__SUBTYPES_ENUM_ENCODINGS.m_aTexts[(int) (m_DEST)]);
 		#region XML Code
 		public static PHYSICAL_CHANNEL_REF_CONDITIONAL FromXml(string sXml)
 		{
-			d::XmlRuntime.Current.AssertLegacyXmlMetadata();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (XmlScanReader xr = new XmlScanReader(sXml, "PHYSICAL-CHANNEL-REF-CONDITIONAL", false))
 			return ParseRoot(xr, out bool bScanEndTag);
 		}

@@ -28,8 +28,7 @@ namespace ValreRex.ASLL
 		/// <param name="sTag">Name of element for FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS. Skip tag if null.</param>
 		public void ToXml( XmlStreamWriter sbXml, string sTag )
 		{
-			ThreadBreakIterator tbi = new ThreadBreakIterator();
-			tbi.Tick();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXml__FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS( sbXml, sTag );
 			sbXml.Add('\r', '\n');
 		}
@@ -68,8 +67,7 @@ namespace ValreRex.ASLL
 		/// <returns>Parsed object</returns>
 		public static FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
-            ThreadBreakIterator tbi = new ThreadBreakIterator();
-			tbi.Tick();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using( TagScanner s = new TagScanner(sXml, "SHORT-NAME-FRAGMENTS", false) )
 			{
 				bool bScanEndTag;

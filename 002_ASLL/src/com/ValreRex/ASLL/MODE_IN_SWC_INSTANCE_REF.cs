@@ -154,13 +154,13 @@ if (*((ushort*)&s.pbUCI[s.IATT*2]) == '<'
                         v.m_CONTEXT_COMPONENT_REF.Add(MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF.ips(s, out bComponentEndTag));
                         if(bComponentEndTag)
                         {s.EnsureCapacity(24);
-if(((ulong)(*((uint*)&s.pbUCI[s.IATT * 2]) ^ 3080252)
+if(((long)(*((uint*)&s.pbUCI[s.IATT * 2]) ^ 3080252)
                             |(*((long*)&s.pbUCI[(s.IATT+ 2) * 2]) ^ 23644233056321603L)
               |(*((long*)&s.pbUCI[(s.IATT+ 6) * 2]) ^ 12666734734999621L)
               |(*((long*)&s.pbUCI[(s.IATT+ 10) * 2]) ^ 22518328854511683L)
               |(*((long*)&s.pbUCI[(s.IATT+ 14) * 2]) ^ 21955344541286479L)
               |(*((long*)&s.pbUCI[(s.IATT+ 18) * 2]) ^ 19422125583302740L)
-              |((ulong)(((ushort*)&s.pbUCI[(s.IATT+ 22) * 2])[0] ^ 'F')))!=0) s.ScanExpected("CONTEXT-COMPONENT-REF");
+              |((long)(((ushort*)&s.pbUCI[(s.IATT+ 22) * 2])[0] ^ 'F')))!=0) s.ScanExpected("CONTEXT-COMPONENT-REF");
                         s.IATT+=23;
                         if (*(ushort*)&s.pbUCI[s.IATT*2] == '>') s.IATT++; else s.SkipToEndOfEndTag();
                         }
@@ -183,7 +183,7 @@ if (*((ushort*)&s.pbUCI[s.IATT*2]) == '<'
                 v.m_CONTEXT_PORT_REF = MODE_IN_SWC_INSTANCE_REFCONTEXT_PORT_REF.ipt(s, out bPortEndTag);
                 if(bPortEndTag)
                 {s.EnsureCapacity(19);
-if(((ulong)(*((uint*)&s.pbUCI[s.IATT * 2]) ^ 3080252)
+if(((long)(*((uint*)&s.pbUCI[s.IATT * 2]) ^ 3080252)
                     |(*((long*)&s.pbUCI[(s.IATT+ 2) * 2]) ^ 23644233056321603L)
               |(*((long*)&s.pbUCI[(s.IATT+ 6) * 2]) ^ 12666734734999621L)
               |(*((long*)&s.pbUCI[(s.IATT+ 10) * 2]) ^ 23644250236190800L)
@@ -214,7 +214,7 @@ if (*((ushort*)&s.pbUCI[s.IATT*2]) == '<'
                 v.m_CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF = MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.ipu(s, out bGroupEndTag);
                 if(bGroupEndTag)
                 {s.EnsureCapacity(47);
-if(((ulong)(*((uint*)&s.pbUCI[s.IATT * 2]) ^ 3080252)
+if(((long)(*((uint*)&s.pbUCI[s.IATT * 2]) ^ 3080252)
                     |(*((long*)&s.pbUCI[(s.IATT+ 2) * 2]) ^ 23644233056321603L)
               |(*((long*)&s.pbUCI[(s.IATT+ 6) * 2]) ^ 12666734734999621L)
               |(*((long*)&s.pbUCI[(s.IATT+ 10) * 2]) ^ 19422065455988813L)
@@ -242,22 +242,22 @@ if (*((ushort*)&s.pbUCI[s.IATT*2]) == '<'
               && (*((long*)&s.pbUCI[(s.IATT+ 13) * 2]) ^ 21392385997340740L) == 0
               && (*((long*)&s.pbUCI[(s.IATT+ 17) * 2]) ^ 23644177221943361L) == 0
               && (*((long*)&s.pbUCI[(s.IATT+ 21) * 2]) ^ 12666708964606025L) == 0
-              && (((ulong)(*((uint*)&s.pbUCI[(s.IATT+ 25) * 2]) ^ 4522066))
-              |((ulong)(((ushort*)&s.pbUCI[(s.IATT+ 27) * 2])[0] ^ 'F')))== 0 && s.IsAvailable(28))
+              && (((long)(*((uint*)&s.pbUCI[(s.IATT+ 25) * 2]) ^ 4522066))
+              |((long)(((ushort*)&s.pbUCI[(s.IATT+ 27) * 2])[0] ^ 'F')))== 0 && s.IsAvailable(28))
                 {s.IATT+=28;
                 bool bTargetEndTag;
                 v.m_TARGET_MODE_DECLARATION_REF = MODE_IN_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF.ipv(s, out bTargetEndTag);
                 if(bTargetEndTag)
                 {s.EnsureCapacity(30);
-if(((ulong)(*((uint*)&s.pbUCI[s.IATT * 2]) ^ 3080252)
+if(((long)(*((uint*)&s.pbUCI[s.IATT * 2]) ^ 3080252)
                     |(*((long*)&s.pbUCI[(s.IATT+ 2) * 2]) ^ 19985075538034772L)
               |(*((long*)&s.pbUCI[(s.IATT+ 6) * 2]) ^ 21673766485753925L)
               |(*((long*)&s.pbUCI[(s.IATT+ 10) * 2]) ^ 12666670309179471L)
               |(*((long*)&s.pbUCI[(s.IATT+ 14) * 2]) ^ 21392385997340740L)
               |(*((long*)&s.pbUCI[(s.IATT+ 18) * 2]) ^ 23644177221943361L)
               |(*((long*)&s.pbUCI[(s.IATT+ 22) * 2]) ^ 12666708964606025L)
-              |((ulong)(*((uint*)&s.pbUCI[(s.IATT+ 26) * 2]) ^ 4522066))
-              |((ulong)(((ushort*)&s.pbUCI[(s.IATT+ 28) * 2])[0] ^ 'F')))!=0) s.ScanExpected("TARGET-MODE-DECLARATION-REF");
+              |((long)(*((uint*)&s.pbUCI[(s.IATT+ 26) * 2]) ^ 4522066))
+              |((long)(((ushort*)&s.pbUCI[(s.IATT+ 28) * 2])[0] ^ 'F')))!=0) s.ScanExpected("TARGET-MODE-DECLARATION-REF");
                     s.IATT+=29;
                     if (*(ushort*)&s.pbUCI[s.IATT*2] == '>') s.IATT++; else s.SkipToEndOfEndTag();
                 }

@@ -38,9 +38,9 @@ public partial class DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF : ValreRex.ASLL.ARRe
 	/// <summary>Generate XML output</summary>
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		if(s_Schema == null) InitSchema();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInternal(sbXml, sTag, sType);
-		sbXml.Append(StaticData.NewLine);
+		sbXml.Append(AR.CRLF);
 	}
 	
 	
@@ -119,7 +119,7 @@ public partial class DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF : ValreRex.ASLL.ARRe
 	/// <summary> Convert from XML input</summary>
 	public static DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF FromXml(string sXml)
 	{
-		if(s_Schema == null) InitSchema();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 		using(XmlScan scan = new XmlScan(sXml, "APPLICATION-DATA-TYPE-REF", false))
 		{
