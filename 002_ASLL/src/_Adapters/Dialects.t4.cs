@@ -198,3 +198,58 @@ namespace ValreRex.Xml.Dialects.F261
         }
     }
 }
+
+// 002_ASLL/src/C_/ASLL/generated/fieldtypetref.cs: the characters the file writes and compares under the name Solver
+namespace ValreRex.Xml.Dialects.F2474
+{
+    internal static class Solver { internal const char aCR = '\r', aLF = '\n', aGT = '>', aSlash = '/'; }
+}
+
+// 002_ASLL/src/ValreRex_ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF.cs: attribute values written escaped (using static)
+namespace ValreRex.Xml.Dialects.F4570
+{
+    internal static class T_t4
+    {
+        internal static void EncodeToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string s) => sbXml.WriteEscaped(s);
+    }
+}
+
+// 002_ASLL/src/source_code/ASLL/Service_instance_to_port_prototype_mapping/ServiceinstancetoportprototypemappingServiceinstanceref.cs:
+// attribute values and text written escaped (using static)
+namespace ValreRex.Xml.Dialects.F5595
+{
+    internal static class T_t4
+    {
+        internal static void xS(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string s) => sbXml.WriteEscaped(s);
+    }
+}
+
+// 002_ASLL/src/Jobs/cs/ASLL.cs: DEST label tables under the name XmlHelper, and the leading text before the element text
+namespace ValreRex.Xml.Dialects.F3147
+{
+    internal static class XmlHelper
+    {
+        internal static readonly string[] BSW_MODULE_ENTRY__SUBTYPES_ENUM_STR = global::ValreRex.ASLL.BSW_MODULE_ENTRY__SUBTYPES_ENUM_Str.Names;
+        internal static readonly string[] CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_STR = global::ValreRex.ASLL.ASLLBase.s_sCLIENT_SERVER_OPERATION__SUBTYPES_ENUM;
+    }
+    internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      internal string sCurEleName => s.ReadOptionalText();
+    } }
+}
+
+// 002_ASLL/src/zalnodex/ValreRex.Assemblagegenerator/X/FLOAT-VALUE-VARIATION-POINT.cs: mixed content (leading text, XString node, its text)
+namespace ValreRex.Xml.Dialects.F5698
+{
+    internal static unsafe class D_t4
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal string ScanLeadingText() => s.ReadOptionalText();
+            internal global::ValreRex.Xml.Helper.XString ScanXStringNode() => s.ReadXmlString();
+        }
+        extension(global::ValreRex.Xml.Helper.XString x)
+        {
+            internal string m_String { get => x.Text; set => x.Text = value; }
+        }
+    }
+}

@@ -70,42 +70,42 @@ namespace ValreRex.ASLL
             if (m_S != null)
             {
                 sbXml.Write(" S=\"");
-                sbXml.Write(c.clConvertToXml.Convert(m_S));
+                sbXml.AppendXmlEscape(m_S);
                 sbXml.Write('"');
             }
 
             if (m_T != null)
             {
                 sbXml.Write(" T=\"");
-                sbXml.Write(c.clConvertToXml.Convert(m_T));
+                sbXml.AppendXmlEscape(m_T);
                 sbXml.Write('"');
             }
 
             if (m_BASE != null)
             {
                 sbXml.Write(" BASE=\"");
-                sbXml.Write(c.clConvertToXml.Convert(m_BASE));
+                sbXml.AppendXmlEscape(m_BASE);
                 sbXml.Write('"');
             }
 
             if (m_BLUEPRINT_VALUE != null)
             {
                 sbXml.Write(" BLUEPRINT-VALUE=\"");
-                sbXml.Write(c.clConvertToXml.Convert(m_BLUEPRINT_VALUE));
+                sbXml.AppendXmlEscape(m_BLUEPRINT_VALUE);
                 sbXml.Write('"');
             }
 
             if (m_INDEX != null)
             {
                 sbXml.Write(" INDEX=\"");
-                sbXml.Write(c.clConvertToXml.Convert(m_INDEX));
+                sbXml.AppendXmlEscape(m_INDEX);
                 sbXml.Write('"');
             }
 
             sbXml.Write('>');
             if (m_Value != null)
             {
-                sbXml.Write(c.clConvertToXml.Convert(m_Value));
+                sbXml.AppendXmlEscape(m_Value);
             }
 
             sbXml.WriteEndTag(sTag);

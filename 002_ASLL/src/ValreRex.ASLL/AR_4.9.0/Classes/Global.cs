@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
     
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            int iCheck = Helpers.__FModelVersionCheckCode;
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
 		/// <returns>The instance</returns>
 		public static APPLICATION_ERROR_MAPPINGSYSTEM_SIGNAL_REF FromXml(string sXml)
         {
-            int iCheck = Helpers.__FModelVersionCheckCode;
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan xs = new XmlScan(sXml, "SYSTEM-SIGNAL-REF", false))
             {
                 bool dummy;
@@ -280,7 +280,7 @@ namespace ValreRex.ASLL
     
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            int iCheck = Helpers.__FModelVersionCheckCode;
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -330,7 +330,7 @@ namespace ValreRex.ASLL
 		/// <returns>The instance</returns>
 		public static APPLICATION_ERROR_MAPPING FromXml(string sXml)
         {
-            int iCheck = Helpers.__FModelVersionCheckCode;
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan xs = new XmlScan(sXml, "APPLICATION-ERROR-MAPPING", false))
             {
                 bool dummy;
@@ -464,7 +464,7 @@ namespace ValreRex.ASLL
     
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            int iCheck = Helpers.__FModelVersionCheckCode;
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXmlInternal(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -500,7 +500,7 @@ namespace ValreRex.ASLL
 		/// <returns>The instance</returns>
 		public static APPLICATION_PARTITIONSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            int iCheck = Helpers.__FModelVersionCheckCode;
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScan xs = new XmlScan(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool dummy;

@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
             get { return m_SHORT_LABEL; }
             set
             {
-                if (value != null && XmlSettings.CheckPatterns && !SHORT_LABELCheck(value))
+                if (value != null && XmlSettings.PatternCheckEnabled && !SHORT_LABELCheck(value))
                     throw new XmlScanException(Error.PATTERN_MATCH_FAILED, "SHORT_LABEL");
                 m_SHORT_LABEL = value;
             }
@@ -165,9 +165,9 @@ namespace ValreRex.ASLL
                 foreach (object i in m_Choice)
                 {
                     var iSYSC_STRING_REF = i as SYSC_STRING_REF;
-                    if (iSYSC_STRING_REF != null) iSYSC_STRING_REF.ToSequence(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+                    if (iSYSC_STRING_REF != null) iSYSC_STRING_REF.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
                     var iSYSC_REF = i as SYSC_REF;
-                    if (iSYSC_REF != null) iSYSC_REF.ToSequence(sbXml, "SYSC-REF", "SYSC-REF");
+                    if (iSYSC_REF != null) iSYSC_REF.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
                     if (i is XString)
                     {
                         var iXString = (XString)i;
