@@ -122,7 +122,7 @@ namespace ValreRex.ASLL
 					xs.iScan += 2;
 					if (bS)
 					{
-						throw new XmlScanException(Error.XmlTagDoubleUsed, "S", xs.iCurTagDepth);
+						throw new XmlScanException(Error.XmlTagDoubleUsed, "S", (uint)xs.iCurTagDepth);
 					}
 					rValue.m_S = xs.GetParameter();
 					bS = true;
@@ -132,7 +132,7 @@ namespace ValreRex.ASLL
 					xs.iScan += 2;
 					if (bT)
 					{
-						throw new XmlScanException(Error.XmlTagDoubleUsed, "T", xs.iCurTagDepth);
+						throw new XmlScanException(Error.XmlTagDoubleUsed, "T", (uint)xs.iCurTagDepth);
 					}
 					rValue.m_T = xs.GetParameter();
 					bT = true;
@@ -142,7 +142,7 @@ namespace ValreRex.ASLL
 					xs.iScan += 5;
 					if (bUUID)
 					{
-						throw new XmlScanException(Error.XmlTagDoubleUsed, "UUID", xs.iCurTagDepth);
+						throw new XmlScanException(Error.XmlTagDoubleUsed, "UUID", (uint)xs.iCurTagDepth);
 					}
 					rValue.m_UUID = xs.GetParameter();
 					bUUID = true;
@@ -191,7 +191,7 @@ namespace ValreRex.ASLL
 				}
 				else
 				{
-					throw new XmlScanException(Error.XmlExpectedStartTag, "SHORT-NAME", xs.iCurTagDepth);
+					throw new XmlScanException(Error.XmlExpectedStartTag, "SHORT-NAME", (uint)xs.iCurTagDepth);
 				}
 				--xs.iCurTagDepth;
 				xs.SkipDelimiters();

@@ -10,17 +10,17 @@ namespace ValreRex.ASLL
         /// <summary>
 		/// short names of objects
 		/// </summary>
-        protected ASLL.TCP_OPTION_FILTER_LISTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        protected global::ValreRex.ASLL.TCP_OPTION_FILTER_LISTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		/// <summary>
 		/// Definition of the allowed TCP options as feature sets
 		/// </summary>
-        protected ASLL.TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS m_ALLOWED_TCP_OPTIONS;
+        protected global::ValreRex.ASLL.TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS m_ALLOWED_TCP_OPTIONS;
 
         #region Properties
 		/// <summary>
 		/// short names of objects
 		/// </summary>
-        public ASLL.TCP_OPTION_FILTER_LISTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
+        public global::ValreRex.ASLL.TCP_OPTION_FILTER_LISTSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get => m_SHORT_NAME_FRAGMENTS;
             set => m_SHORT_NAME_FRAGMENTS = value;
@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Definition of the allowed TCP options as feature sets
 		/// </summary>
-        public ASLL.TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS ALLOWED_TCP_OPTIONS
+        public global::ValreRex.ASLL.TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS ALLOWED_TCP_OPTIONS
         {
             get => m_ALLOWED_TCP_OPTIONS;
             set => m_ALLOWED_TCP_OPTIONS = value;

@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            __ASLL_XmlHelp.XmlContext x_Context = new __ASLL_XmlHelp.XmlContext();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             _WriteXml__(sbXml, sTag);
             sbXml.AppendChars('\r', '\n');
         }
@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
         }
         public static BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS FromXml(string sXml)
         {
-            __ASLL_XmlHelp.XmlContext x_Context = new __ASLL_XmlHelp.XmlContext();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using(global::Native.XmlStreamScanner x_Buffer = new global::Native.XmlStreamScanner(sXml, "CONTEXT-LIMITATION-REFS", false))
             {
                 bool bScanEndTag;

@@ -29,11 +29,11 @@ namespace ValreRex.ASLL
 		public override 
 		void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
-			_.IsTypeOf = this.GetType( );
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			_ToXml( sbXml, sTag, sType );
 			sbXml.Add( "\r\n" );
 		}
-		internal override 
+		internal 
 		void _ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
 			int nCount =   5 + sTag.Length
@@ -104,7 +104,7 @@ namespace ValreRex.ASLL
 		public static 
 		COUPLING_PORT_CONNECTIONFIRST_PORT_REF FromXml(string sXml)
 		{
-			_.IsTypeOf = typeof(COUPLING_PORT_CONNECTIONFIRST_PORT_REF);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using( _Scanner s = new _Scanner( sXml, "FIRST-PORT-REF", false ) )
 			{
 				bool bScanEndTag;

@@ -202,7 +202,7 @@ namespace ValreRex.Xml.Dialects.F261
 // 002_ASLL/src/C_/ASLL/generated/fieldtypetref.cs: the characters the file writes and compares under the name Solver
 namespace ValreRex.Xml.Dialects.F2474
 {
-    internal static class Solver { internal const char aCR = '\r', aLF = '\n', aGT = '>', aSlash = '/'; }
+    internal static class Solver { internal const string aCR = "\r", aLF = "\n"; internal const char aGT = '>', aSlash = '/'; }
 }
 
 // 002_ASLL/src/ValreRex_ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF.cs: attribute values written escaped (using static)
@@ -251,5 +251,52 @@ namespace ValreRex.Xml.Dialects.F5698
         {
             internal string m_String { get => x.Text; set => x.Text = value; }
         }
+    }
+}
+
+// 002_ASLL/src/Generated/ECU-INSTANCE-ASSOCIATED-PDUR-I-PDU-GROUP-REFS-ASSOCIATED-PDUR-I-PDU-GROUP-REF.cs: markup characters by name
+namespace ValreRex.Xml.Dialects.F2993
+{
+    internal static class XmlCharacter { internal const char CARRIAGE_RETURN = '\r', LINE_FEED = '\n', LESS_THAN = '<', GREATER_THAN = '>', SOLIDUS = '/'; }
+}
+
+// 002_ASLL/src/ASLL/SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS.cs: the DEST label table that the file
+// reads and writes through its alias cs2 (cs2.c.e.hr, SECURE_COM_PROPS__SUBTYPES_ENUM)
+namespace ValreRex.Xml.Dialects.F1556
+{
+    internal static class __nec407e381d19b79a55375dee
+    {
+        internal static class c { internal static class e { internal static readonly string[] hr = global::ValreRex.ASLL.CEnums.s_astrSECURE_COM_PROPS__SUBTYPES_ENUM_; } }
+    }
+}
+
+// 002_ASLL/src/ASLL_Library/Assembly/ASLL/ARArgumentREF.cs: the DEST label table through its alias Seq
+namespace ValreRex.Xml.Dialects.F2081
+{
+    internal static class WriterSequences
+    {
+        internal static class CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF { internal static readonly string[] ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUM = global::ValreRex.ASLL.ARElementConstants.ARGUMENT_DATA_PROTOTYPE__SUBTYPES_ENUMSTRING; }
+    }
+}
+
+// 002_ASLL/src/calvilin/ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_FIRST-APPLICATION-ERROR-REF.cs: DEST labels (using static)
+namespace ValreRex.Xml.Dialects.F5052
+{
+    internal static class T_t4 { internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = global::ValreRex.ASLL.BsbwXmlReflection.g_aEnumDescrFor_APPLICATION_ERROR__SUBTYPES; }
+}
+
+// 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-PRESENTATION-ENUM.cs: the line counter the file advances at a line break
+namespace ValreRex.Xml.Dialects.F3429 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      internal uint LineIncrIndex { get => s.LineNumber; set => s.LineNumber = value; }
+} } }
+
+// 002_ASLL/src/AUTOSAR_CP_R21-11/_gen/FM_FEATURE_MAP_ASSERTION.cs: the objects being written or read, pushed and popped around the
+// public entries (using static)
+namespace ValreRex.Xml.Dialects.F2209
+{
+    internal static class T_t4
+    {
+        [global::System.ThreadStatic] static global::System.Collections.Generic.Stack<object> s_logContext;
+        internal static global::System.Collections.Generic.Stack<object> __logContext => s_logContext ??= new global::System.Collections.Generic.Stack<object>();
     }
 }

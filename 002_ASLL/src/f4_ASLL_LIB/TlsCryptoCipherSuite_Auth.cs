@@ -12,7 +12,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Type of the referenced crypto service primitive.
 		/// </summary>
-		protected ASLL.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM m_DEST;
+		protected global::ValreRex.ASLL.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM m_DEST;
 		/// <summary>
 		/// Reference path.
 		/// </summary>
@@ -20,7 +20,7 @@ namespace ValreRex.ASLL
 		/// <summary>
 		/// Type of the referenced crypto service primitive.
 		/// </summary>
-		public ASLL.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM DEST
+		public global::ValreRex.ASLL.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM DEST
 		{
 			get { return m_DEST; }
 			set {m_DEST = value;}
@@ -163,7 +163,7 @@ namespace ValreRex.ASLL
 					{
 						throw new XmlScanException(Error.sDupAttrib, "DEST",s.ScanContext);
 					}
-					objReturnValue.m_DEST = (ASLL.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM)s.ScanXmlToEnum(XmlEnumTables.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMToXmlTable);
+					objReturnValue.m_DEST = (global::ValreRex.ASLL.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUM)s.ScanXmlToEnum(XmlEnumTables.CRYPTO_SERVICE_PRIMITIVE__SUBTYPES_ENUMToXmlTable);
 					bError_m_DEST = true;
 				}
 				else

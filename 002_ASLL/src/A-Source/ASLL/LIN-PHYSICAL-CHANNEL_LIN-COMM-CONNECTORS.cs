@@ -41,7 +41,7 @@ namespace ValreRex.ASLL {
 
  public static LIN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS FromXml( string sXml )
  {
-  using( ValreRex.Xml.Helper.StreamToMem xml = new ValreRex.Xml.Helper.StreamToMem( sXml, "SHORT-NAME-FRAGMENTS", false ) ) {
+  using( global::Native.XmlStreamScanner xml = new global::Native.XmlStreamScanner( sXml, "SHORT-NAME-FRAGMENTS", false ) ) {
    bool bEndTag;
    return FromXml( xml, out bEndTag );
   }
@@ -141,7 +141,7 @@ namespace ValreRex.ASLL {
  }
  public static LIN_PHYSICAL_CHANNELCOMM_CONNECTORS FromXml( string sXml )
  {
-  using( ValreRex.Xml.Helper.StreamToMem xml = new ValreRex.Xml.Helper.StreamToMem( sXml, "COMM-CONNECTORS", false ) ) {
+  using( global::Native.XmlStreamScanner xml = new global::Native.XmlStreamScanner( sXml, "COMM-CONNECTORS", false ) ) {
    bool bEndTag;
    return FromXml( xml, out bEndTag );
   }

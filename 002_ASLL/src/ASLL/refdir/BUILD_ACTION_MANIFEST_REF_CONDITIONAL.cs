@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 		//transform self contained structure into XML document recursively
 		public override void ToXml( XmlStreamWriter sbXml, string sTag, string sType )
 		{
-			ABinding.SelectMode(ELLMode);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.WriteXml( sbXml, sTag, sType );
 			sbXml.Append( '\r' );
 			sbXml.Append( '\n' );	
@@ -79,7 +79,7 @@ if ( m_VARIATION_POINT != null ) m_VARIATION_POINT.ToXml(sbXml, "VARIATION-POINT
 		// create data structure from XML string
 		public static BUILD_ACTION_MANIFEST_REF_CONDITIONAL FromXml(string sXml)
 		{
-			ABinding.SelectMode(ELLMode);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using ( ARScanner s = new ARScanner( sXml, "BUILD-ACTION-MANIFEST-REF-CONDITIONAL", false ) )
 			{
 				bool bScanEndTag;

@@ -6,7 +6,7 @@ namespace ValreRex.ASLL
   public partial class DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS
   {
     protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
-    public List<WELTEVIK.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+    public List<global::ValreRex.ASLL.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
     {
       get
       {
@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
           s.m_iPos += 20U;
           if (SHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT == null)
             SHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-          SHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(WELTEVIK.SHORT_NAME_FRAGMENT.FromXml(s, out bool bScanEndTag1));
+          SHORT_NAME_FRAGMENTS.m_SHORT_NAME_FRAGMENT.Add(global::ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s, out bool bScanEndTag1));
           if (bScanEndTag1)
           {
             s.EnforceCharCount(22U);

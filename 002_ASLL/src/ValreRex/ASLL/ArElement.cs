@@ -247,7 +247,7 @@ namespace ValreRex.ASLL
 					lpInstance.m_SHORT_NAME = shortName;
 				}
 				TIMING_EVENTSHORT_NAME_FRAGMENTS shortNameFragments;
-				if (ScanChild(s, "SHORT-NAME-FRAGMENTS", TIMING_EVENTSHORT_NAME_FRAGMENTS.Scan, false, out shortNameFragments))
+				if (ScanChild(s, "SHORT-NAME-FRAGMENTS", TIMING_EVENTSHORT_NAME_FRAGMENTS.FromXml, false, out shortNameFragments))
 				{
 					lpInstance.m_SHORT_NAME_FRAGMENTS = shortNameFragments;
 				}
@@ -282,12 +282,12 @@ namespace ValreRex.ASLL
 					lpInstance.m_ANNOTATIONS = annotations;
 				}
 				TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF activationReasonRef;
-				if (ScanChild(s, "ACTIVATION-REASON-REPRESENTATION-REF", TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.Scan, false, out activationReasonRef))
+				if (ScanChild(s, "ACTIVATION-REASON-REPRESENTATION-REF", TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.FromXml, false, out activationReasonRef))
 				{
 					lpInstance.m_ACTIVATION_REASON_REPRESENTATION_REF = activationReasonRef;
 				}
 				TIMING_EVENTDISABLED_MODE_IREFS disabledModeIrefs;
-				if (ScanChild(s, "DISABLED-MODE-IREFS", TIMING_EVENTDISABLED_MODE_IREFS.Scan, false, out disabledModeIrefs))
+				if (ScanChild(s, "DISABLED-MODE-IREFS", TIMING_EVENTDISABLED_MODE_IREFS.FromXml, false, out disabledModeIrefs))
 				{
 					lpInstance.m_DISABLED_MODE_IREFS = disabledModeIrefs;
 				}

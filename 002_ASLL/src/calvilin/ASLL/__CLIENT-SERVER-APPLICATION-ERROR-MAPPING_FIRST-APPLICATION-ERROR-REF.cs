@@ -1,5 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5052;
+using static ValreRex.Xml.Dialects.F5052.T_t4;
 
 using System;
 using System.Text;
@@ -26,7 +27,7 @@ namespace ValreRex.ASLL
             sbXml.Append('\r', '\n');
         }
 
-        override internal void ToXml_Int(XmlStreamWriter sbXml, String sTag, String sType)
+        internal void ToXml_Int(XmlStreamWriter sbXml, String sTag, String sType)
         {
             Int32 iLen =
             5 +

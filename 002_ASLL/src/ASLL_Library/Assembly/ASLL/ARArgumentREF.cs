@@ -1,7 +1,7 @@
 using ValreRex.Xml.Dialects.F2081;
 using System.Xml;
 
-using Seq=ValreRex.Xml.Helper.WriterSequences;
+using Seq=ValreRex.Xml.Dialects.F2081.WriterSequences;
 using MScanner = global::Native.XmlStreamScanner;
 using Helper=ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
@@ -26,14 +26,14 @@ namespace ValreRex.ASLL
 		public override void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{ unchecked{
 
-			mlease.mlic.CumDom18(); 
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require(); 
 
 			ToXmlFast(sbXml, sTag, sType);
 
 			sbXml.Append('\r', '\n');
 		}}
 		
-		internal override void ToXmlFast(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlFast(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{ unchecked {
 			int bufSize = 5 + sTag.Length + 8 + 23
 				+ 5 + (m_S != null ? m_S.Length * 8 : 0)
@@ -94,7 +94,7 @@ namespace ValreRex.ASLL
 	
 		public static CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF FromXml(string sXml)
 		{ unchecked{
-			mlease.mlic.CumDom18();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (MScanner s = new MScanner(sXml, "ARGUMENT-REF", false))
 				return ScanFast(s, out bool bScanEndTag);
 		}}

@@ -126,7 +126,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-		  d.h.oop.requires(sbXml != null);
+		  Justification__.Require(sbXml != null);
 		  
 		  __To_Xml(sbXml, sTag, sType);
 		  sbXml.Write((Char)13, (Char)10);
@@ -238,8 +238,8 @@ namespace ValreRex.ASLL
 		public static ValreRex.ASLL.DIAGNOSTIC_EVENT_PORT_MAPPING FromXml(
 		  String sXml)
 		{
-			  d.h.oop.requires(sXml != null);
-			  using (UsXmlScan s = new UsXmlScan(sXml, "DIAGNOSTIC-EVENT-PORT-MAPPING", false))
+			  Justification__.Require(sXml != null);
+			  using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "DIAGNOSTIC-EVENT-PORT-MAPPING", false))
 			  {
 			    return FromXml_DIAGNOSTIC_EVENT_PORT_MAPPING(s, out Boolean bScanEndTag);
 			  }
