@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 		public static EXECUTION_TIME_CONSTRAINTTRACE_REFSTRACE_REF FromXml(string sXml)
 		{
 			XmlHelperRuntime.Check();
-			using (ScanBuffer scanbuffer1 = new ScanBuffer(sXml, "TRACE-REF", false))
+			using (global::Native.XmlStreamScanner scanbuffer1 = new global::Native.XmlStreamScanner(sXml, "TRACE-REF", false))
 			{
 				bool b1;
 				return m_FromXml_Body(scanbuffer1, out b1);

@@ -5,9 +5,9 @@ namespace ValreRex.ASLL
 {
 	public partial class TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS
 	{
-		protected List<ASLL.PDU_TRIGGERING> m_PDU_TRIGGERING;
+		protected List<global::ValreRex.ASLL.PDU_TRIGGERING> m_PDU_TRIGGERING;
 
-		public List<ASLL.PDU_TRIGGERING> PDU_TRIGGERING
+		public List<global::ValreRex.ASLL.PDU_TRIGGERING> PDU_TRIGGERING
 		{
 			get { return m_PDU_TRIGGERING; }
 			set { m_PDU_TRIGGERING = value; }
@@ -28,7 +28,7 @@ namespace ValreRex.ASLL
 			sbXml.Add('>', '\r', '\n');
 			if (m_PDU_TRIGGERING != null)
 			{
-				foreach (ASLL.PDU_TRIGGERING o in m_PDU_TRIGGERING) if (o != null)
+				foreach (global::ValreRex.ASLL.PDU_TRIGGERING o in m_PDU_TRIGGERING) if (o != null)
 				{
 					o.ToXml(sbXml, "PDU-TRIGGERING", "PDU-TRIGGERING");
 				}
@@ -72,7 +72,7 @@ namespace ValreRex.ASLL
                         | (scr.p[scr.i+12]^'I') | (scr.p[scr.i+13]^'N') | (scr.p[scr.i+14]^'G')) == 0 && scr.MatchNameChars(15))
                     {
                         scr.i += 15;
-                        if (item.m_PDU_TRIGGERING == null) item.m_PDU_TRIGGERING = new List<ASLL.PDU_TRIGGERING>();
+                        if (item.m_PDU_TRIGGERING == null) item.m_PDU_TRIGGERING = new List<global::ValreRex.ASLL.PDU_TRIGGERING>();
                         bool bScanEndTag2;
                         item.m_PDU_TRIGGERING.Add(ValreRex.ASLL.PDU_TRIGGERING.Scan4(scr, out bScanEndTag2));
                         if (bScanEndTag2)

@@ -300,3 +300,9 @@ namespace ValreRex.Xml.Dialects.F2209
         internal static global::System.Collections.Generic.Stack<object> __logContext => s_logContext ??= new global::System.Collections.Generic.Stack<object>();
     }
 }
+
+// 002_ASLL/src/ASLL/CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS.cs: the pending end-tag stack
+namespace ValreRex.Xml.Dialects.F781 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+      internal int iTagStackCurrent { get => s.TagDepth; set => s.TagDepth = value; }
+      internal void RememberTag(int i, string sTag) => s.TagStack[i] = sTag;
+} } }

@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendEndTag(sTag);
 		}
 
-		public static ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF FromXml(string sXml)
+		public static global::ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF FromXml(string sXml)
 		{
 			Guard.EnsureReady();
 			using (XmlScanner scanner = new XmlScanner(sXml, "PROCESS-REF", false))
@@ -101,9 +101,9 @@ namespace ValreRex.ASLL
 				return ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF.Scan(scanner, out scanEndTag);
 			}
 		}
-		internal unsafe static ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF Scan(XmlScanner s, out bool bScanEndTag)
+		internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF Scan(XmlScanner s, out bool bScanEndTag)
 		{
-			ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF result = new DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF();
+			global::ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF result = new DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF();
 			bool hasDest = false;
 			bool hasS = false;
 			bool hasT = false;
@@ -319,7 +319,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendEndTag(sTag);
 		}
 
-		public static ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml(string sXml)
+		public static global::ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml(string sXml)
 		{
 			Guard.EnsureReady();
 			using (XmlScanner scanner = new XmlScanner(sXml, "SWC-FLAT-SERVICE-DEPENDENCY-REF", false))
@@ -328,9 +328,9 @@ namespace ValreRex.ASLL
 				return ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF.Scan(scanner, out scanEndTag);
 			}
 		}
-		internal unsafe static ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF Scan(XmlScanner s, out bool bScanEndTag)
+		internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF Scan(XmlScanner s, out bool bScanEndTag)
 		{
-			ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF result = new DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF();
+			global::ValreRex.ASLL.DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF result = new DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF();
 			bool hasDest = false;
 			bool hasS = false;
 			bool hasT = false;

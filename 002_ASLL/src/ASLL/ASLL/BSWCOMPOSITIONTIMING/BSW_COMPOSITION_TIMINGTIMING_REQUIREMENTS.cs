@@ -18,7 +18,7 @@ namespace ValreRex.ASLL {
 
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag){
-			if(!XMLStatics.inited)XMLStatics.ascii_xml_init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlI(sbXml, sTag);
 			sbXml.WriteRawBytes('\r','\n');
 		}
@@ -51,7 +51,7 @@ namespace ValreRex.ASLL {
 
 
 		public static BSW_COMPOSITION_TIMINGTIMING_REQUIREMENTS FromXml(string sXml) {             	
-			if(!XMLStatics.inited)XMLStatics.ascii_xml_init();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(XmlHelper s = new XmlHelper(sXml, "TIMING-REQUIREMENTS",false)){								
 				bool bScanEndTag = true;
 				
