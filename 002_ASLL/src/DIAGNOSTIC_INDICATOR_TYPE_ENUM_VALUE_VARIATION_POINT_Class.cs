@@ -86,7 +86,7 @@ namespace ValreRex.ASLL
             get { return this.m_SHORT_LABEL; }
             set
             {
-                if (value != null && XmlSettings.deferredCheck)
+                if (value != null && XmlSettings.PatternCheckEnabled)
                 {
                     if (!SHORT_LABELCheck(value))
                     {
@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
             get { return this.m_BASE; }
             set
             {
-                if (value != null && XmlSettings.deferredCheck)
+                if (value != null && XmlSettings.PatternCheckEnabled)
                 {
                     if (!BASECheck(value))
                     {
@@ -144,7 +144,7 @@ namespace ValreRex.ASLL
             get { return this.m_ENUM_TABLE; }
             set
             {
-                if (value != null && XmlSettings.deferredCheck)
+                if (value != null && XmlSettings.PatternCheckEnabled)
                 {
                     if (!ENUM_TABLECheck(value))
                     {
@@ -255,12 +255,12 @@ namespace ValreRex.ASLL
                 SYSC_STRING_REF var_SYSC_STRING_REF=o as SYSC_STRING_REF;
                 if (null!=var_SYSC_STRING_REF)
                 {
-                    var_SYSC_STRING_REF.WriteXml (sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+                    var_SYSC_STRING_REF.ToXml_impl (sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
                 }
                 SYSC_REF var_SYSC_REF=o as SYSC_REF;
                 if (null!=var_SYSC_REF)
                 {
-                    var_SYSC_REF.WriteXml (sbXml, "SYSC-REF", "SYSC-REF");
+                    var_SYSC_REF.ToXml_impl (sbXml, "SYSC-REF", "SYSC-REF");
                 }
                 if (o is XString)
                 {

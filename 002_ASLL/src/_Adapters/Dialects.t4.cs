@@ -306,3 +306,19 @@ namespace ValreRex.Xml.Dialects.F781 { internal static unsafe class D_t4 { exten
       internal int iTagStackCurrent { get => s.TagDepth; set => s.TagDepth = value; }
       internal void RememberTag(int i, string sTag) => s.TagStack[i] = sTag;
 } } }
+
+// 002_ASLL/src/DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT_Class.cs: mixed content (XString node and its text)
+namespace ValreRex.Xml.Dialects.F2679
+{
+    internal static unsafe class D_t4
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
+        }
+        extension(global::ValreRex.Xml.Helper.XString x)
+        {
+            internal string s { get => x.Text; set => x.Text = value; }
+        }
+    }
+}
