@@ -25,7 +25,7 @@ public class @MODE_REQUEST_TYPE_MAPMODE_GROUP_REF: ARRefBase {
     } 
     public override void @ToXml( XmlStreamWriter sbXml, string sTag, string sType) 
     { XmlValidator.IsNotNull(sbXml, "sbXml"); 
-      Contract();
+      global::ValreRex.ASLL.VToolbox.INSTANCE.require();
       ToXmlCore(sbXml, sTag, sType);
       sbXml.Write('\r');
       sbXml.Write('\n');
@@ -106,7 +106,7 @@ public class @MODE_REQUEST_TYPE_MAPMODE_GROUP_REF: ARRefBase {
     }
     public static @MODE_REQUEST_TYPE_MAPMODE_GROUP_REF @FromXml( string sXml)
     {
-        Contract();
+        global::ValreRex.ASLL.VToolbox.INSTANCE.require();
         using( XmlScanner s = new XmlScanner(sXml, "MODE-GROUP-REF", false))
           {
             bool bScanEndTag;

@@ -106,19 +106,19 @@ namespace ValreRex.ASLL {
 				s.Require(5);s.sExpectedAttribOrTag="S";
 				if (*(uint*)(s.m_pData+s.m_uPos)==3997779) {
 				s.m_uPos+=2;
-				if (bHaveS) throw new XmlScanException(Error.MULTI_ATTRIBUTE, sAttrName: "S", uPosErr: s.m_uPosErr);
+				if (bHaveS) throw new XmlScanException(Error.MULTI_ATTRIBUTE, "S", s.m_uPosErr);
 				el.m_S=s.GetAttributeValue();
 				bHaveS=true;}
 				else {s.sExpectedAttribOrTag="T";
 				if (*(uint*)(s.m_pData+s.m_uPos)==3997780) {
 				s.m_uPos+=2;
-				if (bHaveT) throw new XmlScanException(Error.MULTI_ATTRIBUTE, sAttrName: "T", uPosErr: s.m_uPosErr);
+				if (bHaveT) throw new XmlScanException(Error.MULTI_ATTRIBUTE, "T", s.m_uPosErr);
 				el.m_T=s.GetAttributeValue();
 				bHaveT=true;}
 				else {s.sExpectedAttribOrTag="UUID";
 				if (*(ushort*)(s.m_pData+s.m_uPos)==85 && (*(ulong*)(s.m_pData+s.m_uPos)-19140611954507861|(ulong)((ushort*)(s.m_pData+s.m_uPos))[4]-61)==0) {
 				s.m_uPos+=5;
-				if (bHaveUUID) throw new XmlScanException(Error.MULTI_ATTRIBUTE, sAttrName: "UUID", uPosErr: s.m_uPosErr);
+				if (bHaveUUID) throw new XmlScanException(Error.MULTI_ATTRIBUTE, "UUID", s.m_uPosErr);
 				el.m_UUID=s.GetAttributeValue();
 				bHaveUUID=true;}
 				else if (*(ushort*)(s.m_pData+s.m_uPos)==('>') || (*(ushort*)(s.m_pData+s.m_uPos)=='/' && ((ushort*)(s.m_pData+s.m_uPos))[1]=='>')) break;

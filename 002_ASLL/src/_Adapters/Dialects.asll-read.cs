@@ -3325,7 +3325,7 @@ namespace ValreRex.Xml.Dialects.F1909 { internal static unsafe class D_asll_read
 // 002_ASLL/src/ASLL/source/ARObjects/61_TIMING-CONDITION-FORMULATIMING_CONDITION_FORMULA/Scanner/TIMING-CONDITION-FORMULA_Scanner.cs
 namespace ValreRex.Xml.Dialects.F1910 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnhandledAttribute() => s.ExpectEqualSign();
-      internal string ScanXString() => s.ReadString();
+      internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/ASLL/source/ASLL_AUTOSAR_43_BswMT_HEALTH_CHANNEL_SUPERVISIONSHORT_NAME_FRAGMENTS.cs

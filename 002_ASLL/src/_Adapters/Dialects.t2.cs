@@ -104,3 +104,40 @@ namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe class D_t2 { exte
 namespace ValreRex.Xml.Dialects.F5436 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
       internal void ReadOpeningTagUp() => s.ReadEndTagClose();
 } } }
+
+// 002_ASLL/src/ARXmlBuilderF1/ASLL_Documentation/Proc/A/REF.cs: EqualsAt(i, "NAME=") - the chars at i are the string's
+// chars (the file's s.Equals(i, text): object.Equals would win over a dialect member of that name)
+namespace ValreRex.Xml.Dialects.F279 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool EqualsAt(uint i, string t)
+      {
+          s.EnsureChars((int)(i - s.ReadPosition) + t.Length);
+          for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return false;
+          return true;
+      }
+} } }
+
+// 002_ASLL/src/ASLL/MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.cs: argument check at the ToXml entry
+namespace ValreRex.Xml.Dialects.F1315 { internal static class XmlValidator {
+      internal static void IsNotNull(object value, string name) { if (value == null) throw new global::System.ArgumentNullException(name); }
+} }
+
+// 002_ASLL/src/ASLL/source/ARObjects/61_TIMING-CONDITION-FORMULATIMING_CONDITION_FORMULA/Scanner/TIMING-CONDITION-FORMULA_Scanner.cs:
+// the text of a mixed-content string
+namespace ValreRex.Xml.Dialects.F1910 { internal static class XStringValue { extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string m_Value { get => x.Text; set => x.Text = value; }
+} } }
+
+// 002_ASLL/src/DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS.cs: a choice member met a second time
+namespace ValreRex.Xml.Dialects.F2675 { internal static class XmlHelperErrors { extension(global::ValreRex.ASLL.XML_HELPER) {
+      internal static global::ValreRex.Xml.Helper.Error XmlScanError_TagTwice => global::ValreRex.Xml.Helper.Error.ChoiceMemberAlreadyAssigned;
+} } }
+
+// 002_ASLL/src/SPORADIC_EVENT_TRIGGERING.cs: XmlEntity.Entity(value) - an attribute value with the XML characters escaped
+namespace ValreRex.Xml.Dialects.F3573 { internal static class XmlEntityText { extension(global::System.Xml.XmlEntity) {
+      internal static string Entity(string s) => global::System.Security.SecurityElement.Escape(s);
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/model/grBuild_ActionDELIVERY_ARTIFACTS.cs: the tag delimiters the reader compares with
+namespace ValreRex.Xml.Dialects.F4502 { internal static class XmlDefine {
+      internal const char TAG_CHAR_OPEN = '<', TAG_CHAR_CLOSE = '>';
+} }

@@ -125,7 +125,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				s.Path = "BASE";
-				if (s.Equals(s.i, "BASE="))
+				if (s.EqualsAt(s.i, "BASE="))
 				{
 					s.i += 5;
 					if (BmBASE)
@@ -135,7 +135,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				s.Path = "BLUEPRINT-VALUE";
-				if (s.Equals(s.i, "BLUEPRINT-VALUE="))
+				if (s.EqualsAt(s.i, "BLUEPRINT-VALUE="))
 				{
 					s.i += 16;
 					if (BmBLUEPRINT_VALUE)
@@ -145,7 +145,7 @@ namespace ValreRex.ASLL
 					continue;
 				}
 				s.Path = "INDEX";
-				if (s.Equals(s.i, "INDEX="))
+				if (s.EqualsAt(s.i, "INDEX="))
 				{
 					s.i += 6;
 					if (BmINDEX)
