@@ -148,7 +148,7 @@ namespace ValreRex.ASLL
 		public static SOFTWARE_PACKAGE_STEP FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using(ScanBuffer scanBuffer = new ScanBuffer(sXml,"SOFTWARE-PACKAGE-STEP",false))
+			using(global::Native.XmlStreamScanner scanBuffer = new global::Native.XmlStreamScanner(sXml,"SOFTWARE-PACKAGE-STEP",false))
 			{
 				bool bScanEndTag;
 				return FromXml(scanBuffer, out bScanEndTag);

@@ -141,3 +141,26 @@ namespace ValreRex.Xml.Dialects.F3573 { internal static class XmlEntityText { ex
 namespace ValreRex.Xml.Dialects.F4502 { internal static class XmlDefine {
       internal const char TAG_CHAR_OPEN = '<', TAG_CHAR_CLOSE = '>';
 } }
+
+// 002_ASLL/src/Generated/ASLL_MSR_QUERY_CHAPTER.cs: Debug.Assert(!ThisModule.HasErrors) opens ToXml / FromXml: the licence
+// guard; XmlSettings.DoVerifyMod: whether values are checked against their patterns when set
+namespace ValreRex.Xml.Dialects.F2978
+{
+    internal static class ThisModule
+    {
+        internal static bool HasErrors { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return false; } }
+    }
+    internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+        internal static bool DoVerifyMod => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+    } }
+}
+
+// 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs: the line end after an element
+namespace ValreRex.Xml.Dialects.F2159 { internal static class WriterText { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
+      internal static string s_CrLf => "\r\n";
+} } }
+
+// 002_ASLL/src/ASLL_Library/Assembly/ASLL/ARArrayElementMapping.cs: mlease.mlic.CumDom18() opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F2082 { internal static class mlease { internal static class mlic {
+      internal static void CumDom18() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+} } }

@@ -76,3 +76,18 @@ namespace ValreRex.ASLL
         static int m_repeat_scan { get => s_repeat_scan; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_repeat_scan = value; } }
     }
 }
+
+namespace ValreRex.Toolbox.DevTools
+{
+    // 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs: TbFunctions.CloseData() opens
+    // ToXml / FromXml: the licence guard
+    internal static class TbFunctions
+    {
+        internal static void CloseData() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
+
+// 002_ASLL/src/C_/ARXML/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF.cs aliases these (r, w)
+// and names nothing in them
+namespace ValreRex.Xml.Helper.XmlReader2 { }
+namespace ValreRex.Xml.Helper.XmlWriter2 { }

@@ -109,7 +109,7 @@ namespace ValreRex
 						s.iOffset += 5;
 						if (bDEST)
 							throw new XmlScanException(Error.NodeRedefinition, "DEST", s.iLine);
-						o.m_DEST=(c.BSW_ASYNCHRONOUS_SERVER_CALL_POINT__SUBTYPES_ENUM)s.ScanXmlEnum(c.SHARED.BSW_ASYNCHRONOUS_SERVER_CALL_POINT__SUBTYPES_ENUM_STRINGS);
+						o.m_DEST=(BSW_ASYNCHRONOUS_SERVER_CALL_POINT__SUBTYPES_ENUM)s.ScanXmlEnum(c.SHARED.BSW_ASYNCHRONOUS_SERVER_CALL_POINT__SUBTYPES_ENUM_STRINGS);
 						bDEST=true;
 						continue;
 					}

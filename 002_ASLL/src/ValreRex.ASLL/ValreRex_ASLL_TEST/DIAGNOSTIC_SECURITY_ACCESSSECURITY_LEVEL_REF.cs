@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
         /// Available values are: SECURITY_LEVEL
 		/// 
 		/// </summary>
-		public ns.DIAGNOSTIC_SECURITY_LEVEL__SUBTYPES_ENUM DEST
+		public DIAGNOSTIC_SECURITY_LEVEL__SUBTYPES_ENUM DEST
         {
             get
             {
@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
         #endregion
 
         #region "Protected attributes and elements"
-        protected ns.DIAGNOSTIC_SECURITY_LEVEL__SUBTYPES_ENUM m_DEST;
+        protected DIAGNOSTIC_SECURITY_LEVEL__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         #endregion
 
@@ -180,7 +180,7 @@ namespace ValreRex.ASLL
                     s.Position+=5; // Skip name, separator, and "
                     if (bDest)
                         throw new XmlScanException(Error.AttributeSpecifiedMoreThanOnce,"DEST", s.Location);
-                    tmp.m_DEST = (ns.DIAGNOSTIC_SECURITY_LEVEL__SUBTYPES_ENUM)s.ScanEnum(Metadata.Keywords.SecurityLevelSubtypes);
+                    tmp.m_DEST = (DIAGNOSTIC_SECURITY_LEVEL__SUBTYPES_ENUM)s.ScanEnum(Metadata.Keywords.SecurityLevelSubtypes);
                     bDest=true;
                     continue;  // Continue with next element
                 }

@@ -143,7 +143,7 @@ namespace ValreRex.ASLL {
 
 		public static MODE_DECLARATION_MAPPING_SET FromXml(string sXml) {
 			WSooP.Runtime.oop.Verify();
-			using (ScanBuffer buf = new ScanBuffer(sXml, @"MODE-DECLARATION-MAPPING-SET", false)) {
+			using (global::Native.XmlStreamScanner buf = new global::Native.XmlStreamScanner(sXml, @"MODE-DECLARATION-MAPPING-SET", false)) {
 				bool bScanEndTag;
 				return FromXml(buf, out bScanEndTag);
 			}
