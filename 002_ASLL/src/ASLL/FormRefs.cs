@@ -1,5 +1,6 @@
 using XMLReaderScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1184;
+using static ValreRex.Xml.Dialects.F1184.T2EnumStrings;
 using System;
 using System.Collections.Concurrent;
 using System.IO.MemoryMappedFiles;

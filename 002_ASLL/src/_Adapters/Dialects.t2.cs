@@ -164,3 +164,48 @@ namespace ValreRex.Xml.Dialects.F2159 { internal static class WriterText { exten
 namespace ValreRex.Xml.Dialects.F2082 { internal static class mlease { internal static class mlic {
       internal static void CumDom18() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
+
+// 002_ASLL/src/Vendors/ValreRex-Group/_can/ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES.cs: n chars made
+// available; whether a tag name ends at o
+namespace ValreRex.Xml.Dialects.F4604 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal void DebugAssertValidIndexAndLength(long n) => s.EnsureChars((int)n);
+      internal bool ScanTagCloseAndOpenSafe(long o) => s.IsTagEnd((uint)o);
+} } }
+
+// 002_ASLL/src/ARBus/Data/TD/TD_EVENT_TO_MODE_MAPPING/TD_EVENT_MODE_DECLARATIONREF.cs: TraceObject.Create() opens ToXml /
+// FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F189 { internal sealed class TraceObject {
+      internal static TraceObject Create() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return new TraceObject(); }
+} }
+
+// 002_ASLL/src/ASLL.BAK/VEHICLE-PACKAGEVEHICLE-DESCRIPTION-REF.cs: OOPUtils.XmlEnter.Value opens ToXml / FromXml: the
+// licence guard; the XML names of DOCUMENTATION__SUBTYPES_ENUM (DEST), in enum order
+namespace ValreRex.Xml.Dialects.F409
+{
+    internal static class OOPUtils { internal static class XmlEnter {
+        internal static bool Value { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; } }
+    } }
+    internal static class T2EnumStrings
+    {
+        internal static readonly string[] DOCUMENTATION__SUBTYPES_ENUM_list = { "DOCUMENTATION" };
+    }
+}
+
+// 002_ASLL/src/ASLL/AUTOSAR_RTP_TPTCP_UDP_CONFIG.cs: the characters the writer puts around a tag
+namespace ValreRex.Xml.Dialects.F700 { internal static class RESERVED {
+      internal const char LT = '<', GT = '>', CR = '\r', LF = '\n';
+} }
+
+// 002_ASLL/src/ASLL/FormRefs.cs: the XML names of BSW_IMPLEMENTATION__SUBTYPES_ENUM and
+// MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM (DEST), in enum order
+namespace ValreRex.Xml.Dialects.F1184 { internal static class T2EnumStrings {
+      internal static readonly string[] s_ssBSW_IMPLEMENTATION__SUBTYPES_ENUM = { "BSW-IMPLEMENTATION" };
+      internal static readonly string[] s_ssMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM = { "MODE-DECLARATION-GROUP-PROTOTYPE" };
+} }
+
+// 002_ASLL/src/cs/RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF.cs:
+// DevToolsPlus.Xml.EnterMethod(...) opens ToXml / FromXml: the licence guard; ExitMethod() closes it
+namespace ValreRex.Xml.Dialects.F5105 { internal static class DevToolsPlus { internal static class Xml {
+      internal static void EnterMethod(params object[] context) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+      internal static void ExitMethod() { }
+} } }

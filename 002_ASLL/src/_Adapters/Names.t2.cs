@@ -91,3 +91,17 @@ namespace ValreRex.Toolbox.DevTools
 // and names nothing in them
 namespace ValreRex.Xml.Helper.XmlReader2 { }
 namespace ValreRex.Xml.Helper.XmlWriter2 { }
+
+namespace ValreRex.ASLL
+{
+    // ASLL_49/ISO17987v049_subspace/CAN_TP_CONNECTION_Section.cs: Trace.Assert(m_Data_Check_Bit == 0xd3e13cce6d0b897f) opens
+    // ToXml / FromXml: the licence guard, then the check value
+    public partial class CAN_TP_CONNECTIONCAN_TP_CHANNEL_REF
+    {
+        static ulong m_Data_Check_Bit { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return 0xd3e13cce6d0b897f; } }
+    }
+    public partial class CAN_TP_CONNECTIONDATA_PDU_REF
+    {
+        static ulong m_Data_Check_Bit { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return 0xd3e13cce6d0b897f; } }
+    }
+}
