@@ -209,3 +209,33 @@ namespace ValreRex.Xml.Dialects.F5105 { internal static class DevToolsPlus { int
       internal static void EnterMethod(params object[] context) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
       internal static void ExitMethod() { }
 } } }
+
+// 002_ASLL/src/Code/BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS.cs: new __ASLL_XmlHelp.XmlContext() opens ToXml / FromXml:
+// the licence guard
+namespace ValreRex.Xml.Dialects.F2552 { internal static class __ASLL_XmlHelp { internal sealed class XmlContext {
+      internal XmlContext() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+} } }
+
+// 002_ASLL/src/Layer2/PERSISTENCY_KEY_VALUE_PAIR/SHORT-NAME-FRAGMENTS.cs: XmlNodeScanner.Compare(buffer, i, chars...) is 0
+// when the chars at buffer[i] are the given chars (else the difference at the first other char)
+namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe class XmlNodeScanner {
+      internal static int Compare(ushort* p, uint i, params char[] chars)
+      {
+          for (int k = 0; k < chars.Length; k++)
+              if (p[i + k] != chars[k]) return p[i + k] - chars[k];
+          return 0;
+      }
+} }
+
+// 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS.cs: JSInstrument.Check()
+// opens ToXml / FromXml: the licence guard; ReadUInt(o): two buffer chars at o, packed
+namespace ValreRex.Xml.Dialects.F2174
+{
+    internal static class JSInstrument
+    {
+        internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+    internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+        internal uint ReadUInt(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
+    } }
+}

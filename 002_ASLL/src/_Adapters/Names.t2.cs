@@ -105,3 +105,12 @@ namespace ValreRex.ASLL
         static ulong m_Data_Check_Bit { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return 0xd3e13cce6d0b897f; } }
     }
 }
+
+namespace ValreRex.ASLL
+{
+    internal static partial class DevTools
+    {
+        // UnitTests/Cpo/ASLL/ASLL.cs: DevTools.AddCall() opens ToXml / FromXml: the licence guard
+        internal static void AddCall() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
