@@ -239,3 +239,50 @@ namespace ValreRex.Xml.Dialects.F2174
         internal uint ReadUInt(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
     } }
 }
+
+// 002_ASLL/src/d2ff1b2b-3a39-4c46-92b5-04d59bb56e19ASLL/ISO_14230_Data_ListST.cs: the XML names of
+// SOCKET_CONNECTION_BUNDLE__SUBTYPES_ENUM and STATIC_SOCKET_CONNECTION__SUBTYPES_ENUM (DEST), in enum order
+namespace ValreRex.Xml.Dialects.F5195 { internal static class T2EnumStrings { extension(global::ValreRex.ASLL.XmlConvert) {
+      internal static string[] s_SOCKET_CONNECTION_BUNDLE__SUBTYPES_ENUM_ => SocketConnectionBundleSubtypes;
+      internal static string[] s_STATIC_SOCKET_CONNECTION__SUBTYPES_ENUM_ => StaticSocketConnectionSubtypes;
+  }
+  static readonly string[] SocketConnectionBundleSubtypes = { "SOCKET-CONNECTION-BUNDLE" };
+  static readonly string[] StaticSocketConnectionSubtypes = { "STATIC-SOCKET-CONNECTION" };
+} }
+
+// 002_ASLL/src/de.vertriebt.cdd.a.asll/ValreRex.Schema.ASLL/AR/SW/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs:
+// SanityCheck.OnErrorThrowException(..) opens ToXml / FromXml: the licence guard; the XML name of a DEST value
+namespace ValreRex.Xml.Dialects.F5217
+{
+    internal static class SanityCheck
+    {
+        internal static void OnErrorThrowException(object o, bool bThrow) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+    internal static class T2EnumNames { extension(global::ValreRex.ASLL.TLS_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM__NameExtension) {
+        internal static string Name(global::ValreRex.ASLL.TLS_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM e) => global::ValreRex.ASLL.TLS_CRYPTO_SERVICE_MAPPING__SUBTYPES_ENUM__NameExtension.Names[(int)e];
+    } }
+}
+
+// 002_ASLL/src/com.valrerex.asll.v4_3_1.base/ARBase/ARObject.cs: CallStackManager.AddStackFrame(ARObjectBase.TraceLevel, ..)
+// opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F5060
+{
+    internal static class CallStackManager
+    {
+        internal static void AddStackFrame(int level, string context) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+    internal static class T2TraceLevel { extension(global::ValreRex.ASLL.ARObjectBase) {
+        internal static int TraceLevel => 0;
+    } }
+}
+
+// 002_ASLL/src/v49/DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE-BLUEPRINT-POLICYS.cs: SymbolServer.DomainKey.InitDomain() opens
+// ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F5644
+{
+    internal sealed class SymbolServer
+    {
+        internal static readonly SymbolServer DomainKey = new SymbolServer();
+        internal void InitDomain() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
