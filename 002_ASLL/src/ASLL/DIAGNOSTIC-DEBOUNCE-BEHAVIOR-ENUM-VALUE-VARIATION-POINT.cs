@@ -199,11 +199,11 @@ namespace ValreRex.ASLL {
                 foreach (object o in m_Choice) {
                     if (o is SYSC_STRING_REF) {
                         SYSC_STRING_REF val = o as SYSC_STRING_REF;
-                        val.WriteXml(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+                        val.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
                     }
                     if (o is SYSC_REF) {
                         SYSC_REF val = o as SYSC_REF;
-                        val.WriteXml(sbXml, "SYSC-REF", "SYSC-REF");
+                        val.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
                     }
                     if (o is XString) {
                         XString str  = (XString) o;

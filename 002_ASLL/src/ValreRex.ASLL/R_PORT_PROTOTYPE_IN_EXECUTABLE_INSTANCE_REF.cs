@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
 							throw new XmlScanException(ValreRex.Xml.Helper.Error.DuplicatedTag, "S", xmlStreamReader.BufferPosition);
 						}
 
-						result.m_S = xmlStreamReader.ReadXmlString();
+						result.m_S = xmlStreamReader.ReadAttributeString();
 
 						bFound_S = true;
 					}
@@ -146,7 +146,7 @@ namespace ValreRex.ASLL
 							throw new XmlScanException(ValreRex.Xml.Helper.Error.DuplicatedTag, "T", xmlStreamReader.BufferPosition);
 						}
 
-						result.m_T = xmlStreamReader.ReadXmlString();
+						result.m_T = xmlStreamReader.ReadAttributeString();
 
 						bFound_T = true;
 					}

@@ -286,3 +286,25 @@ namespace ValreRex.Xml.Dialects.F5644
         internal void InitDomain() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 }
+
+// 002_ASLL/src/AR/HW_PIN_GROUP_CONTENT.cs: n chars made available
+namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal void Expect(long n) => s.EnsureChars((int)n);
+} } }
+
+// 002_ASLL/src/ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs: whether values are checked against their
+// patterns when set
+namespace ValreRex.Xml.Dialects.F932 { internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+      internal static bool DataTypeCheck => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+} } }
+
+// 002_ASLL/src/ASLL/SourceFiles/SOCKET-CONNECTION-BUNDLE.cs: sbXml.SpecialChar = c writes the markup character c
+namespace ValreRex.Xml.Dialects.F1632 { internal static class WriterChars { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+      internal char SpecialChar { set => w.Append(value); }
+} } }
+
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF.cs: after a tag name of n chars: n + 1 chars made
+// available, and whether the name ends there
+namespace ValreRex.Xml.Dialects.F4155 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+      internal bool EnsureRequestedBufferSize(long n) { s.EnsureChars((int)n + 1); return s.IsTagEnd((uint)n); }
+} } }
