@@ -308,3 +308,24 @@ namespace ValreRex.Xml.Dialects.F1632 { internal static class WriterChars { exte
 namespace ValreRex.Xml.Dialects.F4155 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
       internal bool EnsureRequestedBufferSize(long n) { s.EnsureChars((int)n + 1); return s.IsTagEnd((uint)n); }
 } } }
+
+// 002_ASLL/src/iod.cs/c/85/80/ASLL.cs: the text of a mixed-content string; whether values are checked against their
+// patterns when set
+namespace ValreRex.Xml.Dialects.F5302
+{
+    internal static class XStringText { extension(global::ValreRex.Xml.Helper.XString x) {
+        internal string m_sString { get => x.Text; set => x.Text = value; }
+    } }
+    internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+        internal static bool ValidateOnXmlAccess => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
+    } }
+}
+
+// 002_ASLL/src/ASLL/ECUC_QUERY.cs: DebugCtrl.IsOn(DebugCtrl.TRACE) opens ToXml / FromXml: the licence guard, then whether
+// that trace is switched on (off unless Flags names it); dbgFuncInOut traces the entry
+namespace ValreRex.Xml.Dialects.F1085 { internal static class DebugCtrl {
+      internal const int TRACE = 1;
+      internal static int Flags;
+      internal static bool IsOn(int flag) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return (Flags & flag) != 0; }
+      internal static void dbgFuncInOut(bool bOut, string sFunc) => global::System.Diagnostics.Debug.WriteLine((bOut ? "out: " : "in: ") + sFunc);
+} }

@@ -162,10 +162,10 @@ namespace ValreRex.ASLL
 			if (m_Choice != null) {
 				foreach (var oItem in m_Choice) {
 					var Choice_SYSC_STRING_REF = oItem as ValreRex.ASLL.SYSC_STRING_REF;
-					if (Choice_SYSC_STRING_REF != null) Choice_SYSC_STRING_REF.WriteXmlCore(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+					if (Choice_SYSC_STRING_REF != null) Choice_SYSC_STRING_REF.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
 
 					var Choice_SYSC_REF = oItem as ValreRex.ASLL.SYSC_REF;
-					if (Choice_SYSC_REF != null) Choice_SYSC_REF.WriteXmlCore(sbXml, "SYSC-REF", "SYSC-REF");
+					if (Choice_SYSC_REF != null) Choice_SYSC_REF.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
 
 					if (oItem is ValreRex.Xml.Helper.XString) {
 						var strElement = (ValreRex.Xml.Helper.XString)oItem;
