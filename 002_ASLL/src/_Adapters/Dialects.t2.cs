@@ -329,3 +329,8 @@ namespace ValreRex.Xml.Dialects.F1085 { internal static class DebugCtrl {
       internal static bool IsOn(int flag) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return (Flags & flag) != 0; }
       internal static void dbgFuncInOut(bool bOut, string sFunc) => global::System.Diagnostics.Debug.WriteLine((bOut ? "out: " : "in: ") + sFunc);
 } }
+
+// 002_ASLL/src/C/LibSignalApi/ValreRex.ASLL/ValreRex.ASLL.cs: Diag.Check() opens ToXml / FromXml: the licence guard
+namespace ValreRex.Xml.Dialects.F2373 { internal static class Diag {
+      internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+} }

@@ -114,3 +114,12 @@ namespace ValreRex.ASLL
         internal static void AddCall() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 }
+
+namespace ValreRex.Xml.Helper
+{
+    // 002_ASLL/src/OOP/MODE_TRANSITIONENTERED_MODE_REF._.cs: an attribute value or the element text, XML characters escaped
+    internal static class InfigsData
+    {
+        internal static void ToXmlA(XmlStreamWriter sbXml, string sValue) => sbXml.WriteEscaped(sValue);
+    }
+}
