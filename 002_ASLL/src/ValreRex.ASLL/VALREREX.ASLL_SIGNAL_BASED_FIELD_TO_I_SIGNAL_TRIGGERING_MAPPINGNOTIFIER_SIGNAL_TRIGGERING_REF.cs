@@ -79,42 +79,42 @@ namespace ValreRex.ASLL
 				// "DEST"
 				s.curTag = "DEST";
 				if (s.pU16Base[s.idx + 1]==0x45 && (*((long*) (s.pU16Base + s.idx)) - 23644254530502724 | s.pU16Base[s.idx + 4] - 61) == 0) { s.idx += 5;
-						if (_DEST_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "DEST", s);
+						if (_DEST_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "DEST", s.LineNumber);
 						result.m_DEST = (I_SIGNAL_TRIGGERING__SUBTYPES_ENUM)s.ScanEnum(__EPT.__names_I_SIGNAL_TRIGGERING__SUBTYPES_ENUM); _DEST_loaded = true;
 
 				}
 				
 				// "S"
 				else if ((s.pU32Base[s.idx] == 3997779)) { s.idx += 2;
-						if (_S_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "S", s);
+						if (_S_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "S", s.LineNumber);
 						result.m_S = s.ScanString(); _S_loaded = true;
 
 				}
 				
 				// "T"
 				else if ((s.pU32Base[s.idx] == 3997780)) { s.idx += 2;
-						if (_T_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "T", s);
+						if (_T_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "T", s.LineNumber);
 						result.m_T = s.ScanString(); _T_loaded = true;
 
 				}
 				
 				// "BASE"
 				else if (s.pU16Base[s.idx + 1]==0x41 && (*((long*) (s.pU16Base + s.idx)) - 19422129879580738 | s.pU16Base[s.idx + 4] - 61) == 0) { s.idx += 5;
-						if (_BASE_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "BASE", s);
+						if (_BASE_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "BASE", s.LineNumber);
 						result.m_BASE = s.ScanString(); _BASE_loaded = true;
 
 				}
 				
 				// "BLUEPRINT-VALUE"
 				else if (s.pU16Base[s.idx + 1]==0x4C && (*((long*) (s.pU16Base + s.idx)) - 19422138470236226 | *((long*) (s.pU16Base + s.idx + 4)) - 21955361721417808 | *((long*) (s.pU16Base + s.idx + 8)) - 18296242856329300 | *((long*) (s.pU16Base + s.idx + 12)) - 17170269937664076) == 0) { s.idx += 16;
-						if (_BLUEPRINT_VALUE_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "BLUEPRINT-VALUE", s);
+						if (_BLUEPRINT_VALUE_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "BLUEPRINT-VALUE", s.LineNumber);
 						result.m_BLUEPRINT_VALUE = s.ScanString(); _BLUEPRINT_VALUE_loaded = true;
 
 				}
 				
 				// "INDEX"
 				else if (s.pU16Base[s.idx + 1]==0x4E && (*((long*) (s.pU16Base + s.idx)) - 19422065455923273 | *((uint*) (s.pU16Base + s.idx + 4)) - 3997784) == 0) { s.idx += 6;
-						if (_INDEX_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "INDEX", s);
+						if (_INDEX_loaded) throw new XmlScanException(Error.CARDINALITY_VOILATION, "INDEX", s.LineNumber);
 						result.m_INDEX = s.ScanString(); _INDEX_loaded = true;
 
 				}
@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
 			s.curTag = null;
 
 			// check for attributes
-			if (!_DEST_loaded) { throw new XmlScanException(Error.MISSING_ATTRIBUTE, "SIGNAL-BASED-FIELD-TO-I-SIGNAL-TRIGGERING-MAPPINGNOTIFIER-SIGNAL-TRIGGERING-REF", s); }
+			if (!_DEST_loaded) { throw new XmlScanException(Error.MISSING_ATTRIBUTE, "SIGNAL-BASED-FIELD-TO-I-SIGNAL-TRIGGERING-MAPPINGNOTIFIER-SIGNAL-TRIGGERING-REF", s.LineNumber); }
 
 			bScanEndTag = true;
 			if (s.pU16Base[s.idx] == '>') { s.idx += 1; }

@@ -334,3 +334,10 @@ namespace ValreRex.Xml.Dialects.F1085 { internal static class DebugCtrl {
 namespace ValreRex.Xml.Dialects.F2373 { internal static class Diag {
       internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } }
+
+// 002_ASLL/src/1-Kvaser_DbToolsSuite/Source/ASLL/WIP/04_Referenz/Types.cs: Debugging.AstMethodBegin(ref counter) opens
+// ToXml / FromXml: the licence guard, then counts the entry
+namespace ValreRex.Xml.Dialects.F21 { internal static class Debugging {
+      internal static int nDebugCounter;
+      internal static void AstMethodBegin(ref int nCounter) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); global::System.Threading.Interlocked.Increment(ref nCounter); }
+} }
