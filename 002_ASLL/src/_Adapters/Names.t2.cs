@@ -76,3 +76,50 @@ namespace ValreRex.ASLL
         static int m_repeat_scan { get => s_repeat_scan; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_repeat_scan = value; } }
     }
 }
+
+namespace ValreRex.Toolbox.DevTools
+{
+    // 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs: TbFunctions.CloseData() opens
+    // ToXml / FromXml: the licence guard
+    internal static class TbFunctions
+    {
+        internal static void CloseData() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
+
+// 002_ASLL/src/C_/ARXML/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF.cs aliases these (r, w)
+// and names nothing in them
+namespace ValreRex.Xml.Helper.XmlReader2 { }
+namespace ValreRex.Xml.Helper.XmlWriter2 { }
+
+namespace ValreRex.ASLL
+{
+    // ASLL_49/ISO17987v049_subspace/CAN_TP_CONNECTION_Section.cs: Trace.Assert(m_Data_Check_Bit == 0xd3e13cce6d0b897f) opens
+    // ToXml / FromXml: the licence guard, then the check value
+    public partial class CAN_TP_CONNECTIONCAN_TP_CHANNEL_REF
+    {
+        static ulong m_Data_Check_Bit { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return 0xd3e13cce6d0b897f; } }
+    }
+    public partial class CAN_TP_CONNECTIONDATA_PDU_REF
+    {
+        static ulong m_Data_Check_Bit { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return 0xd3e13cce6d0b897f; } }
+    }
+}
+
+namespace ValreRex.ASLL
+{
+    internal static partial class DevTools
+    {
+        // UnitTests/Cpo/ASLL/ASLL.cs: DevTools.AddCall() opens ToXml / FromXml: the licence guard
+        internal static void AddCall() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
+
+namespace ValreRex.Xml.Helper
+{
+    // 002_ASLL/src/OOP/MODE_TRANSITIONENTERED_MODE_REF._.cs: an attribute value or the element text, XML characters escaped
+    internal static class InfigsData
+    {
+        internal static void ToXmlA(XmlStreamWriter sbXml, string sValue) => sbXml.WriteEscaped(sValue);
+    }
+}
