@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F2141;
 namespace ValreRex.ASLL
 {
 	using System;
-	using EnumNames = global::XmlSupport.EnumNames;
+
 using XmlScanner = global::Native.XmlStreamScanner;
 
 	public class BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFSTEAR_DOWN_ACTION_REF : ARRefBase

@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-public unsafe class @MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF: ARRefBase { 
+public unsafe partial class @MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF: ARRefBase { 
     /// <summary>Gets the value of the DEST property.</summary>
     protected  ABSTRACT_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
     /// <summary>Gets the value of the Value property.</summary>

@@ -90,3 +90,56 @@ namespace ValreRex.Xml.Dialects.F5534
 namespace ValreRex.Xml.Dialects.F4811 { internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
       internal int IndexOf(string[] labels) => s.ReadAttributeEnumIndex(labels);
 } } }
+
+// ASLL/DIAGNOSTIC-AGING.cs: the text with the XML special characters written as entity references
+namespace ValreRex.Xml.Dialects.F929
+{
+    internal static class EscapedString_t1
+    {
+        internal static string AsEscapedStringSpan(this string s)
+        {
+            var sb = new global::System.Text.StringBuilder(s.Length + 16);
+            foreach (char c in s)
+            {
+                switch (c)
+                {
+                    case '<': sb.Append("&lt;"); break;
+                    case '>': sb.Append("&gt;"); break;
+                    case '"': sb.Append("&quot;"); break;
+                    case '\'': sb.Append("&apos;"); break;
+                    case '&': sb.Append("&amp;"); break;
+                    default: sb.Append(c); break;
+                }
+            }
+            return sb.ToString();
+        }
+    }
+}
+
+// ASLL/MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.cs: XmlValidator.IsNotNull(arg, name): the argument must be given
+namespace ValreRex.Xml.Dialects.F1314
+{
+    internal static class XmlValidator
+    {
+        internal static void IsNotNull(object arg, string name)
+        {
+            if (arg == null) throw new global::System.ArgumentNullException(name);
+        }
+    }
+}
+
+// ASLL/civip6m4152614108f1485fbf3fe585704f2e.cs: Tools.DevTools.DefaultExceptionHandler(e) reports an exception
+// before the caller rethrows it
+namespace ValreRex.Xml.Dialects.F1843
+{
+    internal static class Tools
+    {
+        internal static class DevTools
+        {
+            internal static void DefaultExceptionHandler(global::System.Exception e)
+            {
+                global::System.Diagnostics.Trace.TraceError(e.ToString());
+            }
+        }
+    }
+}

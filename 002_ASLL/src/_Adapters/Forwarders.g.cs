@@ -7114,6 +7114,10 @@ namespace ValreRex.ASLL
     {
         internal static FOREIGN_MODEL_REFERENCE FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class FRAME_MAPPINGSOURCE_FRAME_REF
+    {
+        internal static FRAME_MAPPINGSOURCE_FRAME_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+    }
     public partial class FRAME_MAPPINGTARGET_FRAME_REF
     {
         internal static FRAME_MAPPINGTARGET_FRAME_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFound(s, out b);
@@ -8556,6 +8560,10 @@ namespace ValreRex.ASLL
     public partial class MACHINE_DESIGNSHORT_NAME_FRAGMENTS
     {
         internal static MACHINE_DESIGNSHORT_NAME_FRAGMENTS iic(global::Native.XmlStreamScanner s, out bool b) => FromXml_Impl(s, out b);
+    }
+    public partial class MACHINE_DESIGNTCP_IP_PROPS_REF
+    {
+        internal static MACHINE_DESIGNTCP_IP_PROPS_REF iij(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class MACHINE_TIMINGMACHINE_REF
     {
@@ -11476,6 +11484,10 @@ namespace ValreRex.ASLL
     public partial class RUNTIME_ERRORSHORT_NAME_FRAGMENTS
     {
         internal static RUNTIME_ERRORSHORT_NAME_FRAGMENTS GetElements(global::Native.XmlStreamScanner s, out bool b) => FromXML_(s, out b);
+    }
+    public partial class RUN_MODE
+    {
+        internal static RUN_MODE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
     }
     public partial class RX_ACCEPT_CONTAINED_I_PDU_ENUM
     {

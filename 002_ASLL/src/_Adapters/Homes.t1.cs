@@ -89,3 +89,25 @@ namespace ValreRex.ASLL_Helper
         internal static readonly string[] fd = global::ValreRex.ASLL.EnumNames_t1.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM;
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // ARXML_V4.3.1_ASLL/FRAME_MAPPINGSOURCE_FRAME_REF.cs (using static ValreRex.ASLL.Enumerators): DEST's XML names
+    internal static partial class Enumerators
+    {
+        internal static readonly string[] FRAME_TRIGGERING__SUBTYPES_TAGS = EnumNames_t1.FRAME_TRIGGERING__SUBTYPES_ENUM;
+    }
+
+    // ASLL/MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.cs: Contract() opens the public entries: the licence guard
+    public partial class MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF
+    {
+        private static void Contract() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+
+    // ASLL/RUN-MODE.cs: the value is an enum, not a string; the XML names of RUN_MODE__SIMPLE
+    public partial class RUN_MODE
+    {
+        private bool m_bIsString;
+        private static readonly string[] CRunMode = { "PROJECT-DEPENDENT", "PROJECT-INDEPENDENT" };
+    }
+}

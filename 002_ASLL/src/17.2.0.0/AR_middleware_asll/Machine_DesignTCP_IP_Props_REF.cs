@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if ((int)this.m_DEST < 1)
 			{
-				sbXml.AppendRaw(global::EnumTables.EnumLiterals.EthTcpIpPropsSubtypes[(int)this.m_DEST]);
+				sbXml.AppendRaw(EnumTables.EnumLiterals.EthTcpIpPropsSubtypes[(int)this.m_DEST]);
 			}
 			sbXml.Append('"');
 			if (this.m_S != null)
@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
 		public static MACHINE_DESIGNTCP_IP_PROPS_REF FromXml(string sXml)
 		{
 			global::IntegrityCheck.Guard.Verify();
-			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TCP-IP-PROPS-REF", bParseAttributesOnly: false))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "TCP-IP-PROPS-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXmlScanner(s, out bScanEndTag);
@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
 					{
 						throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.AttributeRepeated, "DEST", s.Location);
 					}
-					result.m_DEST = (ETH_TCP_IP_PROPS__SUBTYPES_ENUM)s.ReadEnumValue(global::EnumTables.EnumLiterals.EthTcpIpPropsSubtypes);
+					result.m_DEST = (ETH_TCP_IP_PROPS__SUBTYPES_ENUM)s.ReadEnumValue(EnumTables.EnumLiterals.EthTcpIpPropsSubtypes);
 					flag = true;
 					continue;
 				}
