@@ -143,3 +143,38 @@ namespace ValreRex.Xml.Dialects.F1843
         }
     }
 }
+
+// SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING.cs: ScanString() without a tag reads an attribute value
+namespace ValreRex.Xml.Dialects.F3526 { internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+      internal string ScanString() => s.ReadAttributeString();
+} } }
+
+// XE/ASLL/PROCESS_TO_MACHINE_MAPPINGNON_OS_MODULE_INSTANTIATION_REF.cs: the argument must be given
+namespace ValreRex.Xml.Dialects.F4678
+{
+    internal static class Ensure
+    {
+        internal static void ArgumentNotNull(object arg, string name)
+        {
+            if (arg == null) throw new global::System.ArgumentNullException(name);
+        }
+    }
+}
+
+// cs/RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS.cs: DevToolsPlus.Xml.EnterMethod(...) opens the public entries
+// (the licence guard), ExitMethod() closes them; both trace the call in debug builds
+namespace ValreRex.Xml.Dialects.F5104
+{
+    internal static class DevToolsPlus
+    {
+        internal static class Xml
+        {
+            internal static void EnterMethod(params object[] args)
+            {
+                global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+                global::System.Diagnostics.Debug.WriteLine("enter " + string.Join(", ", args));
+            }
+            internal static void ExitMethod() { global::System.Diagnostics.Debug.WriteLine("exit"); }
+        }
+    }
+}

@@ -85,8 +85,8 @@ internal unsafe void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWr
 public static DLT_MESSAGE_COLLECTION_SET FromXml(string sXml)
 {
 	unsafe {
-		using (ValreRex.Xml.Helper.XmlScanner<ValreRex.Xml.Helper.Error, ValreRex.Xml.Helper.XmlScanException> s
-			 = new ValreRex.Xml.Helper.XmlScanner<ValreRex.Xml.Helper.Error, ValreRex.Xml.Helper.XmlScanException>(sXml, "DLT-MESSAGE-COLLECTION-SET", false))
+		using (global::Native.XmlStreamScanner s
+			 = new global::Native.XmlStreamScanner(sXml, "DLT-MESSAGE-COLLECTION-SET", false))
 		{
 			bool bScanEndTag;
 			return fhe(s, out bScanEndTag);
@@ -94,7 +94,7 @@ public static DLT_MESSAGE_COLLECTION_SET FromXml(string sXml)
 	}
 }
 
-internal static unsafe DLT_MESSAGE_COLLECTION_SET fhe(ValreRex.Xml.Helper.XmlScanner<ValreRex.Xml.Helper.Error, ValreRex.Xml.Helper.XmlScanException> s, out bool bScanEndTag)
+internal static unsafe DLT_MESSAGE_COLLECTION_SET fhe(global::Native.XmlStreamScanner s, out bool bScanEndTag)
 {
 	DLT_MESSAGE_COLLECTION_SET el=new DLT_MESSAGE_COLLECTION_SET();
 	bool bSSeen = false;
