@@ -178,3 +178,28 @@ namespace ValreRex.Xml.Dialects.F5104
         }
     }
 }
+
+// ValreRex.ASLL/Classes/ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs: after an end tag's name something other
+// than '>' follows: white space up to the '>' is read, else the scanner reports the malformed end tag
+namespace ValreRex.Xml.Dialects.F4044
+{
+    internal enum TagType { Stag, Etag }
+    internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+        internal void ReportExpected(TagType t) => s.ReadEndTagClose();
+    } }
+}
+
+// ARBus/Data/TD/TD_EVENT_TO_MODE_MAPPING/TD_EVENT_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF.cs: `TraceObject o =
+// TraceObject.Create();` opens the public entries: the licence guard
+namespace ValreRex.Xml.Dialects.F188
+{
+    internal sealed class TraceObject
+    {
+        private TraceObject() { }
+        internal static TraceObject Create()
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            return new TraceObject();
+        }
+    }
+}

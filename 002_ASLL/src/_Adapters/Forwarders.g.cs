@@ -6219,6 +6219,10 @@ namespace ValreRex.ASLL
         internal static ECUC_SCOPE_ENUM eCUCSCOPEENUM(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM nzs(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
     }
+    public partial class ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES ScanECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF ScanECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -13723,6 +13727,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF
     {
         internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF mvf(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFriend(s, out b);
+    }
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF
+    {
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF mvg(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFriend(s, out b);
     }
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF
     {

@@ -111,3 +111,22 @@ namespace ValreRex.ASLL
         private static readonly string[] CRunMode = { "PROJECT-DEPENDENT", "PROJECT-INDEPENDENT" };
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // ASLL/SECURITY_EVENT_FILTER_CHAIN.cs: without a built-in licence the entry initialises through the licence guard
+    internal static partial class Library
+    {
+        internal static bool SysBuiltIn => false; // the licence comes only through ASRoot.SetLicenseKey
+        internal static void DangerousInit() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
+
+namespace ValreRex.ASLL
+{
+    // _ValreRex/ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF.cs: DEST's XML names
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF
+    {
+        private static readonly string[] sTIMING_MODE_INSTANCE__SUBTYPES_ENUM = EnumNames_t1.TIMING_MODE_INSTANCE__SUBTYPES_ENUM;
+    }
+}

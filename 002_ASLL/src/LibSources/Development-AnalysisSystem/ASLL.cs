@@ -147,7 +147,7 @@ namespace ValreRex.ASLL
                         {
                             tmp_Obj.m_BSW_SERVICE_DEPENDENCY = new List<BSW_SERVICE_DEPENDENCY>();
                         }
-                        tmp_Obj.m_BSW_SERVICE_DEPENDENCY.Add(BSW_SERVICE_DEPENDENCY.FromXmlInternal(sXro, out bSubObjectScanEndTag));
+                        tmp_Obj.m_BSW_SERVICE_DEPENDENCY.Add(global::ValreRex.ASLL.BSW_SERVICE_DEPENDENCY.FromXmlDirect(sXro, out bSubObjectScanEndTag));
 
                         if (bSubObjectScanEndTag)
                         {
@@ -362,7 +362,7 @@ namespace ValreRex.ASLL
                         {
                             tmp_Obj.m_PARAMETER_DATA_PROTOTYPE = new List<PARAMETER_DATA_PROTOTYPE>();
                         }
-                        tmp_Obj.m_PARAMETER_DATA_PROTOTYPE.Add(PARAMETER_DATA_PROTOTYPE.FromXmlInternal(sXro, out bSubObjectScanEndTag));
+                        tmp_Obj.m_PARAMETER_DATA_PROTOTYPE.Add(global::ValreRex.ASLL.PARAMETER_DATA_PROTOTYPE.FromXmlInternal(sXro, out bSubObjectScanEndTag));
 
                         if (bSubObjectScanEndTag)
                         {
@@ -580,7 +580,7 @@ namespace ValreRex.ASLL
                         {
                             tmp_Obj.m_BSW_SCHEDULER_NAME_PREFIX = new List<BSW_SCHEDULER_NAME_PREFIX>();
                         }
-                        tmp_Obj.m_BSW_SCHEDULER_NAME_PREFIX.Add(BSW_SCHEDULER_NAME_PREFIX.FromXmlInternal(sXro, out bSubObjectScanEndTag));
+                        tmp_Obj.m_BSW_SCHEDULER_NAME_PREFIX.Add(global::ValreRex.ASLL.BSW_SCHEDULER_NAME_PREFIX.FromXmlScan(sXro, out bSubObjectScanEndTag));
 
                         if (bSubObjectScanEndTag)
                         {

@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
             Visual_oop.Function();
 
             // Starting of XmlScan
-            using (var scan = new XmlScan(sXml, "IMPLEMENTATION-CONFIG-CLASSES", bFromXml: false))
+            using (var scan = new XmlScan(sXml, "IMPLEMENTATION-CONFIG-CLASSES", false))
             {
                 return FromXml(scan, out var _);
             } // Ende using (var scan

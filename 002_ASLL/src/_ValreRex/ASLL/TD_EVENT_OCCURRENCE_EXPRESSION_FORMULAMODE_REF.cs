@@ -30,7 +30,7 @@ namespace ValreRex.ASLL
 			sbXml.AppendLineBreak();
 		}
 
-		override internal void ToXmlAsFriend(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void ToXmlAsFriend(XmlStreamWriter sbXml, string sTag, string sType)
 		/// <summary>
 		/// Hier wird die Objekt als Xml in den XmlStreamWriter geschrieben
 		/// (Aufruf von Außen nicht vorgesehen)
