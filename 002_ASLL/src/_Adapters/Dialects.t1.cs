@@ -203,3 +203,16 @@ namespace ValreRex.Xml.Dialects.F188
         }
     }
 }
+
+// DIAGNOSTIC-COM-CONTROL-CLASSSHORT-NAME-FRAGMENTS.cs: s.Error(code, tag) reports a malformed end tag;
+// Debug.Assert(SystemInfo.oop) at the public entries asks the licence guard
+namespace ValreRex.Xml.Dialects.F2660
+{
+    internal static class SystemInfo
+    {
+        internal static bool oop { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; } }
+    }
+    internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+        internal void Error(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
+    } }
+}

@@ -3818,6 +3818,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => ParseDIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS(s, out b);
     }
+    public partial class DIAGNOSTIC_COM_CONTROL_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_COM_CONTROL_CLASSSHORT_NAME_FRAGMENTS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS
     {
         internal static DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => ParseDIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS(s, out b);
