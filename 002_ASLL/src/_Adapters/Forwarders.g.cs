@@ -5121,6 +5121,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_SECURITY_ACCESSACCESS_PERMISSION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_SECURITY_ACCESSSECURITY_ACCESS_CLASS_REF
+    {
+        internal static DIAGNOSTIC_SECURITY_ACCESSSECURITY_ACCESS_CLASS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);

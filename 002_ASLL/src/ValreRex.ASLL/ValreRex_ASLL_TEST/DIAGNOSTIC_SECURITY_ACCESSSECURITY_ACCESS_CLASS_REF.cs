@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
         /// Available values are: SECURITY_ACCESS_CLASS
 		/// 
 		/// </summary>
-		public ns.DIAGNOSTIC_SECURITY_ACCESS_CLASS__SUBTYPES_ENUM DEST
+		public global::ValreRex.ASLL.DIAGNOSTIC_SECURITY_ACCESS_CLASS__SUBTYPES_ENUM DEST
         {
             get
             {
@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
         #endregion
 
         #region "Protected attributes and elements"
-        protected ns.DIAGNOSTIC_SECURITY_ACCESS_CLASS__SUBTYPES_ENUM m_DEST;
+        protected global::ValreRex.ASLL.DIAGNOSTIC_SECURITY_ACCESS_CLASS__SUBTYPES_ENUM m_DEST;
         protected string m_Value;
         #endregion
 
@@ -180,7 +180,7 @@ namespace ValreRex.ASLL
                     s.Position+=5; // Skip name, separator, and "
                     if (bDest)
                         throw new XmlScanException(Error.AttributeSpecifiedMoreThanOnce,"DEST", s.Location);
-                    tmp.m_DEST = (ns.DIAGNOSTIC_SECURITY_ACCESS_CLASS__SUBTYPES_ENUM)s.ScanEnum(Metadata.Keywords.SecurityAccessClassSubtypes);
+                    tmp.m_DEST = (global::ValreRex.ASLL.DIAGNOSTIC_SECURITY_ACCESS_CLASS__SUBTYPES_ENUM)s.ScanEnum(Metadata.Keywords.SecurityAccessClassSubtypes);
                     bDest=true;
                     continue;  // Continue with next element
                 }
