@@ -3818,6 +3818,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => ParseDIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFS(s, out b);
     }
+    public partial class DIAGNOSTIC_COM_CONTROL_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_COM_CONTROL_CLASSSHORT_NAME_FRAGMENTS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS
     {
         internal static DIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS ScanXmlContent(global::Native.XmlStreamScanner s, out bool b) => ParseDIAGNOSTIC_COM_CONTROL_CLASSSPECIFIC_CHANNELS(s, out b);
@@ -5117,6 +5121,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_SECURITY_ACCESSACCESS_PERMISSION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_SECURITY_ACCESSSECURITY_ACCESS_CLASS_REF
+    {
+        internal static DIAGNOSTIC_SECURITY_ACCESSSECURITY_ACCESS_CLASS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -6219,6 +6227,10 @@ namespace ValreRex.ASLL
         internal static ECUC_SCOPE_ENUM eCUCSCOPEENUM(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM nzs(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
     }
+    public partial class ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES ScanECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF
     {
         internal static ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF ScanECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7113,6 +7125,10 @@ namespace ValreRex.ASLL
     public partial class FOREIGN_MODEL_REFERENCE
     {
         internal static FOREIGN_MODEL_REFERENCE FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FRAME_MAPPINGSOURCE_FRAME_REF
+    {
+        internal static FRAME_MAPPINGSOURCE_FRAME_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
     }
     public partial class FRAME_MAPPINGTARGET_FRAME_REF
     {
@@ -8563,6 +8579,10 @@ namespace ValreRex.ASLL
     public partial class MACHINE_DESIGNSHORT_NAME_FRAGMENTS
     {
         internal static MACHINE_DESIGNSHORT_NAME_FRAGMENTS iic(global::Native.XmlStreamScanner s, out bool b) => FromXml_Impl(s, out b);
+    }
+    public partial class MACHINE_DESIGNTCP_IP_PROPS_REF
+    {
+        internal static MACHINE_DESIGNTCP_IP_PROPS_REF iij(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class MACHINE_TIMINGMACHINE_REF
     {
@@ -11436,6 +11456,10 @@ namespace ValreRex.ASLL
     {
         internal static RUNNABLE_ENTITYARGUMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
+    {
+        internal static RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF
     {
         internal static RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => kpt(s, out b);
@@ -11483,6 +11507,10 @@ namespace ValreRex.ASLL
     public partial class RUNTIME_ERRORSHORT_NAME_FRAGMENTS
     {
         internal static RUNTIME_ERRORSHORT_NAME_FRAGMENTS GetElements(global::Native.XmlStreamScanner s, out bool b) => FromXML_(s, out b);
+    }
+    public partial class RUN_MODE
+    {
+        internal static RUN_MODE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
     }
     public partial class RX_ACCEPT_CONTAINED_I_PDU_ENUM
     {
@@ -13726,6 +13754,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF
     {
         internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF mvf(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFriend(s, out b);
+    }
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF
+    {
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF mvg(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFriend(s, out b);
     }
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF
     {

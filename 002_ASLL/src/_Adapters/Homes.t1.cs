@@ -89,3 +89,44 @@ namespace ValreRex.ASLL_Helper
         internal static readonly string[] fd = global::ValreRex.ASLL.EnumNames_t1.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM;
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // ARXML_V4.3.1_ASLL/FRAME_MAPPINGSOURCE_FRAME_REF.cs (using static ValreRex.ASLL.Enumerators): DEST's XML names
+    internal static partial class Enumerators
+    {
+        internal static readonly string[] FRAME_TRIGGERING__SUBTYPES_TAGS = EnumNames_t1.FRAME_TRIGGERING__SUBTYPES_ENUM;
+    }
+
+    // ASLL/MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.cs: Contract() opens the public entries: the licence guard
+    public partial class MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF
+    {
+        private static void Contract() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+
+    // ASLL/RUN-MODE.cs: the value is an enum, not a string; the XML names of RUN_MODE__SIMPLE
+    public partial class RUN_MODE
+    {
+        private bool m_bIsString;
+        private static readonly string[] CRunMode = { "PROJECT-DEPENDENT", "PROJECT-INDEPENDENT" };
+    }
+}
+
+namespace ValreRex.ASLL
+{
+    // ASLL/SECURITY_EVENT_FILTER_CHAIN.cs: without a built-in licence the entry initialises through the licence guard
+    internal static partial class Library
+    {
+        internal static bool SysBuiltIn => false; // the licence comes only through ASRoot.SetLicenseKey
+        internal static void DangerousInit() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
+
+namespace ValreRex.ASLL
+{
+    // _ValreRex/ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF.cs: DEST's XML names
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF
+    {
+        private static readonly string[] sTIMING_MODE_INSTANCE__SUBTYPES_ENUM = EnumNames_t1.TIMING_MODE_INSTANCE__SUBTYPES_ENUM;
+    }
+}
