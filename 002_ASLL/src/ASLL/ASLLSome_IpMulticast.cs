@@ -5,7 +5,7 @@ namespace ValreRex.ASLL
   using System.Text;
   using System.IO;
   using System.Xml;
-  using ex = ValreRex.Xml.Helper.XmlScanException;
+  using XmlScanEx = ValreRex.Xml.Helper.XmlScanException;
   using _internal_type = System.Int32;
   using XmlReader = System.Xml.XmlReader;
   using XmlWriter = System.Xml.XmlWriter;
@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
         if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 1) == (ushort) 'E' && (*(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) - 23644254530502724L | (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 4) - (ushort) '=')) == 0L)
         {
           xs.__nfbf985a0b409cfd823ca7453 += 5;
-          if (fscanned_DEST) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "DEST", xs.__nc56c8504fd170a4b9af90909); }
+          if (fscanned_DEST) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "DEST", xs.__nc56c8504fd170a4b9af90909); }
           r.m_DEST = (NETWORK_ENDPOINT__SUBTYPES_ENUM) xs.__n94e3eb4631c0de35e1c1c7c6 (c.e.bs);
           fscanned_DEST = true;
         }
@@ -128,7 +128,7 @@ namespace ValreRex.ASLL
           if (*(uint*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) == 3997779)
           {
             xs.__nfbf985a0b409cfd823ca7453 += 2;
-            if (fscanned_S) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "S", xs.__nc56c8504fd170a4b9af90909); }
+            if (fscanned_S) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "S", xs.__nc56c8504fd170a4b9af90909); }
             r.m_S = xs.__n895a7a184db74916e849a5ff ();
             fscanned_S = true;
           }
@@ -138,7 +138,7 @@ namespace ValreRex.ASLL
             if (*(uint*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) == 3997780)
             {
               xs.__nfbf985a0b409cfd823ca7453 += 2;
-              if (fscanned_T) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "T", xs.__nc56c8504fd170a4b9af90909); }
+              if (fscanned_T) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "T", xs.__nc56c8504fd170a4b9af90909); }
               r.m_T = xs.__n895a7a184db74916e849a5ff ();
               fscanned_T = true;
             }
@@ -148,7 +148,7 @@ namespace ValreRex.ASLL
               if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 1) == (ushort) 'A' && (*(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) - 19422129879580738L | (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 4) - (ushort) '=')) == 0L)
               {
                 xs.__nfbf985a0b409cfd823ca7453 += 5;
-                if (fscanned_BASE) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "BASE", xs.__nc56c8504fd170a4b9af90909); }
+                if (fscanned_BASE) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "BASE", xs.__nc56c8504fd170a4b9af90909); }
                 r.m_BASE = xs.__n895a7a184db74916e849a5ff ();
                 fscanned_BASE = true;
               }
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL
                 if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 1) == (ushort) 'L' && (*(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) - 19422138470236226L | *(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 4) - 21955361721417808L | *(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 8) - 18296242856329300L | *(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 12) - 17170269937664076L) == 0L)
                 {
                   xs.__nfbf985a0b409cfd823ca7453 += 0x10;
-                  if (fscanned_BLUEPRINT_VALUE) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "BLUEPRINT-VALUE", xs.__nc56c8504fd170a4b9af90909); }
+                  if (fscanned_BLUEPRINT_VALUE) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "BLUEPRINT-VALUE", xs.__nc56c8504fd170a4b9af90909); }
                   r.m_BLUEPRINT_VALUE = xs.__n895a7a184db74916e849a5ff ();
                   fscanned_BLUEPRINT_VALUE = true;
                 }
@@ -168,7 +168,7 @@ namespace ValreRex.ASLL
                   if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 1) == (ushort) 'N' && (*(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) - 19422065455923273L | (long) (ulong) (*(uint*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 4) - 3997784)) == 0L)
                   {
                     xs.__nfbf985a0b409cfd823ca7453 += 6;
-                    if (fscanned_INDEX) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "INDEX", xs.__nc56c8504fd170a4b9af90909); }
+                    if (fscanned_INDEX) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "INDEX", xs.__nc56c8504fd170a4b9af90909); }
                     r.m_INDEX = xs.__n895a7a184db74916e849a5ff ();
                     fscanned_INDEX = true;
                   }
@@ -188,7 +188,7 @@ namespace ValreRex.ASLL
       }
 
       xs.__n24ab43d3dfc57203cd8291af = null;
-      if (!fscanned_DEST) { throw new ex (ValreRex.Xml.Helper.Error.MISSING_XML_ATTRIBUTE, "SOMEIP-SERVICE-DISCOVERYMULTICAST-SD-IP-ADDRESS-REF", xs.__nc56c8504fd170a4b9af90909); }
+      if (!fscanned_DEST) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.MISSING_XML_ATTRIBUTE, "SOMEIP-SERVICE-DISCOVERYMULTICAST-SD-IP-ADDRESS-REF", xs.__nc56c8504fd170a4b9af90909); }
       bScanEndTag = true;
       if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) == (ushort) '>')
       {
@@ -315,7 +315,7 @@ namespace ValreRex.ASLL
         if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 1) == (ushort) 'E' && (*(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) - 23644254530502724L | (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 4) - (ushort) '=')) == 0L)
         {
           xs.__nfbf985a0b409cfd823ca7453 += 5;
-          if (fscanned_DEST) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "DEST", xs.__nc56c8504fd170a4b9af90909); }
+          if (fscanned_DEST) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "DEST", xs.__nc56c8504fd170a4b9af90909); }
           r.m_DEST = (SECURE_COM_PROPS__SUBTYPES_ENUM) xs.__n94e3eb4631c0de35e1c1c7c6 (c.e.hr);
           fscanned_DEST = true;
         }
@@ -325,7 +325,7 @@ namespace ValreRex.ASLL
           if (*(uint*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) == 3997779)
           {
             xs.__nfbf985a0b409cfd823ca7453 += 2;
-            if (fscanned_S) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "S", xs.__nc56c8504fd170a4b9af90909); }
+            if (fscanned_S) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "S", xs.__nc56c8504fd170a4b9af90909); }
             r.m_S = xs.__n895a7a184db74916e849a5ff ();
             fscanned_S = true;
           }
@@ -335,7 +335,7 @@ namespace ValreRex.ASLL
             if (*(uint*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) == 3997780)
             {
               xs.__nfbf985a0b409cfd823ca7453 += 2;
-              if (fscanned_T) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "T", xs.__nc56c8504fd170a4b9af90909); }
+              if (fscanned_T) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "T", xs.__nc56c8504fd170a4b9af90909); }
               r.m_T = xs.__n895a7a184db74916e849a5ff ();
               fscanned_T = true;
             }
@@ -345,7 +345,7 @@ namespace ValreRex.ASLL
               if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 1) == (ushort) 'A' && (*(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) - 19422129879580738L | (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 4) - (ushort) '=')) == 0L)
               {
                 xs.__nfbf985a0b409cfd823ca7453 += 5;
-                if (fscanned_BASE) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "BASE", xs.__nc56c8504fd170a4b9af90909); }
+                if (fscanned_BASE) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "BASE", xs.__nc56c8504fd170a4b9af90909); }
                 r.m_BASE = xs.__n895a7a184db74916e849a5ff ();
                 fscanned_BASE = true;
               }
@@ -355,7 +355,7 @@ namespace ValreRex.ASLL
                 if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 1) == (ushort) 'L' && (*(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) - 19422138470236226L | *(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 4) - 21955361721417808L | *(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 8) - 18296242856329300L | *(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 12) - 17170269937664076L) == 0L)
                 {
                   xs.__nfbf985a0b409cfd823ca7453 += 0x10;
-                  if (fscanned_BLUEPRINT_VALUE) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "BLUEPRINT-VALUE", xs.__nc56c8504fd170a4b9af90909); }
+                  if (fscanned_BLUEPRINT_VALUE) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "BLUEPRINT-VALUE", xs.__nc56c8504fd170a4b9af90909); }
                   r.m_BLUEPRINT_VALUE = xs.__n895a7a184db74916e849a5ff ();
                   fscanned_BLUEPRINT_VALUE = true;
                 }
@@ -365,7 +365,7 @@ namespace ValreRex.ASLL
                   if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 1) == (ushort) 'N' && (*(long*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) - 19422065455923273L | (long) (ulong) (*(uint*)((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453 + 4) - 3997784)) == 0L)
                   {
                     xs.__nfbf985a0b409cfd823ca7453 += 6;
-                    if (fscanned_INDEX) { throw new ex (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "INDEX", xs.__nc56c8504fd170a4b9af90909); }
+                    if (fscanned_INDEX) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.UNEXPECTED_XML_TAG, "INDEX", xs.__nc56c8504fd170a4b9af90909); }
                     r.m_INDEX = xs.__n895a7a184db74916e849a5ff ();
                     fscanned_INDEX = true;
                   }
@@ -385,7 +385,7 @@ namespace ValreRex.ASLL
       }
 
       xs.__n24ab43d3dfc57203cd8291af = null;
-      if (!fscanned_DEST) { throw new ex (ValreRex.Xml.Helper.Error.MISSING_XML_ATTRIBUTE, "SOMEIP-SERVICE-DISCOVERYMULTICAST-SECURE-COM-PROPS-REF", xs.__nc56c8504fd170a4b9af90909); }
+      if (!fscanned_DEST) { throw new XmlScanEx (ValreRex.Xml.Helper.Error.MISSING_XML_ATTRIBUTE, "SOMEIP-SERVICE-DISCOVERYMULTICAST-SECURE-COM-PROPS-REF", xs.__nc56c8504fd170a4b9af90909); }
       bScanEndTag = true;
       if (*((ushort*)(xs.__nc02178d24f5ed778c06f45b1) + xs.__nfbf985a0b409cfd823ca7453) == (ushort) '>')
       {

@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
 			sbXml.Insert('>', '\r', '\n');
 			if (m_SHORT_NAME != null)
 			{
-				m_SHORT_NAME.ToXml(sbXml, "SHORT-NAME");
+				m_SHORT_NAME.ToXml(sbXml, "SHORT-NAME", "IDENTIFIER");
 			}
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
@@ -83,23 +83,23 @@ namespace ValreRex.ASLL
 			}
 			if (m_LONG_NAME != null)
 			{
-				m_LONG_NAME.ToXml(sbXml, "LONG-NAME");
+				m_LONG_NAME.ToXml(sbXml, "LONG-NAME", "MULTILANGUAGE-LONG-NAME");
 			}
 			if (m_DESC != null)
 			{
-				m_DESC.ToXml(sbXml, "DESC");
+				m_DESC.ToXml(sbXml, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
 			}
 			if (m_CATEGORY != null)
 			{
-				m_CATEGORY.ToXml(sbXml, "CATEGORY");
+				m_CATEGORY.ToXml(sbXml, "CATEGORY", "CATEGORY-STRING");
 			}
 			if (m_ADMIN_DATA != null)
 			{
-				m_ADMIN_DATA.ToXml(sbXml, "ADMIN-DATA");
+				m_ADMIN_DATA.ToXml(sbXml, "ADMIN-DATA", "ADMIN-DATA");
 			}
 			if (m_INTRODUCTION != null)
 			{
-				m_INTRODUCTION.ToXml(sbXml, "INTRODUCTION");
+				m_INTRODUCTION.ToXml(sbXml, "INTRODUCTION", "DOCUMENTATION-BLOCK");
 			}
 			if (m_ANNOTATIONS != null)
 			{
@@ -107,19 +107,19 @@ namespace ValreRex.ASLL
 			}
 			if (m_VARIATION_POINT != null)
 			{
-				m_VARIATION_POINT.ToXml(sbXml, "VARIATION-POINT");
+				m_VARIATION_POINT.ToXml(sbXml, "VARIATION-POINT", "VARIATION-POINT");
 			}
 			if (m_CRYPTO_PROVIDER_REF != null)
 			{
-				m_CRYPTO_PROVIDER_REF.ToXml(sbXml, "CRYPTO-PROVIDER-REF");
+				m_CRYPTO_PROVIDER_REF.ToXml(sbXml, "CRYPTO-PROVIDER-REF", "CRYPTO-PROVIDER-TO-PORT-PROTOTYPE-MAPPINGCRYPTO-PROVIDER-REF");
 			}
 			if (m_PORT_PROTOTYPE_IREF != null)
 			{
-				m_PORT_PROTOTYPE_IREF.ToXml(sbXml, "PORT-PROTOTYPE-IREF");
+				m_PORT_PROTOTYPE_IREF.ToXml(sbXml, "PORT-PROTOTYPE-IREF", "PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF");
 			}
 			if (m_PROCESS_REF != null)
 			{
-				m_PROCESS_REF.ToXml(sbXml, "PROCESS-REF");
+				m_PROCESS_REF.ToXml(sbXml, "PROCESS-REF", "CRYPTO-PROVIDER-TO-PORT-PROTOTYPE-MAPPINGPROCESS-REF");
 			}
 			sbXml.CloseTag(sTag);
 		}

@@ -20,7 +20,7 @@ namespace ValreRex.ASLL
 			WriteXmlContent( sbXml, sTag, sType );
 			sbXml.Append('\r', '\n');
 		}
-		internal override void WriteXmlContent( ns.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXmlContent( ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int iExpandCapacity = (5)+(sTag).Length+(8)+(20)+(5)+(((m_S != null) ? m_S.Length*8 : 0))+(5)+(((m_T != null) ? m_T.Length*8 : 0))+(8)+(((m_BASE != null) ? m_BASE.Length*8 : 0))+(19)+(((m_BLUEPRINT_VALUE != null) ? m_BLUEPRINT_VALUE.Length*8 : 0))+(9)+(((m_INDEX != null) ? m_INDEX.Length*8 : 0))+(37)+(12);
 			sbXml.EnsureCapacity((uint)(iExpandCapacity));
@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
 				if (*(ushort*)(s.m_pBuffer+((int)s.m_nPos+1)*2) == 69 && ((*(long*)(s.m_pBuffer+(int)s.m_nPos*2)-23644254530502724)|(long)(uint)(*(ushort*)(s.m_pBuffer+((int)s.m_nPos+4)*2)-61)) == 0)
 				{
 					s.m_nPos += 5;
-					if (bDEST) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "DEST", (int)s.m_nLine);
+					if (bDEST) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "DEST", s.m_nLine);
 					obj.m_DEST = (LIN_FRAME_TRIGGERING__SUBTYPES_ENUM)s.ReadEnum( EnumStrings.LIN_FRAME_TRIGGERING__SUBTYPES_ENUMValues );
 					bDEST = true;
 				}
@@ -78,7 +78,7 @@ namespace ValreRex.ASLL
 					if (*(uint*)(s.m_pBuffer+((int)s.m_nPos)*2) == 3997779u)
 					{
 						s.m_nPos += 2;
-						if (bS) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "S", (int)s.m_nLine);
+						if (bS) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "S", s.m_nLine);
 						obj.m_S = s.ReadAttributeString();
 						bS = true;
 					}
@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
 						if (*(uint*)(s.m_pBuffer+((int)s.m_nPos)*2) == 3997780u)
 						{
 							s.m_nPos += 2;
-							if (bT) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "T", (int)s.m_nLine);
+							if (bT) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "T", s.m_nLine);
 							obj.m_T = s.ReadAttributeString();
 							bT = true;
 						}
@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 							if (*(ushort*)(s.m_pBuffer+((int)s.m_nPos+1)*2) == 65 && ((*(long*)(s.m_pBuffer+(int)s.m_nPos*2)-19422129879580738)|(long)(uint)(*(ushort*)(s.m_pBuffer+((int)s.m_nPos+4)*2)-61)) == 0)
 							{
 								s.m_nPos += 5;
-								if (bBASE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "BASE", (int)s.m_nLine);
+								if (bBASE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "BASE", s.m_nLine);
 								obj.m_BASE = s.ReadAttributeString();
 								bBASE = true;
 							}
@@ -108,7 +108,7 @@ namespace ValreRex.ASLL
 								if (*(ushort*)(s.m_pBuffer+((int)s.m_nPos+1)*2) == 76 && ((*(long*)(s.m_pBuffer+(int)s.m_nPos*2)-19422138470236226)|(*(long*)(s.m_pBuffer+((int)s.m_nPos+4)*2)-21955361721417808)|(*(long*)(s.m_pBuffer+((int)s.m_nPos+8)*2)-18296242856329300)|(*(long*)(s.m_pBuffer+((int)s.m_nPos+12)*2)-17170269937664076)) == 0)
 								{
 									s.m_nPos += 16;
-									if (bBLUEPRINT_VALUE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "BLUEPRINT-VALUE", (int)s.m_nLine);
+									if (bBLUEPRINT_VALUE) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "BLUEPRINT-VALUE", s.m_nLine);
 									obj.m_BLUEPRINT_VALUE = s.ReadAttributeString();
 									bBLUEPRINT_VALUE = true;
 								}
@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
 									if (*(ushort*)(s.m_pBuffer+((int)s.m_nPos+1)*2) == 78 && ((*(long*)(s.m_pBuffer+(int)s.m_nPos*2)-19422065455923273)|(long)(*(uint*)(s.m_pBuffer+((int)s.m_nPos+4)*2)-3997784u)) == 0)
 									{
 										s.m_nPos += 6;
-										if (bINDEX) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "INDEX", (int)s.m_nLine);
+										if (bINDEX) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.DuplicateAttribute, "INDEX", s.m_nLine);
 										obj.m_INDEX = s.ReadAttributeString();
 										bINDEX = true;
 									}
@@ -135,7 +135,7 @@ namespace ValreRex.ASLL
 				}
 			}
 			s.CurrentAttribute = null;
-			if (!bDEST) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MissingAttribute, "APPLICATION-ENTRYFRAME-TRIGGERING-REF", (int)s.m_nLine);
+			if (!bDEST) throw new Xml.Helper.XmlScanException(Xml.Helper.Error.MissingAttribute, "APPLICATION-ENTRYFRAME-TRIGGERING-REF", s.m_nLine);
 			
 			bScanEndTag = true;
 			if (*(ushort*)(s.m_pBuffer+(int)s.m_nPos*2) == 62)

@@ -8854,7 +8854,7 @@ namespace ValreRex.Xml.Dialects.F4742 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/XMLSchema_ARAPI600/PR-PORT-PROTOTYPE/REQUIRED-COM-SPECS.cs
 namespace ValreRex.Xml.Dialects.F4746 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void ScanWhitespacesAndComments() => s.PopTag();
+      internal void ScanWhitespacesAndComments() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/XMLSerialiser/Schema/Diagnostic_Data_Identifier_Interface.cs

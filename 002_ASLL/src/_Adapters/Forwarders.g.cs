@@ -651,6 +651,10 @@ namespace ValreRex.ASLL
         internal static APPLICATION_ENDPOINT_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
         internal static APPLICATION_ENDPOINT_REF_CONDITIONAL aok(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
     }
+    public partial class APPLICATION_ENTRYFRAME_TRIGGERING_REF
+    {
+        internal static APPLICATION_ENTRYFRAME_TRIGGERING_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class APPLICATION_ERROR
     {
         internal static APPLICATION_ERROR FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlReader(s, out b);
@@ -2385,6 +2389,14 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGPRIMITIVE_TYPE_MAPPINGS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGRESPONSE_GROUP_REF
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGRESPONSE_GROUP_REF FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -2408,6 +2420,10 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF(global::Native.XmlStreamScanner s, out bool b) => cfp(s, out b);
+    }
+    public partial class CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF
+    {
+        internal static CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF cfv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CODESHORT_NAME_FRAGMENTS
     {
@@ -3312,6 +3328,14 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => CreateFromXmlLocal(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF
     {
@@ -5326,6 +5350,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGSHORT_NAME_FRAGMENTS _FromXml_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ScanReferenced(s, out b);
@@ -6273,6 +6301,14 @@ namespace ValreRex.ASLL
     public partial class ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS
     {
         internal static ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS xml_ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS
+    {
+        internal static ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS xml_ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS(global::Native.XmlStreamScanner s, out bool b) => fmv(s, out b);
+    }
+    public partial class ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF
+    {
+        internal static ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => fmw(s, out b);
     }
     public partial class ECU_INSTANCECAN_TP_ADDRESS_REFS
     {
@@ -11332,6 +11368,10 @@ namespace ValreRex.ASLL
     {
         internal static RTE_EVENT_IN_ECU_INSTANCE_REFTARGET_RTE_EVENT_REF koz(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class RTE_PLUGIN_PROPS
+    {
+        internal static RTE_PLUGIN_PROPS FromXml_RTE_PLUGIN_PROPS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF
     {
         internal static RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScan(s, out b);
@@ -11385,6 +11425,10 @@ namespace ValreRex.ASLL
     {
         internal static RUNNABLE_ENTITY_ARGUMENT FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS
+    {
+        internal static RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
     public partial class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF
     {
         internal static RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF FromXml_3(global::Native.XmlStreamScanner s, out bool b) => FromXML_(s, out b);
@@ -11424,6 +11468,10 @@ namespace ValreRex.ASLL
     public partial class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF
     {
         internal static R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF
+    {
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF
     {
@@ -11623,6 +11671,10 @@ namespace ValreRex.ASLL
     public partial class SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_WithoutPass2(s, out b);
+    }
+    public partial class SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromLexer(s, out b);
     }
     public partial class SECURITY_EVENT_CONTEXT_DATA
     {
@@ -12476,6 +12528,14 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF
+    {
+        internal static SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ltp(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF
+    {
+        internal static SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ltq(s, out b);
     }
     public partial class SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFS
     {
@@ -14023,6 +14083,10 @@ namespace ValreRex.ASLL
         internal static TRACEABLE_TEXT __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
         internal static TRACEABLE_TEXT ndp(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
     }
+    public partial class TRANSFER_PROPERTY_ENUM
+    {
+        internal static TRANSFER_PROPERTY_ENUM ohd(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
+    }
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
@@ -14038,6 +14102,10 @@ namespace ValreRex.ASLL
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TRANSFORMER_CLASS_ENUM
+    {
+        internal static TRANSFORMER_CLASS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
     }
     public partial class TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -14075,9 +14143,17 @@ namespace ValreRex.ASLL
     {
         internal static TRANSMISSION_MODE_DECLARATIONTRANSMISSION_MODE_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TRANSMISSION_MODE_DEFINITION_ENUM
+    {
+        internal static TRANSMISSION_MODE_DEFINITION_ENUM ohf(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
+    }
     public partial class TRANSMISSION_MODE_TIMING
     {
         internal static TRANSMISSION_MODE_TIMING Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRANSPORT_LAYER_PROTOCOL_ENUM
+    {
+        internal static TRANSPORT_LAYER_PROTOCOL_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
     }
     public partial class TRIGGER_INTERFACENAMESPACES
     {
@@ -14115,6 +14191,10 @@ namespace ValreRex.ASLL
     public partial class TRIGGER_MAPPING
     {
         internal static TRIGGER_MAPPING FromXml_84(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRIGGER_MODE
+    {
+        internal static TRIGGER_MODE FromXml_0(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
     }
     public partial class TRIGGER_PORT_ANNOTATION
     {

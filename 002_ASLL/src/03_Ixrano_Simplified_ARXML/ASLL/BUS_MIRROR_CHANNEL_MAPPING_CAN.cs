@@ -278,7 +278,7 @@ public class BUS_MIRROR_CHANNEL_MAPPING_CAN : ARIdentifiable
                 s.m_uScanChar += 2;
                 if (bS)
                 {
-                    throw new XmlScanException(Error.TAG_MULTIPLE_OCCURENCE, "S", (int)s.m_uErrorAt);
+                    throw new XmlScanException(Error.TAG_MULTIPLE_OCCURENCE, "S", s.m_uErrorAt);
                 }
                 item.m_S = s.ReadAttributeValue();
                 bS = true;
@@ -290,7 +290,7 @@ public class BUS_MIRROR_CHANNEL_MAPPING_CAN : ARIdentifiable
                 s.m_uScanChar += 2;
                 if (bT)
                 {
-                    throw new XmlScanException(Error.TAG_MULTIPLE_OCCURENCE, "T", (int)s.m_uErrorAt);
+                    throw new XmlScanException(Error.TAG_MULTIPLE_OCCURENCE, "T", s.m_uErrorAt);
                 }
                 item.m_T = s.ReadAttributeValue();
                 bT = true;
@@ -302,7 +302,7 @@ public class BUS_MIRROR_CHANNEL_MAPPING_CAN : ARIdentifiable
                 s.m_uScanChar += 5;
                 if (bUUID)
                 {
-                    throw new XmlScanException(Error.TAG_MULTIPLE_OCCURENCE, "UUID", (int)s.m_uErrorAt);
+                    throw new XmlScanException(Error.TAG_MULTIPLE_OCCURENCE, "UUID", s.m_uErrorAt);
                 }
                 item.m_UUID = s.ReadAttributeValue();
                 bUUID = true;
@@ -337,7 +337,7 @@ public class BUS_MIRROR_CHANNEL_MAPPING_CAN : ARIdentifiable
             }
             else
             {
-                throw new XmlScanException(Error.TAG_NOT_AS_EXPECTED, "SHORT-NAME", (int)s.m_uErrorAt);
+                throw new XmlScanException(Error.TAG_NOT_AS_EXPECTED, "SHORT-NAME", s.m_uErrorAt);
             }
             s.m_iDepth--;
             if (ScanOpenTag(s, "SHORT-NAME-FRAGMENTS"))

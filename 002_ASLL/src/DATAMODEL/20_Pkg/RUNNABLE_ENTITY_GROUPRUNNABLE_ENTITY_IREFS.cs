@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">RUNNABLE-ENTITY-IREFS</param>
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            SeTrace._zRes1 = ValreRex.Common.SeDevTools.Timestamp();
+            SeTrace._zRes1 = SeDevTools.Timestamp();
             ToXml_1(sbXml, sTag);
             sbXml.m_cXml += SeMetaData.cCR;
             sbXml.m_cXml += SeMetaData.cLF;
@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
 
         public static RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS FromXml(string sXml)
         {
-            SeTrace._zRes1 = ValreRex.Common.SeDevTools.Timestamp();
+            SeTrace._zRes1 = SeDevTools.Timestamp();
             using (SeXmlToObjConverter _s = new SeXmlToObjConverter(sXml, "RUNNABLE-ENTITY-IREFS", false))
             {
                 return FromXml_1(_s, out _); ;

@@ -209,7 +209,7 @@ namespace ValreRex.ASLL
                     else
                     {
                         sXmlScanner.m_sElementName = "UUID";
-                        if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'U' && *(UInt64*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == 19140611954507861 && (UInt16)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 4) << 1)) == 61)     // UUID=
+                        if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'U' && *(UInt64*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == 19140611954507861 && (ushort)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 4) << 1)) == 61)     // UUID=
                         {
                             sXmlScanner.iXmlPosition += 5;
                             if (Found_UUID)
@@ -239,14 +239,14 @@ namespace ValreRex.ASLL
                 sXmlScanner.iXmlPath++;
                 sXmlScanner.sXmlPath[sXmlScanner.iXmlPath] = "SHORT-NAME";
                 sXmlScanner.Resize(12);
-                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'S' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 23081287397408851 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 18296208496590932 && (UInt64)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 4522061 && sXmlScanner.MatchTag(11))      // <SHORT-NAME
+                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'S' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 23081287397408851 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 18296208496590932 && (ulong)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 4522061 && sXmlScanner.MatchTag(11))      // <SHORT-NAME
                 {
                     sXmlScanner.iXmlPosition += 11;
                     xObject.m_SHORT_NAME = IDENTIFIER.FromXml(sXmlScanner, out bool bEndChecked);
                     if (bEndChecked)
                     {
                         sXmlScanner.Resize(13);
-                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 23081287397408851 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 18296208496590932 || (UInt64)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 4522061)      // </SHORT-NAME>
+                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 23081287397408851 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 18296208496590932 || (ulong)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 4522061)      // </SHORT-NAME>
                             sXmlScanner.BadXmlClosingTag("SHORT-NAME");
                         sXmlScanner.iXmlPosition += 12;
                         if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'>')
@@ -285,14 +285,14 @@ namespace ValreRex.ASLL
                 sXmlScanner.iXmlPath++;
                 sXmlScanner.sXmlPath[sXmlScanner.iXmlPath] = "LONG-NAME";
                 sXmlScanner.Resize(11);
-                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'L' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 19985058359083084 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 21673852384706605 && (UInt16)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 69 && sXmlScanner.MatchTag(10))      // <LONG-NAME
+                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'L' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 19985058359083084 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 21673852384706605 && (ushort)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 69 && sXmlScanner.MatchTag(10))      // <LONG-NAME
                 {
                     sXmlScanner.iXmlPosition += 10;
                     xObject.m_LONG_NAME = MULTILANGUAGE_LONG_NAME.FromXml(sXmlScanner, out bool bEndChecked);
                     if (bEndChecked)
                     {
                         sXmlScanner.Resize(12);
-                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 19985058359083084 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 21673852384706605 || (UInt16)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 69)      // </LONG-NAME>
+                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 19985058359083084 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 21673852384706605 || (ushort)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 69)      // </LONG-NAME>
                             sXmlScanner.BadXmlClosingTag("LONG-NAME");
                         sXmlScanner.iXmlPosition += 11;
 
@@ -350,14 +350,14 @@ namespace ValreRex.ASLL
                 sXmlScanner.iXmlPath++;
                 sXmlScanner.sXmlPath[sXmlScanner.iXmlPath] = "ADMIN-DATA";
                 sXmlScanner.Resize(12);
-                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'A' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 20548004016816193 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 18296165546917966 && (UInt64)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 4259924 && sXmlScanner.MatchTag(11))      // <ADMIN-DATA
+                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'A' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 20548004016816193 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 18296165546917966 && (ulong)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 4259924 && sXmlScanner.MatchTag(11))      // <ADMIN-DATA
                 {
                     sXmlScanner.iXmlPosition += 11;
                     xObject.m_ADMIN_DATA = ADMIN_DATA.FromXml(sXmlScanner, out bool bEndChecked);
                     if (bEndChecked)
                     {
                         sXmlScanner.Resize(13);
-                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 20548004016816193 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 18296165546917966 || (UInt64)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 4259924)      // </ADMIN-DATA>
+                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 20548004016816193 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 18296165546917966 || (ulong)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 4259924)      // </ADMIN-DATA>
                             sXmlScanner.BadXmlClosingTag("ADMIN-DATA");
                         sXmlScanner.iXmlPosition += 12;
 
@@ -394,14 +394,14 @@ namespace ValreRex.ASLL
                 sXmlScanner.iXmlPath++;
                 sXmlScanner.sXmlPath[sXmlScanner.iXmlPath] = "ANNOTATIONS";
                 sXmlScanner.Resize(13);
-                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'A' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 22236858172702785 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 20548034081390676 && (UInt64)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 5111887 && (UInt16)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 11) << 1)) == 83 && sXmlScanner.MatchTag(12))      // <ANNOTATIONS
+                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'A' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 22236858172702785 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 20548034081390676 && (ulong)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 5111887 && (ushort)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 11) << 1)) == 83 && sXmlScanner.MatchTag(12))      // <ANNOTATIONS
                 {
                     sXmlScanner.iXmlPosition += 12;
                     xObject.m_ANNOTATIONS = ANNOTATIONS.FromXml(sXmlScanner, out bool bEndChecked);
                     if (bEndChecked)
                     {
                         sXmlScanner.Resize(14);
-                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 22236858172702785 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 20548034081390676 || (UInt64)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 5111887 || (UInt16)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 12) << 1)) != 83)      // </ANNOTATIONS>
+                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 22236858172702785 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 20548034081390676 || (ulong)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 5111887 || (ushort)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 12) << 1)) != 83)      // </ANNOTATIONS>
                             sXmlScanner.BadXmlClosingTag("ANNOTATIONS");
                         sXmlScanner.iXmlPosition += 13;
 
@@ -416,14 +416,14 @@ namespace ValreRex.ASLL
                 sXmlScanner.iXmlPath++;
                 sXmlScanner.sXmlPath[sXmlScanner.iXmlPath] = "VARIATION-POINT";
                 sXmlScanner.Resize(17);
-                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'V' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 20548025491456086 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 22236836698259521 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 22236866760474702 && (UInt64)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 13) << 1)) == 5111881 && (UInt16)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 15) << 1)) == 84 && sXmlScanner.MatchTag(16))      // <VARIATION-POINT
+                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'V' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 20548025491456086 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 22236836698259521 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 22236866760474702 && (ulong)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 13) << 1)) == 5111881 && (ushort)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 15) << 1)) == 84 && sXmlScanner.MatchTag(16))      // <VARIATION-POINT
                 {
                     sXmlScanner.iXmlPosition += 16;
                     xObject.m_VARIATION_POINT = VARIATION_POINT.FromXml(sXmlScanner, out bool bEndChecked);
                     if (bEndChecked)
                     {
                         sXmlScanner.Resize(18);
-                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 20548025491456086 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 22236836698259521 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 22236866760474702 || (UInt64)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 14) << 1)) != 5111881 || (UInt16)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 16) << 1)) != 84)      // </VARIATION-POINT>
+                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 20548025491456086 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 22236836698259521 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 22236866760474702 || (ulong)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 14) << 1)) != 5111881 || (ushort)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 16) << 1)) != 84)      // </VARIATION-POINT>
                             sXmlScanner.BadXmlClosingTag("VARIATION-POINT");
                         sXmlScanner.iXmlPosition += 17;
 
@@ -438,14 +438,14 @@ namespace ValreRex.ASLL
                 sXmlScanner.iXmlPath++;
                 sXmlScanner.sXmlPath[sXmlScanner.iXmlPath] = "CLIENT-ID-DEFINITIONS";
                 sXmlScanner.Resize(23);
-                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'C' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 19422086930628675 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 20547866578911310 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 19422065453760580 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 13) << 1)) == 20548008312111174 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 17) << 1)) == 21955387490631764 && (UInt16)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 21) << 1)) == 83 && sXmlScanner.MatchTag(22))     // <CLIENT-ID-DEFINITIONS
+                if (*(UInt16*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) == (UInt16)'<' && *(UInt16*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == (UInt16)'C' && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 1) << 1)) == 19422086930628675 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 5) << 1)) == 20547866578911310 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 9) << 1)) == 19422065453760580 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 13) << 1)) == 20548008312111174 && *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 17) << 1)) == 21955387490631764 && (ushort)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 21) << 1)) == 83 && sXmlScanner.MatchTag(22))     // <CLIENT-ID-DEFINITIONS
                 {
                     sXmlScanner.iXmlPosition += 22;
                     xObject.m_CLIENT_ID_DEFINITIONS = CLIENT_ID_DEFINITION_SETCLIENT_ID_DEFINITIONS.FromXml(sXmlScanner, out bool bEndChecked);
                     if (bEndChecked)
                     {
                         sXmlScanner.Resize(24);
-                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 19422086930628675 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 20547866578911310 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 19422065453760580 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 14) << 1)) != 20548008312111174 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 18) << 1)) != 21955387490631764 || (UInt16)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 22) << 1)) != 83)      // </CLIENT-ID-DEFINITIONS>
+                        if ((uint)*(UInt32*)(sXmlScanner.pszXml + (sXmlScanner.iXmlPosition << 1)) != 3080252 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 2) << 1)) != 19422086930628675 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 6) << 1)) != 20547866578911310 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 10) << 1)) != 19422065453760580 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 14) << 1)) != 20548008312111174 || *(UInt64*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 18) << 1)) != 21955387490631764 || (ushort)*(UInt32*)(sXmlScanner.pszXml + ((sXmlScanner.iXmlPosition + 22) << 1)) != 83)      // </CLIENT-ID-DEFINITIONS>
                             sXmlScanner.BadXmlClosingTag("CLIENT-ID-DEFINITIONS");
                         sXmlScanner.iXmlPosition += 23;
 

@@ -1,4 +1,3 @@
-using LEX<char> = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2247;
 using System;
 using System.Collections.Generic;
@@ -39,13 +38,13 @@ namespace ValreRex.ASLL
 		public static SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			Guard.Check();
-			using(LEX<char> LEXICAL = new LEX<char>(sXml,"SHORT-NAME-FRAGMENTS",false))
+			using(global::Native.XmlStreamScanner LEXICAL = new global::Native.XmlStreamScanner(sXml,"SHORT-NAME-FRAGMENTS",false))
 			{
 				bool bScanEndTag;
 				return SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS.FromLexer(LEXICAL,out bScanEndTag);
 			}
 		}
-		unsafe internal static SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS FromLexer(LEX<char> LEXICAL, out bool bScanEndTag)
+		unsafe internal static SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS FromLexer(global::Native.XmlStreamScanner LEXICAL, out bool bScanEndTag)
 		{
 			SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS THIS = new SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS();
 			bScanEndTag = true;

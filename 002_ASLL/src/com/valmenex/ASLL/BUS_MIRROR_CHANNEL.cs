@@ -1,4 +1,3 @@
-using ASLLHelper<string> = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5070;
 using System;
 using ValreRex.Xml.Helper;
@@ -59,13 +58,13 @@ namespace ValreRex.ASLL
         public static BUS_MIRROR_CHANNEL FromXml(string sXml)
         {
             ASLLHelper<string>.CheckRequirements();
-            using (ASLLHelper<string> oXmlScanner = new ASLLHelper<string>(sXml, "BUS-MIRROR-CHANNEL", false))
+            using (global::Native.XmlStreamScanner oXmlScanner = new global::Native.XmlStreamScanner(sXml, "BUS-MIRROR-CHANNEL", false))
             {
                 return (BUS_MIRROR_CHANNEL.btj(oXmlScanner, out _));
             }
         }
 
-        internal unsafe static BUS_MIRROR_CHANNEL btj(ASLLHelper<string> oXmlScanner, out bool bScanEndTag)
+        internal unsafe static BUS_MIRROR_CHANNEL btj(global::Native.XmlStreamScanner oXmlScanner, out bool bScanEndTag)
         {
             BUS_MIRROR_CHANNEL oValue = new BUS_MIRROR_CHANNEL();
             bool bS = false;

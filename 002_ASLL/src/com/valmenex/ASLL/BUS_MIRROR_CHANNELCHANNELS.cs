@@ -1,4 +1,3 @@
-using ASLLHelper<string> = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5071;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -41,13 +40,13 @@ namespace ValreRex.ASLL
         public static BUS_MIRROR_CHANNELCHANNELS FromXml(string sXml)
         {
             ASLLHelper<string>.CheckRequirements();
-            using (ASLLHelper<string> oXmlScanner = new ASLLHelper<string>(sXml, "CHANNELS", false))
+            using (global::Native.XmlStreamScanner oXmlScanner = new global::Native.XmlStreamScanner(sXml, "CHANNELS", false))
             {
                 return (bti(oXmlScanner, out bool _));
             }
         }
 
-        internal unsafe static BUS_MIRROR_CHANNELCHANNELS bti(ASLLHelper<string> oXmlScanner, out bool bScanEndTag)
+        internal unsafe static BUS_MIRROR_CHANNELCHANNELS bti(global::Native.XmlStreamScanner oXmlScanner, out bool bScanEndTag)
         {
             BUS_MIRROR_CHANNELCHANNELS oValue = new BUS_MIRROR_CHANNELCHANNELS();
             bScanEndTag = true;

@@ -1,4 +1,3 @@
-using ASLLHelper<string> = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5072;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
@@ -41,13 +40,13 @@ namespace ValreRex.ASLL
         public static BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             ASLLHelper<string>.CheckRequirements();
-            using (ASLLHelper<string> oXmlScanner = new ASLLHelper<string>(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner oXmlScanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 return (btl(oXmlScanner, out bool _));
             }
         }
 
-        internal unsafe static BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS btl(ASLLHelper<string> oXmlScanner, out bool bScanEndTag)
+        internal unsafe static BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS btl(global::Native.XmlStreamScanner oXmlScanner, out bool bScanEndTag)
         {
             BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS oValue = new BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS();
             bScanEndTag = true;
