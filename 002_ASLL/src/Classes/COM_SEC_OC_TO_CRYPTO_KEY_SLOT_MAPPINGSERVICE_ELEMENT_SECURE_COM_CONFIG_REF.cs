@@ -124,7 +124,7 @@ namespace ValreRex.ASLL
 					if (flag)
 					{
 						int scanErrorPos = s.ScanErrorPos;
-						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "DEST", scanErrorPos);
+						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "DEST", (uint)scanErrorPos);
 					}
 					cOM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.m_DEST = (SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG__SUBTYPES_ENUM)s.ScanPredefinedStr(XmlSerializeHelper.m_sASLL_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG__SUBTYPES_ENUMString);
 					flag = true;
@@ -137,7 +137,7 @@ namespace ValreRex.ASLL
 					if (flag2)
 					{
 						int scanErrorPos2 = s.ScanErrorPos;
-						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "S", scanErrorPos2);
+						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "S", (uint)scanErrorPos2);
 					}
 					cOM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.m_S = s.ScanString();
 					flag2 = true;
@@ -150,7 +150,7 @@ namespace ValreRex.ASLL
 					if (flag3)
 					{
 						int scanErrorPos3 = s.ScanErrorPos;
-						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "T", scanErrorPos3);
+						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "T", (uint)scanErrorPos3);
 					}
 					cOM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.m_T = s.ScanString();
 					flag3 = true;
@@ -163,7 +163,7 @@ namespace ValreRex.ASLL
 					if (flag4)
 					{
 						int scanErrorPos4 = s.ScanErrorPos;
-						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "BASE", scanErrorPos4);
+						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "BASE", (uint)scanErrorPos4);
 					}
 					cOM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.m_BASE = s.ScanString();
 					flag4 = true;
@@ -176,7 +176,7 @@ namespace ValreRex.ASLL
 					if (flag5)
 					{
 						int scanErrorPos5 = s.ScanErrorPos;
-						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "BLUEPRINT-VALUE", scanErrorPos5);
+						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "BLUEPRINT-VALUE", (uint)scanErrorPos5);
 					}
 					cOM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.m_BLUEPRINT_VALUE = s.ScanString();
 					flag5 = true;
@@ -189,7 +189,7 @@ namespace ValreRex.ASLL
 					if (flag6)
 					{
 						int scanErrorPos6 = s.ScanErrorPos;
-						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "INDEX", scanErrorPos6);
+						throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_DUPLICATE, "INDEX", (uint)scanErrorPos6);
 					}
 					cOM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.m_INDEX = s.ScanString();
 					flag6 = true;
@@ -205,7 +205,7 @@ namespace ValreRex.ASLL
 			if (!flag)
 			{
 				int scanErrorPos7 = s.ScanErrorPos;
-				throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_MISSED, "COM-SEC-OC-TO-CRYPTO-KEY-SLOT-MAPPINGSERVICE-ELEMENT-SECURE-COM-CONFIG-REF", scanErrorPos7);
+				throw new XmlScanException(Error.ST_NAME_ATTRIBUTE_MISSED, "COM-SEC-OC-TO-CRYPTO-KEY-SLOT-MAPPINGSERVICE-ELEMENT-SECURE-COM-CONFIG-REF", (uint)scanErrorPos7);
 			}
 			bScanEndTag = true;
 			if (*(ushort*)((nint)s.m_pScanCur + (nint)(s.m_iCur * 2u)) == 62)

@@ -1,5 +1,6 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4152;
+using static ValreRex.Xml.Dialects.F4152.Names_tb3;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

@@ -321,3 +321,36 @@ namespace ValreRex.Xml.Dialects.F882
         internal static readonly string[] m_SYSTEM_SIGNAL_GROUP__SUBTYPES_TxTable = { "SYSTEM-SIGNAL-GROUP" }; // SYSTEM_SIGNAL_GROUP__SUBTYPES_ENUM
     }
 }
+
+// 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_PUT.cs: VMD.ASSERT(condition, error or exception) throws when the condition
+// fails; S_xmlInitialize, asserted at the start of ToXml / FromXml, is its spelling of the library's licence guard.
+namespace ValreRex.Xml.Dialects.F4152
+{
+    internal static class VMD
+    {
+        internal static void ASSERT(bool condition, global::ValreRex.Xml.Helper.Error error)
+        {
+            if (!condition) throw new global::ValreRex.Xml.Helper.XmlScanException(error);
+        }
+
+        internal static void ASSERT(bool condition, global::System.Exception exception)
+        {
+            if (!condition) throw exception;
+        }
+    }
+
+    internal static class Names_tb3
+    {
+        internal static bool S_xmlInitialize { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; } }
+    }
+}
+
+// 002_ASLL/src/source_code/ASLL/Service_instance_to_port_prototype_mapping/ServiceinstancetoportprototypemappingServiceinstanceref.cs:
+// xS(writer, value) writes an attribute value escaped.
+namespace ValreRex.Xml.Dialects.F5595
+{
+    internal static class Names_tb3
+    {
+        internal static void xS(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
+    }
+}

@@ -6461,6 +6461,10 @@ namespace ValreRex.ASLL
     {
         internal static EOC_EVENT_REFDIRECT_SUCCESSOR_REFS gen(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class EOC_EVENT_REFEVENT_REF
+    {
+        internal static EOC_EVENT_REFEVENT_REF gen(global::Native.XmlStreamScanner s, out bool b) => EVENT_REF(s, out b);
+    }
     public partial class EOC_EVENT_REFSHORT_NAME_FRAGMENTS
     {
         internal static EOC_EVENT_REFSHORT_NAME_FRAGMENTS gen(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -11929,6 +11933,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF
     {
         internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__Element(s, out b);
+    }
+    public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSERVICE_INSTANCE_REF
+    {
+        internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSERVICE_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => LocFromXml(s, out b);
     }
     public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {

@@ -128,27 +128,27 @@ namespace ValreRex.ASLL
 
 		s.dbgName = "DEST";
 		if(s.p[s.off+1]=='E' && (*(long*)(s.p+s.off) - 0x0054005300450044 | s.p[s.off+4]-'=')==0L){s.off+=5;
-		if(bfDEST) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "DEST", s.p);
+		if(bfDEST) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "DEST", s.LineNumber);
 		ex.m_DEST = (ABSTRACT_EVENT__SUBTYPES_ENUM) s.parseEnum(EnumABSTRACT_EVENT__SUBTYPES_ENUM_G.s_EnumToString);bfDEST=true;}
 		else { s.dbgName = "S";
 		if( 0x003D0053 == *(uint*)(s.p+s.off) ){s.off+=2;
-		if(bfS) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "S", s.p);
+		if(bfS) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "S", s.LineNumber);
 		ex.m_S = s.getString();bfS=true;}
 		else { s.dbgName = "T";
 		if( 0x003D0054 == *(uint*)(s.p+s.off) ){s.off+=2;
-		if(bfT) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "T", s.p);
+		if(bfT) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "T", s.LineNumber);
 		ex.m_T = s.getString();bfT=true;}
 		else { s.dbgName = "BASE";
 		if(s.p[s.off+1]=='A' && (*(long*)(s.p+s.off) - 0x0045005300410042 | s.p[s.off+4]-'=')==0L){s.off+=5;
-		if(bfBASE) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "BASE", s.p);
+		if(bfBASE) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "BASE", s.LineNumber);
 		ex.m_BASE = s.getString();bfBASE=true;}
 		else { s.dbgName = "BLUEPRINT-VALUE";
 		if(s.p[s.off+1]=='L' && ((*(long*)(s.p+s.off) - 0x00450055004C0042 | *(long*)(s.p+s.off+4) - 0x004E004900520050 | *(long*)(s.p+s.off+8) - 0x00410056002D0054 | *(long*)(s.p+s.off+12) - 0x003D00450055004C)==0L)){s.off+=16;
-		if(bfBLUEPRINT_VALUE) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "BLUEPRINT-VALUE", s.p);
+		if(bfBLUEPRINT_VALUE) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "BLUEPRINT-VALUE", s.LineNumber);
 		ex.m_BLUEPRINT_VALUE = s.getString();bfBLUEPRINT_VALUE=true;}
 		else { s.dbgName = "INDEX";
 		if(s.p[s.off+1]=='N' && (*(long*)(s.p+s.off) - 0x00450044004E0049 | (*(uint*)(s.p+s.off+4)-0x003D0058))==0L){s.off+=6;
-		if(bfINDEX) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "INDEX", s.p);
+		if(bfINDEX) throw new XmlScanException(Error.PropertyMayBeSetOnlyOnce, "INDEX", s.LineNumber);
 		ex.m_INDEX = s.getString();bfINDEX=true;}
 		else 
 		if(s.p[s.off] == '>' ||
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL
 		s.__SequenceFailHandle();
 		}}}}}}
 		s.dbgName = null;
-		if(bfDEST == false) throw new XmlScanException(Error.TagIsMissing, "EOC-EVENT-REFEVENT-REF", s.p);
+		if(bfDEST == false) throw new XmlScanException(Error.TagIsMissing, "EOC-EVENT-REFEVENT-REF", s.LineNumber);
 
 		bScanEndTag = true; if(s.p[s.off]=='>')s.off++; else bScanEndTag = s.ReadEndTag(); 		if(bScanEndTag)
 {

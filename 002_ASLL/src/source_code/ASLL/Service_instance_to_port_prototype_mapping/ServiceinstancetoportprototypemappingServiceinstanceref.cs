@@ -1,4 +1,5 @@
 using ValreRex.Xml.Dialects.F5595;
+using static ValreRex.Xml.Dialects.F5595.Names_tb3;
 namespace ValreRex.ASLL
 {
 	using Xml = ValreRex.Xml.Helper;
