@@ -1,3 +1,4 @@
+using StringParser = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5696;
 namespace ValreRex.ASLL
 {
