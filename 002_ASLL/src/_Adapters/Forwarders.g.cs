@@ -651,6 +651,10 @@ namespace ValreRex.ASLL
         internal static APPLICATION_ENDPOINT_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
         internal static APPLICATION_ENDPOINT_REF_CONDITIONAL aok(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
     }
+    public partial class APPLICATION_ENTRYFRAME_TRIGGERING_REF
+    {
+        internal static APPLICATION_ENTRYFRAME_TRIGGERING_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class APPLICATION_ERROR
     {
         internal static APPLICATION_ERROR FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlReader(s, out b);
@@ -2397,6 +2401,14 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGPRIMITIVE_TYPE_MAPPINGS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGRESPONSE_GROUP_REF
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGRESPONSE_GROUP_REF FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -2420,6 +2432,10 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF(global::Native.XmlStreamScanner s, out bool b) => cfp(s, out b);
+    }
+    public partial class CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF
+    {
+        internal static CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF cfv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CODESHORT_NAME_FRAGMENTS
     {
@@ -3332,6 +3348,14 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => CreateFromXmlLocal(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF
     {
@@ -5362,6 +5386,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF FromXmlVirtual(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGSHORT_NAME_FRAGMENTS _FromXml_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ScanReferenced(s, out b);
@@ -6318,6 +6346,14 @@ namespace ValreRex.ASLL
     {
         internal static ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS xml_ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS
+    {
+        internal static ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS xml_ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS(global::Native.XmlStreamScanner s, out bool b) => fmv(s, out b);
+    }
+    public partial class ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF
+    {
+        internal static ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => fmw(s, out b);
+    }
     public partial class ECU_INSTANCECAN_TP_ADDRESS_REFS
     {
         internal static ECU_INSTANCECAN_TP_ADDRESS_REFS xml_ECU_INSTANCECAN_TP_ADDRESS_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6468,6 +6504,10 @@ namespace ValreRex.ASLL
     public partial class EOC_EVENT_REFDIRECT_SUCCESSOR_REFS
     {
         internal static EOC_EVENT_REFDIRECT_SUCCESSOR_REFS gen(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class EOC_EVENT_REFEVENT_REF
+    {
+        internal static EOC_EVENT_REFEVENT_REF gen(global::Native.XmlStreamScanner s, out bool b) => EVENT_REF(s, out b);
     }
     public partial class EOC_EVENT_REFSHORT_NAME_FRAGMENTS
     {
@@ -11427,6 +11467,10 @@ namespace ValreRex.ASLL
     {
         internal static RTE_EVENT_IN_ECU_INSTANCE_REFTARGET_RTE_EVENT_REF koz(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class RTE_PLUGIN_PROPS
+    {
+        internal static RTE_PLUGIN_PROPS FromXml_RTE_PLUGIN_PROPS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF
     {
         internal static RTE_PLUGIN_PROPSASSOCIATED_CROSS_SW_CLUSTER_COM_RTE_PLUGIN_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScan(s, out b);
@@ -11484,6 +11528,10 @@ namespace ValreRex.ASLL
     {
         internal static RUNNABLE_ENTITY_ARGUMENT FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS
+    {
+        internal static RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
     public partial class RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF
     {
         internal static RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF FromXml_3(global::Native.XmlStreamScanner s, out bool b) => FromXML_(s, out b);
@@ -11527,6 +11575,10 @@ namespace ValreRex.ASLL
     public partial class R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF
     {
         internal static R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF
+    {
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF
     {
@@ -11726,6 +11778,10 @@ namespace ValreRex.ASLL
     public partial class SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_WithoutPass2(s, out b);
+    }
+    public partial class SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromLexer(s, out b);
     }
     public partial class SECURITY_EVENT_CONTEXT_DATA
     {
@@ -11984,6 +12040,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF
     {
         internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__Element(s, out b);
+    }
+    public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSERVICE_INSTANCE_REF
+    {
+        internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSERVICE_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => LocFromXml(s, out b);
     }
     public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -12603,6 +12663,14 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF
+    {
+        internal static SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ltp(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF
+    {
+        internal static SOMEIP_SERVICE_DISCOVERYMULTICAST_SECURE_COM_PROPS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ltq(s, out b);
     }
     public partial class SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFS
     {
@@ -14170,6 +14238,10 @@ namespace ValreRex.ASLL
         internal static TRACEABLE_TEXT __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
         internal static TRACEABLE_TEXT ndp(global::Native.XmlStreamScanner s, out bool b) => ScanTRACEABLE_TEXT(s, out b);
     }
+    public partial class TRANSFER_PROPERTY_ENUM
+    {
+        internal static TRANSFER_PROPERTY_ENUM ohd(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
+    }
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
@@ -14185,6 +14257,10 @@ namespace ValreRex.ASLL
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TRANSFORMER_CLASS_ENUM
+    {
+        internal static TRANSFORMER_CLASS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
     }
     public partial class TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -14222,9 +14298,17 @@ namespace ValreRex.ASLL
     {
         internal static TRANSMISSION_MODE_DECLARATIONTRANSMISSION_MODE_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TRANSMISSION_MODE_DEFINITION_ENUM
+    {
+        internal static TRANSMISSION_MODE_DEFINITION_ENUM ohf(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
+    }
     public partial class TRANSMISSION_MODE_TIMING
     {
         internal static TRANSMISSION_MODE_TIMING Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRANSPORT_LAYER_PROTOCOL_ENUM
+    {
+        internal static TRANSPORT_LAYER_PROTOCOL_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
     }
     public partial class TRIGGER_INTERFACENAMESPACES
     {
@@ -14262,6 +14346,10 @@ namespace ValreRex.ASLL
     public partial class TRIGGER_MAPPING
     {
         internal static TRIGGER_MAPPING FromXml_84(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRIGGER_MODE
+    {
+        internal static TRIGGER_MODE FromXml_0(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
     }
     public partial class TRIGGER_PORT_ANNOTATION
     {
