@@ -283,19 +283,6 @@ namespace ValreRex.Xml.Dialects.F4529
     }
 }
 
-// 002_ASLL/src/Generated/ECU-INSTANCE-ASSOCIATED-PDUR-I-PDU-GROUP-REFS-ASSOCIATED-PDUR-I-PDU-GROUP-REF.cs: its markup characters.
-namespace ValreRex.Xml.Dialects.F2993
-{
-    internal static class XmlCharacter
-    {
-        internal const char CARRIAGE_RETURN = '\r';
-        internal const char LINE_FEED = '\n';
-        internal const char LESS_THAN = '<';
-        internal const char GREATER_THAN = '>';
-        internal const char SOLIDUS = '/';
-    }
-}
-
 // 002_ASLL/src/SoftundMdl/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs: four UTF-16 chars of the scan
 // buffer read as one 64-bit value (i64) for its tag-name compares.
 namespace ValreRex.Xml.Dialects.F3653
