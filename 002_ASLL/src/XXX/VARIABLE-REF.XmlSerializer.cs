@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">The derived class name</param>
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag = "VARIABLE-REF", string sType="NV-PROVIDE-COM-SPECVARIABLE-REF")
         {
-            ToXmlElement(sbXml, sTag, sType);
+            ToXmlInternal(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
 
@@ -60,7 +60,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The String Builder to store the xml</param>
         /// <param name="sTag">The XML tag to use for serialization</param>
         /// <param name="sType">The derived class name</param>
-        internal override void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag = "VARIABLE-REF", string sType="NV-PROVIDE-COM-SPECVARIABLE-REF")
+        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag = "VARIABLE-REF", string sType="NV-PROVIDE-COM-SPECVARIABLE-REF")
         {
             int iMandatoryElements = 5 + sTag.Length
                  + 8 + 23 +
