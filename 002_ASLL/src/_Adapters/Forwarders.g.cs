@@ -14,6 +14,18 @@ namespace ValreRex.ASLL
     {
         internal static ACCESS_CONTROL_ENUM nvc(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
     }
+    public partial class ACL_OBJECT_SETCOLLECTION_REF
+    {
+        internal static ACL_OBJECT_SETCOLLECTION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml_ACL_OBJECT_SETCOLLECTION_REF(s, out b);
+    }
+    public partial class ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS
+    {
+        internal static ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS_FromXml_Temp2(s, out b);
+    }
+    public partial class ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF
+    {
+        internal static ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF_FromXml_Temp2(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml_ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF(s, out b);
+    }
     public partial class ACL_OBJECT_SETENGINEERING_OBJECTS
     {
         internal static ACL_OBJECT_SETENGINEERING_OBJECTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ACL_OBJECT_SETENGINEERING_OBJECTS_FromXml_Temp2(s, out b);
@@ -306,9 +318,22 @@ namespace ValreRex.ASLL
     {
         internal static AGE_CONSTRAINTTRACE_REFS __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromUtil(s, out b);
     }
+    public partial class AGGREGATION_CONDITION
+    {
+        internal static AGGREGATION_CONDITION FromXml_Renamed(global::Native.XmlStreamScanner s, out bool b) => __FromXml_AGGREGATION_CONDITION(s, out b);
+        internal static AGGREGATION_CONDITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_AGGREGATION_CONDITION(s, out b);
+    }
     public partial class AGGREGATION_CONDITIONAGGREGATION_REF
     {
         internal static AGGREGATION_CONDITIONAGGREGATION_REF __FromXml_AGGREGATION_CONDITIONAGGREGATION_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ALIAS_NAME_ASSIGNMENT
+    {
+        internal static ALIAS_NAME_ASSIGNMENT FromXmlTagData(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ALIAS_NAME_SETALIAS_NAMES
+    {
+        internal static ALIAS_NAME_SETALIAS_NAMES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlTagData(s, out b);
     }
     public partial class ALIGNMENT_TYPE
     {
@@ -326,6 +351,14 @@ namespace ValreRex.ASLL
     public partial class ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS
     {
         internal static ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS akp(global::Native.XmlStreamScanner s, out bool b) => FromXml_ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class ALLOCATORNAMESPACES
+    {
+        internal static ALLOCATORNAMESPACES _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ALLOCATORSHORT_NAME_FRAGMENTS
+    {
+        internal static ALLOCATORSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ANALYZED_EXECUTION_TIMEEXCLUSIVE_AREA_REF
     {
@@ -607,6 +640,36 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_ARRAY_ELEMENTTYPE_TREF ScanAPPLICATION_ARRAY_ELEMENTTYPE_TREF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONKEY
+    {
+        internal static APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONKEY ParseXml(global::Native.XmlStreamScanner s, out bool b) => DeserializeXml(s, out b);
+    }
+    public partial class APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE
+    {
+        internal static APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONVALUE ParseXml(global::Native.XmlStreamScanner s, out bool b) => SaxScan(s, out b);
+    }
+    public partial class APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION
+    {
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION ApplicationAssocMapValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION ManualHandlersApplicationAssocMapValueSpecification(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION anf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_ASSOC_MAP_VALUE_SPECIFICATIONMAP_ELEMENT_TUPLES
+    {
+        internal static APPLICATION_ASSOC_MAP_VALUE_SPECIFICATIONMAP_ELEMENT_TUPLES FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class APPLICATION_COMPOSITE_DATA_TYPE_SUB_ELEMENT_REF
     {
         internal static APPLICATION_COMPOSITE_DATA_TYPE_SUB_ELEMENT_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -628,6 +691,10 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => anr(s, out b);
+    }
     public partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF anm(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -635,6 +702,10 @@ namespace ValreRex.ASLL
     public partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
     {
         internal static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF anl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
+    {
+        internal static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF anp(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
     }
     public partial class APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
     {
@@ -651,6 +722,10 @@ namespace ValreRex.ASLL
         internal static APPLICATION_ENDPOINT_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
         internal static APPLICATION_ENDPOINT_REF_CONDITIONAL aok(global::Native.XmlStreamScanner s, out bool b) => Parse_APPLICATION_ENDPOINT_REF_CONDITIONAL(s, out b);
     }
+    public partial class APPLICATION_ENTRY
+    {
+        internal static APPLICATION_ENTRY FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
+    }
     public partial class APPLICATION_ENTRYFRAME_TRIGGERING_REF
     {
         internal static APPLICATION_ENTRYFRAME_TRIGGERING_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -662,6 +737,14 @@ namespace ValreRex.ASLL
     public partial class APPLICATION_ERRORSHORT_NAME_FRAGMENTS
     {
         internal static APPLICATION_ERRORSHORT_NAME_FRAGMENTS FromXmlReader(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
+    }
+    public partial class APPLICATION_ERROR_MAPPING
+    {
+        internal static APPLICATION_ERROR_MAPPING FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class APPLICATION_PARTITIONSHORT_NAME_FRAGMENTS
+    {
+        internal static APPLICATION_PARTITIONSHORT_NAME_FRAGMENTS aot(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFS
     {
@@ -691,6 +774,24 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_RECORD_ELEMENTTYPE_TREF Scan_TYPE_TREF(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class APPLICATION_RULE_BASED_VALUE_SPECIFICATION
+    {
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION ApplicationRuleBasedValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+        internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION apu(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+    }
     public partial class APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -699,9 +800,31 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
+    public partial class APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
     public partial class APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class APPLICATION_VALUE_SPECIFICATION
+    {
+        internal static APPLICATION_VALUE_SPECIFICATION ApplicationValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
+        internal static APPLICATION_VALUE_SPECIFICATION aqp(global::Native.XmlStreamScanner s, out bool b) => parseXml(s, out b);
     }
     public partial class AP_APPLICATION_ERRORERROR_DOMAIN_REF
     {
@@ -726,6 +849,10 @@ namespace ValreRex.ASLL
     public partial class AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS
     {
         internal static AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS alw(global::Native.XmlStreamScanner s, out bool b) => AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS_FromXml(s, out b);
+    }
+    public partial class AP_SOMEIP_TRANSFORMATION_PROPS
+    {
+        internal static AP_SOMEIP_TRANSFORMATION_PROPS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
     {
@@ -781,6 +908,33 @@ namespace ValreRex.ASLL
         internal static ARRAY_SIZE_SEMANTICS_ENUM Parse(global::Native.XmlStreamScanner s, out bool b) => __FromDomHelperB5__f1691cff03ab8b31b2c62fec25(s, out b);
         internal static ARRAY_SIZE_SEMANTICS_ENUM ScanARRAY_SIZE_SEMANTICS_ENUM(global::Native.XmlStreamScanner s, out bool b) => __FromDomHelperB5__f1691cff03ab8b31b2c62fec25(s, out b);
         internal static ARRAY_SIZE_SEMANTICS_ENUM nvq(global::Native.XmlStreamScanner s, out bool b) => __FromDomHelperB5__f1691cff03ab8b31b2c62fec25(s, out b);
+    }
+    public partial class ARRAY_VALUE_SPECIFICATION
+    {
+        internal static ARRAY_VALUE_SPECIFICATION ArrayValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION ManualHandlersArrayValueSpecification(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+        internal static ARRAY_VALUE_SPECIFICATION asj(global::Native.XmlStreamScanner s, out bool b) => FromXml_embedded(s, out b);
+    }
+    public partial class ARRAY_VALUE_SPECIFICATIONELEMENTS
+    {
+        internal static ARRAY_VALUE_SPECIFICATIONELEMENTS FromXml_embedded(global::Native.XmlStreamScanner s, out bool b) => ARRAY_VALUE_SPECIFICATIONELEMENTSFromXmlAsh(s, out b);
+    }
+    public partial class AR_PACKAGEREFERENCE_BASES
+    {
+        internal static AR_PACKAGEREFERENCE_BASES Scan(global::Native.XmlStreamScanner s, out bool b) => sFromXml(s, out b);
     }
     public partial class AR_PACKAGESHORT_NAME_FRAGMENTS
     {
@@ -863,6 +1017,10 @@ namespace ValreRex.ASLL
     {
         internal static ASSIGN_FRAME_ID_RANGEFRAME_PIDS ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class ASSIGN_NAD
+    {
+        internal static ASSIGN_NAD FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class ASSIGN_NADASSIGNED_CONTROLLER_REF
     {
         internal static ASSIGN_NADASSIGNED_CONTROLLER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -871,9 +1029,17 @@ namespace ValreRex.ASLL
     {
         internal static ASSIGN_NADASSIGNED_LIN_SLAVE_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class ASYNCHRONOUS_SERVER_CALL_POINT
+    {
+        internal static ASYNCHRONOUS_SERVER_CALL_POINT FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS
     {
         internal static ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
+    }
+    public partial class ASYNCHRONOUS_SERVER_CALL_RESULT_POINT
+    {
+        internal static ASYNCHRONOUS_SERVER_CALL_RESULT_POINT atg(global::Native.XmlStreamScanner s, out bool b) => _scan(s, out b);
     }
     public partial class ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF
     {
@@ -937,6 +1103,17 @@ namespace ValreRex.ASLL
     {
         internal static AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF ParseBody(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class AUTO_COLLECT_ENUM
+    {
+        internal static AUTO_COLLECT_ENUM fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class AXIS_INDEX_TYPE
+    {
+        internal static AXIS_INDEX_TYPE FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static AXIS_INDEX_TYPE FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static AXIS_INDEX_TYPE ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static AXIS_INDEX_TYPE nvt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -944,6 +1121,10 @@ namespace ValreRex.ASLL
     public partial class BACKGROUND_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static BACKGROUND_EVENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ParseBody(s, out b);
+    }
+    public partial class BASELINE
+    {
+        internal static BASELINE FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class BASELINECUSTOM_SDG_DEF_REFS
     {
@@ -956,6 +1137,12 @@ namespace ValreRex.ASLL
     public partial class BASELINESTANDARD_REVISIONS
     {
         internal static BASELINESTANDARD_REVISIONS ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_UnsafeBlock(s, out b);
+    }
+    public partial class BASE_TYPE_ENCODING_STRING
+    {
+        internal static BASE_TYPE_ENCODING_STRING FromASLLScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BASE_TYPE_ENCODING_STRING Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BASE_TYPE_ENCODING_STRING fBASE_TYPE_ENCODING_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BINARY_MANIFEST_ITEM
     {
@@ -1031,6 +1218,11 @@ namespace ValreRex.ASLL
     {
         internal static BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BINDING_TIME_ENUM
+    {
+        internal static BINDING_TIME_ENUM DecodeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BINDING_TIME_ENUM FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BLOCK_STATE
     {
         internal static BLOCK_STATE awj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1055,11 +1247,216 @@ namespace ValreRex.ASLL
     {
         internal static BLUEPRINT_GENERATOR _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BLUEPRINT_POLICY_LIST
+    {
+        internal static BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LISTFromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXml0(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXml1(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlChildrenAlphabetical(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlNoPrepare(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlRaw(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXmlScanState(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXml_2133366049(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXml_Core(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXml__BLUEPRINT_POLICY_LIST(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST FromXml_n_ValreRex_n_ASLL_a_BLUEPRINT_POLICY_LIST(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST Parse(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST Read(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST ReadXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST ReadXmlContent(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST S_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST Scan(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST ScanElement(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST ScanFromXml959810215(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST ScanOneBLUEPRINT_POLICY_LIST(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST Scanner(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST Static_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST TempFromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST _ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST ai(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST aww(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST m_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST read(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST sFromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST super_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BLUEPRINT_POLICY_LIST xFromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class BLUEPRINT_POLICY_NOT_MODIFIABLE
+    {
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLEFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXml0(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlChildrenAlphabetical(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlNoPrepare(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlRaw(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXmlScanState(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXml_2779277514(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXml_Core(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXml__BLUEPRINT_POLICY_NOT_MODIFIABLE(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE FromXml_n_ValreRex_n_ASLL_a_BLUEPRINT_POLICY_NOT_MODIFIABLE(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE Parse(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE Read(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE ReadXmlContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE S_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE ScanElement(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE ScanFromXml1355667417(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE ScanOneBLUEPRINT_POLICY_NOT_MODIFIABLE(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE Scanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE Static_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE TempFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE _ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE ai(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE awx(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE m_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE read(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE sFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE super_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_NOT_MODIFIABLE xFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BOOLEAN
+    {
+        internal static BOOLEAN BOOLEAN_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Create(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN From(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlBOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlBody(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlHVK(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlHelp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlObject(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXmlToEnum(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXml_3(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXml_BOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXml_I(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Get(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Parse1_BOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ParseBOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN SCAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN SCN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ScanBOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ScanFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ScanNext(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ScanPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Scan_BOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Scan_IS_OPTIONAL(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN ScantagSUPPORT_DIRTY_FLAG(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN Xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN _BOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN __BOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN __FromXmlBOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN __FromXml_BOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN bOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN nvw(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN scan_BOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BOOLEAN xml_BOOLEAN(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BOOLEAN_VALUE_VARIATION_POINT
+    {
+        internal static BOOLEAN_VALUE_VARIATION_POINT FromScanner(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT FromXmlC(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT Read(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT Scan(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT ScanBOOLEAN_VALUE_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT ScanThis(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT awz(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static BOOLEAN_VALUE_VARIATION_POINT bOOLEANVALUEVARIATIONPOINT(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class BR
     {
         internal static BR FromXml(global::Native.XmlStreamScanner s, out bool b) => aep(s, out b);
         internal static BR FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => aep(s, out b);
         internal static BR __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => aep(s, out b);
+    }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINT
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_POINT FromXmlExt(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_POINT FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_POINT ReadContent(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF
     {
@@ -1068,6 +1465,10 @@ namespace ValreRex.ASLL
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => axe(s, out b);
+    }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTCONTEXT_LIMITATION_REFS
     {
@@ -1201,9 +1602,17 @@ namespace ValreRex.ASLL
     {
         internal static BSW_CALL_TYPE FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_CLIENT_POLICY
+    {
+        internal static BSW_CLIENT_POLICY azr(global::Native.XmlStreamScanner s, out bool b) => FromXml_BSW_CLIENT_POLICY(s, out b);
+    }
     public partial class BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF
     {
         internal static BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF FromXml_BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_inner(s, out b);
+    }
+    public partial class BSW_DATA_RECEIVED_EVENT
+    {
+        internal static BSW_DATA_RECEIVED_EVENT baq(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class BSW_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -1228,6 +1637,10 @@ namespace ValreRex.ASLL
     public partial class BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF
     {
         internal static BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class BSW_DATA_SEND_POLICY
+    {
+        internal static BSW_DATA_SEND_POLICY ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
     }
     public partial class BSW_DATA_SEND_POLICYPROVIDED_DATA_REF
     {
@@ -1261,6 +1674,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_DIRECT_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF TryFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS TryFromXml(global::Native.XmlStreamScanner s, out bool b) => _ReadXml__(s, out b);
+    }
     public partial class BSW_DISTINGUISHED_PARTITION
     {
         internal static BSW_DISTINGUISHED_PARTITION FromXmlX(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -1292,6 +1709,10 @@ namespace ValreRex.ASLL
     public partial class BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS
     {
         internal static BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_EXCLUSIVE_AREA_POLICY
+    {
+        internal static BSW_EXCLUSIVE_AREA_POLICY FromXmlSet(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF
     {
@@ -1341,9 +1762,17 @@ namespace ValreRex.ASLL
     {
         internal static BSW_IMPLEMENTATIONGENERATED_ARTIFACTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class BSW_IMPLEMENTATIONHW_ELEMENT_REFS
+    {
+        internal static BSW_IMPLEMENTATIONHW_ELEMENT_REFS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class BSW_IMPLEMENTATIONLINKERS
     {
         internal static BSW_IMPLEMENTATIONLINKERS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFS
+    {
+        internal static BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSubTag(s, out b);
     }
     public partial class BSW_IMPLEMENTATIONREQUIRED_ARTIFACTS
     {
@@ -1377,6 +1806,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlx(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlSet(s, out b);
+    }
     public partial class BSW_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS
     {
         internal static BSW_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlSet(s, out b);
@@ -1385,6 +1818,26 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIORINTERNAL_TRIGGERING_POINTS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIORINTERNAL_TRIGGERING_POINT_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORINTERNAL_TRIGGERING_POINT_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlSet(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORMODE_RECEIVER_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORMODE_RECEIVER_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORMODE_SENDER_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORMODE_SENDER_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORTRIGGER_DIRECT_IMPLEMENTATIONS
+    {
+        internal static BSW_INTERNAL_BEHAVIORTRIGGER_DIRECT_IMPLEMENTATIONS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class BSW_INTERNAL_TRIGGERING_POINT
     {
         internal static BSW_INTERNAL_TRIGGERING_POINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_C01(s, out b);
@@ -1392,6 +1845,10 @@ namespace ValreRex.ASLL
     public partial class BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS
     {
         internal static BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => bgn(s, out b);
+    }
+    public partial class BSW_INTERNAL_TRIGGERING_POINT_POLICY
+    {
+        internal static BSW_INTERNAL_TRIGGERING_POINT_POLICY FromXmlSet(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF
     {
@@ -1443,6 +1900,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERRUPT_ENTITYDATA_SEND_POINTS Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
+    {
+        internal static BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => Each__FromXml_BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS_XmlScanner8(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF
+    {
+        internal static BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF Each__FromXml_BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF_XmlScanner8(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_INTERRUPT_ENTITYIMPLEMENTED_ENTRY_REF
     {
         internal static BSW_INTERRUPT_ENTITYIMPLEMENTED_ENTRY_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -1491,9 +1956,21 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_MANAGER_ERROR_EVENTSTARTS_ON_EVENT_REF bin(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_MODE_RECEIVER_POLICY
+    {
+        internal static BSW_MODE_RECEIVER_POLICY FromXmlImpl2(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF
     {
         internal static BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => bio(s, out b);
+    }
+    public partial class BSW_MODE_SENDER_POLICY
+    {
+        internal static BSW_MODE_SENDER_POLICY FromXmlImpl2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF
+    {
+        internal static BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => biq(s, out b);
     }
     public partial class BSW_MODE_SWITCHED_ACK_EVENT
     {
@@ -1555,6 +2032,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_MODULE_CLIENT_SERVER_ENTRY
+    {
+        internal static BSW_MODULE_CLIENT_SERVER_ENTRY bjt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_MODULE_DEPENDENCYEXPECTED_CALLBACKS
     {
         internal static BSW_MODULE_DEPENDENCYEXPECTED_CALLBACKS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromStringBuilder(s, out b);
@@ -1570,6 +2051,18 @@ namespace ValreRex.ASLL
     public partial class BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS
     {
         internal static BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => bjx(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONBSW_MODULE_DOCUMENTATIONS
+    {
+        internal static BSW_MODULE_DESCRIPTIONBSW_MODULE_DOCUMENTATIONS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONEXPECTED_ENTRYS
+    {
+        internal static BSW_MODULE_DESCRIPTIONEXPECTED_ENTRYS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONIMPLEMENTED_ENTRYS
+    {
+        internal static BSW_MODULE_DESCRIPTIONIMPLEMENTED_ENTRYS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_MODULE_DESCRIPTIONOUTGOING_CALLBACKS
     {
@@ -1591,6 +2084,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODULE_DESCRIPTION_REF_CONDITIONAL blp(global::Native.XmlStreamScanner s, out bool b) => FromScannerInternal(s, out b);
     }
+    public partial class BSW_MODULE_ENTRYARGUMENTS
+    {
+        internal static BSW_MODULE_ENTRYARGUMENTS FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_MODULE_ENTRY_REF_CONDITIONAL
     {
         internal static BSW_MODULE_ENTRY_REF_CONDITIONAL FromStringBuilder(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1601,6 +2098,10 @@ namespace ValreRex.ASLL
     public partial class BSW_MODULE_TIMINGBEHAVIOR_REF
     {
         internal static BSW_MODULE_TIMINGBEHAVIOR_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static BSW_OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF bmn(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFS
     {
@@ -1613,6 +2114,10 @@ namespace ValreRex.ASLL
     public partial class BSW_OPERATION_INVOKED_EVENTENTRY_REF
     {
         internal static BSW_OPERATION_INVOKED_EVENTENTRY_REF bmu(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class BSW_OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS bmm(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF
     {
@@ -1642,13 +2147,25 @@ namespace ValreRex.ASLL
     {
         internal static BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BSW_PARAMETER_POLICY
+    {
+        internal static BSW_PARAMETER_POLICY ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
+    }
     public partial class BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF
     {
         internal static BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF FromXml_0(global::Native.XmlStreamScanner s, out bool b) => fcnFromXml(s, out b);
     }
+    public partial class BSW_PER_INSTANCE_MEMORY_POLICY
+    {
+        internal static BSW_PER_INSTANCE_MEMORY_POLICY bnj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF
     {
         internal static BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class BSW_QUEUED_DATA_RECEPTION_POLICY
+    {
+        internal static BSW_QUEUED_DATA_RECEPTION_POLICY FromXmlX(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF
     {
@@ -1730,6 +2247,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_SERVICE_DEPENDENCYASSIGNED_DATAS FromXmlDirect(global::Native.XmlStreamScanner s, out bool b) => FromXml2In(s, out b);
     }
+    public partial class BSW_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES
+    {
+        internal static BSW_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES FromXmlDirect(global::Native.XmlStreamScanner s, out bool b) => FromXml2In(s, out b);
+    }
+    public partial class BSW_SERVICE_DEPENDENCYASSIGNED_ENTRY_ROLES
+    {
+        internal static BSW_SERVICE_DEPENDENCYASSIGNED_ENTRY_ROLES FromXmlDirect(global::Native.XmlStreamScanner s, out bool b) => FromXml2In(s, out b);
+    }
     public partial class BSW_SERVICE_DEPENDENCY_IDENT
     {
         internal static BSW_SERVICE_DEPENDENCY_IDENT FromXmlDirect(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1762,6 +2287,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_TIMING_EVENTSTARTS_ON_EVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class BSW_TRIGGER_DIRECT_IMPLEMENTATION
+    {
+        internal static BSW_TRIGGER_DIRECT_IMPLEMENTATION FromXmlImpl2(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF
+    {
+        internal static BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_VARIABLE_ACCESS
     {
         internal static BSW_VARIABLE_ACCESS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -1784,9 +2317,25 @@ namespace ValreRex.ASLL
     {
         internal static BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BUILD_ACTIONDELIVERY_ARTIFACTS
+    {
+        internal static BUILD_ACTIONDELIVERY_ARTIFACTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => BodyFromXml(s, out b);
+    }
+    public partial class BUILD_ACTIONINPUT_DATAS
+    {
+        internal static BUILD_ACTIONINPUT_DATAS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
+    public partial class BUILD_ACTIONMODIFIED_DATAS
+    {
+        internal static BUILD_ACTIONMODIFIED_DATAS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
     public partial class BUILD_ACTIONPREDECESSOR_ACTION_REFS
     {
         internal static BUILD_ACTIONPREDECESSOR_ACTION_REFS FromXml_(global::Native.XmlStreamScanner s, out bool b) => BUILD_ACTIONPREDECESSOR_ACTION_REFSFromXmlInlineArray(s, out b);
+    }
+    public partial class BUILD_ACTIONREQUIRED_ENVIRONMENT_REF
+    {
+        internal static BUILD_ACTIONREQUIRED_ENVIRONMENT_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
     public partial class BUILD_ACTIONSHORT_NAME_FRAGMENTS
     {
@@ -1803,6 +2352,11 @@ namespace ValreRex.ASLL
     public partial class BUILD_ACTION_INVOCATOR
     {
         internal static BUILD_ACTION_INVOCATOR FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BUILD_ACTION_IO_ELEMENT
+    {
+        internal static BUILD_ACTION_IO_ELEMENT FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static BUILD_ACTION_IO_ELEMENT InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF
     {
@@ -1897,6 +2451,26 @@ namespace ValreRex.ASLL
         internal static BYTE_ORDER_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => nwd(s, out b);
         internal static BYTE_ORDER_ENUM fBYTE_ORDER_ENUM(global::Native.XmlStreamScanner s, out bool b) => nwd(s, out b);
     }
+    public partial class CALIBRATION_PARAMETER_VALUE
+    {
+        internal static CALIBRATION_PARAMETER_VALUE ReadFromStream(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class CALIBRATION_PARAMETER_VALUEAPPL_INIT_VALUE
+    {
+        internal static CALIBRATION_PARAMETER_VALUEAPPL_INIT_VALUE FromScanner(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class CALIBRATION_PARAMETER_VALUEIMPL_INIT_VALUE
+    {
+        internal static CALIBRATION_PARAMETER_VALUEIMPL_INIT_VALUE FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF
+    {
+        internal static CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES
+    {
+        internal static CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES buw(global::Native.XmlStreamScanner s, out bool b) => ReadFromStream(s, out b);
+    }
     public partial class CALIBRATION_PARAMETER_VALUE_SETSHORT_NAME_FRAGMENTS
     {
         internal static CALIBRATION_PARAMETER_VALUE_SETSHORT_NAME_FRAGMENTS buu(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -1918,17 +2492,56 @@ namespace ValreRex.ASLL
     {
         internal static CAN_CLUSTER_BUS_OFF_RECOVERY Parse1_CAN_CLUSTER_BUS_OFF_RECOVERY(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CAN_COMMUNICATION_CONNECTOR
+    {
+        internal static CAN_COMMUNICATION_CONNECTOR FromXml(global::Native.XmlStreamScanner s, out bool b) => bvm(s, out b);
+        internal static CAN_COMMUNICATION_CONNECTOR FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => bvm(s, out b);
+    }
     public partial class CAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
         internal static CAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF bvj(global::Native.XmlStreamScanner s, out bool b) => __OP_FromXml(s, out b);
+    }
+    public partial class CAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
+    {
+        internal static CAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES bvl(global::Native.XmlStreamScanner s, out bool b) => ScanSelf(s, out b);
     }
     public partial class CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
         internal static CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS bvi(global::Native.XmlStreamScanner s, out bool b) => __OP_FromXml(s, out b);
     }
+    public partial class CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS
+    {
+        internal static CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => bvw(s, out b);
+    }
+    public partial class CAN_CONTROLLER_FD_CONFIGURATION
+    {
+        internal static CAN_CONTROLLER_FD_CONFIGURATION bvx(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CAN_CONTROLLER_FD_CONFIGURATION_REQUIREMENTS
+    {
+        internal static CAN_CONTROLLER_FD_CONFIGURATION_REQUIREMENTS bvy(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class CAN_FRAMEPDU_TO_FRAME_MAPPINGS
+    {
+        internal static CAN_FRAMEPDU_TO_FRAME_MAPPINGS bwc(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class CAN_FRAMESHORT_NAME_FRAGMENTS
+    {
+        internal static CAN_FRAMESHORT_NAME_FRAGMENTS bwa(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class CAN_FRAME_RX_BEHAVIOR_ENUM
     {
         internal static CAN_FRAME_RX_BEHAVIOR_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CAN_FRAME_TRIGGERING
+    {
+        internal static CAN_FRAME_TRIGGERING Constructor(global::Native.XmlStreamScanner s, out bool b) => FromXmlStatic(s, out b);
+        internal static CAN_FRAME_TRIGGERING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStatic(s, out b);
+        internal static CAN_FRAME_TRIGGERING ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStatic(s, out b);
+    }
+    public partial class CAN_FRAME_TRIGGERINGABSOLUTELY_SCHEDULED_TIMINGS
+    {
+        internal static CAN_FRAME_TRIGGERINGABSOLUTELY_SCHEDULED_TIMINGS FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => FromXmlReal(s, out b);
     }
     public partial class CAN_FRAME_TRIGGERINGFRAME_PORT_REFS
     {
@@ -1978,6 +2591,27 @@ namespace ValreRex.ASLL
     {
         internal static CAN_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_000(s, out b);
     }
+    public partial class CAN_NM_CLUSTER_COUPLING
+    {
+        internal static CAN_NM_CLUSTER_COUPLING bxh(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS
+    {
+        internal static CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS(s, out b);
+    }
+    public partial class CAN_NM_ECU
+    {
+        internal static CAN_NM_ECU FromXmlSave(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CAN_NM_ECU ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class CAN_NM_NODE
+    {
+        internal static CAN_NM_NODE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+        internal static CAN_NM_NODE FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+        internal static CAN_NM_NODE FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+        internal static CAN_NM_NODE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+        internal static CAN_NM_NODE bxu(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+    }
     public partial class CAN_NM_NODECONTROLLER_REF
     {
         internal static CAN_NM_NODECONTROLLER_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -2006,17 +2640,37 @@ namespace ValreRex.ASLL
     {
         internal static CAN_NM_RANGE_CONFIG FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+    {
+        internal static CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
     {
         internal static CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CAN_PHYSICAL_CHANNELPDU_TRIGGERINGS
+    {
+        internal static CAN_PHYSICAL_CHANNELPDU_TRIGGERINGS CAN_PHYSICAL_CHANNELPDU_TRIGGERINGS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
         internal static CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class CAN_TP_ADDRESS
+    {
+        internal static CAN_TP_ADDRESS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CAN_TP_ADDRESSING_FORMAT_TYPE
     {
         internal static CAN_TP_ADDRESSING_FORMAT_TYPE StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CAN_TP_CHANNEL
+    {
+        internal static CAN_TP_CHANNEL FromXml_1(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class CAN_TP_CHANNELSHORT_NAME_FRAGMENTS
+    {
+        internal static CAN_TP_CHANNELSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
     }
     public partial class CAN_TP_CHANNEL_MODE_TYPE
     {
@@ -2029,6 +2683,38 @@ namespace ValreRex.ASLL
     public partial class CAN_TP_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static CAN_TP_CONFIGSHORT_NAME_FRAGMENTS FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class CAN_TP_CONFIGTP_ADDRESSS
+    {
+        internal static CAN_TP_CONFIGTP_ADDRESSS FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class CAN_TP_CONFIGTP_CHANNELS
+    {
+        internal static CAN_TP_CONFIGTP_CHANNELS FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
+    public partial class CAN_TP_CONFIGTP_CONNECTIONS
+    {
+        internal static CAN_TP_CONFIGTP_CONNECTIONS FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
+    public partial class CAN_TP_CONFIGTP_ECUS
+    {
+        internal static CAN_TP_CONFIGTP_ECUS FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
+    public partial class CAN_TP_CONFIGTP_NODES
+    {
+        internal static CAN_TP_CONFIGTP_NODES FromXmlChild(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
+    public partial class CAN_TP_CONNECTION
+    {
+        internal static CAN_TP_CONNECTION FromXml_1(global::Native.XmlStreamScanner s, out bool b) => StaticFromXml(s, out b);
+    }
+    public partial class CAN_TP_CONNECTIONCAN_TP_CHANNEL_REF
+    {
+        internal static CAN_TP_CONNECTIONCAN_TP_CHANNEL_REF StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => RealFromXml(s, out b);
+    }
+    public partial class CAN_TP_CONNECTIONDATA_PDU_REF
+    {
+        internal static CAN_TP_CONNECTIONDATA_PDU_REF StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => RealFromXml(s, out b);
     }
     public partial class CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF
     {
@@ -2295,9 +2981,20 @@ namespace ValreRex.ASLL
         internal static CATEGORY_STRING xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
         internal static CATEGORY_STRING xml_CATEGORY_STRING(global::Native.XmlStreamScanner s, out bool b) => FromXml__0(s, out b);
     }
+    public partial class CHAPTER
+    {
+        internal static CHAPTER FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Functor(s, out b);
+        internal static CHAPTER FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Functor(s, out b);
+        internal static CHAPTER ScanXml(global::Native.XmlStreamScanner s, out bool b) => Functor(s, out b);
+        internal static CHAPTER cac(global::Native.XmlStreamScanner s, out bool b) => Functor(s, out b);
+    }
     public partial class CHAPTERSHORT_NAME_FRAGMENTS
     {
         internal static CHAPTERSHORT_NAME_FRAGMENTS Functor(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CHAPTER_NESTED_SEQ
+    {
+        internal static CHAPTER_NESTED_SEQ Functor(global::Native.XmlStreamScanner s, out bool b) => cab(s, out b);
     }
     public partial class CHECKPOINT_TRANSITION
     {
@@ -2315,13 +3012,31 @@ namespace ValreRex.ASLL
     {
         internal static CHECKPOINT_TRANSITIONTARGET_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS
+    {
+        internal static CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class CLASS_CONTENT_CONDITIONALSDG_TAILORINGS
+    {
+        internal static CLASS_CONTENT_CONDITIONALSDG_TAILORINGS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS
     {
         internal static CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cam(s, out b);
     }
+    public partial class CLIENT_COM_SPEC
+    {
+        internal static CLIENT_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CLIENT_COM_SPEC FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CLIENT_COM_SPEC FromXml_FMawRo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CLIENT_COM_SPECSETTER_REF
     {
         internal static CLIENT_COM_SPECSETTER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => CLIENT_COM_SPECSETTER_REF_FromXml(s, out b);
+    }
+    public partial class CLIENT_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS
+    {
+        internal static CLIENT_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => CLIENT_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS_FromXml(s, out b);
     }
     public partial class CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS
     {
@@ -2330,6 +3045,10 @@ namespace ValreRex.ASLL
     public partial class CLIENT_ID_MAPPING
     {
         internal static CLIENT_ID_MAPPING FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_ID_RANGE
+    {
+        internal static CLIENT_ID_RANGE xml_CLIENT_ID_RANGE(global::Native.XmlStreamScanner s, out bool b) => cbm(s, out b);
     }
     public partial class CLIENT_SERVER_ANNOTATION
     {
@@ -2341,13 +3060,33 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_ANNOTATIONOPERATION_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => cbn(s, out b);
     }
+    public partial class CLIENT_SERVER_APPLICATION_ERROR_MAPPING
+    {
+        internal static CLIENT_SERVER_APPLICATION_ERROR_MAPPING FromXmlSpecialized(global::Native.XmlStreamScanner s, out bool b) => ScanXml_CLIENT_SERVER_APPLICATION_ERROR_MAPPING(s, out b);
+    }
+    public partial class CLIENT_SERVER_APPLICATION_ERROR_MAPPINGFIRST_APPLICATION_ERROR_REF
+    {
+        internal static CLIENT_SERVER_APPLICATION_ERROR_MAPPINGFIRST_APPLICATION_ERROR_REF ScanXml_CLIENT_SERVER_APPLICATION_ERROR_MAPPINGFIRST_APPLICATION_ERROR_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_Int(s, out b);
+    }
+    public partial class CLIENT_SERVER_APPLICATION_ERROR_MAPPINGSECOND_APPLICATION_ERROR_REF
+    {
+        internal static CLIENT_SERVER_APPLICATION_ERROR_MAPPINGSECOND_APPLICATION_ERROR_REF ScanXml_CLIENT_SERVER_APPLICATION_ERROR_MAPPINGSECOND_APPLICATION_ERROR_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_Int(s, out b);
+    }
     public partial class CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF
     {
         internal static CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF
+    {
+        internal static CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFast(s, out b);
+    }
     public partial class CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_INTERFACE_MAPPINGERROR_MAPPINGS
+    {
+        internal static CLIENT_SERVER_INTERFACE_MAPPINGERROR_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSpecialized(s, out b);
     }
     public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF
     {
@@ -2360,6 +3099,14 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF
+    {
+        internal static CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlTrue(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGCLIENT_SERVER_OPERATION_REF
+    {
+        internal static CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGCLIENT_SERVER_OPERATION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlTrue(s, out b);
     }
     public partial class CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF
     {
@@ -2433,6 +3180,19 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF(global::Native.XmlStreamScanner s, out bool b) => cfp(s, out b);
     }
+    public partial class CODE
+    {
+        internal static CODE FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static CODE Parse(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class CODEARTIFACT_DESCRIPTORS
+    {
+        internal static CODEARTIFACT_DESCRIPTORS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CODECALLBACK_HEADER_REFS
+    {
+        internal static CODECALLBACK_HEADER_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => cfx(s, out b);
+    }
     public partial class CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF
     {
         internal static CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF cfv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2460,6 +3220,10 @@ namespace ValreRex.ASLL
     public partial class COLLECTIONSOURCE_INSTANCE_IREFS
     {
         internal static COLLECTIONSOURCE_INSTANCE_IREFS fromXml(global::Native.XmlStreamScanner s, out bool b) => FromStringObject(s, out b);
+    }
+    public partial class COLSPEC
+    {
+        internal static COLSPEC FromXmlStr(global::Native.XmlStreamScanner s, out bool b) => FromXmlT(s, out b);
     }
     public partial class COMMON_SIGNAL_PATHSIGNALS
     {
@@ -2496,6 +3260,10 @@ namespace ValreRex.ASLL
     public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
         internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => Scanner(s, out b);
+    }
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -2544,6 +3312,27 @@ namespace ValreRex.ASLL
     {
         internal static COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class COMPOSITE_RULE_BASED_VALUE_SPECIFICATION
+    {
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION CompositeRuleBasedValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATION cmi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COMPOSITE_RULE_BASED_VALUE_SPECIFICATIONARGUMENTS
+    {
+        internal static COMPOSITE_RULE_BASED_VALUE_SPECIFICATIONARGUMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2580,14 +3369,53 @@ namespace ValreRex.ASLL
     {
         internal static COMPOSITION_SW_COMPONENT_TYPEPORT_GROUPS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class COMPOSITION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml1(global::Native.XmlStreamScanner s, out bool b) => cmw(s, out b);
+    }
     public partial class COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class COMPU_CONST
+    {
+        internal static COMPU_CONST ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static COMPU_CONST Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static COMPU_CONST cog(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class COMPU_CONST_NESTED_SEQ
+    {
+        internal static COMPU_CONST_NESTED_SEQ ReadXml(global::Native.XmlStreamScanner s, out bool b) => cob(s, out b);
+    }
+    public partial class COMPU_CONST_NESTED_SEQ2
+    {
+        internal static COMPU_CONST_NESTED_SEQ2 ReadXml(global::Native.XmlStreamScanner s, out bool b) => cod(s, out b);
+    }
+    public partial class COMPU_CONST_NESTED_SEQ3
+    {
+        internal static COMPU_CONST_NESTED_SEQ3 ReadXml(global::Native.XmlStreamScanner s, out bool b) => cof(s, out b);
+    }
+    public partial class COMPU_GENERIC_MATH
+    {
+        internal static COMPU_GENERIC_MATH FromXmlUnsafe(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class COMPU_RATIONAL_COEFFS
     {
         internal static COMPU_RATIONAL_COEFFS FromXml_COMPU_RATIONAL_COEFFS(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static COMPU_RATIONAL_COEFFS ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class COMPU_SCALE
+    {
+        internal static COMPU_SCALE ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static COMPU_SCALE cox(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COMPU_SCALESCOMPU_SCALES
+    {
+        internal static COMPU_SCALESCOMPU_SCALES FromXml_INTERNAL(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class COMPU_SCALE_NESTED_SEQ
+    {
+        internal static COMPU_SCALE_NESTED_SEQ cou(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class COMPU_SCALE_NESTED_SEQ2
     {
@@ -2802,6 +3630,14 @@ namespace ValreRex.ASLL
     {
         internal static CONSISTENCY_NEEDSDPG_REQUIRES_COHERENCYS cqe(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrivate(s, out b);
     }
+    public partial class CONSISTENCY_NEEDSREG_DOES_NOT_REQUIRE_STABILITYS
+    {
+        internal static CONSISTENCY_NEEDSREG_DOES_NOT_REQUIRE_STABILITYS cqg(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrivate(s, out b);
+    }
+    public partial class CONSISTENCY_NEEDSREG_REQUIRES_STABILITYS
+    {
+        internal static CONSISTENCY_NEEDSREG_REQUIRES_STABILITYS cqi(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrivate(s, out b);
+    }
     public partial class CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS cpy(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -2810,9 +3646,35 @@ namespace ValreRex.ASLL
     {
         internal static CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class CONSTANT_REFERENCE
+    {
+        internal static CONSTANT_REFERENCE ConstantReferenceFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTANT_REFERENCE cqq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS
     {
         internal static CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS cqs(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class CONSTANT_SPECIFICATIONVALUE_SPEC
+    {
+        internal static CONSTANT_SPECIFICATIONVALUE_SPEC cqu(global::Native.XmlStreamScanner s, out bool b) => FromXml_Impl(s, out b);
+    }
+    public partial class CONSTRAINT_TAILORING
+    {
+        internal static CONSTRAINT_TAILORING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CONSTRAINT_TAILORING FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CONSTRAINT_TAILORINGCONSTRAINT_REF
     {
@@ -2821,6 +3683,10 @@ namespace ValreRex.ASLL
     public partial class CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS
     {
         internal static CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTSAux(s, out b);
+    }
+    public partial class CONSUMED_EVENT_GROUP
+    {
+        internal static CONSUMED_EVENT_GROUP __FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF
     {
@@ -2862,9 +3728,26 @@ namespace ValreRex.ASLL
     {
         internal static CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL csd(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class CONSUMED_SERVICE_INSTANCE
+    {
+        internal static CONSUMED_SERVICE_INSTANCE ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => csy(s, out b);
+        internal static CONSUMED_SERVICE_INSTANCE ScanXml(global::Native.XmlStreamScanner s, out bool b) => csy(s, out b);
+    }
     public partial class CONSUMED_SERVICE_INSTANCEBLACKLISTED_VERSIONS
     {
         internal static CONSUMED_SERVICE_INSTANCEBLACKLISTED_VERSIONS cso(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CONSUMED_SERVICE_INSTANCECONSUMED_EVENT_GROUPS
+    {
+        internal static CONSUMED_SERVICE_INSTANCECONSUMED_EVENT_GROUPS csq(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class CONSUMED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS
+    {
+        internal static CONSUMED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS css(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class CONSUMED_SERVICE_INSTANCEPROVIDED_SERVICE_INSTANCE_REF
+    {
+        internal static CONSUMED_SERVICE_INSTANCEPROVIDED_SERVICE_INSTANCE_REF cst(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFS
     {
@@ -2909,6 +3792,10 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_ELEMENTECU_INSTANCE_REF Read(global::Native.XmlStreamScanner s, out bool b) => ScanTypeName(s, out b);
     }
+    public partial class COUPLING_ELEMENT_ENUM
+    {
+        internal static COUPLING_ELEMENT_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => FromXmlIternal(s, out b);
+    }
     public partial class COUPLING_PORTDEFAULT_VLAN_REF
     {
         internal static COUPLING_PORTDEFAULT_VLAN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ctr(s, out b);
@@ -2929,6 +3816,14 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_PORTWAKEUP_SLEEP_ON_DATALINE_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class COUPLING_PORT_CONNECTION
+    {
+        internal static COUPLING_PORT_CONNECTION FromXml(global::Native.XmlStreamScanner s, out bool b) => ToXml(s, out b);
+    }
+    public partial class COUPLING_PORT_CONNECTIONFIRST_PORT_REF
+    {
+        internal static COUPLING_PORT_CONNECTIONFIRST_PORT_REF ToXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class COUPLING_PORT_CONNECTIONNODE_PORTS
     {
         internal static COUPLING_PORT_CONNECTIONNODE_PORTS ToXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -2936,6 +3831,10 @@ namespace ValreRex.ASLL
     public partial class COUPLING_PORT_CONNECTIONSECOND_PORT_REF
     {
         internal static COUPLING_PORT_CONNECTIONSECOND_PORT_REF ToXml(global::Native.XmlStreamScanner s, out bool b) => cug(s, out b);
+    }
+    public partial class COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS
+    {
+        internal static COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ArmFromXml(s, out b);
     }
     public partial class COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS
     {
@@ -2981,6 +3880,10 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_PORT_REF_CONDITIONAL _FromXml(global::Native.XmlStreamScanner s, out bool b) => CoupPortRefConditionalFromXml(s, out b);
     }
+    public partial class COUPLING_PORT_ROLE_ENUM
+    {
+        internal static COUPLING_PORT_ROLE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlIternal(s, out b);
+    }
     public partial class COUPLING_PORT_SCHEDULER
     {
         internal static COUPLING_PORT_SCHEDULER ArmFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -3009,9 +3912,18 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ml(s, out b);
     }
+    public partial class CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT
+    {
+        internal static CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT InternalLoadXml(global::Native.XmlStreamScanner s, out bool b) => cyp(s, out b);
+    }
     public partial class CPP_IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
     {
         internal static CPP_IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS cyo(global::Native.XmlStreamScanner s, out bool b) => FromXmlDerived1_2(s, out b);
+    }
+    public partial class CPP_TEMPLATE_ARGUMENT
+    {
+        internal static CPP_TEMPLATE_ARGUMENT InternalLoadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CPP_TEMPLATE_ARGUMENT cyu(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CPP_TEMPLATE_ARGUMENTALLOCATOR_REF
     {
@@ -3074,6 +3986,14 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPINGRESOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFS
+    {
+        internal static CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFSRESOURCE_NEEDS_REF
+    {
+        internal static CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFSRESOURCE_NEEDS_REF FromXml2(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING
     {
         internal static CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -3110,9 +4030,17 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class CRYPTO_CERTIFICATE
+    {
+        internal static CRYPTO_CERTIFICATE FromXmlATb(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
+    }
     public partial class CRYPTO_CERTIFICATESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_CERTIFICATESHORT_NAME_FRAGMENTS DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CRYPTO_CERTIFICATE_FORMAT_ENUM
+    {
+        internal static CRYPTO_CERTIFICATE_FORMAT_ENUM scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlIternal(s, out b);
     }
     public partial class CRYPTO_CERTIFICATE_INTERFACENAMESPACES
     {
@@ -3154,9 +4082,38 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES
+    {
+        internal static CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class CRYPTO_KEY_SLOT_ALLOWED_MODIFICATION
+    {
+        internal static CRYPTO_KEY_SLOT_ALLOWED_MODIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+        internal static CRYPTO_KEY_SLOT_ALLOWED_MODIFICATION FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class CRYPTO_KEY_SLOT_INTERFACEKEY_SLOT_CONTENT_ALLOWED_USAGES
+    {
+        internal static CRYPTO_KEY_SLOT_INTERFACEKEY_SLOT_CONTENT_ALLOWED_USAGES FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => daj(s, out b);
+    }
     public partial class CRYPTO_KEY_SLOT_INTERFACENAMESPACES
     {
         internal static CRYPTO_KEY_SLOT_INTERFACENAMESPACES FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class CRYPTO_MODULE_INSTANTIATIONCERTIFICATE_TO_KEY_SLOT_MAPPINGS
+    {
+        internal static CRYPTO_MODULE_INSTANTIATIONCERTIFICATE_TO_KEY_SLOT_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlATb(s, out b);
+    }
+    public partial class CRYPTO_MODULE_INSTANTIATIONCRYPTO_CERTIFICATES
+    {
+        internal static CRYPTO_MODULE_INSTANTIATIONCRYPTO_CERTIFICATES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlATb(s, out b);
+    }
+    public partial class CRYPTO_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static CRYPTO_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlATb(s, out b);
     }
     public partial class CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGPORT_PROTOTYPE_REF
     {
@@ -3212,6 +4169,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_SERVICE_JOB_NEEDSSHORT_NAME_FRAGMENTS FromXmlA(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
     }
+    public partial class CRYPTO_SERVICE_KEYDEVELOPMENT_VALUE
+    {
+        internal static CRYPTO_SERVICE_KEYDEVELOPMENT_VALUE Scanner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS Scanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3235,6 +4196,18 @@ namespace ValreRex.ASLL
     public partial class CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
+    {
+        internal static CUSTOM_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => ddd(s, out b);
+    }
+    public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
+    {
+        internal static CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => ddf(s, out b);
+    }
+    public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS
+    {
+        internal static CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => ddh(s, out b);
     }
     public partial class CYCLE_COUNTER
     {
@@ -3341,6 +4314,16 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => dez(s, out b);
     }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REF DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REF FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REF dfs(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF
+    {
+        internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanXmlObject(s, out b);
+    }
     public partial class DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ
     {
         internal static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ ScanXmlObject(global::Native.XmlStreamScanner s, out bool b) => dff(s, out b);
@@ -3385,6 +4368,10 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
@@ -3400,6 +4387,10 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF
     {
         internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Ascii(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class DATA_PROTOTYPE_MAPPINGFIRST_DATA_PROTOTYPE_REF
     {
@@ -3417,9 +4408,29 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_MAPPINGSECOND_TO_FIRST_DATA_TRANSFORMATION_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class DATA_PROTOTYPE_MAPPINGTEXT_TABLE_MAPPINGS
+    {
+        internal static DATA_PROTOTYPE_MAPPINGTEXT_TABLE_MAPPINGS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF
+    {
+        internal static DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => dgs(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_IN_PORT_INTERFACE_REF
+    {
+        internal static DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_IN_PORT_INTERFACE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_IN_PORT_INTERFACE_REF_FromXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_REF
+    {
+        internal static DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSTRANSFORMATION_PROPS_REF
     {
         internal static DATA_PROTOTYPE_TRANSFORMATION_PROPSTRANSFORMATION_PROPS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_WITH_APPLICATION_DATA_TYPE_IN_SYSTEM_REF
+    {
+        internal static DATA_PROTOTYPE_WITH_APPLICATION_DATA_TYPE_IN_SYSTEM_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -3428,6 +4439,10 @@ namespace ValreRex.ASLL
     public partial class DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Direct(s, out b);
+    }
+    public partial class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF
+    {
+        internal static DATA_RECEIVED_EVENTSTART_ON_EVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__7EB0CFF7(s, out b);
     }
     public partial class DATA_RECEIVE_ERROR_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -3453,6 +4468,10 @@ namespace ValreRex.ASLL
     {
         internal static DATA_SEND_COMPLETED_EVENTSTART_ON_EVENT_REF FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DATA_TRANSFORMATION
+    {
+        internal static DATA_TRANSFORMATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DATA_TRANSFORMATIONSHORT_NAME_FRAGMENTS
     {
         internal static DATA_TRANSFORMATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -3476,6 +4495,14 @@ namespace ValreRex.ASLL
     public partial class DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM
     {
         internal static DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF
+    {
+        internal static DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS
+    {
+        internal static DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS Scan_DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class DATA_WRITE_COMPLETED_EVENTEVENT_SOURCE_REF
     {
@@ -3532,9 +4559,17 @@ namespace ValreRex.ASLL
     {
         internal static DDS_PROVIDED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS
+    {
+        internal static DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DDS_PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static DDS_PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DDS_REQUIRED_SERVICE_INSTANCEBLACKLISTED_VERSIONS
+    {
+        internal static DDS_REQUIRED_SERVICE_INSTANCEBLACKLISTED_VERSIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => DDS_REQUIRED_SERVICE_INSTANCEBLACKLISTED_VERSIONSFromXml(s, out b);
     }
     public partial class DDS_REQUIRED_SERVICE_INSTANCEEVENT_QOS_PROPSS
     {
@@ -3543,6 +4578,10 @@ namespace ValreRex.ASLL
     public partial class DDS_REQUIRED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
         internal static DDS_REQUIRED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNew(s, out b);
+    }
+    public partial class DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS
+    {
+        internal static DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSSFromXml(s, out b);
     }
     public partial class DDS_REQUIRED_SERVICE_INSTANCESECURE_COM_CONFIGS
     {
@@ -3564,6 +4603,18 @@ namespace ValreRex.ASLL
     {
         internal static DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
     }
+    public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS
+    {
+        internal static DDS_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIns(s, out b);
+    }
+    public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS
+    {
+        internal static DDS_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
+    }
+    public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS
+    {
+        internal static DDS_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
+    }
     public partial class DDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
         internal static DDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAfterCheck(s, out b);
@@ -3576,9 +4627,21 @@ namespace ValreRex.ASLL
     {
         internal static DDS_SERVICE_INTERFACE_DEPLOYMENTTRANSPORT_PROTOCOLS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAfterCheck(s, out b);
     }
+    public partial class DDS_SERVICE_VERSION
+    {
+        internal static DDS_SERVICE_VERSION DDS_SERVICE_VERSIONFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DEADLINE_SUPERVISION
+    {
+        internal static DEADLINE_SUPERVISION FromScan(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF
     {
         internal static DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+    }
+    public partial class DEADLINE_SUPERVISIONSHORT_NAME_FRAGMENTS
+    {
+        internal static DEADLINE_SUPERVISIONSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM
     {
@@ -3649,6 +4712,14 @@ namespace ValreRex.ASLL
     public partial class DETERMINISTIC_CLIENTSHORT_NAME_FRAGMENTS
     {
         internal static DETERMINISTIC_CLIENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanDETERMINISTIC_CLIENTSHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class DETERMINISTIC_CLIENT_RESOURCE
+    {
+        internal static DETERMINISTIC_CLIENT_RESOURCE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class DETERMINISTIC_CLIENT_RESOURCE_NEEDS
+    {
+        internal static DETERMINISTIC_CLIENT_RESOURCE_NEEDS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -3810,6 +4881,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS ParseElement(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL dqp(global::Native.XmlStreamScanner s, out bool b) => FromXmlMembers(s, out b);
+    }
     public partial class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSAUDIENCES
     {
         internal static DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSAUDIENCES FromXmlB(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3865,6 +4940,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_CONDITION_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_CONDITION_INTERFACENAMESPACES drl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONNECTED_INDICATOR
+    {
+        internal static DIAGNOSTIC_CONNECTED_INDICATOR FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_CONNECTED_INDICATORHEALING_CYCLE_REF
     {
@@ -3979,6 +5058,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DATA_CHANGE_TRIGGER dts__0(global::Native.XmlStreamScanner s, out bool b) => dts(s, out b);
     }
+    public partial class DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS dtu(global::Native.XmlStreamScanner s, out bool b) => sFromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES Decode(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
@@ -4019,6 +5102,18 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSSHORT_NAME_FRAGMENTS dvo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM_VALUE_VARIATION_POINT
+    {
+        internal static DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM_VALUE_VARIATION_POINT dvs(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF
+    {
+        internal static DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF FromTag(global::Native.XmlStreamScanner s, out bool b) => dvv(s, out b);
+    }
+    public partial class DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS FromTag(global::Native.XmlStreamScanner s, out bool b) => dvu(s, out b);
     }
     public partial class DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM
     {
@@ -4075,6 +5170,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERACCESS_PERMISSION_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDATA_IDENTIFIER_REF
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDATA_IDENTIFIER_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
@@ -4180,6 +5283,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ENV_SWC_MODE_ELEMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENTCONNECTED_INDICATORS
+    {
+        internal static DIAGNOSTIC_EVENTCONNECTED_INDICATORS eas(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENTSHORT_NAME_FRAGMENTS eaq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES
     {
         internal static DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES FromXml_DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4264,6 +5375,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ecp(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGENABLE_CONDITION_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ecq(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => eco(s, out b);
@@ -4292,6 +5407,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ecy(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => SHORT_NAME_FRAGMENTS_XmlDeclarationScanner(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF
     {
         internal static DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __In_FromXml_Body(s, out b);
@@ -4319,6 +5438,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF
     {
         internal static DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_WINDOW
+    {
+        internal static DIAGNOSTIC_EVENT_WINDOW edr__0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM
     {
@@ -4424,6 +5547,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_INDICATOR_PORT_MAPPINGINDICATOR_REF From(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF
+    {
+        internal static DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF From(global::Native.XmlStreamScanner s, out bool b) => ScanInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_INDICATOR_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_INDICATOR_PORT_MAPPINGSHORT_NAME_FRAGMENTS From(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4431,6 +5558,11 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_INDICATOR_TYPE_ENUM
     {
         internal static DIAGNOSTIC_INDICATOR_TYPE_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT
+    {
+        internal static DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS
     {
@@ -4643,6 +5775,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_OCCURRENCE_COUNTER_PROCESSING_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXML(s, out b);
     }
+    public partial class DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => elt(s, out b);
+    }
     public partial class DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoCheck(s, out b);
@@ -4663,9 +5799,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => emk(s, out b);
     }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => emj(s, out b);
+    }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL
     {
@@ -4916,9 +6060,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS eqv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCACCESS_PERMISSION_REF DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCACCESS_PERMISSION_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCREQUEST_EMISSION_RELATED_DTC_CLASS_REF
     {
         internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCREQUEST_EMISSION_RELATED_DTC_CLASS_REF DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCREQUEST_EMISSION_RELATED_DTC_CLASS_REF_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASSACCESS_PERMISSION_REF
     {
@@ -5028,6 +6180,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_ROUTINE_RESULTSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF Inner_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFS
     {
         internal static DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -5080,6 +6236,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_RESPONSE_ON_EVENTEVENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
     }
+    public partial class DIAGNOSTIC_RESPONSE_ON_EVENTEVENT_WINDOWS
+    {
+        internal static DIAGNOSTIC_RESPONSE_ON_EVENTEVENT_WINDOWS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
+    }
     public partial class DIAGNOSTIC_RESPONSE_ON_EVENTRESPONSE_ON_EVENT_CLASS_REF
     {
         internal static DIAGNOSTIC_RESPONSE_ON_EVENTRESPONSE_ON_EVENT_CLASS_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -5113,6 +6273,10 @@ namespace ValreRex.ASLL
         internal static DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
         internal static DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUM nyt(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS FromXml_r(global::Native.XmlStreamScanner s, out bool b) => FromXmlStart(s, out b);
+    }
     public partial class DIAGNOSTIC_ROUTINE_CONTROL_CLASSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_ROUTINE_CONTROL_CLASSACCESS_PERMISSION_REF FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -5124,6 +6288,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES evp(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACESHORT_NAME_FRAGMENTS evl(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES
     {
@@ -5149,6 +6317,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_SECURITY_ACCESSSECURITY_ACCESS_CLASS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class DIAGNOSTIC_SECURITY_ACCESSSECURITY_LEVEL_REF
+    {
+        internal static DIAGNOSTIC_SECURITY_ACCESSSECURITY_LEVEL_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -5164,6 +6336,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGDATA_ELEMENT_REF
     {
         internal static DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGDATA_ELEMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF
+    {
+        internal static DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -5188,6 +6364,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGDIAGNOSTIC_SERVICE_INSTANCE_REF
     {
         internal static DIAGNOSTIC_SERVICE_GENERIC_MAPPINGDIAGNOSTIC_SERVICE_INSTANCE_REF Ext(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGPROCESS_REF
+    {
+        internal static DIAGNOSTIC_SERVICE_GENERIC_MAPPINGPROCESS_REF Ext(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class DIAGNOSTIC_SERVICE_GENERIC_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -5310,6 +6490,15 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
     }
+    public partial class DIAGNOSTIC_SUPPORT_INFO_BYTE
+    {
+        internal static DIAGNOSTIC_SUPPORT_INFO_BYTE ReadFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static DIAGNOSTIC_SUPPORT_INFO_BYTE Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_TEST_IDENTIFIER
+    {
+        internal static DIAGNOSTIC_TEST_IDENTIFIER fay(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class DIAGNOSTIC_TEST_RESULTDIAGNOSTIC_EVENTS
     {
         internal static DIAGNOSTIC_TEST_RESULTDIAGNOSTIC_EVENTS fbc(global::Native.XmlStreamScanner s, out bool b) => __MSC_FromXml(s, out b);
@@ -5322,6 +6511,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_TEST_RESULTMONITORED_IDENTIFIER_REF fbe(global::Native.XmlStreamScanner s, out bool b) => FromXmlSkipStartTag(s, out b);
     }
+    public partial class DIAGNOSTIC_TEST_RESULTSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_TEST_RESULTSHORT_NAME_FRAGMENTS fba(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_TRANSFER_EXITACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_TRANSFER_EXITACCESS_PERMISSION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -5329,6 +6526,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_TRANSFER_EXITSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_TRANSFER_EXITSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class DIAGNOSTIC_TRANSFER_EXITTRANSFER_EXIT_CLASS_REF
+    {
+        internal static DIAGNOSTIC_TRANSFER_EXITTRANSFER_EXIT_CLASS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => fbn(s, out b);
     }
     public partial class DIAGNOSTIC_TRANSFER_EXIT_CLASSACCESS_PERMISSION_REF
     {
@@ -5377,6 +6578,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL
     {
         internal static DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => fdc(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_UDSDTC_PROPS_REF
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_UDSDTC_PROPS_REF Xml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_TROUBLE_CODE_UDSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_TROUBLE_CODE_UDSSHORT_NAME_FRAGMENTS Xml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF
     {
@@ -5486,6 +6695,11 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => XmlStaticScanner(s, out b);
     }
+    public partial class DIAG_EVENT_DEBOUNCE_COUNTER_BASED
+    {
+        internal static DIAG_EVENT_DEBOUNCE_COUNTER_BASED ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DIAG_EVENT_DEBOUNCE_COUNTER_BASED m_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAG_EVENT_DEBOUNCE_COUNTER_BASEDSHORT_NAME_FRAGMENTS
     {
         internal static DIAG_EVENT_DEBOUNCE_COUNTER_BASEDSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -5525,9 +6739,17 @@ namespace ValreRex.ASLL
         internal static DIAG_REQUIREMENT_ID_STRING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
         internal static DIAG_REQUIREMENT_ID_STRING nxo(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class DISPLAY_PRESENTATION_ENUM
+    {
+        internal static DISPLAY_PRESENTATION_ENUM nzi(global::Native.XmlStreamScanner s, out bool b) => __Impl(s, out b);
+    }
     public partial class DLT_ARGUMENTSHORT_NAME_FRAGMENTS
     {
         internal static DLT_ARGUMENTSHORT_NAME_FRAGMENTS xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
+    }
+    public partial class DLT_CONFIG
+    {
+        internal static DLT_CONFIG xml_DLT_CONFIG(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
     }
     public partial class DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPINGDLT_LOG_CHANNEL_DESIGN_REF
     {
@@ -5811,6 +7033,14 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class DO_IP_INSTANTIATION
+    {
+        internal static DO_IP_INSTANTIATION fib(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DO_IP_INSTANTIATIONNETWORK_INTERFACES
+    {
+        internal static DO_IP_INSTANTIATIONNETWORK_INTERFACES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS
     {
         internal static DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -5834,6 +7064,10 @@ namespace ValreRex.ASLL
     public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_LOGIC_TESTER_ADDRESS_PROPSSHORT_NAME_FRAGMENTS fix(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DO_IP_NETWORK_CONFIGURATION
+    {
+        internal static DO_IP_NETWORK_CONFIGURATION Parse(global::Native.XmlStreamScanner s, out bool b) => scan_DO_IP_NETWORK_CONFIGURATION(s, out b);
     }
     public partial class DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF
     {
@@ -5871,6 +7105,10 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_TP_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_9(s, out b);
     }
+    public partial class DO_IP_TP_CONFIGTP_CONNECTIONS
+    {
+        internal static DO_IP_TP_CONFIGTP_CONNECTIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class DO_IP_TP_CONNECTION
     {
         internal static DO_IP_TP_CONNECTION FromXml_(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -5899,6 +7137,18 @@ namespace ValreRex.ASLL
     public partial class DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DYNAMIC_PART_ALTERNATIVE
+    {
+        internal static DYNAMIC_PART_ALTERNATIVE ReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECUC_ADD_INFO_PARAM_VALUE
+    {
+        internal static ECUC_ADD_INFO_PARAM_VALUE fpn(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class ECUC_ADD_INFO_PARAM_VALUEDEFINITION_REF
+    {
+        internal static ECUC_ADD_INFO_PARAM_VALUEDEFINITION_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => fpm(s, out b);
     }
     public partial class ECUC_AFFECTION_ENUM
     {
@@ -5936,6 +7186,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_CHOICE_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => fFromXml(s, out b);
     }
+    public partial class ECUC_CONDITION_FORMULA
+    {
+        internal static ECUC_CONDITION_FORMULA fre(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
+    }
     public partial class ECUC_CONDITION_FORMULAECUC_QUERY_REF
     {
         internal static ECUC_CONDITION_FORMULAECUC_QUERY_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -5955,6 +7209,19 @@ namespace ValreRex.ASLL
         internal static ECUC_CONFIGURATION_VARIANT_ENUM Parse(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
         internal static ECUC_CONFIGURATION_VARIANT_ENUM nzq(global::Native.XmlStreamScanner s, out bool b) => ECUC_CONFIGURATION_VARIANT_ENUM__Scan(s, out b);
     }
+    public partial class ECUC_CONTAINER_VALUE
+    {
+        internal static ECUC_CONTAINER_VALUE FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static ECUC_CONTAINER_VALUE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_CONTAINER_VALUEDEFINITION_REF
+    {
+        internal static ECUC_CONTAINER_VALUEDEFINITION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => fro(s, out b);
+    }
+    public partial class ECUC_CONTAINER_VALUEPARAMETER_VALUES
+    {
+        internal static ECUC_CONTAINER_VALUEPARAMETER_VALUES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => frq(s, out b);
+    }
     public partial class ECUC_CONTAINER_VALUEREFERENCE_VALUES
     {
         internal static ECUC_CONTAINER_VALUEREFERENCE_VALUES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -5962,6 +7229,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_CONTAINER_VALUESHORT_NAME_FRAGMENTS
     {
         internal static ECUC_CONTAINER_VALUESHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => frn(s, out b);
+    }
+    public partial class ECUC_CONTAINER_VALUESUB_CONTAINERS
+    {
+        internal static ECUC_CONTAINER_VALUESUB_CONTAINERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class ECUC_DEFINITION_COLLECTIONMODULE_REFS
     {
@@ -6042,6 +7313,18 @@ namespace ValreRex.ASLL
     public partial class ECUC_FOREIGN_REFERENCE_DEFVALUE_CONFIG_CLASSES
     {
         internal static ECUC_FOREIGN_REFERENCE_DEFVALUE_CONFIG_CLASSES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Private(s, out b);
+    }
+    public partial class ECUC_FUNCTION_NAME_DEFECUC_FUNCTION_NAME_DEF_VARIANTS
+    {
+        internal static ECUC_FUNCTION_NAME_DEFECUC_FUNCTION_NAME_DEF_VARIANTS Read(global::Native.XmlStreamScanner s, out bool b) => fuz(s, out b);
+    }
+    public partial class ECUC_FUNCTION_NAME_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_FUNCTION_NAME_DEFIMPLEMENTATION_CONFIG_CLASSES Read(global::Native.XmlStreamScanner s, out bool b) => FromXml_FromXml(s, out b);
+    }
+    public partial class ECUC_FUNCTION_NAME_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_FUNCTION_NAME_DEFMULTIPLICITY_CONFIG_CLASSES Read(global::Native.XmlStreamScanner s, out bool b) => FromXml_FromXml(s, out b);
     }
     public partial class ECUC_FUNCTION_NAME_DEFVALUE_CONFIG_CLASSES
     {
@@ -6131,6 +7414,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_LINKER_SYMBOL_DEF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS
+    {
+        internal static ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+    }
     public partial class ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF
     {
         internal static ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF Parse(global::Native.XmlStreamScanner s, out bool b) => ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF_fws(s, out b);
@@ -6171,6 +7458,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
     }
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
+    {
+        internal static ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
+    }
     public partial class ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES
     {
         internal static ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
@@ -6195,6 +7486,10 @@ namespace ValreRex.ASLL
         internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS __fromXmlEcucMultiplicityConfigurationClass(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ECUC_MULTIPLICITY_CONFIGURATION_CLASS fFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class ECUC_NUMERICAL_PARAM_VALUE
+    {
+        internal static ECUC_NUMERICAL_PARAM_VALUE fyf(global::Native.XmlStreamScanner s, out bool b) => ScanECUC_NUMERICAL_PARAM_VALUE(s, out b);
+    }
     public partial class ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF
     {
         internal static ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF ScanECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -6214,6 +7509,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         internal static ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_QUERY_EXPRESSION
+    {
+        internal static ECUC_QUERY_EXPRESSION fzf(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
     public partial class ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_GLOBAL_REF
     {
@@ -6283,6 +7582,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES(s, out b);
     }
+    public partial class ECUC_TEXTUAL_PARAM_VALUE
+    {
+        internal static ECUC_TEXTUAL_PARAM_VALUE gaz(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_URI_REFERENCE_DEFDESTINATION_URI_REF
     {
         internal static ECUC_URI_REFERENCE_DEFDESTINATION_URI_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => __xmlFromXml(s, out b);
@@ -6350,6 +7653,10 @@ namespace ValreRex.ASLL
     {
         internal static ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS xml_ECU_INSTANCEASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS(global::Native.XmlStreamScanner s, out bool b) => fmv(s, out b);
     }
+    public partial class ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS
+    {
+        internal static ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS xml_ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF
     {
         internal static ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFSASSOCIATED_PDUR_I_PDU_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => fmw(s, out b);
@@ -6361,6 +7668,10 @@ namespace ValreRex.ASLL
     public partial class ECU_INSTANCEECU_INSTANCE_PROPSS
     {
         internal static ECU_INSTANCEECU_INSTANCE_PROPSS xml_ECU_INSTANCEECU_INSTANCE_PROPSS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECU_INSTANCEPARTITIONS
+    {
+        internal static ECU_INSTANCEPARTITIONS xml_ECU_INSTANCEPARTITIONS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ECU_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -6393,6 +7704,10 @@ namespace ValreRex.ASLL
     public partial class ECU_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static ECU_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ECU_PARTITION
+    {
+        internal static ECU_PARTITION FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
     }
     public partial class ECU_PARTITIONSHORT_NAME_FRAGMENTS
     {
@@ -6456,6 +7771,10 @@ namespace ValreRex.ASLL
     {
         internal static END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS gcc(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF
+    {
+        internal static END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF
     {
         internal static END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
@@ -6472,13 +7791,31 @@ namespace ValreRex.ASLL
     {
         internal static END_TO_END_PROFILE_BEHAVIOR_ENUM nzt(global::Native.XmlStreamScanner s, out bool b) => END_TO_END_PROFILE_BEHAVIOR_ENUM__Scan(s, out b);
     }
+    public partial class END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF
+    {
+        internal static END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_I_PDU_REF
+    {
+        internal static END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_I_PDU_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class END_TO_END_PROTECTION_VARIABLE_PROTOTYPE
     {
         internal static END_TO_END_PROTECTION_VARIABLE_PROTOTYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class END_TO_END_TRANSFORMATION_COM_SPEC_PROPS
+    {
+        internal static END_TO_END_TRANSFORMATION_COM_SPEC_PROPS END_TO_END_TRANSFORMATION_COM_SPEC_PROPS_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static END_TO_END_TRANSFORMATION_COM_SPEC_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static END_TO_END_TRANSFORMATION_COM_SPEC_PROPS gdj(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class END_TO_END_TRANSFORMATION_COM_SPEC_PROPSE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
     {
         internal static END_TO_END_TRANSFORMATION_COM_SPEC_PROPSE_2_E_PROFILE_COMPATIBILITY_PROPS_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class END_TO_END_TRANSFORMATION_DESCRIPTION
+    {
+        internal static END_TO_END_TRANSFORMATION_DESCRIPTION FromXml(global::Native.XmlStreamScanner s, out bool b) => gdl(s, out b);
     }
     public partial class END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
     {
@@ -6496,6 +7833,14 @@ namespace ValreRex.ASLL
     {
         internal static ENTER_EXIT_TIMEOUT FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
         internal static ENTER_EXIT_TIMEOUT ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class ENTRY
+    {
+        internal static ENTRY __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class EOC_EVENT_REF
+    {
+        internal static EOC_EVENT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => gen(s, out b);
     }
     public partial class EOC_EVENT_REFBSW_MODULE_INSTANCE_REF
     {
@@ -6553,17 +7898,34 @@ namespace ValreRex.ASLL
     {
         internal static ERROR_TRACER_NEEDSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => WalkXml(s, out b);
     }
+    public partial class ERROR_TRACER_NEEDSTRACED_FAILURES
+    {
+        internal static ERROR_TRACER_NEEDSTRACED_FAILURES ReadXml(global::Native.XmlStreamScanner s, out bool b) => WalkXml(s, out b);
+    }
     public partial class ETHERNET_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static ETHERNET_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ETHERNET_CLUSTER_CONDITIONALCOUPLING_PORT_CONNECTIONS
+    {
+        internal static ETHERNET_CLUSTER_CONDITIONALCOUPLING_PORT_CONNECTIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS
     {
         internal static ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ETHERNET_COMMUNICATION_CONNECTOR
+    {
+        internal static ETHERNET_COMMUNICATION_CONNECTOR FromXml(global::Native.XmlStreamScanner s, out bool b) => ght(s, out b);
+        internal static ETHERNET_COMMUNICATION_CONNECTOR FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ght(s, out b);
+    }
     public partial class ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
         internal static ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF ghl(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ETHERNET_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
+    {
+        internal static ETHERNET_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES ghn(global::Native.XmlStreamScanner s, out bool b) => GEN_FromXml(s, out b);
     }
     public partial class ETHERNET_COMMUNICATION_CONNECTORETH_IP_PROPS_REF
     {
@@ -6589,6 +7951,10 @@ namespace ValreRex.ASLL
     {
         internal static ETHERNET_COUPLING_PORT_SCHEDULER_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => nzx(s, out b);
     }
+    public partial class ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS
+    {
+        internal static ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS FromXmlEthernetFramePduToFrameMappings(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class ETHERNET_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static ETHERNET_FRAMESHORT_NAME_FRAGMENTS FromXmlEthernetFrameShortNameFragments(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -6598,9 +7964,17 @@ namespace ValreRex.ASLL
         internal static ETHERNET_MAC_LAYER_TYPE_ENUM Create(global::Native.XmlStreamScanner s, out bool b) => nzy(s, out b);
         internal static ETHERNET_MAC_LAYER_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => nzy(s, out b);
     }
+    public partial class ETHERNET_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+    {
+        internal static ETHERNET_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
     {
         internal static ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS
+    {
+        internal static ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ETHERNET_PHYSICAL_LAYER_TYPE_ENUM
     {
@@ -6609,6 +7983,10 @@ namespace ValreRex.ASLL
     public partial class ETHERNET_PRIORITY_REGENERATION
     {
         internal static ETHERNET_PRIORITY_REGENERATION ArmFromXml(global::Native.XmlStreamScanner s, out bool b) => gji(s, out b);
+    }
+    public partial class ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF
+    {
+        internal static ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF __n966ba1228bff317625b93394(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF
     {
@@ -6646,9 +8024,17 @@ namespace ValreRex.ASLL
     {
         internal static ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => __nStatic_FromXml(s, out b);
     }
+    public partial class ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG
+    {
+        internal static ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
+    }
     public partial class ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
+    }
+    public partial class ETH_GLOBAL_TIME_DOMAIN_PROPS
+    {
+        internal static ETH_GLOBAL_TIME_DOMAIN_PROPS _FromXml(global::Native.XmlStreamScanner s, out bool b) => gfz(s, out b);
     }
     public partial class ETH_IP_PROPSSHORT_NAME_FRAGMENTS
     {
@@ -6674,6 +8060,14 @@ namespace ValreRex.ASLL
     {
         internal static ETH_TP_CONNECTION __FromXml_Int(global::Native.XmlStreamScanner s, out bool b) => FromXml_body(s, out b);
     }
+    public partial class ETH_T_SYN_CRC_FLAGS
+    {
+        internal static ETH_T_SYN_CRC_FLAGS ggf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ETH_T_SYN_SUB_TLV_CONFIG
+    {
+        internal static ETH_T_SYN_SUB_TLV_CONFIG Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS
     {
         internal static EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXmlElement(s, out b);
@@ -6697,6 +8091,14 @@ namespace ValreRex.ASLL
     public partial class EVENT_GROUP_CONTROL_TYPE_ENUM
     {
         internal static EVENT_GROUP_CONTROL_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __nStatic_FromXml(s, out b);
+    }
+    public partial class EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS
+    {
+        internal static EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class EVENT_HANDLERROUTING_GROUP_REFS
+    {
+        internal static EVENT_HANDLERROUTING_GROUP_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class EVENT_IN_EXECUTABLE_INSTANCE_REF
     {
@@ -6786,9 +8188,25 @@ namespace ValreRex.ASLL
     {
         internal static EXECUTION_DEPENDENCY ReadXml(global::Native.XmlStreamScanner s, out bool b) => gms(s, out b);
     }
+    public partial class EXECUTION_ORDER_CONSTRAINT
+    {
+        internal static EXECUTION_ORDER_CONSTRAINT FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static EXECUTION_ORDER_CONSTRAINT FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static EXECUTION_ORDER_CONSTRAINT FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static EXECUTION_ORDER_CONSTRAINT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static EXECUTION_ORDER_CONSTRAINT FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static EXECUTION_ORDER_CONSTRAINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static EXECUTION_ORDER_CONSTRAINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static EXECUTION_ORDER_CONSTRAINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static EXECUTION_ORDER_CONSTRAINT gnc(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class EXECUTION_ORDER_CONSTRAINTBASE_COMPOSITION_REF
     {
         internal static EXECUTION_ORDER_CONSTRAINTBASE_COMPOSITION_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class EXECUTION_ORDER_CONSTRAINTORDERED_ELEMENTS
+    {
+        internal static EXECUTION_ORDER_CONSTRAINTORDERED_ELEMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class EXECUTION_ORDER_CONSTRAINTSHORT_NAME_FRAGMENTS
     {
@@ -6814,6 +8232,18 @@ namespace ValreRex.ASLL
     {
         internal static EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gni(s, out b);
     }
+    public partial class EXECUTION_TIME_CONSTRAINTTRACE_REFS
+    {
+        internal static EXECUTION_TIME_CONSTRAINTTRACE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => m_FromXml_Body(s, out b);
+    }
+    public partial class EXTERNAL_TRIGGERING_POINT
+    {
+        internal static EXTERNAL_TRIGGERING_POINT FromXmlKernel(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class EXTERNAL_TRIGGERING_POINT_IDENT
+    {
+        internal static EXTERNAL_TRIGGERING_POINT_IDENT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS
     {
         internal static EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
@@ -6834,6 +8264,10 @@ namespace ValreRex.ASLL
     {
         internal static E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS Scan_E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class E_2_E_PROFILE_CONFIGURATION
+    {
+        internal static E_2_E_PROFILE_CONFIGURATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
     {
         internal static E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -6841,6 +8275,18 @@ namespace ValreRex.ASLL
     public partial class E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS
     {
         internal static E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class E_2_E_PROFILE_CONFIGURATION_SETE_2_E_PROFILE_CONFIGURATIONS
+    {
+        internal static E_2_E_PROFILE_CONFIGURATION_SETE_2_E_PROFILE_CONFIGURATIONS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class E_2_E_PROFILE_CONFIGURATION_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static E_2_E_PROFILE_CONFIGURATION_SETSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FIELDTYPE_TREF
+    {
+        internal static FIELDTYPE_TREF Read(global::Native.XmlStreamScanner s, out bool b) => FromXml_FIELDTYPE_TREF(s, out b);
     }
     public partial class FIELD_ACCESS_ENUM
     {
@@ -6886,6 +8332,10 @@ namespace ValreRex.ASLL
     {
         internal static FIELD_SENDER_COM_SPECDATA_ELEMENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class FIELD_SENDER_COM_SPECINIT_VALUE
+    {
+        internal static FIELD_SENDER_COM_SPECINIT_VALUE __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class FILE_INFO_COMMENT
     {
         internal static FILE_INFO_COMMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -6929,6 +8379,18 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_AR_TP_CHANNELN_PDU_REFSN_PDU_REF
     {
         internal static FLEXRAY_AR_TP_CHANNELN_PDU_REFSN_PDU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gpt(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CONFIGCOMMUNICATION_CLUSTER_REF
+    {
+        internal static FLEXRAY_AR_TP_CONFIGCOMMUNICATION_CLUSTER_REF XmlScan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CONFIGSHORT_NAME_FRAGMENTS
+    {
+        internal static FLEXRAY_AR_TP_CONFIGSHORT_NAME_FRAGMENTS XmlScan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CONFIGTP_ADDRESSS
+    {
+        internal static FLEXRAY_AR_TP_CONFIGTP_ADDRESSS XmlScan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class FLEXRAY_AR_TP_CONFIGTP_NODES
     {
@@ -6982,6 +8444,30 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class FLEXRAY_COMMUNICATION_CONTROLLER
+    {
+        internal static FLEXRAY_COMMUNICATION_CONTROLLER FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class FLEXRAY_COMMUNICATION_CONTROLLERFLEXRAY_COMMUNICATION_CONTROLLER_VARIANTS
+    {
+        internal static FLEXRAY_COMMUNICATION_CONTROLLERFLEXRAY_COMMUNICATION_CONTROLLER_VARIANTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FLEXRAY_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
+    {
+        internal static FLEXRAY_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONAL
+    {
+        internal static FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONALFLEXRAY_FIFOS
+    {
+        internal static FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONALFLEXRAY_FIFOS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlx(s, out b);
+    }
+    public partial class FLEXRAY_FIFO_CONFIGURATION
+    {
+        internal static FLEXRAY_FIFO_CONFIGURATION FromXmlx(global::Native.XmlStreamScanner s, out bool b) => gsd(s, out b);
+    }
     public partial class FLEXRAY_FIFO_CONFIGURATIONCHANNEL_REF
     {
         internal static FLEXRAY_FIFO_CONFIGURATIONCHANNEL_REF gsa(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
@@ -6994,9 +8480,19 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_FIFO_RANGE FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class FLEXRAY_FRAMEPDU_TO_FRAME_MAPPINGS
+    {
+        internal static FLEXRAY_FRAMEPDU_TO_FRAME_MAPPINGS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class FLEXRAY_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_FRAMESHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class FLEXRAY_FRAME_TRIGGERING
+    {
+        internal static FLEXRAY_FRAME_TRIGGERING Constructor(global::Native.XmlStreamScanner s, out bool b) => gsu(s, out b);
+        internal static FLEXRAY_FRAME_TRIGGERING FromXml(global::Native.XmlStreamScanner s, out bool b) => gsu(s, out b);
+        internal static FLEXRAY_FRAME_TRIGGERING ReadXml(global::Native.XmlStreamScanner s, out bool b) => gsu(s, out b);
     }
     public partial class FLEXRAY_FRAME_TRIGGERINGFRAME_PORT_REFS
     {
@@ -7014,9 +8510,25 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class FLEXRAY_NM_CLUSTER_COUPLING
+    {
+        internal static FLEXRAY_NM_CLUSTER_COUPLING gte(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS
     {
         internal static FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsLinkedObject(s, out b);
+    }
+    public partial class FLEXRAY_NM_ECU
+    {
+        internal static FLEXRAY_NM_ECU FromXmlSave(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
+        internal static FLEXRAY_NM_ECU ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
+    }
+    public partial class FLEXRAY_NM_NODE
+    {
+        internal static FLEXRAY_NM_NODE FromXml(global::Native.XmlStreamScanner s, out bool b) => gtr(s, out b);
+        internal static FLEXRAY_NM_NODE FromXml2(global::Native.XmlStreamScanner s, out bool b) => gtr(s, out b);
+        internal static FLEXRAY_NM_NODE FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => gtr(s, out b);
+        internal static FLEXRAY_NM_NODE ScanXml(global::Native.XmlStreamScanner s, out bool b) => gtr(s, out b);
     }
     public partial class FLEXRAY_NM_NODECONTROLLER_REF
     {
@@ -7038,9 +8550,17 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_NM_NODESHORT_NAME_FRAGMENTS gth(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
     }
+    public partial class FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+    {
+        internal static FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
     {
         internal static FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml__(s, out b);
+    }
+    public partial class FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS
+    {
+        internal static FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml__(s, out b);
     }
     public partial class FLEXRAY_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
@@ -7069,6 +8589,10 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_TP_CONNECTIONMULTICAST_REF
     {
         internal static FLEXRAY_TP_CONNECTIONMULTICAST_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => s_FromXml(s, out b);
+    }
+    public partial class FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF
+    {
+        internal static FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => __m_FromXml(s, out b);
     }
     public partial class FLEXRAY_TP_CONNECTIONTP_CONNECTION_CONTROL_REF
     {
@@ -7102,9 +8626,28 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_TP_PDU_POOLSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class FLOAT
+    {
+        internal static FLOAT FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FLOAT FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FLOAT FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FLOAT FromXml_FLOAT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FLOAT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FLOAT map(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FLOAT oan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FLOAT_VALUE_VARIATION_POINT
+    {
+        internal static FLOAT_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+        internal static FLOAT_VALUE_VARIATION_POINT fLOATVALUEVARIATIONPOINT(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class FM_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS
     {
         internal static FM_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
+    public partial class FM_ATTRIBUTE_VALUE
+    {
+        internal static FM_ATTRIBUTE_VALUE ReadXml(global::Native.XmlStreamScanner s, out bool b) => gwe(s, out b);
     }
     public partial class FM_FEATUREDECOMPOSITIONS
     {
@@ -7142,6 +8685,26 @@ namespace ValreRex.ASLL
     {
         internal static FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => __UNSAFE_FromXml(s, out b);
     }
+    public partial class FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS FromXmlToClass(global::Native.XmlStreamScanner s, out bool b) => FromXml__FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class FM_FEATURE_SELECTION
+    {
+        internal static FM_FEATURE_SELECTION FromXmlElement(global::Native.XmlStreamScanner s, out bool b) => DecodeXml(s, out b);
+    }
+    public partial class FM_FEATURE_SELECTIONATTRIBUTE_VALUES
+    {
+        internal static FM_FEATURE_SELECTIONATTRIBUTE_VALUES DecodeXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FM_FEATURE_SELECTIONFEATURE_REF
+    {
+        internal static FM_FEATURE_SELECTIONFEATURE_REF DecodeXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FM_FEATURE_SELECTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static FM_FEATURE_SELECTIONSHORT_NAME_FRAGMENTS DecodeXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS
     {
         internal static FM_FEATURE_SELECTION_SETFEATURE_MODEL_REFS ScanFMFEATURESELECTIONSETFEATUREMODELREFS(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -7149,6 +8712,10 @@ namespace ValreRex.ASLL
     public partial class FM_FEATURE_SELECTION_SETINCLUDE_REFS
     {
         internal static FM_FEATURE_SELECTION_SETINCLUDE_REFS ScanFMFEATURESELECTIONSETINCLUDEREFS(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
+    }
+    public partial class FM_FEATURE_SELECTION_SETSELECTIONS
+    {
+        internal static FM_FEATURE_SELECTION_SETSELECTIONS ScanFMFEATURESELECTIONSETSELECTIONS(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
     }
     public partial class FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS
     {
@@ -7165,6 +8732,10 @@ namespace ValreRex.ASLL
     public partial class FOREIGN_MODEL_REFERENCE
     {
         internal static FOREIGN_MODEL_REFERENCE FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FRAME_MAPPING
+    {
+        internal static FRAME_MAPPING FromXml_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class FRAME_MAPPINGSOURCE_FRAME_REF
     {
@@ -7252,6 +8823,18 @@ namespace ValreRex.ASLL
     {
         internal static FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS has(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class GATEWAYECU_REF
+    {
+        internal static GATEWAYECU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class GATEWAYFRAME_MAPPINGS
+    {
+        internal static GATEWAYFRAME_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class GATEWAYSHORT_NAME_FRAGMENTS
+    {
+        internal static GATEWAYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class GENERAL_PARAMETER
     {
         internal static GENERAL_PARAMETER hbg(global::Native.XmlStreamScanner s, out bool b) => GENERAL_PARAMETER_FromXml(s, out b);
@@ -7276,6 +8859,10 @@ namespace ValreRex.ASLL
     {
         internal static GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlx(s, out b);
     }
+    public partial class GENERIC_MODEL_REFERENCE
+    {
+        internal static GENERIC_MODEL_REFERENCE FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class GENERIC_MODULE_INSTANTIATION
     {
         internal static GENERIC_MODULE_INSTANTIATION hcb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7287,6 +8874,11 @@ namespace ValreRex.ASLL
     public partial class GENERIC_TP
     {
         internal static GENERIC_TP Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class GLOBAL_TIME_CAN_MASTER
+    {
+        internal static GLOBAL_TIME_CAN_MASTER hcp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static GLOBAL_TIME_CAN_MASTER m_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class GLOBAL_TIME_CAN_MASTERCOMMUNICATION_CONNECTOR_REF
     {
@@ -7326,6 +8918,11 @@ namespace ValreRex.ASLL
     {
         internal static GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF FromXml_native(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class GLOBAL_TIME_ETH_MASTER
+    {
+        internal static GLOBAL_TIME_ETH_MASTER hed(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static GLOBAL_TIME_ETH_MASTER m_FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class GLOBAL_TIME_ETH_MASTERCOMMUNICATION_CONNECTOR_REF
     {
         internal static GLOBAL_TIME_ETH_MASTERCOMMUNICATION_CONNECTOR_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -7345,6 +8942,19 @@ namespace ValreRex.ASLL
     public partial class GLOBAL_TIME_ETH_SLAVESHORT_NAME_FRAGMENTS
     {
         internal static GLOBAL_TIME_ETH_SLAVESHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
+    }
+    public partial class GLOBAL_TIME_FR_MASTER
+    {
+        internal static GLOBAL_TIME_FR_MASTER hel(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static GLOBAL_TIME_FR_MASTER m_FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF
+    {
+        internal static GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS
+    {
+        internal static GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class GLOBAL_TIME_FR_SLAVE
     {
@@ -7459,6 +9069,14 @@ namespace ValreRex.ASLL
     {
         internal static HTTP_ACCEPT_ENCODING_ENUM ParseFromScan(global::Native.XmlStreamScanner s, out bool b) => __FromXml_HTTP_ACCEPT_ENCODING_ENUM(s, out b);
     }
+    public partial class HTTP_TP
+    {
+        internal static HTTP_TP Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlA(s, out b);
+    }
+    public partial class HW_ATTRIBUTE_DEF
+    {
+        internal static HW_ATTRIBUTE_DEF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXmlHW_ATTRIBUTE_DEF(s, out b);
+    }
     public partial class HW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS
     {
         internal static HW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS __FromXmlHW_ATTRIBUTE_DEFHW_ATTRIBUTE_LITERALS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalFunction(s, out b);
@@ -7479,13 +9097,34 @@ namespace ValreRex.ASLL
     {
         internal static HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => hfy(s, out b);
     }
+    public partial class HW_ATTRIBUTE_VALUE
+    {
+        internal static HW_ATTRIBUTE_VALUE BaseFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static HW_ATTRIBUTE_VALUE ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class HW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF
+    {
+        internal static HW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlBaseHW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF(s, out b);
+    }
+    public partial class HW_ELEMENTHW_ATTRIBUTE_VALUES
+    {
+        internal static HW_ELEMENTHW_ATTRIBUTE_VALUES Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class HW_ELEMENTHW_CATEGORY_REFS
     {
         internal static HW_ELEMENTHW_CATEGORY_REFS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class HW_ELEMENTHW_ELEMENT_CONNECTIONS
+    {
+        internal static HW_ELEMENTHW_ELEMENT_CONNECTIONS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => hgu(s, out b);
+    }
     public partial class HW_ELEMENTNESTED_ELEMENTS
     {
         internal static HW_ELEMENTNESTED_ELEMENTS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => hgq(s, out b);
+    }
+    public partial class HW_ELEMENT_CONNECTOR
+    {
+        internal static HW_ELEMENT_CONNECTOR hhd(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class HW_ELEMENT_CONNECTORHW_PIN_CONNECTIONS
     {
@@ -7494,6 +9133,14 @@ namespace ValreRex.ASLL
     public partial class HW_ELEMENT_REF_CONDITIONAL
     {
         internal static HW_ELEMENT_REF_CONDITIONAL hhf(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class HW_PIN
+    {
+        internal static HW_PIN FromXml(global::Native.XmlStreamScanner s, out bool b) => hho(s, out b);
+    }
+    public partial class HW_PINHW_ATTRIBUTE_VALUES
+    {
+        internal static HW_PINHW_ATTRIBUTE_VALUES hhn(global::Native.XmlStreamScanner s, out bool b) => BaseFromXml(s, out b);
     }
     public partial class HW_PINHW_CATEGORY_REFS
     {
@@ -7515,6 +9162,14 @@ namespace ValreRex.ASLL
     public partial class HW_PIN_CONNECTORHW_PIN_REFS
     {
         internal static HW_PIN_CONNECTORHW_PIN_REFS HW_PIN_CONNECTORHW_PIN_REFS_from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class HW_PIN_GROUPHW_ATTRIBUTE_VALUES
+    {
+        internal static HW_PIN_GROUPHW_ATTRIBUTE_VALUES FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class HW_PIN_GROUPHW_CATEGORY_REFS
+    {
+        internal static HW_PIN_GROUPHW_CATEGORY_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class HW_PIN_GROUPHW_TYPE_REF
     {
@@ -7547,6 +9202,10 @@ namespace ValreRex.ASLL
     public partial class HW_TYPESHORT_NAME_FRAGMENTS
     {
         internal static HW_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => hin(s, out b);
+    }
+    public partial class IAM_MODULE_INSTANTIATION
+    {
+        internal static IAM_MODULE_INSTANTIATION hmg(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class IAM_MODULE_INSTANTIATIONGRANT_REFS
     {
@@ -7596,6 +9255,10 @@ namespace ValreRex.ASLL
     {
         internal static IDSM_MODULE_INSTANTIATIONTIME_BASES SXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
     }
+    public partial class IDSM_RATE_LIMITATION
+    {
+        internal static IDSM_RATE_LIMITATION hoa(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS
     {
         internal static IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -7615,6 +9278,10 @@ namespace ValreRex.ASLL
     public partial class IDSM_SIGNATURE_SUPPORT_CPCRYPTO_SERVICE_KEY_REF
     {
         internal static IDSM_SIGNATURE_SUPPORT_CPCRYPTO_SERVICE_KEY_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => hog(s, out b);
+    }
+    public partial class IDSM_TRAFFIC_LIMITATION
+    {
+        internal static IDSM_TRAFFIC_LIMITATION hok(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class IDSM_TRAFFIC_LIMITATIONSHORT_NAME_FRAGMENTS
     {
@@ -7639,6 +9306,10 @@ namespace ValreRex.ASLL
     public partial class IEEE_1722_TP
     {
         internal static IEEE_1722_TP Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInl(s, out b);
+    }
+    public partial class IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS
+    {
+        internal static IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_private(s, out b);
     }
     public partial class IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -7764,6 +9435,10 @@ namespace ValreRex.ASLL
     public partial class INIT_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static INIT_EVENTSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class INIT_EVENTSTART_ON_EVENT_REF
+    {
+        internal static INIT_EVENTSTART_ON_EVENT_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF
     {
@@ -7892,6 +9567,10 @@ namespace ValreRex.ASLL
     {
         internal static INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlString(s, out b);
     }
+    public partial class INTERNAL_TRIGGERING_POINT
+    {
+        internal static INTERNAL_TRIGGERING_POINT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
     public partial class INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS
     {
         internal static INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => hsp(s, out b);
@@ -7919,6 +9598,10 @@ namespace ValreRex.ASLL
     public partial class INVALIDATION_POLICY
     {
         internal static INVALIDATION_POLICY htd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF
+    {
+        internal static IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF hth(global::Native.XmlStreamScanner s, out bool b) => ScanIO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF(s, out b);
     }
     public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATIONDATA_ELEMENT_REF
     {
@@ -7951,6 +9634,10 @@ namespace ValreRex.ASLL
     {
         internal static IPV_4_ADDRESS_SOURCE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class IPV_4_ARP_PROPS
+    {
+        internal static IPV_4_ARP_PROPS IPV_4_ARP_PROPS_FromXmlInternal2(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class IPV_4_AUTO_IP_PROPS
     {
         internal static IPV_4_AUTO_IP_PROPS IPV_4_AUTO_IP_PROPS_FromXmlInternal2(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -7967,9 +9654,25 @@ namespace ValreRex.ASLL
     {
         internal static IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES FromXml(global::Native.XmlStreamScanner s, out bool b) => hve(s, out b);
     }
+    public partial class IPV_4_FRAGMENTATION_PROPS
+    {
+        internal static IPV_4_FRAGMENTATION_PROPS IPV_4_FRAGMENTATION_PROPS_FromXmlInternal2(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+    }
+    public partial class IPV_4_PROPS
+    {
+        internal static IPV_4_PROPS FromXml_IPV_4_PROPS(global::Native.XmlStreamScanner s, out bool b) => IPV_4_PROPS_FromXmlInternal2(s, out b);
+    }
     public partial class IPV_6_ADDRESS_SOURCE_ENUM
     {
         internal static IPV_6_ADDRESS_SOURCE_ENUM FromXmlHVK(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class IPV_6_CONFIGURATION
+    {
+        internal static IPV_6_CONFIGURATION DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlHVK(s, out b);
+    }
+    public partial class IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES
+    {
+        internal static IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES FromXmlHVK(global::Native.XmlStreamScanner s, out bool b) => IPV_6_CONFIGURATIONDNS_SERVER_ADDRESSES_FromXmlInternal2(s, out b);
     }
     public partial class IPV_6_DHCP_SERVER_CONFIGURATION
     {
@@ -8008,13 +9711,29 @@ namespace ValreRex.ASLL
     {
         internal static IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class IP_SEC_CONFIG
+    {
+        internal static IP_SEC_CONFIG FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF
+    {
+        internal static IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IP_SEC_CONFIGIP_SEC_RULES
     {
         internal static IP_SEC_CONFIGIP_SEC_RULES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class IP_SEC_CONFIG_PROPSAH_CIPHER_SUITE_NAMES
+    {
+        internal static IP_SEC_CONFIG_PROPSAH_CIPHER_SUITE_NAMES hub(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES
     {
         internal static IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES hud(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class IP_SEC_CONFIG_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static IP_SEC_CONFIG_PROPSSHORT_NAME_FRAGMENTS htz(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFS
     {
@@ -8060,6 +9779,13 @@ namespace ValreRex.ASLL
     {
         internal static ITEM FromXml01(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class I_PDU_PORT
+    {
+        internal static I_PDU_PORT FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static I_PDU_PORT GEN_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static I_PDU_PORT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static I_PDU_PORT hiz(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class I_PDU_SIGNAL_PROCESSING_ENUM
     {
         internal static I_PDU_SIGNAL_PROCESSING_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_I_PDU_SIGNAL_PROCESSING_ENUM(s, out b);
@@ -8088,6 +9814,22 @@ namespace ValreRex.ASLL
     {
         internal static I_PSEC_POLICY_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
     }
+    public partial class I_PV_6_EXT_HEADER_FILTER_LIST
+    {
+        internal static I_PV_6_EXT_HEADER_FILTER_LIST FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
+    public partial class I_PV_6_EXT_HEADER_FILTER_LISTALLOWED_I_PV_6_EXT_HEADERS
+    {
+        internal static I_PV_6_EXT_HEADER_FILTER_LISTALLOWED_I_PV_6_EXT_HEADERS Read(global::Native.XmlStreamScanner s, out bool b) => P5(s, out b);
+    }
+    public partial class I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS
+    {
+        internal static I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS Read(global::Native.XmlStreamScanner s, out bool b) => P5(s, out b);
+    }
+    public partial class I_PV_6_EXT_HEADER_FILTER_SETEXT_HEADER_FILTER_LISTS
+    {
+        internal static I_PV_6_EXT_HEADER_FILTER_SETEXT_HEADER_FILTER_LISTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class I_PV_6_EXT_HEADER_FILTER_SETSHORT_NAME_FRAGMENTS
     {
         internal static I_PV_6_EXT_HEADER_FILTER_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -8095,6 +9837,10 @@ namespace ValreRex.ASLL
     public partial class I_SIGNALDATA_TRANSFORMATIONS
     {
         internal static I_SIGNALDATA_TRANSFORMATIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class I_SIGNALINIT_VALUE
+    {
+        internal static I_SIGNALINIT_VALUE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class I_SIGNALSHORT_NAME_FRAGMENTS
     {
@@ -8108,6 +9854,10 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNAL_GROUPCOM_BASED_SIGNAL_GROUP_TRANSFORMATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class I_SIGNAL_GROUPI_SIGNAL_REFS
+    {
+        internal static I_SIGNAL_GROUPI_SIGNAL_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF
     {
         internal static I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -8116,9 +9866,29 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNAL_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF
+    {
+        internal static I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class I_SIGNAL_I_PDUI_PDU_TIMING_SPECIFICATIONS
+    {
+        internal static I_SIGNAL_I_PDUI_PDU_TIMING_SPECIFICATIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class I_SIGNAL_I_PDUI_SIGNAL_TO_PDU_MAPPINGS
+    {
+        internal static I_SIGNAL_I_PDUI_SIGNAL_TO_PDU_MAPPINGS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class I_SIGNAL_I_PDUPDU_COUNTERS
+    {
+        internal static I_SIGNAL_I_PDUPDU_COUNTERS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class I_SIGNAL_I_PDUPDU_REPLICATIONS
     {
         internal static I_SIGNAL_I_PDUPDU_REPLICATIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_h(s, out b);
+    }
+    public partial class I_SIGNAL_I_PDUSHORT_NAME_FRAGMENTS
+    {
+        internal static I_SIGNAL_I_PDUSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS
     {
@@ -8160,6 +9930,11 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNAL_PORTSHORT_NAME_FRAGMENTS From0(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class I_SIGNAL_TO_I_PDU_MAPPING
+    {
+        internal static I_SIGNAL_TO_I_PDU_MAPPING FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static I_SIGNAL_TO_I_PDU_MAPPING __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class I_SIGNAL_TO_I_PDU_MAPPINGI_SIGNAL_GROUP_REF
     {
         internal static I_SIGNAL_TO_I_PDU_MAPPINGI_SIGNAL_GROUP_REF hlo(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -8168,9 +9943,23 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNAL_TO_I_PDU_MAPPINGSHORT_NAME_FRAGMENTS hln(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class I_SIGNAL_TRIGGERING
+    {
+        internal static I_SIGNAL_TRIGGERING Constructor(global::Native.XmlStreamScanner s, out bool b) => FromXmlStreamReader(s, out b);
+        internal static I_SIGNAL_TRIGGERING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStreamReader(s, out b);
+        internal static I_SIGNAL_TRIGGERING ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStreamReader(s, out b);
+    }
     public partial class I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF
     {
         internal static I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => hlt(s, out b);
+    }
+    public partial class I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFS
+    {
+        internal static I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFS FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
+    }
+    public partial class I_SIGNAL_TRIGGERINGI_SIGNAL_REF
+    {
+        internal static I_SIGNAL_TRIGGERINGI_SIGNAL_REF FromXmlStreamReader(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
@@ -8245,6 +10034,14 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_TP_CONFIGTP_NODES MSCANJ_1939_TP_CONFIGTP_NODES(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelperTP_NODES(s, out b);
     }
+    public partial class J_1939_TP_CONNECTIONDATA_PDU_REF
+    {
+        internal static J_1939_TP_CONNECTIONDATA_PDU_REF FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXmlInlined(s, out b);
+    }
+    public partial class J_1939_TP_CONNECTIONDIRECT_PDU_REF
+    {
+        internal static J_1939_TP_CONNECTIONDIRECT_PDU_REF FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXmlInlined(s, out b);
+    }
     public partial class J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS
     {
         internal static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS FromXmlP(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -8272,6 +10069,10 @@ namespace ValreRex.ASLL
     public partial class J_1939_TP_NODETP_ADDRESS_REF
     {
         internal static J_1939_TP_NODETP_ADDRESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => hyu(s, out b);
+    }
+    public partial class J_1939_TP_PG
+    {
+        internal static J_1939_TP_PG FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class J_1939_TP_PGDIRECT_PDU_REF
     {
@@ -8374,6 +10175,14 @@ namespace ValreRex.ASLL
     {
         internal static LIN_CHECKSUM_TYPE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
     }
+    public partial class LIN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
+    {
+        internal static LIN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF ibo(global::Native.XmlStreamScanner s, out bool b) => FromXml_m(s, out b);
+    }
+    public partial class LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
+    {
+        internal static LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS ibn(global::Native.XmlStreamScanner s, out bool b) => FromXml_m(s, out b);
+    }
     public partial class LIN_CONFIGURABLE_FRAME
     {
         internal static LIN_CONFIGURABLE_FRAME FromXml(global::Native.XmlStreamScanner s, out bool b) => ibx(s, out b);
@@ -8393,6 +10202,10 @@ namespace ValreRex.ASLL
     public partial class LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF
     {
         internal static LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => GetObject(s, out b);
+    }
+    public partial class LIN_EVENT_TRIGGERED_FRAMEPDU_TO_FRAME_MAPPINGS
+    {
+        internal static LIN_EVENT_TRIGGERED_FRAMEPDU_TO_FRAME_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => GetObject(s, out b);
     }
     public partial class LIN_EVENT_TRIGGERED_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -8420,6 +10233,22 @@ namespace ValreRex.ASLL
     {
         internal static LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class LIN_MASTER
+    {
+        internal static LIN_MASTER FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class LIN_MASTERLIN_MASTER_VARIANTS
+    {
+        internal static LIN_MASTERLIN_MASTER_VARIANTS Scan(global::Native.XmlStreamScanner s, out bool b) => icw(s, out b);
+    }
+    public partial class LIN_MASTERSHORT_NAME_FRAGMENTS
+    {
+        internal static LIN_MASTERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => icu(s, out b);
+    }
+    public partial class LIN_MASTER_CONDITIONAL
+    {
+        internal static LIN_MASTER_CONDITIONAL ida(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class LIN_MASTER_CONDITIONALLIN_SLAVES
     {
         internal static LIN_MASTER_CONDITIONALLIN_SLAVES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRes_Internal(s, out b);
@@ -8428,13 +10257,41 @@ namespace ValreRex.ASLL
     {
         internal static LIN_ORDERED_CONFIGURABLE_FRAME FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Intern(s, out b);
     }
+    public partial class LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+    {
+        internal static LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => Constructor(s, out b);
+    }
+    public partial class LIN_PHYSICAL_CHANNELSCHEDULE_TABLES
+    {
+        internal static LIN_PHYSICAL_CHANNELSCHEDULE_TABLES FromXml(global::Native.XmlStreamScanner s, out bool b) => idx(s, out b);
+    }
+    public partial class LIN_SCHEDULE_TABLE
+    {
+        internal static LIN_SCHEDULE_TABLE ied(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS
     {
         internal static LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class LIN_SCHEDULE_TABLETABLE_ENTRYS
+    {
+        internal static LIN_SCHEDULE_TABLETABLE_ENTRYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNew(s, out b);
+    }
+    public partial class LIN_SLAVE
+    {
+        internal static LIN_SLAVE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class LIN_SLAVELIN_SLAVE_VARIANTS
+    {
+        internal static LIN_SLAVELIN_SLAVE_VARIANTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class LIN_SLAVESHORT_NAME_FRAGMENTS
     {
         internal static LIN_SLAVESHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class LIN_SLAVE_CONDITIONAL
+    {
+        internal static LIN_SLAVE_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class LIN_SLAVE_CONFIG
     {
@@ -8447,6 +10304,10 @@ namespace ValreRex.ASLL
     public partial class LIN_SLAVE_CONFIG_IDENT
     {
         internal static LIN_SLAVE_CONFIG_IDENT ieo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LIN_SPORADIC_FRAMEPDU_TO_FRAME_MAPPINGS
+    {
+        internal static LIN_SPORADIC_FRAMEPDU_TO_FRAME_MAPPINGS FromXml_LIN_SPORADIC_FRAMEPDU_TO_FRAME_MAPPINGS(global::Native.XmlStreamScanner s, out bool b) => ies(s, out b);
     }
     public partial class LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS
     {
@@ -8464,9 +10325,21 @@ namespace ValreRex.ASLL
     {
         internal static LIN_TP_CONFIGSHORT_NAME_FRAGMENTS iey(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class LIN_TP_CONFIGTP_ADDRESSS
+    {
+        internal static LIN_TP_CONFIGTP_ADDRESSS ifb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LIN_TP_CONFIGTP_CONNECTIONS
+    {
+        internal static LIN_TP_CONFIGTP_CONNECTIONS ifd(global::Native.XmlStreamScanner s, out bool b) => Intern_FromXml(s, out b);
+    }
     public partial class LIN_TP_CONFIGTP_NODES
     {
         internal static LIN_TP_CONFIGTP_NODES iff(global::Native.XmlStreamScanner s, out bool b) => Intern_FromXml(s, out b);
+    }
+    public partial class LIN_TP_CONNECTION
+    {
+        internal static LIN_TP_CONNECTION Intern_FromXml(global::Native.XmlStreamScanner s, out bool b) => LIN_TP_CONNECTION_FromXml(s, out b);
     }
     public partial class LIN_TP_CONNECTIONDATA_PDU_REF
     {
@@ -8508,6 +10381,10 @@ namespace ValreRex.ASLL
     {
         internal static LIN_TP_NODETP_ADDRESS_REF ift(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS
+    {
+        internal static LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
     public partial class LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS
     {
         internal static LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
@@ -8522,9 +10399,17 @@ namespace ValreRex.ASLL
         internal static LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
         internal static LIST igd(global::Native.XmlStreamScanner s, out bool b) => FromXml01(s, out b);
     }
+    public partial class LOCAL_SUPERVISION
+    {
+        internal static LOCAL_SUPERVISION igo(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class LOCAL_SUPERVISIONALIVE_SUPERVISIONS
     {
         internal static LOCAL_SUPERVISIONALIVE_SUPERVISIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
+    public partial class LOCAL_SUPERVISIONDEADLINE_SUPERVISIONS
+    {
+        internal static LOCAL_SUPERVISIONDEADLINE_SUPERVISIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
     }
     public partial class LOCAL_SUPERVISIONLOGICAL_SUPERVISIONS
     {
@@ -8612,13 +10497,37 @@ namespace ValreRex.ASLL
     {
         internal static L_VERBATIM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class MACHINEENVIRONMENT_VARIABLES
+    {
+        internal static MACHINEENVIRONMENT_VARIABLES FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MACHINEMACHINE_DESIGN_REF
+    {
+        internal static MACHINEMACHINE_DESIGN_REF FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MACHINEPROCESSORS
+    {
+        internal static MACHINEPROCESSORS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ihx(s, out b);
+    }
+    public partial class MACHINESHORT_NAME_FRAGMENTS
+    {
+        internal static MACHINESHORT_NAME_FRAGMENTS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class MACHINE_DESIGNETH_IP_PROPS_REF
     {
         internal static MACHINE_DESIGNETH_IP_PROPS_REF iif(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS
+    {
+        internal static MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS iih(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class MACHINE_DESIGNSHORT_NAME_FRAGMENTS
     {
         internal static MACHINE_DESIGNSHORT_NAME_FRAGMENTS iic(global::Native.XmlStreamScanner s, out bool b) => FromXml_Impl(s, out b);
+    }
+    public partial class MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF
+    {
+        internal static MACHINE_DESIGNTCP_IP_ICMP_PROPS_REF iii(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class MACHINE_DESIGNTCP_IP_PROPS_REF
     {
@@ -8669,6 +10578,18 @@ namespace ValreRex.ASLL
     public partial class MC_DATA_ACCESS_DETAILS
     {
         internal static MC_DATA_ACCESS_DETAILS NMCDATAACCESSDETAILSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Insert(s, out b);
+    }
+    public partial class MC_DATA_INSTANCEFLAT_MAP_ENTRY_REF
+    {
+        internal static MC_DATA_INSTANCEFLAT_MAP_ENTRY_REF NMCDATAINSTANCEFLATMAPENTRYREFFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class MC_DATA_INSTANCEMC_DATA_ASSIGNMENTS
+    {
+        internal static MC_DATA_INSTANCEMC_DATA_ASSIGNMENTS NMCDATAINSTANCEMCDATAASSIGNMENTSFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class MC_DATA_INSTANCESHORT_NAME_FRAGMENTS
+    {
+        internal static MC_DATA_INSTANCESHORT_NAME_FRAGMENTS NMCDATAINSTANCESHORTNAMEFRAGMENTSFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
     }
     public partial class MC_FUNCTIONSHORT_NAME_FRAGMENTS
     {
@@ -8905,9 +10826,17 @@ namespace ValreRex.ASLL
         internal static ML_FORMULA __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static ML_FORMULA ing(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class MODE_ACCESS_POINT
+    {
+        internal static MODE_ACCESS_POINT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class MODE_ACCESS_POINTMODE_GROUP_IREF
     {
         internal static MODE_ACCESS_POINTMODE_GROUP_IREF FromXml(global::Native.XmlStreamScanner s, out bool b) => ini(s, out b);
+    }
+    public partial class MODE_ACCESS_POINT_IDENT
+    {
+        internal static MODE_ACCESS_POINT_IDENT FromXml(global::Native.XmlStreamScanner s, out bool b) => MODE_ACCESS_POINT_IDENTFromXml(s, out b);
     }
     public partial class MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS
     {
@@ -8918,9 +10847,25 @@ namespace ValreRex.ASLL
         internal static MODE_ACTIVATION_KIND FromXml(global::Native.XmlStreamScanner s, out bool b) => ocm(s, out b);
         internal static MODE_ACTIVATION_KIND FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ocm(s, out b);
     }
+    public partial class MODE_DECLARATION
+    {
+        internal static MODE_DECLARATION FromXmlX(global::Native.XmlStreamScanner s, out bool b) => inp(s, out b);
+    }
     public partial class MODE_DECLARATIONSHORT_NAME_FRAGMENTS
     {
         internal static MODE_DECLARATIONSHORT_NAME_FRAGMENTS inp(global::Native.XmlStreamScanner s, out bool b) => ino(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUPINITIAL_MODE_REF
+    {
+        internal static MODE_DECLARATION_GROUPINITIAL_MODE_REF fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUPMODE_DECLARATIONS
+    {
+        internal static MODE_DECLARATION_GROUPMODE_DECLARATIONS fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUPMODE_TRANSITIONS
+    {
+        internal static MODE_DECLARATION_GROUPMODE_TRANSITIONS fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
     }
     public partial class MODE_DECLARATION_GROUP_PROTOTYPE
     {
@@ -8935,6 +10880,10 @@ namespace ValreRex.ASLL
     public partial class MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF
     {
         internal static MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
     {
@@ -8992,6 +10941,18 @@ namespace ValreRex.ASLL
     {
         internal static MODE_DRIVEN_TRANSMISSION_MODE_CONDITION ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF
+    {
+        internal static MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Workaround(s, out b);
+    }
+    public partial class MODE_IN_BSW_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF
+    {
+        internal static MODE_IN_BSW_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Workaround(s, out b);
+    }
+    public partial class MODE_IN_SWC_INSTANCE_REF
+    {
+        internal static MODE_IN_SWC_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ipw(s, out b);
+    }
     public partial class MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF ips(global::Native.XmlStreamScanner s, out bool b) => FromXmlTag(s, out b);
@@ -9012,6 +10973,10 @@ namespace ValreRex.ASLL
     {
         internal static MODE_PORT_ANNOTATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MODE_PORT_ANNOTATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_REQUEST_TYPE_MAP
+    {
+        internal static MODE_REQUEST_TYPE_MAP FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ReadXmlSubtree(s, out b);
     }
     public partial class MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -9041,19 +11006,54 @@ namespace ValreRex.ASLL
     {
         internal static MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class MODE_SWITCH_POINT
+    {
+        internal static MODE_SWITCH_POINT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS
     {
         internal static MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS_FromXml_Decode_3c1c10c64b1162657d316e6b(s, out b);
     }
+    public partial class MODE_SWITCH_RECEIVER_COM_SPEC
+    {
+        internal static MODE_SWITCH_RECEIVER_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+        internal static MODE_SWITCH_RECEIVER_COM_SPEC FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+        internal static MODE_SWITCH_RECEIVER_COM_SPEC FromXml_Gy8ELe(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+    }
     public partial class MODE_SWITCH_RECEIVER_COM_SPECMODE_GROUP_REF
     {
         internal static MODE_SWITCH_RECEIVER_COM_SPECMODE_GROUP_REF FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class MODE_SWITCH_SENDER_COM_SPEC
+    {
+        internal static MODE_SWITCH_SENDER_COM_SPEC ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MODE_SWITCH_SENDER_COM_SPECMODE_GROUP_REF
+    {
+        internal static MODE_SWITCH_SENDER_COM_SPECMODE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class MODE_TRANSITION
+    {
+        internal static MODE_TRANSITION FromXmlX(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MSR_QUERY_CHAPTER
+    {
+        internal static MSR_QUERY_CHAPTER FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static MSR_QUERY_CHAPTER ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static MSR_QUERY_CHAPTER irl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class MSR_QUERY_PROPS
     {
         internal static MSR_QUERY_PROPS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MSR_QUERY_PROPS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MSR_QUERY_PROPS afv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MSR_QUERY_P_1
+    {
+        internal static MSR_QUERY_P_1 FromXml1(global::Native.XmlStreamScanner s, out bool b) => irm(s, out b);
+        internal static MSR_QUERY_P_1 FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => irm(s, out b);
+        internal static MSR_QUERY_P_1 Scan(global::Native.XmlStreamScanner s, out bool b) => irm(s, out b);
+        internal static MSR_QUERY_P_1 ScanXml(global::Native.XmlStreamScanner s, out bool b) => irm(s, out b);
     }
     public partial class MSR_QUERY_P_2
     {
@@ -9063,6 +11063,20 @@ namespace ValreRex.ASLL
         internal static MSR_QUERY_P_2 ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MSR_QUERY_P_2 __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MSR_QUERY_P_2 afw(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MSR_QUERY_RESULT_CHAPTER
+    {
+        internal static MSR_QUERY_RESULT_CHAPTER _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class MSR_QUERY_RESULT_TOPIC_1
+    {
+        internal static MSR_QUERY_RESULT_TOPIC_1 FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class MSR_QUERY_TOPIC_1
+    {
+        internal static MSR_QUERY_TOPIC_1 FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+        internal static MSR_QUERY_TOPIC_1 __read(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+        internal static MSR_QUERY_TOPIC_1 irp(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class MULTILANGUAGE_LONG_NAME
     {
@@ -9283,6 +11297,12 @@ namespace ValreRex.ASLL
     public partial class MULTIPLEXED_I_PDUSTATIC_PARTS
     {
         internal static MULTIPLEXED_I_PDUSTATIC_PARTS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class MULTIPLICITY_RESTRICTION_WITH_SEVERITY
+    {
+        internal static MULTIPLICITY_RESTRICTION_WITH_SEVERITY FromXml(global::Native.XmlStreamScanner s, out bool b) => _MULTIPLICITY_RESTRICTION_WITH_SEVERITY(s, out b);
+        internal static MULTIPLICITY_RESTRICTION_WITH_SEVERITY Parse(global::Native.XmlStreamScanner s, out bool b) => _MULTIPLICITY_RESTRICTION_WITH_SEVERITY(s, out b);
+        internal static MULTIPLICITY_RESTRICTION_WITH_SEVERITY isa(global::Native.XmlStreamScanner s, out bool b) => _MULTIPLICITY_RESTRICTION_WITH_SEVERITY(s, out b);
     }
     public partial class MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
     {
@@ -9526,6 +11546,15 @@ namespace ValreRex.ASLL
         internal static MULTI_LANGUAGE_VERBATIM __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static MULTI_LANGUAGE_VERBATIM irr(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class NAME_TOKEN_VALUE_VARIATION_POINT
+    {
+        internal static NAME_TOKEN_VALUE_VARIATION_POINT ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NAME_TOKEN_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES
+    {
+        internal static NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES FromXml(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
+    }
     public partial class NETWORK_TARGET_ADDRESS_TYPE
     {
         internal static NETWORK_TARGET_ADDRESS_TYPE StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -9550,15 +11579,31 @@ namespace ValreRex.ASLL
         internal static NMTOKEN_STRING Xml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static NMTOKEN_STRING afg(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class NM_CONFIGNM_CLUSTER_COUPLINGS
+    {
+        internal static NM_CONFIGNM_CLUSTER_COUPLINGS Scan(global::Native.XmlStreamScanner s, out bool b) => isq(s, out b);
+    }
     public partial class NM_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static NM_CONFIGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class NM_COORDINATOR
+    {
+        internal static NM_COORDINATOR FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class NM_COORDINATOR_ROLE_ENUM
     {
         internal static NM_COORDINATOR_ROLE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
         internal static NM_COORDINATOR_ROLE_ENUM FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
         internal static NM_COORDINATOR_ROLE_ENUM oct(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class NM_ECUBUS_DEPENDENT_NM_ECUS
+    {
+        internal static NM_ECUBUS_DEPENDENT_NM_ECUS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlSave(s, out b);
+    }
+    public partial class NM_ECUSHORT_NAME_FRAGMENTS
+    {
+        internal static NM_ECUSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlSave(s, out b);
     }
     public partial class NM_INSTANTIATION
     {
@@ -9584,6 +11629,10 @@ namespace ValreRex.ASLL
     {
         internal static NM_NETWORK_HANDLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class NM_PDUI_SIGNAL_TO_I_PDU_MAPPINGS
+    {
+        internal static NM_PDUI_SIGNAL_TO_I_PDU_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class NM_PDU_REF_CONDITIONAL
     {
         internal static NM_PDU_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
@@ -9592,9 +11641,21 @@ namespace ValreRex.ASLL
     {
         internal static NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class NONQUEUED_RECEIVER_COM_SPECINIT_VALUE
+    {
+        internal static NONQUEUED_RECEIVER_COM_SPECINIT_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class NONQUEUED_RECEIVER_COM_SPECTIMEOUT_SUBSTITUTION_VALUE
+    {
+        internal static NONQUEUED_RECEIVER_COM_SPECTIMEOUT_SUBSTITUTION_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF
     {
         internal static NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => iuo(s, out b);
+    }
+    public partial class NONQUEUED_SENDER_COM_SPECINIT_VALUE
+    {
+        internal static NONQUEUED_SENDER_COM_SPECINIT_VALUE FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class NORMALIZED_INSTRUCTION
     {
@@ -9739,6 +11800,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONSOwnerScan(s, out b);
+    }
     public partial class NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => iwi(s, out b);
@@ -9755,6 +11820,31 @@ namespace ValreRex.ASLL
     public partial class NV_DATA_PORT_ANNOTATIONVARIABLE_REF
     {
         internal static NV_DATA_PORT_ANNOTATIONVARIABLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class NV_PROVIDE_COM_SPEC
+    {
+    }
+    public partial class NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE
+    {
+        internal static NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromUtil(s, out b);
+    }
+    public partial class NV_PROVIDE_COM_SPECROM_BLOCK_INIT_VALUE
+    {
+        internal static NV_PROVIDE_COM_SPECROM_BLOCK_INIT_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanInternal_(s, out b);
+    }
+    public partial class NV_REQUIRE_COM_SPEC
+    {
+        internal static NV_REQUIRE_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlStringParser(s, out b);
+        internal static NV_REQUIRE_COM_SPEC FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlStringParser(s, out b);
+        internal static NV_REQUIRE_COM_SPEC FromXml_mV6O1v(global::Native.XmlStreamScanner s, out bool b) => FromXmlStringParser(s, out b);
+    }
+    public partial class NV_REQUIRE_COM_SPECINIT_VALUE
+    {
+        internal static NV_REQUIRE_COM_SPECINIT_VALUE FromXmlStringParser(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class N_PDU
+    {
+        internal static N_PDU FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanNext(s, out b);
     }
     public partial class N_PDUSHORT_NAME_FRAGMENTS
     {
@@ -9856,6 +11946,10 @@ namespace ValreRex.ASLL
     {
         internal static OPERATION_INVOKED_EVENTSTART_ON_EVENT_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
     {
         internal static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml50(s, out b);
@@ -9895,6 +11989,10 @@ namespace ValreRex.ASLL
     public partial class PARAMETER_ACCESSSHORT_NAME_FRAGMENTS
     {
         internal static PARAMETER_ACCESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithParent(s, out b);
+    }
+    public partial class PARAMETER_DATA_PROTOTYPEINIT_VALUE
+    {
+        internal static PARAMETER_DATA_PROTOTYPEINIT_VALUE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_DEFAULT(s, out b);
     }
     public partial class PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS
     {
@@ -9948,9 +12046,31 @@ namespace ValreRex.ASLL
     {
         internal static PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PARAMETER_PROVIDE_COM_SPEC
+    {
+        internal static PARAMETER_PROVIDE_COM_SPEC ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_PROVIDE_COM_SPECINIT_VALUE
+    {
+        internal static PARAMETER_PROVIDE_COM_SPECINIT_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => jdm(s, out b);
+    }
+    public partial class PARAMETER_REQUIRE_COM_SPEC
+    {
+        internal static PARAMETER_REQUIRE_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PARAMETER_REQUIRE_COM_SPEC FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PARAMETER_REQUIRE_COM_SPEC FromXml_Rq9nK5(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_REQUIRE_COM_SPECINIT_VALUE
+    {
+        internal static PARAMETER_REQUIRE_COM_SPECINIT_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS
     {
         internal static PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS FromXml_4575c82993074cb5d3f2879370f57e68(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS FromXml_b076a2130b0b8b29aca5ef9249fcd468(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -9959,6 +12079,10 @@ namespace ValreRex.ASLL
     public partial class PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
         internal static PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml_0e43f1c7d45d3fbf402215fb0c9ad2dd(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml_dbf8bc83b255d0f1d2a5d685aeba605a(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class PARAMETER_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -10015,9 +12139,30 @@ namespace ValreRex.ASLL
     {
         internal static PDU_MAPPING_DEFAULT_VALUE FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PDU_TO_FRAME_MAPPING
+    {
+        internal static PDU_TO_FRAME_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => jfm(s, out b);
+        internal static PDU_TO_FRAME_MAPPING FromXml_private(global::Native.XmlStreamScanner s, out bool b) => jfm(s, out b);
+        internal static PDU_TO_FRAME_MAPPING GetObject(global::Native.XmlStreamScanner s, out bool b) => jfm(s, out b);
+        internal static PDU_TO_FRAME_MAPPING ReadElement(global::Native.XmlStreamScanner s, out bool b) => jfm(s, out b);
+        internal static PDU_TO_FRAME_MAPPING ReadXml(global::Native.XmlStreamScanner s, out bool b) => jfm(s, out b);
+        internal static PDU_TO_FRAME_MAPPING ScanXml(global::Native.XmlStreamScanner s, out bool b) => jfm(s, out b);
+    }
+    public partial class PDU_TO_FRAME_MAPPINGPDU_REF
+    {
+        internal static PDU_TO_FRAME_MAPPINGPDU_REF jfl(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS jfk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PDU_TRIGGERING
+    {
+        internal static PDU_TRIGGERING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
+        internal static PDU_TRIGGERING FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
+        internal static PDU_TRIGGERING Scan4(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
+        internal static PDU_TRIGGERING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
+        internal static PDU_TRIGGERING __FromXml__(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
     }
     public partial class PDU_TRIGGERINGI_PDU_PORT_REFS
     {
@@ -10030,6 +12175,10 @@ namespace ValreRex.ASLL
     public partial class PDU_TRIGGERINGI_SIGNAL_TRIGGERINGS
     {
         internal static PDU_TRIGGERINGI_SIGNAL_TRIGGERINGS FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlM(s, out b);
+    }
+    public partial class PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF
+    {
+        internal static PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrivate(s, out b);
     }
     public partial class PDU_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
@@ -10069,9 +12218,19 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_DATA_ELEMENTTYPE_TREF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class PERSISTENCY_DATA_REQUIRED_COM_SPEC
+    {
+        internal static PERSISTENCY_DATA_REQUIRED_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static PERSISTENCY_DATA_REQUIRED_COM_SPEC FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+        internal static PERSISTENCY_DATA_REQUIRED_COM_SPEC FromXml_LQ8fQh(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class PERSISTENCY_DATA_REQUIRED_COM_SPECDATA_ELEMENT_REF
     {
         internal static PERSISTENCY_DATA_REQUIRED_COM_SPECDATA_ELEMENT_REF FromXml2(global::Native.XmlStreamScanner s, out bool b) => _FromXmlBeforeMain(s, out b);
+    }
+    public partial class PERSISTENCY_DATA_REQUIRED_COM_SPECINIT_VALUE
+    {
+        internal static PERSISTENCY_DATA_REQUIRED_COM_SPECINIT_VALUE FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF
     {
@@ -10126,6 +12285,10 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS XmlReadElement(global::Native.XmlStreamScanner s, out bool b) => PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTSFromXml(s, out b);
     }
+    public partial class PERSISTENCY_FILE_STORAGEFILES
+    {
+        internal static PERSISTENCY_FILE_STORAGEFILES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PERSISTENCY_FILE_STORAGEREDUNDANCY_HANDLINGS
     {
         internal static PERSISTENCY_FILE_STORAGEREDUNDANCY_HANDLINGS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -10145,6 +12308,14 @@ namespace ValreRex.ASLL
     public partial class PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS
     {
         internal static PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS Read(global::Native.XmlStreamScanner s, out bool b) => jis(s, out b);
+    }
+    public partial class PERSISTENCY_KEY_VALUE_PAIR
+    {
+        internal static PERSISTENCY_KEY_VALUE_PAIR InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PERSISTENCY_KEY_VALUE_PAIRINIT_VALUE
+    {
+        internal static PERSISTENCY_KEY_VALUE_PAIRINIT_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF
     {
@@ -10215,6 +12386,10 @@ namespace ValreRex.ASLL
     {
         internal static PHM_CHECKPOINT FromXml_NoValidate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFrom(s, out b);
+    }
     public partial class PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
         internal static PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF ReadFrom(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -10242,6 +12417,10 @@ namespace ValreRex.ASLL
     public partial class PHM_HEALTH_CHANNEL_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static PHM_HEALTH_CHANNEL_INTERFACESHORT_NAME_FRAGMENTS FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanState(s, out b);
+    }
+    public partial class PHM_HEALTH_CHANNEL_INTERFACESTATUSS
+    {
+        internal static PHM_HEALTH_CHANNEL_INTERFACESTATUSS FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
     public partial class PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF
     {
@@ -10271,6 +12450,10 @@ namespace ValreRex.ASLL
     {
         internal static PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS jlo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PHM_HEALTH_CHANNEL_STATUS
+    {
+        internal static PHM_HEALTH_CHANNEL_STATUS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS
     {
         internal static PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -10299,6 +12482,10 @@ namespace ValreRex.ASLL
     {
         internal static PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class PHYSICAL_CHANNEL_REF_CONDITIONAL
+    {
+        internal static PHYSICAL_CHANNEL_REF_CONDITIONAL jmz(global::Native.XmlStreamScanner s, out bool b) => ParseRoot(s, out b);
+    }
     public partial class PHYSICAL_DIMENSION_MAPPING
     {
         internal static PHYSICAL_DIMENSION_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool b) => jnf(s, out b);
@@ -10310,6 +12497,10 @@ namespace ValreRex.ASLL
     public partial class PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF
     {
         internal static PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF jne(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => jnh(s, out b);
     }
     public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS
     {
@@ -10345,6 +12536,10 @@ namespace ValreRex.ASLL
     {
         internal static PNC_MAPPINGPNC_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => joi(s, out b);
     }
+    public partial class PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS
+    {
+        internal static PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class PNC_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static PNC_MAPPINGSERVICE_INSTANCE_REFS FromXml_b(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -10361,6 +12556,10 @@ namespace ValreRex.ASLL
     {
         internal static PNC_MAPPING_IDENT FromXml_b(global::Native.XmlStreamScanner s, out bool b) => __Read_FromXml(s, out b);
     }
+    public partial class PORT_API_OPTIONPORT_ARG_VALUES
+    {
+        internal static PORT_API_OPTIONPORT_ARG_VALUES Scan(global::Native.XmlStreamScanner s, out bool b) => __Read_FromXml(s, out b);
+    }
     public partial class PORT_API_OPTIONPORT_REF
     {
         internal static PORT_API_OPTIONPORT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -10376,6 +12575,10 @@ namespace ValreRex.ASLL
     public partial class PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF
     {
         internal static PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF_fromXml(s, out b);
+    }
+    public partial class PORT_DEFINED_ARGUMENT_VALUE
+    {
+        internal static PORT_DEFINED_ARGUMENT_VALUE __Read_FromXml(global::Native.XmlStreamScanner s, out bool b) => jpp(s, out b);
     }
     public partial class PORT_GROUP
     {
@@ -10419,6 +12622,10 @@ namespace ValreRex.ASLL
     public partial class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF
     {
         internal static PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImp(s, out b);
+    }
+    public partial class PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF
     {
@@ -10560,6 +12767,34 @@ namespace ValreRex.ASLL
         internal static POSITIVE_INTEGER schemaShared(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static POSITIVE_INTEGER theFactory(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class POSITIVE_INTEGER_VALUE_VARIATION_POINT
+    {
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromScanner(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXml(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXmlC(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXmlLocalWork(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXml_POSITIVE_INTEGER_VALUE_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT FromXml_r(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT ParseXml(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT Read(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT ReadFrom(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT STATIC_ScanTo(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT Scan(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT ScanPOSITIVE_INTEGER_VALUE_VARIATION_POINT(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT ScanThis(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT Xml(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT _FromXml(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT jsc(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+        internal static POSITIVE_INTEGER_VALUE_VARIATION_POINT pOSITIVEINTEGERVALUEVARIATIONPOINT(global::Native.XmlStreamScanner s, out bool b) => __POSITIVE_INTEGER_VALUE_VARIATION_POINT(s, out b);
+    }
     public partial class POSITIVE_UNLIMITED_INTEGER
     {
         internal static POSITIVE_UNLIMITED_INTEGER FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -10598,9 +12833,21 @@ namespace ValreRex.ASLL
     {
         internal static POST_BUILD_VARIANT_CRITERION_VALUE_SETSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSpecial(s, out b);
     }
+    public partial class PREDEFINED_CHAPTER
+    {
+        internal static PREDEFINED_CHAPTER FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
+    }
+    public partial class PREDEFINED_CHAPTER_NESTED_SEQ
+    {
+        internal static PREDEFINED_CHAPTER_NESTED_SEQ ChoiceFromXmlSub(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class PREDEFINED_VARIANTINCLUDED_VARIANT_REFSINCLUDED_VARIANT_REF
     {
         internal static PREDEFINED_VARIANTINCLUDED_VARIANT_REFSINCLUDED_VARIANT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
+    }
+    public partial class PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS
+    {
+        internal static PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS jtz(global::Native.XmlStreamScanner s, out bool b) => ScanChilds(s, out b);
     }
     public partial class PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF
     {
@@ -10677,6 +12924,10 @@ namespace ValreRex.ASLL
     {
         internal static PROCESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
+    public partial class PROCESS_DESIGNDETERMINISTIC_CLIENT_RESOURCE_NEEDSS
+    {
+        internal static PROCESS_DESIGNDETERMINISTIC_CLIENT_RESOURCE_NEEDSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class PROCESS_DESIGNSHORT_NAME_FRAGMENTS
     {
         internal static PROCESS_DESIGNSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -10722,13 +12973,45 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
     }
+    public partial class PROVIDED_SERVICE_INSTANCECAPABILITY_RECORDS
+    {
+        internal static PROVIDED_SERVICE_INSTANCECAPABILITY_RECORDS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class PROVIDED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS
+    {
+        internal static PROVIDED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_3095(s, out b);
+    }
+    public partial class PROVIDED_SERVICE_INSTANCEMETHOD_ACTIVATION_ROUTING_GROUPS
+    {
+        internal static PROVIDED_SERVICE_INSTANCEMETHOD_ACTIVATION_ROUTING_GROUPS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class PROVIDED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS
+    {
+        internal static PROVIDED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_3098(s, out b);
+    }
+    public partial class PROVIDED_SERVICE_INSTANCESD_SERVER_TIMER_CONFIGS
+    {
+        internal static PROVIDED_SERVICE_INSTANCESD_SERVER_TIMER_CONFIGS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_3101(s, out b);
+    }
+    public partial class PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+    {
+        internal static PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL
     {
         internal static PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL jyg(global::Native.XmlStreamScanner s, out bool b) => FromXml_PROVIDED_SERVICE_INSTANCE_REF_CONDITIONAL(s, out b);
     }
+    public partial class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGPROVIDED_SERVICE_INSTANCE_REF
+    {
+        internal static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGPROVIDED_SERVICE_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class PROVIDED_SOMEIP_SERVICE_INSTANCECAPABILITY_RECORDS
+    {
+        internal static PROVIDED_SOMEIP_SERVICE_INSTANCECAPABILITY_RECORDS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlTraceWraper(s, out b);
     }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEEVENT_PROPSS
     {
@@ -10741,6 +13024,10 @@ namespace ValreRex.ASLL
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEMETHOD_RESPONSE_PROPSS
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCEMETHOD_RESPONSE_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlTraceWraper(s, out b);
+    }
+    public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEPROVIDED_EVENT_GROUPS
+    {
+        internal static PROVIDED_SOMEIP_SERVICE_INSTANCEPROVIDED_EVENT_GROUPS Scan(global::Native.XmlStreamScanner s, out bool b) => jzb(s, out b);
     }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF
     {
@@ -10882,6 +13169,13 @@ namespace ValreRex.ASLL
     {
         internal static P_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS P_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF jbz(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
         internal static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -10889,6 +13183,15 @@ namespace ValreRex.ASLL
     public partial class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
     {
         internal static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF
+    {
+        internal static P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF
+    {
+        internal static P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => jcd(s, out b);
+        internal static P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => jcd(s, out b);
     }
     public partial class P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF
     {
@@ -10920,6 +13223,10 @@ namespace ValreRex.ASLL
     {
         internal static QUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF FromXmlC(global::Native.XmlStreamScanner s, out bool b) => jzu(s, out b);
     }
+    public partial class QUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS
+    {
+        internal static QUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => jzw(s, out b);
+    }
     public partial class RAM_BLOCK_STATUS_CONTROL_ENUM
     {
         internal static RAM_BLOCK_STATUS_CONTROL_ENUM odq(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -10927,6 +13234,10 @@ namespace ValreRex.ASLL
     public partial class RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF
     {
         internal static RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Worker(s, out b);
+    }
+    public partial class RAPID_PROTOTYPING_SCENARIORPT_CONTAINERS
+    {
+        internal static RAPID_PROTOTYPING_SCENARIORPT_CONTAINERS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Worker(s, out b);
     }
     public partial class RAPID_PROTOTYPING_SCENARIORPT_PROFILES
     {
@@ -10976,6 +13287,10 @@ namespace ValreRex.ASLL
     {
         internal static RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class RECEIVER_ANNOTATIONDATA_ELEMENT_REF
+    {
+        internal static RECEIVER_ANNOTATIONDATA_ELEMENT_REF From(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class RECEIVER_INTENT_ENUM
     {
         internal static RECEIVER_INTENT_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => odr(s, out b);
@@ -10989,6 +13304,28 @@ namespace ValreRex.ASLL
     public partial class RECORD_LAYOUT_ITERATOR_POINT
     {
         internal static RECORD_LAYOUT_ITERATOR_POINT FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ods(s, out b);
+    }
+    public partial class RECORD_VALUE_SPECIFICATION
+    {
+        internal static RECORD_VALUE_SPECIFICATION DeserializeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION FromUtil(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION FromXml_DEFAULT(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION ManualHandlersRecordValueSpecification(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION RecordValueSpecificationFromXmlAsh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION SaxScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION ScanInternal_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RECORD_VALUE_SPECIFICATION kdj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RECORD_VALUE_SPECIFICATIONFIELDS
+    {
+        internal static RECORD_VALUE_SPECIFICATIONFIELDS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class RECOVERY_NOTIFICATION
     {
@@ -11018,9 +13355,26 @@ namespace ValreRex.ASLL
         internal static REENTRANCY_LEVEL_ENUM FromXmlV(global::Native.XmlStreamScanner s, out bool b) => odt(s, out b);
         internal static REENTRANCY_LEVEL_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => odt(s, out b);
     }
+    public partial class REF
+    {
+        internal static REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REFERENCE_BASE
+    {
+        internal static REFERENCE_BASE sFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REFERENCE_CONDITION
+    {
+        internal static REFERENCE_CONDITION FromXml_Renamed(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static REFERENCE_CONDITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class REFERENCE_CONDITIONREFERENCE_REF
     {
         internal static REFERENCE_CONDITIONREFERENCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class REFERENCE_TAILORINGSHORT_NAME_FRAGMENTS
+    {
+        internal static REFERENCE_TAILORINGSHORT_NAME_FRAGMENTS ked(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class REFERENCE_VALUE_SPECIFICATION
     {
@@ -11118,6 +13472,10 @@ namespace ValreRex.ASLL
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCEBLACKLISTED_VERSIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCECAPABILITY_RECORDS
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCECAPABILITY_RECORDS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEMETHOD_REQUEST_PROPSS
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCEMETHOD_REQUEST_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -11145,6 +13503,10 @@ namespace ValreRex.ASLL
     public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RESOURCE_CONSUMPTIONHEAP_USAGES
+    {
+        internal static RESOURCE_CONSUMPTIONHEAP_USAGES FromXml(global::Native.XmlStreamScanner s, out bool b) => GenTestDataIn(s, out b);
     }
     public partial class RESOURCE_CONSUMPTIONMEMORY_SECTIONS
     {
@@ -11288,9 +13650,20 @@ namespace ValreRex.ASLL
         internal static ROLE_BASED_DATA_TYPE_ASSIGNMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ROLE_BASED_DATA_TYPE_ASSIGNMENT FromXml2In(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class ROLE_BASED_MC_DATA_ASSIGNMENT
+    {
+        internal static ROLE_BASED_MC_DATA_ASSIGNMENT Ex_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ROLE_BASED_MC_DATA_ASSIGNMENT FromXmlFragment(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ROLE_BASED_MC_DATA_ASSIGNMENT ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ROLE_BASED_MC_DATA_ASSIGNMENT kkv(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS
     {
         internal static ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ROLE_BASED_MC_DATA_ASSIGNMENTMC_DATA_INSTANCE_REFS
+    {
+        internal static ROLE_BASED_MC_DATA_ASSIGNMENTMC_DATA_INSTANCE_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ROLE_BASED_PORT_ASSIGNMENT
     {
@@ -11381,18 +13754,87 @@ namespace ValreRex.ASLL
     {
         internal static ROUGH_ESTIMATE_OF_EXECUTION_TIMESHORT_NAME_FRAGMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class ROW
+    {
+        internal static ROW FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class RPT_COMPONENTMC_DATA_ASSIGNMENTS
+    {
+        internal static RPT_COMPONENTMC_DATA_ASSIGNMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class RPT_COMPONENTRPT_EXECUTABLE_ENTITYS
+    {
+        internal static RPT_COMPONENTRPT_EXECUTABLE_ENTITYS ScanElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class RPT_COMPONENTSHORT_NAME_FRAGMENTS
     {
         internal static RPT_COMPONENTSHORT_NAME_FRAGMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class RPT_CONTAINER
+    {
+        internal static RPT_CONTAINER FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+        internal static RPT_CONTAINER FromXml_Worker(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+    }
+    public partial class RPT_CONTAINERBY_PASS_POINT_IREFS
+    {
+        internal static RPT_CONTAINERBY_PASS_POINT_IREFS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class RPT_CONTAINEREXPLICIT_RPT_PROFILE_SELECTION_REFS
+    {
+        internal static RPT_CONTAINEREXPLICIT_RPT_PROFILE_SELECTION_REFS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class RPT_CONTAINERRPT_CONTAINERS
+    {
+        internal static RPT_CONTAINERRPT_CONTAINERS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class RPT_CONTAINERRPT_HOOKS
+    {
+        internal static RPT_CONTAINERRPT_HOOKS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class RPT_CONTAINERSHORT_NAME_FRAGMENTS
+    {
+        internal static RPT_CONTAINERSHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class RPT_ENABLER_IMPL_TYPE_ENUM
     {
         internal static RPT_ENABLER_IMPL_TYPE_ENUM ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static RPT_ENABLER_IMPL_TYPE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RPT_EXECUTABLE_ENTITY
+    {
+        internal static RPT_EXECUTABLE_ENTITY ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWOEP(s, out b);
+    }
+    public partial class RPT_EXECUTABLE_ENTITYRPT_EXECUTABLE_ENTITY_EVENTS
+    {
+        internal static RPT_EXECUTABLE_ENTITYRPT_EXECUTABLE_ENTITY_EVENTS FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RPT_EXECUTABLE_ENTITYRPT_READS
+    {
+        internal static RPT_EXECUTABLE_ENTITYRPT_READS FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RPT_EXECUTABLE_ENTITYRPT_WRITES
+    {
+        internal static RPT_EXECUTABLE_ENTITYRPT_WRITES FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => Ex_FromXml(s, out b);
+    }
+    public partial class RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS
+    {
+        internal static RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS FromXmlWOEP(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RPT_EXECUTABLE_ENTITY_EVENT
+    {
+        internal static RPT_EXECUTABLE_ENTITY_EVENT FromXmlFragment(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS
     {
         internal static RPT_EXECUTABLE_ENTITY_EVENTEXECUTION_CONTEXT_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class RPT_EXECUTABLE_ENTITY_EVENTMC_DATA_ASSIGNMENTS
+    {
+        internal static RPT_EXECUTABLE_ENTITY_EVENTMC_DATA_ASSIGNMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_POST_REFS
+    {
+        internal static RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_POST_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_PRE_REFS
     {
@@ -11451,6 +13893,17 @@ namespace ValreRex.ASLL
         internal static RPT_SW_PROTOTYPING_ACCESS NRPTSWPROTOTYPINGACCESSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static RPT_SW_PROTOTYPING_ACCESS scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RTE_API_RETURN_VALUE_PROVISION_ENUM
+    {
+        internal static RTE_API_RETURN_VALUE_PROVISION_ENUM FromScan(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+        internal static RTE_API_RETURN_VALUE_PROVISION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+        internal static RTE_API_RETURN_VALUE_PROVISION_ENUM FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+        internal static RTE_API_RETURN_VALUE_PROVISION_ENUM RTE_API_RETURN_VALUE_PROVISION_ENUMFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+        internal static RTE_API_RETURN_VALUE_PROVISION_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+        internal static RTE_API_RETURN_VALUE_PROVISION_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+        internal static RTE_API_RETURN_VALUE_PROVISION_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+        internal static RTE_API_RETURN_VALUE_PROVISION_ENUM _scan(global::Native.XmlStreamScanner s, out bool b) => FromXml__(s, out b);
+    }
     public partial class RTE_EVENT_IN_ECU_INSTANCE_REF
     {
         internal static RTE_EVENT_IN_ECU_INSTANCE_REF FromXml_Insert(global::Native.XmlStreamScanner s, out bool b) => kpa(s, out b);
@@ -11479,13 +13932,29 @@ namespace ValreRex.ASLL
     {
         internal static RTE_PLUGIN_PROPSASSOCIATED_RTE_PLUGIN_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScan(s, out b);
     }
+    public partial class RTP_TP
+    {
+        internal static RTP_TP Parse(global::Native.XmlStreamScanner s, out bool b) => ScanXmlElement(s, out b);
+    }
+    public partial class RTP_TPTCP_UDP_CONFIG
+    {
+        internal static RTP_TPTCP_UDP_CONFIG ScanXmlElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class RULE_ARGUMENTS
     {
         internal static RULE_ARGUMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXmlElement(s, out b);
     }
+    public partial class RULE_BASED_AXIS_CONT
+    {
+        internal static RULE_BASED_AXIS_CONT ReadXmlRULE_BASED_AXIS_CONT(global::Native.XmlStreamScanner s, out bool b) => kpj(s, out b);
+    }
     public partial class RULE_BASED_AXIS_CONTUNIT_REF
     {
         internal static RULE_BASED_AXIS_CONTUNIT_REF kpi(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class RULE_BASED_VALUE_CONT
+    {
+        internal static RULE_BASED_VALUE_CONT ReadXmlSW_VALUE_CONT(global::Native.XmlStreamScanner s, out bool b) => FromXmlN1(s, out b);
     }
     public partial class RULE_BASED_VALUE_SPECIFICATION
     {
@@ -11500,6 +13969,10 @@ namespace ValreRex.ASLL
     {
         internal static RUNNABLE_ENTITYARGUMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class RUNNABLE_ENTITYASYNCHRONOUS_SERVER_CALL_RESULT_POINTS
+    {
+        internal static RUNNABLE_ENTITYASYNCHRONOUS_SERVER_CALL_RESULT_POINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
         internal static RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -11507,6 +13980,26 @@ namespace ValreRex.ASLL
     public partial class RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF
     {
         internal static RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => kpt(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
+    {
+        internal static RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF
+    {
+        internal static RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYINTERNAL_TRIGGERING_POINTS
+    {
+        internal static RUNNABLE_ENTITYINTERNAL_TRIGGERING_POINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYMODE_ACCESS_POINTS
+    {
+        internal static RUNNABLE_ENTITYMODE_ACCESS_POINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYMODE_SWITCH_POINTS
+    {
+        internal static RUNNABLE_ENTITYMODE_SWITCH_POINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
     {
@@ -11527,6 +14020,10 @@ namespace ValreRex.ASLL
     public partial class RUNNABLE_ENTITY_ARGUMENT
     {
         internal static RUNNABLE_ENTITY_ARGUMENT FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RUNNABLE_ENTITY_GROUP
+    {
+        internal static RUNNABLE_ENTITY_GROUP FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS
     {
@@ -11619,6 +14116,12 @@ namespace ValreRex.ASLL
     {
         internal static R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF kbh(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
     {
         internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -11630,6 +14133,10 @@ namespace ValreRex.ASLL
     public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF
     {
         internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF kbo(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
     }
     public partial class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF
     {
@@ -11683,6 +14190,10 @@ namespace ValreRex.ASLL
     {
         internal static SDGSDX_REF fromxml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SDG_AGGREGATION_WITH_VARIATION
+    {
+        internal static SDG_AGGREGATION_WITH_VARIATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SDG_AGGREGATION_WITH_VARIATIONSHORT_NAME_FRAGMENTS
     {
         internal static SDG_AGGREGATION_WITH_VARIATIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
@@ -11711,9 +14222,17 @@ namespace ValreRex.ASLL
     {
         internal static SDG_DEFSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
     }
+    public partial class SDG_FOREIGN_REFERENCE
+    {
+        internal static SDG_FOREIGN_REFERENCE ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class SDG_FOREIGN_REFERENCESHORT_NAME_FRAGMENTS
     {
         internal static SDG_FOREIGN_REFERENCESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SDG_FOREIGN_REFERENCE_WITH_VARIATION
+    {
+        internal static SDG_FOREIGN_REFERENCE_WITH_VARIATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SDG_FOREIGN_REFERENCE_WITH_VARIATIONSHORT_NAME_FRAGMENTS
     {
@@ -11735,9 +14254,35 @@ namespace ValreRex.ASLL
     {
         internal static SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONVALID_BINDING_TIMES ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SDG_TAILORING
+    {
+        internal static SDG_TAILORING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SDG_TAILORINGSDG_CLASS_REF
+    {
+        internal static SDG_TAILORINGSDG_CLASS_REF Scan(global::Native.XmlStreamScanner s, out bool b) => InnerFromXml(s, out b);
+    }
     public partial class SDG_TAILORINGSHORT_NAME_FRAGMENTS
     {
         internal static SDG_TAILORINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => InnerFromXml(s, out b);
+    }
+    public partial class SD_CLIENT_CONFIG
+    {
+        internal static SD_CLIENT_CONFIG Parse(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SD_CLIENT_CONFIG ksg(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SD_CLIENT_CONFIGCAPABILITY_RECORDS
+    {
+        internal static SD_CLIENT_CONFIGCAPABILITY_RECORDS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SD_SERVER_CONFIG
+    {
+        internal static SD_SERVER_CONFIG DoScan(global::Native.XmlStreamScanner s, out bool b) => M_FromXml(s, out b);
+        internal static SD_SERVER_CONFIG Scan(global::Native.XmlStreamScanner s, out bool b) => M_FromXml(s, out b);
+    }
+    public partial class SD_SERVER_CONFIGCAPABILITY_RECORDS
+    {
+        internal static SD_SERVER_CONFIGCAPABILITY_RECORDS M_FromXml(global::Native.XmlStreamScanner s, out bool b) => ksi(s, out b);
     }
     public partial class SECTION_INITIALIZATION_POLICY_TYPE
     {
@@ -11779,9 +14324,29 @@ namespace ValreRex.ASLL
     {
         internal static SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_WithoutPass2(s, out b);
     }
+    public partial class SECURE_COMMUNICATION_FRESHNESS_PROPS
+    {
+        internal static SECURE_COMMUNICATION_FRESHNESS_PROPS FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static SECURE_COMMUNICATION_FRESHNESS_PROPSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromLexer(s, out b);
+    }
+    public partial class SECURE_COMMUNICATION_PROPS
+    {
+        internal static SECURE_COMMUNICATION_PROPS Get(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SECURE_COMMUNICATION_PROPS_SETAUTHENTICATION_PROPSS
+    {
+        internal static SECURE_COMMUNICATION_PROPS_SETAUTHENTICATION_PROPSS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class SECURE_COMMUNICATION_PROPS_SETFRESHNESS_PROPSS
+    {
+        internal static SECURE_COMMUNICATION_PROPS_SETFRESHNESS_PROPSS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class SECURE_COMMUNICATION_PROPS_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURE_COMMUNICATION_PROPS_SETSHORT_NAME_FRAGMENTS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class SECURITY_EVENT_CONTEXT_DATA
     {
@@ -11815,6 +14380,10 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORIDSM_INSTANCES FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORMAPPED_SECURITY_EVENTS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORMAPPED_SECURITY_EVENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => intern_FromXml(s, out b);
+    }
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -11827,9 +14396,19 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERIDSM_INSTANCES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERMAPPED_SECURITY_EVENTS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERMAPPED_SECURITY_EVENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAnyTag(s, out b);
+    }
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_PROPS
+    {
+        internal static SECURITY_EVENT_CONTEXT_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStatic(s, out b);
+        internal static SECURITY_EVENT_CONTEXT_PROPS FromXmlAnyTag(global::Native.XmlStreamScanner s, out bool b) => FromXmlStatic(s, out b);
+        internal static SECURITY_EVENT_CONTEXT_PROPS intern_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStatic(s, out b);
     }
     public partial class SECURITY_EVENT_CONTEXT_PROPSCONTEXT_DATAS
     {
@@ -11965,6 +14544,18 @@ namespace ValreRex.ASLL
         internal static SEGMENT_POSITION ReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SEGMENT_POSITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SENDER_ANNOTATION
+    {
+        internal static SENDER_ANNOTATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => SCN(s, out b);
+        internal static SENDER_ANNOTATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => SCN(s, out b);
+        internal static SENDER_ANNOTATION kzt(global::Native.XmlStreamScanner s, out bool b) => SCN(s, out b);
+    }
+    public partial class SENDER_INTENT_ENUM
+    {
+        internal static SENDER_INTENT_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
+        internal static SENDER_INTENT_ENUM FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
+        internal static SENDER_INTENT_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
+    }
     public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
     {
         internal static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -12021,9 +14612,17 @@ namespace ValreRex.ASLL
     {
         internal static SEQUENCE_COUNTER_MAPPING FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SERIALIZATION_TECHNOLOGY_ENUM
+    {
+        internal static SERIALIZATION_TECHNOLOGY_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
+    }
     public partial class SERVER_ARGUMENT_IMPL_POLICY_ENUM
     {
         internal static SERVER_ARGUMENT_IMPL_POLICY_ENUM oeu(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
+    }
+    public partial class SERVER_COM_SPEC
+    {
+        internal static SERVER_COM_SPEC ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SERVER_COM_SPECGETTER_REF
     {
@@ -12040,6 +14639,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF
     {
         internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__Element(s, out b);
+    }
+    public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF
+    {
+        internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => LocFromXml(s, out b);
     }
     public partial class SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSERVICE_INSTANCE_REF
     {
@@ -12189,6 +14792,10 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_SW_COMPONENT_TYPEPORT_GROUPS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -12221,6 +14828,10 @@ namespace ValreRex.ASLL
     public partial class SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGGETTER_RETURN_SIGNAL_REF
     {
         internal static SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGGETTER_RETURN_SIGNAL_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
+    }
+    public partial class SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF
+    {
+        internal static SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
     }
     public partial class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING
     {
@@ -12261,6 +14872,10 @@ namespace ValreRex.ASLL
     public partial class SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM
     {
         internal static SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM ParseSIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
+    public partial class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSELEMENT
+    {
+        internal static SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSELEMENT FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
     }
     public partial class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS
     {
@@ -12374,6 +14989,10 @@ namespace ValreRex.ASLL
     {
         internal static SOCKET_CONNECTIONALLOWED_TCP_OPTIONS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SOCKET_CONNECTIONREMOTE_PORT_REF
+    {
+        internal static SOCKET_CONNECTIONREMOTE_PORT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SOCKET_CONNECTION_BUNDLESERVER_PORT_REF
     {
         internal static SOCKET_CONNECTION_BUNDLESERVER_PORT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -12450,6 +15069,14 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTERVENDOR_SIGNATURE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
     }
+    public partial class SOFTWARE_CLUSTER_DEPENDENCY_COMPARE_CONDITION
+    {
+        internal static SOFTWARE_CLUSTER_DEPENDENCY_COMPARE_CONDITION ScanSOFTWARE_CLUSTER_DEPENDENCY_COMPARE_CONDITION(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTER_DEPENDENCY_FORMULA
+    {
+        internal static SOFTWARE_CLUSTER_DEPENDENCY_FORMULA Scan(global::Native.XmlStreamScanner s, out bool b) => ScanSOFTWARE_CLUSTER_DEPENDENCY_FORMULA(s, out b);
+    }
     public partial class SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM
     {
         internal static SOFTWARE_CLUSTER_DEPENDENCY_LOGICAL_OPERATOR_ENUM ScanOPERATOR(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -12457,6 +15084,10 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM
     {
         internal static SOFTWARE_CLUSTER_DEPENDENCY_OPERATOR_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTER_DESIGNCONTAINED_PROCESS_REFS
+    {
+        internal static SOFTWARE_CLUSTER_DESIGNCONTAINED_PROCESS_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml_NoNullCheck(s, out b);
     }
     public partial class SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFS
     {
@@ -12489,6 +15120,10 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_CLUSTER_DESIGNREQUIRED_PACKAGE_ELEMENT_REFS
     {
         internal static SOFTWARE_CLUSTER_DESIGNREQUIRED_PACKAGE_ELEMENT_REFS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOFTWARE_CLUSTER_DESIGNSHORT_NAME_FRAGMENTS
+    {
+        internal static SOFTWARE_CLUSTER_DESIGNSHORT_NAME_FRAGMENTS FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => FromXml_NoNullCheck(s, out b);
     }
     public partial class SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFS
     {
@@ -12529,6 +15164,10 @@ namespace ValreRex.ASLL
     public partial class SOFTWARE_PACKAGE_ACTION_TYPE_ENUM
     {
         internal static SOFTWARE_PACKAGE_ACTION_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SOFTWARE_PACKAGE_STEP
+    {
+        internal static SOFTWARE_PACKAGE_STEP _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS
     {
@@ -12575,6 +15214,11 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSOMEIP_TRANSFORMATION_PROPS_REF ScanSOMEIP_TRANSFORMATION_PROPS_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SOMEIP_EVENT_DEPLOYMENT
+    {
+        internal static SOMEIP_EVENT_DEPLOYMENT FromXmlIns(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOMEIP_EVENT_DEPLOYMENT lrs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SOMEIP_EVENT_GROUP
     {
         internal static SOMEIP_EVENT_GROUP lry(global::Native.XmlStreamScanner s, out bool b) => FromXmlFast_SOMEIP_EVENT_GROUP(s, out b);
@@ -12591,9 +15235,21 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_EVENT_PROPS FromXmlTraceWraper(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class SOMEIP_FIELD_DEPLOYMENT
+    {
+        internal static SOMEIP_FIELD_DEPLOYMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => lse(s, out b);
+        internal static SOMEIP_FIELD_DEPLOYMENT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => lse(s, out b);
+        internal static SOMEIP_FIELD_DEPLOYMENT FromXml_0(global::Native.XmlStreamScanner s, out bool b) => lse(s, out b);
+    }
     public partial class SOMEIP_MESSAGE_TYPE_ENUM
     {
         internal static SOMEIP_MESSAGE_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SOMEIP_METHOD_DEPLOYMENT
+    {
+        internal static SOMEIP_METHOD_DEPLOYMENT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOMEIP_METHOD_DEPLOYMENT FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOMEIP_METHOD_DEPLOYMENT lsi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SOMEIP_METHOD_DEPLOYMENTMETHOD_REF
     {
@@ -12608,9 +15264,17 @@ namespace ValreRex.ASLL
         internal static SOMEIP_METHOD_PROPS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Int(s, out b);
         internal static SOMEIP_METHOD_PROPS FromXmlTraceWraper(global::Native.XmlStreamScanner s, out bool b) => FromXml_Int(s, out b);
     }
+    public partial class SOMEIP_PROVIDED_EVENT_GROUP
+    {
+        internal static SOMEIP_PROVIDED_EVENT_GROUP lsp(global::Native.XmlStreamScanner s, out bool b) => Scan_SOMEIP_PROVIDED_EVENT_GROUP(s, out b);
+    }
     public partial class SOMEIP_PROVIDED_EVENT_GROUPEVENT_GROUP_REF
     {
         internal static SOMEIP_PROVIDED_EVENT_GROUPEVENT_GROUP_REF _SOMEIP_PROVIDED_EVENT_GROUP_a_EVENT_GROUP_REF_(global::Native.XmlStreamScanner s, out bool b) => lsn(s, out b);
+    }
+    public partial class SOMEIP_PROVIDED_EVENT_GROUPSD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF
+    {
+        internal static SOMEIP_PROVIDED_EVENT_GROUPSD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF _SOMEIP_PROVIDED_EVENT_GROUP_a_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS
     {
@@ -12664,6 +15328,14 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL
+    {
+        internal static SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONAL ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_DISCOVERY
+    {
+        internal static SOMEIP_SERVICE_DISCOVERY FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF
     {
         internal static SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ltp(s, out b);
@@ -12675,6 +15347,10 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFS
     {
         internal static SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
+    {
+        internal static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => lud(s, out b);
     }
     public partial class SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS
     {
@@ -12691,6 +15367,14 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS
     {
         internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => luv(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS
+    {
+        internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS
+    {
+        internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
@@ -12809,9 +15493,29 @@ namespace ValreRex.ASLL
     {
         internal static STANDARD_NAME_ENUM FromXml_AttributeContent(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class STARTUP_CONFIG
+    {
+        internal static STARTUP_CONFIG intern_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class STARTUP_CONFIGENVIRONMENT_VARIABLES
+    {
+        internal static STARTUP_CONFIGENVIRONMENT_VARIABLES ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml__(s, out b);
+    }
+    public partial class STARTUP_CONFIGEXECUTION_ERROR_REF
+    {
+        internal static STARTUP_CONFIGEXECUTION_ERROR_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml__(s, out b);
+    }
+    public partial class STARTUP_CONFIGSHORT_NAME_FRAGMENTS
+    {
+        internal static STARTUP_CONFIGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml__(s, out b);
+    }
     public partial class STARTUP_CONFIG_SETSHORT_NAME_FRAGMENTS
     {
         internal static STARTUP_CONFIG_SETSHORT_NAME_FRAGMENTS lxg(global::Native.XmlStreamScanner s, out bool b) => intern_FromXml(s, out b);
+    }
+    public partial class STARTUP_CONFIG_SETSTARTUP_CONFIGS
+    {
+        internal static STARTUP_CONFIG_SETSTARTUP_CONFIGS lxi(global::Native.XmlStreamScanner s, out bool b) => intern_FromXml(s, out b);
     }
     public partial class STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS
     {
@@ -12865,6 +15569,14 @@ namespace ValreRex.ASLL
     public partial class STD_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
     {
         internal static STD_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalLoadXml(s, out b);
+    }
+    public partial class STD_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
+    {
+        internal static STD_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalLoadXml(s, out b);
+    }
+    public partial class STD_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS
+    {
+        internal static STD_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalLoadXml(s, out b);
     }
     public partial class STORAGE_CONDITION_STATUS_ENUM
     {
@@ -12969,6 +15681,10 @@ namespace ValreRex.ASLL
     {
         internal static SWC_IMPLEMENTATIONBEHAVIOR_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class SWC_IMPLEMENTATIONCODE_DESCRIPTORS
+    {
+        internal static SWC_IMPLEMENTATIONCODE_DESCRIPTORS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
     public partial class SWC_IMPLEMENTATIONCOMPILERS
     {
         internal static SWC_IMPLEMENTATIONCOMPILERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
@@ -12984,6 +15700,10 @@ namespace ValreRex.ASLL
     public partial class SWC_IMPLEMENTATIONLINKERS
     {
         internal static SWC_IMPLEMENTATIONLINKERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => mfv(s, out b);
+    }
+    public partial class SWC_IMPLEMENTATIONPER_INSTANCE_MEMORY_SIZES
+    {
+        internal static SWC_IMPLEMENTATIONPER_INSTANCE_MEMORY_SIZES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_IMPLEMENTATIONREQUIRED_ARTIFACTS
     {
@@ -13049,13 +15769,27 @@ namespace ValreRex.ASLL
     {
         internal static SWC_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
     }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => mjg(s, out b);
+        internal static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF FromXml_SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF(global::Native.XmlStreamScanner s, out bool b) => mjg(s, out b);
+        internal static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => mjg(s, out b);
+    }
     public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFBASE_REF
     {
         internal static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFBASE_REF mjc(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF mje(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFROOT_CONTEXT_REF
     {
         internal static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFROOT_CONTEXT_REF mjd(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF
+    {
+        internal static SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF mjf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF
     {
@@ -13152,6 +15886,14 @@ namespace ValreRex.ASLL
     {
         internal static SWC_TO_ECU_MAPPINGSHORT_NAME_FRAGMENTS ParseElement(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class SWC_TO_ECU_MAPPING_CONSTRAINT
+    {
+        internal static SWC_TO_ECU_MAPPING_CONSTRAINT mkt(global::Native.XmlStreamScanner s, out bool b) => fOpt2(s, out b);
+    }
+    public partial class SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS
+    {
+        internal static SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS fOpt16(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE
     {
         internal static SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE fOpt17(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -13193,6 +15935,10 @@ namespace ValreRex.ASLL
     public partial class SW_ADDR_METHODSHORT_NAME_FRAGMENTS
     {
         internal static SW_ADDR_METHODSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SW_AXIS_CONT
+    {
+        internal static SW_AXIS_CONT parseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SW_AXIS_CONTUNIT_REF
     {
@@ -13238,6 +15984,14 @@ namespace ValreRex.ASLL
     {
         internal static SW_AXIS_INDIVIDUALUNIT_REF map(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SW_AXIS_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static SW_AXIS_TYPESHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => readAsU8(s, out b);
+    }
+    public partial class SW_AXIS_TYPESW_GENERIC_AXIS_PARAM_TYPES
+    {
+        internal static SW_AXIS_TYPESW_GENERIC_AXIS_PARAM_TYPES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => readAsU8(s, out b);
+    }
     public partial class SW_BASE_TYPESHORT_NAME_FRAGMENTS
     {
         internal static SW_BASE_TYPESHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => mbf(s, out b);
@@ -13255,6 +16009,17 @@ namespace ValreRex.ASLL
     public partial class SW_CALPRM_AXISBASE_TYPE_REF
     {
         internal static SW_CALPRM_AXISBASE_TYPE_REF ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => XmlScan(s, out b);
+    }
+    public partial class SW_COMPONENT_DOCUMENTATION
+    {
+        internal static SW_COMPONENT_DOCUMENTATION FromXml(global::Native.XmlStreamScanner s, out bool b) => mbr(s, out b);
+        internal static SW_COMPONENT_DOCUMENTATION FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => mbr(s, out b);
+        internal static SW_COMPONENT_DOCUMENTATION FromXml_(global::Native.XmlStreamScanner s, out bool b) => mbr(s, out b);
+        internal static SW_COMPONENT_DOCUMENTATION FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => mbr(s, out b);
+        internal static SW_COMPONENT_DOCUMENTATION InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => mbr(s, out b);
+        internal static SW_COMPONENT_DOCUMENTATION SW_COMPONENT_DOCUMENTATIONC(global::Native.XmlStreamScanner s, out bool b) => mbr(s, out b);
+        internal static SW_COMPONENT_DOCUMENTATION SW_COMPONENT_DOCUMENTATIONOwnerScan(global::Native.XmlStreamScanner s, out bool b) => mbr(s, out b);
+        internal static SW_COMPONENT_DOCUMENTATION fromXml(global::Native.XmlStreamScanner s, out bool b) => mbr(s, out b);
     }
     public partial class SW_COMPONENT_PROTOTYPE
     {
@@ -13312,6 +16077,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF mcq(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class SW_DATA_DEPENDENCY
+    {
+        internal static SW_DATA_DEPENDENCY mcs(global::Native.XmlStreamScanner s, out bool b) => FromXmlUnsafe(s, out b);
+    }
     public partial class SW_DATA_DEPENDENCY_ARGS
     {
         internal static SW_DATA_DEPENDENCY_ARGS FromXmlUnsafe(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -13335,6 +16104,10 @@ namespace ValreRex.ASLL
     public partial class SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF
     {
         internal static SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class SW_GENERIC_AXIS_PARAM_TYPE
+    {
+        internal static SW_GENERIC_AXIS_PARAM_TYPE readAsU8(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SW_IMPL_POLICY_ENUM
     {
@@ -13391,6 +16164,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_VALUES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static SW_VALUES __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SW_VALUE_CONT
+    {
+        internal static SW_VALUE_CONT parseXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class SW_VALUE_CONTUNIT_REF
     {
@@ -13539,6 +16316,10 @@ namespace ValreRex.ASLL
     {
         internal static SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS mnb(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class SYNCHRONIZED_TIME_BASE_PROVIDER
+    {
+        internal static SYNCHRONIZED_TIME_BASE_PROVIDER MyHFriendInitFromXml(global::Native.XmlStreamScanner s, out bool b) => mnk(s, out b);
+    }
     public partial class SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF
     {
         internal static SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF mnj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -13550,6 +16331,10 @@ namespace ValreRex.ASLL
     public partial class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES
     {
         internal static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => ___FromXml(s, out b);
+    }
+    public partial class SYNCHRONOUS_SERVER_CALL_POINT
+    {
+        internal static SYNCHRONOUS_SERVER_CALL_POINT FromXml(global::Native.XmlStreamScanner s, out bool b) => SYNCHRONOUS_SERVER_CALL_POINTFromXml(s, out b);
     }
     public partial class SYNCHRONOUS_SERVER_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF
     {
@@ -13615,9 +16400,17 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mnx(s, out b);
     }
+    public partial class SYSTEMSYSTEM_DOCUMENTATIONS
+    {
+        internal static SYSTEMSYSTEM_DOCUMENTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => mnz(s, out b);
+    }
     public partial class SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS
     {
         internal static SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS
     {
@@ -13663,6 +16456,35 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => mqn(s, out b);
     }
+    public partial class TABLE
+    {
+        internal static TABLE FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TABLE FromXml1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TABLE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TABLE ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TABLE __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TABLE mrb(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class TAG_WITH_OPTIONAL_VALUE
+    {
+        internal static TAG_WITH_OPTIONAL_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static TAG_WITH_OPTIONAL_VALUE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static TAG_WITH_OPTIONAL_VALUE FromXmlTraceWraper(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static TAG_WITH_OPTIONAL_VALUE __FromXml__(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static TAG_WITH_OPTIONAL_VALUE mrc(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class TBODY
+    {
+        internal static TBODY FromXmlStr(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class TCP_IP_ICMPV_6_PROPS
+    {
+        internal static TCP_IP_ICMPV_6_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class TCP_OPTION_FILTER_LIST
+    {
+        internal static TCP_OPTION_FILTER_LIST FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS
     {
         internal static TCP_OPTION_FILTER_LISTALLOWED_TCP_OPTIONS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -13675,9 +16497,23 @@ namespace ValreRex.ASLL
     {
         internal static TCP_OPTION_FILTER_SETSHORT_NAME_FRAGMENTS mro(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TCP_OPTION_FILTER_SETTCP_OPTION_FILTER_LISTS
+    {
+        internal static TCP_OPTION_FILTER_SETTCP_OPTION_FILTER_LISTS mrq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TCP_PROPS
+    {
+        internal static TCP_PROPS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TCP_ROLE_ENUM
     {
         internal static TCP_ROLE_ENUM GetTCP_ROLE_ENUM(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
+    }
+    public partial class TCP_TP
+    {
+        internal static TCP_TP FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static TCP_TP FromXmlA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static TCP_TP Parse(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPING
     {
@@ -13719,6 +16555,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_BSW_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF
+    {
+        internal static TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml___NoID__End(s, out b);
+    }
     public partial class TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -13755,6 +16595,14 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_FRAME_ETHERNETSHORT_NAME_FRAGMENTS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => mtt(s, out b);
     }
+    public partial class TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF
+    {
+        internal static TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => mtv(s, out b);
+    }
+    public partial class TD_EVENT_FRAME_ETHERNETSTATIC_SOCKET_CONNECTION_REF
+    {
+        internal static TD_EVENT_FRAME_ETHERNETSTATIC_SOCKET_CONNECTION_REF FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => mtw(s, out b);
+    }
     public partial class TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS
     {
         internal static TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -13775,6 +16623,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_FR_CLUSTER_CYCLE_STARTECU_INSTANCE_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF
+    {
+        internal static TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlT(s, out b);
+    }
     public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -13782,6 +16634,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_I_PDUECU_INSTANCE_REF
     {
         internal static TD_EVENT_I_PDUECU_INSTANCE_REF FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXmlCode(s, out b);
+    }
+    public partial class TD_EVENT_I_PDUI_PDU_REF
+    {
+        internal static TD_EVENT_I_PDUI_PDU_REF FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class TD_EVENT_I_PDUPHYSICAL_CHANNEL_REF
     {
@@ -13819,6 +16675,10 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_OCCURRENCE_EXPRESSIONARGUMENTS muy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSIONVARIABLES
+    {
+        internal static TD_EVENT_OCCURRENCE_EXPRESSIONVARIABLES mvc(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF
     {
         internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF mvf(global::Native.XmlStreamScanner s, out bool b) => FromXmlAsFriend(s, out b);
@@ -13830,6 +16690,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF
     {
         internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF mvh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TD_EVENT_OPERATIONOPERATION_REF
+    {
+        internal static TD_EVENT_OPERATIONOPERATION_REF FromStream(global::Native.XmlStreamScanner s, out bool b) => ScanAndCreate(s, out b);
     }
     public partial class TD_EVENT_OPERATIONPORT_PROTOTYPE_BLUEPRINT_REF
     {
@@ -13866,6 +16730,10 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM
     {
         internal static TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_METHODMETHOD_REF
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_METHODMETHOD_REF FromStream(global::Native.XmlStreamScanner s, out bool b) => From_Xml(s, out b);
     }
     public partial class TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF
     {
@@ -13956,6 +16824,12 @@ namespace ValreRex.ASLL
         internal static TEXTUAL_CONDITION FromXml_Renamed(global::Native.XmlStreamScanner s, out bool b) => mxs(s, out b);
         internal static TEXTUAL_CONDITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => mxs(s, out b);
     }
+    public partial class TEXT_TABLE_MAPPING
+    {
+        internal static TEXT_TABLE_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_TEXT_TABLE_MAPPING(s, out b);
+        internal static TEXT_TABLE_MAPPING FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml_TEXT_TABLE_MAPPING(s, out b);
+        internal static TEXT_TABLE_MAPPING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_TEXT_TABLE_MAPPING(s, out b);
+    }
     public partial class TEXT_TABLE_MAPPINGVALUE_PAIRS
     {
         internal static TEXT_TABLE_MAPPINGVALUE_PAIRS FromXml_VALUE_PAIRS(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
@@ -13982,6 +16856,10 @@ namespace ValreRex.ASLL
         internal static TEXT_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TEXT_VALUE_SPECIFICATION mxr(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TGROUP
+    {
+        internal static TGROUP Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlStr(s, out b);
+    }
     public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF
     {
         internal static TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF mxw(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -13999,6 +16877,10 @@ namespace ValreRex.ASLL
         internal static TIME_RANGE_TYPE Scan_Open_Data_Reference_Array_Value_Type(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
         internal static TIME_RANGE_TYPE myd(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TIME_SYNCHRONIZATION
+    {
+        internal static TIME_SYNCHRONIZATION __FromXml(global::Native.XmlStreamScanner s, out bool b) => myv(s, out b);
+    }
     public partial class TIME_SYNCHRONIZATION_KIND_ENUM
     {
         internal static TIME_SYNCHRONIZATION_KIND_ENUM __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -14010,6 +16892,22 @@ namespace ValreRex.ASLL
     public partial class TIME_SYNC_CLIENT_CONFIGURATIONORDERED_MASTER_LIST
     {
         internal static TIME_SYNC_CLIENT_CONFIGURATIONORDERED_MASTER_LIST FromXml2(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class TIME_SYNC_CORRECTION
+    {
+        internal static TIME_SYNC_CORRECTION myh(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class TIME_SYNC_MODULE_INSTANTIATION
+    {
+        internal static TIME_SYNC_MODULE_INSTANTIATION mym(global::Native.XmlStreamScanner s, out bool b) => ms_TIME_SYNC_MODULE_INSTANTIATION(s, out b);
+    }
+    public partial class TIME_SYNC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static TIME_SYNC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS ms_TIME_SYNC_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => MyHFriendInitFromXml(s, out b);
+    }
+    public partial class TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES
+    {
+        internal static TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES ms_TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES(global::Native.XmlStreamScanner s, out bool b) => MyHFriendInitFromXml(s, out b);
     }
     public partial class TIME_SYNC_SERVER_CONFIGURATION
     {
@@ -14096,13 +16994,29 @@ namespace ValreRex.ASLL
     {
         internal static TIMING_DESCRIPTION_EVENT_CHAINSTIMULUS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class TIMING_EXTENSION_RESOURCETIMING_VARIABLES
+    {
+        internal static TIMING_EXTENSION_RESOURCETIMING_VARIABLES Xml_TIMING_EXTENSION_RESOURCETIMING_VARIABLES(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class TLS_CRYPTO_CIPHER_SUITE
+    {
+        internal static TLS_CRYPTO_CIPHER_SUITE FromXml(global::Native.XmlStreamScanner s, out bool b) => nas(s, out b);
+    }
+    public partial class TLS_CRYPTO_CIPHER_SUITEAUTHENTICATION_REF
+    {
+        internal static TLS_CRYPTO_CIPHER_SUITEAUTHENTICATION_REF nal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF
     {
         internal static TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF nam(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
+    }
+    public partial class TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF
+    {
+        internal static TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF nan(global::Native.XmlStreamScanner s, out bool b) => FromXml_1(s, out b);
     }
     public partial class TLS_CRYPTO_CIPHER_SUITEKEY_EXCHANGE_REFS
     {
@@ -14115,6 +17029,10 @@ namespace ValreRex.ASLL
     public partial class TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS
     {
         internal static TLS_CRYPTO_CIPHER_SUITESHORT_NAME_FRAGMENTS nak(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TLS_CRYPTO_SERVICE_MAPPING
+    {
+        internal static TLS_CRYPTO_SERVICE_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFS
     {
@@ -14164,6 +17082,11 @@ namespace ValreRex.ASLL
     {
         internal static TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS fromXmlTable(global::Native.XmlStreamScanner s, out bool b) => aef_WELTEVIK_TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class TLS_SECURE_COM_PROPS
+    {
+        internal static TLS_SECURE_COM_PROPS InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TLS_SECURE_COM_PROPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS
     {
         internal static TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -14171,6 +17094,10 @@ namespace ValreRex.ASLL
     public partial class TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TLS_SECURE_COM_PROPSTLS_CIPHER_SUITES
+    {
+        internal static TLS_SECURE_COM_PROPSTLS_CIPHER_SUITES FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TLS_VERSION_ENUM
     {
@@ -14205,9 +17132,32 @@ namespace ValreRex.ASLL
     {
         internal static TLV_DATA_ID_DEFINITION_SETTLV_DATA_ID_DEFINITIONS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
     }
+    public partial class TOPIC_1
+    {
+        internal static TOPIC_1 FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TOPIC_1 FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TOPIC_1 __read(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TOPIC_1 nct(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class TOPIC_1SHORT_NAME_FRAGMENTS
+    {
+        internal static TOPIC_1SHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ncs(s, out b);
+    }
+    public partial class TOPIC_CONTENT
+    {
+        internal static TOPIC_CONTENT ncu(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class TP_ACK_TYPE
     {
         internal static TP_ACK_TYPE ohc(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class TP_ADDRESS
+    {
+        internal static TP_ADDRESS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TP_ADDRESSSHORT_NAME_FRAGMENTS
+    {
+        internal static TP_ADDRESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __read(s, out b);
     }
     public partial class TP_CONNECTION_IDENT
     {
@@ -14219,6 +17169,19 @@ namespace ValreRex.ASLL
         internal static TP_CONNECTION_IDENT StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static TP_CONNECTION_IDENT TP_CONNECTION_IDENT_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static TP_CONNECTION_IDENT __FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class TP_PORT
+    {
+        internal static TP_PORT ScanXml(global::Native.XmlStreamScanner s, out bool b) => ndd(s, out b);
+    }
+    public partial class TRACEABLE_TABLE
+    {
+        internal static TRACEABLE_TABLE FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TRACEABLE_TABLE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TRACEABLE_TABLE Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TRACEABLE_TABLE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TRACEABLE_TABLE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TRACEABLE_TABLE ndj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TRACEABLE_TABLESHORT_NAME_FRAGMENTS
     {
@@ -14242,6 +17205,18 @@ namespace ValreRex.ASLL
     {
         internal static TRANSFER_PROPERTY_ENUM ohd(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
     }
+    public partial class TRANSFORMATION_PROPS_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static TRANSFORMATION_PROPS_SETSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class TRANSFORMATION_PROPS_SETTRANSFORMATION_PROPSS
+    {
+        internal static TRANSFORMATION_PROPS_SETTRANSFORMATION_PROPSS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING
+    {
+        internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
@@ -14254,9 +17229,25 @@ namespace ValreRex.ASLL
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGMETHOD_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTRANSFORMATION_PROPS_REF
+    {
+        internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTRANSFORMATION_PROPS_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SETMAPPINGS
+    {
+        internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SETMAPPINGS neo(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SETSHORT_NAME_FRAGMENTS nem(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class TRANSFORMER_CLASS_ENUM
     {
@@ -14274,9 +17265,29 @@ namespace ValreRex.ASLL
     {
         internal static TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => nfb(s, out b);
     }
+    public partial class TRANSIENT_FAULT
+    {
+        internal static TRANSIENT_FAULT WalkXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TRANSIENT_FAULTPOSSIBLE_ERROR_REACTIONS
+    {
+        internal static TRANSIENT_FAULTPOSSIBLE_ERROR_REACTIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TRANSIENT_FAULTSHORT_NAME_FRAGMENTS
     {
         internal static TRANSIENT_FAULTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRANSMISSION_ACKNOWLEDGEMENT_REQUEST
+    {
+        internal static TRANSMISSION_ACKNOWLEDGEMENT_REQUEST FromXml(global::Native.XmlStreamScanner s, out bool b) => nfi(s, out b);
+        internal static TRANSMISSION_ACKNOWLEDGEMENT_REQUEST FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => nfi(s, out b);
+        internal static TRANSMISSION_ACKNOWLEDGEMENT_REQUEST __FromXml(global::Native.XmlStreamScanner s, out bool b) => nfi(s, out b);
+    }
+    public partial class TRANSMISSION_COM_SPEC_PROPS
+    {
+        internal static TRANSMISSION_COM_SPEC_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => nfj(s, out b);
+        internal static TRANSMISSION_COM_SPEC_PROPS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => nfj(s, out b);
+        internal static TRANSMISSION_COM_SPEC_PROPS __FromXml(global::Native.XmlStreamScanner s, out bool b) => nfj(s, out b);
     }
     public partial class TRANSMISSION_MODE_CONDITION
     {
@@ -14363,6 +17374,10 @@ namespace ValreRex.ASLL
         internal static TRIGGER_REF_CONDITIONAL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_TRIGGER_REF_CONDITIONAL(s, out b);
         internal static TRIGGER_REF_CONDITIONAL ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml_TRIGGER_REF_CONDITIONAL(s, out b);
     }
+    public partial class TRIGGER_TO_SIGNAL_MAPPING
+    {
+        internal static TRIGGER_TO_SIGNAL_MAPPING SScanInternal(global::Native.XmlStreamScanner s, out bool b) => nhn(s, out b);
+    }
     public partial class TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
     {
         internal static TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS nhf(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
@@ -14386,9 +17401,22 @@ namespace ValreRex.ASLL
         internal static TT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static TT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TTCAN_ABSOLUTELY_SCHEDULED_TIMING
+    {
+        internal static TTCAN_ABSOLUTELY_SCHEDULED_TIMING FromXmlReal(global::Native.XmlStreamScanner s, out bool b) => FromXmlAfterCounter(s, out b);
+    }
+    public partial class TTCAN_COMMUNICATION_CONNECTOR
+    {
+        internal static TTCAN_COMMUNICATION_CONNECTOR FromXml(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
+        internal static TTCAN_COMMUNICATION_CONNECTOR FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
+    }
     public partial class TTCAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
         internal static TTCAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class TTCAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
+    {
+        internal static TTCAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class TTCAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
@@ -14397,6 +17425,18 @@ namespace ValreRex.ASLL
     public partial class TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
     {
         internal static TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
+    {
+        internal static TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
+    {
+        internal static TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXml_(global::Native.XmlStreamScanner s, out bool b) => Scan5(s, out b);
+    }
+    public partial class TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS
+    {
+        internal static TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml_(global::Native.XmlStreamScanner s, out bool b) => Scan5(s, out b);
     }
     public partial class TTCAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
@@ -14418,9 +17458,21 @@ namespace ValreRex.ASLL
     {
         internal static UCM_DESCRIPTIONUCM_MODULE_INSTANTIATION_REF FromXmlDM(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS njg(global::Native.XmlStreamScanner s, out bool b) => Internal_UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class UCM_STEP
+    {
+        internal static UCM_STEP FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanUCM_STEP(s, out b);
+    }
     public partial class UCM_STEPSHORT_NAME_FRAGMENTS
     {
         internal static UCM_STEPSHORT_NAME_FRAGMENTS ScanUCM_STEPSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class UCM_STEPSOFTWARE_PACKAGE_STEPS
+    {
+        internal static UCM_STEPSOFTWARE_PACKAGE_STEPS ScanUCM_STEPSOFTWARE_PACKAGE_STEPS(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class UCM_STEPUCM_REF
     {
@@ -14443,13 +17495,29 @@ namespace ValreRex.ASLL
     {
         internal static UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXmlUDP_NM_CLUSTERSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmli(s, out b);
     }
+    public partial class UDP_NM_CLUSTER_COUPLING
+    {
+        internal static UDP_NM_CLUSTER_COUPLING njy(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
     public partial class UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS
     {
         internal static UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class UDP_NM_ECU
+    {
+        internal static UDP_NM_ECU FromXmlSave(global::Native.XmlStreamScanner s, out bool b) => ParseUDP_NM_ECU(s, out b);
+        internal static UDP_NM_ECU ReadXml(global::Native.XmlStreamScanner s, out bool b) => ParseUDP_NM_ECU(s, out b);
+    }
     public partial class UDP_NM_NETWORK_CONFIGURATION
     {
         internal static UDP_NM_NETWORK_CONFIGURATION FromXmlUDP_NM_NETWORK_CONFIGURATION(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class UDP_NM_NODE
+    {
+        internal static UDP_NM_NODE FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static UDP_NM_NODE FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static UDP_NM_NODE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static UDP_NM_NODE nkn(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class UDP_NM_NODECOMMUNICATION_CONNECTOR_REF
     {
@@ -14463,6 +17531,18 @@ namespace ValreRex.ASLL
     {
         internal static UDP_NM_NODEMACHINE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanOut(s, out b);
     }
+    public partial class UDP_NM_NODENM_IF_ECU_REF
+    {
+        internal static UDP_NM_NODENM_IF_ECU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class UDP_NM_NODERX_NM_PDU_REFS
+    {
+        internal static UDP_NM_NODERX_NM_PDU_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class UDP_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF
+    {
+        internal static UDP_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
     public partial class UDP_NM_NODESHORT_NAME_FRAGMENTS
     {
         internal static UDP_NM_NODESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => UDP_NM_NODESHORT_NAME_FRAGMENTS_Scan(s, out b);
@@ -14474,6 +17554,11 @@ namespace ValreRex.ASLL
     public partial class UDP_PROPS
     {
         internal static UDP_PROPS Parse(global::Native.XmlStreamScanner s, out bool b) => nko(s, out b);
+    }
+    public partial class UDP_TP
+    {
+        internal static UDP_TP FromXml(global::Native.XmlStreamScanner s, out bool b) => nkp(s, out b);
+        internal static UDP_TP Parse(global::Native.XmlStreamScanner s, out bool b) => nkp(s, out b);
     }
     public partial class UNASSIGN_FRAME_ID
     {
@@ -14503,6 +17588,11 @@ namespace ValreRex.ASLL
     {
         internal static UNLIMITED_INTEGER FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class UNLIMITED_INTEGER_VALUE_VARIATION_POINT
+    {
+        internal static UNLIMITED_INTEGER_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static UNLIMITED_INTEGER_VALUE_VARIATION_POINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY
     {
         internal static UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY nlf(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -14524,6 +17614,9 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_CLUSTERSHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class USER_DEFINED_COMMUNICATION_CONNECTOR
+    {
+    }
     public partial class USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
         internal static USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -14531,6 +17624,18 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
         internal static USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
+    {
+        internal static USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class USER_DEFINED_COMMUNICATION_CONTROLLERUSER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS
+    {
+        internal static USER_DEFINED_COMMUNICATION_CONTROLLERUSER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL
+    {
+        internal static USER_DEFINED_COMMUNICATION_CONTROLLER_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => nma(s, out b);
     }
     public partial class USER_DEFINED_EVENT_DEPLOYMENT
     {
@@ -14560,6 +17665,11 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
         internal static USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class USER_DEFINED_GLOBAL_TIME_MASTER
+    {
+        internal static USER_DEFINED_GLOBAL_TIME_MASTER m_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static USER_DEFINED_GLOBAL_TIME_MASTER nmr(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class USER_DEFINED_GLOBAL_TIME_MASTERCOMMUNICATION_CONNECTOR_REF
     {
@@ -14600,6 +17710,14 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS nna(global::Native.XmlStreamScanner s, out bool b) => ______InitFromScanner(s, out b);
     }
+    public partial class USER_DEFINED_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
+    {
+        internal static USER_DEFINED_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
+    }
+    public partial class USER_DEFINED_PHYSICAL_CHANNELPDU_TRIGGERINGS
+    {
+        internal static USER_DEFINED_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
+    }
     public partial class USER_DEFINED_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
     {
         internal static USER_DEFINED_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Unsigned(s, out b);
@@ -14611,6 +17729,10 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
     {
         internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
+    }
+    public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS
+    {
+        internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFS
     {
@@ -14624,9 +17746,25 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS fromXml(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
     }
+    public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS
+    {
+        internal static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => non(s, out b);
+    }
+    public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS
+    {
+        internal static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS
+    {
+        internal static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF
     {
         internal static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => nol(s, out b);
     }
     public partial class USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS
     {
@@ -14738,9 +17876,17 @@ namespace ValreRex.ASLL
     {
         internal static VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
+    public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF
+    {
+        internal static VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF
     {
         internal static VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => nrb(s, out b);
+    }
+    public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF
+    {
+        internal static VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF
     {
@@ -14968,21 +18114,55 @@ namespace ValreRex.ASLL
     {
         internal static VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class VARIATION_RESTRICTION_WITH_SEVERITY
+    {
+        internal static VARIATION_RESTRICTION_WITH_SEVERITY FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelp(s, out b);
+        internal static VARIATION_RESTRICTION_WITH_SEVERITY Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelp(s, out b);
+        internal static VARIATION_RESTRICTION_WITH_SEVERITY nrr(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelp(s, out b);
+    }
     public partial class VEHICLE_DRIVER_NOTIFICATION_ENUM
     {
         internal static VEHICLE_DRIVER_NOTIFICATION_ENUM FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VEHICLE_PACKAGEDRIVER_NOTIFICATIONS
+    {
+        internal static VEHICLE_PACKAGEDRIVER_NOTIFICATIONS FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => ScanPriv(s, out b);
+    }
+    public partial class VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF
+    {
+        internal static VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => nrx(s, out b);
+    }
+    public partial class VEHICLE_PACKAGEROLLOUT_QUALIFICATIONS
+    {
+        internal static VEHICLE_PACKAGEROLLOUT_QUALIFICATIONS FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => nrz(s, out b);
     }
     public partial class VEHICLE_PACKAGESHORT_NAME_FRAGMENTS
     {
         internal static VEHICLE_PACKAGESHORT_NAME_FRAGMENTS FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => ScanPriv(s, out b);
     }
+    public partial class VEHICLE_PACKAGEUCMS
+    {
+        internal static VEHICLE_PACKAGEUCMS FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => nsb(s, out b);
+    }
     public partial class VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS
     {
         internal static VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => UCM_MASTER_FALLBACK_REFS_FromXml(s, out b);
     }
+    public partial class VEHICLE_PACKAGEVEHICLE_DESCRIPTION_REF
+    {
+        internal static VEHICLE_PACKAGEVEHICLE_DESCRIPTION_REF FromXmlSubRoutine(global::Native.XmlStreamScanner s, out bool b) => VEHICLE_PACKAGEVEHICLE_DESCRIPTION_REF_FromXml(s, out b);
+    }
+    public partial class VEHICLE_ROLLOUT_STEP
+    {
+        internal static VEHICLE_ROLLOUT_STEP nsl(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS
     {
         internal static VEHICLE_ROLLOUT_STEPSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class VEHICLE_ROLLOUT_STEPUCM_PROCESSINGS
+    {
+        internal static VEHICLE_ROLLOUT_STEPUCM_PROCESSINGS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class VENDOR_SPECIFIC_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
@@ -15030,6 +18210,14 @@ namespace ValreRex.ASLL
     {
         internal static VIEW_MAPSHORT_NAME_FRAGMENTS ntf(global::Native.XmlStreamScanner s, out bool b) => FromXml_VIEW_MAPSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class VIEW_MAP_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static VIEW_MAP_SETSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExtended(s, out b);
+    }
+    public partial class VIEW_MAP_SETVIEW_MAPS
+    {
+        internal static VIEW_MAP_SETVIEW_MAPS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExtended(s, out b);
+    }
     public partial class VLAN_CONFIG
     {
         internal static VLAN_CONFIG FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -15062,13 +18250,29 @@ namespace ValreRex.ASLL
     {
         internal static WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTS WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTSImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class WORST_CASE_HEAP_USAGE
+    {
+        internal static WORST_CASE_HEAP_USAGE GenTestDataIn(global::Native.XmlStreamScanner s, out bool b) => FromXml_unmanaged(s, out b);
+    }
+    public partial class WORST_CASE_HEAP_USAGEHW_ELEMENT_REF
+    {
+        internal static WORST_CASE_HEAP_USAGEHW_ELEMENT_REF FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS
     {
         internal static WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS FromXml_unmanaged(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class WORST_CASE_STACK_USAGE
+    {
+        internal static WORST_CASE_STACK_USAGE UnsafeFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
     public partial class WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF
     {
         internal static WORST_CASE_STACK_USAGEEXECUTABLE_ENTITY_REF FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class WORST_CASE_STACK_USAGEHW_ELEMENT_REF
+    {
+        internal static WORST_CASE_STACK_USAGEHW_ELEMENT_REF FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
     }
     public partial class WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS
     {
