@@ -3865,3 +3865,12 @@ namespace d.h
         }
     }
 }
+
+// 002_ASLL/src/INIT_EVENT.cs calls the guard as RuntimeHelpers.Check() at the start of FromXml(string).
+namespace ValreRex.Xml.Dialects.F3091
+{
+    internal static class RuntimeHelpers
+    {
+        internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
