@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F1647;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
-using d = ValreRex.DevTools;
+// using d = ValreRex.DevTools;
 namespace ValreRex.ASLL {
 	public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF : ARRefBase {
 		protected ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM m_DEST;
@@ -20,7 +20,7 @@ namespace ValreRex.ASLL {
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			d.TS(0x0001A4DF);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmlFast(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
@@ -48,7 +48,7 @@ namespace ValreRex.ASLL {
 		} //ToXmlFast()
 
 		public static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXml(string sXml) {
-			d.TS(0x0001A4DF);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner oXmlScanner = new global::Native.XmlStreamScanner(sXml, "CONTEXT-COMPOSITION-REF", false)) {return FromXmlScanner(oXmlScanner, out _);}
 		}
 

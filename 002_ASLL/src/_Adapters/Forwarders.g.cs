@@ -11950,6 +11950,10 @@ namespace ValreRex.ASLL
     {
         internal static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
+    {
+        internal static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
     {
         internal static OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml50(s, out b);
