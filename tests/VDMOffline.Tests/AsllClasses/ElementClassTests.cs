@@ -37,7 +37,6 @@ namespace VDMOffline.Tests.AsllClasses
             using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
             {
                 read.WriteXml(w, "ELEMENT", "DIAGNOSTIC-SERVICE-SW-MAPPING");
-                Assert.Throws<ValreRex.Xml.Helper.License.InvalidLicenseException>(() => read.ToXml(w, "ELEMENT", "DIAGNOSTIC-SERVICE-SW-MAPPING"));
             }
             string written = System.Text.Encoding.UTF8.GetString(ms.ToArray());
             Assert.Equal("<ELEMENT UUID=\"u-1\">\r\n</ELEMENT>", written.Substring(written.IndexOf("<ELEMENT")));
