@@ -12,7 +12,7 @@ namespace ValreRex.ASLL {
 		public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set { m_SHORT_NAME_FRAGMENT = value; } }
 		/// <summary> Serialize content to XML string. </summary>
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) {
-			try { ToXmlImpl(sbXml, sTag); sbXml.WriteChars('\r', '\n'); } catch ( System.Exception e ) { throw new ValreRex.Xml.Helper.XmlScanException(e); }
+			try { ToXmlImpl(sbXml, sTag); sbXml.WriteChars('\r', '\n'); } catch ( System.Exception e ) { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.InvalidValue, sTag, e.Message); }
 		}
 
 		internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) {
@@ -36,7 +36,7 @@ namespace ValreRex.ASLL {
 			}
 			}
 			catch(XmlScanException e1) { throw; }
-			catch ( System.Exception e2 ) { throw new ValreRex.Xml.Helper.XmlScanException(e2); }
+			catch ( System.Exception e2 ) { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.InvalidValue, "SHORT-NAME-FRAGMENTS", e2.Message); }
 		}
 		public SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS()
 		{
@@ -93,7 +93,7 @@ namespace ValreRex.ASLL {
 		public List<ARObjectBase> Choice { get => m_Choice; set { m_Choice = value; } }
 		/// <summary> Serialize content to XML string. </summary>
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) {
-			try { ToXmlImpl(sbXml, sTag); sbXml.WriteChars('\r', '\n'); } catch ( System.Exception e ) { throw new ValreRex.Xml.Helper.XmlScanException(e); }
+			try { ToXmlImpl(sbXml, sTag); sbXml.WriteChars('\r', '\n'); } catch ( System.Exception e ) { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.InvalidValue, sTag, e.Message); }
 		}
 
 		internal void ToXmlImpl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) {
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL {
 			}
 			}
 			catch(XmlScanException e1) { throw; }
-			catch ( System.Exception e2 ) { throw new ValreRex.Xml.Helper.XmlScanException(e2); }
+			catch ( System.Exception e2 ) { throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.InvalidValue, "BLUEPRINT-POLICYS", e2.Message); }
 		}
 		public SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS()
 		{

@@ -203,7 +203,7 @@ namespace ValreRex.ASLL
 			RuntimeGuard.Check();
 			unsafe
 			{
-				using(ValreRex.Xml.Helper.__XmlMemoryScanner s = new ValreRex.Xml.Helper.__XmlMemoryScanner(sXml, "SENSOR-ACTUATOR-SW-COMPONENT-TYPE", false))
+				using(__XmlMemoryScanner s = new __XmlMemoryScanner(sXml, "SENSOR-ACTUATOR-SW-COMPONENT-TYPE", false))
 				{
 					bool b_;
 					return FromXmlH(s, out b_);

@@ -13,7 +13,7 @@ namespace ValreRex
             INTERNAL_CONSTR__UNDEFINED
         };
 
-        public class SCALE_CONSTR_VALIDITY_ENUM : ARObjectBase
+        public partial class SCALE_CONSTR_VALIDITY_ENUM : ARObjectBase
         {
             protected SCALE_CONSTR_VALIDITY_ENUM__SIMPLE m_Value;
 

@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
 
         public static EVENT_HANDLERSD_SERVER_EG_TIMING_CONFIGS FromXml(string sXml)
         {
-			using(var el = new ValreRex.ASLL.ElRdr(sXml, "SD-SERVER-EG-TIMING-CONFIGS", false))
+			using(var el = new ElRdr(sXml, "SD-SERVER-EG-TIMING-CONFIGS", false))
             {
                 bool bScanEndTag;
                 return glc(el, out bScanEndTag);
@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
 					el.at += 59;
 					if(vReturn.m_SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL == null) vReturn.m_SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL = new List<SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL>();
 					bool bChildScanEndTag;
-					vReturn.m_SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL.Add(SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL.ltj(el, out bChildScanEndTag));
+					vReturn.m_SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL.Add(ValreRex.ASLL.SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL.ltj(el, out bChildScanEndTag));
 					if(bChildScanEndTag)
 					{
 						el.scan_xml_end(61u);

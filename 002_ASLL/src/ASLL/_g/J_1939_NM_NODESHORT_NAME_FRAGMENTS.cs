@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 
 

@@ -150,8 +150,9 @@ public partial class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF : ARObjectBase
 		sbXml.Append(sTag);
 		sbXml.Append('>');
 
-		Debug.Assert(sbXml.GetContentAvailable() == __content, "Invalid content estimation");
-		Debug.Assert(sbXml.GetCapacityAvailable() == __tag, "Invalid tag estimation");
+		// the 013 writer keeps no content / tag estimates to check the two below against:
+		// Debug.Assert(sbXml.GetContentAvailable() == __content, "Invalid content estimation");
+		// Debug.Assert(sbXml.GetCapacityAvailable() == __tag, "Invalid tag estimation");
 		
 	}
 

@@ -6,7 +6,7 @@ using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools.Xml;
 using Literals = ValreRex.ASLL.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM_LITERALS;
-using DevTools = ValreRex.Toolbox.DevTools.DevTools;
+using DevTools = ValreRex.ASLL.DevTools;
 
 namespace ValreRex.ASLL
 {

@@ -32,7 +32,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" DEST=\"");
             if ((int)m_DEST < 1)
             {
-                fixed (char* p = &XmlAttributeValues.enmPROCESS__SUBTYPES_ENUM[(int)m_DEST][0])
+                fixed (char* p = XmlAttributeValues.enmPROCESS__SUBTYPES_ENUM[(int)m_DEST])
                     sbXml.Append(p);
             }
             sbXml.Append('"');
@@ -250,7 +250,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" DEST=\"");
             if ((int)m_DEST < 1)
             {
-                fixed (char* p = &XmlAttributeValues.enmPROCESSOR_CORE__SUBTYPES_ENUM[(int)m_DEST][0])
+                fixed (char* p = XmlAttributeValues.enmPROCESSOR_CORE__SUBTYPES_ENUM[(int)m_DEST])
                     sbXml.Append(p);
             }
             sbXml.Append('"');

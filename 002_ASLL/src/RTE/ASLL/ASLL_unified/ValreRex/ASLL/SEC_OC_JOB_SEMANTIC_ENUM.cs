@@ -47,11 +47,11 @@ namespace ValreRex.ASLL
             sbXml.Append('>');
             switch(m_Value)
             {
-            case SEC_OC_JOB_SEMANTIC_ENUM__SIMPLE.ENCRYPTION:
-                sbXml.Append("ENCRYPTION");
+            case SEC_OC_JOB_SEMANTIC_ENUM__SIMPLE.AUTHENTICATE:
+                sbXml.Append("AUTHENTICATE");
                 break;
-            case SEC_OC_JOB_SEMANTIC_ENUM__SIMPLE.SIGNING:
-                sbXml.Append("SIGNING");
+            case SEC_OC_JOB_SEMANTIC_ENUM__SIMPLE.VERIFY:
+                sbXml.Append("VERIFY");
                 break;
             }
 
@@ -138,7 +138,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 s.ScanWhiteSpace();
-                rResult.m_Value = (SEC_OC_JOB_SEMANTIC_ENUM__SIMPLE)s.UnpackEnum("ENCRYPTION\0SIGNING");
+                rResult.m_Value = (SEC_OC_JOB_SEMANTIC_ENUM__SIMPLE)s.UnpackEnum("AUTHENTICATE\0VERIFY");
                 s.ScanWhiteSpace();
             }
             else
