@@ -1,0 +1,378 @@
+using ValreRex.Xml.Helper;
+using XmlScanner = global::Native.XmlStreamScanner;
+
+namespace ValreRex.ASLL
+{
+    /// <summary>SDG-REFERENCE: an attribute of an SDG-CLASS that refers to another special data group definition (DEST-SDG-REF), with its multiplicity and GID as its sibling SDG-FOREIGN-REFERENCE has them.</summary>
+    public partial class SDG_REFERENCE : ARIdentifiable
+    {
+        protected SDG_REFERENCESHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        protected POSITIVE_INTEGER m_LOWER_MULTIPLICITY;
+        protected POSITIVE_INTEGER m_UPPER_MULTIPLICITY;
+        protected BOOLEAN m_UPPER_MULTIPLICITY_INFINITE;
+        protected NMTOKEN_STRING m_GID;
+        protected SDG_REFERENCEDEST_SDG_REF m_DEST_SDG_REF;
+
+        public SDG_REFERENCESHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
+        {
+            get { return m_SHORT_NAME_FRAGMENTS; }
+            set { m_SHORT_NAME_FRAGMENTS = value; }
+        }
+
+        public POSITIVE_INTEGER LOWER_MULTIPLICITY
+        {
+            get { return m_LOWER_MULTIPLICITY; }
+            set { m_LOWER_MULTIPLICITY = value; }
+        }
+
+        public POSITIVE_INTEGER UPPER_MULTIPLICITY
+        {
+            get { return m_UPPER_MULTIPLICITY; }
+            set { m_UPPER_MULTIPLICITY = value; }
+        }
+
+        public BOOLEAN UPPER_MULTIPLICITY_INFINITE
+        {
+            get { return m_UPPER_MULTIPLICITY_INFINITE; }
+            set { m_UPPER_MULTIPLICITY_INFINITE = value; }
+        }
+
+        public NMTOKEN_STRING GID
+        {
+            get { return m_GID; }
+            set { m_GID = value; }
+        }
+
+        public SDG_REFERENCEDEST_SDG_REF DEST_SDG_REF
+        {
+            get { return m_DEST_SDG_REF; }
+            set { m_DEST_SDG_REF = value; }
+        }
+
+        public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            VToolbox.INSTANCE.require();
+            WriteXml(sbXml, sTag, sType);
+            sbXml.Append('\r');
+            sbXml.Append('\n');
+        }
+
+        internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+        {
+            sbXml.EnsureCapacity((uint)(5 + sTag.Length + 25 + (m_S == null ? 0 : m_S.Length * 8) + (m_T == null ? 0 : m_T.Length * 8) + (m_UUID == null ? 0 : m_UUID.Length * 8) + 16));
+            sbXml.Append('<');
+            sbXml.Append(sTag);
+            if (sType != "SDG-REFERENCE")
+            {
+                sbXml.Append(" xsi:type=\"SDG-REFERENCE\"");
+            }
+            if (m_S != null)
+            {
+                sbXml.Append(" S=\"");
+                sbXml.WriteEscaped(m_S);
+                sbXml.Append('"');
+            }
+            if (m_T != null)
+            {
+                sbXml.Append(" T=\"");
+                sbXml.WriteEscaped(m_T);
+                sbXml.Append('"');
+            }
+            if (m_UUID != null)
+            {
+                sbXml.Append(" UUID=\"");
+                sbXml.WriteEscaped(m_UUID);
+                sbXml.Append('"');
+            }
+            sbXml.Append(">\r\n");
+            if (m_SHORT_NAME != null)
+            {
+                m_SHORT_NAME.ToXml(sbXml, "SHORT-NAME", "IDENTIFIER");
+            }
+            if (m_SHORT_NAME_FRAGMENTS != null)
+            {
+                m_SHORT_NAME_FRAGMENTS.ToXml(sbXml, "SHORT-NAME-FRAGMENTS");
+            }
+            if (m_LONG_NAME != null)
+            {
+                m_LONG_NAME.ToXml(sbXml, "LONG-NAME", "MULTILANGUAGE-LONG-NAME");
+            }
+            if (m_DESC != null)
+            {
+                m_DESC.ToXml(sbXml, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
+            }
+            if (m_CATEGORY != null)
+            {
+                m_CATEGORY.ToXml(sbXml, "CATEGORY", "CATEGORY-STRING");
+            }
+            if (m_ADMIN_DATA != null)
+            {
+                m_ADMIN_DATA.ToXml(sbXml, "ADMIN-DATA", "ADMIN-DATA");
+            }
+            if (m_INTRODUCTION != null)
+            {
+                m_INTRODUCTION.ToXml(sbXml, "INTRODUCTION", "DOCUMENTATION-BLOCK");
+            }
+            if (m_ANNOTATIONS != null)
+            {
+                m_ANNOTATIONS.ToXml(sbXml, "ANNOTATIONS");
+            }
+            if (m_LOWER_MULTIPLICITY != null)
+            {
+                m_LOWER_MULTIPLICITY.ToXml(sbXml, "LOWER-MULTIPLICITY", "POSITIVE-INTEGER");
+            }
+            if (m_UPPER_MULTIPLICITY != null)
+            {
+                m_UPPER_MULTIPLICITY.ToXml(sbXml, "UPPER-MULTIPLICITY", "POSITIVE-INTEGER");
+            }
+            if (m_UPPER_MULTIPLICITY_INFINITE != null)
+            {
+                m_UPPER_MULTIPLICITY_INFINITE.ToXml(sbXml, "UPPER-MULTIPLICITY-INFINITE", "BOOLEAN");
+            }
+            if (m_GID != null)
+            {
+                m_GID.ToXml(sbXml, "GID", "NMTOKEN-STRING");
+            }
+            if (m_DEST_SDG_REF != null)
+            {
+                m_DEST_SDG_REF.ToXml(sbXml, "DEST-SDG-REF", "SDG-REFERENCEDEST-SDG-REF");
+            }
+            sbXml.WriteEndTag(sTag);
+        }
+
+        public static SDG_REFERENCE FromXml(string sXml)
+        {
+            VToolbox.INSTANCE.require();
+            using (XmlScanner s = new XmlScanner(sXml, "SDG-REFERENCE", false))
+            {
+                return ReadXml(s, out bool bScanEndTag);
+            }
+        }
+
+        /// <summary>true when the scanner stands at the attribute sName and its '='; the position is then behind the '='.</summary>
+        static unsafe bool AtAttribute(XmlScanner s, string sName)
+        {
+            s.EnsureChars(sName.Length + 1);
+            ushort* p = s.CharBuffer + s.ReadPosition;
+            for (int i = 0; i < sName.Length; i++)
+            {
+                if (p[i] != sName[i])
+                {
+                    return false;
+                }
+            }
+            if (p[sName.Length] != '=')
+            {
+                return false;
+            }
+            s.LastAttributeName = sName;
+            s.ReadPosition += (uint)sName.Length + 1;
+            return true;
+        }
+
+        /// <summary>true when the scanner stands at the start tag sTag; the position is then behind the tag name.</summary>
+        static unsafe bool AtElement(XmlScanner s, string sTag)
+        {
+            s.EnsureChars(sTag.Length + 2);
+            ushort* p = s.CharBuffer + s.ReadPosition;
+            if (p[0] != '<')
+            {
+                return false;
+            }
+            for (int i = 0; i < sTag.Length; i++)
+            {
+                if (p[i + 1] != sTag[i])
+                {
+                    return false;
+                }
+            }
+            if (!s.IsTagEnd((uint)sTag.Length + 1))
+            {
+                return false;
+            }
+            s.ReadPosition += (uint)sTag.Length + 1;
+            return true;
+        }
+
+        internal static unsafe SDG_REFERENCE ReadXml(XmlScanner s, out bool bScanEndTag)
+        {
+            SDG_REFERENCE o = new SDG_REFERENCE();
+            bool bS = false;
+            bool bT = false;
+            bool bUUID = false;
+            while (true)
+            {
+                s.SkipWhitespaceAndComments();
+                if (AtAttribute(s, "S"))
+                {
+                    if (bS)
+                    {
+                        throw new XmlScanException(Error.AttributeAlreadyDefined, "S", s.LineNumber);
+                    }
+                    o.m_S = s.ReadAttributeString();
+                    bS = true;
+                    continue;
+                }
+                if (AtAttribute(s, "T"))
+                {
+                    if (bT)
+                    {
+                        throw new XmlScanException(Error.AttributeAlreadyDefined, "T", s.LineNumber);
+                    }
+                    o.m_T = s.ReadAttributeString();
+                    bT = true;
+                    continue;
+                }
+                if (AtAttribute(s, "UUID"))
+                {
+                    if (bUUID)
+                    {
+                        throw new XmlScanException(Error.AttributeAlreadyDefined, "UUID", s.LineNumber);
+                    }
+                    o.m_UUID = s.ReadAttributeString();
+                    bUUID = true;
+                    continue;
+                }
+                if (s.CharBuffer[s.ReadPosition] == '>' || (s.CharBuffer[s.ReadPosition] == '/' && s.CharBuffer[s.ReadPosition + 1] == '>'))
+                {
+                    break;
+                }
+                s.ExpectEqualSign();
+            }
+            s.LastAttributeName = null;
+            bScanEndTag = true;
+            if (s.CharBuffer[s.ReadPosition] == '>')
+            {
+                s.ReadPosition++;
+            }
+            else
+            {
+                bScanEndTag = s.SkipAttributesUntilTagEnd();
+            }
+            s.SkipWhitespaceAndComments();
+            if (!bScanEndTag)
+            {
+                return o;
+            }
+            if (AtElement(s, "SHORT-NAME"))
+            {
+                o.m_SHORT_NAME = ValreRex.ASLL.IDENTIFIER.FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("SHORT-NAME");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "SHORT-NAME-FRAGMENTS"))
+            {
+                o.m_SHORT_NAME_FRAGMENTS = ValreRex.ASLL.SDG_REFERENCESHORT_NAME_FRAGMENTS.ReadXmlContent(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("SHORT-NAME-FRAGMENTS");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "LONG-NAME"))
+            {
+                o.m_LONG_NAME = ValreRex.ASLL.MULTILANGUAGE_LONG_NAME.FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("LONG-NAME");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "DESC"))
+            {
+                o.m_DESC = ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml__0(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("DESC");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "CATEGORY"))
+            {
+                o.m_CATEGORY = ValreRex.ASLL.CATEGORY_STRING.FromXml__0(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("CATEGORY");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "ADMIN-DATA"))
+            {
+                o.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.ScanXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("ADMIN-DATA");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "INTRODUCTION"))
+            {
+                o.m_INTRODUCTION = ValreRex.ASLL.DOCUMENTATION_BLOCK.FromXmlInternal(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("INTRODUCTION");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "ANNOTATIONS"))
+            {
+                o.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.ANNOTATIONS_FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("ANNOTATIONS");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "LOWER-MULTIPLICITY"))
+            {
+                o.m_LOWER_MULTIPLICITY = ValreRex.ASLL.POSITIVE_INTEGER.FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("LOWER-MULTIPLICITY");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "UPPER-MULTIPLICITY"))
+            {
+                o.m_UPPER_MULTIPLICITY = ValreRex.ASLL.POSITIVE_INTEGER.FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("UPPER-MULTIPLICITY");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "UPPER-MULTIPLICITY-INFINITE"))
+            {
+                o.m_UPPER_MULTIPLICITY_INFINITE = ValreRex.ASLL.BOOLEAN.FromXml(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("UPPER-MULTIPLICITY-INFINITE");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "GID"))
+            {
+                o.m_GID = ValreRex.ASLL.NMTOKEN_STRING.Parse(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("GID");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            if (AtElement(s, "DEST-SDG-REF"))
+            {
+                o.m_DEST_SDG_REF = ValreRex.ASLL.SDG_REFERENCEDEST_SDG_REF.ReadXmlContent(s, out bool bChildEndTag);
+                if (bChildEndTag)
+                {
+                    s.ReadEndTag("DEST-SDG-REF");
+                }
+                s.SkipWhitespaceAndComments();
+            }
+            return o;
+        }
+
+    }
+}
