@@ -22,6 +22,8 @@ namespace ValreRex.ASLL
             sbXml.Append('\n');
         }
 
+        internal void _ToXml(XmlStreamWriter sbXml, string sTag, string sType) => WriteXml(sbXml, sTag, sType);
+
         internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
             sbXml.EnsureCapacity((uint)(5 + sTag.Length + 51 + (m_S == null ? 0 : m_S.Length * 8) + (m_T == null ? 0 : m_T.Length * 8) + 16));

@@ -178,7 +178,7 @@ namespace ValreRex.ASLL
             }
             if (AtElement(s, "BSW-MODE-GROUP-REF"))
             {
-                o.m_BSW_MODE_GROUP_REF = ValreRex.ASLL.SWC_BSW_SYNCHRONIZED_MODE_GROUP_PROTOTYPEBSW_MODE_GROUP_REF.FromXml(s, out bool bChildEndTag);
+                o.m_BSW_MODE_GROUP_REF = ValreRex.ASLL.SWC_BSW_SYNCHRONIZED_MODE_GROUP_PROTOTYPEBSW_MODE_GROUP_REF._FromXml(s, out bool bChildEndTag);
                 if (bChildEndTag)
                 {
                     s.ReadEndTag("BSW-MODE-GROUP-REF");
