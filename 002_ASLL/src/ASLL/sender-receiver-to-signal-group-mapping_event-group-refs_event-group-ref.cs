@@ -13,7 +13,7 @@ namespace ValreRex.ASLL
         public String Value { get { return m_Value; } set { m_Value = value; }}
         public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
-            System.Diagnostics.Debug.WriteLine(System.Reflection.MethodBase.GetCurrentMethod().Name + " at " + ValreRex.Toolbox.DevTools.sLineTrace());
+            System.Diagnostics.Debug.WriteLine(System.Reflection.MethodBase.GetCurrentMethod().Name + " at " + DevTools.sLineTrace());
             ToXml2(sbXml, sTag, sType);
             sbXml.BrCrLf();
         }
@@ -76,7 +76,7 @@ namespace ValreRex.ASLL
         }
         static public SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF FromXml(String sXml)
         {
-            System.Diagnostics.Debug.WriteLine(System.Reflection.MethodBase.GetCurrentMethod().Name + " at " + ValreRex.Toolbox.DevTools.sLineTrace());
+            System.Diagnostics.Debug.WriteLine(System.Reflection.MethodBase.GetCurrentMethod().Name + " at " + DevTools.sLineTrace());
             using (XmlScanner scanner = new XmlScanner(sXml, "EVENT-GROUP-REF", false))
             {
                 bool bScanEndTag;

@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
 
         public static STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF FromXml(string sXml)
         {
-            Debug.Assert(ValreRex.Xml.Helper.XmlScan.IsXmlObjectSentence(sXml));
+            Debug.Assert(XmlScan.IsXmlObjectSentence(sXml));
             using (XmlScan s = new XmlScan(sXml, "STARTUP-CONFIG-REF", false))
             {
                 bool bScanEndTag;

@@ -100,7 +100,7 @@ namespace ValreRex.ASLL
 		/// <param name="sType"><![CDATA[Type in XMLTag]]></param>
 		public override void ToXml(Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			Xml.Helper.XmlHelper.TraceContractFunc(Xml.Helper.Tracing.ValreRex_ASLL_ToXml);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			__ToXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
 		}
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL
 		/// <param name="sXml">XML from stream reader</param>
 		public static COMPONENT_SEPARATION FromXml(string sXml)
 		{
-			Xml.Helper.XmlHelper.TraceContractFunc(Xml.Helper.Tracing.ValreRex_ASLL_FromXml);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "COMPONENT-SEPARATION", false))
 			{
 				return FromXml(s, out _);

@@ -76,7 +76,7 @@ namespace ValreRex.ASLL
           ARIdentifiable _choice = null;
           s.curTag++; s.m_sCurTags[s.curTag] = "CAN-FRAME-TRIGGERING";s.FlushCurTag(22);if( *(ushort*)((byte*)s.p + s.n * 2) == '<' && *(ushort*)((byte*)s.p + (s.n + 1) * 2) == 'C' && ((*(long*)((byte*)s.p + (s.n + 1) * 2) - (((long)'-'<<48)+((long)'N'<<32)+((long)'A'<<16)+'C'))|(*(long*)((byte*)s.p + (s.n + 5) * 2) - (((long)'M'<<48)+((long)'A'<<32)+((long)'R'<<16)+'F'))|(*(long*)((byte*)s.p + (s.n + 9) * 2) - (((long)'R'<<48)+((long)'T'<<32)+((long)'-'<<16)+'E'))|(*(long*)((byte*)s.p + (s.n + 13) * 2) - (((long)'E'<<48)+((long)'G'<<32)+((long)'G'<<16)+'I'))|(*(long*)((byte*)s.p + (s.n + 17) * 2) - (((long)'G'<<48)+((long)'N'<<32)+((long)'I'<<16)+'R'))) == 0 && s.EquStr(21) )
           {
-            s.n += 21;if( _choice != null ) { throw new XmlScanException(Error.Collision, sAttribute1 : "CAN-FRAME-TRIGGERING", sAttribute2 :  s.m_sCurNS); }
+            s.n += 21;if( _choice != null ) { throw new XmlScanException(Error.Collision, "CAN-FRAME-TRIGGERING", s.m_sCurNS); }
             bool _bAvailable;_choice = CAN_FRAME_TRIGGERING.FromXml(s, out _bAvailable);
             if( _bAvailable )
             {
@@ -91,7 +91,7 @@ namespace ValreRex.ASLL
           {
             s.curTag++; s.m_sCurTags[s.curTag] = "ETHERNET-FRAME-TRIGGERING";s.FlushCurTag(27);if( *(ushort*)((byte*)s.p + s.n * 2) == '<' && *(ushort*)((byte*)s.p + (s.n + 1) * 2) == 'E' && ((*(long*)((byte*)s.p + (s.n + 1) * 2) - (((long)'E'<<48)+((long)'H'<<32)+((long)'T'<<16)+'E'))|(*(long*)((byte*)s.p + (s.n + 5) * 2) - (((long)'T'<<48)+((long)'E'<<32)+((long)'N'<<16)+'R'))|(*(long*)((byte*)s.p + (s.n + 9) * 2) - (((long)'A'<<48)+((long)'R'<<32)+((long)'F'<<16)+'-'))|(*(long*)((byte*)s.p + (s.n + 13) * 2) - (((long)'T'<<48)+((long)'-'<<32)+((long)'E'<<16)+'M'))|(*(long*)((byte*)s.p + (s.n + 17) * 2) - (((long)'G'<<48)+((long)'G'<<32)+((long)'I'<<16)+'R'))|(*(long*)((byte*)s.p + (s.n + 21) * 2) - (((long)'N'<<48)+((long)'I'<<32)+((long)'R'<<16)+'E'))|((*(ushort*)((byte*)s.p + (s.n + 25) * 2) - 'G'))) == 0 && s.EquStr(26) )
             {
-              s.n += 26;if( _choice != null ) { throw new XmlScanException(Error.Collision, sAttribute1 : "ETHERNET-FRAME-TRIGGERING", sAttribute2 :  s.m_sCurNS); }
+              s.n += 26;if( _choice != null ) { throw new XmlScanException(Error.Collision, "ETHERNET-FRAME-TRIGGERING", s.m_sCurNS); }
               bool _bAvailable;_choice = ETHERNET_FRAME_TRIGGERING.FromXml(s, out _bAvailable);
               if( _bAvailable )
               {
@@ -107,7 +107,7 @@ namespace ValreRex.ASLL
           {
             s.curTag++; s.m_sCurTags[s.curTag] = "FLEXRAY-FRAME-TRIGGERING";s.FlushCurTag(26);if( *(ushort*)((byte*)s.p + s.n * 2) == '<' && *(ushort*)((byte*)s.p + (s.n + 1) * 2) == 'F' && ((*(long*)((byte*)s.p + (s.n + 1) * 2) - (((long)'X'<<48)+((long)'E'<<32)+((long)'L'<<16)+'F'))|(*(long*)((byte*)s.p + (s.n + 5) * 2) - (((long)'-'<<48)+((long)'Y'<<32)+((long)'A'<<16)+'R'))|(*(long*)((byte*)s.p + (s.n + 9) * 2) - (((long)'M'<<48)+((long)'A'<<32)+((long)'R'<<16)+'F'))|(*(long*)((byte*)s.p + (s.n + 13) * 2) - (((long)'R'<<48)+((long)'T'<<32)+((long)'-'<<16)+'E'))|(*(long*)((byte*)s.p + (s.n + 17) * 2) - (((long)'E'<<48)+((long)'G'<<32)+((long)'G'<<16)+'I'))|(*(long*)((byte*)s.p + (s.n + 21) * 2) - (((long)'G'<<48)+((long)'N'<<32)+((long)'I'<<16)+'R'))) == 0 && s.EquStr(25) )
             {
-              s.n += 25;if( _choice != null ) { throw new XmlScanException(Error.Collision, sAttribute1 : "FLEXRAY-FRAME-TRIGGERING", sAttribute2 :  s.m_sCurNS); }
+              s.n += 25;if( _choice != null ) { throw new XmlScanException(Error.Collision, "FLEXRAY-FRAME-TRIGGERING", s.m_sCurNS); }
               bool _bAvailable;_choice = FLEXRAY_FRAME_TRIGGERING.FromXml(s, out _bAvailable);
               if( _bAvailable )
               {
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
           {
             s.curTag++; s.m_sCurTags[s.curTag] = "LIN-FRAME-TRIGGERING";s.FlushCurTag(22);if( *(ushort*)((byte*)s.p + s.n * 2) == '<' && *(ushort*)((byte*)s.p + (s.n + 1) * 2) == 'L' && ((*(long*)((byte*)s.p + (s.n + 1) * 2) - (((long)'-'<<48)+((long)'N'<<32)+((long)'I'<<16)+'L'))|(*(long*)((byte*)s.p + (s.n + 5) * 2) - (((long)'M'<<48)+((long)'A'<<32)+((long)'R'<<16)+'F'))|(*(long*)((byte*)s.p + (s.n + 9) * 2) - (((long)'R'<<48)+((long)'T'<<32)+((long)'-'<<16)+'E'))|(*(long*)((byte*)s.p + (s.n + 13) * 2) - (((long)'E'<<48)+((long)'G'<<32)+((long)'G'<<16)+'I'))|(*(long*)((byte*)s.p + (s.n + 17) * 2) - (((long)'G'<<48)+((long)'N'<<32)+((long)'I'<<16)+'R'))) == 0 && s.EquStr(21) )
             {
-              s.n += 21;if( _choice != null ) { throw new XmlScanException(Error.Collision, sAttribute1 : "LIN-FRAME-TRIGGERING", sAttribute2 :  s.m_sCurNS); }
+              s.n += 21;if( _choice != null ) { throw new XmlScanException(Error.Collision, "LIN-FRAME-TRIGGERING", s.m_sCurNS); }
               bool _bAvailable;_choice = LIN_FRAME_TRIGGERING.FromXml(s, out _bAvailable);
               if( _bAvailable )
               {

@@ -47,11 +47,11 @@ namespace ValreRex.ASLL
             sbXml.Append('>');
             switch(m_Value)
             {
-            case SEARCH_INTENTION_ENUM__SIMPLE.HARD:
-                sbXml.Append("HARD");
+            case SEARCH_INTENTION_ENUM__SIMPLE.SEARCH_FOR_ALL:
+                sbXml.Append("SEARCH-FOR-ALL");
                 break;
-            case SEARCH_INTENTION_ENUM__SIMPLE.SOFT:
-                sbXml.Append("SOFT");
+            case SEARCH_INTENTION_ENUM__SIMPLE.SEARCH_FOR_ID:
+                sbXml.Append("SEARCH-FOR-ID");
                 break;
             }
 
@@ -138,7 +138,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 s.ScanWhiteSpace();
-                rResult.m_Value = (SEARCH_INTENTION_ENUM__SIMPLE)s.UnpackEnum("HARD\0SOFT");
+                rResult.m_Value = (SEARCH_INTENTION_ENUM__SIMPLE)s.UnpackEnum("SEARCH-FOR-ALL\0SEARCH-FOR-ID");
                 s.ScanWhiteSpace();
             }
             else
