@@ -3308,10 +3308,6 @@ namespace ValreRex.ASLL
     {
         internal static COMPONENT_IN_SYSTEM_INSTANCE_REFTARGET_COMPONENT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
-    public partial class COMPONENT_SEPARATION
-    {
-        internal static COMPONENT_SEPARATION clt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
-    }
     public partial class COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS
     {
         internal static COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -6699,11 +6695,6 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => XmlStaticScanner(s, out b);
     }
-    public partial class DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT
-    {
-        internal static DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
-        internal static DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT Xml(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
-    }
     public partial class DIAG_EVENT_DEBOUNCE_COUNTER_BASED
     {
         internal static DIAG_EVENT_DEBOUNCE_COUNTER_BASED ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6747,10 +6738,6 @@ namespace ValreRex.ASLL
         internal static DIAG_REQUIREMENT_ID_STRING ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
         internal static DIAG_REQUIREMENT_ID_STRING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
         internal static DIAG_REQUIREMENT_ID_STRING nxo(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
-    }
-    public partial class DISCOVERY_TECHNOLOGY_ENUM
-    {
-        internal static DISCOVERY_TECHNOLOGY_ENUM FromXmlData(global::Native.XmlStreamScanner s, out bool b) => __Impl(s, out b);
     }
     public partial class DISPLAY_PRESENTATION_ENUM
     {
@@ -10898,10 +10885,6 @@ namespace ValreRex.ASLL
     {
         internal static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
-    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
-    {
-        internal static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
-    }
     public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
     {
         internal static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -10957,10 +10940,6 @@ namespace ValreRex.ASLL
     public partial class MODE_DRIVEN_TRANSMISSION_MODE_CONDITION
     {
         internal static MODE_DRIVEN_TRANSMISSION_MODE_CONDITION ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
-    }
-    public partial class MODE_ERROR_REACTION_POLICY_ENUM
-    {
-        internal static MODE_ERROR_REACTION_POLICY_ENUM FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF
     {
@@ -11056,13 +11035,6 @@ namespace ValreRex.ASLL
     public partial class MODE_TRANSITION
     {
         internal static MODE_TRANSITION FromXmlX(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
-    }
-    public partial class MONOTONY_ENUM
-    {
-        internal static MONOTONY_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
-        internal static MONOTONY_ENUM FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
-        internal static MONOTONY_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
-        internal static MONOTONY_ENUM map(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class MSR_QUERY_CHAPTER
     {
@@ -11579,12 +11551,6 @@ namespace ValreRex.ASLL
         internal static NAME_TOKEN_VALUE_VARIATION_POINT ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NAME_TOKEN_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
-    public partial class NATIVE_DECLARATION_STRING
-    {
-        internal static NATIVE_DECLARATION_STRING FromASLLScanner(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
-        internal static NATIVE_DECLARATION_STRING fNATIVE_DECLARATION_STRING(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
-        internal static NATIVE_DECLARATION_STRING ocr(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
-    }
     public partial class NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES
     {
         internal static NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES FromXml(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
@@ -11592,10 +11558,6 @@ namespace ValreRex.ASLL
     public partial class NETWORK_TARGET_ADDRESS_TYPE
     {
         internal static NETWORK_TARGET_ADDRESS_TYPE StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
-    }
-    public partial class NMTOKENS_STRING
-    {
-        internal static NMTOKENS_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class NMTOKEN_STRING
     {
@@ -12949,10 +12911,6 @@ namespace ValreRex.ASLL
     {
         internal static PROCESSDETERMINISTIC_CLIENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
-    public partial class PROCESSEXECUTABLE_REF
-    {
-        internal static PROCESSEXECUTABLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlQuoted(s, out b);
-    }
     public partial class PROCESSING_KIND_ENUM
     {
         internal static PROCESSING_KIND_ENUM From(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -12965,10 +12923,6 @@ namespace ValreRex.ASLL
     public partial class PROCESSOR_CORE
     {
         internal static PROCESSOR_CORE FromXml(global::Native.XmlStreamScanner s, out bool b) => jxh(s, out b);
-    }
-    public partial class PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF
-    {
-        internal static PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF Internal__FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlQuoted(s, out b);
     }
     public partial class PROCESSSHORT_NAME_FRAGMENTS
     {
@@ -14192,11 +14146,6 @@ namespace ValreRex.ASLL
     {
         internal static R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF kbp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
-    public partial class R_PORT_PROTOTYPE_PROPS
-    {
-        internal static R_PORT_PROTOTYPE_PROPS R_PORT_PROTOTYPE_PROPSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
-        internal static R_PORT_PROTOTYPE_PROPS kbr(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
-    }
     public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF
     {
         internal static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ROJ_FromXml(s, out b);
@@ -14338,10 +14287,6 @@ namespace ValreRex.ASLL
     public partial class SD_SERVER_CONFIGCAPABILITY_RECORDS
     {
         internal static SD_SERVER_CONFIGCAPABILITY_RECORDS M_FromXml(global::Native.XmlStreamScanner s, out bool b) => ksi(s, out b);
-    }
-    public partial class SEARCH_INTENTION_ENUM
-    {
-        internal static SEARCH_INTENTION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SEARCH_INTENTION_ENUM_1(s, out b);
     }
     public partial class SECTION_INITIALIZATION_POLICY_TYPE
     {
@@ -15587,10 +15532,6 @@ namespace ValreRex.ASLL
     public partial class STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
-    }
-    public partial class STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF
-    {
-        internal static STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => lxp(s, out b);
     }
     public partial class STATIC_PART
     {
@@ -17489,10 +17430,6 @@ namespace ValreRex.ASLL
     {
         internal static TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
-    public partial class TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
-    {
-        internal static TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
-    }
     public partial class TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
     {
         internal static TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -18308,10 +18245,6 @@ namespace ValreRex.ASLL
     public partial class WAIT_POINTSHORT_NAME_FRAGMENTS
     {
         internal static WAIT_POINTSHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
-    }
-    public partial class WAIT_POINTTRIGGER_REF
-    {
-        internal static WAIT_POINTTRIGGER_REF scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class WARNING_INDICATOR_REQUESTED_BIT_NEEDSAUDIENCES
     {
