@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
       iSize += 9 + (this.m_INDEX == null ? 0 : (this.m_INDEX.Length * 8));
       iSize += 44 + 12;//"\" S=\"\" T=\"\" BASE=\"\" BLUEPRINT-VALUE=\"\" INDEX=\"\" TARGET-TYPE=\"ARRadr:RESOURCE\"".length + "/ARRef:RESOURCE-REF".length
 
-      sbXml.Capacity += (uint)iSize;
+      sbXml.Capacity((uint)iSize);
 
       sbXml.Append('<');
       sbXml.Append(sTag);
@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
 
     public static BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF FromXml(string sXml)
     {
-      using (Xml.Helper.XmlStreamScanner s = new Xml.Helper.XmlStreamScanner(sXml, "RESOURCE-REF", false))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "RESOURCE-REF", false))
       {
         bool bScanEndTag; return ValreRex.ASLL.BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF._FromXml(s, out bScanEndTag);
       }
