@@ -1,3 +1,4 @@
+#define __PI__
 using ValreRex.Xml.Dialects.F4759;
 using System;
 using System.Xml.Serialization;
@@ -67,7 +68,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">The derived class name</param>
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag = "NV-PROVIDE-COM-SPEC", string sType="NV-PROVIDE-COM-SPEC")
         {
-            ToXmlInternal(sbXml, sTag, sType);
+            ToXmlElement(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
 
@@ -77,7 +78,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The String Builder to store the xml</param>
         /// <param name="sTag">The XML tag to use for serialization</param>
         /// <param name="sType">The derived class name</param>
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag = "NV-PROVIDE-COM-SPEC", string sType="NV-PROVIDE-COM-SPEC")
+        internal override void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag = "NV-PROVIDE-COM-SPEC", string sType="NV-PROVIDE-COM-SPEC")
         {
             int iMandatoryElements = 5 + sTag.Length
                  + 5 + (m_S != null ? m_S.Length*8    : 0) +

@@ -1,3 +1,4 @@
+#define __PI__
 using ValreRex.Xml.Dialects.F4760;
 using System;
 using System.Xml.Serialization;
@@ -50,7 +51,7 @@ namespace ValreRex.ASLL
         /// <param name="sType">The derived class name</param>
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag = "VARIABLE-REF", string sType="NV-PROVIDE-COM-SPECVARIABLE-REF")
         {
-            ToXmlInternal(sbXml, sTag, sType);
+            ToXmlElement(sbXml, sTag, sType);
             sbXml.Append("\r\n");
         }
 
@@ -60,7 +61,7 @@ namespace ValreRex.ASLL
         /// <param name="sbXml">The String Builder to store the xml</param>
         /// <param name="sTag">The XML tag to use for serialization</param>
         /// <param name="sType">The derived class name</param>
-        internal override void ToXmlInternal(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag = "VARIABLE-REF", string sType="NV-PROVIDE-COM-SPECVARIABLE-REF")
+        internal override void ToXmlElement(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag = "VARIABLE-REF", string sType="NV-PROVIDE-COM-SPECVARIABLE-REF")
         {
             int iMandatoryElements = 5 + sTag.Length
                  + 8 + 23 +

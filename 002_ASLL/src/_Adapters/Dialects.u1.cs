@@ -75,3 +75,26 @@ namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe class D_u1 { exte
       internal int C(long o = 0) => *(int*)(s.CharBuffer + s.ReadPosition + o);
       internal bool Cns(char[] a, long n) { for (long k = 0; k < n; k++) if (s.CharBuffer[s.ReadPosition + k] != a[k]) return false; return true; }
 } } }
+
+// 002_ASLL/src/XXX/PROVIDE-COM-SPEC.XmlSerializer.cs (NV-PROVIDE-COM-SPEC): the end of the start tag after its attributes
+// (false at "/>"), the rest of an unknown attribute, the escaping attribute writer
+namespace ValreRex.Xml.Dialects.F4759 {
+  internal static unsafe class D_u1 { extension(global::Native.XmlStreamScanner s) {
+      internal bool ScanEndElement() => s.SkipAttributesUntilTagEnd();
+      internal void ScanAttributeRest() => s.ExpectEqualSign();
+  } }
+  internal static class W_u1 {
+      internal static void AppendXmlAttributeEncode(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string a0) => w.WriteEscaped(a0);
+  }
+}
+
+// 002_ASLL/src/XXX/VARIABLE-REF.XmlSerializer.cs (NV-PROVIDE-COM-SPECVARIABLE-REF): the rest of an unknown attribute, the
+// escaping attribute writer
+namespace ValreRex.Xml.Dialects.F4760 {
+  internal static unsafe class D_u1 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanAttributeRest() => s.ExpectEqualSign();
+  } }
+  internal static class W_u1 {
+      internal static void AppendXmlAttributeEncode(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string a0) => w.WriteEscaped(a0);
+  }
+}

@@ -21,3 +21,12 @@ namespace ValreRex.ASLL
         private const int RecursionDepthMax = 0x100;
     }
 }
+
+namespace ValreRex.ASLL.Helper
+{
+    // XXX/VARIABLE-REF.XmlSerializer.cs: the XML names of VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM (index = enum value)
+    internal static class VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMConverter
+    {
+        internal static readonly string[] EnumValues = global::ValreRex.ASLL.ASScanTables.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM_SET;
+    }
+}
