@@ -172,13 +172,14 @@ namespace ValreRex.Xml.Dialects.F5205
     } }
 }
 
-// 002_ASLL/src/ASLL/tmp/_XML4Toolbox_cs_/BLUEPRINT_POLICY_NOT_MODIFIABLE.cs: argument checks at the entries
+// 002_ASLL/src/ASLL/tmp/_XML4Toolbox_cs_/BLUEPRINT_POLICY_NOT_MODIFIABLE.cs: the argument checks that open ToXml / FromXml
+// (the place of the licence guard): the licence guard, then the check
 namespace ValreRex.Xml.Dialects.F1955
 {
     internal static class Debug2
     {
-        internal static void ThrowIfTrue(bool condition) { if (condition) throw new global::System.ArgumentException("argument check failed"); }
-        internal static void ThrowIfFalse(bool condition) { if (!condition) throw new global::System.ArgumentException("argument check failed"); }
+        internal static void ThrowIfTrue(bool condition) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); if (condition) throw new global::System.ArgumentException("argument check failed"); }
+        internal static void ThrowIfFalse(bool condition) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); if (!condition) throw new global::System.ArgumentException("argument check failed"); }
     }
 }
 
