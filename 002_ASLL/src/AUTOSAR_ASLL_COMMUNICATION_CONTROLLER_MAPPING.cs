@@ -1,8 +1,8 @@
 using ValreRex.Xml.Dialects.F2204;
 using ValreRex.Xml.Helper;
-using DevToolsCheck = ValreRex.DevTools.d;
-using EnumTables = ValreRex.Xml.Helper.ch11B03A9F8A173FA7BC7B949204BAB0D3;
-using ScannerHost = ValreRex.Xml.Helper.ce2ef8f7e0d1d8c0bfc48cd1d235eca0c;
+
+
+
 #nullable disable
 namespace ValreRex.ASLL
 {
@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
 		}
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			DevToolsCheck.h.oop.__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			this.__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
 			sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');
 		}
@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 		}
 		public static COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF FromXml(string sXml)
 		{
-			DevToolsCheck.h.oop.__n27e57941036901c1dd22e0d4();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			bool scanEndTag;
 			using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "COMMUNICATION-CONTROLLER-REF", false))
 			{

@@ -146,11 +146,11 @@ namespace ValreRex.ASLL {
 		foreach (object o in m_Choice) {
 		     if (o is SYSC_STRING_REF){
 		       SYSC_STRING_REF sYSC_STRING_REF = o as SYSC_STRING_REF;
-		       sYSC_STRING_REF.ToXml1(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+		       sYSC_STRING_REF.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
 		    }
 		    if (o is SYSC_REF){
 		       SYSC_REF sYSC_REF = o as SYSC_REF;
-		       sYSC_REF.ToXml1(sbXml, "SYSC-REF", "SYSC-REF");
+		       sYSC_REF.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
 		    }
 		    if (o is  ValreRex.Xml.Helper.XString) {
 		      ValreRex.Xml.Helper.XString o2 = ( ValreRex.Xml.Helper.XString)o;

@@ -214,7 +214,7 @@ namespace ValreRex
                 sbXml.PutChar('\r','\n');
             }
 
-            internal override void WriteXml(
+            internal void WriteXml(
                         XmlStreamWriter sbXml
                         ,string sTag
                         ,string sType
@@ -427,9 +427,9 @@ namespace ValreRex
         public partial class OPERATION_INVOKED_EVENTDISABLED_MODE_IREFS
         {
             #region Fields
-            protected List<ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
+            protected List<ValreRex.ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
 
-            public List<ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> DISABLED_MODE_IREF
+            public List<ValreRex.ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> DISABLED_MODE_IREF
             {
                 get
                 {
@@ -524,7 +524,7 @@ namespace ValreRex
                         s.ptrCursor+=19;
                         if (o.m_DISABLED_MODE_IREF==null)
                         {
-                            o.m_DISABLED_MODE_IREF=new List<ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF>();
+                            o.m_DISABLED_MODE_IREF=new List<ValreRex.ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF>();
                         }
                         bool bScanEndTag_DISABLED_MODE_IREF;
                         o.m_DISABLED_MODE_IREF.Add(ValreRex.ASLL.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF.FromXml(s, out bScanEndTag_DISABLED_MODE_IREF));

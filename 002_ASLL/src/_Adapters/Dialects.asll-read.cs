@@ -4070,7 +4070,7 @@ namespace ValreRex.Xml.Dialects.F2274 { internal static unsafe class D_asll_read
 // 002_ASLL/src/Autosar-4.5.0/06_SystemTemplate/Sysc.cs
 namespace ValreRex.Xml.Dialects.F2277 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void ParseError() => s.ExpectEqualSign();
-      internal string XmlScanText() => s.ReadString();
+      internal global::ValreRex.Xml.Helper.XString XmlScanText() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/Autosar.ASLL/__ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
@@ -4890,7 +4890,7 @@ namespace ValreRex.Xml.Dialects.F2692 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F2694 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal string ScanModelValue() => s.ReadString();
+      internal global::ValreRex.Xml.Helper.XString ScanModelValue() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/DOCUMENTATION_CONTEXT__d7bd128d7abcd5150f1a9d19807390c66ab45ecd__ASLL.cs

@@ -3229,6 +3229,10 @@ namespace ValreRex.ASLL
     {
         internal static COMMON_SIGNAL_PATHSIGNALS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlData(s, out b);
     }
+    public partial class COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF
+    {
+        internal static COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ckg(s, out b);
+    }
     public partial class COMMUNICATION_CONTROLLER_MAPPINGHW_COMMUNICATION_CONTROLLER_REF
     {
         internal static COMMUNICATION_CONTROLLER_MAPPINGHW_COMMUNICATION_CONTROLLER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ckh(s, out b);
@@ -6515,6 +6519,11 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_TEST_RESULTSHORT_NAME_FRAGMENTS fba(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT
+    {
+        internal static DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+        internal static DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT fbg(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6738,6 +6747,11 @@ namespace ValreRex.ASLL
         internal static DIAG_REQUIREMENT_ID_STRING ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
         internal static DIAG_REQUIREMENT_ID_STRING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
         internal static DIAG_REQUIREMENT_ID_STRING nxo(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class DISPLAY_FORMAT_STRING
+    {
+        internal static DISPLAY_FORMAT_STRING ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => __Impl(s, out b);
+        internal static DISPLAY_FORMAT_STRING nzh(global::Native.XmlStreamScanner s, out bool b) => __Impl(s, out b);
     }
     public partial class DISPLAY_PRESENTATION_ENUM
     {
@@ -14085,6 +14099,10 @@ namespace ValreRex.ASLL
     {
         internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF
+    {
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF
     {
         internal static R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml1(s, out b);
@@ -14992,6 +15010,14 @@ namespace ValreRex.ASLL
     public partial class SOCKET_CONNECTIONALLOWED_TCP_OPTIONS_REF
     {
         internal static SOCKET_CONNECTIONALLOWED_TCP_OPTIONS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF
+    {
+        internal static SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Live(s, out b);
+    }
+    public partial class SOCKET_CONNECTIONLOCAL_PORT_REF
+    {
+        internal static SOCKET_CONNECTIONLOCAL_PORT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Live(s, out b);
     }
     public partial class SOCKET_CONNECTIONREMOTE_PORT_REF
     {
@@ -16969,6 +16995,15 @@ namespace ValreRex.ASLL
         internal static TIME_VALUE scan(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE scan_TIME_VALUE(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static TIME_VALUE xml_TIME_VALUE(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class TIME_VALUE_VALUE_VARIATION_POINT
+    {
+        internal static TIME_VALUE_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => myw(s, out b);
+        internal static TIME_VALUE_VALUE_VARIATION_POINT _FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => myw(s, out b);
+    }
+    public partial class TIMING_CONDITIONSHORT_NAME_FRAGMENTS
+    {
+        internal static TIMING_CONDITIONSHORT_NAME_FRAGMENTS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => myy(s, out b);
     }
     public partial class TIMING_CONDITION_FORMULATIMING_EVENT_REF
     {

@@ -191,7 +191,7 @@ namespace ValreRex.ASLL
                 else
                 {
                   s.sAttrName = "INDEX";
-                  if (s.C(1) == 'N' && ((s.Cl() - 19422065455923273L | s.C(4) - 3997784) == 0))
+                  if (s.C(1) == 'N' && ((s.Cl() - 19422065455923273L | (s.C(4) | s.C(5) << 16) - 3997784) == 0))
                   {
                     s.i += 6;	// skip "INDEX="
                     if (hasINDEX)

@@ -133,8 +133,8 @@ namespace ValreRex.ASLL {
           sbXml.Append((char)'>');
           if(m_Choice!=null){
              foreach(var t in m_Choice) {
-                if(t is SYSC_STRING_REF) ((SYSC_STRING_REF)t).ToXmlinternal(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
-                if(t is SYSC_REF) ((SYSC_REF)t).ToXmlinternal(sbXml, "SYSC-REF", "SYSC-REF");
+                if(t is SYSC_STRING_REF) ((SYSC_STRING_REF)t).ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+                if(t is SYSC_REF) ((SYSC_REF)t).ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
                 if(t is XString){XString x=(XString)t; sbXml.Append(x); }
              }
           }

@@ -202,7 +202,7 @@ namespace ValreRex.ASLL
 					if (bShortName)
 					{
 						s.EnsureCapacity(13 /* </SHORT-NAME> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-23081287397408851L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-18296208496590932L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-4522061U)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-23081287397408851L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-18296208496590932L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-4522061U))!=0)
 						{
 							s.EndTagError("SHORT-NAME");
 						}
@@ -233,7 +233,7 @@ namespace ValreRex.ASLL
 					if (bShortNameFragments)
 					{
 						s.EnsureCapacity(23 /* </SHORT-NAME-FRAGMENTS> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-23081287397408851L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-18296208496590932L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-19703441647796301L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 14) << 1))-21673878153658450L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 18) << 1))-23362783849349189L)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-23081287397408851L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-18296208496590932L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-19703441647796301L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 14) << 1))-21673878153658450L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 18) << 1))-23362783849349189L))!=0)
 						{
 							s.EndTagError("SHORT-NAME-FRAGMENTS");
 						}
@@ -260,7 +260,7 @@ namespace ValreRex.ASLL
 					if (bLongName)
 					{
 						s.EnsureCapacity(12 /* </LONG-NAME> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-19985058359083084L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-21673852384706605L)|(Int64)(*(UInt16*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-69)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-19985058359083084L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-21673852384706605L)|(Int64)(*(UInt16*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-69))!=0)
 						{
 							s.EndTagError("LONG-NAME");
 						}
@@ -287,7 +287,7 @@ namespace ValreRex.ASLL
 					if (bDesc)
 					{
 						s.EnsureCapacity(7 /* </DESC> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-18859179926421572L)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-18859179926421572L))!=0)
 						{
 							s.EndTagError("DESC");
 						}
@@ -314,7 +314,7 @@ namespace ValreRex.ASLL
 					if (bCategory)
 					{
 						s.EnsureCapacity(11 /* </CATEGORY> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-19422134174548035L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-25051625119744071L)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-19422134174548035L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-25051625119744071L))!=0)
 						{
 							s.EndTagError("CATEGORY");
 						}
@@ -341,7 +341,7 @@ namespace ValreRex.ASLL
 					if (bAdminData)
 					{
 						s.EnsureCapacity(13 /* </ADMIN-DATA> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-20548004016816193L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-18296165546917966L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-4259924U)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-20548004016816193L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-18296165546917966L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-4259924U))!=0)
 						{
 							s.EndTagError("ADMIN-DATA");
 						}
@@ -368,7 +368,7 @@ namespace ValreRex.ASLL
 					if (bIntroduction)
 					{
 						s.EnsureCapacity(15 /* </INTRODUCTION> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-23081308872638537L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-18859188516290639L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-21955387490631764L)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-23081308872638537L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-18859188516290639L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-21955387490631764L))!=0)
 						{
 							s.EndTagError("INTRODUCTION");
 						}
@@ -395,7 +395,7 @@ namespace ValreRex.ASLL
 					if (bAnnotations)
 					{
 						s.EnsureCapacity(14 /* </ANNOTATIONS> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-22236858172702785L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-20548034081390676L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-5111887U)|(Int64)(*(UInt16*)(((byte*)s.Buffer) + ((s.Position + 12) << 1))-83)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-22236858172702785L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-20548034081390676L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-5111887U)|(Int64)(*(UInt16*)(((byte*)s.Buffer) + ((s.Position + 12) << 1))-83))!=0)
 						{
 							s.EndTagError("ANNOTATIONS");
 						}
@@ -422,7 +422,7 @@ namespace ValreRex.ASLL
 					if (bTimeout)
 					{
 						s.EnsureCapacity(10 /* </TIMEOUT> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-19422104110301268L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-5570639)|(Int64)(*(UInt16*)(((byte*)s.Buffer) + ((s.Position + 8) << 1))-84)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-19422104110301268L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-5570639)|(Int64)(*(UInt16*)(((byte*)s.Buffer) + ((s.Position + 8) << 1))-84))!=0)
 						{
 							s.EndTagError("TIMEOUT");
 						}
@@ -449,7 +449,7 @@ namespace ValreRex.ASLL
 					if (bTriggerRef)
 					{
 						s.EnsureCapacity(14 /* </TRIGGER-REF> */);
-						if ((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-19985036884443220L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-12666726143819847L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-4522066)|(Int64)(*(UInt16*)(((byte*)s.Buffer) + ((s.Position + 12) << 1))-70)!=0)
+						if (((*(UInt32*)(((byte*)s.Buffer) + (s.Position << 1))-3080252u)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 2) << 1))-19985036884443220L)|(*(Int64*)(((byte*)s.Buffer) + ((s.Position + 6) << 1))-12666726143819847L)|(Int64)(*(UInt32*)(((byte*)s.Buffer) + ((s.Position + 10) << 1))-4522066)|(Int64)(*(UInt16*)(((byte*)s.Buffer) + ((s.Position + 12) << 1))-70))!=0)
 						{
 							s.EndTagError("TRIGGER-REF");
 						}

@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
-            System.Diagnostics.Debug.Assert(m_AsObjectInfo != null, "Must be used with AsObject!");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             
             ToXml__Impl(sbXml, sTag, sType);
             sbXml.Add(@"
