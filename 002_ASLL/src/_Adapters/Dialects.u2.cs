@@ -74,3 +74,8 @@ namespace ValreRex.Xml.Dialects.F2607
         internal static int Length(string s) => s == null ? 0 : s.Length * 8;
     }
 }
+
+// 002_ASLL/src/ValreRex/source/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs: closes the start tag after its attributes
+namespace ValreRex.Xml.Dialects.F4563 { internal static class W_u2 {
+    internal static global::ValreRex.Xml.Helper.XmlStreamWriter XmlwriteTagOpenClose(this global::ValreRex.Xml.Helper.XmlStreamWriter w) { w.Write('>'); return w; }
+} }
