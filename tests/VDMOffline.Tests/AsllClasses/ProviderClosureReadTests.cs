@@ -1,0 +1,56 @@
+using System.IO;
+using Native;
+using ValreRex.ASLL;
+using ValreRex.Xml.Helper;
+using Xunit;
+
+namespace VDMOffline.Tests.AsllClasses
+{
+    /// <summary>Classes of the ARXML provider's closure whose scanner members read the buffer under their own names
+    /// (single chars, char pairs and quads at the read position); read behind the licence check through the internal methods.</summary>
+    public class ProviderClosureReadTests
+    {
+        private static string Write(System.Action<XmlStreamWriter> write)
+        {
+            var ms = new MemoryStream();
+            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
+            {
+                write(w);
+            }
+            return System.Text.Encoding.UTF8.GetString(ms.ToArray());
+        }
+
+        [Fact]
+        public void CommunicationResourceRef_ReadsEveryAttributeItWrites()
+        {
+            var written = new PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPINGCOMMUNICATION_RESOURCE_REF
+            {
+                DEST = CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE__SUBTYPES_ENUM.CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE,
+                BASE = "Base1",
+                INDEX = "3",
+                Value = "/Cluster/Res",
+            };
+            string xml = Write(w => written.WriteXml(w, "COMMUNICATION-RESOURCE-REF", "X"));
+            xml = xml.Replace("<COMMUNICATION-RESOURCE-REF ", "<COMMUNICATION-RESOURCE-REF FOREIGN=\"x\" ");
+
+            using (var s = new XmlStreamScanner(xml, "COMMUNICATION-RESOURCE-REF", false))
+            {
+                var read = PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPINGCOMMUNICATION_RESOURCE_REF.FromXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("Base1", read.BASE);
+                Assert.Equal("3", read.INDEX);
+                Assert.Equal(CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE__SUBTYPES_ENUM.CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE, read.DEST);
+                Assert.Equal("/Cluster/Res", read.Value);
+            }
+        }
+
+        [Fact]
+        public void CommunicationResourceRef_WithoutDest_IsAnError()
+        {
+            using (var s = new XmlStreamScanner("<COMMUNICATION-RESOURCE-REF INDEX=\"1\">/A</COMMUNICATION-RESOURCE-REF>", "COMMUNICATION-RESOURCE-REF", false))
+            {
+                Assert.Throws<XmlScanException>(() => PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPINGCOMMUNICATION_RESOURCE_REF.FromXml(s, out bool bScanEndTag));
+            }
+        }
+    }
+}
