@@ -52,5 +52,20 @@ namespace VDMOffline.Tests.AsllClasses
                 Assert.Throws<XmlScanException>(() => PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPINGCOMMUNICATION_RESOURCE_REF.FromXml(s, out bool bScanEndTag));
             }
         }
+
+        [Fact]
+        public void VariationPointValue_KeepsItsMixedText_AroundAReference()
+        {
+            string xml = "<VALUE BINDING-TIME=\"LINK-TIME\"> 1 + <SYSC-STRING-REF DEST=\"SW-SYSTEMCONST\">/S/C</SYSC-STRING-REF> 2</VALUE>";
+            using (var s = new XmlStreamScanner(xml, "VALUE", false))
+            {
+                var read = DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT.FromXml1(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal(3, read.Choice.Count);
+                Assert.Equal(" 1 + ", read.Choice[0].ToString());
+                Assert.Equal("/S/C", ((SYSC_STRING_REF)read.Choice[1]).Value);
+                Assert.Equal(" 2", read.Choice[2].ToString());
+            }
+        }
     }
 }
