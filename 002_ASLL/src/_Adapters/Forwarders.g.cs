@@ -14,6 +14,10 @@ namespace ValreRex.ASLL
     {
         internal static ACCESS_CONTROL_ENUM nvc(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
     }
+    public partial class ACCESS_COUNT_SET
+    {
+        internal static ACCESS_COUNT_SET FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class ACL_OBJECT_SETCOLLECTION_REF
     {
         internal static ACL_OBJECT_SETCOLLECTION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml_ACL_OBJECT_SETCOLLECTION_REF(s, out b);
@@ -66,14 +70,30 @@ namespace ValreRex.ASLL
     {
         internal static ACL_PERMISSIONACL_ROLE_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => _ACL_PERMISSIONACL_ROLE_REFSFromXml(s, out b);
     }
+    public partial class ACL_PERMISSIONBLUEPRINT_POLICYS
+    {
+        internal static ACL_PERMISSIONBLUEPRINT_POLICYS ScanXml(global::Native.XmlStreamScanner s, out bool b) => super_FromXml(s, out b);
+    }
     public partial class ACL_PERMISSIONSHORT_NAME_FRAGMENTS
     {
         internal static ACL_PERMISSIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => super_FromXml(s, out b);
+    }
+    public partial class ACL_ROLEBLUEPRINT_POLICYS
+    {
+        internal static ACL_ROLEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ACL_ROLESHORT_NAME_FRAGMENTS
+    {
+        internal static ACL_ROLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class ACL_SCOPE_ENUM
     {
         internal static ACL_SCOPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
         internal static ACL_SCOPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    {
+        internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => ai(s, out b);
     }
     public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -334,6 +354,14 @@ namespace ValreRex.ASLL
     public partial class ALIAS_NAME_SETALIAS_NAMES
     {
         internal static ALIAS_NAME_SETALIAS_NAMES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlTagData(s, out b);
+    }
+    public partial class ALIAS_NAME_SETBLUEPRINT_POLICYS
+    {
+        internal static ALIAS_NAME_SETBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlChildrenAlphabetical(s, out b);
+    }
+    public partial class ALIAS_NAME_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static ALIAS_NAME_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlChildrenAlphabetical(s, out b);
     }
     public partial class ALIGNMENT_TYPE
     {
@@ -628,6 +656,14 @@ namespace ValreRex.ASLL
         internal static API_PRINCIPLE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
         internal static API_PRINCIPLE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class APPLICATION_ARRAY_DATA_TYPEBLUEPRINT_POLICYS
+    {
+        internal static APPLICATION_ARRAY_DATA_TYPEBLUEPRINT_POLICYS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class APPLICATION_ARRAY_ELEMENT
+    {
+        internal static APPLICATION_ARRAY_ELEMENT FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanAPPLICATION_ARRAY_ELEMENT(s, out b);
+    }
     public partial class APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF
     {
         internal static APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF ScanAPPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -639,6 +675,18 @@ namespace ValreRex.ASLL
     public partial class APPLICATION_ARRAY_ELEMENTTYPE_TREF
     {
         internal static APPLICATION_ARRAY_ELEMENTTYPE_TREF ScanAPPLICATION_ARRAY_ELEMENTTYPE_TREF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_ASSOC_MAP_DATA_TYPEBLUEPRINT_POLICYS
+    {
+        internal static APPLICATION_ASSOC_MAP_DATA_TYPEBLUEPRINT_POLICYS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class APPLICATION_ASSOC_MAP_DATA_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static APPLICATION_ASSOC_MAP_DATA_TYPESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class APPLICATION_ASSOC_MAP_ELEMENT
+    {
+        internal static APPLICATION_ASSOC_MAP_ELEMENT Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONKEY
     {
@@ -711,9 +759,17 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF anq(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
     }
+    public partial class APPLICATION_DEFERRED_DATA_TYPEBLUEPRINT_POLICYS
+    {
+        internal static APPLICATION_DEFERRED_DATA_TYPEBLUEPRINT_POLICYS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS
     {
         internal static APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class APPLICATION_ENDPOINT
+    {
+        internal static APPLICATION_ENDPOINT ScanFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class APPLICATION_ENDPOINT_REF_CONDITIONAL
     {
@@ -746,6 +802,10 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_PARTITIONSHORT_NAME_FRAGMENTS aot(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPING
+    {
+        internal static APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPING ReadXml(global::Native.XmlStreamScanner s, out bool b) => apb(s, out b);
+    }
     public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFS
     {
         internal static APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFS aoz(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
@@ -758,13 +818,29 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS aow(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
+    public partial class APPLICATION_PRIMITIVE_DATA_TYPEBLUEPRINT_POLICYS
+    {
+        internal static APPLICATION_PRIMITIVE_DATA_TYPEBLUEPRINT_POLICYS APG(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class APPLICATION_PRIMITIVE_DATA_TYPESHORT_NAME_FRAGMENTS
     {
         internal static APPLICATION_PRIMITIVE_DATA_TYPESHORT_NAME_FRAGMENTS APG(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS
+    {
+        internal static APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS XmlFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart(s, out b);
+    }
+    public partial class APPLICATION_RECORD_DATA_TYPEELEMENTS
+    {
+        internal static APPLICATION_RECORD_DATA_TYPEELEMENTS XmlFrom(global::Native.XmlStreamScanner s, out bool b) => apm(s, out b);
+    }
     public partial class APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS
     {
         internal static APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS XmlFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart(s, out b);
+    }
+    public partial class APPLICATION_RECORD_ELEMENT
+    {
+        internal static APPLICATION_RECORD_ELEMENT apr(global::Native.XmlStreamScanner s, out bool b) => Scan_APPLICATION_RECORD_ELEMENT(s, out b);
     }
     public partial class APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS
     {
@@ -791,6 +867,14 @@ namespace ValreRex.ASLL
         internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
         internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION __PrivateFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
         internal static APPLICATION_RULE_BASED_VALUE_SPECIFICATION apu(global::Native.XmlStreamScanner s, out bool b) => ReadXmlAPPLICATION_RULE_RULE(s, out b);
+    }
+    public partial class APPLICATION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    {
+        internal static APPLICATION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
+    public partial class APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
     }
     public partial class APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -858,9 +942,33 @@ namespace ValreRex.ASLL
     {
         internal static AP_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ARBITRARY_EVENT_TRIGGERING
+    {
+        internal static ARBITRARY_EVENT_TRIGGERING FromXml(global::Native.XmlStreamScanner s, out bool b) => _Scan_ARBITRARY_EVENT_TRIGGERING_(s, out b);
+        internal static ARBITRARY_EVENT_TRIGGERING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => _Scan_ARBITRARY_EVENT_TRIGGERING_(s, out b);
+        internal static ARBITRARY_EVENT_TRIGGERING FromXmlI(global::Native.XmlStreamScanner s, out bool b) => _Scan_ARBITRARY_EVENT_TRIGGERING_(s, out b);
+        internal static ARBITRARY_EVENT_TRIGGERING FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => _Scan_ARBITRARY_EVENT_TRIGGERING_(s, out b);
+        internal static ARBITRARY_EVENT_TRIGGERING FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => _Scan_ARBITRARY_EVENT_TRIGGERING_(s, out b);
+        internal static ARBITRARY_EVENT_TRIGGERING ReadXml(global::Native.XmlStreamScanner s, out bool b) => _Scan_ARBITRARY_EVENT_TRIGGERING_(s, out b);
+        internal static ARBITRARY_EVENT_TRIGGERING ScanXml(global::Native.XmlStreamScanner s, out bool b) => _Scan_ARBITRARY_EVENT_TRIGGERING_(s, out b);
+        internal static ARBITRARY_EVENT_TRIGGERING __FromXml(global::Native.XmlStreamScanner s, out bool b) => _Scan_ARBITRARY_EVENT_TRIGGERING_(s, out b);
+        internal static ARBITRARY_EVENT_TRIGGERING arz(global::Native.XmlStreamScanner s, out bool b) => _Scan_ARBITRARY_EVENT_TRIGGERING_(s, out b);
+    }
+    public partial class ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS
+    {
+        internal static ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS _Scan_ARBITRARY_EVENT_TRIGGERINGCONFIDENCE_INTERVALS_(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class ARBITRARY_EVENT_TRIGGERINGEVENT_REF
     {
         internal static ARBITRARY_EVENT_TRIGGERINGEVENT_REF _Scan_ARBITRARY_EVENT_TRIGGERINGEVENT_REF_(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES
+    {
+        internal static ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES _Scan_ARBITRARY_EVENT_TRIGGERINGMAXIMUM_DISTANCES_(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES
+    {
+        internal static ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES _Scan_ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES_(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
@@ -877,6 +985,10 @@ namespace ValreRex.ASLL
     public partial class AREA
     {
         internal static AREA asa(global::Native.XmlStreamScanner s, out bool b) => FromXml_AREA(s, out b);
+    }
+    public partial class ARGUMENT_DATA_PROTOTYPE
+    {
+        internal static ARGUMENT_DATA_PROTOTYPE ARGUMENT_DATA_PROTOTYPEFromRawNormal(global::Native.XmlStreamScanner s, out bool b) => asg(s, out b);
     }
     public partial class ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS
     {
@@ -931,6 +1043,10 @@ namespace ValreRex.ASLL
     public partial class ARRAY_VALUE_SPECIFICATIONELEMENTS
     {
         internal static ARRAY_VALUE_SPECIFICATIONELEMENTS FromXml_embedded(global::Native.XmlStreamScanner s, out bool b) => ARRAY_VALUE_SPECIFICATIONELEMENTSFromXmlAsh(s, out b);
+    }
+    public partial class AR_PACKAGEBLUEPRINT_POLICYS
+    {
+        internal static AR_PACKAGEBLUEPRINT_POLICYS Scan(global::Native.XmlStreamScanner s, out bool b) => sFromXml(s, out b);
     }
     public partial class AR_PACKAGEREFERENCE_BASES
     {
@@ -1049,9 +1165,25 @@ namespace ValreRex.ASLL
     {
         internal static ASYNCHRONOUS_SERVER_CALL_RESULT_POINTSHORT_NAME_FRAGMENTS _scan(global::Native.XmlStreamScanner s, out bool b) => ate(s, out b);
     }
+    public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT
+    {
+        internal static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT Xml_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTACTIVATION_REASON_REPRESENTATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_MODE_IREFS
+    {
+        internal static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTDISABLED_MODE_IREFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF
     {
         internal static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => atn(s, out b);
+    }
+    public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF
     {
@@ -1114,9 +1246,17 @@ namespace ValreRex.ASLL
         internal static AXIS_INDEX_TYPE ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static AXIS_INDEX_TYPE nvt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BACKGROUND_EVENT
+    {
+        internal static BACKGROUND_EVENT Xml_BACKGROUND_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BACKGROUND_EVENTDISABLED_MODE_IREFS
+    {
+        internal static BACKGROUND_EVENTDISABLED_MODE_IREFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BACKGROUND_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -1206,6 +1346,10 @@ namespace ValreRex.ASLL
     {
         internal static BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
     }
+    public partial class BINARY_MANIFEST_REQUIRE_RESOURCE
+    {
+        internal static BINARY_MANIFEST_REQUIRE_RESOURCE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart(s, out b);
+    }
     public partial class BINARY_MANIFEST_REQUIRE_RESOURCEITEMS
     {
         internal static BINARY_MANIFEST_REQUIRE_RESOURCEITEMS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -1213,6 +1357,10 @@ namespace ValreRex.ASLL
     public partial class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF
     {
         internal static BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF
+    {
+        internal static BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS
     {
@@ -1337,6 +1485,52 @@ namespace ValreRex.ASLL
         internal static BLUEPRINT_POLICY_NOT_MODIFIABLE sFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static BLUEPRINT_POLICY_NOT_MODIFIABLE super_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static BLUEPRINT_POLICY_NOT_MODIFIABLE xFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BLUEPRINT_POLICY_SINGLE
+    {
+        internal static BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLEFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXml0(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlChildrenAlphabetical(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlNoPrepare(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlRaw(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXmlScanState(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXml_3761433706(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXml_Core(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXml__BLUEPRINT_POLICY_SINGLE(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE FromXml_n_ValreRex_n_ASLL_a_BLUEPRINT_POLICY_SINGLE(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE Parse(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE Read(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE ReadXmlContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE S_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE ScanElement(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE ScanFromXml1356388622(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE ScanOneBLUEPRINT_POLICY_SINGLE(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE Scanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE Static_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE TempFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE _ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE ai(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE awy(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE m_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE read(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE sFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE super_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static BLUEPRINT_POLICY_SINGLE xFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class BOOLEAN
     {
@@ -1650,6 +1844,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_DATA_SEND_POLICYPROVIEDE_DATA_REF FromXmlI(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class BSW_DEBUG_INFO
+    {
+        internal static BSW_DEBUG_INFO _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_DEBUG_INFOLOCAL_DEBUG_DATAS
+    {
+        internal static BSW_DEBUG_INFOLOCAL_DEBUG_DATAS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlMain(s, out b);
+    }
     public partial class BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFS
     {
         internal static BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -1666,6 +1868,12 @@ namespace ValreRex.ASLL
     {
         internal static BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class BSW_DIRECT_CALL_POINT
+    {
+        internal static BSW_DIRECT_CALL_POINT FromXmlExt(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
+        internal static BSW_DIRECT_CALL_POINT FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
+        internal static BSW_DIRECT_CALL_POINT ReadContent(global::Native.XmlStreamScanner s, out bool b) => TryFromXml(s, out b);
+    }
     public partial class BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF
     {
         internal static BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF TryFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1673,6 +1881,10 @@ namespace ValreRex.ASLL
     public partial class BSW_DIRECT_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF
     {
         internal static BSW_DIRECT_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF TryFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS
+    {
+        internal static BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS TryFromXml(global::Native.XmlStreamScanner s, out bool b) => _ReadXml__(s, out b);
     }
     public partial class BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS
     {
@@ -1701,6 +1913,10 @@ namespace ValreRex.ASLL
     public partial class BSW_ENTRY_RELATIONSHIP_ENUM
     {
         internal static BSW_ENTRY_RELATIONSHIP_ENUM FromXmlP1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS
+    {
+        internal static BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS
     {
@@ -1790,6 +2006,18 @@ namespace ValreRex.ASLL
     {
         internal static BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFS _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS
+    {
+        internal static BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS ScanOne(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF
+    {
+        internal static BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
     {
         internal static BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS ScanOne(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -1830,13 +2058,33 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIORMODE_SENDER_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIORPARAMETER_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORPARAMETER_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS
     {
         internal static BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIORRELEASED_TRIGGER_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORRELEASED_TRIGGER_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORSEND_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORSEND_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS ScanOne(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class BSW_INTERNAL_BEHAVIORTRIGGER_DIRECT_IMPLEMENTATIONS
     {
         internal static BSW_INTERNAL_BEHAVIORTRIGGER_DIRECT_IMPLEMENTATIONS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BSW_INTERNAL_TRIGGERING_POINT
     {
@@ -2052,6 +2300,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => bjx(s, out b);
     }
+    public partial class BSW_MODULE_DESCRIPTIONBLUEPRINT_POLICYS
+    {
+        internal static BSW_MODULE_DESCRIPTIONBLUEPRINT_POLICYS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class BSW_MODULE_DESCRIPTIONBSW_MODULE_DOCUMENTATIONS
     {
         internal static BSW_MODULE_DESCRIPTIONBSW_MODULE_DOCUMENTATIONS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2076,9 +2328,21 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODULE_DESCRIPTIONPROVIDED_MODE_GROUPS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS
+    {
+        internal static BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS
     {
         internal static BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONREQUIRED_TRIGGERS
+    {
+        internal static BSW_MODULE_DESCRIPTIONREQUIRED_TRIGGERS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_MODULE_DESCRIPTIONSHORT_NAME_FRAGMENTS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class BSW_MODULE_DESCRIPTION_REF_CONDITIONAL
     {
@@ -2087,6 +2351,14 @@ namespace ValreRex.ASLL
     public partial class BSW_MODULE_ENTRYARGUMENTS
     {
         internal static BSW_MODULE_ENTRYARGUMENTS FromInputStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_ENTRYBLUEPRINT_POLICYS
+    {
+        internal static BSW_MODULE_ENTRYBLUEPRINT_POLICYS FromInputStream(global::Native.XmlStreamScanner s, out bool b) => _ScanXml(s, out b);
+    }
+    public partial class BSW_MODULE_ENTRYSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_MODULE_ENTRYSHORT_NAME_FRAGMENTS FromInputStream(global::Native.XmlStreamScanner s, out bool b) => _ScanXml(s, out b);
     }
     public partial class BSW_MODULE_ENTRY_REF_CONDITIONAL
     {
@@ -2317,6 +2589,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BUILD_ACTIONBLUEPRINT_POLICYS
+    {
+        internal static BUILD_ACTIONBLUEPRINT_POLICYS FromXml_(global::Native.XmlStreamScanner s, out bool b) => BodyFromXml(s, out b);
+    }
     public partial class BUILD_ACTIONDELIVERY_ARTIFACTS
     {
         internal static BUILD_ACTIONDELIVERY_ARTIFACTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => BodyFromXml(s, out b);
@@ -2341,6 +2617,14 @@ namespace ValreRex.ASLL
     {
         internal static BUILD_ACTIONSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BUILD_ACTION_ENVIRONMENT
+    {
+        internal static BUILD_ACTION_ENVIRONMENT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __fragment(s, out b);
+    }
+    public partial class BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS
+    {
+        internal static BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS __fragment(global::Native.XmlStreamScanner s, out bool b) => brj(s, out b);
+    }
     public partial class BUILD_ACTION_ENVIRONMENTSDGS
     {
         internal static BUILD_ACTION_ENVIRONMENTSDGS __fragment(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2362,9 +2646,21 @@ namespace ValreRex.ASLL
     {
         internal static BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class BUILD_ACTION_MANIFESTBLUEPRINT_POLICYS
+    {
+        internal static BUILD_ACTION_MANIFESTBLUEPRINT_POLICYS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class BUILD_ACTION_MANIFESTBUILD_ACTION_ENVIRONMENTS
+    {
+        internal static BUILD_ACTION_MANIFESTBUILD_ACTION_ENVIRONMENTS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS
     {
         internal static BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class BUILD_ACTION_MANIFESTSHORT_NAME_FRAGMENTS
+    {
+        internal static BUILD_ACTION_MANIFESTSHORT_NAME_FRAGMENTS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class BUILD_ACTION_MANIFESTSTART_ACTION_REFS
     {
@@ -2389,6 +2685,18 @@ namespace ValreRex.ASLL
     public partial class BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
         internal static BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class BURST_PATTERN_EVENT_TRIGGERING
+    {
+        internal static BURST_PATTERN_EVENT_TRIGGERING FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BURST_PATTERN_EVENT_TRIGGERING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BURST_PATTERN_EVENT_TRIGGERING FromXmlI(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BURST_PATTERN_EVENT_TRIGGERING FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BURST_PATTERN_EVENT_TRIGGERING FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BURST_PATTERN_EVENT_TRIGGERING ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BURST_PATTERN_EVENT_TRIGGERING ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BURST_PATTERN_EVENT_TRIGGERING __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static BURST_PATTERN_EVENT_TRIGGERING btd(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class BURST_PATTERN_EVENT_TRIGGERINGEVENT_REF
     {
@@ -2508,6 +2816,14 @@ namespace ValreRex.ASLL
     public partial class CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
         internal static CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS bvi(global::Native.XmlStreamScanner s, out bool b) => __OP_FromXml(s, out b);
+    }
+    public partial class CAN_COMMUNICATION_CONTROLLER_CONDITIONAL
+    {
+        internal static CAN_COMMUNICATION_CONTROLLER_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class CAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES
+    {
+        internal static CAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS
     {
@@ -2639,6 +2955,22 @@ namespace ValreRex.ASLL
     public partial class CAN_NM_RANGE_CONFIG
     {
         internal static CAN_NM_RANGE_CONFIG FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class CAN_PHYSICAL_CHANNEL
+    {
+        internal static CAN_PHYSICAL_CHANNEL FromXml(global::Native.XmlStreamScanner s, out bool b) => CAN_PHYSICAL_CHANNEL_1FromXml(s, out b);
+        internal static CAN_PHYSICAL_CHANNEL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => CAN_PHYSICAL_CHANNEL_1FromXml(s, out b);
+        internal static CAN_PHYSICAL_CHANNEL FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => CAN_PHYSICAL_CHANNEL_1FromXml(s, out b);
+        internal static CAN_PHYSICAL_CHANNEL ParseXml(global::Native.XmlStreamScanner s, out bool b) => CAN_PHYSICAL_CHANNEL_1FromXml(s, out b);
+        internal static CAN_PHYSICAL_CHANNEL ScanXml(global::Native.XmlStreamScanner s, out bool b) => CAN_PHYSICAL_CHANNEL_1FromXml(s, out b);
+    }
+    public partial class CAN_PHYSICAL_CHANNELCOMM_CONNECTORS
+    {
+        internal static CAN_PHYSICAL_CHANNELCOMM_CONNECTORS CAN_PHYSICAL_CHANNELCOMM_CONNECTORS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+    {
+        internal static CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS_1FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
     {
@@ -3038,9 +3370,21 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => CLIENT_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS_FromXml(s, out b);
     }
+    public partial class CLIENT_ID_DEFINITION
+    {
+        internal static CLIENT_ID_DEFINITION __ScanXml_CLIENT_ID_DEFINITION(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS
     {
         internal static CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class CLIENT_ID_DEFINITION_SETCLIENT_ID_DEFINITIONS
+    {
+        internal static CLIENT_ID_DEFINITION_SETCLIENT_ID_DEFINITIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => __ScanXml_CLIENT_ID_DEFINITION_SETCLIENT_ID_DEFINITIONS(s, out b);
+    }
+    public partial class CLIENT_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static CLIENT_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __ScanXml_CLIENT_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS(s, out b);
     }
     public partial class CLIENT_ID_MAPPING
     {
@@ -3080,6 +3424,14 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFast(s, out b);
     }
+    public partial class CLIENT_SERVER_INTERFACEOPERATIONS
+    {
+        internal static CLIENT_SERVER_INTERFACEOPERATIONS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_INTERFACEPOSSIBLE_ERRORS
+    {
+        internal static CLIENT_SERVER_INTERFACEPOSSIBLE_ERRORS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -3087,6 +3439,10 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_INTERFACE_MAPPINGERROR_MAPPINGS
     {
         internal static CLIENT_SERVER_INTERFACE_MAPPINGERROR_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSpecialized(s, out b);
+    }
+    public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGBLUEPRINT_POLICYS
+    {
+        internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGBLUEPRINT_POLICYS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF
     {
@@ -3099,6 +3455,25 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATION
+    {
+        internal static CLIENT_SERVER_OPERATION Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CLIENT_SERVER_OPERATION ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CLIENT_SERVER_OPERATION Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CLIENT_SERVER_OPERATION cdr(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATIONARGUMENTS
+    {
+        internal static CLIENT_SERVER_OPERATIONARGUMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CLIENT_SERVER_OPERATIONARGUMENTSFromRawNormal(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_REFSPOSSIBLE_AP_ERROR_REF
+    {
+        internal static CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_REFSPOSSIBLE_AP_ERROR_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_REFSPOSSIBLE_AP_ERROR_REFFromRawNormal(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTSFromRawNormal(s, out b);
     }
     public partial class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF
     {
@@ -3225,9 +3600,26 @@ namespace ValreRex.ASLL
     {
         internal static COLSPEC FromXmlStr(global::Native.XmlStreamScanner s, out bool b) => FromXmlT(s, out b);
     }
+    public partial class COMMON_SIGNAL_PATH
+    {
+        internal static COMMON_SIGNAL_PATH ckc(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COMMON_SIGNAL_PATHOPERATIONS
+    {
+        internal static COMMON_SIGNAL_PATHOPERATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlData(s, out b);
+    }
     public partial class COMMON_SIGNAL_PATHSIGNALS
     {
         internal static COMMON_SIGNAL_PATHSIGNALS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlData(s, out b);
+    }
+    public partial class COMMUNICATION_CONNECTOR_REF_CONDITIONAL
+    {
+        internal static COMMUNICATION_CONNECTOR_REF_CONDITIONAL FromSdx(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static COMMUNICATION_CONNECTOR_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static COMMUNICATION_CONNECTOR_REF_CONDITIONAL FromXml_Unsigned(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static COMMUNICATION_CONNECTOR_REF_CONDITIONAL InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static COMMUNICATION_CONNECTOR_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static COMMUNICATION_CONNECTOR_REF_CONDITIONAL intern_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF
     {
@@ -3256,6 +3648,14 @@ namespace ValreRex.ASLL
     public partial class COMPILERSHORT_NAME_FRAGMENTS
     {
         internal static COMPILERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    {
+        internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool b) => Scanner(s, out b);
+    }
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -3312,9 +3712,20 @@ namespace ValreRex.ASLL
     {
         internal static COMPONENT_IN_SYSTEM_INSTANCE_REFTARGET_COMPONENT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class COMPONENT_SEPARATION
+    {
+        internal static COMPONENT_SEPARATION clt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS
     {
         internal static COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class COMPOSITE_NETWORK_REPRESENTATION
+    {
+        internal static COMPOSITE_NETWORK_REPRESENTATION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+        internal static COMPOSITE_NETWORK_REPRESENTATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+        internal static COMPOSITE_NETWORK_REPRESENTATION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+        internal static COMPOSITE_NETWORK_REPRESENTATION cmf(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class COMPOSITE_RULE_BASED_VALUE_SPECIFICATION
     {
@@ -3356,6 +3767,10 @@ namespace ValreRex.ASLL
     public partial class COMPOSITION_SW_COMPONENT_TYPECONNECTORS
     {
         internal static COMPOSITION_SW_COMPONENT_TYPECONNECTORS FromXml1(global::Native.XmlStreamScanner s, out bool b) => cnj(s, out b);
+    }
+    public partial class COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml1(global::Native.XmlStreamScanner s, out bool b) => cmy(s, out b);
     }
     public partial class COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS
     {
@@ -3593,9 +4008,24 @@ namespace ValreRex.ASLL
     {
         internal static COM_OFFER_SERVICE_GRANTSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlFragment(s, out b);
     }
+    public partial class CONCRETE_PATTERN_EVENT_TRIGGERING
+    {
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERING FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERING FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERING FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERING FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERING ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERING __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERING cpr(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF
     {
         internal static CONCRETE_PATTERN_EVENT_TRIGGERINGEVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanEventRef(s, out b);
+    }
+    public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS
+    {
+        internal static CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
     }
     public partial class CONCRETE_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS
     {
@@ -3626,6 +4056,27 @@ namespace ValreRex.ASLL
         internal static CONDITION_BY_FORMULA FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static CONDITION_BY_FORMULA _FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class CONFIDENCE_INTERVAL
+    {
+        internal static CONFIDENCE_INTERVAL cpw(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class CONSISTENCY_NEEDS
+    {
+        internal static CONSISTENCY_NEEDS CONSISTENCY_NEEDSC(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONSISTENCY_NEEDS CONSISTENCY_NEEDSOwnerScan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONSISTENCY_NEEDS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONSISTENCY_NEEDS FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONSISTENCY_NEEDS FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONSISTENCY_NEEDS FromXml_(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONSISTENCY_NEEDS FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONSISTENCY_NEEDS InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONSISTENCY_NEEDS cqj(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CONSISTENCY_NEEDS fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class CONSISTENCY_NEEDSBLUEPRINT_POLICYS
+    {
+        internal static CONSISTENCY_NEEDSBLUEPRINT_POLICYS cqa(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class CONSISTENCY_NEEDSDPG_DOES_NOT_REQUIRE_COHERENCYS
     {
         internal static CONSISTENCY_NEEDSDPG_DOES_NOT_REQUIRE_COHERENCYS cqc(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -3645,6 +4096,10 @@ namespace ValreRex.ASLL
     public partial class CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static CONSISTENCY_NEEDSSHORT_NAME_FRAGMENTS cpy(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class CONSISTENCY_NEEDS_BLUEPRINT_SETCONSISTENCY_NEEDSS
+    {
+        internal static CONSISTENCY_NEEDS_BLUEPRINT_SETCONSISTENCY_NEEDSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS
     {
@@ -3949,6 +4404,10 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORMETA_DATA_FIELDS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwd(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORREQUIRE_RESOURCES
+    {
+        internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORREQUIRE_RESOURCES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwa(s, out b);
@@ -3956,6 +4415,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTS
     {
         internal static CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTSFromXmlInternal(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS
+    {
+        internal static CP_SOFTWARE_CLUSTER_MAPPING_SETPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS
     {
@@ -3972,6 +4435,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS
     {
         internal static CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => cwz(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_REF_CONDITIONAL
+    {
+        internal static CP_SOFTWARE_CLUSTER_REF_CONDITIONAL Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS
     {
@@ -4046,6 +4513,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_CERTIFICATE_FORMAT_ENUM scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlIternal(s, out b);
     }
+    public partial class CRYPTO_CERTIFICATE_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static CRYPTO_CERTIFICATE_INTERFACEBLUEPRINT_POLICYS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CRYPTO_CERTIFICATE_INTERFACENAMESPACES
     {
         internal static CRYPTO_CERTIFICATE_INTERFACENAMESPACES Scan(global::Native.XmlStreamScanner s, out bool b) => czd(s, out b);
@@ -4099,6 +4570,10 @@ namespace ValreRex.ASLL
         internal static CRYPTO_KEY_SLOT_ALLOWED_MODIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
         internal static CRYPTO_KEY_SLOT_ALLOWED_MODIFICATION FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class CRYPTO_KEY_SLOT_INTERFACEKEY_SLOT_CONTENT_ALLOWED_USAGES
     {
         internal static CRYPTO_KEY_SLOT_INTERFACEKEY_SLOT_CONTENT_ALLOWED_USAGES FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => daj(s, out b);
@@ -4134,6 +4609,10 @@ namespace ValreRex.ASLL
     public partial class CRYPTO_PROVIDERSHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_PROVIDERSHORT_NAME_FRAGMENTS Process(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
+    }
+    public partial class CRYPTO_PROVIDER_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static CRYPTO_PROVIDER_INTERFACEBLUEPRINT_POLICYS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanOneCRYPTO_PROVIDER_INTERFACEBLUEPRINT_POLICYS(s, out b);
     }
     public partial class CRYPTO_PROVIDER_INTERFACENAMESPACES
     {
@@ -4193,6 +4672,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_SERVICE_QUEUESHORT_NAME_FRAGMENTS dcp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class CRYPTO_TRUST_MASTER_INTERFACENAMESPACES
     {
         internal static CRYPTO_TRUST_MASTER_INTERFACENAMESPACES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4201,9 +4684,17 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS
+    {
+        internal static CUSTOM_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES
     {
         internal static CUSTOM_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => ddd(s, out b);
+    }
+    public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
     {
@@ -4305,6 +4796,10 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_CS_REF
     {
         internal static DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_CS_REF der(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
@@ -4416,6 +4911,12 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_MAPPINGTEXT_TABLE_MAPPINGS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPS
+    {
+        internal static DATA_PROTOTYPE_TRANSFORMATION_PROPS DATA_PROTOTYPE_TRANSFORMATION_PROPS_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static DATA_PROTOTYPE_TRANSFORMATION_PROPS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static DATA_PROTOTYPE_TRANSFORMATION_PROPS FromXml_DATA_PROTOTYPE_TRANSFORMATION_PROPS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF
     {
         internal static DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => dgs(s, out b);
@@ -4436,9 +4937,17 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_WITH_APPLICATION_DATA_TYPE_IN_SYSTEM_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DATA_RECEIVED_EVENT
+    {
+        internal static DATA_RECEIVED_EVENT Xml_DATA_RECEIVED_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Direct(s, out b);
+    }
+    public partial class DATA_RECEIVED_EVENTDISABLED_MODE_IREFS
+    {
+        internal static DATA_RECEIVED_EVENTDISABLED_MODE_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Direct(s, out b);
     }
     public partial class DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -4448,6 +4957,18 @@ namespace ValreRex.ASLL
     {
         internal static DATA_RECEIVED_EVENTSTART_ON_EVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml__7EB0CFF7(s, out b);
     }
+    public partial class DATA_RECEIVE_ERROR_EVENT
+    {
+        internal static DATA_RECEIVE_ERROR_EVENT Xml_DATA_RECEIVE_ERROR_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart(s, out b);
+    }
+    public partial class DATA_RECEIVE_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static DATA_RECEIVE_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DATA_RECEIVE_ERROR_EVENTDISABLED_MODE_IREFS
+    {
+        internal static DATA_RECEIVE_ERROR_EVENTDISABLED_MODE_IREFS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DATA_RECEIVE_ERROR_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static DATA_RECEIVE_ERROR_EVENTSHORT_NAME_FRAGMENTS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -4456,9 +4977,17 @@ namespace ValreRex.ASLL
     {
         internal static DATA_RECEIVE_ERROR_EVENTSTART_ON_EVENT_REF FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DATA_SEND_COMPLETED_EVENT
+    {
+        internal static DATA_SEND_COMPLETED_EVENT Xml_DATA_SEND_COMPLETED_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS
+    {
+        internal static DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class DATA_SEND_COMPLETED_EVENTEVENT_SOURCE_REF
     {
@@ -4507,6 +5036,10 @@ namespace ValreRex.ASLL
     public partial class DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS
     {
         internal static DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS Scan_DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class DATA_WRITE_COMPLETED_EVENT
+    {
+        internal static DATA_WRITE_COMPLETED_EVENT Xml_DATA_WRITE_COMPLETED_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DATA_WRITE_COMPLETED_EVENTEVENT_SOURCE_REF
     {
@@ -4941,9 +5474,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNEL FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class DIAGNOSTIC_CONDITION_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_CONDITION_INTERFACEBLUEPRINT_POLICYS drj(global::Native.XmlStreamScanner s, out bool b) => TempFromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_CONDITION_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_CONDITION_INTERFACENAMESPACES drl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CONDITION_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CONDITION_INTERFACESHORT_NAME_FRAGMENTS drh(global::Native.XmlStreamScanner s, out bool b) => TempFromXml(s, out b);
     }
     public partial class DIAGNOSTIC_CONNECTED_INDICATOR
     {
@@ -5062,9 +5603,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DATA_CHANGE_TRIGGER dts__0(global::Native.XmlStreamScanner s, out bool b) => dts(s, out b);
     }
+    public partial class DIAGNOSTIC_DATA_ELEMENT
+    {
+        internal static DIAGNOSTIC_DATA_ELEMENT FromXml_Inner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS dtu(global::Native.XmlStreamScanner s, out bool b) => sFromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES
     {
@@ -5074,13 +5623,29 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS Decode(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_DATA_IDENTIFIERDATA_ELEMENTS
+    {
+        internal static DIAGNOSTIC_DATA_IDENTIFIERDATA_ELEMENTS ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACENAMESPACES ScanXml(global::Native.XmlStreamScanner s, out bool b) => dun(s, out b);
     }
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_DATA_IDENTIFIER_INTERFACEBLUEPRINT_POLICYS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES Scan(global::Native.XmlStreamScanner s, out bool b) => duu(s, out b);
+    }
+    public partial class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DATA_IDENTIFIER_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DATA_IDENTIFIER_SETDATA_IDENTIFIER_REFS
     {
@@ -5102,6 +5667,14 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DATA_TRANSFER_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DATA_TRANSFER_CLASSSHORT_NAME_FRAGMENTS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS
+    {
+        internal static DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS ParseXml(global::Native.XmlStreamScanner s, out bool b) => dvr(s, out b);
+    }
+    public partial class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSDEBOUNCE_ALGORITHM
+    {
+        internal static DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSDEBOUNCE_ALGORITHM dvq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSSHORT_NAME_FRAGMENTS
     {
@@ -5127,6 +5700,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DOWNLOAD_INTERFACENAMESPACES from_xml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXmlString(s, out b);
     }
+    public partial class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACEBLUEPRINT_POLICYS s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRaw(s, out b);
+    }
     public partial class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACENAMESPACES s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5134,6 +5711,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACESHORT_NAME_FRAGMENTS s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRaw(s, out b);
+    }
+    public partial class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACENAMESPACES
     {
@@ -5143,6 +5724,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACEBLUEPRINT_POLICYS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
+    }
     public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
@@ -5150,6 +5735,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
+    }
+    public partial class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS STD_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_1941824348(s, out b);
     }
     public partial class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACENAMESPACES
     {
@@ -5162,6 +5751,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_DTC_CHANGE_TRIGGER
     {
         internal static DIAGNOSTIC_DTC_CHANGE_TRIGGER dxg__0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_DTC_INFORMATION_INTERFACEBLUEPRINT_POLICYS FromXml_DIAGNOSTIC_DTC_INFORMATION_INTERFACEBLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DTC_INFORMATION_INTERFACENAMESPACES
     {
@@ -5222,6 +5815,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_ECU_RESET_CLASSSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ECU_RESET_CLASSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_ECU_RESET_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_ECU_RESET_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES
     {
@@ -5303,6 +5900,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS FromXml_DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => ebc(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_EVENT_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
@@ -5330,6 +5931,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF
     {
         internal static DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF m_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPrive(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_NEEDSDIAG_EVENT_DEBOUNCE_ALGORITHM
+    {
+        internal static DIAGNOSTIC_EVENT_NEEDSDIAG_EVENT_DEBOUNCE_ALGORITHM ebt(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_NEEDSINHIBITING_FID_REF
     {
@@ -5451,6 +6056,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM FromXmlToEnum(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS
+    {
+        internal static DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS Create(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS Create(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5519,6 +6128,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => efv(s, out b);
     }
+    public partial class DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS(s, out b);
+    }
     public partial class DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_n_ValreRex_n_ASLL_a_DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS(s, out b);
@@ -5567,6 +6180,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT ReadFromXMLint(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_INFO_TYPEDATA_ELEMENTS
+    {
+        internal static DIAGNOSTIC_INFO_TYPEDATA_ELEMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_INFO_TYPEDATA_ELEMENTS_Scan(s, out b);
     }
     public partial class DIAGNOSTIC_INFO_TYPESHORT_NAME_FRAGMENTS
     {
@@ -5763,9 +6380,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_MEMORY_IDENTIFIERSHORT_NAME_FRAGMENTS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DIAGNOSTIC_MONITOR_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_MONITOR_INTERFACEBLUEPRINT_POLICYS fromXml(global::Native.XmlStreamScanner s, out bool b) => elp(s, out b);
+    }
     public partial class DIAGNOSTIC_MONITOR_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_MONITOR_INTERFACENAMESPACES fromXml(global::Native.XmlStreamScanner s, out bool b) => __ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_MONITOR_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_MONITOR_INTERFACESHORT_NAME_FRAGMENTS fromXml(global::Native.XmlStreamScanner s, out bool b) => eln(s, out b);
     }
     public partial class DIAGNOSTIC_MONITOR_UPDATE_KIND_ENUM
     {
@@ -5782,6 +6407,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => elt(s, out b);
+    }
+    public partial class DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES
     {
@@ -5822,6 +6451,20 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_OPERATION_CYCLE_TYPE_ENUM
     {
         internal static DIAGNOSTIC_OPERATION_CYCLE_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXML(s, out b);
+    }
+    public partial class DIAGNOSTIC_PARAMETER
+    {
+        internal static DIAGNOSTIC_PARAMETER DIAGNOSTIC_PARAMETER_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+        internal static DIAGNOSTIC_PARAMETER FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+        internal static DIAGNOSTIC_PARAMETER FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+        internal static DIAGNOSTIC_PARAMETER FromXml_Core(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+        internal static DIAGNOSTIC_PARAMETER ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+        internal static DIAGNOSTIC_PARAMETER ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+        internal static DIAGNOSTIC_PARAMETER ems(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+    }
+    public partial class DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS
+    {
+        internal static DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => emw(s, out b);
     }
     public partial class DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS
     {
@@ -6176,9 +6819,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTS
+    {
+        internal static DIAGNOSTIC_REQUEST_ROUTINE_RESULTS FromXml_r(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSREQUESTS
+    {
+        internal static DIAGNOSTIC_REQUEST_ROUTINE_RESULTSREQUESTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_Core(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSRESPONSES
+    {
+        internal static DIAGNOSTIC_REQUEST_ROUTINE_RESULTSRESPONSES Scan(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_ROUTINE_RESULTSSHORT_NAME_FRAGMENTS
     {
@@ -6289,6 +6944,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ROUTINE_CONTROL_CLASSSHORT_NAME_FRAGMENTS FromXmlEnsureEnded(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACEBLUEPRINT_POLICYS evn(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES evp(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
@@ -6297,9 +6956,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ROUTINE_GENERIC_INTERFACESHORT_NAME_FRAGMENTS evl(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_ROUTINE_INTERFACEBLUEPRINT_POLICYS ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS ReadFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES
     {
@@ -6402,9 +7069,17 @@ namespace ValreRex.ASLL
         internal static DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL eyp(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
         internal static DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_SERVICE_VALIDATION_INTERFACEBLUEPRINT_POLICYS _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_SERVICE_VALIDATION_INTERFACENAMESPACES _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_SERVICE_VALIDATION_INTERFACESHORT_NAME_FRAGMENTS _Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_SESSIONSHORT_NAME_FRAGMENTS
     {
@@ -6438,9 +7113,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_SOFTWARE_CLUSTER_PROPSSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlAttributes(s, out b);
     }
+    public partial class DIAGNOSTIC_START_ROUTINE
+    {
+        internal static DIAGNOSTIC_START_ROUTINE FromXml_r(global::Native.XmlStreamScanner s, out bool b) => FromXml_unsafe(s, out b);
+    }
     public partial class DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_START_ROUTINEREQUESTS
+    {
+        internal static DIAGNOSTIC_START_ROUTINEREQUESTS FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DIAGNOSTIC_START_ROUTINERESPONSES
+    {
+        internal static DIAGNOSTIC_START_ROUTINERESPONSES FromXml_unsafe(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_START_ROUTINESHORT_NAME_FRAGMENTS
     {
@@ -6450,9 +7137,21 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_STATUS_BIT_HANDLING_TEST_FAILED_SINCE_LAST_CLEAR_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
     }
+    public partial class DIAGNOSTIC_STOP_ROUTINE
+    {
+        internal static DIAGNOSTIC_STOP_ROUTINE FromXml_r(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DIAGNOSTIC_STOP_ROUTINEACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_STOP_ROUTINEACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_STOP_ROUTINEREQUESTS
+    {
+        internal static DIAGNOSTIC_STOP_ROUTINEREQUESTS Scan(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_STOP_ROUTINERESPONSES
+    {
+        internal static DIAGNOSTIC_STOP_ROUTINERESPONSES Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_STOP_ROUTINESHORT_NAME_FRAGMENTS
     {
@@ -6704,6 +7403,11 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => XmlStaticScanner(s, out b);
     }
+    public partial class DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT
+    {
+        internal static DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
+        internal static DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT Xml(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
+    }
     public partial class DIAG_EVENT_DEBOUNCE_COUNTER_BASED
     {
         internal static DIAG_EVENT_DEBOUNCE_COUNTER_BASED ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6721,6 +7425,11 @@ namespace ValreRex.ASLL
     public partial class DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS
     {
         internal static DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
+    }
+    public partial class DIAG_EVENT_DEBOUNCE_TIME_BASED
+    {
+        internal static DIAG_EVENT_DEBOUNCE_TIME_BASED ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXmlImpl(s, out b);
+        internal static DIAG_EVENT_DEBOUNCE_TIME_BASED m_FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXmlImpl(s, out b);
     }
     public partial class DIAG_EVENT_DEBOUNCE_TIME_BASEDSHORT_NAME_FRAGMENTS
     {
@@ -6748,6 +7457,10 @@ namespace ValreRex.ASLL
         internal static DIAG_REQUIREMENT_ID_STRING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
         internal static DIAG_REQUIREMENT_ID_STRING nxo(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class DISCOVERY_TECHNOLOGY_ENUM
+    {
+        internal static DISCOVERY_TECHNOLOGY_ENUM FromXmlData(global::Native.XmlStreamScanner s, out bool b) => __Impl(s, out b);
+    }
     public partial class DISPLAY_FORMAT_STRING
     {
         internal static DISPLAY_FORMAT_STRING ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => __Impl(s, out b);
@@ -6756,6 +7469,10 @@ namespace ValreRex.ASLL
     public partial class DISPLAY_PRESENTATION_ENUM
     {
         internal static DISPLAY_PRESENTATION_ENUM nzi(global::Native.XmlStreamScanner s, out bool b) => __Impl(s, out b);
+    }
+    public partial class DLT_ARGUMENT
+    {
+        internal static DLT_ARGUMENT FromXml_da4c2ffc_1b22_41bc_b58c_d92296f6d354(global::Native.XmlStreamScanner s, out bool b) => xFromXml(s, out b);
     }
     public partial class DLT_ARGUMENTSHORT_NAME_FRAGMENTS
     {
@@ -6781,9 +7498,25 @@ namespace ValreRex.ASLL
     {
         internal static DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class DLT_MESSAGE
+    {
+        internal static DLT_MESSAGE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DLT_MESSAGEDLT_ARGUMENTS
+    {
+        internal static DLT_MESSAGEDLT_ARGUMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_2565fa4f_c1a4_4daf_8ea8_3997fe811f29(s, out b);
+    }
     public partial class DLT_MESSAGESHORT_NAME_FRAGMENTS
     {
         internal static DLT_MESSAGESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_ca2f5394_b1b5_4480_9431_ff374fc3e289(s, out b);
+    }
+    public partial class DLT_MESSAGE_COLLECTION_SETDLT_MESSAGES
+    {
+        internal static DLT_MESSAGE_COLLECTION_SETDLT_MESSAGES fhd(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DLT_MESSAGE_COLLECTION_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static DLT_MESSAGE_COLLECTION_SETSHORT_NAME_FRAGMENTS fhb(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class DOCUMENTATIONCONTEXTS
     {
@@ -7043,6 +7776,14 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoTC(s, out b);
     }
+    public partial class DO_IP_ENTITY
+    {
+        internal static DO_IP_ENTITY __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DO_IP_ENTITY_ROLE_ENUM
+    {
+        internal static DO_IP_ENTITY_ROLE_ENUM ReadXml(global::Native.XmlStreamScanner s, out bool b) => __Impl(s, out b);
+    }
     public partial class DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS FromXmlV3242(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -7248,6 +7989,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_CONTAINER_VALUESUB_CONTAINERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS
+    {
+        internal static ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => frz(s, out b);
+    }
     public partial class ECUC_DEFINITION_COLLECTIONMODULE_REFS
     {
         internal static ECUC_DEFINITION_COLLECTIONMODULE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -7255,6 +8000,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => frx(s, out b);
+    }
+    public partial class ECUC_DESTINATION_URI_DEF_SETBLUEPRINT_POLICYS
+    {
+        internal static ECUC_DESTINATION_URI_DEF_SETBLUEPRINT_POLICYS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class ECUC_DESTINATION_URI_DEF_SETSHORT_NAME_FRAGMENTS
     {
@@ -7447,6 +8196,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL
     {
         internal static ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ECUC_MODULE_DEFBLUEPRINT_POLICYS
+    {
+        internal static ECUC_MODULE_DEFBLUEPRINT_POLICYS FromScanner(global::Native.XmlStreamScanner s, out bool b) => xFromXml(s, out b);
     }
     public partial class ECUC_MODULE_DEFREFINED_MODULE_DEF_REF
     {
@@ -7647,6 +8400,10 @@ namespace ValreRex.ASLL
         internal static ECUC_VALUE_CONFIGURATION_CLASS __fromXmlEcucValueConfigurationClass(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static ECUC_VALUE_CONFIGURATION_CLASS fFromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    {
+        internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => Static_FromXml(s, out b);
+    }
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -7654,6 +8411,10 @@ namespace ValreRex.ASLL
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
+    }
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => Static_FromXml(s, out b);
     }
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -7710,6 +8471,14 @@ namespace ValreRex.ASLL
     public partial class ECU_INSTANCE_REF_CONDITIONALECU_INSTANCE_REF
     {
         internal static ECU_INSTANCE_REF_CONDITIONALECU_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECU_MAPPING
+    {
+        internal static ECU_MAPPING FromXml_typeECU_MAPPING(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECU_MAPPINGCOMM_CONTROLLER_MAPPINGS
+    {
+        internal static ECU_MAPPINGCOMM_CONTROLLER_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class ECU_MAPPINGHW_PORT_MAPPINGS
     {
@@ -7838,6 +8607,10 @@ namespace ValreRex.ASLL
     public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_IDS
     {
         internal static END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_IDS HandleElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS
+    {
+        internal static END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS HandleElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF
     {
@@ -7978,6 +8751,14 @@ namespace ValreRex.ASLL
         internal static ETHERNET_MAC_LAYER_TYPE_ENUM Create(global::Native.XmlStreamScanner s, out bool b) => nzy(s, out b);
         internal static ETHERNET_MAC_LAYER_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => nzy(s, out b);
     }
+    public partial class ETHERNET_PHYSICAL_CHANNELCOMM_CONNECTORS
+    {
+        internal static ETHERNET_PHYSICAL_CHANNELCOMM_CONNECTORS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ETHERNET_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+    {
+        internal static ETHERNET_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ETHERNET_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
     {
         internal static ETHERNET_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -7989,6 +8770,10 @@ namespace ValreRex.ASLL
     public partial class ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS
     {
         internal static ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ETHERNET_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS
+    {
+        internal static ETHERNET_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class ETHERNET_PHYSICAL_LAYER_TYPE_ENUM
     {
@@ -8106,6 +8891,10 @@ namespace ValreRex.ASLL
     {
         internal static EVENT_GROUP_CONTROL_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __nStatic_FromXml(s, out b);
     }
+    public partial class EVENT_HANDLER
+    {
+        internal static EVENT_HANDLER FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS
     {
         internal static EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -8113,6 +8902,10 @@ namespace ValreRex.ASLL
     public partial class EVENT_HANDLERROUTING_GROUP_REFS
     {
         internal static EVENT_HANDLERROUTING_GROUP_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class EVENT_HANDLERSD_SERVER_EG_TIMING_CONFIGS
+    {
+        internal static EVENT_HANDLERSD_SERVER_EG_TIMING_CONFIGS Scan(global::Native.XmlStreamScanner s, out bool b) => glc(s, out b);
     }
     public partial class EVENT_IN_EXECUTABLE_INSTANCE_REF
     {
@@ -8234,6 +9027,17 @@ namespace ValreRex.ASLL
     {
         internal static EXECUTION_ORDER_CONSTRAINT_TYPE_ENUM ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class EXECUTION_TIME_CONSTRAINT
+    {
+        internal static EXECUTION_TIME_CONSTRAINT FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static EXECUTION_TIME_CONSTRAINT FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static EXECUTION_TIME_CONSTRAINT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static EXECUTION_TIME_CONSTRAINT FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static EXECUTION_TIME_CONSTRAINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static EXECUTION_TIME_CONSTRAINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static EXECUTION_TIME_CONSTRAINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static EXECUTION_TIME_CONSTRAINT gnk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF
     {
         internal static EXECUTION_TIME_CONSTRAINTEXECUTABLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gnj(s, out b);
@@ -8262,9 +9066,17 @@ namespace ValreRex.ASLL
     {
         internal static EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class EXTERNAL_TRIGGER_OCCURRED_EVENT
+    {
+        internal static EXTERNAL_TRIGGER_OCCURRED_EVENT Xml_EXTERNAL_TRIGGER_OCCURRED_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
+    }
+    public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS
+    {
+        internal static EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
     }
     public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -8297,6 +9109,14 @@ namespace ValreRex.ASLL
     public partial class E_2_E_PROFILE_CONFIGURATION_SETSHORT_NAME_FRAGMENTS
     {
         internal static E_2_E_PROFILE_CONFIGURATION_SETSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FIBEX_ELEMENT_REF_CONDITIONAL
+    {
+        internal static FIBEX_ELEMENT_REF_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FIELDSHORT_NAME_FRAGMENTS
+    {
+        internal static FIELDSHORT_NAME_FRAGMENTS Read(global::Native.XmlStreamScanner s, out bool b) => FromXml_FIELDSHORT_NAME_FRAGMENTS(s, out b);
     }
     public partial class FIELDTYPE_TREF
     {
@@ -8342,6 +9162,15 @@ namespace ValreRex.ASLL
     {
         internal static FIELD_MAPPINGSHORT_NAME_FRAGMENTS ScanFIELD_MAPPINGSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlImp(s, out b);
     }
+    public partial class FIELD_SENDER_COM_SPEC
+    {
+        internal static FIELD_SENDER_COM_SPEC FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static FIELD_SENDER_COM_SPEC ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class FIELD_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
+    {
+        internal static FIELD_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class FIELD_SENDER_COM_SPECDATA_ELEMENT_REF
     {
         internal static FIELD_SENDER_COM_SPECDATA_ELEMENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -8381,6 +9210,14 @@ namespace ValreRex.ASLL
     public partial class FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
         internal static FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS FromXml_FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
+    public partial class FLAT_MAPBLUEPRINT_POLICYS
+    {
+        internal static FLAT_MAPBLUEPRINT_POLICYS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
+    public partial class FLAT_MAPSHORT_NAME_FRAGMENTS
+    {
+        internal static FLAT_MAPSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
     }
     public partial class FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING
     {
@@ -8564,6 +9401,21 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_NM_NODESHORT_NAME_FRAGMENTS gth(global::Native.XmlStreamScanner s, out bool b) => FromXmlBody(s, out b);
     }
+    public partial class FLEXRAY_PHYSICAL_CHANNEL
+    {
+        internal static FLEXRAY_PHYSICAL_CHANNEL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FLEXRAY_PHYSICAL_CHANNEL FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FLEXRAY_PHYSICAL_CHANNEL ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static FLEXRAY_PHYSICAL_CHANNEL ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FLEXRAY_PHYSICAL_CHANNELCOMM_CONNECTORS
+    {
+        internal static FLEXRAY_PHYSICAL_CHANNELCOMM_CONNECTORS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromSdx(s, out b);
+    }
+    public partial class FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+    {
+        internal static FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
     {
         internal static FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -8667,6 +9519,10 @@ namespace ValreRex.ASLL
     {
         internal static FM_FEATUREDECOMPOSITIONS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlBeg(s, out b);
     }
+    public partial class FM_FEATURERELATIONS
+    {
+        internal static FM_FEATURERELATIONS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlBeg(s, out b);
+    }
     public partial class FM_FEATURESHORT_NAME_FRAGMENTS
     {
         internal static FM_FEATURESHORT_NAME_FRAGMENTS FromXml0(global::Native.XmlStreamScanner s, out bool b) => gwl(s, out b);
@@ -8690,6 +9546,10 @@ namespace ValreRex.ASLL
     public partial class FM_FEATURE_MODELROOT_REF
     {
         internal static FM_FEATURE_MODELROOT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Auto_FromXml(s, out b);
+    }
+    public partial class FM_FEATURE_RELATION
+    {
+        internal static FM_FEATURE_RELATION FromXmlBeg(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class FM_FEATURE_RELATIONFEATURE_REFS
     {
@@ -8738,6 +9598,14 @@ namespace ValreRex.ASLL
     public partial class FM_FEATURE_SELECTION_STATE
     {
         internal static FM_FEATURE_SELECTION_STATE DecodeXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FORBIDDEN_SIGNAL_PATH
+    {
+        internal static FORBIDDEN_SIGNAL_PATH gzl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FORBIDDEN_SIGNAL_PATHOPERATIONS
+    {
+        internal static FORBIDDEN_SIGNAL_PATHOPERATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
     }
     public partial class FORBIDDEN_SIGNAL_PATHPHYSICAL_CHANNEL_REFS
     {
@@ -9305,6 +10173,14 @@ namespace ValreRex.ASLL
     {
         internal static IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class IDS_COMMON_ELEMENT_REF_CONDITIONAL
+    {
+        internal static IDS_COMMON_ELEMENT_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class IDS_DESIGNELEMENTS
+    {
+        internal static IDS_DESIGNELEMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IDS_DESIGNSHORT_NAME_FRAGMENTS
     {
         internal static IDS_DESIGNSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -9333,13 +10209,31 @@ namespace ValreRex.ASLL
     {
         internal static IKE_AUTHENTICATION_METHOD_ENUM FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => CreateIKE_AUTHENTICATION_METHOD_ENUM(s, out b);
     }
+    public partial class IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS
+    {
+        internal static IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS how(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
+    }
     public partial class IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS
     {
         internal static IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS hou(global::Native.XmlStreamScanner s, out bool b) => m_FromXml(s, out b);
     }
+    public partial class IMPLEMENTATION_DATA_TYPESUB_ELEMENTS
+    {
+        internal static IMPLEMENTATION_DATA_TYPESUB_ELEMENTS hoy(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENT FromXmlMain(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS hpb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class IMPLEMENTATION_DATA_TYPE_ELEMENTSUB_ELEMENTS
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_ELEMENTSUB_ELEMENTS hpd(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF
     {
@@ -9446,6 +10340,10 @@ namespace ValreRex.ASLL
         internal static INITIAL_SD_DELAY_CONFIG Scan(global::Native.XmlStreamScanner s, out bool b) => hqx(s, out b);
         internal static INITIAL_SD_DELAY_CONFIG ctol(global::Native.XmlStreamScanner s, out bool b) => hqx(s, out b);
     }
+    public partial class INIT_EVENT
+    {
+        internal static INIT_EVENT Xml_INIT_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class INIT_EVENTSHORT_NAME_FRAGMENTS
     {
         internal static INIT_EVENTSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -9493,6 +10391,12 @@ namespace ValreRex.ASLL
     public partial class INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF
     {
         internal static INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF FromXmlNoDT1(global::Native.XmlStreamScanner s, out bool b) => hrj(s, out b);
+    }
+    public partial class INSTANTIATION_DATA_DEF_PROPS
+    {
+        internal static INSTANTIATION_DATA_DEF_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static INSTANTIATION_DATA_DEF_PROPS FromXmlCustom(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static INSTANTIATION_DATA_DEF_PROPS ReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class INSTANTIATION_TIMING_EVENT_PROPS
     {
@@ -9581,6 +10485,14 @@ namespace ValreRex.ASLL
     {
         internal static INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlString(s, out b);
     }
+    public partial class INTERNAL_CONSTRS
+    {
+        internal static INTERNAL_CONSTRS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class INTERNAL_CONSTRSSCALE_CONSTRS
+    {
+        internal static INTERNAL_CONSTRSSCALE_CONSTRS FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
     public partial class INTERNAL_TRIGGERING_POINT
     {
         internal static INTERNAL_TRIGGERING_POINT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
@@ -9589,9 +10501,17 @@ namespace ValreRex.ASLL
     {
         internal static INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => hsp(s, out b);
     }
+    public partial class INTERNAL_TRIGGER_OCCURRED_EVENT
+    {
+        internal static INTERNAL_TRIGGER_OCCURRED_EVENT Xml_INTERNAL_TRIGGER_OCCURRED_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => FromXmlTail(s, out b);
+    }
     public partial class INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS
+    {
+        internal static INTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF
     {
@@ -9612,6 +10532,11 @@ namespace ValreRex.ASLL
     public partial class INVALIDATION_POLICY
     {
         internal static INVALIDATION_POLICY htd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATION
+    {
+        internal static IO_HW_ABSTRACTION_SERVER_ANNOTATION FromXml_raw(global::Native.XmlStreamScanner s, out bool b) => htl(s, out b);
+        internal static IO_HW_ABSTRACTION_SERVER_ANNOTATION xml_IO_HW_ABSTRACTION_SERVER_ANNOTATION(global::Native.XmlStreamScanner s, out bool b) => htl(s, out b);
     }
     public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF
     {
@@ -10112,9 +11037,17 @@ namespace ValreRex.ASLL
     {
         internal static KEYWORDSHORT_NAME_FRAGMENTS hzd(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
+    public partial class KEYWORD_SETBLUEPRINT_POLICYS
+    {
+        internal static KEYWORD_SETBLUEPRINT_POLICYS KEYWORD_SETBLUEPRINT_POLICYS_Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class KEYWORD_SETKEYWORDS
     {
         internal static KEYWORD_SETKEYWORDS KEYWORD_SETKEYWORDS_Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class KEYWORD_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static KEYWORD_SETSHORT_NAME_FRAGMENTS KEYWORD_SETSHORT_NAME_FRAGMENTS_Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class LABELED_ITEM
     {
@@ -10166,9 +11099,25 @@ namespace ValreRex.ASLL
         internal static LIFE_CYCLE_PERIOD FromArXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
         internal static LIFE_CYCLE_PERIOD FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
     }
+    public partial class LIFE_CYCLE_STATE
+    {
+        internal static LIFE_CYCLE_STATE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class LIFE_CYCLE_STATEBLUEPRINT_POLICYS
+    {
+        internal static LIFE_CYCLE_STATEBLUEPRINT_POLICYS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => iat(s, out b);
+    }
     public partial class LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS
     {
         internal static LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
+    public partial class LIFE_CYCLE_STATE_DEFINITION_GROUPBLUEPRINT_POLICYS
+    {
+        internal static LIFE_CYCLE_STATE_DEFINITION_GROUPBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class LIFE_CYCLE_STATE_DEFINITION_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static LIFE_CYCLE_STATE_DEFINITION_GROUPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class LIMIT
     {
@@ -10270,6 +11219,17 @@ namespace ValreRex.ASLL
     public partial class LIN_ORDERED_CONFIGURABLE_FRAME
     {
         internal static LIN_ORDERED_CONFIGURABLE_FRAME FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Intern(s, out b);
+    }
+    public partial class LIN_PHYSICAL_CHANNEL
+    {
+        internal static LIN_PHYSICAL_CHANNEL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static LIN_PHYSICAL_CHANNEL FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static LIN_PHYSICAL_CHANNEL ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static LIN_PHYSICAL_CHANNEL ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+    {
+        internal static LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => Constructor(s, out b);
     }
     public partial class LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
     {
@@ -10593,6 +11553,11 @@ namespace ValreRex.ASLL
     {
         internal static MC_DATA_ACCESS_DETAILS NMCDATAACCESSDETAILSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Insert(s, out b);
     }
+    public partial class MC_DATA_INSTANCE
+    {
+        internal static MC_DATA_INSTANCE FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => NMCDATAINSTANCEFromXml(s, out b);
+        internal static MC_DATA_INSTANCE FromXmlLL(global::Native.XmlStreamScanner s, out bool b) => NMCDATAINSTANCEFromXml(s, out b);
+    }
     public partial class MC_DATA_INSTANCEFLAT_MAP_ENTRY_REF
     {
         internal static MC_DATA_INSTANCEFLAT_MAP_ENTRY_REF NMCDATAINSTANCEFLATMAPENTRYREFFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
@@ -10604,6 +11569,10 @@ namespace ValreRex.ASLL
     public partial class MC_DATA_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static MC_DATA_INSTANCESHORT_NAME_FRAGMENTS NMCDATAINSTANCESHORTNAMEFRAGMENTSFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
+    public partial class MC_DATA_INSTANCESUB_ELEMENTS
+    {
+        internal static MC_DATA_INSTANCESUB_ELEMENTS NMCDATAINSTANCESUBELEMENTSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLL(s, out b);
     }
     public partial class MC_FUNCTIONSHORT_NAME_FRAGMENTS
     {
@@ -10669,9 +11638,22 @@ namespace ValreRex.ASLL
     {
         internal static MC_PARAMETER_ELEMENT_GROUPROM_LOCATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lexer(s, out b);
     }
+    public partial class MC_SUPPORT_DATA
+    {
+        internal static MC_SUPPORT_DATA FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MC_SUPPORT_DATA _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class MC_SUPPORT_DATAEMULATION_SUPPORTS
     {
         internal static MC_SUPPORT_DATAEMULATION_SUPPORTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class MC_SUPPORT_DATAMC_PARAMETER_INSTANCES
+    {
+        internal static MC_SUPPORT_DATAMC_PARAMETER_INSTANCES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class MC_SUPPORT_DATAMC_VARIABLE_INSTANCES
+    {
+        internal static MC_SUPPORT_DATAMC_VARIABLE_INSTANCES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS
     {
@@ -10869,6 +11851,10 @@ namespace ValreRex.ASLL
     {
         internal static MODE_DECLARATIONSHORT_NAME_FRAGMENTS inp(global::Native.XmlStreamScanner s, out bool b) => ino(s, out b);
     }
+    public partial class MODE_DECLARATION_GROUPBLUEPRINT_POLICYS
+    {
+        internal static MODE_DECLARATION_GROUPBLUEPRINT_POLICYS fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => inu(s, out b);
+    }
     public partial class MODE_DECLARATION_GROUPINITIAL_MODE_REF
     {
         internal static MODE_DECLARATION_GROUPINITIAL_MODE_REF fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
@@ -10880,6 +11866,10 @@ namespace ValreRex.ASLL
     public partial class MODE_DECLARATION_GROUPMODE_TRANSITIONS
     {
         internal static MODE_DECLARATION_GROUPMODE_TRANSITIONS fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS
+    {
+        internal static MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => inr(s, out b);
     }
     public partial class MODE_DECLARATION_GROUP_PROTOTYPE
     {
@@ -10895,9 +11885,17 @@ namespace ValreRex.ASLL
     {
         internal static MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
         internal static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF
+    {
+        internal static MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF
     {
@@ -10955,6 +11953,18 @@ namespace ValreRex.ASLL
     {
         internal static MODE_DRIVEN_TRANSMISSION_MODE_CONDITION ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class MODE_ERROR_BEHAVIOR
+    {
+        internal static MODE_ERROR_BEHAVIOR fromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
+    public partial class MODE_ERROR_REACTION_POLICY_ENUM
+    {
+        internal static MODE_ERROR_REACTION_POLICY_ENUM FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+    }
+    public partial class MODE_INTERFACE_MAPPING
+    {
+        internal static MODE_INTERFACE_MAPPING FromUntaggedXmlInternal(global::Native.XmlStreamScanner s, out bool b) => iqb(s, out b);
+    }
     public partial class MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF
     {
         internal static MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Workaround(s, out b);
@@ -10992,9 +12002,17 @@ namespace ValreRex.ASLL
     {
         internal static MODE_REQUEST_TYPE_MAP FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => ReadXmlSubtree(s, out b);
     }
+    public partial class MODE_SWITCHED_ACK_EVENT
+    {
+        internal static MODE_SWITCHED_ACK_EVENT Xml_MODE_SWITCHED_ACK_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class MODE_SWITCHED_ACK_EVENTDISABLED_MODE_IREFS
+    {
+        internal static MODE_SWITCHED_ACK_EVENTDISABLED_MODE_IREFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class MODE_SWITCHED_ACK_EVENTEVENT_SOURCE_REF
     {
@@ -11015,6 +12033,14 @@ namespace ValreRex.ASLL
     public partial class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF
     {
         internal static MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXmlSubtree(s, out b);
+    }
+    public partial class MODE_SWITCH_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static MODE_SWITCH_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class MODE_SWITCH_INTERFACENAMESPACES
+    {
+        internal static MODE_SWITCH_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -11049,6 +12075,13 @@ namespace ValreRex.ASLL
     public partial class MODE_TRANSITION
     {
         internal static MODE_TRANSITION FromXmlX(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MONOTONY_ENUM
+    {
+        internal static MONOTONY_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static MONOTONY_ENUM FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static MONOTONY_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static MONOTONY_ENUM map(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class MSR_QUERY_CHAPTER
     {
@@ -11091,6 +12124,19 @@ namespace ValreRex.ASLL
         internal static MSR_QUERY_TOPIC_1 FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
         internal static MSR_QUERY_TOPIC_1 __read(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
         internal static MSR_QUERY_TOPIC_1 irp(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class MULTIDIMENSIONAL_TIME
+    {
+        internal static MULTIDIMENSIONAL_TIME From(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTIDIMENSIONAL_TIME FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTIDIMENSIONAL_TIME FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTIDIMENSIONAL_TIME FromXmlFound(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTIDIMENSIONAL_TIME Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTIDIMENSIONAL_TIME ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTIDIMENSIONAL_TIME ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTIDIMENSIONAL_TIME _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTIDIMENSIONAL_TIME __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static MULTIDIMENSIONAL_TIME irs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MULTILANGUAGE_LONG_NAME
     {
@@ -11307,6 +12353,14 @@ namespace ValreRex.ASLL
         internal static MULTILANGUAGE_LONG_NAME schema(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static MULTILANGUAGE_LONG_NAME xml_MULTILANGUAGE_LONG_NAME(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MULTIPLEXED_I_PDUDYNAMIC_PARTS
+    {
+        internal static MULTIPLEXED_I_PDUDYNAMIC_PARTS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MULTIPLEXED_I_PDUSHORT_NAME_FRAGMENTS
+    {
+        internal static MULTIPLEXED_I_PDUSHORT_NAME_FRAGMENTS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MULTIPLEXED_I_PDUSTATIC_PARTS
     {
@@ -11565,6 +12619,12 @@ namespace ValreRex.ASLL
         internal static NAME_TOKEN_VALUE_VARIATION_POINT ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static NAME_TOKEN_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class NATIVE_DECLARATION_STRING
+    {
+        internal static NATIVE_DECLARATION_STRING FromASLLScanner(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static NATIVE_DECLARATION_STRING fNATIVE_DECLARATION_STRING(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static NATIVE_DECLARATION_STRING ocr(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+    }
     public partial class NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES
     {
         internal static NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES FromXml(global::Native.XmlStreamScanner s, out bool b) => DoFromXml(s, out b);
@@ -11572,6 +12632,10 @@ namespace ValreRex.ASLL
     public partial class NETWORK_TARGET_ADDRESS_TYPE
     {
         internal static NETWORK_TARGET_ADDRESS_TYPE StaticFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
+    }
+    public partial class NMTOKENS_STRING
+    {
+        internal static NMTOKENS_STRING FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class NMTOKEN_STRING
     {
@@ -11597,6 +12661,10 @@ namespace ValreRex.ASLL
     {
         internal static NM_CONFIGNM_CLUSTER_COUPLINGS Scan(global::Native.XmlStreamScanner s, out bool b) => isq(s, out b);
     }
+    public partial class NM_CONFIGNM_IF_ECUS
+    {
+        internal static NM_CONFIGNM_IF_ECUS Scan(global::Native.XmlStreamScanner s, out bool b) => iss(s, out b);
+    }
     public partial class NM_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static NM_CONFIGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
@@ -11611,9 +12679,21 @@ namespace ValreRex.ASLL
         internal static NM_COORDINATOR_ROLE_ENUM FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
         internal static NM_COORDINATOR_ROLE_ENUM oct(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class NM_ECU
+    {
+        internal static NM_ECU itf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class NM_ECUBUS_DEPENDENT_NM_ECUS
     {
         internal static NM_ECUBUS_DEPENDENT_NM_ECUS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlSave(s, out b);
+    }
+    public partial class NM_ECUBUS_SPECIFIC_NM_ECU
+    {
+        internal static NM_ECUBUS_SPECIFIC_NM_ECU FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class NM_ECUECU_INSTANCE_REF
+    {
+        internal static NM_ECUECU_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class NM_ECUSHORT_NAME_FRAGMENTS
     {
@@ -11651,6 +12731,10 @@ namespace ValreRex.ASLL
     {
         internal static NM_PDU_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
     }
+    public partial class NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
+    {
+        internal static NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF
     {
         internal static NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -11662,6 +12746,15 @@ namespace ValreRex.ASLL
     public partial class NONQUEUED_RECEIVER_COM_SPECTIMEOUT_SUBSTITUTION_VALUE
     {
         internal static NONQUEUED_RECEIVER_COM_SPECTIMEOUT_SUBSTITUTION_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class NONQUEUED_SENDER_COM_SPEC
+    {
+        internal static NONQUEUED_SENDER_COM_SPEC FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+        internal static NONQUEUED_SENDER_COM_SPEC ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
+    {
+        internal static NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => iun(s, out b);
     }
     public partial class NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF
     {
@@ -11786,6 +12879,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFS ScantagDATA_TYPE_MAPPING_REFS(global::Native.XmlStreamScanner s, out bool b) => ivi(s, out b);
     }
+    public partial class NV_BLOCK_DESCRIPTORINSTANTIATION_DATA_DEF_PROPSS
+    {
+        internal static NV_BLOCK_DESCRIPTORINSTANTIATION_DATA_DEF_PROPSS ScantagINSTANTIATION_DATA_DEF_PROPSS(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
     public partial class NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS
     {
         internal static NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS ScantagMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
@@ -11806,6 +12903,14 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS ivs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS ScanXml(global::Native.XmlStreamScanner s, out bool b) => NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSSOwnerScan(s, out b);
+    }
     public partial class NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS ScanXml(global::Native.XmlStreamScanner s, out bool b) => iwf(s, out b);
@@ -11822,6 +12927,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPEUNIT_GROUP_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => iwi(s, out b);
     }
+    public partial class NV_DATA_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static NV_DATA_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
     public partial class NV_DATA_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static NV_DATA_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
@@ -11837,6 +12946,7 @@ namespace ValreRex.ASLL
     }
     public partial class NV_PROVIDE_COM_SPEC
     {
+        internal static NV_PROVIDE_COM_SPEC ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE
     {
@@ -11908,6 +13018,17 @@ namespace ValreRex.ASLL
     {
         internal static OBD_RATIO_SERVICE_NEEDSUSED_SECONDARY_FID_REFSUSED_SECONDARY_FID_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Tag(s, out b);
     }
+    public partial class OFFSET_TIMING_CONSTRAINT
+    {
+        internal static OFFSET_TIMING_CONSTRAINT FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static OFFSET_TIMING_CONSTRAINT FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static OFFSET_TIMING_CONSTRAINT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static OFFSET_TIMING_CONSTRAINT FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static OFFSET_TIMING_CONSTRAINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static OFFSET_TIMING_CONSTRAINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static OFFSET_TIMING_CONSTRAINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static OFFSET_TIMING_CONSTRAINT ize(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class OFFSET_TIMING_CONSTRAINTSOURCE_REF
     {
         internal static OFFSET_TIMING_CONSTRAINTSOURCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -11956,9 +13077,33 @@ namespace ValreRex.ASLL
     {
         internal static OPERATION_CYCLE_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => oda(s, out b);
     }
+    public partial class OPERATION_INVOKED_EVENT
+    {
+        internal static OPERATION_INVOKED_EVENT Xml_OPERATION_INVOKED_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class OPERATION_INVOKED_EVENTDISABLED_MODE_IREFS
+    {
+        internal static OPERATION_INVOKED_EVENTDISABLED_MODE_IREFS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class OPERATION_INVOKED_EVENTSTART_ON_EVENT_REF
     {
         internal static OPERATION_INVOKED_EVENTSTART_ON_EVENT_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class OPERATION_IN_SYSTEM_INSTANCE_REF
+    {
+        internal static OPERATION_IN_SYSTEM_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static OPERATION_IN_SYSTEM_INSTANCE_REF FromXml_OPERATION_IN_SYSTEM_INSTANCE_REF(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static OPERATION_IN_SYSTEM_INSTANCE_REF FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static OPERATION_IN_SYSTEM_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static OPERATION_IN_SYSTEM_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF
     {
@@ -11992,9 +13137,17 @@ namespace ValreRex.ASLL
     {
         internal static OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class OS_TASK_EXECUTION_EVENT
+    {
+        internal static OS_TASK_EXECUTION_EVENT Xml_OS_TASK_EXECUTION_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class OS_TASK_EXECUTION_EVENTDISABLED_MODE_IREFS
+    {
+        internal static OS_TASK_EXECUTION_EVENTDISABLED_MODE_IREFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -12004,9 +13157,19 @@ namespace ValreRex.ASLL
     {
         internal static OS_TASK_EXECUTION_EVENTSTART_ON_EVENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class PARAMETER_ACCESS
+    {
+        internal static PARAMETER_ACCESS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PARAMETER_ACCESSSHORT_NAME_FRAGMENTS
     {
         internal static PARAMETER_ACCESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithParent(s, out b);
+    }
+    public partial class PARAMETER_DATA_PROTOTYPE
+    {
+        internal static PARAMETER_DATA_PROTOTYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static PARAMETER_DATA_PROTOTYPE InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static PARAMETER_DATA_PROTOTYPE ScantagROM_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class PARAMETER_DATA_PROTOTYPEINIT_VALUE
     {
@@ -12040,9 +13203,21 @@ namespace ValreRex.ASLL
     {
         internal static PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF jct(global::Native.XmlStreamScanner s, out bool b) => FromXmlChild(s, out b);
     }
+    public partial class PARAMETER_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static PARAMETER_INTERFACEBLUEPRINT_POLICYS FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXml__PARAMETER_INTERFACEBLUEPRINT_POLICYS(s, out b);
+    }
     public partial class PARAMETER_INTERFACENAMESPACES
     {
         internal static PARAMETER_INTERFACENAMESPACES FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_INTERFACEPARAMETERS
+    {
+        internal static PARAMETER_INTERFACEPARAMETERS FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static PARAMETER_INTERFACESHORT_NAME_FRAGMENTS FromXmlInternal_0(global::Native.XmlStreamScanner s, out bool b) => FromXml__PARAMETER_INTERFACESHORT_NAME_FRAGMENTS(s, out b);
     }
     public partial class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF
     {
@@ -12064,6 +13239,16 @@ namespace ValreRex.ASLL
     {
         internal static PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PARAMETER_PORT_ANNOTATION
+    {
+        internal static PARAMETER_PORT_ANNOTATION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlbase(s, out b);
+        internal static PARAMETER_PORT_ANNOTATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlbase(s, out b);
+        internal static PARAMETER_PORT_ANNOTATION ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlbase(s, out b);
+    }
+    public partial class PARAMETER_PORT_ANNOTATIONPARAMETER_REF
+    {
+        internal static PARAMETER_PORT_ANNOTATIONPARAMETER_REF FromXmlbase(global::Native.XmlStreamScanner s, out bool b) => XmlScan_PARAMETER_PORT_ANNOTATIONPARAMETER_REF(s, out b);
+    }
     public partial class PARAMETER_PROVIDE_COM_SPEC
     {
         internal static PARAMETER_PROVIDE_COM_SPEC ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -12082,6 +13267,14 @@ namespace ValreRex.ASLL
     {
         internal static PARAMETER_REQUIRE_COM_SPECINIT_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class PARAMETER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXml_a480f9853b0cfd1511367e2fa35fbbed(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml_1552a381654bb417daf25263c8045cdc(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS
     {
         internal static PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS FromXml_4575c82993074cb5d3f2879370f57e68(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -12089,6 +13282,10 @@ namespace ValreRex.ASLL
     public partial class PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS
     {
         internal static PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFS FromXml_b076a2130b0b8b29aca5ef9249fcd468(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS FromXml_db8d711a64237dfa3e0550b2ccf163c8(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -12215,6 +13412,14 @@ namespace ValreRex.ASLL
         internal static PDU_TRIGGERING_REF_CONDITIONAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
         internal static PDU_TRIGGERING_REF_CONDITIONAL jga(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class PERMISSIBLE_SIGNAL_PATH
+    {
+        internal static PERMISSIBLE_SIGNAL_PATH jha(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class PERMISSIBLE_SIGNAL_PATHOPERATIONS
+    {
+        internal static PERMISSIBLE_SIGNAL_PATHOPERATIONS FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFS
     {
         internal static PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFS FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -12227,6 +13432,10 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PERSISTENCY_DATA_ELEMENT
+    {
+        internal static PERSISTENCY_DATA_ELEMENT FromXml1(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class PERSISTENCY_DATA_ELEMENTSHORT_NAME_FRAGMENTS
     {
@@ -12315,6 +13524,10 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_FILE_STORAGESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class PERSISTENCY_FILE_STORAGE_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static PERSISTENCY_FILE_STORAGE_INTERFACEBLUEPRINT_POLICYS Read(global::Native.XmlStreamScanner s, out bool b) => read(s, out b);
+    }
     public partial class PERSISTENCY_FILE_STORAGE_INTERFACEFILE_ELEMENTS
     {
         internal static PERSISTENCY_FILE_STORAGE_INTERFACEFILE_ELEMENTS Read(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -12327,6 +13540,10 @@ namespace ValreRex.ASLL
     {
         internal static PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS Read(global::Native.XmlStreamScanner s, out bool b) => jis(s, out b);
     }
+    public partial class PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS Read(global::Native.XmlStreamScanner s, out bool b) => read(s, out b);
+    }
     public partial class PERSISTENCY_KEY_VALUE_PAIR
     {
         internal static PERSISTENCY_KEY_VALUE_PAIR InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -12338,6 +13555,14 @@ namespace ValreRex.ASLL
     public partial class PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF
     {
         internal static PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFromXmlLowLevel(s, out b);
+    }
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS
+    {
+        internal static PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF
     {
@@ -12428,6 +13653,10 @@ namespace ValreRex.ASLL
     {
         internal static PHM_CONTRIBUTION_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => jkt(s, out b);
     }
+    public partial class PHM_HEALTH_CHANNEL_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static PHM_HEALTH_CHANNEL_INTERFACEBLUEPRINT_POLICYS FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanState(s, out b);
+    }
     public partial class PHM_HEALTH_CHANNEL_INTERFACENAMESPACES
     {
         internal static PHM_HEALTH_CHANNEL_INTERFACENAMESPACES FromXmlAssumesPreCheck(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
@@ -12460,6 +13689,10 @@ namespace ValreRex.ASLL
     {
         internal static PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFTARGET_HEALTH_CHANNEL_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIn(s, out b);
     }
+    public partial class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS jlq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
     {
         internal static PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES jls(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
@@ -12476,9 +13709,21 @@ namespace ValreRex.ASLL
     {
         internal static PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PHM_RECOVERY_ACTION_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static PHM_RECOVERY_ACTION_INTERFACEBLUEPRINT_POLICYS jma(global::Native.XmlStreamScanner s, out bool b) => Implmnt_FromXml(s, out b);
+    }
     public partial class PHM_RECOVERY_ACTION_INTERFACENAMESPACES
     {
         internal static PHM_RECOVERY_ACTION_INTERFACENAMESPACES jmc(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PHM_RECOVERY_ACTION_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static PHM_RECOVERY_ACTION_INTERFACESHORT_NAME_FRAGMENTS jly(global::Native.XmlStreamScanner s, out bool b) => Implmnt_FromXml(s, out b);
+    }
+    public partial class PHM_SUPERVISED_ENTITY_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static PHM_SUPERVISED_ENTITY_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoPrepare(s, out b);
     }
     public partial class PHM_SUPERVISED_ENTITY_INTERFACECHECKPOINTS
     {
@@ -12491,6 +13736,10 @@ namespace ValreRex.ASLL
     public partial class PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoPrepare(s, out b);
+    }
+    public partial class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACENAMESPACES
     {
@@ -12537,6 +13786,10 @@ namespace ValreRex.ASLL
         internal static PNC_GATEWAY_TYPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PNC_GATEWAY_TYPE_ENUM __Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static PNC_GATEWAY_TYPE_ENUM odj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PNC_MAPPING
+    {
+        internal static PNC_MAPPING jpa(global::Native.XmlStreamScanner s, out bool b) => FromXml_b(s, out b);
     }
     public partial class PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS
     {
@@ -12598,6 +13851,11 @@ namespace ValreRex.ASLL
     {
         internal static PORT_DEFINED_ARGUMENT_VALUE __Read_FromXml(global::Native.XmlStreamScanner s, out bool b) => jpp(s, out b);
     }
+    public partial class PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING
+    {
+        internal static PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PORT_GROUP
     {
         internal static PORT_GROUP FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -12629,6 +13887,10 @@ namespace ValreRex.ASLL
     {
         internal static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFPORT_INTERFACE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class PORT_INTERFACE_MAPPING_SETBLUEPRINT_POLICYS
+    {
+        internal static PORT_INTERFACE_MAPPING_SETBLUEPRINT_POLICYS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
         internal static PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -12645,9 +13907,17 @@ namespace ValreRex.ASLL
     {
         internal static PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS
+    {
+        internal static PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
+    }
     public partial class PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF
     {
         internal static PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_PROTOTYPE_BLUEPRINTPROVIDED_COM_SPECS
+    {
+        internal static PORT_PROTOTYPE_BLUEPRINTPROVIDED_COM_SPECS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS
     {
@@ -12925,6 +14195,10 @@ namespace ValreRex.ASLL
     {
         internal static PROCESSDETERMINISTIC_CLIENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class PROCESSEXECUTABLE_REF
+    {
+        internal static PROCESSEXECUTABLE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlQuoted(s, out b);
+    }
     public partial class PROCESSING_KIND_ENUM
     {
         internal static PROCESSING_KIND_ENUM From(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -12937,6 +14211,10 @@ namespace ValreRex.ASLL
     public partial class PROCESSOR_CORE
     {
         internal static PROCESSOR_CORE FromXml(global::Native.XmlStreamScanner s, out bool b) => jxh(s, out b);
+    }
+    public partial class PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF
+    {
+        internal static PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF Internal__FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlQuoted(s, out b);
     }
     public partial class PROCESSSHORT_NAME_FRAGMENTS
     {
@@ -12966,13 +14244,29 @@ namespace ValreRex.ASLL
     {
         internal static PROCESS_EXECUTION_ERRORSHORT_NAME_FRAGMENTS FromXml__private(global::Native.XmlStreamScanner s, out bool b) => jwg(s, out b);
     }
+    public partial class PROCESS_TO_MACHINE_MAPPING
+    {
+        internal static PROCESS_TO_MACHINE_MAPPING DoScanFromXml_bee97c5b30(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PROCESS_TO_MACHINE_MAPPINGDESIGN_REF
     {
         internal static PROCESS_TO_MACHINE_MAPPINGDESIGN_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class PROCESS_TO_MACHINE_MAPPINGPROCESS_REF
+    {
+        internal static PROCESS_TO_MACHINE_MAPPINGPROCESS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class PROCESS_TO_MACHINE_MAPPINGSHALL_NOT_RUN_ON_REFSSHALL_NOT_RUN_ON_REF
+    {
+        internal static PROCESS_TO_MACHINE_MAPPINGSHALL_NOT_RUN_ON_REFSSHALL_NOT_RUN_ON_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class PROCESS_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static PROCESS_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS
+    {
+        internal static PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS GetPROCESS_TO_MACHINE_MAPPINGS(global::Native.XmlStreamScanner s, out bool b) => DoScanFromXml_54f8de589a(s, out b);
     }
     public partial class PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
@@ -12991,9 +14285,17 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
     }
+    public partial class PROVIDED_SERVICE_INSTANCE
+    {
+        internal static PROVIDED_SERVICE_INSTANCE ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => DoScan(s, out b);
+    }
     public partial class PROVIDED_SERVICE_INSTANCECAPABILITY_RECORDS
     {
         internal static PROVIDED_SERVICE_INSTANCECAPABILITY_RECORDS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class PROVIDED_SERVICE_INSTANCEEVENT_HANDLERS
+    {
+        internal static PROVIDED_SERVICE_INSTANCEEVENT_HANDLERS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PROVIDED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS
     {
@@ -13006,6 +14308,10 @@ namespace ValreRex.ASLL
     public partial class PROVIDED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS
     {
         internal static PROVIDED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_3098(s, out b);
+    }
+    public partial class PROVIDED_SERVICE_INSTANCEROUTING_GROUP_REFS
+    {
+        internal static PROVIDED_SERVICE_INSTANCEROUTING_GROUP_REFS DoScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class PROVIDED_SERVICE_INSTANCESD_SERVER_TIMER_CONFIGS
     {
@@ -13079,6 +14385,14 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
+    public partial class PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
+    {
+        internal static PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => jsw(s, out b);
+    }
+    public partial class PR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS
+    {
+        internal static PR_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => jsy(s, out b);
+    }
     public partial class PR_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS
     {
         internal static PR_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -13086,6 +14400,18 @@ namespace ValreRex.ASLL
     public partial class PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS
     {
         internal static PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class PR_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS
+    {
+        internal static PR_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class PR_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS
+    {
+        internal static PR_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => jtg(s, out b);
+    }
+    public partial class PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
+    {
+        internal static PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => jsu(s, out b);
     }
     public partial class PR_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS
     {
@@ -13163,9 +14489,25 @@ namespace ValreRex.ASLL
     {
         internal static P_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
+    public partial class P_PORT_PROTOTYPE
+    {
+        internal static P_PORT_PROTOTYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => P_PORT_PROTOTYPEFromXmlPriv(s, out b);
+        internal static P_PORT_PROTOTYPE FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => P_PORT_PROTOTYPEFromXmlPriv(s, out b);
+        internal static P_PORT_PROTOTYPE FromXml_(global::Native.XmlStreamScanner s, out bool b) => P_PORT_PROTOTYPEFromXmlPriv(s, out b);
+        internal static P_PORT_PROTOTYPE FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => P_PORT_PROTOTYPEFromXmlPriv(s, out b);
+        internal static P_PORT_PROTOTYPE InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => P_PORT_PROTOTYPEFromXmlPriv(s, out b);
+        internal static P_PORT_PROTOTYPE P_PORT_PROTOTYPEC(global::Native.XmlStreamScanner s, out bool b) => P_PORT_PROTOTYPEFromXmlPriv(s, out b);
+        internal static P_PORT_PROTOTYPE P_PORT_PROTOTYPEOwnerScan(global::Native.XmlStreamScanner s, out bool b) => P_PORT_PROTOTYPEFromXmlPriv(s, out b);
+        internal static P_PORT_PROTOTYPE fromXml(global::Native.XmlStreamScanner s, out bool b) => P_PORT_PROTOTYPEFromXmlPriv(s, out b);
+        internal static P_PORT_PROTOTYPE jbv(global::Native.XmlStreamScanner s, out bool b) => P_PORT_PROTOTYPEFromXmlPriv(s, out b);
+    }
     public partial class P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
     {
         internal static P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => xml_P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS(s, out b);
+    }
+    public partial class P_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS
+    {
+        internal static P_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS P_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => xml_P_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS(s, out b);
     }
     public partial class P_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS
     {
@@ -13175,9 +14517,21 @@ namespace ValreRex.ASLL
     {
         internal static P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class P_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS
+    {
+        internal static P_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS P_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class P_PORT_PROTOTYPEPROVIDED_COM_SPECS
+    {
+        internal static P_PORT_PROTOTYPEPROVIDED_COM_SPECS P_PORT_PROTOTYPEPROVIDED_COM_SPECSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF
     {
         internal static P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREFFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+    }
+    public partial class P_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS
+    {
+        internal static P_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS P_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
     {
@@ -13237,6 +14591,14 @@ namespace ValreRex.ASLL
     {
         internal static P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_TRIGGER_REF FromXmlWithParent(global::Native.XmlStreamScanner s, out bool b) => jcf(s, out b);
     }
+    public partial class QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
+    {
+        internal static QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF
+    {
+        internal static QUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class QUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF
     {
         internal static QUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF FromXmlC(global::Native.XmlStreamScanner s, out bool b) => jzu(s, out b);
@@ -13244,6 +14606,10 @@ namespace ValreRex.ASLL
     public partial class QUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS
     {
         internal static QUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => jzw(s, out b);
+    }
+    public partial class QUEUED_SENDER_COM_SPEC
+    {
+        internal static QUEUED_SENDER_COM_SPEC ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class RAM_BLOCK_STATUS_CONTROL_ENUM
     {
@@ -13268,6 +14634,10 @@ namespace ValreRex.ASLL
     public partial class RAPID_PROTOTYPING_SCENARIOSHORT_NAME_FRAGMENTS
     {
         internal static RAPID_PROTOTYPING_SCENARIOSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ROJ_FromXml(s, out b);
+    }
+    public partial class RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => kck(s, out b);
     }
     public partial class RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES
     {
@@ -13297,6 +14667,10 @@ namespace ValreRex.ASLL
     {
         internal static RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS FromXmlOnly(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class RAW_DATA_STREAM_SERVER_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static RAW_DATA_STREAM_SERVER_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class RAW_DATA_STREAM_SERVER_INTERFACENAMESPACES
     {
         internal static RAW_DATA_STREAM_SERVER_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -13304,6 +14678,12 @@ namespace ValreRex.ASLL
     public partial class RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class RECEIVER_ANNOTATION
+    {
+        internal static RECEIVER_ANNOTATION FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => From(s, out b);
+        internal static RECEIVER_ANNOTATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => From(s, out b);
+        internal static RECEIVER_ANNOTATION kdf(global::Native.XmlStreamScanner s, out bool b) => From(s, out b);
     }
     public partial class RECEIVER_ANNOTATIONDATA_ELEMENT_REF
     {
@@ -13534,6 +14914,14 @@ namespace ValreRex.ASLL
     {
         internal static RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS FromXml(global::Native.XmlStreamScanner s, out bool b) => GenTestDataIn(s, out b);
     }
+    public partial class RESOURCE_CONSUMPTIONSTACK_USAGES
+    {
+        internal static RESOURCE_CONSUMPTIONSTACK_USAGES FromXml(global::Native.XmlStreamScanner s, out bool b) => UnsafeFromXml(s, out b);
+    }
+    public partial class RESOURCE_CONSUMPTIONSYSTEM_MEMORY_USAGES
+    {
+        internal static RESOURCE_CONSUMPTIONSYSTEM_MEMORY_USAGES FromXml(global::Native.XmlStreamScanner s, out bool b) => UnsafeFromXml(s, out b);
+    }
     public partial class RESOURCE_GROUP
     {
         internal static RESOURCE_GROUP FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXmlFields(s, out b);
@@ -13556,13 +14944,33 @@ namespace ValreRex.ASLL
     {
         internal static REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class REST_ENDPOINT_DELETEBLUEPRINT_POLICYS
+    {
+        internal static REST_ENDPOINT_DELETEBLUEPRINT_POLICYS ScanTAG_BLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+    }
     public partial class REST_ENDPOINT_DELETESHORT_NAME_FRAGMENTS
     {
         internal static REST_ENDPOINT_DELETESHORT_NAME_FRAGMENTS ScanTAG_SHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class REST_ENDPOINT_GETBLUEPRINT_POLICYS
+    {
+        internal static REST_ENDPOINT_GETBLUEPRINT_POLICYS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => khv(s, out b);
+    }
+    public partial class REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS
+    {
+        internal static REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => kht(s, out b);
+    }
+    public partial class REST_ENDPOINT_POSTBLUEPRINT_POLICYS
+    {
+        internal static REST_ENDPOINT_POSTBLUEPRINT_POLICYS FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
     public partial class REST_ENDPOINT_POSTSHORT_NAME_FRAGMENTS
     {
         internal static REST_ENDPOINT_POSTSHORT_NAME_FRAGMENTS FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class REST_ENDPOINT_PUTBLUEPRINT_POLICYS
+    {
+        internal static REST_ENDPOINT_PUTBLUEPRINT_POLICYS scanREST_ENDPOINT_PUTBLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool b) => ReadXmlContent(s, out b);
     }
     public partial class REST_ENDPOINT_PUTSHORT_NAME_FRAGMENTS
     {
@@ -13613,6 +15021,10 @@ namespace ValreRex.ASLL
     public partial class REST_OBJECT_REFSHORT_NAME_FRAGMENTS
     {
         internal static REST_OBJECT_REFSHORT_NAME_FRAGMENTS __Scan_REST_OBJECT_REFSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REST_SERVICE_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static REST_SERVICE_INTERFACEBLUEPRINT_POLICYS REST_SERVICE_INTERFACEBLUEPRINT_POLICYS_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class REST_SERVICE_INTERFACENAMESPACES
     {
@@ -13772,6 +15184,10 @@ namespace ValreRex.ASLL
     {
         internal static ROUGH_ESTIMATE_OF_EXECUTION_TIMESHORT_NAME_FRAGMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class ROUGH_ESTIMATE_STACK_USAGE
+    {
+        internal static ROUGH_ESTIMATE_STACK_USAGE UnsafeFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ROW
     {
         internal static ROW FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -13906,6 +15322,10 @@ namespace ValreRex.ASLL
     {
         internal static RPT_SERVICE_POINT_ENUM FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class RPT_SUPPORT_DATA
+    {
+        internal static RPT_SUPPORT_DATA FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class RPT_SW_PROTOTYPING_ACCESS
     {
         internal static RPT_SW_PROTOTYPING_ACCESS NRPTSWPROTOTYPINGACCESSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -14019,6 +15439,10 @@ namespace ValreRex.ASLL
     {
         internal static RUNNABLE_ENTITYMODE_SWITCH_POINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class RUNNABLE_ENTITYPARAMETER_ACCESSS
+    {
+        internal static RUNNABLE_ENTITYPARAMETER_ACCESSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS
     {
         internal static RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -14091,6 +15515,17 @@ namespace ValreRex.ASLL
     {
         internal static R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
+    public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REF
+    {
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REF FromXml_Direct(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REF FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REF InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REF _System_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REF kai(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF
     {
         internal static R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -14126,6 +15561,14 @@ namespace ValreRex.ASLL
     {
         internal static R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF kam(global::Native.XmlStreamScanner s, out bool b) => _FromXml1(s, out b);
     }
+    public partial class R_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
+    {
+        internal static R_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS kas(global::Native.XmlStreamScanner s, out bool b) => FromXml_raw(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS
+    {
+        internal static R_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS kau(global::Native.XmlStreamScanner s, out bool b) => FromXml_raw(s, out b);
+    }
     public partial class R_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS
     {
         internal static R_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS kaw(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
@@ -14134,9 +15577,25 @@ namespace ValreRex.ASLL
     {
         internal static R_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS kay(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
+    public partial class R_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS
+    {
+        internal static R_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS kba(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF
     {
         internal static R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF kbh(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS
+    {
+        internal static R_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS kbc(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPESHORT_NAME_FRAGMENTS
+    {
+        internal static R_PORT_PROTOTYPESHORT_NAME_FRAGMENTS kaq(global::Native.XmlStreamScanner s, out bool b) => FromXml_raw(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS
+    {
+        internal static R_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS kbe(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF
     {
@@ -14164,6 +15623,20 @@ namespace ValreRex.ASLL
     {
         internal static R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF kbp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class R_PORT_PROTOTYPE_PROPS
+    {
+        internal static R_PORT_PROTOTYPE_PROPS R_PORT_PROTOTYPE_PROPSFromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static R_PORT_PROTOTYPE_PROPS kbr(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REF
+    {
+        internal static R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => kbu(s, out b);
+        internal static R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => kbu(s, out b);
+    }
+    public partial class R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF
+    {
+        internal static R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF kbs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF
     {
         internal static R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ROJ_FromXml(s, out b);
@@ -14184,6 +15657,10 @@ namespace ValreRex.ASLL
     public partial class SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF
     {
         internal static SAVE_CONFIGURATION_ENTRYASSIGNED_LIN_SLAVE_CONFIG_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ksa(s, out b);
+    }
+    public partial class SCALE_CONSTR
+    {
+        internal static SCALE_CONSTR ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class SD
     {
@@ -14306,6 +15783,10 @@ namespace ValreRex.ASLL
     {
         internal static SD_SERVER_CONFIGCAPABILITY_RECORDS M_FromXml(global::Native.XmlStreamScanner s, out bool b) => ksi(s, out b);
     }
+    public partial class SEARCH_INTENTION_ENUM
+    {
+        internal static SEARCH_INTENTION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SEARCH_INTENTION_ENUM_1(s, out b);
+    }
     public partial class SECTION_INITIALIZATION_POLICY_TYPE
     {
         internal static SECTION_INITIALIZATION_POLICY_TYPE Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_SECTION_INITIALIZATION_POLICY_TYPE_1(s, out b);
@@ -14394,6 +15875,10 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORCOMM_CONNECTORS
+    {
+        internal static SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORCOMM_CONNECTORS FromXml(global::Native.XmlStreamScanner s, out bool b) => intern_FromXml(s, out b);
+    }
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORFILTER_CHAINS
     {
         internal static SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORFILTER_CHAINS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -14481,6 +15966,10 @@ namespace ValreRex.ASLL
     {
         internal static SECURITY_EVENT_REPORTING_MODE_ENUM FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
     }
+    public partial class SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => kyy(s, out b);
+    }
     public partial class SECURITY_EVENT_REPORT_INTERFACENAMESPACES
     {
         internal static SECURITY_EVENT_REPORT_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => kza(s, out b);
@@ -14557,6 +16046,18 @@ namespace ValreRex.ASLL
     {
         internal static SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS kuq(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class SEC_OC_JOB_REQUIREMENT
+    {
+        internal static SEC_OC_JOB_REQUIREMENT FromXml(global::Native.XmlStreamScanner s, out bool b) => kuv(s, out b);
+    }
+    public partial class SEC_OC_JOB_SEMANTIC_ENUM
+    {
+        internal static SEC_OC_JOB_SEMANTIC_ENUM oem(global::Native.XmlStreamScanner s, out bool b) => FromXml_SEC_OC_JOB_SEMANTIC_ENUM_1(s, out b);
+    }
+    public partial class SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS
+    {
+        internal static SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -14590,6 +16091,10 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
     }
+    public partial class SENDER_RECEIVER_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static SENDER_RECEIVER_INTERFACEBLUEPRINT_POLICYS lba(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class SENDER_RECEIVER_INTERFACEINVALIDATION_POLICYS
     {
         internal static SENDER_RECEIVER_INTERFACEINVALIDATION_POLICYS lbg(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
@@ -14601,6 +16106,18 @@ namespace ValreRex.ASLL
     public partial class SENDER_RECEIVER_INTERFACENAMESPACES
     {
         internal static SENDER_RECEIVER_INTERFACENAMESPACES lbc(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class SENDER_RECEIVER_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static SENDER_RECEIVER_INTERFACESHORT_NAME_FRAGMENTS lay(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPING
+    {
+        internal static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPING SScanInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFS
+    {
+        internal static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS
     {
@@ -14614,9 +16131,39 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
+    {
+        internal static SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => W(s, out b);
+    }
+    public partial class SENDER_REC_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF
+    {
+        internal static SENDER_REC_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => W(s, out b);
+    }
+    public partial class SENDER_REC_ARRAY_TYPE_MAPPING
+    {
+        internal static SENDER_REC_ARRAY_TYPE_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SENDER_REC_ARRAY_TYPE_MAPPING W(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS
+    {
+        internal static SENDER_REC_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class SENDER_REC_RECORD_ELEMENT_MAPPING
+    {
+        internal static SENDER_REC_RECORD_ELEMENT_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SENDER_REC_RECORD_TYPE_MAPPING
+    {
+        internal static SENDER_REC_RECORD_TYPE_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static SENDER_REC_RECORD_TYPE_MAPPING W(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SEND_INDICATION_ENUM
     {
         internal static SEND_INDICATION_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
+    }
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    {
+        internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => lcl(s, out b);
     }
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -14626,9 +16173,17 @@ namespace ValreRex.ASLL
     {
         internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPESENSOR_ACTUATOR_REF FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => lcj(s, out b);
+    }
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SEPARATE_SIGNAL_PATH
+    {
+        internal static SEPARATE_SIGNAL_PATH ldf(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class SEQUENCE_COUNTER_MAPPING
     {
@@ -14653,6 +16208,10 @@ namespace ValreRex.ASLL
     public partial class SERVER_COM_SPECOPERATION_REF
     {
         internal static SERVER_COM_SPECOPERATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class SERVICE_INSTANCE_COLLECTION_SETSERVICE_INSTANCES
+    {
+        internal static SERVICE_INSTANCE_COLLECTION_SETSERVICE_INSTANCES ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
     }
     public partial class SERVICE_INSTANCE_COLLECTION_SETSHORT_NAME_FRAGMENTS
     {
@@ -14681,6 +16240,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
         internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SERVICE_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static SERVICE_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -14802,13 +16365,29 @@ namespace ValreRex.ASLL
         internal static SERVICE_PROVIDER_ENUM oev(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SERVICE_PROVIDER_ENUM s_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
     }
+    public partial class SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    {
+        internal static SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithRootTag(s, out b);
     }
+    public partial class SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithRootTag(s, out b);
+    }
+    public partial class SERVICE_SW_COMPONENT_TYPEBLUEPRINT_POLICYS
+    {
+        internal static SERVICE_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml1349022618(s, out b);
+    }
+    public partial class SERVICE_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static SERVICE_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class SERVICE_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -14974,6 +16553,10 @@ namespace ValreRex.ASLL
     public partial class SL_PARAGRAPHTRACE_REF
     {
         internal static SL_PARAGRAPHTRACE_REF __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => llk(s, out b);
+    }
+    public partial class SOCKET_ADDRESS
+    {
+        internal static SOCKET_ADDRESS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFrom(s, out b);
     }
     public partial class SOCKET_ADDRESSALLOWED_I_PV_6_EXT_HEADERS_REF
     {
@@ -15454,6 +17037,14 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_TP_CONNECTIONTRANSPORT_PDU_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS
+    {
+        internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS(s, out b);
+    }
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_IDS
+    {
+        internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_IDS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_IDS(s, out b);
+    }
     public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS
     {
         internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -15461,6 +17052,10 @@ namespace ValreRex.ASLL
     public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFS
     {
         internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_DEFINITION_REFS FromScanner(global::Native.XmlStreamScanner s, out bool b) => lwb(s, out b);
+    }
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF
+    {
+        internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF(s, out b);
     }
     public partial class SOMEIP_TRANSFORMATION_PROPS
     {
@@ -15470,6 +17065,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
         internal static SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SO_AD_CONFIG
+    {
+        internal static SO_AD_CONFIG FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SO_AD_CONNECTOR_TYPE
     {
@@ -15502,6 +17101,18 @@ namespace ValreRex.ASLL
     public partial class SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS
     {
         internal static SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class SPORADIC_EVENT_TRIGGERING
+    {
+        internal static SPORADIC_EVENT_TRIGGERING FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SPORADIC_EVENT_TRIGGERING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SPORADIC_EVENT_TRIGGERING FromXmlI(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SPORADIC_EVENT_TRIGGERING FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SPORADIC_EVENT_TRIGGERING FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SPORADIC_EVENT_TRIGGERING ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SPORADIC_EVENT_TRIGGERING ScanXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SPORADIC_EVENT_TRIGGERING __FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+        internal static SPORADIC_EVENT_TRIGGERING lww(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SPORADIC_EVENT_TRIGGERINGEVENT_REF
     {
@@ -15558,6 +17169,10 @@ namespace ValreRex.ASLL
     public partial class STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF
+    {
+        internal static STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => lxp(s, out b);
     }
     public partial class STATIC_PART
     {
@@ -15751,6 +17366,10 @@ namespace ValreRex.ASLL
     {
         internal static SWC_IMPLEMENTATIONSWC_BSW_MAPPING_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class SWC_INTERNAL_BEHAVIORCONSTANT_MEMORYS
+    {
+        internal static SWC_INTERNAL_BEHAVIORCONSTANT_MEMORYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS
     {
         internal static SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => mgl(s, out b);
@@ -15762,6 +17381,10 @@ namespace ValreRex.ASLL
     public partial class SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS
     {
         internal static SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS __FromXml(global::Native.XmlStreamScanner s, out bool b) => mgo(s, out b);
+    }
+    public partial class SWC_INTERNAL_BEHAVIOREVENTS
+    {
+        internal static SWC_INTERNAL_BEHAVIOREVENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS
     {
@@ -15783,17 +17406,45 @@ namespace ValreRex.ASLL
     {
         internal static SWC_INTERNAL_BEHAVIORINCLUDED_MODE_DECLARATION_GROUP_SETS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCustom(s, out b);
     }
+    public partial class SWC_INTERNAL_BEHAVIORINSTANTIATION_DATA_DEF_PROPSS
+    {
+        internal static SWC_INTERNAL_BEHAVIORINSTANTIATION_DATA_DEF_PROPSS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCustom(s, out b);
+    }
     public partial class SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
     {
         internal static SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SWC_MODE_MANAGER_ERROR_EVENT
+    {
+        internal static SWC_MODE_MANAGER_ERROR_EVENT Xml_SWC_MODE_MANAGER_ERROR_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => mig(s, out b);
+    }
+    public partial class SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF
+    {
+        internal static SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF mic(global::Native.XmlStreamScanner s, out bool b) => _System_FromXml(s, out b);
+    }
+    public partial class SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS
+    {
+        internal static SWC_MODE_MANAGER_ERROR_EVENTDISABLED_MODE_IREFS mie(global::Native.XmlStreamScanner s, out bool b) => _System_FromXml(s, out b);
+    }
+    public partial class SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS
+    {
+        internal static SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS mib(global::Native.XmlStreamScanner s, out bool b) => _System_FromXml(s, out b);
     }
     public partial class SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF
     {
         internal static SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF mif(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class SWC_MODE_SWITCH_EVENT
+    {
+        internal static SWC_MODE_SWITCH_EVENT Xml_SWC_MODE_SWITCH_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SWC_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static SWC_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
+    }
+    public partial class SWC_MODE_SWITCH_EVENTDISABLED_MODE_IREFS
+    {
+        internal static SWC_MODE_SWITCH_EVENTDISABLED_MODE_IREFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
     }
     public partial class SWC_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -15944,6 +17595,12 @@ namespace ValreRex.ASLL
     {
         internal static SWC_TO_IMPL_MAPPINGSHORT_NAME_FRAGMENTS mkv(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SWC_TO_SWC_OPERATION_ARGUMENTS
+    {
+        internal static SWC_TO_SWC_OPERATION_ARGUMENTS FromXmlX(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SWC_TO_SWC_OPERATION_ARGUMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static SWC_TO_SWC_OPERATION_ARGUMENTS ReadXmlData(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM
     {
         internal static SWC_TO_SWC_OPERATION_ARGUMENTS_DIRECTION_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -15957,6 +17614,10 @@ namespace ValreRex.ASLL
     public partial class SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS
     {
         internal static SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SW_ADDR_METHODBLUEPRINT_POLICYS
+    {
+        internal static SW_ADDR_METHODBLUEPRINT_POLICYS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SW_ADDR_METHODOPTIONS
     {
@@ -15986,6 +17647,10 @@ namespace ValreRex.ASLL
     {
         internal static SW_AXIS_GENERICSW_GENERIC_AXIS_PARAMS mai(global::Native.XmlStreamScanner s, out bool b) => m_XmlScan(s, out b);
     }
+    public partial class SW_AXIS_GROUPED
+    {
+        internal static SW_AXIS_GROUPED ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF
     {
         internal static SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => mak(s, out b);
@@ -15993,6 +17658,10 @@ namespace ValreRex.ASLL
     public partial class SW_AXIS_GROUPED_NESTED_SEQ
     {
         internal static SW_AXIS_GROUPED_NESTED_SEQ FromScanner(global::Native.XmlStreamScanner s, out bool b) => man(s, out b);
+    }
+    public partial class SW_AXIS_INDIVIDUAL
+    {
+        internal static SW_AXIS_INDIVIDUAL ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => map(s, out b);
     }
     public partial class SW_AXIS_INDIVIDUALCOMPU_METHOD_REF
     {
@@ -16022,9 +17691,17 @@ namespace ValreRex.ASLL
     {
         internal static SW_AXIS_TYPESW_GENERIC_AXIS_PARAM_TYPES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => readAsU8(s, out b);
     }
+    public partial class SW_BASE_TYPEBLUEPRINT_POLICYS
+    {
+        internal static SW_BASE_TYPEBLUEPRINT_POLICYS FromScan(global::Native.XmlStreamScanner s, out bool b) => mbh(s, out b);
+    }
     public partial class SW_BASE_TYPESHORT_NAME_FRAGMENTS
     {
         internal static SW_BASE_TYPESHORT_NAME_FRAGMENTS FromScan(global::Native.XmlStreamScanner s, out bool b) => mbf(s, out b);
+    }
+    public partial class SW_BASE_TYPE_NESTED_SEQ
+    {
+        internal static SW_BASE_TYPE_NESTED_SEQ FromScan(global::Native.XmlStreamScanner s, out bool b) => FromASLLScanner(s, out b);
     }
     public partial class SW_BIT_REPRESENTATION
     {
@@ -16036,9 +17713,17 @@ namespace ValreRex.ASLL
         internal static SW_CALIBRATION_ACCESS_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
         internal static SW_CALIBRATION_ACCESS_ENUM ofx(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
     }
+    public partial class SW_CALPRM_AXIS
+    {
+        internal static SW_CALPRM_AXIS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanClassNode(s, out b);
+    }
     public partial class SW_CALPRM_AXISBASE_TYPE_REF
     {
         internal static SW_CALPRM_AXISBASE_TYPE_REF ScanClassNode(global::Native.XmlStreamScanner s, out bool b) => XmlScan(s, out b);
+    }
+    public partial class SW_CALPRM_AXIS_SET
+    {
+        internal static SW_CALPRM_AXIS_SET mbo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SW_COMPONENT_DOCUMENTATION
     {
@@ -16066,6 +17751,39 @@ namespace ValreRex.ASLL
     public partial class SW_COMPONENT_PROTOTYPE_ASSIGNMENT
     {
         internal static SW_COMPONENT_PROTOTYPE_ASSIGNMENT FromXmlLocal(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
+    }
+    public partial class SW_DATA_DEF_PROPS
+    {
+        internal static SW_DATA_DEF_PROPS APG(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS FromXml_I(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS FromXml_SW_DATA_DEF_PROPS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS NSWDATADEFPROPSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS ScanInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS ScanSW_DATA_DEF_PROPS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS Scan_SW_DATA_DEF_PROPS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS XmlFrom(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS mbz(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_DATA_DEF_PROPS xFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SW_DATA_DEF_PROPSSW_DATA_DEF_PROPS_VARIANTS
+    {
+        internal static SW_DATA_DEF_PROPSSW_DATA_DEF_PROPS_VARIANTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
+    }
+    public partial class SW_DATA_DEF_PROPS_CONDITIONAL
+    {
+        internal static SW_DATA_DEF_PROPS_CONDITIONAL FromXml3(global::Native.XmlStreamScanner s, out bool b) => mcr(s, out b);
     }
     public partial class SW_DATA_DEF_PROPS_CONDITIONALBASE_TYPE_REF
     {
@@ -16145,6 +17863,10 @@ namespace ValreRex.ASLL
         internal static SW_IMPL_POLICY_ENUM FromXml_C01(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
         internal static SW_IMPL_POLICY_ENUM ScanFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
         internal static SW_IMPL_POLICY_ENUM ofy(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
+    }
+    public partial class SW_POINTER_TARGET_PROPS
+    {
+        internal static SW_POINTER_TARGET_PROPS mdh(global::Native.XmlStreamScanner s, out bool b) => ScanInternal(s, out b);
     }
     public partial class SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF
     {
@@ -16298,6 +18020,18 @@ namespace ValreRex.ASLL
     {
         internal static SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SYNCHRONIZATION_TIMING_CONSTRAINT
+    {
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINT FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINT FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINT FromXmlI(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINT FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static SYNCHRONIZATION_TIMING_CONSTRAINT mmv(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFS
     {
         internal static SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
@@ -16338,6 +18072,10 @@ namespace ValreRex.ASLL
     {
         internal static SYNCHRONIZED_TIME_BASE_CONSUMERSHORT_NAME_FRAGMENTS mmx(global::Native.XmlStreamScanner s, out bool b) => Helper(s, out b);
     }
+    public partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS mnd(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACENAMESPACES
     {
         internal static SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACENAMESPACES mnf(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -16358,9 +18096,17 @@ namespace ValreRex.ASLL
     {
         internal static SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS mni(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACEBLUEPRINT_POLICYS __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
     public partial class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES
     {
         internal static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACENAMESPACES __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => ___FromXml(s, out b);
+    }
+    public partial class SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS __Tag_Create(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class SYNCHRONOUS_SERVER_CALL_POINT
     {
@@ -16410,6 +18156,10 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMCLIENT_ID_DEFINITION_SET_REFSCLIENT_ID_DEFINITION_SET_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => moa(s, out b);
     }
+    public partial class SYSTEMFIBEX_ELEMENTS
+    {
+        internal static SYSTEMFIBEX_ELEMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFS
     {
         internal static SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => moh(s, out b);
@@ -16430,9 +18180,17 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mnx(s, out b);
     }
+    public partial class SYSTEMSW_CLUSTERS
+    {
+        internal static SYSTEMSW_CLUSTERS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
     public partial class SYSTEMSYSTEM_DOCUMENTATIONS
     {
         internal static SYSTEMSYSTEM_DOCUMENTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => mnz(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS
     {
@@ -16442,9 +18200,25 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SYSTEM_MAPPINGECU_RESOURCE_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGECU_RESOURCE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SYSTEM_MAPPINGECU_RESOURCE_MAPPINGS(s, out b);
+    }
     public partial class SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS
     {
         internal static SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGMAPPING_CONSTRAINTS
+    {
+        internal static SYSTEM_MAPPINGMAPPING_CONSTRAINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mpg(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGPNC_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGPNC_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => mpi(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS_FromXml(s, out b);
     }
     public partial class SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS
     {
@@ -16453,6 +18227,10 @@ namespace ValreRex.ASLL
     public partial class SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS
+    {
+        internal static SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => mpq(s, out b);
     }
     public partial class SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS
     {
@@ -17033,6 +18811,10 @@ namespace ValreRex.ASLL
     {
         internal static TIMING_DESCRIPTION_EVENT_CHAINSTIMULUS_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class TIMING_EVENT
+    {
+        internal static TIMING_EVENT Xml_TIMING_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TIMING_EXTENSION_RESOURCETIMING_VARIABLES
     {
         internal static TIMING_EXTENSION_RESOURCETIMING_VARIABLES Xml_TIMING_EXTENSION_RESOURCETIMING_VARIABLES(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -17292,9 +19074,17 @@ namespace ValreRex.ASLL
     {
         internal static TRANSFORMER_CLASS_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
     }
+    public partial class TRANSFORMER_HARD_ERROR_EVENT
+    {
+        internal static TRANSFORMER_HARD_ERROR_EVENT Xml_TRANSFORMER_HARD_ERROR_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
+    }
     public partial class TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF FromScan(global::Native.XmlStreamScanner s, out bool b) => ney(s, out b);
+    }
+    public partial class TRANSFORMER_HARD_ERROR_EVENTDISABLED_MODE_IREFS
+    {
+        internal static TRANSFORMER_HARD_ERROR_EVENTDISABLED_MODE_IREFS FromScan(global::Native.XmlStreamScanner s, out bool b) => nfa(s, out b);
     }
     public partial class TRANSFORMER_HARD_ERROR_EVENTSHORT_NAME_FRAGMENTS
     {
@@ -17360,6 +19150,15 @@ namespace ValreRex.ASLL
     {
         internal static TRANSPORT_LAYER_PROTOCOL_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlEx(s, out b);
     }
+    public partial class TRIGGER
+    {
+        internal static TRIGGER FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TRIGGER __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRIGGER_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static TRIGGER_INTERFACEBLUEPRINT_POLICYS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TRIGGER_INTERFACENAMESPACES
     {
         internal static TRIGGER_INTERFACENAMESPACES ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -17367,6 +19166,14 @@ namespace ValreRex.ASLL
     public partial class TRIGGER_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static TRIGGER_INTERFACESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TRIGGER_INTERFACETRIGGERS
+    {
+        internal static TRIGGER_INTERFACETRIGGERS ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class TRIGGER_INTERFACE_MAPPING
+    {
+        internal static TRIGGER_INTERFACE_MAPPING FromUntaggedXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class TRIGGER_IN_SYSTEM_INSTANCE_REF
     {
@@ -17464,6 +19271,33 @@ namespace ValreRex.ASLL
     public partial class TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
     {
         internal static TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class TTCAN_COMMUNICATION_CONTROLLERTTCAN_COMMUNICATION_CONTROLLER_VARIANTS
+    {
+        internal static TTCAN_COMMUNICATION_CONTROLLERTTCAN_COMMUNICATION_CONTROLLER_VARIANTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONAL
+    {
+        internal static TTCAN_COMMUNICATION_CONTROLLER_CONDITIONAL FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES
+    {
+        internal static TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+    }
+    public partial class TTCAN_PHYSICAL_CHANNEL
+    {
+        internal static TTCAN_PHYSICAL_CHANNEL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TTCAN_PHYSICAL_CHANNEL FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TTCAN_PHYSICAL_CHANNEL ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TTCAN_PHYSICAL_CHANNEL ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TTCAN_PHYSICAL_CHANNELCOMM_CONNECTORS
+    {
+        internal static TTCAN_PHYSICAL_CHANNELCOMM_CONNECTORS FromXml_(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS
+    {
+        internal static TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS
     {
@@ -17749,6 +19583,10 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS nna(global::Native.XmlStreamScanner s, out bool b) => ______InitFromScanner(s, out b);
     }
+    public partial class USER_DEFINED_PHYSICAL_CHANNELCOMM_CONNECTORS
+    {
+        internal static USER_DEFINED_PHYSICAL_CHANNELCOMM_CONNECTORS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Unsigned(s, out b);
+    }
     public partial class USER_DEFINED_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
     {
         internal static USER_DEFINED_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
@@ -17813,6 +19651,10 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_TRANSFORMATION_DESCRIPTION
     {
         internal static USER_DEFINED_TRANSFORMATION_DESCRIPTION FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS
+    {
+        internal static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS npb(global::Native.XmlStreamScanner s, out bool b) => USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS_FromXml(s, out b);
     }
     public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF
     {
@@ -18145,6 +19987,10 @@ namespace ValreRex.ASLL
     {
         internal static VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class VARIATION_POINT_PROXY
+    {
+        internal static VARIATION_POINT_PROXY ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF
     {
         internal static VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -18152,6 +19998,10 @@ namespace ValreRex.ASLL
     public partial class VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS
     {
         internal static VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class VARIATION_POINT_PROXYVALUE_ACCESS
+    {
+        internal static VARIATION_POINT_PROXYVALUE_ACCESS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class VARIATION_RESTRICTION_WITH_SEVERITY
     {
@@ -18277,9 +20127,17 @@ namespace ValreRex.ASLL
     {
         internal static V_2_X_SUPPORT_ENUM xml_V_2_X_SUPPORT_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class WAIT_POINT
+    {
+        internal static WAIT_POINT FromXml(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+    }
     public partial class WAIT_POINTSHORT_NAME_FRAGMENTS
     {
         internal static WAIT_POINTSHORT_NAME_FRAGMENTS scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class WAIT_POINTTRIGGER_REF
+    {
+        internal static WAIT_POINTTRIGGER_REF scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class WARNING_INDICATOR_REQUESTED_BIT_NEEDSAUDIENCES
     {
