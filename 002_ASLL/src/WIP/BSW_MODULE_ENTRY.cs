@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
  			Contract.IsNotNull(sbXml);
  			Contract.IsNotNullOrWhitespace(sTag);
  			ToXmlInternal( sbXml, sTag, sType );
- 			sbXml.Append(CrLf);
+ 			sbXml.Append("\r\n");
  		}
  		
  		internal void ToXmlInternal( XmlStreamWriter sbXml, string sTag, string sType )

@@ -114,11 +114,6 @@ namespace ValreRex.Xml.Dialects.F2813 { internal static unsafe class D_t4 { exte
       internal string m_ScanCharsToString() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/com/valmenex/ASLL/BUS_MIRROR_CHANNELCHANNELS.cs: the close of an end tag after its name
-namespace ValreRex.Xml.Dialects.F5071 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
-      internal void ScanTagEnd_order_ns_not_allowed() => s.ReadEndTagClose();
-} } }
-
 // 002_ASLL/src/Data/ECUC/ECUC_QUERY_EXPRESSION.cs: leading text of a mixed-content choice, and the text of its XString
 namespace ValreRex.Xml.Dialects.F2721
 {

@@ -98,7 +98,7 @@ public partial class LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS
                         if (o.DLT_LOG_CHANNEL == null)
                             o.DLT_LOG_CHANNEL = new List<DLT_LOG_CHANNEL>();
                         bool bScanEndTagDLT_LOG_CHANNEL;
-                        o.DLT_LOG_CHANNEL.Add(DLT_LOG_CHANNEL.DLT_LOG_CHANNELFromXml(sr, out bScanEndTagDLT_LOG_CHANNEL));
+                        o.DLT_LOG_CHANNEL.Add(ValreRex.ASLL.DLT_LOG_CHANNEL.DLT_LOG_CHANNELFromXml(sr, out bScanEndTagDLT_LOG_CHANNEL));
                         if (bScanEndTagDLT_LOG_CHANNEL == true)
                         {
                             sr.Reserve(18);

@@ -88,7 +88,7 @@ namespace ValreRex
 			{
 				unsafe
 				{
-					using( r s = new r(sXml, "ASYNCHRONOUS-SERVER-CALL-POINT-REF", false))
+					using( XmlReader2 s = new XmlReader2(sXml, "ASYNCHRONOUS-SERVER-CALL-POINT-REF", false))
 					{
 						bool bScanEndTag;
 						return FromXml(s, out bScanEndTag);

@@ -46,7 +46,7 @@ public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT
 		_ = sbXml.Append('\r', '\n');
 	}
 
-	internal override void
+	internal void
 		ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
 	{
 		int

@@ -5,7 +5,7 @@ using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools.Xml;
 using Literals = ValreRex.ASLL.DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM_LITERALS;
-using DevTools = ValreRex.Toolbox.DevTools.DevTools;
+// using DevTools = ValreRex.Toolbox.DevTools.DevTools; (no such class: DevTools is ValreRex.ASLL.DevTools, the licence guard)
 
 namespace ValreRex.ASLL
 {
@@ -50,7 +50,7 @@ namespace ValreRex.ASLL
         }
 
 
-        internal override
+        internal
         void WriteXml(XmlStreamWriter sbXml, string sTag, string sType
         )
         {

@@ -67,7 +67,7 @@ return SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS.FromXml(scanner, out
   SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS obj = new SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS();
    bScanEndTag = true;
 if (*((ushort*)(scanner.text_Start + scanner.m_ui32Index)) == 62)  scanner.m_ui32Index += 1;	// >
-else  bScanEndTag = scanner.ScanTill_Char_ExcludeOrEndTag('>', ValreRex.Xml.Helper.StringOptions.TrimRight);
+else  bScanEndTag = scanner.SkipAttributesUntilTagEnd();
 if (bScanEndTag)
 {
 while (true)

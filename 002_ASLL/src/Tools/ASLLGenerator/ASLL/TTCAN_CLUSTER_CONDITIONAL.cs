@@ -240,9 +240,9 @@ namespace ValreRex.ASLL
 				return FromXml(s, out _);
 				}
 			#else
-			byte[]	bXml	= Encoding.ASCII.GetBytes(sXml);
+			byte[]	bXml	= System.Text.Encoding.ASCII.GetBytes(sXml);
 
-			using(XmlScanner	s = new(bXml, "TTCAN-CLUSTER-CONDITIONAL"))
+			using(XmlScanner	s = new(new System.IO.MemoryStream(bXml), "TTCAN-CLUSTER-CONDITIONAL"))
 				{
 				return FromXml(s, out _);
 				}

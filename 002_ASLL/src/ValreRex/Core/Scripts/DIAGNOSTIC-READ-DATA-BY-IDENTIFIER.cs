@@ -9,7 +9,7 @@ namespace ValreRex.ASLL
   /// A DIAGNOSTIC_READ_DATA_BY_IDENTIFIER contains all information for a read
   /// access from an internal data identifier of an ECU
   /// </summary>
-  public unsafe class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER : ARIdentifiable
+  public unsafe partial class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER : ARIdentifiable
   {
     protected DIAGNOSTIC_READ_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS
       m_SHORT_NAME_FRAGMENTS;
