@@ -89,7 +89,7 @@ namespace ValreRex.ASLL
 					s.AssertMemory(21);
 					if (*(UInt16*)((byte*)s.PCHAR + s.CH_POS * 2) == 60 // character '<' at position 0
 						&& *(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 1) * 2) == 83 // character 'S' at position 1
-						&& (*(Int64*)((byte*)s.PCHAR + (s.CH_POS + 1) * 2) - 23081287397408851L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 5) * 2) - 18296208496590932L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 9) * 2) - 19703441647796301L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 13) * 2) - 21673878153658450L | (Int64)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 17) * 2) - 5111877 | (Int64)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 19) * 2) - 84) == 0
+						&& (*(Int64*)((byte*)s.PCHAR + (s.CH_POS + 1) * 2) - 23081287397408851L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 5) * 2) - 18296208496590932L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 9) * 2) - 19703441647796301L | *(Int64*)((byte*)s.PCHAR + (s.CH_POS + 13) * 2) - 21673878153658450L | (long)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 17) * 2) - 5111877 | (long)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 19) * 2) - 84) == 0
 						// Tag name of length 20 equals "SHORT-NAME-FRAGMENT".
 						&& s.ScanTagWsCharsWsEndOptional(20))
 						{
@@ -101,7 +101,7 @@ namespace ValreRex.ASLL
 							{
 								// Tag matched, now it must be closed.
 								s.AssertMemory(22);
-								if ((*(UInt32*)((byte*)s.PCHAR + s.CH_POS * 2) - 3080252 | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 2) * 2) - 23081287397408851L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 6) * 2) - 18296208496590932L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 10) * 2) - 19703441647796301L | (Int64)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 14) * 2) - 21673878153658450L | (Int64)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) - 5111877 | (Int64)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 20) * 2) - 84) != 0) s.Error("SHORT-NAME-FRAGMENT"); // Otherwise this error would occur later having an unknown reason.
+								if ((*(UInt32*)((byte*)s.PCHAR + s.CH_POS * 2) - 3080252 | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 2) * 2) - 23081287397408851L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 6) * 2) - 18296208496590932L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 10) * 2) - 19703441647796301L | (long)*(UInt64*)((byte*)s.PCHAR + (s.CH_POS + 14) * 2) - 21673878153658450L | (long)*(UInt32*)((byte*)s.PCHAR + (s.CH_POS + 18) * 2) - 5111877 | (long)*(UInt16*)((byte*)s.PCHAR + (s.CH_POS + 20) * 2) - 84) != 0) s.Error("SHORT-NAME-FRAGMENT"); // Otherwise this error would occur later having an unknown reason.
 								s.CH_POS += 21;
 
 								// Scan for whitespace until ending tag ">".

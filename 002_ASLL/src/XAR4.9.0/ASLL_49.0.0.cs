@@ -293,7 +293,7 @@ namespace ValreRex.ASLL
                 if (s._pDoc[s._iDoc + 1] == 'E' &&
                     //!IDMAPPED DEST                  ATTRIBUTESTART1
                     (((*(long*)&s._pDoc[s._iDoc]) ^ 23644254530502724L) |
-                         (((s._pDoc[s._iDoc + 4] ^ '='))) == 0L))
+                         (((s._pDoc[s._iDoc + 4] ^ '=')))) == 0L)
                 {
                     s._iDoc += 5;
                     if (bSetDEST == true)
@@ -329,7 +329,7 @@ namespace ValreRex.ASLL
                 else if (s._pDoc[s._iDoc + 1] == 'A' &&
                          //!IDMAPPED BASE                  ATTRIBUTESTART1
                          (((*(long*)&s._pDoc[s._iDoc]) ^ 19422129879580738L) |
-                              (((s._pDoc[s._iDoc + 4] ^ '='))) == 0L))
+                              (((s._pDoc[s._iDoc + 4] ^ '=')))) == 0L)
                 {
                     s._iDoc += 5;
                     if (bSetBASE == true)

@@ -10005,7 +10005,7 @@ namespace ValreRex.Xml.Dialects.F5402 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/product/ASLL/ACDM/FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS.cs
 namespace ValreRex.Xml.Dialects.F5403 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal string __n3ca0e74da0d3920fb1f3a020() => s.ReadString();
+      internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/raldaZa.TK.45/raldaZa.ASLL/FLAT_INSTANCE_DESCRIPTOR.cs
@@ -10431,7 +10431,7 @@ namespace ValreRex.Xml.Dialects.F5653 { internal static unsafe class D_asll_read
 // 002_ASLL/src/valrerex.autoasll.ldl/Output/Generated_Code/ASLL_Generated_Code/ASLL_Generated_Code/Diag/DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F5657 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal int ParseEnumValueXmlLevel_0(string[] l) => s.ReadAttributeEnumIndex(l);
-      internal void ScanFirstNodeValue(long n) => s.EnsureChars((int)n);
+      internal string ScanFirstNodeValue(long n) => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/valrerex.autoasll.ldl/Output/Generated_Code/ASLL_Generated_Code/ASLL_Generated_Code/Diag/DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs

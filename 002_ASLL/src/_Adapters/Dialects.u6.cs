@@ -31,3 +31,94 @@ namespace ValreRex.Xml.Dialects.F3252
     internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
       internal AttributeNameSlot nullTerImplode => new AttributeNameSlot(s);
 } } }
+
+// 002_ASLL/src/ASLL/ASLL.11.cs: the text of an XString
+namespace ValreRex.Xml.Dialects.F536 { internal static class D_u6 { extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
+} } }
+
+// 002_ASLL/src/product/ASLL/ACDM/FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS.cs: the text of an XString
+namespace ValreRex.Xml.Dialects.F5403 { internal static class D_u6 { extension(global::ValreRex.Xml.Helper.XString x) {
+      internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
+} } }
+
+// 002_ASLL/src/ValreRex/ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs: its Error names (through its alias e): an attribute
+// read twice, the mandatory DEST missing
+namespace ValreRex.Xml.Dialects.F4398 { internal static class ErrorNames_u6 { extension(global::ValreRex.Xml.Helper.Error) {
+      internal static global::ValreRex.Xml.Helper.Error Enumo => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
+      internal static global::ValreRex.Xml.Helper.Error MissExO => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
+} } }
+
+// 002_ASLL/src/XAR4.9.0/ASLL_49.0.0.cs: sbXml.m_nLen = n; sbXml.CheckBuffer(); the room the next write needs is set
+// and made (setting it makes the room; CheckBuffer finds it made)
+namespace ValreRex.Xml.Dialects.F4673 { internal static class D_u6 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+      internal int m_nLen { set => w.EnsureCapacity((uint)value); }
+      internal void CheckBuffer() { }
+} } }
+
+// 002_ASLL/src/valrerex.autoasll.ldl/.../Diag/DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF.cs (F5657) and
+// DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs (F5658): the tag delimiters, the scanner's schema validation (it
+// validates no schema: the files switch it off), and the licence guard at the start of ToXml / FromXml under the
+// spelling XmlDebugHelper.WriteMethodEnter(out method): it forwards to VToolbox.require and answers the method entered.
+namespace ValreRex.Xml.Dialects.F5657
+{
+    internal static class XmlDebugHelper
+    {
+        internal static void WriteMethodEnter(out System.Reflection.MethodBase method)
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            method = new System.Diagnostics.StackFrame(1).GetMethod();
+        }
+    }
+    internal static unsafe class D_u6
+    {
+        extension(global::Native.XmlStreamScanner)
+        {
+            internal static char c_chTagClose => '>';
+        }
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal bool XmlSchemaValidation { get => false; set { } }
+            internal void SkipSeparators() => s.SkipWhitespaceAndComments();
+            internal bool ScanBeginChildTag(int level, bool b) => s.SkipAttributesUntilTagEnd();
+        }
+    }
+}
+namespace ValreRex.Xml.Dialects.F5658
+{
+    internal static class XmlDebugHelper
+    {
+        internal static void WriteMethodEnter(out System.Reflection.MethodBase method)
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            method = new System.Diagnostics.StackFrame(1).GetMethod();
+        }
+    }
+    internal static unsafe class D_u6
+    {
+        extension(global::Native.XmlStreamScanner)
+        {
+            internal static char c_chTagClose => '>';
+            internal static char c_chTagOpen => '<';
+        }
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal bool XmlSchemaValidation { get => false; set { } }
+        }
+    }
+}
+
+// 002_ASLL/src/JALRAVIO/ASLL/VALREREX/DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF.V.cs:
+// s.__nSizeTest = n; s.__CheckScanPointerLimit(); (setting the size makes the room; the check finds it made), the
+// schema error it throws for a missing mandatory attribute
+namespace ValreRex.Xml.Dialects.F3133
+{
+    internal enum ScanError { MissingAttribute }
+
+    internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+      internal void __ScanEndOrWhiteSpace() => s.SkipWhitespaceAndComments();
+      internal int __nSizeTest { set => s.EnsureChars(value); }
+      internal void __CheckScanPointerLimit() { }
+      internal void __SchemaScanError(ScanError e, string sTag) => throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.MissingAttributeInClass, sTag, s.LineNumber);
+} }
+}

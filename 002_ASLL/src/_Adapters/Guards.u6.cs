@@ -66,3 +66,67 @@ namespace ValreRex.ASLL
         internal static readonly int thread_id = System.Threading.Thread.CurrentThread.ManagedThreadId;
     }
 }
+
+// The spelling under which 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENV_DATAS.cs calls the licence guard at
+// the start of ToXml / FromXml: if (Timestamp.IsEnabled()) Timestamp.Write(); IsEnabled forwards to VToolbox.require
+// and answers true, Write keeps the time of the call.
+namespace ValreRex.Xml.Dialects.F2564
+{
+    internal static class Timestamp
+    {
+        internal static long LastTicks;
+
+        internal static bool IsEnabled()
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            return true;
+        }
+
+        internal static void Write() { LastTicks = global::System.DateTime.UtcNow.Ticks; }
+    }
+}
+
+// The spelling under which 002_ASLL/src/ASLL/SEC_OC_SECURE_COM_PROPS.cs calls the licence guard at the start of ToXml /
+// FromXml: if (StaticFlags.StackTrace) Source.ASLL.Ensure(); Ensure forwards to VToolbox.require; the flag is on, so that
+// the guard runs at every entry. Source.ASLL.Report(ex, sTag) traces a failed write or read before the file rethrows it.
+namespace ValreRex.Xml.Dialects.F1511
+{
+    internal static class StaticFlags { internal static readonly bool StackTrace = true; }
+}
+
+namespace ValreRex.ASLL
+{
+    internal static partial class Source
+    {
+        internal static class ASLL
+        {
+            internal static void Ensure() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+
+            internal static void Report(System.Exception ex, string sTag)
+            {
+                System.Diagnostics.Trace.WriteLine(sTag + ": " + ex.Message);
+            }
+        }
+    }
+}
+
+// The spelling under which 002_ASLL/src/Bus-Mirroring/83/BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING.cs calls the licence guard
+// at the start of ToXml (Area.Serialize) / FromXml (Area.Parse): __TestCurrentArea forwards to VToolbox.require and keeps
+// the area entered; PostHtmlEncode writes an attribute value escaped.
+namespace ValreRex.ASLL
+{
+    public partial class BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING
+    {
+        internal enum Area { Serialize, Parse }
+
+        [System.ThreadStatic] static Area s_CurrentArea;
+
+        static void __TestCurrentArea(Area area)
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            s_CurrentArea = area;
+        }
+
+        static void PostHtmlEncode(string sValue, global::ValreRex.Xml.Helper.XmlStreamWriter sbXml) => sbXml.WriteEscaped(sValue);
+    }
+}

@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
         }
         internal void ToXml(XmlStreamWriter sbXml, string sTag, int iMeLenEstimate, ref int iMeLenMax)
         {
-            if (sbXml.EnsureCapacity(5 + sTag.Length + iMeLenEstimate)) iMeLenMax = sbXml.Length;
+            sbXml.EnsureCapacity((uint)(5 + sTag.Length + iMeLenEstimate)); // the writer keeps no length: iMeLenMax stays
             sbXml.AppendNoBoundsCheck("<");
             sbXml.AppendNoBoundsCheck(sTag);
             sbXml.AppendNoBoundsCheck(">\r\n");
@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
             {
                 foreach (var ci in m_SHORT_NAME_FRAGMENT)
                 {
-                    if (ci != null) ci.ToXml(sbXml, "SHORT-NAME-FRAGMENT", "SHORT-NAME-FRAGMENT", iMeLenEstimate,ref iMeLenMax);
+                    if (ci != null) ci.ToXml(sbXml, "SHORT-NAME-FRAGMENT", "SHORT-NAME-FRAGMENT");
                 }
             }
             sbXml.AppendEndTag("" + sTag);

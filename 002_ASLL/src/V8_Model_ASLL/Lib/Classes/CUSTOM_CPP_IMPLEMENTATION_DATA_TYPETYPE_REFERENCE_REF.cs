@@ -153,7 +153,7 @@ namespace ValreRex.ASLL {
                 if(((*(ushort*)(scan.pScanBufferCurPosn + (  + 1) * 2)==69)) &&
                     ((((*(ulong*)(scan.pScanBufferCurPosn + (  + 0) * 2) - 
                      (ulong) (23644254530502724 )) | 
-                     (((ushort)*(ushort*) (scan.pScanBufferCurPosn + (  + 4) * 2) - 
+                     (((ulong)*(ushort*) (scan.pScanBufferCurPosn + (  + 4) * 2) - 
                      61))) == 0) 
                     ) )
                 {
@@ -191,7 +191,7 @@ namespace ValreRex.ASLL {
                 if(((*(ushort*)(scan.pScanBufferCurPosn + (  + 1) * 2)==65)) &&
                     ((((*(ulong*)(scan.pScanBufferCurPosn + (  + 0) * 2) - 
                      (ulong) (19422129879580738 )) | 
-                     (((ushort)*(ushort*) (scan.pScanBufferCurPosn + (  + 4) * 2) - 
+                     (((ulong)*(ushort*) (scan.pScanBufferCurPosn + (  + 4) * 2) - 
                      61))) == 0) 
                     ) )
                 {

@@ -62,12 +62,12 @@ namespace ValreRex.ASLL
 					SYSC_STRING_REF stringRef = item as SYSC_STRING_REF;
 					if (stringRef != null)
 					{
-						stringRef.__n2db1beb22c24b1d2b270bcc3(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
+						stringRef.ToXml_impl(sbXml, "SYSC-STRING-REF", "SYSC-STRING-REF");
 					}
 					SYSC_REF systemConstRef = item as SYSC_REF;
 					if (systemConstRef != null)
 					{
-						systemConstRef.__n2db1beb22c24b1d2b270bcc3(sbXml, "SYSC-REF", "SYSC-REF");
+						systemConstRef.ToXml_impl(sbXml, "SYSC-REF", "SYSC-REF");
 					}
 					if (item is FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTSFEATURE_REF)
 					{

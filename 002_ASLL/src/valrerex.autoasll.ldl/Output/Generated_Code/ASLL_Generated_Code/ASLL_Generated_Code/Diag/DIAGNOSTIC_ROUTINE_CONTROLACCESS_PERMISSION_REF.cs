@@ -34,7 +34,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            MethodBase mbXmlMethod = null;
+            System.Reflection.MethodBase mbXmlMethod = null;
             XmlDebugHelper.WriteMethodEnter(out mbXmlMethod);
 
             try
@@ -107,10 +107,10 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF FromXml(string sXml)
         {
-            MethodBase mbXmlMethod = null;
+            System.Reflection.MethodBase mbXmlMethod = null;
             XmlDebugHelper.WriteMethodEnter(out mbXmlMethod);
 
-            using (var s = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF") { XmlSchemaValidation = false })
+            using (var s = new global::Native.XmlStreamScanner(sXml, "ACCESS-PERMISSION-REF", false) { XmlSchemaValidation = false })
             {
                 bool bScanEndTag;
                 return DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF.FromXml(s, out bScanEndTag);

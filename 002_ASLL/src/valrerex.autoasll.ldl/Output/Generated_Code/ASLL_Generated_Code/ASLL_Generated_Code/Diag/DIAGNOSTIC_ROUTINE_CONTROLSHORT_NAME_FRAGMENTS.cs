@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
 
         public void ToXml(XmlStreamWriter sbXml, string sTag)
         {
-            MethodBase mbXmlMethod = null;
+            System.Reflection.MethodBase mbXmlMethod = null;
             XmlDebugHelper.WriteMethodEnter(out mbXmlMethod);
 
             try
@@ -66,10 +66,10 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            MethodBase mbXmlMethod = null;
+            System.Reflection.MethodBase mbXmlMethod = null;
             XmlDebugHelper.WriteMethodEnter(out mbXmlMethod);
 
-            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS") { XmlSchemaValidation = false })
+            using (var s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false) { XmlSchemaValidation = false })
             {
                 bool bScanEndTag;
                 return DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.FromXml(s, out bScanEndTag);
