@@ -2,7 +2,7 @@ using ValreRex.Xml.Dialects.F3908;
 namespace ValreRex.ASLL {
     using System;
     using Value = System.String;
-    using Enums = DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS__SUBTYPES_ENUM;
+    using DestEnums = DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS__SUBTYPES_ENUM;
     using Sys = System;
     using XML = ValreRex.Xml.Helper;
 
@@ -12,7 +12,7 @@ namespace ValreRex.ASLL {
 
 
 
-        protected Enums            m_DEST;
+        protected DestEnums            m_DEST;
         protected Value            m_Value;
 
         // Properties start
@@ -20,7 +20,7 @@ namespace ValreRex.ASLL {
         /// <summary>
         /// Property for DEST
         /// </summary>
-        public Enums DEST {
+        public DestEnums DEST {
             get {
                 return m_DEST;
             }
@@ -160,9 +160,9 @@ namespace ValreRex.ASLL {
                          | ((Int64)(*(UInt16*)((Byte*)s.Xml + ((s.iScan + 4) << 1))) - 61 )) == 0) {
                     s.iScan += 5;
                     if (m_DESTSet) {
-                        throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "DEST", s.Xml);
+                        throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "DEST", s.LineNumber);
                     }
-                    o.m_DEST = (Enums)s.ScanEnum(EnumImages.DTC_SETTING_CLASS_SUBTYPES.enum_Image);
+                    o.m_DEST = (DestEnums)s.ScanEnum(EnumImages.DTC_SETTING_CLASS_SUBTYPES.enum_Image);
                     m_DESTSet = true;
                 } else {
 
@@ -170,7 +170,7 @@ namespace ValreRex.ASLL {
                     if (   *(UInt32*)((Byte*)s.Xml + (s.iScan << 1)) == 3997779u) {                                    // "S=" 
                         s.iScan += 2;
                         if (m_SSet) {
-                            throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "S", s.Xml);
+                            throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "S", s.LineNumber);
                         }
 
                         o.m_S = s.ScanRef();
@@ -182,7 +182,7 @@ namespace ValreRex.ASLL {
                                 *(UInt32*)((Byte*)s.Xml + (s.iScan << 1)) == 3997780u) {                      // "T=" 
                             s.iScan += 2;
                             if (m_TSet) {
-                                throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "T", s.Xml);
+                                throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "T", s.LineNumber);
                             }
 
                             o.m_T = s.ScanRef();
@@ -196,7 +196,7 @@ namespace ValreRex.ASLL {
                                       | ((Int64)(*(UInt16*)((Byte*)s.Xml + ((s.iScan + 4) << 1))) - 61 )) == 0) {
                                 s.iScan += 5;
                                 if (m_BASESet) {
-                                    throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "BASE", s.Xml);
+                                    throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "BASE", s.LineNumber);
                                 }
 
                                 o.m_BASE = s.ScanRef();
@@ -216,7 +216,7 @@ namespace ValreRex.ASLL {
                                             - 17170269937664076L)) == 0) {
                                     s.iScan += 16;
                                     if (m_BLUEPRINT_VALUESet) {
-                                        throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "BLUEPRINT-VALUE", s.Xml);
+                                        throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "BLUEPRINT-VALUE", s.LineNumber);
                                     }
 
                                     o.m_BLUEPRINT_VALUE = s.ScanRef();
@@ -230,7 +230,7 @@ namespace ValreRex.ASLL {
                                               | ((Int64)(*(UInt32*)((Byte*)s.Xml + ((s.iScan + 4) << 1)) - 3997784u) )) == 0) {
                                         s.iScan += 6;
                                         if (m_INDEXSet) {
-                                            throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "INDEX", s.Xml);
+                                            throw new XML.XmlScanException(XML.Error.e207_TAG_AlreadySeenInThisScope, "INDEX", s.LineNumber);
                                         }
 
                                         o.m_INDEX = s.ScanRef();
@@ -255,7 +255,7 @@ namespace ValreRex.ASLL {
             // scan close element
             s.ElementName = null;
             if (!m_DESTSet) {
-                throw new XML.XmlScanException(XML.Error.e201_MissingMandatory_TAG, "DIAGNOSTIC-CONTROL-DTC-SETTINGDTC-SETTING-CLASS-REF", s.Xml);
+                throw new XML.XmlScanException(XML.Error.e201_MissingMandatory_TAG, "DIAGNOSTIC-CONTROL-DTC-SETTINGDTC-SETTING-CLASS-REF", s.LineNumber);
             }
 
             bScanEndTag = true;

@@ -122,3 +122,43 @@ namespace ValreRex.Xml.Dialects.F3133
       internal void __SchemaScanError(ScanError e, string sTag) => throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.MissingAttributeInClass, sTag, s.LineNumber);
 } }
 }
+
+// 002_ASLL/src/ValreRex/ValreRex.ASLL/ValreRex.ASLL.Designtime/ValreRex.ASLL/ValreRex.ASLL.LIN_COMMUNICATION_CONNECTOR.cs:
+// XmlStreamWriter.Is(reader.iWindChar00, i, c): the char at index i of the scanner's char buffer is c
+namespace ValreRex.Xml.Dialects.F4549
+{
+    /// <summary>The scanner's char buffer as the file hands it on (the file has no unsafe context).</summary>
+    internal readonly unsafe struct CharWindow
+    {
+        readonly global::Native.XmlStreamScanner m_s;
+        internal CharWindow(global::Native.XmlStreamScanner s) { m_s = s; }
+        internal char this[uint i] => (char)m_s.CharBuffer[i];
+    }
+    internal static unsafe class D_u6
+    {
+        extension(global::Native.XmlStreamScanner s)
+        {
+            internal CharWindow iWindChar00 => new CharWindow(s);
+        }
+        extension(global::ValreRex.Xml.Helper.XmlStreamWriter)
+        {
+            internal static bool Is(CharWindow chars, uint nIndex, char c) => chars[nIndex] == c;
+        }
+    }
+}
+
+// 002_ASLL/src/ValreRex.ASLL.Classes/DIAGNOSTIC-CONTROL-DTC-SETTINGDTC-SETTING-CLASS-REF.cs: XML names of
+// DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS__SUBTYPES_ENUM (index = enum value)
+namespace ValreRex.Xml.Dialects.F3908
+{
+    internal static class EnumImages
+    {
+        internal static class DTC_SETTING_CLASS_SUBTYPES { internal static readonly string[] enum_Image = { "DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS" }; }
+    }
+}
+
+// 002_ASLL/src/Bsw/ASLL/49/src/ValreRex.ASLL_1/TARGET_I_PDU_REFTARGET_I_PDU_REF.cs: s.nErrorContext = n, the room the
+// attribute tests need (setting it makes it)
+namespace ValreRex.Xml.Dialects.F2355 { internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+      internal int nErrorContext { set => s.EnsureChars(value); }
+} } }

@@ -8,3 +8,43 @@ namespace ValreRex.ASLL
         static readonly string[] m_BinFmtList = { "DIAGNOSTIC-EVENT" };
     }
 }
+
+namespace ValreRex.ASLL
+{
+    /// <summary>002_ASLL/src/Bsw/ASLL/49/src/ValreRex.ASLL_1/TARGET_I_PDU_REFTARGET_I_PDU_REF.cs: its DEST label table and
+    /// the SCAN tests of its attribute loop on the scanner's char buffer at the read position.</summary>
+    public unsafe partial class TARGET_I_PDU_REFTARGET_I_PDU_REF
+    {
+        /// <summary>The XML names of PDU_TRIGGERING__SUBTYPES_ENUM (index = enum value).</summary>
+        static readonly string[] PDU_TRIGGERINGSUBTYPESENUM_NAME = { "PDU-TRIGGERING" };
+
+        static bool TextAt(global::Native.XmlStreamScanner s, string sText)
+        {
+            s.EnsureChars(sText.Length + 1);
+            ushort* p = s.CharBuffer + s.ReadPosition;
+            for (int i = 0; i < sText.Length; i++)
+                if (p[i] != sText[i]) return false;
+            return true;
+        }
+
+        /// <summary>The attribute name c+a+b and its '=' stand at the read position (the caller steps over them).</summary>
+        static bool SCAN(global::Native.XmlStreamScanner s, char c, string a, string b) => TextAt(s, c + a + b + "=");
+
+        /// <summary>The attribute name c+a and its '=' (n chars) stand at the read position: step over them.</summary>
+        static bool SCAN(global::Native.XmlStreamScanner s, char c, string a, int n)
+        {
+            if (!TextAt(s, c + a + "=")) return false;
+            s.ReadPosition += (uint)n;
+            return true;
+        }
+
+        /// <summary>The chars c1 c2 stand at the read position (n chars looked at).</summary>
+        static bool SCAN(global::Native.XmlStreamScanner s, char c1, char c2, int n) => TextAt(s, new string(new[] { c1, c2 }));
+
+        /// <summary>The char c stands at the read position (n chars looked at).</summary>
+        static bool SCAN(global::Native.XmlStreamScanner s, char c, int n) => TextAt(s, c.ToString());
+
+        /// <summary>The end of the start tag: true after '>', false after "/>" (an element without content).</summary>
+        static bool SCAN(global::Native.XmlStreamScanner s, string sEmptyTagEnd) => s.SkipAttributesUntilTagEnd();
+    }
+}
