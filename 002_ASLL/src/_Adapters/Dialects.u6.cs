@@ -162,3 +162,12 @@ namespace ValreRex.Xml.Dialects.F3908
 namespace ValreRex.Xml.Dialects.F2355 { internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
       internal int nErrorContext { set => s.EnsureChars(value); }
 } } }
+
+// 002_ASLL/src/ASLL/Service/Service/SERVICE-SW-COMPONENT-TYPESHORT-NAME-FRAGMENTS.cs: 1, 2 and 4 chars of the char
+// buffer at a char index, read as one value (first char in the low bits)
+namespace ValreRex.Xml.Dialects.F1629 { internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+      internal char __Char(uint i) => (char)s.CharBuffer[i];
+      internal ushort __UInt16(uint i) => s.CharBuffer[i];
+      internal uint __UInt32(uint i) => *(uint*)(s.CharBuffer + i);
+      internal long __UInt64(uint i) => *(long*)(s.CharBuffer + i);
+} } }

@@ -130,3 +130,20 @@ namespace ValreRex.ASLL
         static void PostHtmlEncode(string sValue, global::ValreRex.Xml.Helper.XmlStreamWriter sbXml) => sbXml.WriteEscaped(sValue);
     }
 }
+
+// The spelling under which 002_ASLL/src/11_XML_ARXML_4-x-x-x/.../TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPINGTIME-BASE-RESOURCE-REF.cs
+// calls the licence guard at the start of ToXml / FromXml: DevTools.g_nHierarchie++ (reading the count forwards to
+// VToolbox.require; it counts the entries).
+namespace ValreRex.ASLL
+{
+    internal static partial class DevTools
+    {
+        static int s_nHierarchie;
+
+        internal static int g_nHierarchie
+        {
+            get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return s_nHierarchie; }
+            set { s_nHierarchie = value; }
+        }
+    }
+}

@@ -48,3 +48,28 @@ namespace ValreRex.ASLL
         static bool SCAN(global::Native.XmlStreamScanner s, string sEmptyTagEnd) => s.SkipAttributesUntilTagEnd();
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // 002_ASLL/src/GenAutosarLib.Log/Galmeno2023.cs: the Error names its two references throw (an attribute read twice,
+    // the mandatory DEST missing)
+    public partial class AGE_CONSTRAINTTIMING_CONDITION_REF
+    {
+        const global::ValreRex.Xml.Helper.Error XmlScanDup = global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
+        const global::ValreRex.Xml.Helper.Error XmlScanMissing = global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
+    }
+    public partial class AGE_CONSTRAINTSCOPE_REF
+    {
+        const global::ValreRex.Xml.Helper.Error XmlScanDup = global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
+        const global::ValreRex.Xml.Helper.Error XmlScanMissing = global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
+    }
+}
+
+namespace ValreRex.ASLL
+{
+    public partial class TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF
+    {
+        /// <summary>The XML names of TIME_BASE_RESOURCE__SUBTYPES_ENUM (index = enum value), the DEST labels the file writes and reads.</summary>
+        static readonly string[] sDest_TIME_BASE_RESOURCE__SUBTYPES_ENUM = { "SYNCHRONIZED-TIME-BASE-CONSUMER", "SYNCHRONIZED-TIME-BASE-PROVIDER", "TIME-BASE-RESOURCE" };
+    }
+}

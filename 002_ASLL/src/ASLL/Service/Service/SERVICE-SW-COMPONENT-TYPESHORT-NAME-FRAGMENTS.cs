@@ -52,7 +52,7 @@ internal unsafe static SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS ScanFromXml
 				s.Pos+=20;
 				if ((s_.m_SHORT_NAME_FRAGMENT) == null) { (s_.m_SHORT_NAME_FRAGMENT) = new List<SHORT_NAME_FRAGMENT>(); }
 				bool bSubscan;
-				(s_.m_SHORT_NAME_FRAGMENT).Add(SHORT_NAME_FRAGMENT.ScanFromXml1722157658(s, out bSubscan));
+				(s_.m_SHORT_NAME_FRAGMENT).Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.ScanFromXml1722157658(s, out bSubscan));
 				if (bSubscan) {
 					s.__Reserve(22);
 					if (s.__UInt32(s.Pos + 0) - 3080252 != 0 || s.__UInt64(s.Pos + 2) - 23081287397408851L != 0 || s.__UInt64(s.Pos + 6) - 18296208496590932L != 0 || s.__UInt64(s.Pos + 10) - 19703441647796301L != 0 || s.__UInt64(s.Pos + 14) - 21673878153658450L != 0 || s.__UInt32(s.Pos + 18) - 5111877 != 0 || s.__UInt16(s.Pos + 20) - 84 != 0) s.__ScanMissedNode("SHORT-NAME-FRAGMENT");
