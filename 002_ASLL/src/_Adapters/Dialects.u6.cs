@@ -171,3 +171,47 @@ namespace ValreRex.Xml.Dialects.F1629 { internal static unsafe class D_u6 { exte
       internal uint __UInt32(uint i) => *(uint*)(s.CharBuffer + i);
       internal long __UInt64(uint i) => *(long*)(s.CharBuffer + i);
 } } }
+
+// 002_ASLL/src/Neues_Projekt5/V20/Src/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING.cs: XmlHelper.Encode, a text escaped for
+// XML (<, >, &, ", ')
+namespace ValreRex.Xml.Dialects.F3318
+{
+    internal static class XmlHelper
+    {
+        internal static string Encode(string sText) => System.Security.SecurityElement.Escape(sText);
+    }
+}
+
+// The same file names its tables and its licence guard through the aliases c = ASLL.Constants and g = ASLL.Globals;
+// inside ValreRex.ASLL these names are the classes ValreRex.ASLL.c (its DEST labels sadEnumValues and, in Members.u6.cs,
+// its attribute names) and ValreRex.ASLL.g (g.CallTrace, the licence guard), so the aliases only need their targets.
+namespace ASLL
+{
+    internal static class Constants { }
+    internal static class Globals { }
+}
+
+// 002_ASLL/src/ASLL/REST_ENDPOINT_POST.cs.PART1.cs: the next n chars at the read position as a string (sNNChar<n>_Stringify),
+// the char there (cNChar1), the line counter its errors name, and skip2gt: over "/>" at the end of an empty element, else
+// over the unknown attribute at the read position
+namespace ValreRex.Xml.Dialects.F1462 { internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+      internal string NextChars(int n) { s.EnsureChars(n); return new string((char*)(s.CharBuffer + s.ReadPosition), 0, n); }
+      internal string sNNChar2_Stringify() => s.NextChars(2);
+      internal string sNNChar5_Stringify() => s.NextChars(5);
+      internal string sNNChar9_Stringify() => s.NextChars(9);
+      internal string sNNChar10_Stringify() => s.NextChars(10);
+      internal string sNNChar11_Stringify() => s.NextChars(11);
+      internal string sNNChar12_Stringify() => s.NextChars(12);
+      internal string sNNChar13_Stringify() => s.NextChars(13);
+      internal string sNNChar18_Stringify() => s.NextChars(18);
+      internal string sNNChar19_Stringify() => s.NextChars(19);
+      internal string sNNChar21_Stringify() => s.NextChars(21);
+      internal char cNChar1 { get { s.EnsureChars(1); return (char)s.CharBuffer[s.ReadPosition]; } }
+      internal uint sFilePathofActiveLine() => s.LineNumber;
+      internal void skip2gt()
+      {
+          s.EnsureChars(2);
+          if (s.CharBuffer[s.ReadPosition] == '/' && s.CharBuffer[s.ReadPosition + 1] == '>') { s.ReadPosition += 2; return; }
+          s.ExpectEqualSign();
+      }
+} } }

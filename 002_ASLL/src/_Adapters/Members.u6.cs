@@ -73,3 +73,17 @@ namespace ValreRex.ASLL
         static readonly string[] sDest_TIME_BASE_RESOURCE__SUBTYPES_ENUM = { "SYNCHRONIZED-TIME-BASE-CONSUMER", "SYNCHRONIZED-TIME-BASE-PROVIDER", "TIME-BASE-RESOURCE" };
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // 002_ASLL/src/Neues_Projekt5/V20/Src/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING.cs: the attribute names it reads through c
+    internal static partial class c
+    {
+        internal const string sADX__DEST = "DEST";
+        internal const string sADX__S = "S";
+        internal const string sADX__T = "T";
+        internal const string sADX__BASE = "BASE";
+        internal const string sADX__BLUEPRINT_VALUE = "BLUEPRINT-VALUE";
+        internal const string sADX__INDEX = "INDEX";
+    }
+}

@@ -27,8 +27,8 @@ namespace ValreRex.ASLL
     public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
     {
       __n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);
-      sbXml += '\r';
-      sbXml += '\n';
+      sbXml.Append('\r');
+      sbXml.Append('\n');
     }
 
     internal void __n2db1beb22c24b1d2b270bcc3(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
@@ -39,33 +39,33 @@ namespace ValreRex.ASLL
           (m_T != null ? m_T.Length * 8 : 0) + 8 /*" UUID=" */ +
           (m_UUID != null ? m_UUID.Length * 8 : 0) +
           32 + 12;
-        sbXml.Size += (uint)size;
+        sbXml.Size((uint)size);
       }
-      sbXml += '<';
-      sbXml += sTag;
+      sbXml.Append('<');
+      sbXml.Append(sTag);
       if (sType != "DO-IP-LOGIC-TESTER-ADDRESS-PROPS")
-        sbXml += " xsi:type=\"DO-IP-LOGIC-TESTER-ADDRESS-PROPS\"";
+        sbXml.Append(" xsi:type=\"DO-IP-LOGIC-TESTER-ADDRESS-PROPS\"");
       if (m_S != null)
       {
-        sbXml += " S=\"";
-        sbXml += m_S;
-        sbXml += '"';
+        sbXml.Append(" S=\"");
+        sbXml.Append(m_S);
+        sbXml.Append('"');
       }
       if (m_T != null)
       {
-        sbXml += " T=\"";
-        sbXml += m_T;
-        sbXml += '"';
+        sbXml.Append(" T=\"");
+        sbXml.Append(m_T);
+        sbXml.Append('"');
       }
       if (m_UUID != null)
       {
-        sbXml += " UUID=\"";
-        sbXml += m_UUID;
-        sbXml += '"';
+        sbXml.Append(" UUID=\"");
+        sbXml.Append(m_UUID);
+        sbXml.Append('"');
       }
-      sbXml += '>';
-      sbXml += '\r';
-      sbXml += '\n';
+      sbXml.Append('>');
+      sbXml.Append('\r');
+      sbXml.Append('\n');
       if (m_SHORT_NAME != null) m_SHORT_NAME.ToXml(sbXml, "SHORT-NAME", "IDENTIFIER");
       if (m_SHORT_NAME_FRAGMENTS != null) m_SHORT_NAME_FRAGMENTS.ToXml(sbXml, "SHORT-NAME-FRAGMENTS");
       if (m_LONG_NAME != null) m_LONG_NAME.ToXml(sbXml, "LONG-NAME", "MULTILANGUAGE-LONG-NAME");
@@ -75,9 +75,9 @@ namespace ValreRex.ASLL
       if (m_INTRODUCTION != null) m_INTRODUCTION.ToXml(sbXml, "INTRODUCTION", "DOCUMENTATION-BLOCK");
       if (m_ANNOTATIONS != null) m_ANNOTATIONS.ToXml(sbXml, "ANNOTATIONS");
       if (m_DO_IP_TESTER_ROUTING_ACTIVATION_REFS != null) m_DO_IP_TESTER_ROUTING_ACTIVATION_REFS.ToXml(sbXml, "DO-IP-TESTER-ROUTING-ACTIVATION-REFS");
-      sbXml += "</";
-      sbXml += sTag;
-      sbXml += '>';
+      sbXml.Append("</");
+      sbXml.Append(sTag);
+      sbXml.Append('>');
     }
 
     /// <summary>
