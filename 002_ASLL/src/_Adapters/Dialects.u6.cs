@@ -215,3 +215,13 @@ namespace ValreRex.Xml.Dialects.F1462 { internal static unsafe class D_u6 { exte
           s.ExpectEqualSign();
       }
 } } }
+
+// 002_ASLL/src/ASLL/MODE_IN_BSW_INSTANCE_REF.cs: sbXml.AppendID(o), the identity of the object just written, as a comment
+namespace ValreRex.Xml.Dialects.F1312 { internal static class D_u6 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+      internal void AppendID(object o)
+      {
+          w.Append("<!--");
+          w.Append(o.GetType().Name + "#" + System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o));
+          w.Append("-->");
+      }
+} } }

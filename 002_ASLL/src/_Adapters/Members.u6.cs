@@ -87,3 +87,48 @@ namespace ValreRex.ASLL
         internal const string sADX__INDEX = "INDEX";
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // 002_ASLL/src/ASLL/MODE_IN_BSW_INSTANCE_REF.cs: ARObject.Identifier switches on that each written object is followed
+    // by its identity (off unless a caller sets it); Compare9UpperLetter: the tag name stands at p in the char buffer.
+    internal static partial class ARObject
+    {
+        internal static bool Identifier;
+    }
+
+    public unsafe partial class MODE_IN_BSW_INSTANCE_REF
+    {
+        static bool Compare9UpperLetter(string sTag, char* p)
+        {
+            for (int i = 0; i < sTag.Length; i++)
+                if (p[i] != sTag[i]) return false;
+            return true;
+        }
+    }
+}
+
+namespace ValreRex.ASLL
+{
+    public partial class MODE_IN_BSW_INSTANCE_REF
+    {
+        /// <summary>Set once the debug build has checked the class's shape on its first write.</summary>
+        static bool TypeCheckActive;
+    }
+}
+
+namespace ValreRex.Toolbox.DevTools
+{
+    /// <summary>The debug check MODE_IN_BSW_INSTANCE_REF.cs runs on its first write: a generated ARXML class must offer its
+    /// read entry, a public static FromXml(string) answering the class.</summary>
+    internal static class ClassTypeValidator
+    {
+        internal static void Validate(object o)
+        {
+            System.Type t = o.GetType();
+            System.Reflection.MethodInfo m = t.GetMethod("FromXml", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new[] { typeof(string) }, null);
+            if (m == null || !t.IsAssignableFrom(m.ReturnType))
+                throw new System.InvalidOperationException(t.FullName + ": no public static FromXml(string)");
+        }
+    }
+}
