@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			DevTools.Debug.Assert(!(sbXml == null));
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			ToXmlInt(sbXml, sTag, sType);
 			sbXml.AppendChar('\r', '\n');
@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
 
 		public static END_TO_END_PROTECTION_I_SIGNAL_I_PDU FromXml(string sXml)
 		{
-			DevTools.Debug.Assert(sXml != null);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "END-TO-END-PROTECTION-I-SIGNAL-I-PDU", false))
 			{
 				return FromXmlScanner(s, out bool bScanEndTag);
@@ -358,7 +358,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
 		{
-			DevTools.Debug.Assert(!(sbXml == null));
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 			ToXmlInt(sbXml, sTag);
 			sbXml.AppendChar('\r', '\n');
@@ -391,7 +391,7 @@ namespace ValreRex.ASLL
 
 		public static END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
-			DevTools.Debug.Assert(sXml != null);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				return FromXmlScanner(s, out bool bScanEndTag);

@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
             StaticStorage.Guard();
             // --------------------------------------------
 
-            using (XmlStreamReader xsIn = new XmlStreamReader(sXml, "ROLE-BASED-RESOURCE-DEPENDENCY"))
+            using (XmlStreamReader xsIn = new XmlStreamReader(sXml, "ROLE-BASED-RESOURCE-DEPENDENCY", false))
             {
                 return FromXmlWrk(xsIn, out bScanEndTag);
             }

@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F3463;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
-[assembly: global::System.Reflection.AssemblyVersion("49.0.0.0")]
+// [assembly: global::System.Reflection.AssemblyVersion("49.0.0.0")]  (declared once, in ASLL_CSharp_SourceCode/_assemblyinfo_ASLL.cs)
 namespace ValreRex.ASLL
 {
     public class ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF : ValreRex.ASLL.ARRefBase
@@ -117,7 +117,7 @@ namespace ValreRex.ASLL
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             // --------------------------------------------
 
-            using (XmlStreamReader xsIn = new XmlStreamReader(sXml, "RESOURCE-REF"))
+            using (XmlStreamReader xsIn = new XmlStreamReader(sXml, "RESOURCE-REF", false))
             {
                 return FromXmlWrk(xsIn, out bScanEndTag);
             }

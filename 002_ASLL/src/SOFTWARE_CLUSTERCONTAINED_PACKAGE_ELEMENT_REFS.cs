@@ -4,8 +4,8 @@ namespace ValreRex.ASLL
     using System;
     using global::ValreRex.Toolbox;
     using global::ValreRex.Xml.Helper;
-    using EnumUtils = global::ValreRex.ASLL.UPLOADABLE_PACKAGE_ELEMENT__SUBTYPES_UtUTILS;
-    using XmlScan = global::ValreRex.Xml.Helper.XmlScanUtils;
+    // using EnumUtils = global::ValreRex.ASLL.UPLOADABLE_PACKAGE_ELEMENT__SUBTYPES_UtUTILS;
+    // using XmlScan = global::ValreRex.Xml.Helper.XmlScanUtils;
 
     /// <summary>
     /// <pre>

@@ -40,7 +40,7 @@ namespace ValreRex.ASLL
         #region Serialization
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
         {
-            DOReference.DO(pid: null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             __ToXml(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
         }
@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
         }
         public static DIAGNOSTIC_ECU_PROPS FromXml(string sXml)
         {
-            DOReference.DO(pid: null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "DIAGNOSTIC-ECU-PROPS", false))
             {
                 bool bDummy = false;

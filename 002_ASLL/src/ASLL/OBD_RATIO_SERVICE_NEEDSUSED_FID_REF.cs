@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 
         override public void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            Debug.Assert((int)FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM.Count == 17);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             ToXml_Base(sbXml, sTag, sType);
             sbXml.WriteEOL();
@@ -110,9 +110,9 @@ namespace ValreRex.ASLL
 
         public static OBD_RATIO_SERVICE_NEEDSUSED_FID_REF FromXml(string sXml)
         {
-            Debug.Assert((int)FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM.Count == 17);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using (var s = new MyXmlScanner(sXml, "USED-FID-REF"))
+            using (var s = new MyXmlScanner(sXml, "USED-FID-REF", false))
             {
                 return FromXml_Tag(s, out bool bScanEndTag);
             }

@@ -2,13 +2,13 @@ using ScanO = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1547;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
-using Etti = ValreRex.Toolbox.DevTools.ErrorTraceTool;
+// using Etti = ValreRex.Toolbox.DevTools.ErrorTraceTool;
 using XML = ValreRex.ASLL;
 using ValreRex.Toolbox.DevTools;
-using static ValreRex.Xml.Helper.XML_Scanning;
-using static ValreRex.ASLL.ASLL_P_ARDefault;
-using static ValreRex.ASLL.ASLL_P_ARBase;
-using static ValreRex.Toolbox.DevTools.E2Net;
+// using static ValreRex.Xml.Helper.XML_Scanning;
+// using static ValreRex.ASLL.ASLL_P_ARDefault;
+// using static ValreRex.ASLL.ASLL_P_ARBase;
+// using static ValreRex.Toolbox.DevTools.E2Net;
 
 namespace ValreRex.ASLL {
     public partial class SOMEIP_TRANSFORMATION_DESCRIPTION : ARObjectBase {

@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
 		{
 			global::ValreRex.Xml.Helper.Generator.CheckVersion();
 			this.ToXmlFragment( sbXml, sTag, sType);
-			sbXml.Append(global::ValreRex.Xml.Helper.XmlStreamWriter.EOL);
+			sbXml.Append("\r\n");
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if ((Int32)this.m_DEST < 1)
 			{
-				sbXml.Append(global::ValreRex.ASLL.COM_OFFER_SERVICE_GRANT_DESIGN.__cCOM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUMBlobArray[(Int32)this.m_DEST]);
+				sbXml.Append(T_u5.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES[(Int32)this.m_DEST]);
 			}
 			sbXml.Append('"');
 			if(null != this.m_S)
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
 					{
 						throw new XmlScanException(Error.MultiplePropertiesWithSameName, "DEST", s.__XmlInput);
 					}
-					_this.m_DEST = (global::ValreRex.ASLL.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM)s.ScanEnumEncodedString(global::ValreRex.ASLL.COM_OFFER_SERVICE_GRANT_DESIGN.__sCOM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUMEncodedStringBlob );
+					_this.m_DEST = (global::ValreRex.ASLL.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM)s.ScanEnumEncodedString(T_u5.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES);
 					bDESTRead = true;
 				}
 				else

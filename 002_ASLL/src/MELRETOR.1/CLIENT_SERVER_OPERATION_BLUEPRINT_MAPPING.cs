@@ -1,5 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3220;
+using static ValreRex.Xml.Dialects.F3220.T_u5;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -28,7 +29,7 @@ namespace ValreRex.ASLL
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-      sTag = base.Mul(sTag).Str;
+      // sTag = base.Mul(sTag).Str;  (no tag multiplexing: the tag is written as given)
       ToXmlInternal(sbXml, sTag, sType);
       sbXml.Add(13, 10);
     }

@@ -115,7 +115,7 @@ namespace ValreRex.ASLL
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 #region Contract
-            RuntimeCheck.Initialize( );
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endregion
 
             WriteXml(sbXml,sTag,sType);
@@ -235,7 +235,7 @@ namespace ValreRex.ASLL
         public static BSW_MODULE_DEPENDENCY FromXml(string sXml)
         {
 #region Contract
-            RuntimeCheck.Initialize( );
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 #endregion
 
             using(global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml,"BSW-MODULE-DEPENDENCY",false))

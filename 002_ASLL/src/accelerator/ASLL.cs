@@ -1,8 +1,8 @@
 using ValreRex.Xml.Dialects.F4988;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
-using c = ValreRex.Xml.Helper.XmlHelper;
-using __ne1bf3cb5cc3d292e69c859c8 = ValreRex.Xml.Helper.XmlStringScanner2;
+// using c = ValreRex.Xml.Helper.XmlHelper;
+// using __ne1bf3cb5cc3d292e69c859c8 = ValreRex.Xml.Helper.XmlStringScanner2;
 namespace ValreRex.ASLL {
     /// <summary>
     ///                         Documentation:

@@ -19,7 +19,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, String sTag, String sType)
         {
-            ARDevelopDebug.GetInstance().__m_CountReferenceElement(TagNameWhenNull);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             __m_ToXml(sbXml, sTag, sType);
 
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
 
         public static FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF FromXml(String sXml)
         {
-            ARDevelopDebug.GetInstance().__m_CountReferenceElement("FLEXRAY-TP-CONNECTIONRX-PDU-POOL-REF");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
             using (XmlScanner xmlScanner = new XmlScanner(sXml, "RX-PDU-POOL-REF", false))
             {

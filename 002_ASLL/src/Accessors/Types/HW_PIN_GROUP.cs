@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
 					s.Pos+=2;
 				
 					if(bScannedS) 
-						throw new XmlScanException(Error.Duplicated, @"S", s.TagStack);
+						throw new XmlScanException(Error.Duplicated, @"S", s.LineNumber);
 
 					e.m_S = s.ValAndInc();
 
@@ -183,7 +183,7 @@ namespace ValreRex.ASLL
 					{
 						s.Pos+=2;
 						if(bScannedT) 
-							throw new XmlScanException(Error.Duplicated, @"T", s.TagStack);
+							throw new XmlScanException(Error.Duplicated, @"T", s.LineNumber);
 
 						e.m_T = s.ValAndInc();
 
@@ -199,7 +199,7 @@ namespace ValreRex.ASLL
 						{
 							s.Pos+=5;
 							if(bScannedUUID) 
-								throw new XmlScanException(Error.Duplicated, @"UUID", s.TagStack);
+								throw new XmlScanException(Error.Duplicated, @"UUID", s.LineNumber);
 
 							e.m_UUID = s.ValAndInc();
 
@@ -257,7 +257,7 @@ namespace ValreRex.ASLL
 						s.SkipToTagEnd();
 				}
 			}
-			else throw new XmlScanException(Error.NotContained, "SHORT-NAME", s.TagStack);
+			else throw new XmlScanException(Error.NotContained, "SHORT-NAME", s.LineNumber);
 			s.TagDepth--;
 			s.SkipWhiteSpace();
 

@@ -5,8 +5,8 @@ namespace ValreRex.ASLL
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;
 
-	using m=ValreRex.Xml.Helper.Module;
-	using s_n=ValreRex.Xml.Helper.Parsing;
+	// using m=ValreRex.Xml.Helper.Module;
+	// using s_n=ValreRex.Xml.Helper.Parsing;
 
 	public partial class BSW_CALLED_ENTITYCALLED_ENTRYS
 	{
@@ -19,7 +19,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml,string sTag)
 		{
-			m.EnsureInitialized();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			ToXmle(sbXml,sTag);
 			sbXml.Add('\r','\n');
 		}
@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
 
 		unsafe public static BSW_CALLED_ENTITYCALLED_ENTRYS FromXml(string sXml)
 		{
-			m.EnsureInitialized();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"CALLED-ENTRYS",false))
 			{
 				Boolean bScanEndTag;

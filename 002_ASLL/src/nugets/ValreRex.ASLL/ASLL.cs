@@ -401,7 +401,7 @@ namespace ValreRex.ASLL
                             if (s_DEST == true)
                                             throw new XmlScanException(Error.AttributeAlreadySet, s.scanError_XmlName, s.iLineNo);
                             
-                            iVal = s.ScanToEnum(HW_TYPE__SUBTYPES_ENUM_Enum.BinarySearch); 
+                            iVal = s.ScanToEnum(HW_TYPE__SUBTYPES_ENUM_Enum.enums); 
                             hue.m_DEST = (HW_TYPE__SUBTYPES_ENUM)iVal;
                         
                             s_DEST = true;

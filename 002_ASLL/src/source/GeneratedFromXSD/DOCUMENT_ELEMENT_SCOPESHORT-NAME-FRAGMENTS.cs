@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
 
     public void  ToXml  (XmlStreamWriter sbXml, string sTag)
     {
-    D.oop.IsNotNull(sbXml);
+    global::ValreRex.Xml.Dialects.F5535.D.oop.IsNotNull(sbXml);
       __ToXml(sbXml, sTag);
 
       sbXml.Append((byte)'\r', (byte)'\n');
@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
 
     public static DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS FromXml  (string  sXml)
     {
-      D.oop.IsNotNull(sXml);
+      global::ValreRex.Xml.Dialects.F5535.D.oop.IsNotNull(sXml);
       using  XmlScanner  s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false);
       return  __FromXml(s,  out  bool  bScanEndTag);
     }

@@ -118,7 +118,7 @@ namespace ValreRex.ASLL
     /// <exclude />
     public static SW_RECORD_LAYOUT_V FromXml(string sXml)
     {
-      using (XmlScanner scnr = new XmlScanner(sXml, "SW-RECORD-LAYOUT-V"))
+      using (XmlScanner scnr = new XmlScanner(sXml, "SW-RECORD-LAYOUT-V", false))
       {
         bool bScanEndTag;
         return (FromXml(scnr, out bScanEndTag));

@@ -21,14 +21,14 @@ namespace ValreRex.ASLL
 
         public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
-            System.Diagnostics.Debug.Assert(m_AsObjectInfo != null, "Must be used with AsObject!");
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             
             ToXml__Impl(sbXml, sTag, sType);
             sbXml.Add(@"
 ");
         }
 
-        override internal void ToXml__Impl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
+        internal void ToXml__Impl(ValreRex.Xml.Helper.XmlStreamWriter sbXml, System.String sTag, System.String sType)
         {
             int iSize = 5 + sTag.Length + 5
                     + (m_S != null ? m_S.Length * 8 : 0) + 5
@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
         {
             System.Diagnostics.Debug.Assert(System.Threading.Thread.CurrentThread.CurrentCulture.ToString() == "en-US");
 
-            using(global::Native.XmlStreamScanner ScannerX = new global::Native.XmlStreamScanner(sXml, "DTC-FORMAT-TYPE-ENUM"))
+            using(global::Native.XmlStreamScanner ScannerX = new global::Native.XmlStreamScanner(sXml, "DTC-FORMAT-TYPE-ENUM", false))
             {
                 bool bIntern1;
                 return __Impl(ScannerX, out bIntern1);

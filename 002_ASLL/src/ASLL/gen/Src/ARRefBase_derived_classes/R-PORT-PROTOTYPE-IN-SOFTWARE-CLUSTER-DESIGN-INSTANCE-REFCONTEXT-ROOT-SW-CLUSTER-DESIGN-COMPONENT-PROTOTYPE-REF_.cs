@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            ToXmlStart(sbXml, sTag, sType);
+            T_u5.ToXmlStart(sbXml, sTag, sType);
 
             {
                 sbXml.Append(" DEST=\"");
@@ -71,7 +71,7 @@ namespace ValreRex.ASLL
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using var s = new XmlScanner(sXml, "CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF");
+            using var s = new XmlScanner(sXml, "CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF", false);
 
             return ScanFromXml(s, out bool _);
         }

@@ -15,7 +15,7 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 
 	public override void ToXml(hlp::XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		Debug.Assert(!this.GetType().IsAbstract);
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		this.ToXmlStart(sbXml, sTag, sType);
 		sbXml.AppendCR();
 	}
@@ -81,15 +81,15 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 		}
 		sbXml.Append('>');
 		if (null!=this.m_Value) sbXml.Append(this.m_Value);
-		else if (this.m_REF!=null || this.m_REFS!=null) sbXml.AppendCR();
-		this.ToXmlEnd(sbXml, sTag);
+		// else if (this.m_REF!=null || this.m_REFS!=null) sbXml.AppendCR();  (a reference has no REF/REFS children)
+		sbXml.ToXmlEnd(sTag);
 	}
 
 	public static STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF FromXml(
 		string sXml)
 	{
-		Debug.Assert(!typeof(STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF).IsAbstract);
-		using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "TYPE-REFERENCE-REF"))
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+		using (global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml, "TYPE-REFERENCE-REF", false))
 		{
 			bool Q; ;
 			return STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.FromXml(s, out Q);

@@ -1,0 +1,74 @@
+// Scanner dialect members of the u5 files that their blocks in Dialects.g.cs lack (branch `u5`).
+
+// 002_ASLL/src/Project/DTD/DTD_ASLL/DTC-FORMAT-TYPE-ENUM.cs: the column count the file advances past a tag's '>'; the 013
+// scanner keeps line numbers only (a tag end is no line break), so the count has nothing to move and reads 0
+namespace ValreRex.Xml.Dialects.F3431 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+      internal uint LineIncrIndex { get => 0; set { } }
+} } }
+
+// 002_ASLL/src/nugets/ValreRex.ASLL/ASLL.cs: DEST read against its label table; after the leading blanks (ScanTrimWhiteSpace)
+// the text builder reads the element's text up to the next tag
+namespace ValreRex.Xml.Dialects.F5359 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal global::Native.XmlStreamScanner m_sBuilder => s;
+      internal string ScanTrim() => s.ReadString();
+} } }
+
+// ASLL/gen/Src/ARRefBase_derived_classes/R-PORT-PROTOTYPE-...-REFCONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF_.cs
+// (as its built sibling ...-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF_.cs): the start of the attribute loop skips white space;
+// the start tag's end ('>' = content follows, "/>" = empty); the element text up to '<'; ScanCharAndPos('/') checks that
+// the end tag "</" follows; ToXmlStart writes '<', the tag and the xsi:type of a derived use
+namespace ValreRex.Xml.Dialects.F1855 {
+  internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanStartTag() => s.SkipWhitespaceAndComments();
+      internal string ReadUntil(char c) => s.ReadString();
+      internal void ScanCharAndPos(char c)
+      {
+          s.EnsureChars(2);
+          if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != c)
+              throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.InvalidETagFormat, s.LineNumber);
+      }
+  } }
+  internal static class T_u5 {
+      private const string XmlType = "R-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REFCONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF";
+      internal static void ToXmlStart(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+      {
+          sbXml.Append('<');
+          sbXml.Append(sTag);
+          if (sType != XmlType) sbXml.Append(" xsi:type=\"" + XmlType + "\"");
+      }
+  }
+}
+
+// Gen/COM_OFFER_SERVICE_GRANT.DESIGN_REF.cs: the XML names of COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM (DEST, index =
+// enum value), written and read through the attribute's label lookup
+namespace ValreRex.Xml.Dialects.F2956 {
+  internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+      internal int ScanEnumEncodedString(string[] l) => s.ReadAttributeEnumIndex(l);
+  } }
+  internal static class T_u5 { internal static readonly string[] COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES = { "COM-OFFER-SERVICE-GRANT-DESIGN" }; }
+}
+
+// ValreRex.PARCore.5.0/ASLL/AUTOSAR-LIF/STD/C/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs: Scan(labels) reads DEST
+// against its label table (Scan(n) makes n chars available)
+namespace ValreRex.Xml.Dialects.F4265 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+      internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
+} } }
+
+// d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs (as its built sibling CRYPTO_CERTIFICATE_FORMAT_ENUM.cs):
+// the element text read as a literal of T; the XML names of CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM__SIMPLE (index = enum value)
+namespace ValreRex.Xml.Dialects.F5206 {
+  internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+      internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
+  } }
+  internal static class T_u5 {
+      internal static readonly string[] CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM__ENCODED = { "ECC", "RSA" };
+  }
+}
+
+// MELRETOR.1/CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING.cs (using static): the sizes its writer reserves room for: the
+// markup around a tag or an attribute ("<", "</", ">", quotes, "=", CR LF) and the xsi:nil attribute
+namespace ValreRex.Xml.Dialects.F3220 { internal static class T_u5 {
+      internal const int MINIMAL_XML_OVERHEAD = 8;
+      internal const string XSI_NIL = " xsi:nil=\"true\"";
+} }
