@@ -16,7 +16,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('\r', '\n');
 		}
 
-		override internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
 		{
 			int nLength = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 33 + 12;
 			sbXml.EnsureCapacity((uint)nLength);
@@ -46,12 +46,12 @@ namespace ValreRex.ASLL
 					if (element is ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF)
 					{
 						ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF eECUC_QUERY_REF = (ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF)element;
-						eECUC_QUERY_REF.WriteXml(sbXml, "ECUC-QUERY-REF", "ECUC-PARAMETER-DERIVATION-FORMULAECUC-QUERY-REF");
+						eECUC_QUERY_REF.__n2db1beb22c24b1d2b270bcc3(sbXml, "ECUC-QUERY-REF", "ECUC-PARAMETER-DERIVATION-FORMULAECUC-QUERY-REF");
 					}
 					if (element is ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF)
 					{
 						ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF eECUC_QUERY_STRING_REF = (ValreRex.ASLL.ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF)element;
-						eECUC_QUERY_STRING_REF.WriteXml(sbXml, "ECUC-QUERY-STRING-REF", "ECUC-PARAMETER-DERIVATION-FORMULAECUC-QUERY-STRING-REF");
+						eECUC_QUERY_STRING_REF.__n2db1beb22c24b1d2b270bcc3(sbXml, "ECUC-QUERY-STRING-REF", "ECUC-PARAMETER-DERIVATION-FORMULAECUC-QUERY-STRING-REF");
 					}
 					if (element is ValreRex.Xml.Helper.XString)
 					{
@@ -199,7 +199,7 @@ namespace ValreRex.ASLL
 							if(sToken != null)
 							{
 								ValreRex.Xml.Helper.XString xString = s.ReadText();
-								xString.Value = sToken + xString.Value;
+								xString.Val = sToken + xString.Val;
 								xObject = xString;
 							}
 							else

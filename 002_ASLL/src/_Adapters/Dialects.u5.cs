@@ -72,3 +72,21 @@ namespace ValreRex.Xml.Dialects.F3220 { internal static class T_u5 {
       internal const int MINIMAL_XML_OVERHEAD = 8;
       internal const string XSI_NIL = " xsi:nil=\"true\"";
 } }
+
+// ak/AR4/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs: after a child's end-tag name, blanks and the closing '>'
+namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+      internal void ScanEndTagClose() => s.ReadEndTagClose();
+} } }
+
+// Aswr/Kernel/ARClass.cs: the XML names of MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM (DEST, index = enum value)
+namespace ValreRex.Xml.Dialects.F2259 { internal static class T_u5 {
+      internal static readonly string[] aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM = { "MODE-DECLARATION-GROUP-PROTOTYPE" };
+} }
+
+// ZALNORIA/DSpec/DATA_TYPE_MAPPING_SET.cs: the debug argument checks of its entries: an object argument is given; a string
+// argument has at least nMinLength chars (a minimum of 0 also lets null pass; the character-class letters are not checked)
+namespace ValreRex.Xml.Dialects.F4834 { internal static class T_u5 {
+      internal static bool StringValidate(object value, string sName, string sMethod) => value != null;
+      internal static bool StringValidate(string value, int nMinLength, string sClasses, string sName, string sMethod)
+          => nMinLength == 0 || (value != null && value.Length >= nMinLength);
+} }

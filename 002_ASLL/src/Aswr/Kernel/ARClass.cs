@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F2259;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 using ValreRex.Toolbox.DevTools;
-using d = ValreRex.Toolbox.DevTools;
+// using d = ValreRex.Toolbox.DevTools;  (clashes with the global namespace d)
 
 namespace ValreRex.ASLL
 {
@@ -238,7 +238,7 @@ namespace ValreRex.ASLL
 				sbXml.Append(" xsi:type=\"SWC-BSW-SYNCHRONIZED-MODE-GROUP-PROTOTYPEBSW-MODE-GROUP-REF\"");
 			sbXml.Append(" DEST=\"");
 			if (m_DEST < (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)1)
-				sbXml.AppendValue(d.EvalArrays.aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM[(int)m_DEST]);
+				sbXml.AppendValue(T_u5.aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM[(int)m_DEST]);
 			sbXml.Append('\"');
 			if (m_S != null) { sbXml.Append(" S=\""); sbXml.AppendEscaped(m_S); sbXml.Append('\"'); }
 			if (m_T != null) { sbXml.Append(" T=\""); sbXml.AppendEscaped(m_T); sbXml.Append('\"'); }
@@ -282,7 +282,7 @@ namespace ValreRex.ASLL
 					if (bitsAttributes.IsSet(0))
 						throw new XmlScanException(Error.XML_ATTRIBUTE_SET, s.strAttrScan, s.strFileName);
 
-					pObj.m_DEST	    = (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)s.ScanEnum(d.EvalArrays.aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM);
+					pObj.m_DEST	    = (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)s.ScanEnum(T_u5.aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM);
 					bitsAttributes.Set(0);
 				}
 				else

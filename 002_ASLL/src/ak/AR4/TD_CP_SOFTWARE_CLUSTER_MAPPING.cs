@@ -189,16 +189,16 @@ this.m_VARIATION_POINT = value; }
             if (bScanEndTag)
             {
                 ScanElement(s, "SHORT-NAME", IDENTIFIER.Scan, ref THIS.m_SHORT_NAME, true);
-                ScanElement(s, "SHORT-NAME-FRAGMENTS", TD_CP_SOFTWARE_CLUSTER_MAPPINGSHORT_NAME_FRAGMENTS.Scan, ref THIS.m_SHORT_NAME_FRAGMENTS, false);
+                ScanElement(s, "SHORT-NAME-FRAGMENTS", TD_CP_SOFTWARE_CLUSTER_MAPPINGSHORT_NAME_FRAGMENTS.ReadXml, ref THIS.m_SHORT_NAME_FRAGMENTS, false);
                 ScanElement(s, "LONG-NAME", MULTILANGUAGE_LONG_NAME.Scan, ref THIS.m_LONG_NAME, false);
                 ScanElement(s, "DESC", MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.Scan, ref THIS.m_DESC, false);
                 ScanElement(s, "CATEGORY", CATEGORY_STRING.Scan, ref THIS.m_CATEGORY, false);
                 ScanElement(s, "ADMIN-DATA", ValreRex.ASLL.ADMIN_DATA.Scan, ref THIS.m_ADMIN_DATA, false);
                 ScanElement(s, "INTRODUCTION", DOCUMENTATION_BLOCK.Scan, ref THIS.m_INTRODUCTION, false);
                 ScanElement(s, "ANNOTATIONS", ValreRex.ASLL.ANNOTATIONS.Scan, ref THIS.m_ANNOTATIONS, false);
-                ScanElement(s, "PROVIDER-REF", TD_CP_SOFTWARE_CLUSTER_MAPPINGPROVIDER_REF.Scan, ref THIS.m_PROVIDER_REF, false);
-                ScanElement(s, "REQUESTOR-REFS", TD_CP_SOFTWARE_CLUSTER_MAPPINGREQUESTOR_REFS.Scan, ref THIS.m_REQUESTOR_REFS, false);
-                ScanElement(s, "TIMING-DESCRIPTION-REF", TD_CP_SOFTWARE_CLUSTER_MAPPINGTIMING_DESCRIPTION_REF.Scan, ref THIS.m_TIMING_DESCRIPTION_REF, false);
+                ScanElement(s, "PROVIDER-REF", TD_CP_SOFTWARE_CLUSTER_MAPPINGPROVIDER_REF.ReadXml, ref THIS.m_PROVIDER_REF, false);
+                ScanElement(s, "REQUESTOR-REFS", TD_CP_SOFTWARE_CLUSTER_MAPPINGREQUESTOR_REFS.ScanXml, ref THIS.m_REQUESTOR_REFS, false);
+                ScanElement(s, "TIMING-DESCRIPTION-REF", TD_CP_SOFTWARE_CLUSTER_MAPPINGTIMING_DESCRIPTION_REF.FromXml, ref THIS.m_TIMING_DESCRIPTION_REF, false);
                 ScanElement(s, "VARIATION-POINT", ValreRex.ASLL.VARIATION_POINT.Scan, ref THIS.m_VARIATION_POINT, false);
             }
             s.SkipWhitespace();

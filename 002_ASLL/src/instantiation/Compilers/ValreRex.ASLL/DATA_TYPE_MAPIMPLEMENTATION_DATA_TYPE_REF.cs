@@ -38,9 +38,9 @@ public partial class DATA_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF : ValreRex.ASLL.A
 	/// <summary>Generate XML output</summary>
 	public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 	{
-		if(s_Schema == null) InitSchema();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		ToXmlInternal(sbXml, sTag, sType);
-		sbXml.Append(StaticData.NewLine);
+		sbXml.Append("\r\n");
 	}
 	
 	
@@ -119,7 +119,7 @@ public partial class DATA_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF : ValreRex.ASLL.A
 	/// <summary> Convert from XML input</summary>
 	public static DATA_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF FromXml(string sXml)
 	{
-		if(s_Schema == null) InitSchema();
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
 		using(XmlScan scan = new XmlScan(sXml, "IMPLEMENTATION-DATA-TYPE-REF", false))
 		{

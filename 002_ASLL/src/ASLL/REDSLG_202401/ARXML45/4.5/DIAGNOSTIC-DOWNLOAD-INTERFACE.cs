@@ -35,7 +35,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">name of xml tag</param>
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.LoadContext.OnLoad == null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml_Internal(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -70,9 +70,8 @@ namespace ValreRex.ASLL
         /// <returns>created element or null</returns>
         public static ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.LoadContext.OnLoad == null);
-            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, new string[] {
-                            "SHORT-NAME-FRAGMENTS"}, false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanner;
                 return ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS.FromXml(scanner, out bScanner);
@@ -204,7 +203,7 @@ namespace ValreRex.ASLL
         /// <param name="sTag">name of xml tag</param>
         public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag)
         {
-            System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.LoadContext.OnLoad == null);
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             this.ToXml_Internal(sbXml, sTag);
             sbXml.Append('\r', '\n');
         }
@@ -252,9 +251,8 @@ namespace ValreRex.ASLL
         /// <returns>created element or null</returns>
         public static ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
         {
-            System.Diagnostics.Debug.Assert(ValreRex.Xml.Helper.LoadContext.OnLoad == null);
-            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, new string[] {
-                            "BLUEPRINT-POLICYS"}, false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "BLUEPRINT-POLICYS", false))
             {
                 bool bScanner;
                 return ValreRex.ASLL.DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS.FromXml(scanner, out bScanner);

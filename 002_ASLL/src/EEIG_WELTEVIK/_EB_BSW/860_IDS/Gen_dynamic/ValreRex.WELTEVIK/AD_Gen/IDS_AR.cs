@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
 		public static SUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS FromXml( string sXml )
 		{
 			oop.__n27e57941036901c1dd22e0d4();
-			using( __n6045912dfca806d1449910ff __n6045912dfca806d1449910ff2 = new __n6045912dfca806d1449910ff( sXml, "SHORT-NAME-FRAGMENTS", bRootScanXsiNil: false ) )
+			using( __n6045912dfca806d1449910ff __n6045912dfca806d1449910ff2 = new __n6045912dfca806d1449910ff( sXml, "SHORT-NAME-FRAGMENTS", false ) )
 			{
 				bool bScanEndTag;
 				return lzu( __n6045912dfca806d1449910ff2, out bScanEndTag );
@@ -149,7 +149,7 @@ namespace ValreRex.ASLL
 		}
 		internal void __n2db1beb22c24b1d2b270bcc3( XmlStreamWriter sbXml, string sTag, string sType )
 		{
-			int num = 5 + sTag.Length + checked( ( int )unchecked( 8uL + 7uL + 5uL ) + ( ( m_S != null ) ? ( m_S.Length * 8 ) : 0 ) ) + checked( ( int )unchecked( 5uL + ( ( m_T != null ) ? ( m_T.Length * 8 ) : 0 ) ) ) + checked( ( int )unchecked( 8uL + ( ( m_BASE != null ) ? ( m_BASE.Length * 8 ) : 0 ) ) ) + checked( ( int )unchecked( 19uL + ( ( m_BLUEPRINT_VALUE != null ) ? ( m_BLUEPRINT_VALUE.Length * 8 ) : 0 ) ) ) + checked( ( int )unchecked( 9uL + ( ( m_INDEX != null ) ? ( m_INDEX.Length * 8 ) : 0 ) ) ) + 33 + 12;
+			int num = 5 + sTag.Length + checked( ( int )unchecked( 8uL + 7uL + 5uL ) + ( ( m_S != null ) ? ( m_S.Length * 8 ) : 0 ) ) + checked( ( int )unchecked( 5uL + (ulong)( ( m_T != null ) ? ( m_T.Length * 8 ) : 0 ) ) ) + checked( ( int )unchecked( 8uL + (ulong)( ( m_BASE != null ) ? ( m_BASE.Length * 8 ) : 0 ) ) ) + checked( ( int )unchecked( 19uL + (ulong)( ( m_BLUEPRINT_VALUE != null ) ? ( m_BLUEPRINT_VALUE.Length * 8 ) : 0 ) ) ) + checked( ( int )unchecked( 9uL + (ulong)( ( m_INDEX != null ) ? ( m_INDEX.Length * 8 ) : 0 ) ) ) + 33 + 12;
 			sbXml.__n25847212264bcb4a2fbc2383( ( uint )num );
 			sbXml.__n34ba19e9bfdbd1b774bd8080( '<' );
 			sbXml.__n34ba19e9bfdbd1b774bd8080( sTag );
@@ -203,7 +203,7 @@ namespace ValreRex.ASLL
 		public static SUPERVISION_CHECKPOINTPROCESS_REF FromXml( string sXml )
 		{
 			oop.__n27e57941036901c1dd22e0d4();
-			using( __n6045912dfca806d1449910ff __n6045912dfca806d1449910ff2 = new __n6045912dfca806d1449910ff( sXml, "PROCESS-REF", bRootScanXsiNil: false ) )
+			using( __n6045912dfca806d1449910ff __n6045912dfca806d1449910ff2 = new __n6045912dfca806d1449910ff( sXml, "PROCESS-REF", false ) )
 			{
 				bool bScanEndTag;
 				return lzv( __n6045912dfca806d1449910ff2, out bScanEndTag );
