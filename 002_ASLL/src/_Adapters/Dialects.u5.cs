@@ -90,3 +90,8 @@ namespace ValreRex.Xml.Dialects.F4834 { internal static class T_u5 {
       internal static bool StringValidate(string value, int nMinLength, string sClasses, string sName, string sMethod)
           => nMinLength == 0 || (value != null && value.Length >= nMinLength);
 } }
+
+// VallaVia/XSD/XSD_DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF_c.cs: DEST written as the XML name its enum value indexes
+namespace ValreRex.Xml.Dialects.F3870 { internal static class W_u5 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+      internal void WriteEnum(int i, string[] labels) => w.Append(labels[i]);
+} } }

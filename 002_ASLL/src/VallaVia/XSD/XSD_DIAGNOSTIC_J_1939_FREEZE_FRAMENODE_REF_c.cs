@@ -33,9 +33,7 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            #if DEBUG
-            Toolbox.Validate(this);
-            #endif
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             ToXml_Internal(sbXml, sTag, sType);
             sbXml.Write("\r\n");
         }
@@ -108,9 +106,7 @@ namespace ValreRex.ASLL
 
         public static DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF FromXml(string sXml)
         {
-            #if DEBUG
-            Toolbox.IsTrue(Init.s_fInitDone);
-            #endif
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             using (XmlScanner s = new XmlScanner(sXml, "NODE-REF", false))
             {
                 bool bScanEndTag;
@@ -132,7 +128,7 @@ namespace ValreRex.ASLL
                     s.cPos += 5;
                     if (fScanedDEST)
                     {
-                        throw new XmlScanException(Error.ScanAttribute, "DEST", s.pBuffer + s.cPos);
+                        throw new XmlScanException(Error.ScanAttribute, "DEST", s.LineNumber);
                     }
                     else
                     {
@@ -148,7 +144,7 @@ namespace ValreRex.ASLL
                         s.cPos += 2;
                         if (fScanedS)
                         {
-                            throw new XmlScanException(Error.ScanAttribute, "S", s.pBuffer + s.cPos);
+                            throw new XmlScanException(Error.ScanAttribute, "S", s.LineNumber);
                         }
                         else
                         {
@@ -164,7 +160,7 @@ namespace ValreRex.ASLL
                             s.cPos += 2;
                             if (fScanedT)
                             {
-                                throw new XmlScanException(Error.ScanAttribute, "T", s.pBuffer + s.cPos);
+                                throw new XmlScanException(Error.ScanAttribute, "T", s.LineNumber);
                             }
                             else
                             {
@@ -180,7 +176,7 @@ namespace ValreRex.ASLL
                                 s.cPos += 5;
                                 if (fScanedBASE)
                                 {
-                                    throw new XmlScanException(Error.ScanAttribute, "BASE", s.pBuffer + s.cPos);
+                                    throw new XmlScanException(Error.ScanAttribute, "BASE", s.LineNumber);
                                 }
                                 else
                                 {
@@ -196,7 +192,7 @@ namespace ValreRex.ASLL
                                     s.cPos += 16;
                                     if (fScanedBLUEPRINT_VALUE)
                                     {
-                                        throw new XmlScanException(Error.ScanAttribute, "BLUEPRINT-VALUE", s.pBuffer + s.cPos);
+                                        throw new XmlScanException(Error.ScanAttribute, "BLUEPRINT-VALUE", s.LineNumber);
                                     }
                                     else
                                     {
@@ -212,7 +208,7 @@ namespace ValreRex.ASLL
                                         s.cPos += 6;
                                         if (fScanedINDEX)
                                         {
-                                            throw new XmlScanException(Error.ScanAttribute, "INDEX", s.pBuffer + s.cPos);
+                                            throw new XmlScanException(Error.ScanAttribute, "INDEX", s.LineNumber);
                                         }
                                         else
                                         {
@@ -240,7 +236,7 @@ namespace ValreRex.ASLL
             s.szName = null;
             if (!fScanedDEST)
             {
-                throw new XmlScanException(Error.RequiredAttribute, "DIAGNOSTIC-J-1939-FREEZE-FRAMENODE-REF", s.pBuffer + s.cPos);
+                throw new XmlScanException(Error.RequiredAttribute, "DIAGNOSTIC-J-1939-FREEZE-FRAMENODE-REF", s.LineNumber);
             }
             bScanEndTag = true;
             if (s.pBuffer[s.cPos] == '>')

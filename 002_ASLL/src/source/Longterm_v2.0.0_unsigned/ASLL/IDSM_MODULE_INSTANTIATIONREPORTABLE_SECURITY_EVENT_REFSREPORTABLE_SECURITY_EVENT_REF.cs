@@ -39,37 +39,37 @@ public class IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFSREPORTABLE_S
                                 if (m_S != null)
                                 {
                                                 sbXml.Append(" S=\"") ;
-                                                sbXml.AppendXmlAttributeValue(m_S, XmlStreamWriter.AttributeValueType.EscapedChars) ;
+                                                sbXml.AppendXmlAttributeValue(m_S) ;
                                                 sbXml.Append('"') ;
                                 }
                                 if (m_T != null)
                                 {
                                                 sbXml.Append(" T=\"") ;
-                                                sbXml.AppendXmlAttributeValue(m_T, XmlStreamWriter.AttributeValueType.EscapedChars) ;
+                                                sbXml.AppendXmlAttributeValue(m_T) ;
                                                 sbXml.Append('"') ;
                                 }
                                 if (m_BASE != null)
                                 {
                                                 sbXml.Append(" BASE=\"") ;
-                                                sbXml.AppendXmlAttributeValue(m_BASE, XmlStreamWriter.AttributeValueType.EscapedChars) ;
+                                                sbXml.AppendXmlAttributeValue(m_BASE) ;
                                                 sbXml.Append('"') ;
                                 }
                                 if (m_BLUEPRINT_VALUE != null)
                                 {
                                                 sbXml.Append(" BLUEPRINT-VALUE=\"") ;
-                                                sbXml.AppendXmlAttributeValue(m_BLUEPRINT_VALUE, XmlStreamWriter.AttributeValueType.EscapedChars) ;
+                                                sbXml.AppendXmlAttributeValue(m_BLUEPRINT_VALUE) ;
                                                 sbXml.Append('"') ;
                                 }
                                 if (m_INDEX != null)
                                 {
                                                 sbXml.Append(" INDEX=\"") ;
-                                                sbXml.AppendXmlAttributeValue(m_INDEX, XmlStreamWriter.AttributeValueType.EscapedChars) ;
+                                                sbXml.AppendXmlAttributeValue(m_INDEX) ;
                                                 sbXml.Append('"') ;
                                 }
                                 sbXml.Append('>') ;
                                 if (m_Value != null)
                                 {
-                                                sbXml.AppendXmlAttributeValue(m_Value, XmlStreamWriter.AttributeValueType.EscapedChars) ;
+                                                sbXml.AppendXmlAttributeValue(m_Value) ;
                                 }
                                 sbXml.Append("</").Append(sTag).Append('>');
                 }
