@@ -95,3 +95,14 @@ namespace ValreRex.Xml.Dialects.F4834 { internal static class T_u5 {
 namespace ValreRex.Xml.Dialects.F3870 { internal static class W_u5 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void WriteEnum(int i, string[] labels) => w.Append(labels[i]);
 } } }
+
+// source/Generated/Src/ASLL_2_ASR421/d_obj_iface.cs (using static): the XML names of DIAGNOSTIC_EVENT__SUBTYPES_ENUM (DEST,
+// index = enum value) it writes and reads; XmlEncoder.Encode writes an attribute value with the XML special chars escaped
+namespace ValreRex.Xml.Dialects.F5531 { internal static class T_u5 {
+      internal static readonly string[] DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ToS = { "DIAGNOSTIC-EVENT" };
+      internal static readonly string[] DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ss = DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ToS;
+      internal static class XmlEncoder
+      {
+          internal static void Encode(string value, global::ValreRex.Xml.Helper.XmlStreamWriter sbXml) => sbXml.WriteEscaped(value);
+      }
+} }

@@ -100,15 +100,15 @@ namespace ValreRex.ASLL
         sbXml.AppendChar('\"');
       }
       sbXml.AppendChars('>', '\r', '\n');
-      if (m_SHORT_LABEL != null) m_SHORT_LABEL.ToXml(sbXml, iDepth + 2, "SHORT-LABEL", "IDENTIFIER");
-      if (m_CATEGORY != null) m_CATEGORY.ToXml(sbXml, iDepth + 2, "CATEGORY", "ASAM-RECORD-LAYOUT-SEMANTICS");
-      if (m_DESC != null) m_DESC.ToXml(sbXml, iDepth + 2, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
-      if (m_BASE_TYPE_REF != null) m_BASE_TYPE_REF.ToXml(sbXml, iDepth + 2, "BASE-TYPE-REF", "SW-RECORD-LAYOUT-VBASE-TYPE-REF");
-      if (m_SW_RECORD_LAYOUT_V_AXIS != null) m_SW_RECORD_LAYOUT_V_AXIS.ToXml(sbXml, iDepth + 2, "SW-RECORD-LAYOUT-V-AXIS", "AXIS-INDEX-TYPE");
-      if (m_SW_RECORD_LAYOUT_V_PROP != null) m_SW_RECORD_LAYOUT_V_PROP.ToXml(sbXml, iDepth + 2, "SW-RECORD-LAYOUT-V-PROP", "NMTOKEN-STRING");
-      if (m_SW_RECORD_LAYOUT_V_INDEX != null) m_SW_RECORD_LAYOUT_V_INDEX.ToXml(sbXml, iDepth + 2, "SW-RECORD-LAYOUT-V-INDEX", "NMTOKENS-STRING");
-      if (m_SW_GENERIC_AXIS_PARAM_TYPE_REF != null) m_SW_GENERIC_AXIS_PARAM_TYPE_REF.ToXml(sbXml, iDepth + 2, "SW-GENERIC-AXIS-PARAM-TYPE-REF", "SW-RECORD-LAYOUT-VSW-GENERIC-AXIS-PARAM-TYPE-REF");
-      if (m_SW_RECORD_LAYOUT_V_FIX_VALUE != null) m_SW_RECORD_LAYOUT_V_FIX_VALUE.ToXml(sbXml, iDepth + 2, "SW-RECORD-LAYOUT-V-FIX-VALUE", "INTEGER");
+      if (m_SHORT_LABEL != null) m_SHORT_LABEL.ToXml(sbXml, "SHORT-LABEL", "IDENTIFIER");
+      if (m_CATEGORY != null) m_CATEGORY.ToXml(sbXml, "CATEGORY", "ASAM-RECORD-LAYOUT-SEMANTICS");
+      if (m_DESC != null) m_DESC.ToXml(sbXml, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
+      if (m_BASE_TYPE_REF != null) m_BASE_TYPE_REF.ToXml(sbXml, "BASE-TYPE-REF", "SW-RECORD-LAYOUT-VBASE-TYPE-REF");
+      if (m_SW_RECORD_LAYOUT_V_AXIS != null) m_SW_RECORD_LAYOUT_V_AXIS.ToXml(sbXml, "SW-RECORD-LAYOUT-V-AXIS", "AXIS-INDEX-TYPE");
+      if (m_SW_RECORD_LAYOUT_V_PROP != null) m_SW_RECORD_LAYOUT_V_PROP.ToXml(sbXml, "SW-RECORD-LAYOUT-V-PROP", "NMTOKEN-STRING");
+      if (m_SW_RECORD_LAYOUT_V_INDEX != null) m_SW_RECORD_LAYOUT_V_INDEX.ToXml(sbXml, "SW-RECORD-LAYOUT-V-INDEX", "NMTOKENS-STRING");
+      if (m_SW_GENERIC_AXIS_PARAM_TYPE_REF != null) m_SW_GENERIC_AXIS_PARAM_TYPE_REF.ToXml(sbXml, "SW-GENERIC-AXIS-PARAM-TYPE-REF", "SW-RECORD-LAYOUT-VSW-GENERIC-AXIS-PARAM-TYPE-REF");
+      if (m_SW_RECORD_LAYOUT_V_FIX_VALUE != null) m_SW_RECORD_LAYOUT_V_FIX_VALUE.ToXml(sbXml, "SW-RECORD-LAYOUT-V-FIX-VALUE", "INTEGER");
       sbXml.AppendChars('<', '/');
       sbXml.AppendString(sTag);
       sbXml.AppendChars('>', '\r', '\n');
