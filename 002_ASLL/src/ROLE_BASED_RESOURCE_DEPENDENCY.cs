@@ -85,7 +85,7 @@ namespace ValreRex.ASLL
 
             // Aspect: guards this function
             //
-            StaticStorage.Guard();
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
             // --------------------------------------------
 
             using (XmlStreamReader xsIn = new XmlStreamReader(sXml, "ROLE-BASED-RESOURCE-DEPENDENCY", false))
@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.e_XML_DUPLICATE_ATTRIBUTE, "S", xsIn.XmlDataString);
                     }
-                    SelfPtr.m_S = StaticStorage.UnStringType(xsIn);
+                    SelfPtr.m_S = xsIn.ReadAttributeString();
                     b_S = true;
                     continue;
                 }
@@ -125,13 +125,13 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.e_XML_DUPLICATE_ATTRIBUTE, "T", xsIn.XmlDataString);
                     }
-                    SelfPtr.m_T = StaticStorage.UnStringType(xsIn);
+                    SelfPtr.m_T = xsIn.ReadAttributeString();
                     b_T = true;
                     continue;
                 }
 
 
-                if (xsIn.IsNextCharEqualTo((Char)0x003E, StaticStorage.EmptyTagEndMarker[0], StaticStorage.EmptyTagEndMarker[1]))
+                if (xsIn.IsNextCharEqualTo((Char)0x003E, '/', '>'))
                 {
                     break;
                 }

@@ -106,3 +106,9 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static class T_u5 {
           internal static void Encode(string value, global::ValreRex.Xml.Helper.XmlStreamWriter sbXml) => sbXml.WriteEscaped(value);
       }
 } }
+
+// ROLE_BASED_RESOURCE_DEPENDENCY.cs (as its built RESOURCE-REF): IsNextCharEqualTo(c...) with more than three chars compares
+// the next chars in order (the 1- to 3-char forms are in Dialects.rd5.cs)
+namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+      internal bool IsNextCharEqualTo(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
+} } }
