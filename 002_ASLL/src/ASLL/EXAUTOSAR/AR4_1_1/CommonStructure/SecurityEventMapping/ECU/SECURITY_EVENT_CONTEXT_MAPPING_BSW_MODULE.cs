@@ -70,7 +70,7 @@ public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULE : ARIdentifiable
 
 	public override void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag,string sType)
 	{
-		Format.Xml(Config.xPage);
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 		__ToXml(sbXml,sTag,sType);
 		sbXml.Write('\r','\n');
 	}
@@ -81,29 +81,29 @@ public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULE : ARIdentifiable
 			+ (m_S==null?0:m_S.Length)*sizeof(char) + 4
 			+ (m_T==null?0:m_T.Length)*sizeof(char) + 7
 			+ (m_UUID==null?0:m_UUID.Length)*sizeof(char) + 39+10+2;
-		sbXml.Write((uint)iSize);
-		sbXml.Write('<')
-			 .Write(sTag);
+		sbXml.EnsureCapacity((uint)iSize);
+		sbXml.Write('<');
+			 sbXml.Write(sTag);
 		if(sType.Length!=0
 		&& sType != "SECURITY-EVENT-CONTEXT-MAPPING-BSW-MODULE")
 		{sbXml.Write(" xsi:type=\"SECURITY-EVENT-CONTEXT-MAPPING-BSW-MODULE\"");}
 		if(m_S != null)
 		{
-			sbXml.Write(" S=\"")
-				.Write(m_S)
-				.Write('\"');
+			sbXml.Write(" S=\"");
+				sbXml.Write(m_S);
+				sbXml.Write('\"');
 		}
 		if(m_T != null)
 		{
-			sbXml.Write(" T=\"")
-				.Write(m_T)
-				.Write('\"');
+			sbXml.Write(" T=\"");
+				sbXml.Write(m_T);
+				sbXml.Write('\"');
 		}
 		if(m_UUID != null)
 		{
-			sbXml.Write(" UUID=\"")
-				.Write(m_UUID)
-				.Write('\"');
+			sbXml.Write(" UUID=\"");
+				sbXml.Write(m_UUID);
+				sbXml.Write('\"');
 		}
 		sbXml.Write('>','\r','\n');
 
@@ -160,16 +160,16 @@ public partial class SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULE : ARIdentifiable
 			m_AFFECTED_BSW_MODULE.ToXml(sbXml,"AFFECTED-BSW-MODULE","STRING");
 		}
 
-		sbXml.Write("</").Write(sTag).Write('>');
+		sbXml.Write("</"); sbXml.Write(sTag); sbXml.Write('>');
 
 	}
 
 	public static SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULE
 	FromXml(string sXml)
 	{
-		Format.Xml(Config.xPage);
-		using(XmlScanner s = XmlScanner.Create(sXml
-			,"SECURITY-EVENT-CONTEXT-MAPPING-BSW-MODULE"))
+		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+		using(XmlScanner s = new XmlScanner(sXml
+			,"SECURITY-EVENT-CONTEXT-MAPPING-BSW-MODULE", false))
 		{
 			bool bScanEndTag;
 			return FromXml(s,out bScanEndTag);
