@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 
-using c = XmlHelper.InternalConverters;
-using ci = XmlHelper.InternalConverters.InstanceConverters;
-using e = XmlHelper.EnumConverter;
+// using c = XmlHelper.InternalConverters;
+// using ci = XmlHelper.InternalConverters.InstanceConverters;
+// using e = XmlHelper.EnumConverter;
 
 namespace ValreRex.ASLL
 {
@@ -53,7 +53,7 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			++(Helpers.xx);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			InternalToXml(sbXml, sTag, sType);
 			sbXml.Append("\r\n");
 		}
@@ -84,7 +84,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if (m_DEST != 0)
 			{
-				sbXml.Append(e.e[(int)m_DEST]);
+				sbXml.Append(T_u5.BUILD_ACTION__SUBTYPES[(int)m_DEST]);
 			}
 			sbXml.Append('\"');
 			if (m_S != null)
@@ -130,7 +130,7 @@ namespace ValreRex.ASLL
 
 		public static BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF FromXml(string sXml)
 		{
-			++(Helpers.xx);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FOLLOW-UP-ACTION-REF", false))
 			{
 				return InternalFromXml(s, out _);
@@ -160,7 +160,7 @@ namespace ValreRex.ASLL
 				{
 					s.m_uPos += 5;
 					if (DEST_) { throw new XmlScanException(Error.Attribute_appears_more_than_once_in_the_same_Element, "DEST", s.m_nOffsetOfs); }
-					a.m_DEST = (BUILD_ACTION__SUBTYPES_ENUM)s.ScanEnumAttr(e.e);
+					a.m_DEST = (BUILD_ACTION__SUBTYPES_ENUM)s.ScanEnumAttr(T_u5.BUILD_ACTION__SUBTYPES);
 					DEST_ = true;
 				}
 				else
@@ -290,7 +290,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			++(Helpers.xx);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			InternalToXml(sbXml, sTag);
 			sbXml.Append("\r\n");
 		}
@@ -324,7 +324,7 @@ namespace ValreRex.ASLL
 
 		public static BUILD_ACTIONFOLLOW_UP_ACTION_REFS FromXml(string sXml)
 		{
-			++(Helpers.xx);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "FOLLOW-UP-ACTION-REFS", false))
 			{
 				return InternalFromXml(s, out _);
@@ -429,7 +429,7 @@ namespace ValreRex.ASLL
 
 		public void ToXml(XmlStreamWriter sbXml, string sTag)
 		{
-			++(Helpers.xx);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			InternalToXml(sbXml, sTag);
 			sbXml.Append("\r\n");
 		}
@@ -463,7 +463,7 @@ namespace ValreRex.ASLL
 
 		public static BUILD_ACTIONCREATED_DATAS FromXml(string sXml)
 		{
-			++(Helpers.xx);
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "CREATED-DATAS", false))
 			{
 				return InternalFromXml(s, out _);

@@ -112,3 +112,8 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static class T_u5 {
 namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNextCharEqualTo(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
 } } }
+
+// BBX/BBX.cs: the XML names of BUILD_ACTION__SUBTYPES_ENUM (DEST, index = enum value)
+namespace ValreRex.Xml.Dialects.F2297 { internal static class T_u5 {
+      internal static readonly string[] BUILD_ACTION__SUBTYPES = { "BUILD-ACTION" };
+} }
