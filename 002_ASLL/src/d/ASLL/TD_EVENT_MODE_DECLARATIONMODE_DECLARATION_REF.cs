@@ -144,7 +144,7 @@ namespace ValreRex.ASLL
 						sReader.i1+=5;
 						if (b0)
 						{
-							throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"DEST", sReader.ok(),"");
+							throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"DEST", sReader.LineNumber);
 						}
 						
 						pNewElem.m_DEST=(MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM) (sReader.getEnum(XmlStreamReaderWriterSupport.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM_strings));
@@ -161,7 +161,7 @@ namespace ValreRex.ASLL
 							sReader.i1+=2;
 							if (b1)
 							{
-								throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"S", sReader.ok(),"");
+								throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"S", sReader.LineNumber);
 							}
 							
 							pNewElem.m_S=sReader.scanAStringA();
@@ -178,7 +178,7 @@ namespace ValreRex.ASLL
 								sReader.i1+=2;
 								if (b2)
 								{
-									throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"T", sReader.ok(),"");
+									throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"T", sReader.LineNumber);
 								}
 								
 								pNewElem.m_T=sReader.scanAStringA();
@@ -197,7 +197,7 @@ namespace ValreRex.ASLL
 									sReader.i1+=5;
 									if (b3)
 									{
-										throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"BASE", sReader.ok(),"");
+										throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"BASE", sReader.LineNumber);
 									}
 									
 									pNewElem.m_BASE=sReader.scanAStringA();
@@ -218,7 +218,7 @@ namespace ValreRex.ASLL
 										sReader.i1+=16;
 										if (b4)
 										{
-											throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"BLUEPRINT-VALUE", sReader.ok(),"");
+											throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"BLUEPRINT-VALUE", sReader.LineNumber);
 										}
 										
 										pNewElem.m_BLUEPRINT_VALUE=sReader.scanAStringA();
@@ -237,7 +237,7 @@ namespace ValreRex.ASLL
 											sReader.i1+=6;
 											if (b5)
 											{
-												throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"INDEX", sReader.ok(),"");
+												throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE,"INDEX", sReader.LineNumber);
 											}
 											
 											pNewElem.m_INDEX=sReader.scanAStringA();
@@ -265,7 +265,7 @@ namespace ValreRex.ASLL
 				sReader.k=null;
 				if (!b0)
 				{
-					throw new XmlScanException(Error.FIELD_MISSING,"TD-EVENT-MODE-DECLARATIONMODE-DECLARATION-REF", sReader.ok(),"");
+					throw new XmlScanException(Error.FIELD_MISSING,"TD-EVENT-MODE-DECLARATIONMODE-DECLARATION-REF", sReader.LineNumber);
 				}
 				bScanEndTag=true;
 				
