@@ -117,3 +117,11 @@ namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe class D_u5 { exte
 namespace ValreRex.Xml.Dialects.F2297 { internal static class T_u5 {
       internal static readonly string[] BUILD_ACTION__SUBTYPES = { "BUILD-ACTION" };
 } }
+
+// dataset/common/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs: Memory16(i) / Memory32(i) are the
+// 1 and 2 chars at char index i of the buffer (compared against UTF-16 name constants); the label-table forms stay in
+// Dialects.asll-read.cs
+namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+      internal ushort Memory16(uint i) => s.CharBuffer[i];
+      internal uint Memory32(uint i) => *(uint*)(s.CharBuffer + i);
+} } }

@@ -1,7 +1,7 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5208;
 using ValreRex.Xml.Helper;
-using c = ValreRex.ASLL.Constant;
+// using c = ValreRex.ASLL.Constant;  (c.e.hy is the DEST table in the global c)
 
 namespace ValreRex.ASLL
 {
