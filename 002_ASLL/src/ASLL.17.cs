@@ -99,7 +99,7 @@ namespace ValreRex.ASLL
 		public static CONSTANT_REFERENCECONSTANT_REF FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (XmlScanHelper xmlScan = new XmlScanHelper(sXml, "CONSTANT-REF"))
+			using (XmlScanHelper xmlScan = new XmlScanHelper(sXml, "CONSTANT-REF", false))
 			{
 				bool bFirstTag;
 				return FromXml(xmlScan, out bFirstTag);
@@ -231,7 +231,7 @@ namespace ValreRex.ASLL
 		public static CONSTANT_REFERENCE FromXml(string sXml)
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-			using (XmlScanHelper xmlScan = new XmlScanHelper(sXml, "CONSTANT-REFERENCE"))
+			using (XmlScanHelper xmlScan = new XmlScanHelper(sXml, "CONSTANT-REFERENCE", false))
 			{
 				bool b;
 				return FromXml(xmlScan, out b);

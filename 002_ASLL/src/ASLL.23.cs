@@ -98,7 +98,7 @@ namespace ValreRex.ASLL
 		public static DDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXml(string sXml)
 		{
 			ARCASLStatics.ThrowIfUnavailable();
-			using (XmlMemoryScanner s = new XmlMemoryScanner(sXml, "SERVICE-INTERFACE-REF"))
+			using (XmlMemoryScanner s = new XmlMemoryScanner(sXml, "SERVICE-INTERFACE-REF", false))
 			{
 				return FromXmlAfterCheck(s, out var _);
 			}
@@ -266,7 +266,7 @@ namespace ValreRex.ASLL
 		public static DDS_SERVICE_INTERFACE_DEPLOYMENTTRANSPORT_PROTOCOLS FromXml(string sXml)
 		{
 			ARCASLStatics.ThrowIfUnavailable();
-			using (XmlMemoryScanner s = new XmlMemoryScanner(sXml, "TRANSPORT-PROTOCOLS"))
+			using (XmlMemoryScanner s = new XmlMemoryScanner(sXml, "TRANSPORT-PROTOCOLS", false))
 			{
 				return FromXmlAfterCheck(s, out var _);
 			}

@@ -42,7 +42,7 @@ namespace ValreRex.ASLL
 #if DEBUG
 			FromXmlPreCheck();
 #endif
-			using (XmlScanner xml = new XmlScanner(sXml, "DHCP-SERVER-CONFIGURATION"))
+			using (XmlScanner xml = new XmlScanner(sXml, "DHCP-SERVER-CONFIGURATION", false))
 			{
 				return FromXml(xml, out bool bScanEndTag_Dummy);
 			}

@@ -109,7 +109,7 @@ namespace ValreRex.ASLL {
         
         public static ETH_GLOBAL_TIME_MANAGED_COUPLING_PORT FromXml(string sXml){
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (var s=new global::Native.XmlStreamScanner(sXml,"ETH-GLOBAL-TIME-MANAGED-COUPLING-PORT")){
+            using (var s=new global::Native.XmlStreamScanner(sXml,"ETH-GLOBAL-TIME-MANAGED-COUPLING-PORT", false)){
                 bool __dummy; 
                 return ggb(s, out __dummy);
             }

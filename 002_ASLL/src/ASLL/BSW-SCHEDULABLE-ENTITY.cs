@@ -465,7 +465,7 @@ namespace ValreRex.ASLL
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-SCHEDULABLE-ENTITY"))
+			using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "BSW-SCHEDULABLE-ENTITY", false))
 			{
 				Boolean bRetryScanEndTag;
 

@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
 		public static CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPING FromXml(string sXml)
 		{
 			ARLib.SetThread();
-			using (XmlScan xmlScan = new XmlScan(sXml, "CRYPTO-PROVIDER-TO-PORT-PROTOTYPE-MAPPING"))
+			using (XmlScan xmlScan = new XmlScan(sXml, "CRYPTO-PROVIDER-TO-PORT-PROTOTYPE-MAPPING", false))
 			{
 				return _FromXml(xmlScan, out _);
 			}

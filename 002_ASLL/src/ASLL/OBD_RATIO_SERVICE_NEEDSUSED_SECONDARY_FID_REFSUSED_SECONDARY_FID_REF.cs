@@ -112,7 +112,7 @@ namespace ValreRex.ASLL
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            using (var s = new MyXmlScanner(sXml, "USED-SECONDARY-FID-REF"))
+            using (var s = new MyXmlScanner(sXml, "USED-SECONDARY-FID-REF", false))
             {
                 return FromXml_Tag(s, out bool bScanEndTag);
             }

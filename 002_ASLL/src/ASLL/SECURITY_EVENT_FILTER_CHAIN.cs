@@ -235,7 +235,7 @@ namespace ValreRex.ASLL
         Library.DangerousInit();
       }
 
-      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-FILTER-CHAIN"))
+      using (global::Native.XmlStreamScanner s = new global::Native.XmlStreamScanner(sXml, "SECURITY-EVENT-FILTER-CHAIN", false))
       {
         bool bScanEndTag;
         return kyl(s, out bScanEndTag);

@@ -109,7 +109,7 @@ public partial class SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF : ARRefBa
 	public static SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF FromXml(string sXml)
 	{
 		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-		using XmlScanner2 xmlScanner = new XmlScanner2(sXml, "SW-RECORD-LAYOUT-REF");
+		using XmlScanner2 xmlScanner = new XmlScanner2(sXml, "SW-RECORD-LAYOUT-REF", false);
 		bool bScanEndTag;
 		return FromXmlImpl(xmlScanner, out bScanEndTag);
 	}

@@ -109,7 +109,7 @@ public partial class SW_DATA_DEF_PROPS_CONDITIONALUNIT_REF : ARRefBase
 	public static SW_DATA_DEF_PROPS_CONDITIONALUNIT_REF FromXml(string sXml)
 	{
 		global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-		using XmlScanner2 xmlScanner = new XmlScanner2(sXml, "UNIT-REF");
+		using XmlScanner2 xmlScanner = new XmlScanner2(sXml, "UNIT-REF", false);
 		bool bScanEndTag;
 		return FromXmlImpl(xmlScanner, out bScanEndTag);
 	}

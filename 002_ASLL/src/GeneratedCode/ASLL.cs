@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
 		public static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF FromXml(   string sXml )
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
-			using( var xr = new XmlContextReader( sXml, "ROOT-DATA-PROTOTYPE-REF" ) )
+			using( var xr = new XmlContextReader( sXml, "ROOT-DATA-PROTOTYPE-REF" , false) )
 				return FromXml__(  xr , out _ ) ;
 		}
 
@@ -262,7 +262,7 @@ namespace ValreRex.ASLL
 		public static DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3CONTEXT_DATA_PROTOTYPE_REF FromXml(   string sXml )
 		{
 			global::ValreRex.ASLL.VToolbox.INSTANCE.require() ;
-			using( var xr = new XmlContextReader( sXml, "CONTEXT-DATA-PROTOTYPE-REF" ) )
+			using( var xr = new XmlContextReader( sXml, "CONTEXT-DATA-PROTOTYPE-REF" , false) )
 				return FromXml__(  xr , out _ ) ;
 		}
 

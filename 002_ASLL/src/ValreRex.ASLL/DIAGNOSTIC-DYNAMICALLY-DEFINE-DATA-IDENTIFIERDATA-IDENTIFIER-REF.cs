@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDATA_IDENTIFIER_REF FromXml(string sXml)
     {
       global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-      using (XmlScanner s = new XmlScanner(sXml, "DATA-IDENTIFIER-REF"))
+      using (XmlScanner s = new XmlScanner(sXml, "DATA-IDENTIFIER-REF", false))
       {
         return FromXml(s, out bool bScanEndTag);
       }

@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
     public static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF FromXml(string sXml)
     {
       global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-      using (XmlScanner s = new XmlScanner(sXml, "DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF"))
+      using (XmlScanner s = new XmlScanner(sXml, "DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF", false))
       {
         return FromXml(s, out bool bScanEndTag);
       }

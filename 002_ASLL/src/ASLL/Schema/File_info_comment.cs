@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
 
 			WTrace.Message();
 
-			using (ExSsReader sb = new ExSsReader(sXml, "SDGS"))
+			using (ExSsReader sb = new ExSsReader(sXml, "SDGS", false))
 			{
 				bool __;
 				return __FromXml(sb, out __);
@@ -227,7 +227,7 @@ namespace ValreRex.ASLL
 
 			WTrace.Message();
 
-			using (ExSsReader sb = new ExSsReader(sXml, "FILE-INFO-COMMENT"))
+			using (ExSsReader sb = new ExSsReader(sXml, "FILE-INFO-COMMENT", false))
 			{
 				bool __;
 				return __FromXml(sb, out __);

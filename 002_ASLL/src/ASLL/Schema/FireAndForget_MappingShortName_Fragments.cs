@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
 
 			WTrace.Message();
 
-			using (ExSsReader sb = new ExSsReader(sXml, "SHORT-NAME-FRAGMENTS"))
+			using (ExSsReader sb = new ExSsReader(sXml, "SHORT-NAME-FRAGMENTS", false))
 			{
 				bool __;
 				return __FromXml(sb, out __);

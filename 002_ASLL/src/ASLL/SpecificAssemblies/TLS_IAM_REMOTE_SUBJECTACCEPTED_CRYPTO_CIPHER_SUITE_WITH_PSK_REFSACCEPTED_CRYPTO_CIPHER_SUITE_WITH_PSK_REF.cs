@@ -90,7 +90,7 @@ namespace ValreRex.ASLL
         {
 			unsafe
             {
-				using (XmlTextScanner scanner = new XmlTextScanner(sXml, "ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF"))
+				using (XmlTextScanner scanner = new XmlTextScanner(sXml, "ACCEPTED-CRYPTO-CIPHER-SUITE-WITH-PSK-REF", false))
 				{ return sbXml_TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF_FromXml(scanner,out bool c_inner_scanEnd); }
 			}
         }

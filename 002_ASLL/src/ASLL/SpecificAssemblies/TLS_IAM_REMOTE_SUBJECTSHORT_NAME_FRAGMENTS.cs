@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
         {
 			unsafe
             {
-				using (XmlTextScanner scanner = new XmlTextScanner(sXml, "SHORT-NAME-FRAGMENTS"))
+				using (XmlTextScanner scanner = new XmlTextScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 				{ return sbXml_TLS_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS_FromXml(scanner,out bool c_inner_scanEnd); }
 			}
         }

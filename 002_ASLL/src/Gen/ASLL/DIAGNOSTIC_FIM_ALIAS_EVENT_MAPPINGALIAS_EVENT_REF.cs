@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGALIAS_EVENT_REF FromXml(String sXml)
         {
             Profiler.ProfilerStart();
-            using (XmlScanner s = new XmlScanner(sXml, "ALIAS-EVENT-REF"))
+            using (XmlScanner s = new XmlScanner(sXml, "ALIAS-EVENT-REF", false))
             {
                 return FromXml1(s, out _);
             }

@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
 		public static AUTO_COLLECT_ENUM FromXml(string sXml)
 		{
 			HarmonyCheck.Check();
-			using( XmlScanner scan = new XmlScanner( sXml, "AUTO-COLLECT-ENUM"))
+			using( XmlScanner scan = new XmlScanner( sXml, "AUTO-COLLECT-ENUM", false))
 				{ return FromXml( scan, out bool bScanEndTag); }
 		}
 
@@ -173,7 +173,7 @@ namespace ValreRex.ASLL
 		public static AXIS_INDEX_TYPE FromXml(string sXml)
 		{
 			HarmonyCheck.Check();
-			using( XmlScanner scan = new XmlScanner( sXml, "AXIS-INDEX-TYPE"))
+			using( XmlScanner scan = new XmlScanner( sXml, "AXIS-INDEX-TYPE", false))
 				{ return FromXml( scan, out bool bScanEndTag); }
 		}
 
@@ -287,7 +287,7 @@ namespace ValreRex.ASLL
 		public static BASE_TYPE_ENCODING_STRING FromXml(string sXml)
 		{
 			HarmonyCheck.Check();
-			using( XmlScanner scan = new XmlScanner( sXml, "BASE-TYPE-ENCODING-STRING"))
+			using( XmlScanner scan = new XmlScanner( sXml, "BASE-TYPE-ENCODING-STRING", false))
 				{ return FromXml( scan, out bool bScanEndTag); }
 		}
 
@@ -401,7 +401,7 @@ namespace ValreRex.ASLL
 		public static BINDING_TIME_ENUM FromXml(string sXml)
 		{
 			HarmonyCheck.Check();
-			using( XmlScanner scan = new XmlScanner( sXml, "BINDING-TIME-ENUM"))
+			using( XmlScanner scan = new XmlScanner( sXml, "BINDING-TIME-ENUM", false))
 				{ return FromXml( scan, out bool bScanEndTag); }
 		}
 
@@ -515,7 +515,7 @@ namespace ValreRex.ASLL
 		public static BOOLEAN FromXml(string sXml)
 		{
 			HarmonyCheck.Check();
-			using( XmlScanner scan = new XmlScanner( sXml, "BOOLEAN"))
+			using( XmlScanner scan = new XmlScanner( sXml, "BOOLEAN", false))
 				{ return FromXml( scan, out bool bScanEndTag); }
 		}
 

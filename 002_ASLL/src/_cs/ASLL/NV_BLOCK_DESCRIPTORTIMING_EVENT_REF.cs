@@ -97,7 +97,7 @@ namespace ValreRex.ASLL
 
 		public static NV_BLOCK_DESCRIPTORTIMING_EVENT_REF FromXml(string sXml)
 		{
-			using (XmlScanner xml = new XmlScanner(sXml, "TIMING-EVENT-REF"))
+			using (XmlScanner xml = new XmlScanner(sXml, "TIMING-EVENT-REF", false))
 			{
 				bool bScanEndTag;
 				return FromXml(xml, out bScanEndTag);

@@ -39,7 +39,7 @@ namespace ValreRex.ASLL
 
         public static CRYPTO_TRUST_MASTER_INTERFACENAMESPACES FromXml(string sXml)
         {
-            using (var vr = new XmlScan(sXml, "NAMESPACES"))
+            using (var vr = new XmlScan(sXml, "NAMESPACES", false))
             {
                 bool bScanEndTag;// use for self closing tag
                 return CRYPTO_TRUST_MASTER_INTERFACENAMESPACES.FromXml(vr, out bScanEndTag);

@@ -45,7 +45,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             Crypto.ReferenceAssembly();
-            using (XmlStreamReader r0 = new XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS"))
+            using (XmlStreamReader r0 = new XmlStreamReader(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(r0, out bScanEndTag);
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
         public static DIAGNOSTIC_DATA_IDENTIFIERDATA_ELEMENTS FromXml(string sXml)
         {
             Crypto.ReferenceAssembly();
-            using (XmlStreamReader r0 = new XmlStreamReader(sXml, "DATA-ELEMENTS"))
+            using (XmlStreamReader r0 = new XmlStreamReader(sXml, "DATA-ELEMENTS", false))
             {
                 bool bScanEndTag;
                 return FromXmlInternal(r0, out bScanEndTag);

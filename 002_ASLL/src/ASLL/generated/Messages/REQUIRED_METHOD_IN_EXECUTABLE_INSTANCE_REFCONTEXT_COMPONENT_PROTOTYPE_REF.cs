@@ -80,7 +80,7 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);/*</tagname>*/
 public static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml(string sXml)
 {
 ValreRex.ASLL.DefinesDefs._init_();
-using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"CONTEXT-COMPONENT-PROTOTYPE-REF"))
+using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"CONTEXT-COMPONENT-PROTOTYPE-REF", false))
 {
 bool bScanEndTag_NA; return REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.ken(s,out bScanEndTag_NA);
 }

@@ -72,7 +72,7 @@ sbXml.__n6d83278b37037cb5896dce68(sTag);/*</tagname>*/
 public static REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF FromXml(string sXml)
 {
 ValreRex.ASLL.DefinesDefs._init_();
-using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF"))
+using(global::Native.XmlStreamScanner s=new global::Native.XmlStreamScanner(sXml,"CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF", false))
 {
 bool bScanEndTag_NA; return REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.kem(s,out bScanEndTag_NA);
 }

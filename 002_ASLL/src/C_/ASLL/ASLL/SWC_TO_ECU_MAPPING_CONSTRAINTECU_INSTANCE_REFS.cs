@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
 		////////////////////////////////////////////////////
 		public static SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS FromXml(string sXml)
 		{
-		    using(XmlScanner S = new XmlScanner(sXml, "ECU-INSTANCE-REFS"))
+		    using(XmlScanner S = new XmlScanner(sXml, "ECU-INSTANCE-REFS", false))
 		    {
 		        return FromXml_(S, out bool bScanEndTag);
 		    }

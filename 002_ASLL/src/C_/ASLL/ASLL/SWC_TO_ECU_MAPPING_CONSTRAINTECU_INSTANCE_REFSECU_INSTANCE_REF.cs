@@ -124,7 +124,7 @@ namespace ValreRex.ASLL
 		////////////////////////////////////////////////////
 		public static SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF FromXml(string sXml)
 		{
-		    using(XmlScanner S = new XmlScanner(sXml, "ECU-INSTANCE-REF"))
+		    using(XmlScanner S = new XmlScanner(sXml, "ECU-INSTANCE-REF", false))
 		    {
 		        return FromXml_(S, out bool bScanEndTag);
 		    }

@@ -68,7 +68,7 @@ public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOST
 
 	public static DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF FromXml(string sXml)
 	{
-		using (var s = new XmlScanner(sXml, "DIAGNOSTIC-EVENT-REF"))
+		using (var s = new XmlScanner(sXml, "DIAGNOSTIC-EVENT-REF", false))
 		{
 			bool bScanEndTag;
 			return 

@@ -35,7 +35,7 @@ public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSHORT_NA
 
 	public static DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS FromXml(string sXml)
 	{
-		using (var s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS"))
+		using (var s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
 		{
 			bool bScanEndTag;
 			return 

@@ -62,7 +62,7 @@ namespace ValreRex.ASLL
 		/// <param name="sXml"> - XML string to parse</param>
 		public static ValreRex.ASLL.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF FromXml(string sXml)
 		{
-			global::Native.XmlStreamScanner om = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF");
+			global::Native.XmlStreamScanner om = new global::Native.XmlStreamScanner(sXml, "PROCESS-REF", false);
 			bool bScanEndTag;
 			return LocFromXml(om, out bScanEndTag);
 		}

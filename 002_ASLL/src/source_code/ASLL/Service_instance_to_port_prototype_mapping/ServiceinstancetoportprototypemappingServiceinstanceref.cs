@@ -63,7 +63,7 @@ namespace ValreRex.ASLL
 		/// <param name="sXml"> - XML string to parse</param>
 		public static ValreRex.ASLL.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSERVICE_INSTANCE_REF FromXml(string sXml)
 		{
-			global::Native.XmlStreamScanner om = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REF");
+			global::Native.XmlStreamScanner om = new global::Native.XmlStreamScanner(sXml, "SERVICE-INSTANCE-REF", false);
 			bool bScanEndTag;
 			return LocFromXml(om, out bScanEndTag);
 		}

@@ -41,7 +41,7 @@ namespace ValreRex.ASLL
         {
             ValreRex.ASLL.RESOURCE_GROUPSHORT_NAME_FRAGMENTS The_val = new ValreRex.ASLL.RESOURCE_GROUPSHORT_NAME_FRAGMENTS();
             bool bScanEndTag;
-            using (global::Native.XmlStreamScanner __s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS"))
+            using (global::Native.XmlStreamScanner __s = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 The_val = RESOURCE_GROUPSHORT_NAME_FRAGMENTS.FromXml(__s, out bScanEndTag);
             }

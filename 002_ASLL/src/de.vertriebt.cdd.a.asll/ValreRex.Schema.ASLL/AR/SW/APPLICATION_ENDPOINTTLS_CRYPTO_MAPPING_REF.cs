@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
 		{
 			SanityCheck.OnErrorThrowException(null, true);
 
-			using (var s = new XmlScanner(sXml, "TLS-CRYPTO-MAPPING-REF"))
+			using (var s = new XmlScanner(sXml, "TLS-CRYPTO-MAPPING-REF", false))
 			{
 				return FromXmlClass(s, out var bScannedCompletely);
 			}

@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_SECURITY_LEVEL_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
 		{
 			System.Diagnostics.Debug.Assert(sXml != null);
-			using (XmlScanner xs = new XmlScanner(sXml, "BLUEPRINT-POLICYS")) {
+			using (XmlScanner xs = new XmlScanner(sXml, "BLUEPRINT-POLICYS", false)) {
 				bool b;
 				return DIAGNOSTIC_SECURITY_LEVEL_INTERFACEBLUEPRINT_POLICYSFromXml(xs, out b);
 			}

@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
 		public static DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTS FromXml(string sXml)
 		{
 			System.Diagnostics.Debug.Assert(sXml != null);
-			using (XmlScanner xs = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS")) {
+			using (XmlScanner xs = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false)) {
 				bool b;
 				return DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTSFromXml(xs, out b);
 			}
