@@ -330,9 +330,29 @@ namespace ValreRex.ASLL
         internal static ADMIN_DATA xFromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static ADMIN_DATA xml_ADMIN_DATA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class AGE_CONSTRAINT
+    {
+        internal static AGE_CONSTRAINT FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+        internal static AGE_CONSTRAINT FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+        internal static AGE_CONSTRAINT FromXmlI(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+        internal static AGE_CONSTRAINT FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+        internal static AGE_CONSTRAINT FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+        internal static AGE_CONSTRAINT ReadXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+        internal static AGE_CONSTRAINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+        internal static AGE_CONSTRAINT __FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+        internal static AGE_CONSTRAINT ajw(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class AGE_CONSTRAINTSCOPE_REF
+    {
+        internal static AGE_CONSTRAINTSCOPE_REF __fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+    }
     public partial class AGE_CONSTRAINTSHORT_NAME_FRAGMENTS
     {
         internal static AGE_CONSTRAINTSHORT_NAME_FRAGMENTS __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromUtil(s, out b);
+    }
+    public partial class AGE_CONSTRAINTTIMING_CONDITION_REF
+    {
+        internal static AGE_CONSTRAINTTIMING_CONDITION_REF __fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class AGE_CONSTRAINTTRACE_REFS
     {
@@ -659,6 +679,10 @@ namespace ValreRex.ASLL
     public partial class APPLICATION_ARRAY_DATA_TYPEBLUEPRINT_POLICYS
     {
         internal static APPLICATION_ARRAY_DATA_TYPEBLUEPRINT_POLICYS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class APPLICATION_ARRAY_DATA_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static APPLICATION_ARRAY_DATA_TYPESHORT_NAME_FRAGMENTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class APPLICATION_ARRAY_ELEMENT
     {
@@ -1664,6 +1688,16 @@ namespace ValreRex.ASLL
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT FromXmlExt(global::Native.XmlStreamScanner s, out bool b) => FromXml_Impl(s, out b);
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXml_Impl(s, out b);
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT ReadContent(global::Native.XmlStreamScanner s, out bool b) => FromXml_Impl(s, out b);
+    }
+    public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF
+    {
+        internal static BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF FromXml_Impl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTCONTEXT_LIMITATION_REFS
     {
         internal static BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTCONTEXT_LIMITATION_REFS FromXml_Impl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -1724,6 +1758,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_CALLED_ENTITY
+    {
+        internal static BSW_CALLED_ENTITY ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
+    }
     public partial class BSW_CALLED_ENTITYACCESSED_MODE_GROUPS
     {
         internal static BSW_CALLED_ENTITYACCESSED_MODE_GROUPS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => BSW_CALLED_ENTITYACCESSED_MODE_GROUPSFromXML(s, out b);
@@ -1735,6 +1773,14 @@ namespace ValreRex.ASLL
     public partial class BSW_CALLED_ENTITYACTIVATION_REASONS
     {
         internal static BSW_CALLED_ENTITYACTIVATION_REASONS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYCALLED_ENTRYS
+    {
+        internal static BSW_CALLED_ENTITYCALLED_ENTRYS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_CALLED_ENTITYCALL_POINTS
+    {
+        internal static BSW_CALLED_ENTITYCALL_POINTS FromXmlS(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
     }
     public partial class BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
@@ -1974,6 +2020,18 @@ namespace ValreRex.ASLL
     {
         internal static BSW_IMPLEMENTATIONBEHAVIOR_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => end_FromXml(s, out b);
     }
+    public partial class BSW_IMPLEMENTATIONBUILD_ACTION_MANIFESTS
+    {
+        internal static BSW_IMPLEMENTATIONBUILD_ACTION_MANIFESTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_IMPLEMENTATIONCODE_DESCRIPTORS
+    {
+        internal static BSW_IMPLEMENTATIONCODE_DESCRIPTORS _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class BSW_IMPLEMENTATIONCOMPILERS
+    {
+        internal static BSW_IMPLEMENTATIONCOMPILERS _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class BSW_IMPLEMENTATIONGENERATED_ARTIFACTS
     {
         internal static BSW_IMPLEMENTATIONGENERATED_ARTIFACTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -1997,6 +2055,10 @@ namespace ValreRex.ASLL
     public partial class BSW_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS
     {
         internal static BSW_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_IMPLEMENTATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_IMPLEMENTATIONSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
     public partial class BSW_IMPLEMENTATIONSWC_BSW_MAPPING_REF
     {
@@ -2025,6 +2087,10 @@ namespace ValreRex.ASLL
     public partial class BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS
     {
         internal static BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORENTITYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORENTITYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREAS
     {
@@ -2124,6 +2190,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERRUPT_CATEGORY Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_INTERRUPT_ENTITY
+    {
+        internal static BSW_INTERRUPT_ENTITY ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class BSW_INTERRUPT_ENTITYACCESSED_MODE_GROUPS
     {
         internal static BSW_INTERRUPT_ENTITYACCESSED_MODE_GROUPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -2135,6 +2205,10 @@ namespace ValreRex.ASLL
     public partial class BSW_INTERRUPT_ENTITYCALLED_ENTRYS
     {
         internal static BSW_INTERRUPT_ENTITYCALLED_ENTRYS Scan(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class BSW_INTERRUPT_ENTITYCALL_POINTS
+    {
+        internal static BSW_INTERRUPT_ENTITYCALL_POINTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
     }
     public partial class BSW_INTERRUPT_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
@@ -2443,6 +2517,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
     }
+    public partial class BSW_SCHEDULABLE_ENTITY
+    {
+        internal static BSW_SCHEDULABLE_ENTITY ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlV(s, out b);
+    }
     public partial class BSW_SCHEDULABLE_ENTITYACCESSED_MODE_GROUPS
     {
         internal static BSW_SCHEDULABLE_ENTITYACCESSED_MODE_GROUPS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => FromXml_New(s, out b);
@@ -2458,6 +2536,10 @@ namespace ValreRex.ASLL
     public partial class BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS
     {
         internal static BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_SCHEDULABLE_ENTITYCALL_POINTS
+    {
+        internal static BSW_SCHEDULABLE_ENTITYCALL_POINTS FromXmlV(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
     }
     public partial class BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
     {
@@ -2589,13 +2671,25 @@ namespace ValreRex.ASLL
     {
         internal static BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BUILD_ACTION
+    {
+        internal static BUILD_ACTION FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class BUILD_ACTIONBLUEPRINT_POLICYS
     {
         internal static BUILD_ACTIONBLUEPRINT_POLICYS FromXml_(global::Native.XmlStreamScanner s, out bool b) => BodyFromXml(s, out b);
     }
+    public partial class BUILD_ACTIONCREATED_DATAS
+    {
+        internal static BUILD_ACTIONCREATED_DATAS FromXml_(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class BUILD_ACTIONDELIVERY_ARTIFACTS
     {
         internal static BUILD_ACTIONDELIVERY_ARTIFACTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => BodyFromXml(s, out b);
+    }
+    public partial class BUILD_ACTIONFOLLOW_UP_ACTION_REFS
+    {
+        internal static BUILD_ACTIONFOLLOW_UP_ACTION_REFS FromXml_(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class BUILD_ACTIONINPUT_DATAS
     {
@@ -2650,6 +2744,10 @@ namespace ValreRex.ASLL
     {
         internal static BUILD_ACTION_MANIFESTBLUEPRINT_POLICYS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class BUILD_ACTION_MANIFESTBUILD_ACTIONS
+    {
+        internal static BUILD_ACTION_MANIFESTBUILD_ACTIONS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class BUILD_ACTION_MANIFESTBUILD_ACTION_ENVIRONMENTS
     {
         internal static BUILD_ACTION_MANIFESTBUILD_ACTION_ENVIRONMENTS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -2665,6 +2763,15 @@ namespace ValreRex.ASLL
     public partial class BUILD_ACTION_MANIFESTSTART_ACTION_REFS
     {
         internal static BUILD_ACTION_MANIFESTSTART_ACTION_REFS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFromScanner(s, out b);
+    }
+    public partial class BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFS
+    {
+        internal static BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFS __GeneratedFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class BUILD_ACTION_MANIFEST_REF_CONDITIONAL
+    {
+        internal static BUILD_ACTION_MANIFEST_REF_CONDITIONAL FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => bsn(s, out b);
+        internal static BUILD_ACTION_MANIFEST_REF_CONDITIONAL Parse(global::Native.XmlStreamScanner s, out bool b) => bsn(s, out b);
     }
     public partial class BUILD_ENGINEERING_OBJECT
     {
@@ -2721,6 +2828,12 @@ namespace ValreRex.ASLL
     public partial class BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING
     {
         internal static BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPING __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class BUS_MIRROR_CHANNEL
+    {
+        internal static BUS_MIRROR_CHANNEL FromXml(global::Native.XmlStreamScanner s, out bool b) => btj(s, out b);
+        internal static BUS_MIRROR_CHANNEL Scan(global::Native.XmlStreamScanner s, out bool b) => btj(s, out b);
+        internal static BUS_MIRROR_CHANNEL __FromXml__(global::Native.XmlStreamScanner s, out bool b) => btj(s, out b);
     }
     public partial class BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_RANGE_MAPPINGS
     {
@@ -3448,6 +3561,10 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => LocalFromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS
+    {
+        internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => LocalFromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGPORT_DEFINED_ARGUMENT_BLUEPRINTS
     {
         internal static CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGPORT_DEFINED_ARGUMENT_BLUEPRINTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
@@ -3474,6 +3591,10 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS
     {
         internal static CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTSFromRawNormal(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING
+    {
+        internal static CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING LocalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF
     {
@@ -4000,6 +4121,10 @@ namespace ValreRex.ASLL
     {
         internal static COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlBase(s, out b);
     }
+    public partial class COM_OFFER_SERVICE_GRANTDESIGN_REF
+    {
+        internal static COM_OFFER_SERVICE_GRANTDESIGN_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlFragment(s, out b);
+    }
     public partial class COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF
     {
         internal static COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlElement(s, out b);
@@ -4412,6 +4537,10 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwa(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCEDEPENDENT_RESOURCES
+    {
+        internal static CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCEDEPENDENT_RESOURCES FromXml(global::Native.XmlStreamScanner s, out bool b) => CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCEDEPENDENT_RESOURCESFromXmlInternal(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTS
     {
         internal static CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTSFromXmlInternal(s, out b);
@@ -4444,6 +4573,10 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS cxh(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSElementName(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES
+    {
+        internal static CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES cxj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS
     {
         internal static CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS cxe(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOFTWARE_CLUSTER_RESOURCE_POOLShort_Name_Fragments(s, out b);
@@ -4456,6 +4589,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPINGRESOURCE_REF
     {
         internal static CP_SOFTWARE_CLUSTER_RESOURCE_TO_APPLICATION_PARTITION_MAPPINGRESOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_SERVICE_RESOURCE
+    {
+        internal static CP_SOFTWARE_CLUSTER_SERVICE_RESOURCE FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFS
     {
@@ -4509,6 +4646,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_CERTIFICATESHORT_NAME_FRAGMENTS DoFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM
+    {
+        internal static CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlIternal(s, out b);
+    }
     public partial class CRYPTO_CERTIFICATE_FORMAT_ENUM
     {
         internal static CRYPTO_CERTIFICATE_FORMAT_ENUM scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlIternal(s, out b);
@@ -4557,6 +4698,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CRYPTO_KEY_SLOT
+    {
+        internal static CRYPTO_KEY_SLOT ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES
     {
         internal static CRYPTO_KEY_SLOTKEY_SLOT_CONTENT_ALLOWED_USAGES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -4582,6 +4727,20 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_KEY_SLOT_INTERFACENAMESPACES FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class CRYPTO_KEY_SLOT_TYPE_ENUM
+    {
+        internal static CRYPTO_KEY_SLOT_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => nww(s, out b);
+        internal static CRYPTO_KEY_SLOT_TYPE_ENUM FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => nww(s, out b);
+    }
+    public partial class CRYPTO_KEY_SLOT_USAGE_ENUM
+    {
+        internal static CRYPTO_KEY_SLOT_USAGE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => nwx(s, out b);
+        internal static CRYPTO_KEY_SLOT_USAGE_ENUM FromXml_nwx(global::Native.XmlStreamScanner s, out bool b) => nwx(s, out b);
+    }
+    public partial class CRYPTO_MODULE_INSTANTIATION
+    {
+        internal static CRYPTO_MODULE_INSTANTIATION day(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CRYPTO_MODULE_INSTANTIATIONCERTIFICATE_TO_KEY_SLOT_MAPPINGS
     {
         internal static CRYPTO_MODULE_INSTANTIATIONCERTIFICATE_TO_KEY_SLOT_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlATb(s, out b);
@@ -4602,9 +4761,22 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXmlIteratorSafe(s, out b);
     }
+    public partial class CRYPTO_OBJECT_TYPE_ENUM
+    {
+        internal static CRYPTO_OBJECT_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => nwy(s, out b);
+        internal static CRYPTO_OBJECT_TYPE_ENUM FromXmlStaticCall(global::Native.XmlStreamScanner s, out bool b) => nwy(s, out b);
+    }
+    public partial class CRYPTO_PROVIDER
+    {
+        internal static CRYPTO_PROVIDER FromXml(global::Native.XmlStreamScanner s, out bool b) => Process(s, out b);
+    }
     public partial class CRYPTO_PROVIDERCRYPTO_PROVIDER_DOCUMENTATION_REF
     {
         internal static CRYPTO_PROVIDERCRYPTO_PROVIDER_DOCUMENTATION_REF Process(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
+    }
+    public partial class CRYPTO_PROVIDERKEY_SLOTS
+    {
+        internal static CRYPTO_PROVIDERKEY_SLOTS Process(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
     }
     public partial class CRYPTO_PROVIDERSHORT_NAME_FRAGMENTS
     {
@@ -4660,6 +4832,10 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS Scanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CRYPTO_SERVICE_KEY_GENERATION_ENUM
+    {
+        internal static CRYPTO_SERVICE_KEY_GENERATION_ENUM Scanner(global::Native.XmlStreamScanner s, out bool b) => nwz(s, out b);
+    }
     public partial class CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlStreamImpl(s, out b);
@@ -4684,6 +4860,11 @@ namespace ValreRex.ASLL
     {
         internal static CRYPTO_TRUST_MASTER_INTERFACESHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class CS_TRANSFORMER_ERROR_REACTION_ENUM
+    {
+        internal static CS_TRANSFORMER_ERROR_REACTION_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => nxa(s, out b);
+        internal static CS_TRANSFORMER_ERROR_REACTION_ENUM HandleElement(global::Native.XmlStreamScanner s, out bool b) => nxa(s, out b);
+    }
     public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS
     {
         internal static CUSTOM_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -4703,6 +4884,10 @@ namespace ValreRex.ASLL
     public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS
     {
         internal static CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => ddh(s, out b);
+    }
+    public partial class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF
+    {
+        internal static CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF FromXml_internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlFast(s, out b);
     }
     public partial class CYCLE_COUNTER
     {
@@ -5025,17 +5210,49 @@ namespace ValreRex.ASLL
     {
         internal static DATA_TRANSFORMATION_REF_CONDITIONAL did(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class DATA_TRANSFORMATION_SETDATA_TRANSFORMATIONS
+    {
+        internal static DATA_TRANSFORMATION_SETDATA_TRANSFORMATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class DATA_TRANSFORMATION_SETTRANSFORMATION_TECHNOLOGYS
+    {
+        internal static DATA_TRANSFORMATION_SETTRANSFORMATION_TECHNOLOGYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM
     {
         internal static DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_TYPE_MAP
+    {
+        internal static DATA_TYPE_MAP InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF
     {
         internal static DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DATA_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF
+    {
+        internal static DATA_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS
+    {
+        internal static DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS Scan_DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class DATA_TYPE_MAPPING_SETDATA_TYPE_MAPS
+    {
+        internal static DATA_TYPE_MAPPING_SETDATA_TYPE_MAPS Scan_DATA_TYPE_MAPPING_SETDATA_TYPE_MAPS(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
     public partial class DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS
     {
         internal static DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS Scan_DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class DATA_TYPE_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static DATA_TYPE_MAPPING_SETSHORT_NAME_FRAGMENTS Scan_DATA_TYPE_MAPPING_SETSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class DATA_WRITE_COMPLETED_EVENT
     {
@@ -5131,6 +5348,10 @@ namespace ValreRex.ASLL
     public partial class DDS_REQUIRED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static DDS_REQUIRED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNew(s, out b);
+    }
+    public partial class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
+    {
+        internal static DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
     public partial class DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFS
     {
@@ -5547,6 +5768,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CONTROL_DTC_SETTINGACCESS_PERMISSION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => dss(s, out b);
     }
+    public partial class DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF
+    {
+        internal static DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FROM_XML(s, out b);
+    }
     public partial class DIAGNOSTIC_CONTROL_DTC_SETTINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_CONTROL_DTC_SETTINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => dsr(s, out b);
@@ -5696,9 +5921,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS
+    {
+        internal static DIAGNOSTIC_DOWNLOAD_INTERFACEBLUEPRINT_POLICYS from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_DOWNLOAD_INTERFACENAMESPACES
     {
         internal static DIAGNOSTIC_DOWNLOAD_INTERFACENAMESPACES from_xml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXmlString(s, out b);
+    }
+    public partial class DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACEBLUEPRINT_POLICYS
     {
@@ -5796,6 +6029,10 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlFragments(s, out b);
     }
+    public partial class DIAGNOSTIC_ECU_PROPS
+    {
+        internal static DIAGNOSTIC_ECU_PROPS xml_DIAGNOSTIC_ECU_PROPS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF
     {
         internal static DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF dym(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -5875,6 +6112,15 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS eal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENV_CONDITION_FORMULA
+    {
+        internal static DIAGNOSTIC_ENV_CONDITION_FORMULA DIAGNOSTIC_ENV_CONDITION_FORMULAFromXml(global::Native.XmlStreamScanner s, out bool b) => fromXml__all(s, out b);
+        internal static DIAGNOSTIC_ENV_CONDITION_FORMULA eaa(global::Native.XmlStreamScanner s, out bool b) => fromXml__all(s, out b);
+    }
+    public partial class DIAGNOSTIC_ENV_CONDITION_FORMULAPARTS
+    {
+        internal static DIAGNOSTIC_ENV_CONDITION_FORMULAPARTS fromXml__all(global::Native.XmlStreamScanner s, out bool b) => PARTSFromXml(s, out b);
     }
     public partial class DIAGNOSTIC_ENV_MODE_CONDITION
     {
@@ -6015,6 +6261,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ecy(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF
+    {
+        internal static DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_EVENT_REF_XmlDeclarationScanner(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -6289,6 +6539,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFSSPN_REF
     {
         internal static DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFSSPN_REF __ns4_19__FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlOps(s, out b);
+    }
+    public partial class DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF
+    {
+        internal static DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REFFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFS
     {
@@ -6678,6 +6932,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATASHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATASHORT_NAME_FRAGMENTS scanNode(global::Native.XmlStreamScanner s, out bool b) => FromXml_A(s, out b);
+    }
+    public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF_TScan(s, out b);
     }
     public partial class DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS
     {
@@ -7764,9 +8022,17 @@ namespace ValreRex.ASLL
     {
         internal static DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class DOCUMENT_ELEMENT_SCOPE
+    {
+        internal static DOCUMENT_ELEMENT_SCOPE FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF
     {
         internal static DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS
+    {
+        internal static DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class DOC_REVISIONMODIFICATIONS
     {
@@ -7775,6 +8041,10 @@ namespace ValreRex.ASLL
     public partial class DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNoTC(s, out b);
+    }
+    public partial class DO_IP_CONFIG
+    {
+        internal static DO_IP_CONFIG xml_DO_IP_CONFIG(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class DO_IP_ENTITY
     {
@@ -7804,9 +8074,18 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class DO_IP_LOGIC_ADDRESS
+    {
+        internal static DO_IP_LOGIC_ADDRESS FromXml_9(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DO_IP_LOGIC_ADDRESS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DO_IP_LOGIC_TARGET_ADDRESS_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_LOGIC_TARGET_ADDRESS_PROPSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPS
+    {
+        internal static DO_IP_LOGIC_TESTER_ADDRESS_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => fjb(s, out b);
     }
     public partial class DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFS
     {
@@ -7856,6 +8135,10 @@ namespace ValreRex.ASLL
     {
         internal static DO_IP_TP_CONFIGCOMMUNICATION_CLUSTER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_9(s, out b);
     }
+    public partial class DO_IP_TP_CONFIGDO_IP_LOGIC_ADDRESSS
+    {
+        internal static DO_IP_TP_CONFIGDO_IP_LOGIC_ADDRESSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_9(s, out b);
+    }
     public partial class DO_IP_TP_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static DO_IP_TP_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_9(s, out b);
@@ -7879,6 +8162,10 @@ namespace ValreRex.ASLL
     public partial class DO_IP_TP_CONNECTIONTP_SDU_REF
     {
         internal static DO_IP_TP_CONNECTIONTP_SDU_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => fke(s, out b);
+    }
+    public partial class DTC_FORMAT_TYPE_ENUM
+    {
+        internal static DTC_FORMAT_TYPE_ENUM ParseXml(global::Native.XmlStreamScanner s, out bool b) => __Impl(s, out b);
     }
     public partial class DTC_KIND_ENUM
     {
@@ -8261,6 +8548,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF ScanECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class ECUC_PARAMETER_DERIVATION_FORMULA
+    {
+        internal static ECUC_PARAMETER_DERIVATION_FORMULA FromXmlMaxPerformance(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF
     {
         internal static ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_REF(s, out b);
@@ -8276,6 +8567,10 @@ namespace ValreRex.ASLL
     public partial class ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         internal static ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_QUERYSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_QUERYSHORT_NAME_FRAGMENTS fzb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ECUC_QUERY_EXPRESSION
     {
@@ -8574,6 +8869,14 @@ namespace ValreRex.ASLL
     {
         internal static END_TO_END_PROFILE_BEHAVIOR_ENUM nzt(global::Native.XmlStreamScanner s, out bool b) => END_TO_END_PROFILE_BEHAVIOR_ENUM__Scan(s, out b);
     }
+    public partial class END_TO_END_PROTECTION
+    {
+        internal static END_TO_END_PROTECTION FromXmlCommon(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class END_TO_END_PROTECTION_I_SIGNAL_I_PDU
+    {
+        internal static END_TO_END_PROTECTION_I_SIGNAL_I_PDU FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF
     {
         internal static END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -8581,6 +8884,14 @@ namespace ValreRex.ASLL
     public partial class END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_I_PDU_REF
     {
         internal static END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_I_PDU_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class END_TO_END_PROTECTION_SETEND_TO_END_PROTECTIONS
+    {
+        internal static END_TO_END_PROTECTION_SETEND_TO_END_PROTECTIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCommon(s, out b);
+    }
+    public partial class END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class END_TO_END_PROTECTION_VARIABLE_PROTOTYPE
     {
@@ -8603,6 +8914,19 @@ namespace ValreRex.ASLL
     public partial class END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF
     {
         internal static END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF gdk(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS
+    {
+        internal static END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS FromXml1(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPSEND_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS
+    {
+        internal static END_TO_END_TRANSFORMATION_I_SIGNAL_PROPSEND_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL
+    {
+        internal static END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL FromXmlEx(global::Native.XmlStreamScanner s, out bool b) => HandleElement(s, out b);
     }
     public partial class END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_IDS
     {
@@ -9460,6 +9784,10 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => __m_FromXml(s, out b);
     }
+    public partial class FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF
+    {
+        internal static FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => __m_FromXml(s, out b);
+    }
     public partial class FLEXRAY_TP_CONNECTIONTP_CONNECTION_CONTROL_REF
     {
         internal static FLEXRAY_TP_CONNECTIONTP_CONNECTION_CONTROL_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCT(s, out b);
@@ -9515,6 +9843,10 @@ namespace ValreRex.ASLL
     {
         internal static FM_ATTRIBUTE_VALUE ReadXml(global::Native.XmlStreamScanner s, out bool b) => gwe(s, out b);
     }
+    public partial class FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS
+    {
+        internal static FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => gwj(s, out b);
+    }
     public partial class FM_FEATUREDECOMPOSITIONS
     {
         internal static FM_FEATUREDECOMPOSITIONS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlBeg(s, out b);
@@ -9538,6 +9870,10 @@ namespace ValreRex.ASLL
     public partial class FM_FEATURE_MAPSHORT_NAME_FRAGMENTS
     {
         internal static FM_FEATURE_MAPSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => gxa(s, out b);
+    }
+    public partial class FM_FEATURE_MAP_ASSERTION
+    {
+        internal static FM_FEATURE_MAP_ASSERTION FromXmll(global::Native.XmlStreamScanner s, out bool b) => FromXmlStream(s, out b);
     }
     public partial class FM_FEATURE_MAP_ASSERTIONSHORT_NAME_FRAGMENTS
     {
@@ -10000,9 +10336,21 @@ namespace ValreRex.ASLL
     {
         internal static HW_ELEMENTHW_ELEMENT_CONNECTIONS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => hgu(s, out b);
     }
+    public partial class HW_ELEMENTHW_PIN_GROUPS
+    {
+        internal static HW_ELEMENTHW_PIN_GROUPS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => hgs(s, out b);
+    }
+    public partial class HW_ELEMENTHW_TYPE_REF
+    {
+        internal static HW_ELEMENTHW_TYPE_REF Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class HW_ELEMENTNESTED_ELEMENTS
     {
         internal static HW_ELEMENTNESTED_ELEMENTS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => hgq(s, out b);
+    }
+    public partial class HW_ELEMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static HW_ELEMENTSHORT_NAME_FRAGMENTS Xml_FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class HW_ELEMENT_CONNECTOR
     {
@@ -10044,6 +10392,10 @@ namespace ValreRex.ASLL
     public partial class HW_PIN_CONNECTORHW_PIN_REFS
     {
         internal static HW_PIN_CONNECTORHW_PIN_REFS HW_PIN_CONNECTORHW_PIN_REFS_from_xml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class HW_PIN_GROUP
+    {
+        internal static HW_PIN_GROUP hib(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class HW_PIN_GROUPHW_ATTRIBUTE_VALUES
     {
@@ -10125,9 +10477,17 @@ namespace ValreRex.ASLL
     {
         internal static IDSM_INSTANCE_REF_CONDITIONAL FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => hnh(s, out b);
     }
+    public partial class IDSM_MODULE_INSTANTIATION
+    {
+        internal static IDSM_MODULE_INSTANTIATION hnq(global::Native.XmlStreamScanner s, out bool b) => SXml(s, out b);
+    }
     public partial class IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF
     {
         internal static IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF SXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+    }
+    public partial class IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS
+    {
+        internal static IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS SXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
@@ -10789,6 +11149,10 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNALSYSTEM_SIGNAL_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => hjr(s, out b);
     }
+    public partial class I_SIGNALTRANSFORMATION_I_SIGNAL_PROPSS
+    {
+        internal static I_SIGNALTRANSFORMATION_I_SIGNAL_PROPSS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class I_SIGNAL_GROUPCOM_BASED_SIGNAL_GROUP_TRANSFORMATIONS
     {
         internal static I_SIGNAL_GROUPCOM_BASED_SIGNAL_GROUP_TRANSFORMATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -10808,6 +11172,10 @@ namespace ValreRex.ASLL
     public partial class I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF
     {
         internal static I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class I_SIGNAL_GROUPTRANSFORMATION_I_SIGNAL_PROPSS
+    {
+        internal static I_SIGNAL_GROUPTRANSFORMATION_I_SIGNAL_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class I_SIGNAL_I_PDUI_PDU_TIMING_SPECIFICATIONS
     {
@@ -11138,9 +11506,26 @@ namespace ValreRex.ASLL
     {
         internal static LIN_CHECKSUM_TYPE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
     }
+    public partial class LIN_COMMUNICATION_CONNECTOR
+    {
+        internal static LIN_COMMUNICATION_CONNECTOR FromXml(global::Native.XmlStreamScanner s, out bool b) => ibv(s, out b);
+        internal static LIN_COMMUNICATION_CONNECTOR FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ibv(s, out b);
+    }
     public partial class LIN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
         internal static LIN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF ibo(global::Native.XmlStreamScanner s, out bool b) => FromXml_m(s, out b);
+    }
+    public partial class LIN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
+    {
+        internal static LIN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES ibq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LIN_COMMUNICATION_CONNECTORLIN_CONFIGURABLE_FRAMES
+    {
+        internal static LIN_COMMUNICATION_CONNECTORLIN_CONFIGURABLE_FRAMES ibs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LIN_COMMUNICATION_CONNECTORLIN_ORDERED_CONFIGURABLE_FRAMES
+    {
+        internal static LIN_COMMUNICATION_CONNECTORLIN_ORDERED_CONFIGURABLE_FRAMES ibu(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
@@ -11429,6 +11814,14 @@ namespace ValreRex.ASLL
     {
         internal static LOGIC_ADDRESSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => __get_FromXml(s, out b);
     }
+    public partial class LOG_AND_TRACE_INSTANTIATION
+    {
+        internal static LOG_AND_TRACE_INSTANTIATION igu(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS
+    {
+        internal static LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS FromXml(global::Native.XmlStreamScanner s, out bool b) => LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELSFromXml(s, out b);
+    }
     public partial class LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS
     {
         internal static LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTSFromXml(s, out b);
@@ -11479,9 +11872,17 @@ namespace ValreRex.ASLL
     {
         internal static MACHINEMACHINE_DESIGN_REF FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class MACHINEMODULE_INSTANTIATIONS
+    {
+        internal static MACHINEMODULE_INSTANTIATIONS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class MACHINEPROCESSORS
     {
         internal static MACHINEPROCESSORS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ihx(s, out b);
+    }
+    public partial class MACHINESECURE_COMMUNICATION_DEPLOYMENTS
+    {
+        internal static MACHINESECURE_COMMUNICATION_DEPLOYMENTS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => ihz(s, out b);
     }
     public partial class MACHINESHORT_NAME_FRAGMENTS
     {
@@ -11964,6 +12365,10 @@ namespace ValreRex.ASLL
     public partial class MODE_INTERFACE_MAPPING
     {
         internal static MODE_INTERFACE_MAPPING FromUntaggedXmlInternal(global::Native.XmlStreamScanner s, out bool b) => iqb(s, out b);
+    }
+    public partial class MODE_IN_BSW_INSTANCE_REF
+    {
+        internal static MODE_IN_BSW_INSTANCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF
     {
@@ -13769,9 +14174,25 @@ namespace ValreRex.ASLL
     {
         internal static PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => jnh(s, out b);
     }
+    public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS
+    {
+        internal static PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => jno(s, out b);
+    }
+    public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONGLOBAL_SUPERVISIONS
+    {
+        internal static PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONGLOBAL_SUPERVISIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => jns(s, out b);
+    }
     public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS
     {
         internal static PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS ScanXml(global::Native.XmlStreamScanner s, out bool b) => jnu(s, out b);
+    }
+    public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONLOCAL_SUPERVISIONS
+    {
+        internal static PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONLOCAL_SUPERVISIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => jnq(s, out b);
+    }
+    public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONSHORT_NAME_FRAGMENTS
+    {
+        internal static PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => jnm(s, out b);
     }
     public partial class PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF
     {
@@ -13911,6 +14332,10 @@ namespace ValreRex.ASLL
     {
         internal static PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class PORT_PROTOTYPE_BLUEPRINTINIT_VALUES
+    {
+        internal static PORT_PROTOTYPE_BLUEPRINTINIT_VALUES __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF
     {
         internal static PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -13923,9 +14348,25 @@ namespace ValreRex.ASLL
     {
         internal static PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
     }
+    public partial class PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE
+    {
+        internal static PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => jrs(s, out b);
+    }
     public partial class PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEDATA_PROTOTYPE_REF
     {
         internal static PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEDATA_PROTOTYPE_REF jrp(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEVALUE
+    {
+        internal static PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEVALUE jrr(global::Native.XmlStreamScanner s, out bool b) => __PrivateFromXml(s, out b);
+    }
+    public partial class PORT_PROTOTYPE_BLUEPRINT_MAPPING
+    {
+        internal static PORT_PROTOTYPE_BLUEPRINT_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool b) => __esSkeleton(s, out b);
+    }
+    public partial class PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF
+    {
+        internal static PORT_PROTOTYPE_BLUEPRINT_MAPPINGPORT_PROTOTYPE_BLUEPRINT_REF __esSkeleton(global::Native.XmlStreamScanner s, out bool b) => jrt(s, out b);
     }
     public partial class PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF
     {
@@ -14277,9 +14718,17 @@ namespace ValreRex.ASLL
         internal static PROGRAMMINGLANGUAGE_ENUM FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
         internal static PROGRAMMINGLANGUAGE_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
+    public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF
+    {
+        internal static PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_P_PORT_PROTOTYPE_REF
     {
         internal static PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_P_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
+    }
+    public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF
+    {
+        internal static PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF
     {
@@ -15100,6 +15549,11 @@ namespace ValreRex.ASLL
         internal static ROLE_BASED_PORT_ASSIGNMENT ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static ROLE_BASED_PORT_ASSIGNMENT __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class ROLE_BASED_RESOURCE_DEPENDENCY
+    {
+        internal static ROLE_BASED_RESOURCE_DEPENDENCY ROLE_BASED_RESOURCE_DEPENDENCYFromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlWrk(s, out b);
+        internal static ROLE_BASED_RESOURCE_DEPENDENCY __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWrk(s, out b);
+    }
     public partial class ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE
     {
         internal static ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE FromXmlInlined(global::Native.XmlStreamScanner s, out bool b) => Import(s, out b);
@@ -15615,6 +16069,14 @@ namespace ValreRex.ASLL
     {
         internal static R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF
+    {
+        internal static R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => kbq(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF
+    {
+        internal static R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF kbn(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
+    }
     public partial class R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF
     {
         internal static R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF kbo(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
@@ -15851,6 +16313,14 @@ namespace ValreRex.ASLL
     {
         internal static SECURE_COMMUNICATION_PROPS_SETSHORT_NAME_FRAGMENTS FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class SECURE_COM_PROPS_SETSECURE_COM_PROPSS
+    {
+        internal static SECURE_COM_PROPS_SETSECURE_COM_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SECURITY_EVENT_CONTEXT_DATA
     {
         internal static SECURITY_EVENT_CONTEXT_DATA __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart2(s, out b);
@@ -16034,6 +16504,18 @@ namespace ValreRex.ASLL
     {
         internal static SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class SEC_OC_DEPLOYMENT
+    {
+        internal static SEC_OC_DEPLOYMENT kuo(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SEC_OC_DEPLOYMENTSEC_OC_JOB_MAPPINGS
+    {
+        internal static SEC_OC_DEPLOYMENTSEC_OC_JOB_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithoutProlog(s, out b);
+    }
+    public partial class SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithoutProlog(s, out b);
+    }
     public partial class SEC_OC_JOB_MAPPING
     {
         internal static SEC_OC_JOB_MAPPING FromXmlWithoutProlog(global::Native.XmlStreamScanner s, out bool b) => kus(s, out b);
@@ -16053,6 +16535,10 @@ namespace ValreRex.ASLL
     public partial class SEC_OC_JOB_SEMANTIC_ENUM
     {
         internal static SEC_OC_JOB_SEMANTIC_ENUM oem(global::Native.XmlStreamScanner s, out bool b) => FromXml_SEC_OC_JOB_SEMANTIC_ENUM_1(s, out b);
+    }
+    public partial class SEC_OC_SECURE_COM_PROPS
+    {
+        internal static SEC_OC_SECURE_COM_PROPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS
     {
@@ -16642,6 +17128,10 @@ namespace ValreRex.ASLL
     {
         internal static SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS_FromXmlScan(s, out b);
     }
+    public partial class SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS
+    {
+        internal static SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class SOFTWARE_CLUSTERCONTAINED_PROCESS_REFS
     {
         internal static SOFTWARE_CLUSTERCONTAINED_PROCESS_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -16977,6 +17467,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
     }
+    public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS
+    {
+        internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS
     {
         internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => luv(s, out b);
@@ -17037,6 +17531,23 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_TP_CONNECTIONTRANSPORT_PDU_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SOMEIP_TRANSFORMATION_DESCRIPTION
+    {
+        internal static SOMEIP_TRANSFORMATION_DESCRIPTION FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS
+    {
+        internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPSSOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS
+    {
+        internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPSSOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS CreateFromTokenList(global::Native.XmlStreamScanner s, out bool b) => FromXmlItem(s, out b);
+    }
+    public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL
+    {
+        internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL FromXmlItem(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS
     {
         internal static SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS(s, out b);
@@ -17094,13 +17605,25 @@ namespace ValreRex.ASLL
     {
         internal static SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL SerFromXml_0(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SPECIFICATION_DOCUMENT_SCOPE
+    {
+        internal static SPECIFICATION_DOCUMENT_SCOPE FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF
     {
         internal static SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES
+    {
+        internal static SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS
     {
         internal static SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class SPECIFICATION_SCOPE
+    {
+        internal static SPECIFICATION_SCOPE FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SPORADIC_EVENT_TRIGGERING
     {
@@ -17282,6 +17805,18 @@ namespace ValreRex.ASLL
     {
         internal static SUPERVISED_ENTITY_NEEDSSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
     }
+    public partial class SUPERVISION_CHECKPOINT
+    {
+        internal static SUPERVISION_CHECKPOINT lzw(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class SUPERVISION_CHECKPOINTPROCESS_REF
+    {
+        internal static SUPERVISION_CHECKPOINTPROCESS_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => lzv(s, out b);
+    }
+    public partial class SUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS
+    {
+        internal static SUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => lzu(s, out b);
+    }
     public partial class SUPPORT_BUFFER_LOCKING_ENUM
     {
         internal static SUPPORT_BUFFER_LOCKING_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlAlreadyOpen(s, out b);
@@ -17325,6 +17860,10 @@ namespace ValreRex.ASLL
     public partial class SWC_IMPLEMENTATIONBEHAVIOR_REF
     {
         internal static SWC_IMPLEMENTATIONBEHAVIOR_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class SWC_IMPLEMENTATIONBUILD_ACTION_MANIFESTS
+    {
+        internal static SWC_IMPLEMENTATIONBUILD_ACTION_MANIFESTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_internal(s, out b);
     }
     public partial class SWC_IMPLEMENTATIONCODE_DESCRIPTORS
     {
@@ -17876,6 +18415,11 @@ namespace ValreRex.ASLL
     {
         internal static SW_RECORD_LAYOUTSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanInternal(s, out b);
     }
+    public partial class SW_RECORD_LAYOUT_GROUP
+    {
+        internal static SW_RECORD_LAYOUT_GROUP FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+        internal static SW_RECORD_LAYOUT_GROUP FromXml_SW_RECORD_LAYOUT_GROUP(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
+    }
     public partial class SW_RECORD_LAYOUT_GROUPSW_GENERIC_AXIS_PARAM_TYPE_REF
     {
         internal static SW_RECORD_LAYOUT_GROUPSW_GENERIC_AXIS_PARAM_TYPE_REF FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -17887,6 +18431,11 @@ namespace ValreRex.ASLL
     public partial class SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF
     {
         internal static SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF FromXml_SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF(global::Native.XmlStreamScanner s, out bool b) => mdo(s, out b);
+    }
+    public partial class SW_RECORD_LAYOUT_V
+    {
+        internal static SW_RECORD_LAYOUT_V FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static SW_RECORD_LAYOUT_V FromXml_SW_RECORD_LAYOUT_V(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SW_SERVICE_IMPL_POLICY_ENUM
     {
@@ -18281,6 +18830,14 @@ namespace ValreRex.ASLL
         internal static TAG_WITH_OPTIONAL_VALUE __FromXml__(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
         internal static TAG_WITH_OPTIONAL_VALUE mrc(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class TARGET_I_PDU_REF
+    {
+        internal static TARGET_I_PDU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class TARGET_I_PDU_REFTARGET_I_PDU_REF
+    {
+        internal static TARGET_I_PDU_REFTARGET_I_PDU_REF FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class TBODY
     {
         internal static TBODY FromXmlStr(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -18323,6 +18880,22 @@ namespace ValreRex.ASLL
         internal static TCP_TP FromXmlA(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static TCP_TP Parse(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class TD_CP_SOFTWARE_CLUSTER_MAPPING
+    {
+        internal static TD_CP_SOFTWARE_CLUSTER_MAPPING FromXml_UnSync(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class TD_CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS
+    {
+        internal static TD_CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml_TD_CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml_UnSync(s, out b);
+    }
+    public partial class TD_CP_SOFTWARE_CLUSTER_MAPPING_SETTD_CP_SOFTWARE_CLUSTER_RESOURCE_TO_TD_MAPPINGS
+    {
+        internal static TD_CP_SOFTWARE_CLUSTER_MAPPING_SETTD_CP_SOFTWARE_CLUSTER_RESOURCE_TO_TD_MAPPINGS FromXml_TD_CP_SOFTWARE_CLUSTER_MAPPING_SETTD_CP_SOFTWARE_CLUSTER_RESOURCE_TO_TD_MAPPINGS(global::Native.XmlStreamScanner s, out bool b) => FromXml_UnSync(s, out b);
+    }
+    public partial class TD_CP_SOFTWARE_CLUSTER_MAPPING_SETTD_CP_SOFTWARE_CLUSTER_TO_TD_MAPPINGS
+    {
+        internal static TD_CP_SOFTWARE_CLUSTER_MAPPING_SETTD_CP_SOFTWARE_CLUSTER_TO_TD_MAPPINGS FromXml_TD_CP_SOFTWARE_CLUSTER_MAPPING_SETTD_CP_SOFTWARE_CLUSTER_TO_TD_MAPPINGS(global::Native.XmlStreamScanner s, out bool b) => FromXml_UnSync(s, out b);
+    }
     public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPING
     {
         internal static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPING FromXml_UnSync(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -18339,6 +18912,15 @@ namespace ValreRex.ASLL
     {
         internal static TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGTIMING_DESCRIPTION_REF Scan(global::Native.XmlStreamScanner s, out bool b) => scanf(s, out b);
     }
+    public partial class TD_EVENT_BSW_INTERNAL_BEHAVIOR
+    {
+        internal static TD_EVENT_BSW_INTERNAL_BEHAVIOR FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_BSW_INTERNAL_BEHAVIOR FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_BSW_INTERNAL_BEHAVIOR FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_BSW_INTERNAL_BEHAVIOR _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_BSW_INTERNAL_BEHAVIOR __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_BSW_INTERNAL_BEHAVIOR msr(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class TD_EVENT_BSW_INTERNAL_BEHAVIORBSW_MODULE_ENTITY_REF
     {
         internal static TD_EVENT_BSW_INTERNAL_BEHAVIORBSW_MODULE_ENTITY_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -18350,6 +18932,15 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM
     {
         internal static TD_EVENT_BSW_INTERNAL_BEHAVIOR_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
+    }
+    public partial class TD_EVENT_BSW_MODE_DECLARATION
+    {
+        internal static TD_EVENT_BSW_MODE_DECLARATION FromXml(global::Native.XmlStreamScanner s, out bool b) => fromXmlCore(s, out b);
+        internal static TD_EVENT_BSW_MODE_DECLARATION FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => fromXmlCore(s, out b);
+        internal static TD_EVENT_BSW_MODE_DECLARATION FromXml_i(global::Native.XmlStreamScanner s, out bool b) => fromXmlCore(s, out b);
+        internal static TD_EVENT_BSW_MODE_DECLARATION _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => fromXmlCore(s, out b);
+        internal static TD_EVENT_BSW_MODE_DECLARATION __FromXml(global::Native.XmlStreamScanner s, out bool b) => fromXmlCore(s, out b);
+        internal static TD_EVENT_BSW_MODE_DECLARATION msy(global::Native.XmlStreamScanner s, out bool b) => fromXmlCore(s, out b);
     }
     public partial class TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF
     {
@@ -18375,6 +18966,15 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ReadFromXml(s, out b);
     }
+    public partial class TD_EVENT_BSW_MODULE
+    {
+        internal static TD_EVENT_BSW_MODULE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
+        internal static TD_EVENT_BSW_MODULE FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
+        internal static TD_EVENT_BSW_MODULE FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
+        internal static TD_EVENT_BSW_MODULE _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
+        internal static TD_EVENT_BSW_MODULE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
+        internal static TD_EVENT_BSW_MODULE mtd(global::Native.XmlStreamScanner s, out bool b) => FromXml3(s, out b);
+    }
     public partial class TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF
     {
         internal static TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF mtb(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithEndTag(s, out b);
@@ -18382,6 +18982,15 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS mta(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithEndTag(s, out b);
+    }
+    public partial class TD_EVENT_COMPLEX
+    {
+        internal static TD_EVENT_COMPLEX FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_COMPLEX FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_COMPLEX FromXml_i(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_COMPLEX _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_COMPLEX __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_COMPLEX mtg(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
     public partial class TD_EVENT_COMPLEXSHORT_NAME_FRAGMENTS
     {
@@ -18394,6 +19003,15 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF
     {
         internal static TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class TD_EVENT_FRAME_ETHERNET
+    {
+        internal static TD_EVENT_FRAME_ETHERNET FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+        internal static TD_EVENT_FRAME_ETHERNET FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+        internal static TD_EVENT_FRAME_ETHERNET FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+        internal static TD_EVENT_FRAME_ETHERNET _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+        internal static TD_EVENT_FRAME_ETHERNET __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+        internal static TD_EVENT_FRAME_ETHERNET muc(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
     public partial class TD_EVENT_FRAME_ETHERNETECU_INSTANCE_REF
     {
@@ -18427,6 +19045,15 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_FRAME_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => ogl(s, out b);
     }
+    public partial class TD_EVENT_FR_CLUSTER_CYCLE_START
+    {
+        internal static TD_EVENT_FR_CLUSTER_CYCLE_START FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static TD_EVENT_FR_CLUSTER_CYCLE_START FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static TD_EVENT_FR_CLUSTER_CYCLE_START FromXml_i(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static TD_EVENT_FR_CLUSTER_CYCLE_START _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static TD_EVENT_FR_CLUSTER_CYCLE_START __FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+        internal static TD_EVENT_FR_CLUSTER_CYCLE_START mtl(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTECU_INSTANCE_REF
     {
         internal static TD_EVENT_FR_CLUSTER_CYCLE_STARTECU_INSTANCE_REF ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -18459,6 +19086,15 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_I_PDU_TYPE_ENUM FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => ogm(s, out b);
     }
+    public partial class TD_EVENT_I_SIGNAL
+    {
+        internal static TD_EVENT_I_SIGNAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_I_SIGNAL FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_I_SIGNAL FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_I_SIGNAL _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_I_SIGNAL __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static TD_EVENT_I_SIGNAL muo(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class TD_EVENT_I_SIGNALECU_INSTANCE_REF
     {
         internal static TD_EVENT_I_SIGNALECU_INSTANCE_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
@@ -18479,13 +19115,34 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_I_SIGNAL_TYPE_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => ogn(s, out b);
     }
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION
+    {
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION FromStream(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION ParseXml(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION Scan(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION fromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION mvd(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION scan(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+    }
     public partial class TD_EVENT_OCCURRENCE_EXPRESSIONARGUMENTS
     {
         internal static TD_EVENT_OCCURRENCE_EXPRESSIONARGUMENTS muy(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSIONMODES
+    {
+        internal static TD_EVENT_OCCURRENCE_EXPRESSIONMODES mva(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TD_EVENT_OCCURRENCE_EXPRESSIONVARIABLES
     {
         internal static TD_EVENT_OCCURRENCE_EXPRESSIONVARIABLES mvc(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAARGUMENT_REF
+    {
+        internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAARGUMENT_REF mve(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
     }
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF
     {
@@ -18499,6 +19156,15 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF mvh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TD_EVENT_OPERATION
+    {
+        internal static TD_EVENT_OPERATION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_OPERATION FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_OPERATION FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_OPERATION _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_OPERATION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_OPERATION mvo(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+    }
     public partial class TD_EVENT_OPERATIONOPERATION_REF
     {
         internal static TD_EVENT_OPERATIONOPERATION_REF FromStream(global::Native.XmlStreamScanner s, out bool b) => ScanAndCreate(s, out b);
@@ -18511,13 +19177,34 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_OPERATIONPORT_REF FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
+    public partial class TD_EVENT_OPERATIONSHORT_NAME_FRAGMENTS
+    {
+        internal static TD_EVENT_OPERATIONSHORT_NAME_FRAGMENTS FromStream(global::Native.XmlStreamScanner s, out bool b) => mvk(s, out b);
+    }
     public partial class TD_EVENT_OPERATION_TYPE_ENUM
     {
         internal static TD_EVENT_OPERATION_TYPE_ENUM FromStream(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
     }
+    public partial class TD_EVENT_SERVICE_INSTANCE_DISCOVERY
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_DISCOVERY FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_DISCOVERY FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_DISCOVERY _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_DISCOVERY __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_DISCOVERY mvs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TD_EVENT_SERVICE_INSTANCE_DISCOVERY_TYPE_ENUM
     {
         internal static TD_EVENT_SERVICE_INSTANCE_DISCOVERY_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_EVENT
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_EVENT FromXml(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_EVENT FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_EVENT FromXml_i(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_EVENT _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_EVENT __FromXml(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_EVENT mvx(global::Native.XmlStreamScanner s, out bool b) => scan(s, out b);
     }
     public partial class TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF
     {
@@ -18526,6 +19213,14 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_SERVICE_INSTANCE_EVENT_TYPE_ENUM
     {
         internal static TD_EVENT_SERVICE_INSTANCE_EVENT_TYPE_ENUM scan(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_FIELD
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_FIELD FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_FIELD FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_FIELD _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_FIELD __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_FIELD mwc(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TD_EVENT_SERVICE_INSTANCE_FIELDSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF
     {
@@ -18538,6 +19233,15 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM
     {
         internal static TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class TD_EVENT_SERVICE_INSTANCE_METHOD
+    {
+        internal static TD_EVENT_SERVICE_INSTANCE_METHOD FromXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_METHOD FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_METHOD FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_METHOD _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_METHOD __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
+        internal static TD_EVENT_SERVICE_INSTANCE_METHOD mwh(global::Native.XmlStreamScanner s, out bool b) => FromStream(s, out b);
     }
     public partial class TD_EVENT_SERVICE_INSTANCE_METHODMETHOD_REF
     {
@@ -18555,6 +19259,14 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_SERVICE_INSTANCE_METHOD_TYPE_ENUM FromStream(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE
+    {
+        internal static TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE mwq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCEREFERENCED_TD_EVENT_SWC_REF
     {
         internal static TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCEREFERENCED_TD_EVENT_SWC_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalReadFromXml(s, out b);
@@ -18562,6 +19274,14 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCESHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalReadFromXml(s, out b);
+    }
+    public partial class TD_EVENT_TRIGGER
+    {
+        internal static TD_EVENT_TRIGGER FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_TRIGGER FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_TRIGGER _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_TRIGGER __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_TRIGGER mww(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TD_EVENT_TRIGGERPORT_PROTOTYPE_BLUEPRINT_REF
     {
@@ -18583,6 +19303,15 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_TRIGGER_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class TD_EVENT_TT_CAN_CYCLE_START
+    {
+        internal static TD_EVENT_TT_CAN_CYCLE_START FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_TT_CAN_CYCLE_START FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_TT_CAN_CYCLE_START FromXml_i(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_TT_CAN_CYCLE_START _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_TT_CAN_CYCLE_START __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_TT_CAN_CYCLE_START mxb(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TD_EVENT_TT_CAN_CYCLE_STARTECU_INSTANCE_REF
     {
         internal static TD_EVENT_TT_CAN_CYCLE_STARTECU_INSTANCE_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlRw(s, out b);
@@ -18594,6 +19323,14 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_TT_CAN_CYCLE_STARTTT_CAN_CLUSTER_REF
     {
         internal static TD_EVENT_TT_CAN_CYCLE_STARTTT_CAN_CLUSTER_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPE
+    {
+        internal static TD_EVENT_VARIABLE_DATA_PROTOTYPE FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_VARIABLE_DATA_PROTOTYPE FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_VARIABLE_DATA_PROTOTYPE _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_VARIABLE_DATA_PROTOTYPE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_VARIABLE_DATA_PROTOTYPE mxh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPEDATA_ELEMENT_REF
     {
@@ -18614,6 +19351,14 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_VARIABLE_DATA_PROTOTYPE_TYPE_ENUM
     {
         internal static TD_EVENT_VARIABLE_DATA_PROTOTYPE_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class TD_EVENT_VFB_REFERENCE
+    {
+        internal static TD_EVENT_VFB_REFERENCE FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_VFB_REFERENCE FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_VFB_REFERENCE _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_VFB_REFERENCE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static TD_EVENT_VFB_REFERENCE mxl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF
     {
@@ -18815,9 +19560,41 @@ namespace ValreRex.ASLL
     {
         internal static TIMING_EVENT Xml_TIMING_EVENTDeSerialize(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class TIMING_EXTENSION_RESOURCE
+    {
+        internal static TIMING_EXTENSION_RESOURCE FromXml(global::Native.XmlStreamScanner s, out bool b) => Xml_TIMING_EXTENSION_RESOURCE(s, out b);
+        internal static TIMING_EXTENSION_RESOURCE FromXsd(global::Native.XmlStreamScanner s, out bool b) => Xml_TIMING_EXTENSION_RESOURCE(s, out b);
+        internal static TIMING_EXTENSION_RESOURCE ReadXml(global::Native.XmlStreamScanner s, out bool b) => Xml_TIMING_EXTENSION_RESOURCE(s, out b);
+        internal static TIMING_EXTENSION_RESOURCE Scan(global::Native.XmlStreamScanner s, out bool b) => Xml_TIMING_EXTENSION_RESOURCE(s, out b);
+        internal static TIMING_EXTENSION_RESOURCE ScanXml(global::Native.XmlStreamScanner s, out bool b) => Xml_TIMING_EXTENSION_RESOURCE(s, out b);
+        internal static TIMING_EXTENSION_RESOURCE _FromXml(global::Native.XmlStreamScanner s, out bool b) => Xml_TIMING_EXTENSION_RESOURCE(s, out b);
+        internal static TIMING_EXTENSION_RESOURCE fromXml(global::Native.XmlStreamScanner s, out bool b) => Xml_TIMING_EXTENSION_RESOURCE(s, out b);
+        internal static TIMING_EXTENSION_RESOURCE nad(global::Native.XmlStreamScanner s, out bool b) => Xml_TIMING_EXTENSION_RESOURCE(s, out b);
+    }
+    public partial class TIMING_EXTENSION_RESOURCESHORT_NAME_FRAGMENTS
+    {
+        internal static TIMING_EXTENSION_RESOURCESHORT_NAME_FRAGMENTS Xml_TIMING_EXTENSION_RESOURCESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlF(s, out b);
+    }
+    public partial class TIMING_EXTENSION_RESOURCETIMING_ARGUMENTS
+    {
+        internal static TIMING_EXTENSION_RESOURCETIMING_ARGUMENTS Xml_TIMING_EXTENSION_RESOURCETIMING_ARGUMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlF(s, out b);
+    }
+    public partial class TIMING_EXTENSION_RESOURCETIMING_MODES
+    {
+        internal static TIMING_EXTENSION_RESOURCETIMING_MODES Xml_TIMING_EXTENSION_RESOURCETIMING_MODES(global::Native.XmlStreamScanner s, out bool b) => FromXmlF(s, out b);
+    }
     public partial class TIMING_EXTENSION_RESOURCETIMING_VARIABLES
     {
         internal static TIMING_EXTENSION_RESOURCETIMING_VARIABLES Xml_TIMING_EXTENSION_RESOURCETIMING_VARIABLES(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class TIMING_MODE_INSTANCE
+    {
+        internal static TIMING_MODE_INSTANCE FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+        internal static TIMING_MODE_INSTANCE FromXmlF(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class TIMING_MODE_INSTANCEMODE_INSTANCE
+    {
+        internal static TIMING_MODE_INSTANCEMODE_INSTANCE FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class TIMING_MODE_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -19069,6 +19846,10 @@ namespace ValreRex.ASLL
     public partial class TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
         internal static TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SETSHORT_NAME_FRAGMENTS nem(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class TRANSFORMATION_TECHNOLOGY
+    {
+        internal static TRANSFORMATION_TECHNOLOGY FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TRANSFORMER_CLASS_ENUM
     {
@@ -19651,6 +20432,19 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_TRANSFORMATION_DESCRIPTION
     {
         internal static USER_DEFINED_TRANSFORMATION_DESCRIPTION FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS
+    {
+        internal static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml_USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS(s, out b);
+        internal static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml_USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS(s, out b);
+    }
+    public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPSUSER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS
+    {
+        internal static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPSUSER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS FromXml_USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS(global::Native.XmlStreamScanner s, out bool b) => __fromXml(s, out b);
+    }
+    public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL
+    {
+        internal static USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL __fromXml(global::Native.XmlStreamScanner s, out bool b) => npd(s, out b);
     }
     public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS
     {
