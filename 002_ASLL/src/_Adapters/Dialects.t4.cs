@@ -281,9 +281,10 @@ namespace ValreRex.Xml.Dialects.F5052
     internal static class T_t4 { internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = global::ValreRex.ASLL.BsbwXmlReflection.g_aEnumDescrFor_APPLICATION_ERROR__SUBTYPES; }
 }
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-PRESENTATION-ENUM.cs: the line counter the file advances at a line break
+// 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-PRESENTATION-ENUM.cs: a column count the file advances at a consumed '>'
+// (not a line break); the scanner keeps none, so it stores nothing
 namespace ValreRex.Xml.Dialects.F3429 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
-      internal uint LineIncrIndex { get => s.LineNumber; set => s.LineNumber = value; }
+      internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
 // 002_ASLL/src/AUTOSAR_CP_R21-11/_gen/FM_FEATURE_MAP_ASSERTION.cs: the objects being written or read, pushed and popped around the

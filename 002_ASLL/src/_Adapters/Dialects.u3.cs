@@ -1,10 +1,10 @@
 // Scanner dialect members of the u3 files that their blocks in Dialects.g.cs lack: each maps the file's own name onto the
 // role it plays in Native.XmlStreamScanner (013), or onto the helper the file names.
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DISCOVERY-TECHNOLOGY-ENUM.cs: the line counter the file advances at a line break
-// (as its sibling DISPLAY-PRESENTATION-ENUM.cs, F3429)
+// 002_ASLL/src/Project/DTD/DTD_ASLL/DISCOVERY-TECHNOLOGY-ENUM.cs: a column count the file advances at a consumed '>'
+// (not a line break); the scanner keeps none, so it stores nothing (as its sibling DISPLAY-PRESENTATION-ENUM.cs, F3429)
 namespace ValreRex.Xml.Dialects.F3427 { internal static unsafe class D_u3 { extension(global::Native.XmlStreamScanner s) {
-      internal uint LineIncrIndex { get => s.LineNumber; set => s.LineNumber = value; }
+      internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
 // 002_ASLL/src/QUATAVEL/ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs: whether values are checked against
