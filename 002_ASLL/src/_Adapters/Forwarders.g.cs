@@ -5611,6 +5611,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => dpd(s, out b);
     }
+    public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASSACCESS_PERMISSION_REF
+    {
+        internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASSACCESS_PERMISSION_REF dpj(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS dpi(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class DIAGNOSTIC_CLEAR_DTC_LIMITATION_ENUM
     {
         internal static DIAGNOSTIC_CLEAR_DTC_LIMITATION_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_helper(s, out b);

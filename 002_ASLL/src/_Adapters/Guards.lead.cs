@@ -14,3 +14,12 @@ namespace ValreRex.Toolbox.DevTools
         }
     }
 }
+
+namespace ValreRex.ASLL
+{
+    // XAR4.9.0/ASLL_49.0.0.cs: d.init() (alias d = ARHelpersParam) opens ToXml / FromXml: the licence guard
+    internal static class ARHelpersParam
+    {
+        internal static void init() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+}
