@@ -9,7 +9,7 @@ namespace VDMOffline.Tests.AsllClasses
     /// <summary>The classes written for issue 7, read and written by the elements that hold them, behind the licence check.</summary>
     public class MissingClassTests
     {
-        private static string Write(System.Action<XmlStreamWriter> write)
+        internal static string Write(System.Action<XmlStreamWriter> write)
         {
             var ms = new MemoryStream();
             using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))

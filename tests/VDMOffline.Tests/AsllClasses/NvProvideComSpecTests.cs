@@ -19,22 +19,12 @@ namespace VDMOffline.Tests.AsllClasses
             }
         }
 
-        private static string Write(System.Action<XmlStreamWriter> write)
-        {
-            var ms = new MemoryStream();
-            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
-            {
-                write(w);
-            }
-            return System.Text.Encoding.UTF8.GetString(ms.ToArray());
-        }
-
         [Fact]
         public void NvProvideComSpec_WritesAndReadsItsVariableRef()
         {
             var spec = new NV_PROVIDE_COM_SPEC { VARIABLE_REF = new NV_PROVIDE_COM_SPECVARIABLE_REF { Value = "/p/v&w", BASE = "b" } };
             spec.S = "s";
-            string xml = Write(w => spec.ToXmlElement(w, "NV-PROVIDE-COM-SPEC", "NV-PROVIDE-COM-SPEC"));
+            string xml = MissingClassTests.Write(w => spec.ToXmlElement(w, "NV-PROVIDE-COM-SPEC", "NV-PROVIDE-COM-SPEC"));
             Assert.Contains("<VARIABLE-REF DEST=\"VARIABLE-DATA-PROTOTYPE\" BASE=\"b\">/p/v&amp;w</VARIABLE-REF>", xml);
             var back = Read<NV_PROVIDE_COM_SPEC>(xml.Substring(xml.IndexOf("<NV-PROVIDE-COM-SPEC")), "NV-PROVIDE-COM-SPEC", NV_PROVIDE_COM_SPEC.FromXml);
             Assert.Equal("s", back.S);

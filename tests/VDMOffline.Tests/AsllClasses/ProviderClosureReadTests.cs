@@ -10,16 +10,6 @@ namespace VDMOffline.Tests.AsllClasses
     /// (single chars, char pairs and quads at the read position); read behind the licence check through the internal methods.</summary>
     public class ProviderClosureReadTests
     {
-        private static string Write(System.Action<XmlStreamWriter> write)
-        {
-            var ms = new MemoryStream();
-            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
-            {
-                write(w);
-            }
-            return System.Text.Encoding.UTF8.GetString(ms.ToArray());
-        }
-
         [Fact]
         public void CommunicationResourceRef_ReadsEveryAttributeItWrites()
         {
@@ -30,7 +20,7 @@ namespace VDMOffline.Tests.AsllClasses
                 INDEX = "3",
                 Value = "/Cluster/Res",
             };
-            string xml = Write(w => written.WriteXml(w, "COMMUNICATION-RESOURCE-REF", "X"));
+            string xml = MissingClassTests.Write(w => written.WriteXml(w, "COMMUNICATION-RESOURCE-REF", "X"));
             xml = xml.Replace("<COMMUNICATION-RESOURCE-REF ", "<COMMUNICATION-RESOURCE-REF FOREIGN=\"x\" ");
 
             using (var s = new XmlStreamScanner(xml, "COMMUNICATION-RESOURCE-REF", false))

@@ -10,16 +10,6 @@ namespace VDMOffline.Tests.AsllClasses
     /// are mapped by their role onto the core scanner; read behind the licence check through the internal methods.</summary>
     public class ScannerRoleTests
     {
-        private static string Write(System.Action<XmlStreamWriter> write)
-        {
-            var ms = new MemoryStream();
-            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
-            {
-                write(w);
-            }
-            return System.Text.Encoding.UTF8.GetString(ms.ToArray());
-        }
-
         [Fact]
         public void Reference_ReadsWhatItWrites_SkippingAnUnknownAttribute()
         {
@@ -28,7 +18,7 @@ namespace VDMOffline.Tests.AsllClasses
                 DEST = SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING__SUBTYPES_ENUM.SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING,
                 Value = "/Mappings/M<1>",
             };
-            string xml = Write(w => written.WriteXml(w, "MAPPING-REF", "TD-EVENT-SERVICE-INSTANCE-DISCOVERYSERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REF"));
+            string xml = MissingClassTests.Write(w => written.WriteXml(w, "MAPPING-REF", "TD-EVENT-SERVICE-INSTANCE-DISCOVERYSERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPING-REF"));
             xml = xml.Replace("<MAPPING-REF ", "<MAPPING-REF FOREIGN=\"x\" ");
 
             using (var s = new XmlStreamScanner(xml, "MAPPING-REF", false))
@@ -76,7 +66,7 @@ namespace VDMOffline.Tests.AsllClasses
                 S = "s1",
                 T = "2026-12-11T00:00:00",
             };
-            string xml = Write(w => written.RealToXml(w, "TARGET-ADDRESS-REF", "DO-IP-TP-CONNECTIONDO-IP-TARGET-ADDRESS-REF"));
+            string xml = MissingClassTests.Write(w => written.RealToXml(w, "TARGET-ADDRESS-REF", "DO-IP-TP-CONNECTIONDO-IP-TARGET-ADDRESS-REF"));
 
             using (var s = new XmlStreamScanner(xml, "TARGET-ADDRESS-REF", false))
             {
