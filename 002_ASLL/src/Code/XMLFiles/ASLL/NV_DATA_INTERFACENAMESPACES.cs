@@ -20,16 +20,16 @@ public partial class NV_DATA_INTERFACENAMESPACES
 		if (Timestamp.IsEnabled())
 			Timestamp.Write();
 		this.ToXmlInternal2(sbXml, sTag);
-		((ICharAppender)sbXml).Append((char)13, (char)10);
+		sbXml.Append((char)13, (char)10);
 	}
 
 	internal unsafe void ToXmlInternal2(XmlStreamWriter sbXml, string sTag)
 	{
 		int num = 5 + sTag.Length;
-		((IPositiveIntegerAppender)sbXml).EnsureFreeCapacity((uint)num);
-		((ICharAppender)sbXml).Append((char)60);
-		((IStringAppender)sbXml).Append(sTag);
-		((ICharAppender)sbXml).Append((char)62, (char)13, (char)10);
+		sbXml.EnsureFreeCapacity((uint)num);
+		sbXml.Append((char)60);
+		sbXml.Append(sTag);
+		sbXml.Append((char)62, (char)13, (char)10);
 		if (this.m_SYMBOL_PROPS != null)
 		{
 			foreach (SYMBOL_PROPS symbolProps in this.m_SYMBOL_PROPS)
@@ -65,7 +65,7 @@ public partial class NV_DATA_INTERFACENAMESPACES
 		}
 		else
 		{
-			bScanEndTag = ((IStreamReader)parser).ReadEndOfStartTag();
+			bScanEndTag = parser.ReadEndOfStartTag();
 		}
 		if (bScanEndTag)
 		{
@@ -73,9 +73,9 @@ public partial class NV_DATA_INTERFACENAMESPACES
 			parser.pTag[parser.iDepth] = "SYMBOL-PROPS";
 			while (true)
 			{
-				((IStreamReader)parser).SkipWsAndComments();
-				((IInternalPositiveIntegerChecker)parser).EnsureReadBytesRemain(14u);
-				if (((ushort*)((byte*)parser.pBuffer + parser.iSrcStreamPos * 2u))[0] != 60 || ((ushort*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 1u) * 2u))[0] != 83 || (((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 1u) * 2u))[0] - 18577679181217875L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 5u) * 2u))[0] - 22518191415361615L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 9u) * 2u))[0] - 23362766669545554L) != 0L || !((IInternalReadBytesChecker)parser).CheckReadBytesAvailable(13u))
+				parser.SkipWsAndComments();
+				parser.EnsureReadBytesRemain(14u);
+				if (((ushort*)((byte*)parser.pBuffer + parser.iSrcStreamPos * 2u))[0] != 60 || ((ushort*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 1u) * 2u))[0] != 83 || (((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 1u) * 2u))[0] - 18577679181217875L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 5u) * 2u))[0] - 22518191415361615L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 9u) * 2u))[0] - 23362766669545554L) != 0L || !parser.CheckReadBytesAvailable(13u))
 				{
 					break;
 				}
@@ -88,7 +88,7 @@ public partial class NV_DATA_INTERFACENAMESPACES
 				item.m_SYMBOL_PROPS.Add(ValreRex.ASLL.SYMBOL_PROPS.FromXmlInternal24(parser, out bScanChildEndTag));
 				if (bScanChildEndTag)
 				{
-					((IInternalPositiveIntegerChecker)parser).EnsureReadBytesRemain(15u);
+					parser.EnsureReadBytesRemain(15u);
 					if ((((uint*)((byte*)parser.pBuffer + parser.iSrcStreamPos * 2u))[0] - 3080252u | *(long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 2u) * 2u) - 18577679181217875L | *(long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 6u) * 2u) - 22518191415361615L | *(long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 10u) * 2u) - 23362766669545554L) != 0L)
 					{
 						parser.StopOnError(49, parser.pTag[parser.iDepth], "SYMBOL-PROPS");
@@ -100,7 +100,7 @@ public partial class NV_DATA_INTERFACENAMESPACES
 					}
 					else
 					{
-						((IStreamReader)parser).ReadEndOfStartTagError();
+						parser.ReadEndOfStartTagError();
 					}
 				}
 			}
@@ -109,11 +109,11 @@ public partial class NV_DATA_INTERFACENAMESPACES
 				item.m_SYMBOL_PROPS.TrimExcess();
 			}
 			parser.iDepth = parser.iDepth - 1;
-			((IStreamReader)parser).SkipWsAndComments();
+			parser.SkipWsAndComments();
 		}
 		else
 		{
-			((IStreamReader)parser).SkipWsAndComments();
+			parser.SkipWsAndComments();
 		}
 		return item;
 	}

@@ -20,16 +20,16 @@ public partial class NV_DATA_INTERFACENV_DATAS
 		if (Timestamp.IsEnabled())
 			Timestamp.Write();
 		this.ToXmlInternal2(sbXml, sTag);
-		((ICharAppender)sbXml).Append((char)13, (char)10);
+		sbXml.Append((char)13, (char)10);
 	}
 
 	internal unsafe void ToXmlInternal2(XmlStreamWriter sbXml, string sTag)
 	{
 		int num = 5 + sTag.Length;
-		((IPositiveIntegerAppender)sbXml).EnsureFreeCapacity((uint)num);
-		((ICharAppender)sbXml).Append((char)60);
-		((IStringAppender)sbXml).Append(sTag);
-		((ICharAppender)sbXml).Append((char)62, (char)13, (char)10);
+		sbXml.EnsureFreeCapacity((uint)num);
+		sbXml.Append((char)60);
+		sbXml.Append(sTag);
+		sbXml.Append((char)62, (char)13, (char)10);
 		if (this.m_VARIABLE_DATA_PROTOTYPE != null)
 		{
 			foreach (VARIABLE_DATA_PROTOTYPE dataPrototype in this.m_VARIABLE_DATA_PROTOTYPE)
@@ -65,7 +65,7 @@ public partial class NV_DATA_INTERFACENV_DATAS
 		}
 		else
 		{
-			bScanEndTag = ((IStreamReader)parser).ReadEndOfStartTag();
+			bScanEndTag = parser.ReadEndOfStartTag();
 		}
 		if (bScanEndTag)
 		{
@@ -73,9 +73,9 @@ public partial class NV_DATA_INTERFACENV_DATAS
 			parser.pTag[parser.iDepth] = "VARIABLE-DATA-PROTOTYPE";
 			while (true)
 			{
-				((IStreamReader)parser).SkipWsAndComments();
-				((IInternalPositiveIntegerChecker)parser).EnsureReadBytesRemain(25u);
-				if (((ushort*)((byte*)parser.pBuffer + parser.iSrcStreamPos * 2u))[0] != 60 || ((ushort*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 1u) * 2u))[0] != 86 || (((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 1u) * 2u))[0] - 20548025491456086L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 5u) * 2u))[0] - 19422099814875201L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 9u) * 2u))[0] - 23644177221025837L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 13u) * 2u))[0] - 23081291690606657L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 17u) * 2u))[0] - 23644237351616591L | (uint)(*(uint*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 21u) * 2u) - 5242969u) | (uint)(((ushort*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 23u) * 2u))[0] - 69)) != 0L || !((IInternalReadBytesChecker)parser).CheckReadBytesAvailable(24u))
+				parser.SkipWsAndComments();
+				parser.EnsureReadBytesRemain(25u);
+				if (((ushort*)((byte*)parser.pBuffer + parser.iSrcStreamPos * 2u))[0] != 60 || ((ushort*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 1u) * 2u))[0] != 86 || (((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 1u) * 2u))[0] - 20548025491456086L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 5u) * 2u))[0] - 19422099814875201L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 9u) * 2u))[0] - 23644177221025837L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 13u) * 2u))[0] - 23081291690606657L | ((long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 17u) * 2u))[0] - 23644237351616591L | (uint)(*(uint*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 21u) * 2u) - 5242969u) | (uint)(((ushort*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 23u) * 2u))[0] - 69)) != 0L || !parser.CheckReadBytesAvailable(24u))
 				{
 					break;
 				}
@@ -88,7 +88,7 @@ public partial class NV_DATA_INTERFACENV_DATAS
 				item.m_VARIABLE_DATA_PROTOTYPE.Add(ValreRex.ASLL.VARIABLE_DATA_PROTOTYPE.FromXmlInternal19(parser, out bScanChildEndTag));
 				if (bScanChildEndTag)
 				{
-					((IInternalPositiveIntegerChecker)parser).EnsureReadBytesRemain(26u);
+					parser.EnsureReadBytesRemain(26u);
 					if ((((uint*)((byte*)parser.pBuffer + parser.iSrcStreamPos * 2u))[0] - 3080252u | *(long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 2u) * 2u) - 20548025491456086L | *(long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 6u) * 2u) - 19422099814875201L | *(long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 10u) * 2u) - 23644177221025837L | *(long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 14u) * 2u) - 23081291690606657L | *(long*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 18u) * 2u) - 23644237351616591L | (uint)(*(uint*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 22u) * 2u) - 5242969u) | (uint)(((ushort*)((byte*)parser.pBuffer + (parser.iSrcStreamPos + 24u) * 2u))[0] - 69)) != 0L)
 					{
 						parser.StopOnError(49, parser.pTag[parser.iDepth], "VARIABLE-DATA-PROTOTYPE");
@@ -100,7 +100,7 @@ public partial class NV_DATA_INTERFACENV_DATAS
 					}
 					else
 					{
-						((IStreamReader)parser).ReadEndOfStartTagError();
+						parser.ReadEndOfStartTagError();
 					}
 				}
 			}
@@ -109,11 +109,11 @@ public partial class NV_DATA_INTERFACENV_DATAS
 				item.m_VARIABLE_DATA_PROTOTYPE.TrimExcess();
 			}
 			parser.iDepth = parser.iDepth - 1;
-			((IStreamReader)parser).SkipWsAndComments();
+			parser.SkipWsAndComments();
 		}
 		else
 		{
-			((IStreamReader)parser).SkipWsAndComments();
+			parser.SkipWsAndComments();
 		}
 		return item;
 	}

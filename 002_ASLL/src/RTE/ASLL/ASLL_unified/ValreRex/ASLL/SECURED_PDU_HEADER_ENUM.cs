@@ -47,17 +47,17 @@ namespace ValreRex.ASLL
             sbXml.Append('>');
             switch(m_Value)
             {
-            case SECURED_PDU_HEADER_ENUM__SIMPLE.COMPLETE_DATA_ID:
-                sbXml.Append("COMPLETE-DATA-ID");
+            case SECURED_PDU_HEADER_ENUM__SIMPLE.NO_HEADER:
+                sbXml.Append("NO-HEADER");
                 break;
-            case SECURED_PDU_HEADER_ENUM__SIMPLE.DATA_ID:
-                sbXml.Append("DATA-ID");
+            case SECURED_PDU_HEADER_ENUM__SIMPLE.SECURED_PDU_HEADER_08_BIT:
+                sbXml.Append("SECURED-PDU-HEADER-08-BIT");
                 break;
-            case SECURED_PDU_HEADER_ENUM__SIMPLE.NONE:
-                sbXml.Append("NONE");
+            case SECURED_PDU_HEADER_ENUM__SIMPLE.SECURED_PDU_HEADER_16_BIT:
+                sbXml.Append("SECURED-PDU-HEADER-16-BIT");
                 break;
-            case SECURED_PDU_HEADER_ENUM__SIMPLE.PDU_ID:
-                sbXml.Append("PDU-ID");
+            case SECURED_PDU_HEADER_ENUM__SIMPLE.SECURED_PDU_HEADER_32_BIT:
+                sbXml.Append("SECURED-PDU-HEADER-32-BIT");
                 break;
             }
 
@@ -144,7 +144,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 s.ScanWhiteSpace();
-                rResult.m_Value = (SECURED_PDU_HEADER_ENUM__SIMPLE)s.UnpackEnum("COMPLETE-DATA-ID\0DATA-ID\0NONE\0PDU-ID");
+                rResult.m_Value = (SECURED_PDU_HEADER_ENUM__SIMPLE)s.UnpackEnum("NO-HEADER\0SECURED-PDU-HEADER-08-BIT\0SECURED-PDU-HEADER-16-BIT\0SECURED-PDU-HEADER-32-BIT");
                 s.ScanWhiteSpace();
             }
             else

@@ -47,11 +47,11 @@ namespace ValreRex.ASLL
             sbXml.Append('>');
             switch(m_Value)
             {
-            case SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE.RELATED_REQUEST:
-                sbXml.Append("RELATED-REQUEST");
+            case SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE.USE_FIRST_CONTEXT_DATA:
+                sbXml.Append("USE-FIRST-CONTEXT-DATA");
                 break;
-            case SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE.RELATED_RESPONSE:
-                sbXml.Append("RELATED-RESPONSE");
+            case SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE.USE_LAST_CONTEXT_DATA:
+                sbXml.Append("USE-LAST-CONTEXT-DATA");
                 break;
             }
 
@@ -138,7 +138,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 s.ScanWhiteSpace();
-                rResult.m_Value = (SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE)s.UnpackEnum("RELATED-REQUEST\0RELATED-RESPONSE");
+                rResult.m_Value = (SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM__SIMPLE)s.UnpackEnum("USE-FIRST-CONTEXT-DATA\0USE-LAST-CONTEXT-DATA");
                 s.ScanWhiteSpace();
             }
             else
