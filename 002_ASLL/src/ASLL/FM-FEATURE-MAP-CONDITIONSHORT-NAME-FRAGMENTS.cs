@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
 					{
 						sSHORT_NAME_FRAGMENT.ToXml(sbXml				: sbXml,
 												   sTag					: "SHORT-NAME-FRAGMENT",
-												   sSubtypeAttribute	: "SHORT-NAME-FRAGMENT");
+												   sType				: "SHORT-NAME-FRAGMENT");
 					}
 				}
 			}
@@ -73,8 +73,8 @@ namespace ValreRex.ASLL
 			CMoniker											moniker	= C_Telemetry.Performance.BeginMethod();
 
 			using (XmlAccessor										xmlSearch = new XmlAccessor(sXml									: sXml,
-																																sReferenceElementName				: "SHORT-NAME-FRAGMENTS",
-																																bCaseSensitiveReferenceElementName	: false))
+																																sStartTag				: "SHORT-NAME-FRAGMENTS",
+																																overloadSwitch	: false))
 			{
 				return FromXml_Inner(xmlSearch: xmlSearch, out _);
 			}
@@ -138,7 +138,7 @@ namespace ValreRex.ASLL
 
 						if (thisClass.m_SHORT_NAME_FRAGMENT == null) thisClass.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
 
-						thisClass.m_SHORT_NAME_FRAGMENT.Add(item : ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml_Inner(xmlSearch	: xmlSearch,
+						thisClass.m_SHORT_NAME_FRAGMENT.Add(item : ValreRex.ASLL.SHORT_NAME_FRAGMENT.FromXml(s	: xmlSearch,
 																												 bScanEndTag: out bool bFragmentScanEndTag));
 
 						if (bFragmentScanEndTag)

@@ -103,12 +103,12 @@ namespace ValreRex.ASLL
 
                 if (m_SHORT_NAME_FRAGMENTS != null)
                 {
-                    m_SHORT_NAME_FRAGMENTS._ToXml(sb, "SHORT-NAME-FRAGMENTS");
+                    m_SHORT_NAME_FRAGMENTS.ToXml__FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS(sb, "SHORT-NAME-FRAGMENTS");
                 }
 
                 if (m_LONG_NAME != null)
                 {
-                    m_LONG_NAME._ToXml(sb, "LONG-NAME", "MULTILANGUAGE-LONG-NAME");
+                    m_LONG_NAME.ToXml(sb, "LONG-NAME", "MULTILANGUAGE-LONG-NAME", 0);
                 }
 
                 if (m_DESC != null)
@@ -133,7 +133,7 @@ namespace ValreRex.ASLL
 
                 if (m_ANNOTATIONS != null)
                 {
-                    m_ANNOTATIONS._ToXml(sb, "ANNOTATIONS");
+                    m_ANNOTATIONS.ANNOTATIONS_ToXml(sb, "ANNOTATIONS");
                 }
 
                 if (m_RESTRICTION != null)

@@ -85,7 +85,7 @@ namespace ValreRex.ASLL {
           ) {
             xsrScan.nPointer += 2;
             {
-              if (bS) ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_DuplicateXmlAttribute, "S", xsrScan.GetLineInfo());
+              if (bS) XmlScanReader.Error(Error.SCAN_DuplicateXmlAttribute, "S", xsrScan.GetLineInfo());
               xThis.m_S = xsrScan.ScanSCHAR();
               bS = true;
             }
@@ -98,7 +98,7 @@ namespace ValreRex.ASLL {
             ) {
               xsrScan.nPointer += 2;
               {
-                if (bT) ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_DuplicateXmlAttribute, "T", xsrScan.GetLineInfo());
+                if (bT) XmlScanReader.Error(Error.SCAN_DuplicateXmlAttribute, "T", xsrScan.GetLineInfo());
                 xThis.m_T = xsrScan.ScanSCHAR();
                 bT = true;
               }
@@ -112,7 +112,7 @@ namespace ValreRex.ASLL {
               ) {
                 xsrScan.nPointer += 5;
                 {
-                  if (bUUID) ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_DuplicateXmlAttribute, "UUID", xsrScan.GetLineInfo());
+                  if (bUUID) XmlScanReader.Error(Error.SCAN_DuplicateXmlAttribute, "UUID", xsrScan.GetLineInfo());
                   xThis.m_UUID = xsrScan.ScanSCHAR();
                   bUUID = true;
                 }
@@ -158,7 +158,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('S' << 00) + ('H' << 16) + ((long)'O' << 32) + ((long)'R' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('T' << 00) + ('-' << 16) + ((long)'N' << 32) + ((long)'A' << 48)) | *(uint*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 8) * 2) - (('M' << 00) + ('E' << 16))) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "SHORT-NAME", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "SHORT-NAME", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 12;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -168,7 +168,7 @@ namespace ValreRex.ASLL {
             }
           }
           else
-            ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_ExpectedXmlTag, "SHORT-NAME", xsrScan.GetLineInfo());
+            XmlScanReader.Error(Error.SCAN_ExpectedXmlTag, "SHORT-NAME", xsrScan.GetLineInfo());
           --xsrScan.nTagLevel;
           xsrScan.CheckCap();
           ++xsrScan.nTagLevel;
@@ -192,7 +192,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('S' << 00) + ('H' << 16) + ((long)'O' << 32) + ((long)'R' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('T' << 00) + ('-' << 16) + ((long)'N' << 32) + ((long)'A' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 8) * 2) - (('M' << 00) + ('E' << 16) + ((long)'-' << 32) + ((long)'F' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 12) * 2) - (('R' << 00) + ('A' << 16) + ((long)'G' << 32) + ((long)'M' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 16) * 2) - (('E' << 00) + ('N' << 16) + ((long)'T' << 32) + ((long)'S' << 48))) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "SHORT-NAME-FRAGMENTS", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "SHORT-NAME-FRAGMENTS", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 22;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -224,7 +224,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('L' << 00) + ('O' << 16) + ((long)'N' << 32) + ((long)'G' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('-' << 00) + ('N' << 16) + ((long)'A' << 32) + ((long)'M' << 48)) | (uint)(*(ushort*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 8) * 2) - (char)'E')) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "LONG-NAME", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "LONG-NAME", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 11;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -256,7 +256,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('D' << 00) + ('E' << 16) + ((long)'S' << 32) + ((long)'C' << 48))) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "DESC", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "DESC", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 6;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -288,7 +288,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('C' << 00) + ('A' << 16) + ((long)'T' << 32) + ((long)'E' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('G' << 00) + ('O' << 16) + ((long)'R' << 32) + ((long)'Y' << 48))) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "CATEGORY", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "CATEGORY", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 10;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -320,7 +320,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('A' << 00) + ('D' << 16) + ((long)'M' << 32) + ((long)'I' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('N' << 00) + ('-' << 16) + ((long)'D' << 32) + ((long)'A' << 48)) | *(uint*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 8) * 2) - (('T' << 00) + ('A' << 16))) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "ADMIN-DATA", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "ADMIN-DATA", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 12;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -352,7 +352,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('I' << 00) + ('N' << 16) + ((long)'T' << 32) + ((long)'R' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('O' << 00) + ('D' << 16) + ((long)'U' << 32) + ((long)'C' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 8) * 2) - (('T' << 00) + ('I' << 16) + ((long)'O' << 32) + ((long)'N' << 48))) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "INTRODUCTION", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "INTRODUCTION", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 14;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -384,7 +384,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('A' << 00) + ('N' << 16) + ((long)'N' << 32) + ((long)'O' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('T' << 00) + ('A' << 16) + ((long)'T' << 32) + ((long)'I' << 48)) | *(uint*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 8) * 2) - (('O' << 00) + ('N' << 16)) | (uint)(*(ushort*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 10) * 2) - (char)'S')) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "ANNOTATIONS", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "ANNOTATIONS", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 13;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -416,7 +416,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('E' << 00) + ('L' << 16) + ((long)'E' << 32) + ((long)'M' << 48)) | *(uint*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('E' << 00) + ('N' << 16)) | (uint)(*(ushort*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 6) * 2) - (char)'T')) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "ELEMENT", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "ELEMENT", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 9;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -448,7 +448,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('F' << 00) + ('I' << 16) + ((long)'L' << 32) + ((long)'T' << 48)) | *(uint*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('E' << 00) + ('R' << 16))) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "FILTER", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "FILTER", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 8;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;
@@ -480,7 +480,7 @@ namespace ValreRex.ASLL {
                 if (
                   (*(uint*)(xsrScan.pinData + xsrScan.nPointer * 2) - (('<' << 00) + ('/' << 16)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2) * 2) - (('T' << 00) + ('R' << 16) + ((long)'A' << 32) + ((long)'N' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 4) * 2) - (('S' << 00) + ('M' << 16) + ((long)'I' << 32) + ((long)'S' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 8) * 2) - (('S' << 00) + ('I' << 16) + ((long)'O' << 32) + ((long)'N' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 12) * 2) - (('-' << 00) + ('T' << 16) + ((long)'R' << 32) + ((long)'I' << 48)) | *(long*)(xsrScan.pinData + (xsrScan.nPointer + 2 + 16) * 2) - (('G' << 00) + ('G' << 16) + ((long)'E' << 32) + ((long)'R' << 48))) != 0
                 )
-                  ValreRex.Xml.Helper.XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "TRANSMISSION-TRIGGER", xsrScan.GetLineInfo());
+                  XmlScanReader.Error(Error.SCAN_InvalidXmlEndTag, "TRANSMISSION-TRIGGER", xsrScan.GetLineInfo());
                 xsrScan.nPointer += 22;
                 if (*(ushort*)(xsrScan.pinData + xsrScan.nPointer * 2) == (char)'>')
                   xsrScan.nPointer++;

@@ -105,21 +105,21 @@ namespace ValreRex.ASLL
                 sbXml.WriteChar('>');
             }
 
-            if (m_SHORT_NAME != null) m_SHORT_NAME.ToXml(sbXml, "SHORT-NAME", "IDENTIFIER", bSingleLine);
-            if (m_SHORT_NAME_FRAGMENTS != null) m_SHORT_NAME_FRAGMENTS.ToXml(sbXml, "SHORT-NAME-FRAGMENTS", bSingleLine);
-            if (m_LONG_NAME != null) m_LONG_NAME.ToXml(sbXml, "LONG-NAME", "MULTILANGUAGE-LONG-NAME", bSingleLine);
-            if (m_DESC != null) m_DESC.ToXml(sbXml, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH", bSingleLine);
-            if (m_CATEGORY != null) m_CATEGORY.ToXml(sbXml, "CATEGORY", "CATEGORY-STRING", bSingleLine);
-            if (m_ADMIN_DATA != null) m_ADMIN_DATA.ToXml(sbXml, "ADMIN-DATA", "ADMIN-DATA", bSingleLine);
-            if (m_INTRODUCTION != null) m_INTRODUCTION.ToXml(sbXml, "INTRODUCTION", "DOCUMENTATION-BLOCK", bSingleLine);
-            if (m_ANNOTATIONS != null) m_ANNOTATIONS.ToXml(sbXml, "ANNOTATIONS", bSingleLine);
-            if (m_GLOBAL_RESOURCE_ID != null) m_GLOBAL_RESOURCE_ID.ToXml(sbXml, "GLOBAL-RESOURCE-ID", "POSITIVE-INTEGER", bSingleLine);
-            if (m_ITEMS != null) m_ITEMS.ToXml(sbXml, "ITEMS", bSingleLine);
-            if (m_RESOURCE_DEFINITION_REF != null) m_RESOURCE_DEFINITION_REF.ToXml(sbXml, "RESOURCE-DEFINITION-REF", "BINARY-MANIFEST-PROVIDE-RESOURCERESOURCE-DEFINITION-REF", bSingleLine);
-            if (m_RESOURCE_GUARD_VALUE != null) m_RESOURCE_GUARD_VALUE.ToXml(sbXml, "RESOURCE-GUARD-VALUE", "STRING", bSingleLine);
-            if (m_RESOURCE_REF != null) m_RESOURCE_REF.ToXml(sbXml, "RESOURCE-REF", "BINARY-MANIFEST-PROVIDE-RESOURCERESOURCE-REF", bSingleLine);
-            if (m_NUMBER_OF_NOTIFIER_SETS != null) m_NUMBER_OF_NOTIFIER_SETS.ToXml(sbXml, "NUMBER-OF-NOTIFIER-SETS", "POSITIVE-INTEGER", bSingleLine);
-            if (m_SUPPORTS_MULTIPLE_NOTIFIER_SETS != null) m_SUPPORTS_MULTIPLE_NOTIFIER_SETS.ToXml(sbXml, "SUPPORTS-MULTIPLE-NOTIFIER-SETS", "BOOLEAN", bSingleLine);
+            if (m_SHORT_NAME != null) m_SHORT_NAME.ToXml(sbXml, "SHORT-NAME", "IDENTIFIER");
+            if (m_SHORT_NAME_FRAGMENTS != null) m_SHORT_NAME_FRAGMENTS.ToXml(sbXml, "SHORT-NAME-FRAGMENTS");
+            if (m_LONG_NAME != null) m_LONG_NAME.ToXml(sbXml, "LONG-NAME", "MULTILANGUAGE-LONG-NAME");
+            if (m_DESC != null) m_DESC.ToXml(sbXml, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
+            if (m_CATEGORY != null) m_CATEGORY.ToXml(sbXml, "CATEGORY", "CATEGORY-STRING");
+            if (m_ADMIN_DATA != null) m_ADMIN_DATA.ToXml(sbXml, "ADMIN-DATA", "ADMIN-DATA");
+            if (m_INTRODUCTION != null) m_INTRODUCTION.ToXml(sbXml, "INTRODUCTION", "DOCUMENTATION-BLOCK");
+            if (m_ANNOTATIONS != null) m_ANNOTATIONS.ToXml(sbXml, "ANNOTATIONS");
+            if (m_GLOBAL_RESOURCE_ID != null) m_GLOBAL_RESOURCE_ID.ToXml(sbXml, "GLOBAL-RESOURCE-ID", "POSITIVE-INTEGER");
+            if (m_ITEMS != null) m_ITEMS.ToXml(sbXml, "ITEMS");
+            if (m_RESOURCE_DEFINITION_REF != null) m_RESOURCE_DEFINITION_REF.ToXml(sbXml, "RESOURCE-DEFINITION-REF", "BINARY-MANIFEST-PROVIDE-RESOURCERESOURCE-DEFINITION-REF");
+            if (m_RESOURCE_GUARD_VALUE != null) m_RESOURCE_GUARD_VALUE.ToXml(sbXml, "RESOURCE-GUARD-VALUE", "STRING");
+            if (m_RESOURCE_REF != null) m_RESOURCE_REF.ToXml(sbXml, "RESOURCE-REF", "BINARY-MANIFEST-PROVIDE-RESOURCERESOURCE-REF");
+            if (m_NUMBER_OF_NOTIFIER_SETS != null) m_NUMBER_OF_NOTIFIER_SETS.ToXml(sbXml, "NUMBER-OF-NOTIFIER-SETS", "POSITIVE-INTEGER");
+            if (m_SUPPORTS_MULTIPLE_NOTIFIER_SETS != null) m_SUPPORTS_MULTIPLE_NOTIFIER_SETS.ToXml(sbXml, "SUPPORTS-MULTIPLE-NOTIFIER-SETS", "BOOLEAN");
 
             if (bSingleLine == false)
             {

@@ -2399,7 +2399,7 @@ namespace ValreRex.Xml.Dialects.F1331 { internal static unsafe class D_asll_read
 // 002_ASLL/src/ASLL/NEW/PREDEFINED-VARIANT.cs
 namespace ValreRex.Xml.Dialects.F1336 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
       internal void DecScanStackPtr() => s.PopTag();
-      internal void IncScanW(long n) => s.EnsureChars((int)n);
+      internal void IncScanW(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
 // 002_ASLL/src/ASLL/O/HW_ELEMENTHW_CATEGORY_REFSHW_CATEGORY_REF.cs
@@ -7002,7 +7002,7 @@ namespace ValreRex.Xml.Dialects.F3757 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/Teldenex.EVSARO.CA4.160-00413-021-RelA.Lib/ValreRex.ASLL_025.cs
 namespace ValreRex.Xml.Dialects.F3765 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal void EnsureTokenSpace(long n) => s.EnsureChars((int)n);
+      internal void EnsureTokenSpace(long n) { s.SkipWhitespaceAndComments(); s.EnsureChars((int)n); }
 } } }
 
 // 002_ASLL/src/ThirdParty/ASLL/GENERAL_PURPOSE_CONNECTION.cs

@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
         public static PREDEFINED_VARIANTINCLUDED_VARIANT_REFS FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (var s = new ValreRex.Xml.Helper.ScanXML_iLn(sXml, "INCLUDED-VARIANT-REFS", false))
+            using (var s = new global::Native.XmlStreamScanner(sXml, "INCLUDED-VARIANT-REFS", false))
             {
                 return FromXml(s, out bool b);
             }
