@@ -1,3 +1,5 @@
+using REFBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMEECU_INSTANCE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,3 +1,5 @@
+using REFBuffer = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

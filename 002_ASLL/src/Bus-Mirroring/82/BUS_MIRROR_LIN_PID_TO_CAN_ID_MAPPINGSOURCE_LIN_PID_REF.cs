@@ -4,7 +4,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
- public class BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPINGSOURCE_LIN_PID_REF : ARRefBase
+ public partial class BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPINGSOURCE_LIN_PID_REF : ARRefBase
  {
   protected LIN_FRAME_TRIGGERING__SUBTYPES_ENUM m_DEST;
   protected string m_Value;
@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
     if (IsAt(s, 0, "DEST="))
     {
      s.m_nCharPtr += 5;
-     if (bHasXSI_TYPE) throw new XmlScanException(Error.Duplicated, "DEST", s);
+     if (bHasXSI_TYPE) throw new XmlScanException(Error.Duplicated, "DEST", s.LineNumber);
 
      X.m_DEST = (LIN_FRAME_TRIGGERING__SUBTYPES_ENUM)s.ScanEnum(LIN_FRAME_TRIGGERING__SUBTYPES_ENUM_array);
      bHasXSI_TYPE = true;
@@ -140,7 +140,7 @@ namespace ValreRex.ASLL
     if (IsAt(s, 0, "S="))
     {
      s.m_nCharPtr += 2;
-     if (bHasS) throw new XmlScanException(Error.Duplicated, "S", s);
+     if (bHasS) throw new XmlScanException(Error.Duplicated, "S", s.LineNumber);
 
      X.m_S = s.ScanAttributeValue();
      bHasS = true;
@@ -151,7 +151,7 @@ namespace ValreRex.ASLL
     if (IsAt(s, 0, "T="))
     {
      s.m_nCharPtr += 2;
-     if (bHasT) throw new XmlScanException(Error.Duplicated, "T", s);
+     if (bHasT) throw new XmlScanException(Error.Duplicated, "T", s.LineNumber);
 
      X.m_T = s.ScanAttributeValue();
      bHasT = true;
@@ -162,7 +162,7 @@ namespace ValreRex.ASLL
     if (IsAt(s, 0, "BASE="))
     {
      s.m_nCharPtr += 5;
-     if (bHasBASE) throw new XmlScanException(Error.Duplicated, "BASE", s);
+     if (bHasBASE) throw new XmlScanException(Error.Duplicated, "BASE", s.LineNumber);
 
      X.m_BASE = s.ScanAttributeValue();
      bHasBASE = true;
@@ -173,7 +173,7 @@ namespace ValreRex.ASLL
     if (IsAt(s, 0, "BLUEPRINT-VALUE="))
     {
      s.m_nCharPtr += 16;
-     if (bHasBLUEPRINT_VALUE) throw new XmlScanException(Error.Duplicated, "BLUEPRINT-VALUE", s);
+     if (bHasBLUEPRINT_VALUE) throw new XmlScanException(Error.Duplicated, "BLUEPRINT-VALUE", s.LineNumber);
 
      X.m_BLUEPRINT_VALUE = s.ScanAttributeValue();
      bHasBLUEPRINT_VALUE = true;
@@ -184,7 +184,7 @@ namespace ValreRex.ASLL
     if (IsAt(s, 0, "INDEX="))
     {
      s.m_nCharPtr += 6;
-     if (bHasINDEX) throw new XmlScanException(Error.Duplicated, "INDEX", s);
+     if (bHasINDEX) throw new XmlScanException(Error.Duplicated, "INDEX", s.LineNumber);
 
      X.m_INDEX = s.ScanAttributeValue();
      bHasINDEX = true;
@@ -198,7 +198,7 @@ namespace ValreRex.ASLL
    }
    s.m_CurrentTag = null;
 
-   if (!bHasXSI_TYPE) throw new XmlScanException(Error.XSI_TYPE_Expected, "BUS-MIRROR-LIN-PID-TO-CAN-ID-MAPPINGSOURCE-LIN-PID-REF", s);
+   if (!bHasXSI_TYPE) throw new XmlScanException(Error.XSI_TYPE_Expected, "BUS-MIRROR-LIN-PID-TO-CAN-ID-MAPPINGSOURCE-LIN-PID-REF", s.LineNumber);
 
    bScanEndTag = true;
    if (CharAt(s, 0) == '>')
