@@ -82,7 +82,7 @@ namespace ValreRex.ASLL
  				sbXml.Append('\"');
  			}
 
- 			sbXml.Append('>', CrLf);
+ 			sbXml.Append('>', '\r', '\n');
 
  			if (m_SHORT_NAME != null)
  				m_SHORT_NAME.ToXml(sbXml, "SHORT-NAME", "IDENTIFIER");

@@ -3,7 +3,7 @@ using ValreRex.Xml.Dialects.F4844;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;
-using static ValreRex.Toolbox.DevTools.StringHelpers.Functions;
+// using static ValreRex.Toolbox.DevTools.StringHelpers.Functions;  (no such class; nothing here uses it)
 
 
 
