@@ -6,9 +6,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-  public partial class USER_DEFINED_COMMUNICATION_CONNECTOR
-  {
-    public class ECU_COMM_PORT_INSTANCES
+    public partial class USER_DEFINED_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
     {
       protected List<ARIdentifiable> m_Choice;
       public List<ARIdentifiable> Choice
@@ -58,14 +56,14 @@ namespace ValreRex.ASLL
       /// XML-Scanner: Create an object from xml
       /// </summary>
       /// <param name="sXml">xml text</param>
-      public static USER_DEFINED_COMMUNICATION_CONNECTOR.ECU_COMM_PORT_INSTANCES FromXml(string sXml)
+      public static USER_DEFINED_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES FromXml(string sXml)
       {
         using (var s = new XmlScanner(sXml, "ECU-COMM-PORT-INSTANCES", false))
-          return USER_DEFINED_COMMUNICATION_CONNECTOR.ECU_COMM_PORT_INSTANCES.nlt(s, out bool _);
+          return USER_DEFINED_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES.nlt(s, out bool _);
       }
-      internal static unsafe USER_DEFINED_COMMUNICATION_CONNECTOR.ECU_COMM_PORT_INSTANCES nlt(XmlScanner s, out bool bScanEndTag)
+      internal static unsafe USER_DEFINED_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES nlt(XmlScanner s, out bool bScanEndTag)
       {
-        var result = new USER_DEFINED_COMMUNICATION_CONNECTOR.ECU_COMM_PORT_INSTANCES();
+        var result = new USER_DEFINED_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES();
         bScanEndTag = true;
         // ScanPreamble
         if (s.m_cText[s.m_iPos] == '>')
@@ -165,5 +163,4 @@ namespace ValreRex.ASLL
       }
       #endregion static methods
     }
-  }
 }

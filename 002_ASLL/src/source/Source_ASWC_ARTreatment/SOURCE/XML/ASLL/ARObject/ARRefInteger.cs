@@ -1,6 +1,7 @@
 using XmlMstReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5552;
 using static ValreRex.Xml.Dialects.F5552.T_rd4;
+using XmlToException = global::ValreRex.Xml.Dialects.F5553.XmlToException;
 namespace ValreRex.ASLL
 {
     using System;
@@ -13,7 +14,7 @@ namespace ValreRex.ASLL
         #region Class Properties
 
 
-        protected TRACEABLE__SUBTYPES_ENUM m_DEST = TRACEABLE__SUBTYPES_ENUM.ABSTRACT_PROBLEM_DESCRIPTION;
+        protected TRACEABLE__SUBTYPES_ENUM m_DEST = TRACEABLE__SUBTYPES_ENUM.AGE_CONSTRAINT;
         protected string m_Value;
 
         public TRACEABLE__SUBTYPES_ENUM DEST {
@@ -156,7 +157,7 @@ namespace ValreRex.ASLL
                             stream.m_uCurrentPos += 5;
                             if (_DEST_)
                             {
-                                throw new XmlScanException(Error.Duplicated_Tag, "DEST", stream);
+                                throw new XmlScanException(Error.Duplicated_Tag, "DEST", stream.LineNumber);
                             }
                             _OBJ_.m_DEST = (TRACEABLE__SUBTYPES_ENUM)stream.FindFirstCstListIndex(TRACEABLE__SUBTYPES_List, false);
                             _DEST_ = true;
@@ -169,7 +170,7 @@ namespace ValreRex.ASLL
                                 stream.m_uCurrentPos += 2;
                                 if (_S_)
                                 {
-                                    throw new XmlScanException(Error.Duplicated_Tag, "S", stream);
+                                    throw new XmlScanException(Error.Duplicated_Tag, "S", stream.LineNumber);
                                 }
                                 _OBJ_.m_S = stream.GetAttrTAIL();
                                 _S_ = true;
@@ -182,7 +183,7 @@ namespace ValreRex.ASLL
                                     stream.m_uCurrentPos += 2;
                                     if (_T_)
                                     {
-                                        throw new XmlScanException(Error.Duplicated_Tag, "T", stream);
+                                        throw new XmlScanException(Error.Duplicated_Tag, "T", stream.LineNumber);
                                     }
                                     _OBJ_.m_T = stream.GetAttrTAIL();
                                     _T_ = true;
@@ -195,7 +196,7 @@ namespace ValreRex.ASLL
                                         stream.m_uCurrentPos += 5;
                                         if (_BASE_)
                                         {
-                                            throw new XmlScanException(Error.Duplicated_Tag, "BASE", stream);
+                                            throw new XmlScanException(Error.Duplicated_Tag, "BASE", stream.LineNumber);
                                         }
                                         _OBJ_.m_BASE = stream.GetAttrTAIL();
                                         _BASE_ = true;
@@ -208,7 +209,7 @@ namespace ValreRex.ASLL
                                             stream.m_uCurrentPos += 16;
                                             if (_BLUEPRINT_VALUE_)
                                             {
-                                                throw new XmlScanException(Error.Duplicated_Tag, "BLUEPRINT-VALUE", stream);
+                                                throw new XmlScanException(Error.Duplicated_Tag, "BLUEPRINT-VALUE", stream.LineNumber);
                                             }
                                             _OBJ_.m_BLUEPRINT_VALUE = stream.GetAttrTAIL();
                                             _BLUEPRINT_VALUE_ = true;
@@ -221,7 +222,7 @@ namespace ValreRex.ASLL
                                                 stream.m_uCurrentPos += 6;
                                                 if (_INDEX_)
                                                 {
-                                                    throw new XmlScanException(Error.Duplicated_Tag, "INDEX", stream);
+                                                    throw new XmlScanException(Error.Duplicated_Tag, "INDEX", stream.LineNumber);
                                                 }
                                                 _OBJ_.m_INDEX = stream.GetAttrTAIL();
                                                 _INDEX_ = true;
@@ -244,7 +245,7 @@ namespace ValreRex.ASLL
                 stream.m_sTagOrAttributName = null;
                 if (!_DEST_)
                 {
-                    throw new XmlScanException(Error.Too_Few_Sub_Tag, "ECUC-INSTANCE-REFERENCE-DEFRELATED-TRACE-ITEM-REF", stream);
+                    throw new XmlScanException(Error.Too_Few_Sub_Tag, "ECUC-INSTANCE-REFERENCE-DEFRELATED-TRACE-ITEM-REF", stream.LineNumber);
                 }
 
 
