@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
 			WriteXml(sbXml, sTag, sType);
 			sbXml.Append('\r', '\n');
         }
-		internal override void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
+		internal void WriteXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
 			int j = 5 + sTag.Length + 8 + 16 + 5 + (m_S!=default ? m_S.Length << 3 : 0) + 5 + (m_T!=default ? m_T.Length << 3 : 0) + 8 + (m_BASE!=default ? m_BASE.Length << 3 : 0) + 19 + (m_BLUEPRINT_VALUE!=default ? m_BLUEPRINT_VALUE.Length << 3 : 0) + 9 + (m_INDEX!=default ? m_INDEX.Length << 3 : 0) + 41 + 12;
 			sbXml.Reserve((uint)j);
