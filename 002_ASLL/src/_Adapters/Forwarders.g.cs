@@ -95,6 +95,14 @@ namespace ValreRex.ASLL
     {
         internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => ai(s, out b);
     }
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORTS
+    {
+        internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
@@ -102,6 +110,10 @@ namespace ValreRex.ASLL
     public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
         internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ai(s, out b);
+    }
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -899,6 +911,10 @@ namespace ValreRex.ASLL
     public partial class APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
     {
         internal static APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+    }
+    public partial class APPLICATION_SW_COMPONENT_TYPEPORTS
+    {
+        internal static APPLICATION_SW_COMPONENT_TYPEPORTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
     }
     public partial class APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -2843,6 +2859,10 @@ namespace ValreRex.ASLL
     {
         internal static BUS_MIRROR_CHANNEL_MAPPING_CANCAN_ID_TO_CAN_ID_MAPPINGS btr(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class BUS_MIRROR_CHANNEL_MAPPING_CANLIN_PID_TO_CAN_ID_MAPPINGS
+    {
+        internal static BUS_MIRROR_CHANNEL_MAPPING_CANLIN_PID_TO_CAN_ID_MAPPINGS btt(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class BUS_MIRROR_CHANNEL_MAPPING_CANTARGET_PDU_TRIGGERINGS
     {
         internal static BUS_MIRROR_CHANNEL_MAPPING_CANTARGET_PDU_TRIGGERINGS btn(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -2862,6 +2882,10 @@ namespace ValreRex.ASLL
     public partial class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDTARGET_PDU_TRIGGERINGS
     {
         internal static BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDTARGET_PDU_TRIGGERINGS Scan(global::Native.XmlStreamScanner s, out bool b) => bui(s, out b);
+    }
+    public partial class BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING
+    {
+        internal static BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BYTE_ORDER_ENUM
     {
@@ -3457,6 +3481,10 @@ namespace ValreRex.ASLL
     {
         internal static CHECKPOINT_TRANSITIONTARGET_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class CLASS_CONTENT_CONDITIONALCONDITION
+    {
+        internal static CLASS_CONTENT_CONDITIONALCONDITION ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Renamed(s, out b);
+    }
     public partial class CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS
     {
         internal static CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -3778,6 +3806,10 @@ namespace ValreRex.ASLL
     {
         internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORTS
+    {
+        internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORTS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS(global::Native.XmlStreamScanner s, out bool b) => _FromXmlScan_03(s, out b);
@@ -3904,6 +3936,10 @@ namespace ValreRex.ASLL
     public partial class COMPOSITION_SW_COMPONENT_TYPEINSTANTIATION_RTE_EVENT_PROPSS
     {
         internal static COMPOSITION_SW_COMPONENT_TYPEINSTANTIATION_RTE_EVENT_PROPSS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class COMPOSITION_SW_COMPONENT_TYPEPORTS
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPEPORTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => cna(s, out b);
     }
     public partial class COMPOSITION_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -4380,6 +4416,11 @@ namespace ValreRex.ASLL
     {
         internal static COUPLING_ELEMENT_ENUM Read(global::Native.XmlStreamScanner s, out bool b) => FromXmlIternal(s, out b);
     }
+    public partial class COUPLING_PORT
+    {
+        internal static COUPLING_PORT FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static COUPLING_PORT ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class COUPLING_PORTDEFAULT_VLAN_REF
     {
         internal static COUPLING_PORTDEFAULT_VLAN_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ctr(s, out b);
@@ -4528,6 +4569,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORMETA_DATA_FIELDS
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORMETA_DATA_FIELDS ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwd(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES
+    {
+        internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORREQUIRE_RESOURCES
     {
@@ -5491,6 +5536,11 @@ namespace ValreRex.ASLL
     {
         internal static DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS dnh(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DHCP_SERVER_CONFIGURATION
+    {
+        internal static DHCP_SERVER_CONFIGURATION DHCP_SERVER_CONFIGURATION_FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static DHCP_SERVER_CONFIGURATION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSAUDIENCES
     {
         internal static DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSAUDIENCES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -6382,9 +6432,33 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => Serialize(s, out b);
     }
+    public partial class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITFUNCTION_IDENTIFIER_REF
+    {
+        internal static DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITFUNCTION_IDENTIFIER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITINHIBIT_SOURCES
+    {
+        internal static DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITINHIBIT_SOURCES FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITSHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCE
+    {
+        internal static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCE ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_GROUP_REF
+    {
+        internal static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_GROUP_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF
     {
         internal static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => efv(s, out b);
+    }
+    public partial class DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS
     {
@@ -8408,6 +8482,10 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_INSTANCE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXmlOpt(s, out b);
+    }
     public partial class ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS ScanThis(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -8707,9 +8785,17 @@ namespace ValreRex.ASLL
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => Static_FromXml(s, out b);
     }
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static ECU_ABSTRACTION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORTS
+    {
+        internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEPORTS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -8718,6 +8804,10 @@ namespace ValreRex.ASLL
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => Static_FromXml(s, out b);
+    }
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static ECU_ABSTRACTION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -9021,9 +9111,17 @@ namespace ValreRex.ASLL
     {
         internal static ERROR_TRACER_NEEDSTRACED_FAILURES ReadXml(global::Native.XmlStreamScanner s, out bool b) => WalkXml(s, out b);
     }
+    public partial class ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS
+    {
+        internal static ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class ETHERNET_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static ETHERNET_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ETHERNET_CLUSTER_CONDITIONAL
+    {
+        internal static ETHERNET_CLUSTER_CONDITIONAL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class ETHERNET_CLUSTER_CONDITIONALCOUPLING_PORT_CONNECTIONS
     {
@@ -9032,6 +9130,10 @@ namespace ValreRex.ASLL
     public partial class ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS
     {
         internal static ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+    {
+        internal static ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ETHERNET_COMMUNICATION_CONNECTOR
     {
@@ -9058,9 +9160,25 @@ namespace ValreRex.ASLL
     {
         internal static ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS ghk(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class ETHERNET_COMMUNICATION_CONTROLLER
+    {
+        internal static ETHERNET_COMMUNICATION_CONTROLLER FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ETHERNET_COMMUNICATION_CONTROLLERETHERNET_COMMUNICATION_CONTROLLER_VARIANTS
+    {
+        internal static ETHERNET_COMMUNICATION_CONTROLLERETHERNET_COMMUNICATION_CONTROLLER_VARIANTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
     public partial class ETHERNET_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS
     {
         internal static ETHERNET_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
+    public partial class ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONAL
+    {
+        internal static ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONAL FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
+    }
+    public partial class ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONALCOUPLING_PORTS
+    {
+        internal static ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONALCOUPLING_PORTS Create(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class ETHERNET_CONNECTION_NEGOTIATION_ENUM
     {
@@ -9083,6 +9201,14 @@ namespace ValreRex.ASLL
         internal static ETHERNET_MAC_LAYER_TYPE_ENUM Create(global::Native.XmlStreamScanner s, out bool b) => nzy(s, out b);
         internal static ETHERNET_MAC_LAYER_TYPE_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => nzy(s, out b);
     }
+    public partial class ETHERNET_PHYSICAL_CHANNEL
+    {
+        internal static ETHERNET_PHYSICAL_CHANNEL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static ETHERNET_PHYSICAL_CHANNEL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static ETHERNET_PHYSICAL_CHANNEL FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static ETHERNET_PHYSICAL_CHANNEL ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+        internal static ETHERNET_PHYSICAL_CHANNEL ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
     public partial class ETHERNET_PHYSICAL_CHANNELCOMM_CONNECTORS
     {
         internal static ETHERNET_PHYSICAL_CHANNELCOMM_CONNECTORS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -9098,6 +9224,10 @@ namespace ValreRex.ASLL
     public partial class ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS
     {
         internal static ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS
+    {
+        internal static ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS
     {
@@ -9555,6 +9685,10 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING gpr(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
     }
+    public partial class FLEXRAY_AR_TP_CHANNEL
+    {
+        internal static FLEXRAY_AR_TP_CHANNEL FromXmlRd(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class FLEXRAY_AR_TP_CHANNELFLOW_CONTROL_PDU_REF
     {
         internal static FLEXRAY_AR_TP_CHANNELFLOW_CONTROL_PDU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => gps(s, out b);
@@ -9575,9 +9709,17 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_AR_TP_CONFIGTP_ADDRESSS XmlScan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class FLEXRAY_AR_TP_CONFIGTP_CHANNELS
+    {
+        internal static FLEXRAY_AR_TP_CONFIGTP_CHANNELS XmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlRd(s, out b);
+    }
     public partial class FLEXRAY_AR_TP_CONFIGTP_NODES
     {
         internal static FLEXRAY_AR_TP_CONFIGTP_NODES XmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXmlRd(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CONNECTION
+    {
+        internal static FLEXRAY_AR_TP_CONNECTION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml4(s, out b);
     }
     public partial class FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF
     {
@@ -9594,6 +9736,14 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_AR_TP_CONNECTIONREVERSED_TP_SDU_REF
     {
         internal static FLEXRAY_AR_TP_CONNECTIONREVERSED_TP_SDU_REF FromXml6(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CONNECTIONTARGET_REFS
+    {
+        internal static FLEXRAY_AR_TP_CONNECTIONTARGET_REFS FromXml3(global::Native.XmlStreamScanner s, out bool b) => gqs(s, out b);
+    }
+    public partial class FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF
+    {
+        internal static FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF gqq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS
     {
@@ -9615,9 +9765,21 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_AR_TP_NODETP_ADDRESS_REF grc(global::Native.XmlStreamScanner s, out bool b) => GetXml(s, out b);
     }
+    public partial class FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS
+    {
+        internal static FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS grh(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
     public partial class FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS grf(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
+    public partial class FLEXRAY_CLUSTER_CONDITIONAL
+    {
+        internal static FLEXRAY_CLUSTER_CONDITIONAL FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FLEXRAY_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+    {
+        internal static FLEXRAY_CLUSTER_CONDITIONALPHYSICAL_CHANNELS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class FLEXRAY_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
@@ -9843,6 +10005,10 @@ namespace ValreRex.ASLL
         internal static FLOAT_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
         internal static FLOAT_VALUE_VARIATION_POINT fLOATVALUEVARIATIONPOINT(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
     }
+    public partial class FM_ATTRIBUTE_DEF
+    {
+        internal static FM_ATTRIBUTE_DEF FromXmlBeg(global::Native.XmlStreamScanner s, out bool b) => ScanElement(s, out b);
+    }
     public partial class FM_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS
     {
         internal static FM_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS ScanElement(global::Native.XmlStreamScanner s, out bool b) => FromScan(s, out b);
@@ -9855,6 +10021,10 @@ namespace ValreRex.ASLL
     {
         internal static FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => gwj(s, out b);
     }
+    public partial class FM_FEATUREATTRIBUTE_DEFS
+    {
+        internal static FM_FEATUREATTRIBUTE_DEFS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlBeg(s, out b);
+    }
     public partial class FM_FEATUREDECOMPOSITIONS
     {
         internal static FM_FEATUREDECOMPOSITIONS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlBeg(s, out b);
@@ -9862,6 +10032,10 @@ namespace ValreRex.ASLL
     public partial class FM_FEATURERELATIONS
     {
         internal static FM_FEATURERELATIONS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlBeg(s, out b);
+    }
+    public partial class FM_FEATURERESTRICTIONS
+    {
+        internal static FM_FEATURERESTRICTIONS FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlBeg(s, out b);
     }
     public partial class FM_FEATURESHORT_NAME_FRAGMENTS
     {
@@ -9887,6 +10061,14 @@ namespace ValreRex.ASLL
     {
         internal static FM_FEATURE_MAP_ASSERTIONSHORT_NAME_FRAGMENTS FromXmlStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class FM_FEATURE_MAP_CONDITION
+    {
+        internal static FM_FEATURE_MAP_CONDITION FromXmll(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FM_FEATURE_MAP_CONDITIONSHORT_NAME_FRAGMENTS
+    {
+        internal static FM_FEATURE_MAP_CONDITIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Inner(s, out b);
+    }
     public partial class FM_FEATURE_MODELROOT_REF
     {
         internal static FM_FEATURE_MODELROOT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Auto_FromXml(s, out b);
@@ -9902,6 +10084,10 @@ namespace ValreRex.ASLL
     public partial class FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS
     {
         internal static FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => __UNSAFE_FromXml(s, out b);
+    }
+    public partial class FM_FEATURE_RESTRICTION
+    {
+        internal static FM_FEATURE_RESTRICTION FromXmlBeg(global::Native.XmlStreamScanner s, out bool b) => FromXmlToClass(s, out b);
     }
     public partial class FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS
     {
@@ -10701,6 +10887,10 @@ namespace ValreRex.ASLL
     {
         internal static INDICATOR_STATUS_NEEDSSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class INFRASTRUCTURE_SERVICES
+    {
+        internal static INFRASTRUCTURE_SERVICES FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class INITIAL_SD_DELAY_CONFIG
     {
         internal static INITIAL_SD_DELAY_CONFIG FromXml(global::Native.XmlStreamScanner s, out bool b) => hqx(s, out b);
@@ -10900,6 +11090,15 @@ namespace ValreRex.ASLL
     public partial class INVALIDATION_POLICY
     {
         internal static INVALIDATION_POLICY htd(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class INVERT_CONDITION
+    {
+        internal static INVERT_CONDITION FromXml_Renamed(global::Native.XmlStreamScanner s, out bool b) => ScanINVERT_CONDITION(s, out b);
+        internal static INVERT_CONDITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanINVERT_CONDITION(s, out b);
+    }
+    public partial class INVERT_CONDITIONCONDITION
+    {
+        internal static INVERT_CONDITIONCONDITION ScanINVERT_CONDITIONCONDITION(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATION
     {
@@ -11284,9 +11483,21 @@ namespace ValreRex.ASLL
     {
         internal static I_SIGNAL_TYPE_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => CreateI_SIGNAL_TYPE_ENUM(s, out b);
     }
+    public partial class J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS
+    {
+        internal static J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class J_1939_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static J_1939_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class J_1939_CLUSTER_CONDITIONAL
+    {
+        internal static J_1939_CLUSTER_CONDITIONAL ReadXml(global::Native.XmlStreamScanner s, out bool b) => Parse1_J_1939_CLUSTER_CONDITIONAL(s, out b);
+    }
+    public partial class J_1939_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+    {
+        internal static J_1939_CLUSTER_CONDITIONALPHYSICAL_CHANNELS Parse1_J_1939_CLUSTER_CONDITIONALPHYSICAL_CHANNELS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS
     {
@@ -11313,6 +11524,10 @@ namespace ValreRex.ASLL
         internal static J_1939_NM_ECU FromXmlSave(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static J_1939_NM_ECU ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class J_1939_NM_NODECONTROLLER_REF
+    {
+        internal static J_1939_NM_NODECONTROLLER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class J_1939_NM_NODEMACHINE_REF
     {
         internal static J_1939_NM_NODEMACHINE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
@@ -11320,6 +11535,10 @@ namespace ValreRex.ASLL
     public partial class J_1939_NM_NODENM_IF_ECU_REF
     {
         internal static J_1939_NM_NODENM_IF_ECU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class J_1939_NM_NODESHORT_NAME_FRAGMENTS
+    {
+        internal static J_1939_NM_NODESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class J_1939_NM_NODETX_NM_PDU_REFS
     {
@@ -11502,6 +11721,16 @@ namespace ValreRex.ASLL
         internal static LIMIT ibc(global::Native.XmlStreamScanner s, out bool b) => XScanLIMIT(s, out b);
         internal static LIMIT lIMIT(global::Native.XmlStreamScanner s, out bool b) => XScanLIMIT(s, out b);
     }
+    public partial class LIMIT_VALUE
+    {
+        internal static LIMIT_VALUE FromScanner(global::Native.XmlStreamScanner s, out bool b) => _LIMIT_VALUE(s, out b);
+        internal static LIMIT_VALUE FromXml(global::Native.XmlStreamScanner s, out bool b) => _LIMIT_VALUE(s, out b);
+        internal static LIMIT_VALUE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _LIMIT_VALUE(s, out b);
+        internal static LIMIT_VALUE NFromXml(global::Native.XmlStreamScanner s, out bool b) => _LIMIT_VALUE(s, out b);
+        internal static LIMIT_VALUE ReadXmlElement(global::Native.XmlStreamScanner s, out bool b) => _LIMIT_VALUE(s, out b);
+        internal static LIMIT_VALUE ScanElement(global::Native.XmlStreamScanner s, out bool b) => _LIMIT_VALUE(s, out b);
+        internal static LIMIT_VALUE ScanXml(global::Native.XmlStreamScanner s, out bool b) => _LIMIT_VALUE(s, out b);
+    }
     public partial class LINKER
     {
         internal static LINKER FromXml(global::Native.XmlStreamScanner s, out bool b) => igc(s, out b);
@@ -11513,6 +11742,22 @@ namespace ValreRex.ASLL
     public partial class LIN_CHECKSUM_TYPE
     {
         internal static LIN_CHECKSUM_TYPE __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
+    }
+    public partial class LIN_CLUSTERLIN_CLUSTER_VARIANTS
+    {
+        internal static LIN_CLUSTERLIN_CLUSTER_VARIANTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _LIN_CLUSTERLIN_CLUSTER_VARIANTS(s, out b);
+    }
+    public partial class LIN_CLUSTERSHORT_NAME_FRAGMENTS
+    {
+        internal static LIN_CLUSTERSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => _LIN_CLUSTERSHORT_NAME_FRAGMENTS(s, out b);
+    }
+    public partial class LIN_CLUSTER_CONDITIONAL
+    {
+        internal static LIN_CLUSTER_CONDITIONAL _LIN_CLUSTER_CONDITIONAL(global::Native.XmlStreamScanner s, out bool b) => FromXml_P(s, out b);
+    }
+    public partial class LIN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+    {
+        internal static LIN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS FromXml_P(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class LIN_COMMUNICATION_CONNECTOR
     {
@@ -13144,6 +13389,12 @@ namespace ValreRex.ASLL
     {
         internal static NM_PDU_REF_CONDITIONAL FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
     }
+    public partial class NONQUEUED_RECEIVER_COM_SPEC
+    {
+        internal static NONQUEUED_RECEIVER_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NONQUEUED_RECEIVER_COM_SPEC FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static NONQUEUED_RECEIVER_COM_SPEC FromXml_rgXnZi(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
     {
         internal static NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -13324,6 +13575,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS ScanXml(global::Native.XmlStreamScanner s, out bool b) => NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSSOwnerScan(s, out b);
     }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPEPORTS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPEPORTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => NV_BLOCK_SW_COMPONENT_TYPEPORTSOwnerScan(s, out b);
+    }
     public partial class NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS ScanXml(global::Native.XmlStreamScanner s, out bool b) => iwf(s, out b);
@@ -13343,6 +13598,10 @@ namespace ValreRex.ASLL
     public partial class NV_DATA_INTERFACEBLUEPRINT_POLICYS
     {
         internal static NV_DATA_INTERFACEBLUEPRINT_POLICYS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class NV_DATA_INTERFACENAMESPACES
+    {
+        internal static NV_DATA_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal1(s, out b);
     }
     public partial class NV_DATA_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -13699,6 +13958,10 @@ namespace ValreRex.ASLL
     public partial class PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS
     {
         internal static PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS FromXml_db8d711a64237dfa3e0550b2ccf163c8(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PARAMETER_SW_COMPONENT_TYPEPORTS
+    {
+        internal static PARAMETER_SW_COMPONENT_TYPEPORTS FromXml_0e559445461a120be34ea06d79528b32(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS
     {
@@ -14352,6 +14615,10 @@ namespace ValreRex.ASLL
     {
         internal static PORT_PROTOTYPE_BLUEPRINTPROVIDED_COM_SPECS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PORT_PROTOTYPE_BLUEPRINTREQUIRED_COM_SPECS
+    {
+        internal static PORT_PROTOTYPE_BLUEPRINTREQUIRED_COM_SPECS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ecKeMf(s, out b);
+    }
     public partial class PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS
     {
         internal static PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadElement(s, out b);
@@ -14578,6 +14845,10 @@ namespace ValreRex.ASLL
     {
         internal static PREDEFINED_CHAPTER_NESTED_SEQ ChoiceFromXmlSub(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class PREDEFINED_VARIANTINCLUDED_VARIANT_REFS
+    {
+        internal static PREDEFINED_VARIANTINCLUDED_VARIANT_REFS jtw(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PREDEFINED_VARIANTINCLUDED_VARIANT_REFSINCLUDED_VARIANT_REF
     {
         internal static PREDEFINED_VARIANTINCLUDED_VARIANT_REFSINCLUDED_VARIANT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSub(s, out b);
@@ -14602,13 +14873,27 @@ namespace ValreRex.ASLL
     {
         internal static PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF FromXml_Recurse(global::Native.XmlStreamScanner s, out bool b) => ScanChilds(s, out b);
     }
+    public partial class PRIMITIVE_ATTRIBUTE_CONDITION
+    {
+        internal static PRIMITIVE_ATTRIBUTE_CONDITION FromXml_Renamed(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static PRIMITIVE_ATTRIBUTE_CONDITION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF
     {
         internal static PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
     }
+    public partial class PRIMITIVE_ATTRIBUTE_TAILORING
+    {
+        internal static PRIMITIVE_ATTRIBUTE_TAILORING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PRIMITIVE_ATTRIBUTE_TAILORING FromXmlLoc(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PRIMITIVE_ATTRIBUTE_TAILORINGSHORT_NAME_FRAGMENTS
     {
         internal static PRIMITIVE_ATTRIBUTE_TAILORINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLoc(s, out b);
+    }
+    public partial class PRIMITIVE_ATTRIBUTE_TAILORINGSUB_ATTRIBUTE_TAILORINGS
+    {
+        internal static PRIMITIVE_ATTRIBUTE_TAILORINGSUB_ATTRIBUTE_TAILORINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLoc(s, out b);
     }
     public partial class PRMS
     {
@@ -14842,6 +15127,17 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
+    public partial class PR_PORT_PROTOTYPE
+    {
+        internal static PR_PORT_PROTOTYPE FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PR_PORT_PROTOTYPE FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PR_PORT_PROTOTYPE FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PR_PORT_PROTOTYPE InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PR_PORT_PROTOTYPE PR_PORT_PROTOTYPEC(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PR_PORT_PROTOTYPE PR_PORT_PROTOTYPEOwnerScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PR_PORT_PROTOTYPE fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static PR_PORT_PROTOTYPE jto(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
     {
         internal static PR_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => jsw(s, out b);
@@ -14861,6 +15157,10 @@ namespace ValreRex.ASLL
     public partial class PR_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS
     {
         internal static PR_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class PR_PORT_PROTOTYPEREQUIRED_COM_SPECS
+    {
+        internal static PR_PORT_PROTOTYPEREQUIRED_COM_SPECS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class PR_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS
     {
@@ -15047,6 +15347,12 @@ namespace ValreRex.ASLL
     public partial class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_TRIGGER_REF
     {
         internal static P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_TRIGGER_REF FromXmlWithParent(global::Native.XmlStreamScanner s, out bool b) => jcf(s, out b);
+    }
+    public partial class QUEUED_RECEIVER_COM_SPEC
+    {
+        internal static QUEUED_RECEIVER_COM_SPEC FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlC(s, out b);
+        internal static QUEUED_RECEIVER_COM_SPEC FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlC(s, out b);
+        internal static QUEUED_RECEIVER_COM_SPEC FromXml_4LqO3F(global::Native.XmlStreamScanner s, out bool b) => FromXmlC(s, out b);
     }
     public partial class QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS
     {
@@ -15387,6 +15693,15 @@ namespace ValreRex.ASLL
     {
         internal static RESOURCE_GROUPSHORT_NAME_FRAGMENTS ScanXmlFields(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class REST_ARRAY_PROPERTY_DEF
+    {
+        internal static REST_ARRAY_PROPERTY_DEF ReadContent(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static REST_ARRAY_PROPERTY_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class REST_ARRAY_PROPERTY_DEFELEMENT
+    {
+        internal static REST_ARRAY_PROPERTY_DEFELEMENT Scan(global::Native.XmlStreamScanner s, out bool b) => kgw(s, out b);
+    }
     public partial class REST_ARRAY_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
         internal static REST_ARRAY_PROPERTY_DEFSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => XmlProcessorBuiltIn(s, out b);
@@ -15401,6 +15716,41 @@ namespace ValreRex.ASLL
     {
         internal static REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class REST_ELEMENT_DEF
+    {
+        internal static REST_ELEMENT_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class REST_ELEMENT_DEFENDPOINTS
+    {
+        internal static REST_ELEMENT_DEFENDPOINTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REST_ELEMENT_DEFPROPERTYS
+    {
+        internal static REST_ELEMENT_DEFPROPERTYS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadContent(s, out b);
+    }
+    public partial class REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REST_ENDPOINT_ARGUMENT
+    {
+        internal static REST_ENDPOINT_ARGUMENT FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static REST_ENDPOINT_ARGUMENT __Im_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static REST_ENDPOINT_ARGUMENT khk(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class REST_ENDPOINT_ARGUMENTPARAMETER
+    {
+        internal static REST_ENDPOINT_ARGUMENTPARAMETER FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class REST_ENDPOINT_DELETE
+    {
+        internal static REST_ENDPOINT_DELETE FromXml(global::Native.XmlStreamScanner s, out bool b) => scanTAG_REST_ENDPOINT_DELETE(s, out b);
+        internal static REST_ENDPOINT_DELETE FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => scanTAG_REST_ENDPOINT_DELETE(s, out b);
+    }
+    public partial class REST_ENDPOINT_DELETEARGUMENTS
+    {
+        internal static REST_ENDPOINT_DELETEARGUMENTS ScanTAG_ARGUMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
+    }
     public partial class REST_ENDPOINT_DELETEBLUEPRINT_POLICYS
     {
         internal static REST_ENDPOINT_DELETEBLUEPRINT_POLICYS ScanTAG_BLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool b) => FromXml0(s, out b);
@@ -15408,6 +15758,15 @@ namespace ValreRex.ASLL
     public partial class REST_ENDPOINT_DELETESHORT_NAME_FRAGMENTS
     {
         internal static REST_ENDPOINT_DELETESHORT_NAME_FRAGMENTS ScanTAG_SHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class REST_ENDPOINT_GET
+    {
+        internal static REST_ENDPOINT_GET FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static REST_ENDPOINT_GET FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class REST_ENDPOINT_GETARGUMENTS
+    {
+        internal static REST_ENDPOINT_GETARGUMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => __Im_FromXml(s, out b);
     }
     public partial class REST_ENDPOINT_GETBLUEPRINT_POLICYS
     {
@@ -15417,6 +15776,15 @@ namespace ValreRex.ASLL
     {
         internal static REST_ENDPOINT_GETSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => kht(s, out b);
     }
+    public partial class REST_ENDPOINT_POST
+    {
+        internal static REST_ENDPOINT_POST FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Native(s, out b);
+        internal static REST_ENDPOINT_POST FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Native(s, out b);
+    }
+    public partial class REST_ENDPOINT_POSTARGUMENTS
+    {
+        internal static REST_ENDPOINT_POSTARGUMENTS FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => kie(s, out b);
+    }
     public partial class REST_ENDPOINT_POSTBLUEPRINT_POLICYS
     {
         internal static REST_ENDPOINT_POSTBLUEPRINT_POLICYS FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
@@ -15424,6 +15792,15 @@ namespace ValreRex.ASLL
     public partial class REST_ENDPOINT_POSTSHORT_NAME_FRAGMENTS
     {
         internal static REST_ENDPOINT_POSTSHORT_NAME_FRAGMENTS FromXml_Native(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class REST_ENDPOINT_PUT
+    {
+        internal static REST_ENDPOINT_PUT FromXml(global::Native.XmlStreamScanner s, out bool b) => scanREST_ENDPOINT_PUT(s, out b);
+        internal static REST_ENDPOINT_PUT FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => scanREST_ENDPOINT_PUT(s, out b);
+    }
+    public partial class REST_ENDPOINT_PUTARGUMENTS
+    {
+        internal static REST_ENDPOINT_PUTARGUMENTS scanREST_ENDPOINT_PUTARGUMENTS(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class REST_ENDPOINT_PUTBLUEPRINT_POLICYS
     {
@@ -15457,9 +15834,21 @@ namespace ValreRex.ASLL
     {
         internal static REST_HTTP_PORT_PROTOTYPE_MAPPINGTLS_SECURE_COM_PROPS_REF __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class REST_INTEGER_PROPERTY_DEF
+    {
+        internal static REST_INTEGER_PROPERTY_DEF ReadContent(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static REST_INTEGER_PROPERTY_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static REST_INTEGER_PROPERTY_DEF kiy(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
         internal static REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlFragment(s, out b);
+    }
+    public partial class REST_NUMBER_PROPERTY_DEF
+    {
+        internal static REST_NUMBER_PROPERTY_DEF ReadContent(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static REST_NUMBER_PROPERTY_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static REST_NUMBER_PROPERTY_DEF kjb(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
     public partial class REST_NUMBER_PROPERTY_DEFSHORT_NAME_FRAGMENTS
     {
@@ -15479,6 +15868,27 @@ namespace ValreRex.ASLL
     {
         internal static REST_OBJECT_REFSHORT_NAME_FRAGMENTS __Scan_REST_OBJECT_REFSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class REST_RESOURCE_DEF
+    {
+        internal static REST_RESOURCE_DEF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Static(s, out b);
+        internal static REST_RESOURCE_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => Static(s, out b);
+    }
+    public partial class REST_RESOURCE_DEFELEMENTS
+    {
+        internal static REST_RESOURCE_DEFELEMENTS Static(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class REST_RESOURCE_DEFENDPOINTS
+    {
+        internal static REST_RESOURCE_DEFENDPOINTS Static(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class REST_RESOURCE_DEFRESOURCES
+    {
+        internal static REST_RESOURCE_DEFRESOURCES Static(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class REST_RESOURCE_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static REST_RESOURCE_DEFSHORT_NAME_FRAGMENTS Static(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class REST_SERVICE_INTERFACEBLUEPRINT_POLICYS
     {
         internal static REST_SERVICE_INTERFACEBLUEPRINT_POLICYS REST_SERVICE_INTERFACEBLUEPRINT_POLICYS_FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -15486,6 +15896,10 @@ namespace ValreRex.ASLL
     public partial class REST_SERVICE_INTERFACENAMESPACES
     {
         internal static REST_SERVICE_INTERFACENAMESPACES REST_SERVICE_INTERFACENAMESPACES_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class REST_SERVICE_INTERFACERESOURCES
+    {
+        internal static REST_SERVICE_INTERFACERESOURCES REST_SERVICE_INTERFACERESOURCES_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -15881,6 +16295,26 @@ namespace ValreRex.ASLL
     {
         internal static RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => kpt(s, out b);
     }
+    public partial class RUNNABLE_ENTITYDATA_READ_ACCESSS
+    {
+        internal static RUNNABLE_ENTITYDATA_READ_ACCESSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYDATA_RECEIVE_POINT_BY_ARGUMENTS
+    {
+        internal static RUNNABLE_ENTITYDATA_RECEIVE_POINT_BY_ARGUMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYDATA_RECEIVE_POINT_BY_VALUES
+    {
+        internal static RUNNABLE_ENTITYDATA_RECEIVE_POINT_BY_VALUES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlKernel(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYDATA_SEND_POINTS
+    {
+        internal static RUNNABLE_ENTITYDATA_SEND_POINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlKernel(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYDATA_WRITE_ACCESSS
+    {
+        internal static RUNNABLE_ENTITYDATA_WRITE_ACCESSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlKernel(s, out b);
+    }
     public partial class RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS
     {
         internal static RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -15888,6 +16322,10 @@ namespace ValreRex.ASLL
     public partial class RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF
     {
         internal static RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYEXTERNAL_TRIGGERING_POINTS
+    {
+        internal static RUNNABLE_ENTITYEXTERNAL_TRIGGERING_POINTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlKernel(s, out b);
     }
     public partial class RUNNABLE_ENTITYINTERNAL_TRIGGERING_POINTS
     {
@@ -15920,6 +16358,10 @@ namespace ValreRex.ASLL
     public partial class RUNNABLE_ENTITYSW_ADDR_METHOD_REF
     {
         internal static RUNNABLE_ENTITYSW_ADDR_METHOD_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class RUNNABLE_ENTITYWRITTEN_LOCAL_VARIABLES
+    {
+        internal static RUNNABLE_ENTITYWRITTEN_LOCAL_VARIABLES FromXml(global::Native.XmlStreamScanner s, out bool b) => kri(s, out b);
     }
     public partial class RUNNABLE_ENTITY_ARGUMENT
     {
@@ -16023,6 +16465,17 @@ namespace ValreRex.ASLL
     {
         internal static R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF kam(global::Native.XmlStreamScanner s, out bool b) => _FromXml1(s, out b);
     }
+    public partial class R_PORT_PROTOTYPE
+    {
+        internal static R_PORT_PROTOTYPE FromXml(global::Native.XmlStreamScanner s, out bool b) => kbi(s, out b);
+        internal static R_PORT_PROTOTYPE FromXmlContent(global::Native.XmlStreamScanner s, out bool b) => kbi(s, out b);
+        internal static R_PORT_PROTOTYPE FromXml_(global::Native.XmlStreamScanner s, out bool b) => kbi(s, out b);
+        internal static R_PORT_PROTOTYPE FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => kbi(s, out b);
+        internal static R_PORT_PROTOTYPE InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => kbi(s, out b);
+        internal static R_PORT_PROTOTYPE R_PORT_PROTOTYPEC(global::Native.XmlStreamScanner s, out bool b) => kbi(s, out b);
+        internal static R_PORT_PROTOTYPE R_PORT_PROTOTYPEOwnerScan(global::Native.XmlStreamScanner s, out bool b) => kbi(s, out b);
+        internal static R_PORT_PROTOTYPE fromXml(global::Native.XmlStreamScanner s, out bool b) => kbi(s, out b);
+    }
     public partial class R_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS
     {
         internal static R_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS kas(global::Native.XmlStreamScanner s, out bool b) => FromXml_raw(s, out b);
@@ -16042,6 +16495,10 @@ namespace ValreRex.ASLL
     public partial class R_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS
     {
         internal static R_PORT_PROTOTYPEPARAMETER_PORT_ANNOTATIONS kba(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class R_PORT_PROTOTYPEREQUIRED_COM_SPECS
+    {
+        internal static R_PORT_PROTOTYPEREQUIRED_COM_SPECS kbg(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF
     {
@@ -16179,6 +16636,10 @@ namespace ValreRex.ASLL
     {
         internal static SDG_CAPTION fromxml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SDG_CLASSATTRIBUTES
+    {
+        internal static SDG_CLASSATTRIBUTES ksu(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SDG_CLASSSDG_CONSTRAINT_REFS
     {
         internal static SDG_CLASSSDG_CONSTRAINT_REFS ksx(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -16186,6 +16647,10 @@ namespace ValreRex.ASLL
     public partial class SDG_CONTENTSSDX_REF
     {
         internal static SDG_CONTENTSSDX_REF FromXml0(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class SDG_DEFSDG_CLASSES
+    {
+        internal static SDG_DEFSDG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => kte(s, out b);
     }
     public partial class SDG_DEFSHORT_NAME_FRAGMENTS
     {
@@ -16211,9 +16676,17 @@ namespace ValreRex.ASLL
     {
         internal static SDG_FOREIGN_REFERENCE_WITH_VARIATIONVALID_BINDING_TIMES FromXml(global::Native.XmlStreamScanner s, out bool b) => ktm(s, out b);
     }
+    public partial class SDG_PRIMITIVE_ATTRIBUTE
+    {
+        internal static SDG_PRIMITIVE_ATTRIBUTE ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS
     {
         internal static SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION
+    {
+        internal static SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => ReadXmlElement(s, out b);
     }
     public partial class SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATIONSHORT_NAME_FRAGMENTS
     {
@@ -16289,6 +16762,10 @@ namespace ValreRex.ASLL
     {
         internal static SECURED_I_PDUSHORT_NAME_FRAGMENTS Get(global::Native.XmlStreamScanner s, out bool b) => kwc(s, out b);
     }
+    public partial class SECURED_PDU_HEADER_ENUM
+    {
+        internal static SECURED_PDU_HEADER_ENUM Get(global::Native.XmlStreamScanner s, out bool b) => FromXml_SECURED_PDU_HEADER_ENUM_1(s, out b);
+    }
     public partial class SECURE_COMMUNICATION_AUTHENTICATION_PROPS
     {
         internal static SECURE_COMMUNICATION_AUTHENTICATION_PROPS FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -16329,9 +16806,17 @@ namespace ValreRex.ASLL
     {
         internal static SECURE_COM_PROPS_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class SECURITY_EVENT_AGGREGATION_FILTER
+    {
+        internal static SECURITY_EVENT_AGGREGATION_FILTER kwj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SECURITY_EVENT_CONTEXT_DATA
     {
         internal static SECURITY_EVENT_CONTEXT_DATA __fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPart2(s, out b);
+    }
+    public partial class SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM
+    {
+        internal static SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM_1(s, out b);
     }
     public partial class SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS
     {
@@ -16659,6 +17144,14 @@ namespace ValreRex.ASLL
     {
         internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => lcl(s, out b);
     }
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
+    }
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORTS
+    {
+        internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORTS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
+    }
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORT_GROUPS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -16670,6 +17163,10 @@ namespace ValreRex.ASLL
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
         internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => lcj(s, out b);
+    }
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
     }
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -16863,6 +17360,14 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEBLUEPRINT_POLICYS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
+    {
+        internal static SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS(global::Native.XmlStreamScanner s, out bool b) => SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSSC(s, out b);
+    }
+    public partial class SERVICE_PROXY_SW_COMPONENT_TYPEPORTS
+    {
+        internal static SERVICE_PROXY_SW_COMPONENT_TYPEPORTS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEPORTS(global::Native.XmlStreamScanner s, out bool b) => SERVICE_PROXY_SW_COMPONENT_TYPEPORTSC(s, out b);
+    }
     public partial class SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithRootTag(s, out b);
@@ -16870,6 +17375,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
     {
         internal static SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
+    {
+        internal static SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS(global::Native.XmlStreamScanner s, out bool b) => SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONSC(s, out b);
     }
     public partial class SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
@@ -16883,9 +17392,17 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
+    public partial class SERVICE_SW_COMPONENT_TYPEPORTS
+    {
+        internal static SERVICE_SW_COMPONENT_TYPEPORTS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class SERVICE_SW_COMPONENT_TYPEPORT_GROUPS
     {
         internal static SERVICE_SW_COMPONENT_TYPEPORT_GROUPS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS FromXmlI(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml1349022618(s, out b);
     }
     public partial class SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS
     {
@@ -16968,6 +17485,10 @@ namespace ValreRex.ASLL
     {
         internal static SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM ParseSIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
     }
+    public partial class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS
+    {
+        internal static SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS __gen__FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
     public partial class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSELEMENT
     {
         internal static SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSELEMENT FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
@@ -16975,6 +17496,22 @@ namespace ValreRex.ASLL
     public partial class SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS
+    {
+        internal static SIGNAL_SERVICE_TRANSLATION_EVENT_PROPS FromXml_A4u7T7YhD1XGGsXxKyZ2390QIHHE80G5n15327va3z9(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSELEMENT_PROPSS
+    {
+        internal static SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSELEMENT_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => __gen__FromXml(s, out b);
+    }
+    public partial class SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSSHORT_NAME_FRAGMENTS
+    {
+        internal static SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => __gen__FromXml(s, out b);
+    }
+    public partial class SIGNAL_SERVICE_TRANSLATION_PROPS
+    {
+        internal static SIGNAL_SERVICE_TRANSLATION_PROPS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseSIGNAL_SERVICE_TRANSLATION_PROPS(s, out b);
     }
     public partial class SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_CONSUMED_EVENT_GROUP_REFS
     {
@@ -16992,9 +17529,17 @@ namespace ValreRex.ASLL
     {
         internal static SIGNAL_SERVICE_TRANSLATION_PROPSSHORT_NAME_FRAGMENTS ParseSIGNAL_SERVICE_TRANSLATION_PROPSSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmlWithinScanner_SIGNAL_SERVICE_TRANSLATION_PROPSSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class SIGNAL_SERVICE_TRANSLATION_PROPSSIGNAL_SERVICE_TRANSLATION_EVENT_PROPSS
+    {
+        internal static SIGNAL_SERVICE_TRANSLATION_PROPSSIGNAL_SERVICE_TRANSLATION_EVENT_PROPSS ParseSIGNAL_SERVICE_TRANSLATION_PROPSSIGNAL_SERVICE_TRANSLATION_EVENT_PROPSS(global::Native.XmlStreamScanner s, out bool b) => FromXml_A4u7T7YhD1XGGsXxKyZ2390QIHHE80G5n15327va3z9(s, out b);
+    }
     public partial class SIGNAL_SERVICE_TRANSLATION_PROPS_SETSHORT_NAME_FRAGMENTS
     {
         internal static SIGNAL_SERVICE_TRANSLATION_PROPS_SETSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SIGNAL_SERVICE_TRANSLATION_PROPS_SETSIGNAL_SERVICE_TRANSLATION_PROPSS
+    {
+        internal static SIGNAL_SERVICE_TRANSLATION_PROPS_SETSIGNAL_SERVICE_TRANSLATION_PROPSS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SIMULATED_EXECUTION_TIMEEXCLUSIVE_AREA_REF
     {
@@ -17495,6 +18040,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => lut(s, out b);
     }
+    public partial class SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS
+    {
+        internal static SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SOMEIP_SERVICE_VERSION
     {
         internal static SOMEIP_SERVICE_VERSION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -17841,6 +18390,10 @@ namespace ValreRex.ASLL
     {
         internal static SWC_BSW_MAPPINGBSW_BEHAVIOR_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SWC_BSW_MAPPINGRUNNABLE_MAPPINGS
+    {
+        internal static SWC_BSW_MAPPINGRUNNABLE_MAPPINGS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -17848,6 +18401,10 @@ namespace ValreRex.ASLL
     public partial class SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS
     {
         internal static SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_BSW_RUNNABLE_MAPPING
+    {
+        internal static SWC_BSW_RUNNABLE_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SWC_BSW_RUNNABLE_MAPPINGBSW_ENTITY_REF
     {
@@ -19004,6 +19561,15 @@ namespace ValreRex.ASLL
     {
         internal static TD_EVENT_COMPLEXSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class TD_EVENT_FRAME
+    {
+        internal static TD_EVENT_FRAME FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_FRAME FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_FRAME FromXml_i(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_FRAME _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_FRAME __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static TD_EVENT_FRAME mtr(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class TD_EVENT_FRAMEFRAME_REF
     {
         internal static TD_EVENT_FRAMEFRAME_REF Scan(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
@@ -20040,6 +20606,10 @@ namespace ValreRex.ASLL
     {
         internal static TTCAN_ABSOLUTELY_SCHEDULED_TIMING FromXmlReal(global::Native.XmlStreamScanner s, out bool b) => FromXmlAfterCounter(s, out b);
     }
+    public partial class TTCAN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+    {
+        internal static TTCAN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlWork(s, out b);
+    }
     public partial class TTCAN_COMMUNICATION_CONNECTOR
     {
         internal static TTCAN_COMMUNICATION_CONNECTOR FromXml(global::Native.XmlStreamScanner s, out bool b) => __Scan(s, out b);
@@ -20276,8 +20846,17 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_CLUSTERSHORT_NAME_FRAGMENTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
-    public partial class USER_DEFINED_COMMUNICATION_CONNECTOR
+    public partial class USER_DEFINED_CLUSTERUSER_DEFINED_CLUSTER_VARIANTS
     {
+        internal static USER_DEFINED_CLUSTERUSER_DEFINED_CLUSTER_VARIANTS FromXml1(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class USER_DEFINED_CLUSTER_CONDITIONAL
+    {
+        internal static USER_DEFINED_CLUSTER_CONDITIONAL Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class USER_DEFINED_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
+    {
+        internal static USER_DEFINED_CLUSTER_CONDITIONALPHYSICAL_CHANNELS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
@@ -20371,6 +20950,13 @@ namespace ValreRex.ASLL
     public partial class USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS
     {
         internal static USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS nna(global::Native.XmlStreamScanner s, out bool b) => ______InitFromScanner(s, out b);
+    }
+    public partial class USER_DEFINED_PHYSICAL_CHANNEL
+    {
+        internal static USER_DEFINED_PHYSICAL_CHANNEL FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static USER_DEFINED_PHYSICAL_CHANNEL FromXmlWork(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static USER_DEFINED_PHYSICAL_CHANNEL ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static USER_DEFINED_PHYSICAL_CHANNEL ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class USER_DEFINED_PHYSICAL_CHANNELCOMM_CONNECTORS
     {
@@ -20480,6 +21066,21 @@ namespace ValreRex.ASLL
         internal static VALUE_LIST FromXmlN1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static VALUE_LIST __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static VALUE_LIST npo(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class VALUE_RESTRICTION_WITH_SEVERITY
+    {
+        internal static VALUE_RESTRICTION_WITH_SEVERITY FromXml(global::Native.XmlStreamScanner s, out bool b) => NFromXml(s, out b);
+    }
+    public partial class VARIABLE_ACCESS
+    {
+        internal static VARIABLE_ACCESS FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static VARIABLE_ACCESS FromXmlC(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static VARIABLE_ACCESS FromXmlKernel(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static VARIABLE_ACCESS nps(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class VARIABLE_ACCESSSHORT_NAME_FRAGMENTS
+    {
+        internal static VARIABLE_ACCESSSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => NFromXml(s, out b);
     }
     public partial class VARIABLE_ACCESS_IN_ECU_INSTANCE_REF
     {
@@ -20916,6 +21517,10 @@ namespace ValreRex.ASLL
     public partial class VLAN_CONFIGSHORT_NAME_FRAGMENTS
     {
         internal static VLAN_CONFIGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class VLAN_MEMBERSHIP
+    {
+        internal static VLAN_MEMBERSHIP Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class VLAN_MEMBERSHIPVLAN_REF
     {
