@@ -69,7 +69,7 @@ public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER
   {
     XmlHelperException.CheckAttributeStart();
     XmlScanException.SetCurrentSourceXml(sXml);
-    using (XmlScanBuf xmlScanBuf = new XmlScanBuf(sXml, _XAHDR.tag[409]))
+    using (XmlScanBuf xmlScanBuf = new XmlScanBuf(sXml, "TIME-BASE-PROVIDER-REF", false))
     {
       bool bDummy;
       return FromXml5b(xmlScanBuf, out bDummy);
@@ -96,7 +96,7 @@ public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER
           (nlong)((*((nshort*)(buf.pCurrXml + (buf.uCurrPos + 4) * 2))) - 61)) == 0)
       {
         buf.uCurrPos += 5;
-        if (bDEST) { throw new XmlScanException(Error.duplicate_element, "DEST", buf.pCurrXml); }
+        if (bDEST) { throw new XmlScanException(Error.duplicate_element, "DEST", buf.LineNumber); }
         x410.m_DEST = (SYNCHRONIZED_TIME_BASE_PROVIDER__SUBTYPES_ENUM)buf.ScanAttvalueEnum(XABBR.sy);
         bDEST = true;
         continue;
@@ -106,7 +106,7 @@ public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER
           *((nint*)(buf.pCurrXml + (buf.uCurrPos + 0) * 2)) == 3997779)
       {
         buf.uCurrPos += 2;
-        if (bS) { throw new XmlScanException(Error.duplicate_element, "S", buf.pCurrXml); }
+        if (bS) { throw new XmlScanException(Error.duplicate_element, "S", buf.LineNumber); }
         x410.m_S = buf.ScanAttvalueString();
         bS = true;
         continue;
@@ -116,7 +116,7 @@ public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER
           *((nint*)(buf.pCurrXml + (buf.uCurrPos + 0) * 2)) == 3997780)
       {
         buf.uCurrPos += 2;
-        if (bT) { throw new XmlScanException(Error.duplicate_element, "T", buf.pCurrXml); }
+        if (bT) { throw new XmlScanException(Error.duplicate_element, "T", buf.LineNumber); }
         x410.m_T = buf.ScanAttvalueString();
         bT = true;
         continue;
@@ -128,7 +128,7 @@ public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER
           (nlong)((*((nshort*)(buf.pCurrXml + (buf.uCurrPos + 4) * 2))) - 61)) == 0)
       {
         buf.uCurrPos += 5;
-        if (bBASE) { throw new XmlScanException(Error.duplicate_element, "BASE", buf.pCurrXml); }
+        if (bBASE) { throw new XmlScanException(Error.duplicate_element, "BASE", buf.LineNumber); }
         x410.m_BASE = buf.ScanAttvalueString();
         bBASE = true;
         continue;
@@ -142,7 +142,7 @@ public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER
           (*((ncc*)(buf.pCurrXml + (buf.uCurrPos + 12) * 2))) - 17170269937664076L) == 0)
       {
         buf.uCurrPos += 16;
-        if (bBLUEPRINT_VALUE) { throw new XmlScanException(Error.duplicate_element, "BLUEPRINT-VALUE", buf.pCurrXml); }
+        if (bBLUEPRINT_VALUE) { throw new XmlScanException(Error.duplicate_element, "BLUEPRINT-VALUE", buf.LineNumber); }
         x410.m_BLUEPRINT_VALUE = buf.ScanAttvalueString();
         bBLUEPRINT_VALUE = true;
         continue;
@@ -154,7 +154,7 @@ public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER
           (nlong)((*((nint*)(buf.pCurrXml + (buf.uCurrPos + 4) * 2))) - 3997784)) == 0)
       {
         buf.uCurrPos += 6;
-        if (bINDEX) { throw new XmlScanException(Error.duplicate_element, "INDEX", buf.pCurrXml); }
+        if (bINDEX) { throw new XmlScanException(Error.duplicate_element, "INDEX", buf.LineNumber); }
         x410.m_INDEX = buf.ScanAttvalueString();
         bINDEX = true;
         continue;
@@ -168,7 +168,7 @@ public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER
       buf.ScanAnyAttributeSkip();
     }
     buf.sCurrXmlHelperAttribute = null;
-    if (!bDEST) { throw new XmlScanException(Error.missing_mandatory_attribut, "TIME-BASE-PROVIDER-TO-PERSISTENCY-MAPPINGTIME-BASE-PROVIDER-REF", buf.pCurrXml); }
+    if (!bDEST) { throw new XmlScanException(Error.missing_mandatory_attribut, "TIME-BASE-PROVIDER-TO-PERSISTENCY-MAPPINGTIME-BASE-PROVIDER-REF", buf.LineNumber); }
     bScanEndTag = true;
     if ( *((nshort*)(buf.pCurrXml + buf.uCurrPos * 2)) == 62)
     {

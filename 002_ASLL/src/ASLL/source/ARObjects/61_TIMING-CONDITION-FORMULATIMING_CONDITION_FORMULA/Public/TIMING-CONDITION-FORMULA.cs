@@ -1,3 +1,4 @@
+using ARXmlScanner = global::Native.XmlStreamScanner;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 
@@ -58,19 +59,19 @@ namespace ValreRex.ASLL
                 foreach (object tmpObj in m_Choice)
                 {
                     TIMING_CONDITION_FORMULATIMING_ARGUMENT_REF tmpRef1 = tmpObj as TIMING_CONDITION_FORMULATIMING_ARGUMENT_REF;
-                    if (tmpRef1 != null) tmpRef1.ToXmlContent(sbXml, "TIMING-ARGUMENT-REF", "TIMING-CONDITION-FORMULATIMING-ARGUMENT-REF");
+                    if (tmpRef1 != null) tmpRef1.ToXmlWithoutNewLine(sbXml, "TIMING-ARGUMENT-REF", "TIMING-CONDITION-FORMULATIMING-ARGUMENT-REF");
 
                     TIMING_CONDITION_FORMULATIMING_CONDITION_REF tmpRef2 = tmpObj as TIMING_CONDITION_FORMULATIMING_CONDITION_REF;
-                    if (tmpRef2 != null) tmpRef2.ToXmlContent(sbXml, "TIMING-CONDITION-REF", "TIMING-CONDITION-FORMULATIMING-CONDITION-REF");
+                    if (tmpRef2 != null) tmpRef2.ToXmlWithoutNewLine(sbXml, "TIMING-CONDITION-REF", "TIMING-CONDITION-FORMULATIMING-CONDITION-REF");
 
                     TIMING_CONDITION_FORMULATIMING_EVENT_REF tmpRef3 = tmpObj as TIMING_CONDITION_FORMULATIMING_EVENT_REF;
-                    if (tmpRef3 != null) tmpRef3.ToXmlContent(sbXml, "TIMING-EVENT-REF", "TIMING-CONDITION-FORMULATIMING-EVENT-REF");
+                    if (tmpRef3 != null) tmpRef3.__ToXml(sbXml, "TIMING-EVENT-REF", "TIMING-CONDITION-FORMULATIMING-EVENT-REF");
 
                     TIMING_CONDITION_FORMULATIMING_MODE_REF tmpRef4 = tmpObj as TIMING_CONDITION_FORMULATIMING_MODE_REF;
-                    if (tmpRef4 != null) tmpRef4.ToXmlContent(sbXml, "TIMING-MODE-REF", "TIMING-CONDITION-FORMULATIMING-MODE-REF");
+                    if (tmpRef4 != null) tmpRef4.__ToXml(sbXml, "TIMING-MODE-REF", "TIMING-CONDITION-FORMULATIMING-MODE-REF");
 
                     TIMING_CONDITION_FORMULATIMING_VARIABLE_REF tmpRef5 = tmpObj as TIMING_CONDITION_FORMULATIMING_VARIABLE_REF;
-                    if (tmpRef5 != null) tmpRef5.ToXmlContent(sbXml, "TIMING-VARIABLE-REF", "TIMING-CONDITION-FORMULATIMING-VARIABLE-REF");
+                    if (tmpRef5 != null) tmpRef5.WriteXml(sbXml, "TIMING-VARIABLE-REF", "TIMING-CONDITION-FORMULATIMING-VARIABLE-REF");
 
                     if (tmpObj is XString)
                     {

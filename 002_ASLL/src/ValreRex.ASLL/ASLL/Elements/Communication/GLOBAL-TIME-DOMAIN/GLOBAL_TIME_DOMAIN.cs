@@ -528,7 +528,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 ReadChild(s, "SHORT-NAME", IDENTIFIER.Scan, ref result.m_SHORT_NAME, true);
-                ReadChild(s, "SHORT-NAME-FRAGMENTS", GLOBAL_TIME_DOMAINSHORT_NAME_FRAGMENTS.Scan, ref result.m_SHORT_NAME_FRAGMENTS, false);
+                ReadChild(s, "SHORT-NAME-FRAGMENTS", GLOBAL_TIME_DOMAINSHORT_NAME_FRAGMENTS.FromXml, ref result.m_SHORT_NAME_FRAGMENTS, false);
                 ReadChild(s, "LONG-NAME", MULTILANGUAGE_LONG_NAME.Scan, ref result.m_LONG_NAME, false);
                 ReadChild(s, "DESC", MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.Scan, ref result.m_DESC, false);
                 ReadChild(s, "CATEGORY", CATEGORY_STRING.Scan, ref result.m_CATEGORY, false);
@@ -536,24 +536,24 @@ namespace ValreRex.ASLL
                 ReadChild(s, "INTRODUCTION", DOCUMENTATION_BLOCK.Scan, ref result.m_INTRODUCTION, false);
                 ReadChild(s, "ANNOTATIONS", ValreRex.ASLL.ANNOTATIONS.Scan, ref result.m_ANNOTATIONS, false);
                 ReadChild(s, "VARIATION-POINT", ValreRex.ASLL.VARIATION_POINT.Scan, ref result.m_VARIATION_POINT, false);
-                ReadChild(s, "COMMUNICATION-CLUSTER-REFS", GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS.Scan, ref result.m_COMMUNICATION_CLUSTER_REFS, false);
+                ReadChild(s, "COMMUNICATION-CLUSTER-REFS", GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS.FromXml_native, ref result.m_COMMUNICATION_CLUSTER_REFS, false);
                 ReadChild(s, "DEBOUNCE-TIME", TIME_VALUE.Scan, ref result.m_DEBOUNCE_TIME, false);
                 ReadChild(s, "DOMAIN-ID", POSITIVE_INTEGER.Scan, ref result.m_DOMAIN_ID, false);
                 ReadChild(s, "FOLLOW-UP-TIMEOUT-VALUE", TIME_VALUE.Scan, ref result.m_FOLLOW_UP_TIMEOUT_VALUE, false);
-                ReadChild(s, "GATEWAYS", GLOBAL_TIME_DOMAINGATEWAYS.Scan, ref result.m_GATEWAYS, false);
-                ReadChild(s, "GLOBAL-TIME-CORRECTION-PROPS", ValreRex.ASLL.GLOBAL_TIME_CORRECTION_PROPS.Scan, ref result.m_GLOBAL_TIME_CORRECTION_PROPS, false);
-                ReadChild(s, "GLOBAL-TIME-DOMAIN-PROPERTYS", GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS.Scan, ref result.m_GLOBAL_TIME_DOMAIN_PROPERTYS, false);
-                ReadChild(s, "GLOBAL-TIME-DOMAIN-PROPS", GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPS.Scan, ref result.m_GLOBAL_TIME_DOMAIN_PROPS, false);
-                ReadChild(s, "GLOBAL-TIME-MASTERS", GLOBAL_TIME_DOMAINGLOBAL_TIME_MASTERS.Scan, ref result.m_GLOBAL_TIME_MASTERS, false);
-                ReadChild(s, "GLOBAL-TIME-PDU-REF", GLOBAL_TIME_DOMAINGLOBAL_TIME_PDU_REF.Scan, ref result.m_GLOBAL_TIME_PDU_REF, false);
-                ReadChild(s, "GLOBAL-TIME-PDU-TRIGGERING-REF", GLOBAL_TIME_DOMAINGLOBAL_TIME_PDU_TRIGGERING_REF.Scan, ref result.m_GLOBAL_TIME_PDU_TRIGGERING_REF, false);
-                ReadChild(s, "GLOBAL-TIME-SUB-DOMAINS", GLOBAL_TIME_DOMAINGLOBAL_TIME_SUB_DOMAINS.Scan, ref result.m_GLOBAL_TIME_SUB_DOMAINS, false);
-                ReadChild(s, "MASTER", GLOBAL_TIME_DOMAINMASTER.Scan, ref result.m_MASTER, false);
-                ReadChild(s, "NETWORK-SEGMENT-ID", NETWORK_SEGMENT_IDENTIFICATION.Scan, ref result.m_NETWORK_SEGMENT_ID, false);
-                ReadChild(s, "OFFSET-TIME-DOMAIN-REF", GLOBAL_TIME_DOMAINOFFSET_TIME_DOMAIN_REF.Scan, ref result.m_OFFSET_TIME_DOMAIN_REF, false);
-                ReadChild(s, "PDU-TRIGGERINGS", GLOBAL_TIME_DOMAINPDU_TRIGGERINGS.Scan, ref result.m_PDU_TRIGGERINGS, false);
-                ReadChild(s, "SLAVES", GLOBAL_TIME_DOMAINSLAVES.Scan, ref result.m_SLAVES, false);
-                ReadChild(s, "SUB-DOMAIN-REFS", GLOBAL_TIME_DOMAINSUB_DOMAIN_REFS.Scan, ref result.m_SUB_DOMAIN_REFS, false);
+                ReadChild(s, "GATEWAYS", GLOBAL_TIME_DOMAINGATEWAYS.FromXml_native, ref result.m_GATEWAYS, false);
+                ReadChild(s, "GLOBAL-TIME-CORRECTION-PROPS", ValreRex.ASLL.GLOBAL_TIME_CORRECTION_PROPS.hcu, ref result.m_GLOBAL_TIME_CORRECTION_PROPS, false);
+                ReadChild(s, "GLOBAL-TIME-DOMAIN-PROPERTYS", GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS._FromXml, ref result.m_GLOBAL_TIME_DOMAIN_PROPERTYS, false);
+                ReadChild(s, "GLOBAL-TIME-DOMAIN-PROPS", GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPS.hdg, ref result.m_GLOBAL_TIME_DOMAIN_PROPS, false);
+                ReadChild(s, "GLOBAL-TIME-MASTERS", GLOBAL_TIME_DOMAINGLOBAL_TIME_MASTERS.m_FromXml, ref result.m_GLOBAL_TIME_MASTERS, false);
+                ReadChild(s, "GLOBAL-TIME-PDU-REF", GLOBAL_TIME_DOMAINGLOBAL_TIME_PDU_REF.ScanXml, ref result.m_GLOBAL_TIME_PDU_REF, false);
+                ReadChild(s, "GLOBAL-TIME-PDU-TRIGGERING-REF", GLOBAL_TIME_DOMAINGLOBAL_TIME_PDU_TRIGGERING_REF.ScanXml, ref result.m_GLOBAL_TIME_PDU_TRIGGERING_REF, false);
+                ReadChild(s, "GLOBAL-TIME-SUB-DOMAINS", GLOBAL_TIME_DOMAINGLOBAL_TIME_SUB_DOMAINS.hdm, ref result.m_GLOBAL_TIME_SUB_DOMAINS, false);
+                ReadChild(s, "MASTER", GLOBAL_TIME_DOMAINMASTER.hdo, ref result.m_MASTER, false);
+                ReadChild(s, "NETWORK-SEGMENT-ID", NETWORK_SEGMENT_IDENTIFICATION.InternalFromXml, ref result.m_NETWORK_SEGMENT_ID, false);
+                ReadChild(s, "OFFSET-TIME-DOMAIN-REF", GLOBAL_TIME_DOMAINOFFSET_TIME_DOMAIN_REF.__FromXml, ref result.m_OFFSET_TIME_DOMAIN_REF, false);
+                ReadChild(s, "PDU-TRIGGERINGS", GLOBAL_TIME_DOMAINPDU_TRIGGERINGS.__FromXml, ref result.m_PDU_TRIGGERINGS, false);
+                ReadChild(s, "SLAVES", GLOBAL_TIME_DOMAINSLAVES.ImportContents, ref result.m_SLAVES, false);
+                ReadChild(s, "SUB-DOMAIN-REFS", GLOBAL_TIME_DOMAINSUB_DOMAIN_REFS._ScanForced, ref result.m_SUB_DOMAIN_REFS, false);
                 ReadChild(s, "SYNC-LOSS-THRESHOLD", TIME_VALUE.Scan, ref result.m_SYNC_LOSS_THRESHOLD, false);
                 ReadChild(s, "SYNC-LOSS-TIMEOUT", TIME_VALUE.Scan, ref result.m_SYNC_LOSS_TIMEOUT, false);
             }
