@@ -142,7 +142,7 @@ namespace d
 }
 namespace d.h
 {
-    internal static partial class oop
+    internal partial class oop
     {
         internal static void EnterCodeT() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
         internal static void Trace() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }

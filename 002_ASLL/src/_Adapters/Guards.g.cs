@@ -3759,7 +3759,7 @@ namespace d.h
     {
         internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
-    internal static partial class oop
+    internal partial class oop
     {
         internal static void ATTACH() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
         internal static void AddReference() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }

@@ -155,7 +155,7 @@ namespace ValreRex.Xml.Helper
 namespace d.h
 {
     // d.h.oop.h2(site): the licence guard at the public entries, with a site number
-    internal static partial class oop
+    internal partial class oop
     {
         internal static void h2(int site) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }

@@ -2,7 +2,7 @@
 
 namespace d.h
 {
-    internal static partial class oop
+    internal partial class oop
     {
         // SW_DATA_DEF_PROPS_CONDITIONALUNIT_REF.cs: the enum value to write has no XML name
         internal static void EnumError() { throw new global::System.ArgumentOutOfRangeException("DEST", "enum value without an XML name"); }

@@ -31,7 +31,7 @@ namespace ValreRex.DevTools
 
 namespace d.h
 {
-    internal static partial class oop
+    internal partial class oop
     {
         // 002_ASLL/src/Norm_ASLL/49.0.0/SenderReceiverToSignalGroupMapping.cs: d.h.oop.assert(arg != null) opens
         // ToXml / FromXml: the licence guard, then the debug assertion

@@ -160,13 +160,13 @@ namespace ValreRex.ASLL
 			// SHORT-NAME-FRAGMENTS
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				m_SHORT_NAME_FRAGMENTS.doXml(sbXml, "SHORT-NAME-FRAGMENTS");
+				m_SHORT_NAME_FRAGMENTS.WriteXml(sbXml, "SHORT-NAME-FRAGMENTS");
 			}
 
 			// LONG-NAME
 			if(m_LONG_NAME != null)
 			{
-				m_LONG_NAME.doXml(sbXml, "LONG-NAME", "MULTILANGUAGE-LONG-NAME");
+				m_LONG_NAME.ToXml(sbXml, "LONG-NAME", "MULTILANGUAGE-LONG-NAME", 0);
 			}
 
 			// DESC
@@ -196,7 +196,7 @@ namespace ValreRex.ASLL
 			// ANNOTATIONS
 			if(m_ANNOTATIONS != null)
 			{
-				m_ANNOTATIONS.doXml(sbXml, "ANNOTATIONS");
+				m_ANNOTATIONS.ANNOTATIONS_ToXml(sbXml, "ANNOTATIONS");
 			}
 
 			// VARIATION-POINT
@@ -208,25 +208,25 @@ namespace ValreRex.ASLL
 			// TIMING-CONDITIONS
 			if(m_TIMING_CONDITIONS != null)
 			{
-				m_TIMING_CONDITIONS.doXml(sbXml, "TIMING-CONDITIONS");
+				m_TIMING_CONDITIONS.WriteXml(sbXml, "TIMING-CONDITIONS");
 			}
 
 			// TIMING-DESCRIPTIONS
 			if(m_TIMING_DESCRIPTIONS != null)
 			{
-				m_TIMING_DESCRIPTIONS.doXml(sbXml, "TIMING-DESCRIPTIONS");
+				m_TIMING_DESCRIPTIONS.WriteXml(sbXml, "TIMING-DESCRIPTIONS");
 			}
 
 			// TIMING-GUARANTEES
 			if(m_TIMING_GUARANTEES != null)
 			{
-				m_TIMING_GUARANTEES.doXml(sbXml, "TIMING-GUARANTEES");
+				m_TIMING_GUARANTEES.__ToXml(sbXml, "TIMING-GUARANTEES");
 			}
 
 			// TIMING-REQUIREMENTS
 			if(m_TIMING_REQUIREMENTS != null)
 			{
-				m_TIMING_REQUIREMENTS.doXml(sbXml, "TIMING-REQUIREMENTS");
+				m_TIMING_REQUIREMENTS.WriteXml(sbXml, "TIMING-REQUIREMENTS");
 			}
 
 			// TIMING-RESOURCE
