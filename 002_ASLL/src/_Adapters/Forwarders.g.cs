@@ -2461,6 +2461,14 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODULE_TIMINGBEHAVIOR_REF _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS
+    {
+        internal static BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_TIMINGTIMING_CONDITIONS
+    {
+        internal static BSW_MODULE_TIMINGTIMING_CONDITIONS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
         internal static BSW_OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF bmn(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
@@ -5096,6 +5104,11 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF
     {
         internal static DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF __Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF
+    {
+        internal static DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Ascii(s, out b);
+        internal static DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml_Ascii(s, out b);
     }
     public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF
     {
@@ -8909,6 +8922,14 @@ namespace ValreRex.ASLL
     {
         internal static ECU_TIMINGECU_CONFIGURATION_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECU_TIMINGSHORT_NAME_FRAGMENTS
+    {
+        internal static ECU_TIMINGSHORT_NAME_FRAGMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class ECU_TIMINGTIMING_CONDITIONS
+    {
+        internal static ECU_TIMINGTIMING_CONDITIONS ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
     public partial class EMPHASIS_TEXT
     {
         internal static EMPHASIS_TEXT FromXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
@@ -9452,6 +9473,10 @@ namespace ValreRex.ASLL
     public partial class EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => gmf(s, out b);
+    }
+    public partial class EXECUTABLE_TIMINGTIMING_CONDITIONS
+    {
+        internal static EXECUTABLE_TIMINGTIMING_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => gmh(s, out b);
     }
     public partial class EXECUTION_DEPENDENCY
     {
@@ -12169,6 +12194,10 @@ namespace ValreRex.ASLL
     {
         internal static MACHINE_TIMINGSHORT_NAME_FRAGMENTS FromXsd(global::Native.XmlStreamScanner s, out bool b) => iim(s, out b);
     }
+    public partial class MACHINE_TIMINGTIMING_CONDITIONS
+    {
+        internal static MACHINE_TIMINGTIMING_CONDITIONS FromXsd(global::Native.XmlStreamScanner s, out bool b) => iio(s, out b);
+    }
     public partial class MAC_ADDRESS_STRING
     {
         internal static MAC_ADDRESS_STRING Create(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
@@ -14574,6 +14603,14 @@ namespace ValreRex.ASLL
     public partial class PORT_GROUP_IN_SYSTEM_INSTANCE_REF
     {
         internal static PORT_GROUP_IN_SYSTEM_INSTANCE_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REF
+    {
+        internal static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REF FromXml_Ascii(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFCONTEXT_DATA_PROTOTYPE_REFS
+    {
+        internal static PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFCONTEXT_DATA_PROTOTYPE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
     public partial class PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REFPORT_INTERFACE_REF
     {
@@ -17224,9 +17261,29 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml__Element(s, out b);
     }
+    public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPING
+    {
+        internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPING _FromXml(global::Native.XmlStreamScanner s, out bool b) => lej(s, out b);
+    }
+    public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGEVENT_ELEMENT_MAPPINGS
+    {
+        internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPINGEVENT_ELEMENT_MAPPINGS lef(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGFIELD_MAPPINGS
+    {
+        internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPINGFIELD_MAPPINGS leh(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REF
     {
         internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REF lei(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSHORT_NAME_FRAGMENTS led(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSERVICE_INSTANCE_TO_SIGNAL_MAPPINGS
+    {
+        internal static SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSERVICE_INSTANCE_TO_SIGNAL_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
@@ -17416,6 +17473,14 @@ namespace ValreRex.ASLL
     {
         internal static SERVICE_TIMINGSERVICE_INSTANCE_REFS lit(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SERVICE_TIMINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SERVICE_TIMINGSHORT_NAME_FRAGMENTS lii(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class SERVICE_TIMINGTIMING_CONDITIONS
+    {
+        internal static SERVICE_TIMINGTIMING_CONDITIONS lik(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class SERVICE_VERSION_ACCEPTANCE_KIND_ENUM
     {
         internal static SERVICE_VERSION_ACCEPTANCE_KIND_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
@@ -17429,6 +17494,10 @@ namespace ValreRex.ASLL
         internal static SEVERITY_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
         internal static SEVERITY_ENUM _SEVERITY_ENUM(global::Native.XmlStreamScanner s, out bool b) => FromXmlExt(s, out b);
     }
+    public partial class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING
+    {
+        internal static SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF
     {
         internal static SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -17436,6 +17505,10 @@ namespace ValreRex.ASLL
     public partial class SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPING
+    {
+        internal static SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPING ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGGETTER_RETURN_SIGNAL_REF
     {
@@ -17861,6 +17934,10 @@ namespace ValreRex.ASLL
     {
         internal static SOMEIP_COLLECTION_PROPS FromXml_Int(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_COLLECTION_PROPS(s, out b);
         internal static SOMEIP_COLLECTION_PROPS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml_SOMEIP_COLLECTION_PROPS(s, out b);
+    }
+    public partial class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPES
+    {
+        internal static SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPES ScanDATA_PROTOTYPES(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
     public partial class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS
     {
@@ -18630,6 +18707,10 @@ namespace ValreRex.ASLL
     {
         internal static SWC_TIMINGSHORT_NAME_FRAGMENTS fromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class SWC_TIMINGTIMING_CONDITIONS
+    {
+        internal static SWC_TIMINGTIMING_CONDITIONS fromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class SWC_TO_APPLICATION_PARTITION_MAPPING
     {
         internal static SWC_TO_APPLICATION_PARTITION_MAPPING _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -19378,6 +19459,14 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => mqn(s, out b);
     }
+    public partial class SYSTEM_TIMINGSHORT_NAME_FRAGMENTS
+    {
+        internal static SYSTEM_TIMINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SYSTEM_TIMINGTIMING_CONDITIONS
+    {
+        internal static SYSTEM_TIMINGTIMING_CONDITIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class TABLE
     {
         internal static TABLE FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -19995,6 +20084,10 @@ namespace ValreRex.ASLL
     {
         internal static TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGSHORT_NAME_FRAGMENTS mxv(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF
+    {
+        internal static TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF mxx(global::Native.XmlStreamScanner s, out bool b) => FromXml5b(s, out b);
+    }
     public partial class TIME_BASE_RESOURCE_REF_CONDITIONAL
     {
         internal static TIME_BASE_RESOURCE_REF_CONDITIONAL FromStream(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -20035,6 +20128,10 @@ namespace ValreRex.ASLL
     public partial class TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES
     {
         internal static TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES ms_TIME_SYNC_MODULE_INSTANTIATIONTIME_BASES(global::Native.XmlStreamScanner s, out bool b) => MyHFriendInitFromXml(s, out b);
+    }
+    public partial class TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF
+    {
+        internal static TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class TIME_SYNC_SERVER_CONFIGURATION
     {
@@ -20098,9 +20195,22 @@ namespace ValreRex.ASLL
         internal static TIME_VALUE_VALUE_VARIATION_POINT ScanXml(global::Native.XmlStreamScanner s, out bool b) => myw(s, out b);
         internal static TIME_VALUE_VALUE_VARIATION_POINT _FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => myw(s, out b);
     }
+    public partial class TIMING_CONDITION
+    {
+        internal static TIMING_CONDITION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImplementation(s, out b);
+        internal static TIMING_CONDITION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlImplementation(s, out b);
+        internal static TIMING_CONDITION FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlImplementation(s, out b);
+        internal static TIMING_CONDITION ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImplementation(s, out b);
+        internal static TIMING_CONDITION _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImplementation(s, out b);
+        internal static TIMING_CONDITION myz(global::Native.XmlStreamScanner s, out bool b) => FromXmlImplementation(s, out b);
+    }
     public partial class TIMING_CONDITIONSHORT_NAME_FRAGMENTS
     {
         internal static TIMING_CONDITIONSHORT_NAME_FRAGMENTS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => myy(s, out b);
+    }
+    public partial class TIMING_CONDITION_FORMULA
+    {
+        internal static TIMING_CONDITION_FORMULA FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TIMING_CONDITION_FORMULATIMING_EVENT_REF
     {
@@ -20605,6 +20715,18 @@ namespace ValreRex.ASLL
     public partial class TTCAN_ABSOLUTELY_SCHEDULED_TIMING
     {
         internal static TTCAN_ABSOLUTELY_SCHEDULED_TIMING FromXmlReal(global::Native.XmlStreamScanner s, out bool b) => FromXmlAfterCounter(s, out b);
+    }
+    public partial class TTCAN_CLUSTERSHORT_NAME_FRAGMENTS
+    {
+        internal static TTCAN_CLUSTERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
+    }
+    public partial class TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS
+    {
+        internal static TTCAN_CLUSTERTTCAN_CLUSTER_VARIANTS Scan(global::Native.XmlStreamScanner s, out bool b) => ParseElement(s, out b);
+    }
+    public partial class TTCAN_CLUSTER_CONDITIONAL
+    {
+        internal static TTCAN_CLUSTER_CONDITIONAL ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class TTCAN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS
     {
