@@ -433,7 +433,7 @@ namespace ValreRex.ASLL
           xml.CheckEndTag(14))
       {
       xml.iPtr+=14;
-        result.m_SERVICE_NEEDS = BSW_SERVICE_DEPENDENCYSERVICE_NEEDS.FromXmlDirect(xml, out bool b);
+        result.m_SERVICE_NEEDS = BSW_SERVICE_DEPENDENCYSERVICE_NEEDS.FromXml(xml, out bool b);
       if (b)
       {
       xml.AddExpandBufferLength(16);

@@ -1,3 +1,4 @@
+using XmlWrapStackParser = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
