@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
+using ValreRex.Xml.Dialects.Fv7_MCD3_ASLL;
 #pragma warning restore CS0168 // The variable 'e' is declared but never used
 #pragma warning restore CS0219 // This variable is assigned but its value is never used
 #pragma warning disable CS1587 // XML comment is not placed on a valid language element
@@ -52,13 +53,13 @@ namespace ValreRex.ASLL
         public static global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSSHORT_NAME_FRAGMENTS FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (global::ValreRex.ASLL.Parsing.Scanner scanner = new global::ValreRex.ASLL.Parsing.Scanner(sXml, "SHORT-NAME-FRAGMENTS", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
             {
                 global::System.Boolean bScanEndTag;
                 return ScanXml(scanner, out bScanEndTag);
             }
         }
-        internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSSHORT_NAME_FRAGMENTS ScanXml(global::ValreRex.ASLL.Parsing.Scanner scanner, out global::System.Boolean bScanEndTag)
+        internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner scanner, out global::System.Boolean bScanEndTag)
         {
             global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSSHORT_NAME_FRAGMENTS _ = new global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSSHORT_NAME_FRAGMENTS();
             char* pStr = (char*)scanner.m_pStr;
@@ -187,13 +188,13 @@ namespace ValreRex.ASLL
         public static global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSAGING_REF FromXml(string sXml)
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
-            using (global::ValreRex.ASLL.Parsing.Scanner scanner = new global::ValreRex.ASLL.Parsing.Scanner(sXml, "AGING-REF", false))
+            using (global::Native.XmlStreamScanner scanner = new global::Native.XmlStreamScanner(sXml, "AGING-REF", false))
             {
                 global::System.Boolean bScanEndTag;
                 return ScanXml(scanner, out bScanEndTag);
             }
         }
-        internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSAGING_REF ScanXml(global::ValreRex.ASLL.Parsing.Scanner scanner, out global::System.Boolean bScanEndTag)
+        internal unsafe static global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSAGING_REF ScanXml(global::Native.XmlStreamScanner scanner, out global::System.Boolean bScanEndTag)
         {
             global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSAGING_REF _ = new global::ValreRex.ASLL.DIAGNOSTIC_TROUBLE_CODE_PROPSAGING_REF();
             global::System.Boolean bDest = false;
