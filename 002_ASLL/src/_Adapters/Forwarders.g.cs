@@ -6,6 +6,16 @@ namespace ValreRex.ASLL
     {
         internal static ABSOLUTE_TOLERANCE ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lv1(s, out b);
     }
+    public partial class ABSTRACT_CLASS_TAILORING
+    {
+        internal static ABSTRACT_CLASS_TAILORING FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ABSTRACT_CLASS_TAILORING FromXmlSort(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ABSTRACT_CLASS_TAILORING v1_Variant_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ABSTRACT_CLASS_TAILORINGCLASS_CONTENTS
+    {
+        internal static ABSTRACT_CLASS_TAILORINGCLASS_CONTENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lv1(s, out b);
+    }
     public partial class ABSTRACT_CLASS_TAILORINGSHORT_NAME_FRAGMENTS
     {
         internal static ABSTRACT_CLASS_TAILORINGSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Lv1(s, out b);
@@ -99,6 +109,10 @@ namespace ValreRex.ASLL
     {
         internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+    {
+        internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_12(s, out b);
+    }
     public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORTS
     {
         internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
@@ -118,6 +132,18 @@ namespace ValreRex.ASLL
     public partial class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
+    }
+    public partial class ADAPTIVE_SWC_INTERNAL_BEHAVIOR
+    {
+        internal static ADAPTIVE_SWC_INTERNAL_BEHAVIOR FromXml_12(global::Native.XmlStreamScanner s, out bool b) => FromXmlImplementation(s, out b);
+    }
+    public partial class ADAPTIVE_SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS
+    {
+        internal static ADAPTIVE_SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXmlT(s, out b);
+    }
+    public partial class ADAPTIVE_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
+    {
+        internal static ADAPTIVE_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXmlT(s, out b);
     }
     public partial class ADDRESS
     {
@@ -2144,6 +2170,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIORPARAMETER_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIORPER_INSTANCE_PARAMETERS
+    {
+        internal static BSW_INTERNAL_BEHAVIORPER_INSTANCE_PARAMETERS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS
     {
         internal static BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlX(s, out b);
@@ -2152,9 +2182,17 @@ namespace ValreRex.ASLL
     {
         internal static BSW_INTERNAL_BEHAVIORRELEASED_TRIGGER_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIORSCHEDULER_NAME_PREFIXS
+    {
+        internal static BSW_INTERNAL_BEHAVIORSCHEDULER_NAME_PREFIXS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class BSW_INTERNAL_BEHAVIORSEND_POLICYS
     {
         internal static BSW_INTERNAL_BEHAVIORSEND_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
     {
@@ -2394,6 +2432,10 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODULE_DESCRIPTIONBLUEPRINT_POLICYS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class BSW_MODULE_DESCRIPTIONBSW_MODULE_DEPENDENCYS
+    {
+        internal static BSW_MODULE_DESCRIPTIONBSW_MODULE_DEPENDENCYS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class BSW_MODULE_DESCRIPTIONBSW_MODULE_DOCUMENTATIONS
     {
         internal static BSW_MODULE_DESCRIPTIONBSW_MODULE_DOCUMENTATIONS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -2468,6 +2510,10 @@ namespace ValreRex.ASLL
     public partial class BSW_MODULE_TIMINGTIMING_CONDITIONS
     {
         internal static BSW_MODULE_TIMINGTIMING_CONDITIONS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_TIMINGTIMING_REQUIREMENTS
+    {
+        internal static BSW_MODULE_TIMINGTIMING_REQUIREMENTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_OPERATION_INVOKED_EVENTACTIVATION_REASON_REPRESENTATION_REF
     {
@@ -2620,6 +2666,10 @@ namespace ValreRex.ASLL
     public partial class BSW_SCHEDULER_NAME_PREFIX
     {
         internal static BSW_SCHEDULER_NAME_PREFIX FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
+    public partial class BSW_SERVICE_DEPENDENCY
+    {
+        internal static BSW_SERVICE_DEPENDENCY FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlDirect(s, out b);
     }
     public partial class BSW_SERVICE_DEPENDENCYASSIGNED_DATAS
     {
@@ -2937,6 +2987,10 @@ namespace ValreRex.ASLL
     {
         internal static CAN_ADDRESSING_MODE_TYPE FromXmlStatic(global::Native.XmlStreamScanner s, out bool b) => nwg(s, out b);
     }
+    public partial class CAN_CLUSTERCAN_CLUSTER_VARIANTS
+    {
+        internal static CAN_CLUSTERCAN_CLUSTER_VARIANTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
     public partial class CAN_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static CAN_CLUSTERSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
@@ -2944,6 +2998,10 @@ namespace ValreRex.ASLL
     public partial class CAN_CLUSTER_BUS_OFF_RECOVERY
     {
         internal static CAN_CLUSTER_BUS_OFF_RECOVERY Parse1_CAN_CLUSTER_BUS_OFF_RECOVERY(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CAN_CLUSTER_CONDITIONAL
+    {
+        internal static CAN_CLUSTER_CONDITIONAL Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CAN_COMMUNICATION_CONNECTOR
     {
@@ -3488,6 +3546,15 @@ namespace ValreRex.ASLL
     public partial class CHECKPOINT_TRANSITIONTARGET_REF
     {
         internal static CHECKPOINT_TRANSITIONTARGET_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class CLASS_CONTENT_CONDITIONAL
+    {
+        internal static CLASS_CONTENT_CONDITIONAL FromXml_INTERNAL(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static CLASS_CONTENT_CONDITIONAL FromXml_Lv1(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class CLASS_CONTENT_CONDITIONALATTRIBUTE_TAILORINGS
+    {
+        internal static CLASS_CONTENT_CONDITIONALATTRIBUTE_TAILORINGS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class CLASS_CONTENT_CONDITIONALCONDITION
     {
@@ -4176,6 +4243,20 @@ namespace ValreRex.ASLL
     public partial class COM_OFFER_SERVICE_GRANTSHORT_NAME_FRAGMENTS
     {
         internal static COM_OFFER_SERVICE_GRANTSHORT_NAME_FRAGMENTS FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXmlFragment(s, out b);
+    }
+    public partial class CONCRETE_CLASS_TAILORING
+    {
+        internal static CONCRETE_CLASS_TAILORING FromXmlInt(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static CONCRETE_CLASS_TAILORING FromXmlSort(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+        internal static CONCRETE_CLASS_TAILORING v1_Variant_FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class CONCRETE_CLASS_TAILORINGCLASS_CONTENTS
+    {
+        internal static CONCRETE_CLASS_TAILORINGCLASS_CONTENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml_INTERNAL(s, out b);
+    }
+    public partial class CONCRETE_CLASS_TAILORINGSHORT_NAME_FRAGMENTS
+    {
+        internal static CONCRETE_CLASS_TAILORINGSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml_INTERNAL(s, out b);
     }
     public partial class CONCRETE_PATTERN_EVENT_TRIGGERING
     {
@@ -4974,6 +5055,10 @@ namespace ValreRex.ASLL
         internal static C_IDENTIFIER bum(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
         internal static C_IDENTIFIER imp(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class DATA_CONSTR_RULE
+    {
+        internal static DATA_CONSTR_RULE FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
     public partial class DATA_DUMP_ENTRY
     {
         internal static DATA_DUMP_ENTRY FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5004,6 +5089,18 @@ namespace ValreRex.ASLL
         internal static DATA_FILTER FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static DATA_FILTER FromXml_(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static DATA_FILTER dee(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class DATA_FORMAT_TAILORING
+    {
+        internal static DATA_FORMAT_TAILORING FromXmlHelper(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DATA_FORMAT_TAILORINGCLASS_TAILORINGS
+    {
+        internal static DATA_FORMAT_TAILORINGCLASS_TAILORINGS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
+    }
+    public partial class DATA_FORMAT_TAILORINGCONSTRAINT_TAILORINGS
+    {
+        internal static DATA_FORMAT_TAILORINGCONSTRAINT_TAILORINGS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInt(s, out b);
     }
     public partial class DATA_ID_MODE_ENUM
     {
@@ -8902,6 +8999,10 @@ namespace ValreRex.ASLL
     {
         internal static ECU_PARTITIONSHORT_NAME_FRAGMENTS ParseElement(global::Native.XmlStreamScanner s, out bool b) => FromXmlOwnFast(s, out b);
     }
+    public partial class ECU_RESOURCE_ESTIMATION
+    {
+        internal static ECU_RESOURCE_ESTIMATION ECU_RESOURCE_ESTIMATION_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlUnsynced(s, out b);
+    }
     public partial class ECU_RESOURCE_ESTIMATIONECU_INSTANCE_REF
     {
         internal static ECU_RESOURCE_ESTIMATIONECU_INSTANCE_REF FromXmlUnsynced(global::Native.XmlStreamScanner s, out bool b) => fof(s, out b);
@@ -8929,6 +9030,14 @@ namespace ValreRex.ASLL
     public partial class ECU_TIMINGTIMING_CONDITIONS
     {
         internal static ECU_TIMINGTIMING_CONDITIONS ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class ECU_TIMINGTIMING_GUARANTEES
+    {
+        internal static ECU_TIMINGTIMING_GUARANTEES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class ECU_TIMINGTIMING_REQUIREMENTS
+    {
+        internal static ECU_TIMINGTIMING_REQUIREMENTS ReadXml(global::Native.XmlStreamScanner s, out bool b) => fox(s, out b);
     }
     public partial class EMPHASIS_TEXT
     {
@@ -9477,6 +9586,14 @@ namespace ValreRex.ASLL
     public partial class EXECUTABLE_TIMINGTIMING_CONDITIONS
     {
         internal static EXECUTABLE_TIMINGTIMING_CONDITIONS Scan(global::Native.XmlStreamScanner s, out bool b) => gmh(s, out b);
+    }
+    public partial class EXECUTABLE_TIMINGTIMING_GUARANTEES
+    {
+        internal static EXECUTABLE_TIMINGTIMING_GUARANTEES Scan(global::Native.XmlStreamScanner s, out bool b) => gml(s, out b);
+    }
+    public partial class EXECUTABLE_TIMINGTIMING_REQUIREMENTS
+    {
+        internal static EXECUTABLE_TIMINGTIMING_REQUIREMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class EXECUTION_DEPENDENCY
     {
@@ -10073,6 +10190,10 @@ namespace ValreRex.ASLL
     public partial class FM_FEATURE_DECOMPOSITIONFEATURE_REFS
     {
         internal static FM_FEATURE_DECOMPOSITIONFEATURE_REFS gwx(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class FM_FEATURE_MAPMAPPINGS
+    {
+        internal static FM_FEATURE_MAPMAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelper(s, out b);
     }
     public partial class FM_FEATURE_MAPSHORT_NAME_FRAGMENTS
     {
@@ -11107,6 +11228,10 @@ namespace ValreRex.ASLL
     public partial class INTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF
     {
         internal static INTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF FromXmlTail(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class INTERPOLATION_ROUTINE_MAPPING_SETINTERPOLATION_ROUTINE_MAPPINGS
+    {
+        internal static INTERPOLATION_ROUTINE_MAPPING_SETINTERPOLATION_ROUTINE_MAPPINGS FromXmlInnerXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
@@ -12197,6 +12322,14 @@ namespace ValreRex.ASLL
     public partial class MACHINE_TIMINGTIMING_CONDITIONS
     {
         internal static MACHINE_TIMINGTIMING_CONDITIONS FromXsd(global::Native.XmlStreamScanner s, out bool b) => iio(s, out b);
+    }
+    public partial class MACHINE_TIMINGTIMING_GUARANTEES
+    {
+        internal static MACHINE_TIMINGTIMING_GUARANTEES FromXsd(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class MACHINE_TIMINGTIMING_REQUIREMENTS
+    {
+        internal static MACHINE_TIMINGTIMING_REQUIREMENTS FromXsd(global::Native.XmlStreamScanner s, out bool b) => iiu(s, out b);
     }
     public partial class MAC_ADDRESS_STRING
     {
@@ -13592,6 +13725,10 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_DESCRIPTORTIMING_EVENT_REF ScantagTIMING_EVENT_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class NV_BLOCK_NEEDS
+    {
+        internal static NV_BLOCK_NEEDS ScantagNV_BLOCK_NEEDS(global::Native.XmlStreamScanner s, out bool b) => ivt(s, out b);
+    }
     public partial class NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static NV_BLOCK_NEEDSSHORT_NAME_FRAGMENTS ivs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -14474,6 +14611,10 @@ namespace ValreRex.ASLL
     {
         internal static PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => jnh(s, out b);
     }
+    public partial class PHYS_CONSTRS
+    {
+        internal static PHYS_CONSTRS __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS
     {
         internal static PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONCHECKPOINTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => jno(s, out b);
@@ -14983,6 +15124,10 @@ namespace ValreRex.ASLL
     {
         internal static PROCESSOR_CORE FromXml(global::Native.XmlStreamScanner s, out bool b) => jxh(s, out b);
     }
+    public partial class PROCESSSECURITY_EVENT_REFS
+    {
+        internal static PROCESSSECURITY_EVENT_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal__FromXml(s, out b);
+    }
     public partial class PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF
     {
         internal static PROCESSSECURITY_EVENT_REFSSECURITY_EVENT_REF Internal__FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlQuoted(s, out b);
@@ -14990,6 +15135,10 @@ namespace ValreRex.ASLL
     public partial class PROCESSSHORT_NAME_FRAGMENTS
     {
         internal static PROCESSSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class PROCESSSTATE_DEPENDENT_STARTUP_CONFIGS
+    {
+        internal static PROCESSSTATE_DEPENDENT_STARTUP_CONFIGS FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal__FromXml(s, out b);
     }
     public partial class PROCESS_DESIGNDETERMINISTIC_CLIENT_RESOURCE_NEEDSS
     {
@@ -15570,9 +15719,17 @@ namespace ValreRex.ASLL
     {
         internal static REFERENCE_CONDITIONREFERENCE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
     }
+    public partial class REFERENCE_TAILORING
+    {
+        internal static REFERENCE_TAILORING FromXmlCore(global::Native.XmlStreamScanner s, out bool b) => keg(s, out b);
+    }
     public partial class REFERENCE_TAILORINGSHORT_NAME_FRAGMENTS
     {
         internal static REFERENCE_TAILORINGSHORT_NAME_FRAGMENTS ked(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REFERENCE_TAILORINGTYPE_TAILORINGS
+    {
+        internal static REFERENCE_TAILORINGTYPE_TAILORINGS kef(global::Native.XmlStreamScanner s, out bool b) => v1_Variant_FromXml(s, out b);
     }
     public partial class REFERENCE_VALUE_SPECIFICATION
     {
@@ -15701,6 +15858,12 @@ namespace ValreRex.ASLL
     public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
         internal static REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class RESOURCE_CONSUMPTION
+    {
+        internal static RESOURCE_CONSUMPTION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RESOURCE_CONSUMPTION FromXmlUnsynced(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static RESOURCE_CONSUMPTION _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class RESOURCE_CONSUMPTIONHEAP_USAGES
     {
@@ -17095,6 +17258,10 @@ namespace ValreRex.ASLL
         internal static SENDER_INTENT_ENUM FromXmlImpl(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
         internal static SENDER_INTENT_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml_Helper(s, out b);
     }
+    public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING
+    {
+        internal static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING SScanInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
+    }
     public partial class SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS
     {
         internal static SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS FromXml_0(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -17480,6 +17647,14 @@ namespace ValreRex.ASLL
     public partial class SERVICE_TIMINGTIMING_CONDITIONS
     {
         internal static SERVICE_TIMINGTIMING_CONDITIONS lik(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class SERVICE_TIMINGTIMING_GUARANTEES
+    {
+        internal static SERVICE_TIMINGTIMING_GUARANTEES lio(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SERVICE_TIMINGTIMING_REQUIREMENTS
+    {
+        internal static SERVICE_TIMINGTIMING_REQUIREMENTS liq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class SERVICE_VERSION_ACCEPTANCE_KIND_ENUM
     {
@@ -18315,6 +18490,10 @@ namespace ValreRex.ASLL
     {
         internal static STARTUP_CONFIG_SETSTARTUP_CONFIGS lxi(global::Native.XmlStreamScanner s, out bool b) => intern_FromXml(s, out b);
     }
+    public partial class STATE_DEPENDENT_STARTUP_CONFIG
+    {
+        internal static STATE_DEPENDENT_STARTUP_CONFIG Internal__FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS
     {
         internal static STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -18475,6 +18654,14 @@ namespace ValreRex.ASLL
     {
         internal static SWC_BSW_MAPPINGSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class SWC_BSW_MAPPINGSWC_BEHAVIOR_REF
+    {
+        internal static SWC_BSW_MAPPINGSWC_BEHAVIOR_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS
+    {
+        internal static SWC_BSW_MAPPINGSYNCHRONIZED_MODE_GROUPS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS
     {
         internal static SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -18591,9 +18778,21 @@ namespace ValreRex.ASLL
     {
         internal static SWC_INTERNAL_BEHAVIORINSTANTIATION_DATA_DEF_PROPSS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCustom(s, out b);
     }
+    public partial class SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS
+    {
+        internal static SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class SWC_INTERNAL_BEHAVIORSHARED_PARAMETERS
+    {
+        internal static SWC_INTERNAL_BEHAVIORSHARED_PARAMETERS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
     {
         internal static SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS
+    {
+        internal static SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_MODE_MANAGER_ERROR_EVENT
     {
@@ -18710,6 +18909,14 @@ namespace ValreRex.ASLL
     public partial class SWC_TIMINGTIMING_CONDITIONS
     {
         internal static SWC_TIMINGTIMING_CONDITIONS fromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SWC_TIMINGTIMING_GUARANTEES
+    {
+        internal static SWC_TIMINGTIMING_GUARANTEES fromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class SWC_TIMINGTIMING_REQUIREMENTS
+    {
+        internal static SWC_TIMINGTIMING_REQUIREMENTS fromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class SWC_TO_APPLICATION_PARTITION_MAPPING
     {
@@ -19415,6 +19622,10 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS_FromXml(s, out b);
     }
+    public partial class SYSTEM_MAPPINGRESOURCE_ESTIMATIONS
+    {
+        internal static SYSTEM_MAPPINGRESOURCE_ESTIMATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => SYSTEM_MAPPINGRESOURCE_ESTIMATIONS_FromXml(s, out b);
+    }
     public partial class SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS
     {
         internal static SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
@@ -19466,6 +19677,14 @@ namespace ValreRex.ASLL
     public partial class SYSTEM_TIMINGTIMING_CONDITIONS
     {
         internal static SYSTEM_TIMINGTIMING_CONDITIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SYSTEM_TIMINGTIMING_GUARANTEES
+    {
+        internal static SYSTEM_TIMINGTIMING_GUARANTEES FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class SYSTEM_TIMINGTIMING_REQUIREMENTS
+    {
+        internal static SYSTEM_TIMINGTIMING_REQUIREMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class TABLE
     {
@@ -20980,6 +21199,10 @@ namespace ValreRex.ASLL
     {
         internal static USER_DEFINED_CLUSTER_CONDITIONALPHYSICAL_CHANNELS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
+    public partial class USER_DEFINED_COMMUNICATION_CONNECTOR
+    {
+        internal static USER_DEFINED_COMMUNICATION_CONNECTOR FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
         internal static USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -21599,6 +21822,14 @@ namespace ValreRex.ASLL
     public partial class VFB_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static VFB_TIMINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class VFB_TIMINGTIMING_GUARANTEES
+    {
+        internal static VFB_TIMINGTIMING_GUARANTEES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VFB_TIMINGTIMING_REQUIREMENTS
+    {
+        internal static VFB_TIMINGTIMING_REQUIREMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class VIEW_MAP
     {
