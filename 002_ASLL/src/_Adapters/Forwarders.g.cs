@@ -11674,6 +11674,13 @@ namespace ValreRex.ASLL
         internal static J_1939_NM_ECU FromXmlSave(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
         internal static J_1939_NM_ECU ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class J_1939_NM_NODE
+    {
+        internal static J_1939_NM_NODE FromXml2(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static J_1939_NM_NODE FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static J_1939_NM_NODE ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static J_1939_NM_NODE hxe(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class J_1939_NM_NODECONTROLLER_REF
     {
         internal static J_1939_NM_NODECONTROLLER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -11685,6 +11692,10 @@ namespace ValreRex.ASLL
     public partial class J_1939_NM_NODENM_IF_ECU_REF
     {
         internal static J_1939_NM_NODENM_IF_ECU_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class J_1939_NM_NODERX_NM_PDU_REFS
+    {
+        internal static J_1939_NM_NODERX_NM_PDU_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class J_1939_NM_NODESHORT_NAME_FRAGMENTS
     {
@@ -21446,6 +21457,17 @@ namespace ValreRex.ASLL
     public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS
     {
         internal static VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS scf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VARIABLE_DATA_PROTOTYPE
+    {
+        internal static VARIABLE_DATA_PROTOTYPE FromXmlInternal19(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static VARIABLE_DATA_PROTOTYPE FromXmlOptimized(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static VARIABLE_DATA_PROTOTYPE FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static VARIABLE_DATA_PROTOTYPE FromXmlx(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static VARIABLE_DATA_PROTOTYPE Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static VARIABLE_DATA_PROTOTYPE ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static VARIABLE_DATA_PROTOTYPE ScantagRAM_BLOCK(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static VARIABLE_DATA_PROTOTYPE nqj(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF
     {
