@@ -1,3 +1,4 @@
+using IntPtr = nint;
 using ValreRex.Xml.Dialects.F362;
 using System;
 using System.Collections.Generic;

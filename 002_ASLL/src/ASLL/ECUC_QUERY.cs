@@ -1,3 +1,4 @@
+using IntPtr = nint;
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1085;
 using System;

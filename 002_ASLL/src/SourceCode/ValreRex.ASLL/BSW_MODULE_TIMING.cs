@@ -4,6 +4,7 @@ using static ValreRex.Xml.Dialects.F3662.D_rd2;
 namespace ValreRex.ASLL
 {
     using System;
+    using UIntPtr = nuint;
     using System.Linq;
     using System.Diagnostics;
     using ValreRex.Xml.Helper;

@@ -1,3 +1,4 @@
+using IntPtr = nint;
 using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3769;
 using System;
