@@ -5,7 +5,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    public class IPV_6_NDP_PROPS : ARObjectBase
+    public partial class IPV_6_NDP_PROPS : ARObjectBase
     {
         #region member variables
 

@@ -49,7 +49,7 @@ public class CONSTANT_SPECIFICATION_MAPPING_SET : ARIdentifiable
     public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
     {
         #if DEBUG
-        if( ValreRex.Toolbox.DevTools.Debugger.IsAttached) { System.Diagnostics.Debugger.Break(); }
+        if( System.Diagnostics.Debugger.IsAttached) { System.Diagnostics.Debugger.Break(); }
         #endif
         this.ToXml2(sbXml, sTag, sType);
         sbXml.WriteEndOfLine();
@@ -137,7 +137,7 @@ public class CONSTANT_SPECIFICATION_MAPPING_SET : ARIdentifiable
     public static CONSTANT_SPECIFICATION_MAPPING_SET FromXml(string sXml)
     {
         #if DEBUG
-        if (ValreRex.Toolbox.DevTools.Debugger.IsAttached) { System.Diagnostics.Debugger.Break(); }
+        if (System.Diagnostics.Debugger.IsAttached) { System.Diagnostics.Debugger.Break(); }
         #endif
         using (XmlScanHelper s = new XmlScanHelper(sXml, "CONSTANT-SPECIFICATION-MAPPING-SET", false))
         {
