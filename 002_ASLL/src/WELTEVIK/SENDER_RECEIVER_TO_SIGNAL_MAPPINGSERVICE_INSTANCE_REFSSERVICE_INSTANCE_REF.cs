@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
             }
 
             sbXml.Write(" DEST=\"");
-            if (m_DEST < ABSTRACT_SERVICE_INSTANCE__SUBTYPES_ENUM.EntityEnum)
+            if ((int)m_DEST < c.e.af.Length)
             {
                 sbXml.Write(c.e.af[(int)m_DEST]);
             }

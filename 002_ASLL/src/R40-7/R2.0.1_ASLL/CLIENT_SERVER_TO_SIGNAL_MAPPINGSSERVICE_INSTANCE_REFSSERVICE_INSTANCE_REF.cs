@@ -92,7 +92,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" xsi:type=\"CLIENT-SERVER-TO-SIGNAL-MAPPINGSERVICE-INSTANCE-REFSSERVICE-INSTANCE-REF\"");
          }
          sbXml.Append(" DEST=\"");
-         if (m_DEST <= ABSTRACT_SERVICE_INSTANCE__SUBTYPES_ENUM.STATIC_VALUE)
+         if (m_DEST <= ABSTRACT_SERVICE_INSTANCE__SUBTYPES_ENUM.PROVIDED_SERVICE_INSTANCE)
          {
             sbXml.Append(__XmlMapping.ABSTRACT_SERVICE_INSTANCE__SUBTYPES_ENUM_XmlEnum__internal[(int)m_DEST]);
          }
