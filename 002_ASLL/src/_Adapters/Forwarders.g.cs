@@ -9077,6 +9077,10 @@ namespace ValreRex.ASLL
     {
         internal static END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS gcc(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class END_2_END_METHOD_PROTECTION_PROPSDATA_IDS
+    {
+        internal static END_2_END_METHOD_PROTECTION_PROPSDATA_IDS FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF
     {
         internal static END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF FromXmlPriv(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -9926,6 +9930,10 @@ namespace ValreRex.ASLL
     public partial class FLEXRAY_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
         internal static FLEXRAY_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FLEXRAY_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
+    {
+        internal static FLEXRAY_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES ScanXml(global::Native.XmlStreamScanner s, out bool b) => grq(s, out b);
     }
     public partial class FLEXRAY_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS
     {
