@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
         sbXml.Append( '\r', '\n' );
       }
 #if DEBUG
-      catch ( Exception ex )
+      catch ( System.Exception ex )
       {
         throw new XmlStreamWriteException(sbXml, sTag, sType, this, ex);
       }

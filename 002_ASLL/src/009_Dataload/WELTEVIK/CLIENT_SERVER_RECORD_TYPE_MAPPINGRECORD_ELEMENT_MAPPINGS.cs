@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
         sbXml.Append( '\r', '\n' );
       }
 #if DEBUG
-      catch ( Exception ex )
+      catch ( System.Exception ex )
       {
         throw new XmlStreamWriteException(sbXml, sTag, "", this, ex);
       }
