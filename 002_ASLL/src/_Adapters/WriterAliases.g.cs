@@ -367,7 +367,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter Append0(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
  internal static XmlStreamWriter Append1(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // NAME
  internal static XmlStreamWriter Append2(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
- internal static XmlStreamWriter Append2(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter Append2(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG: Append2(sTag) closes the element (ASLL/SEC_OC_DEPLOYMENT.cs)
  internal static XmlStreamWriter Append2(this XmlStreamWriter w, string a0, string a1) { w.Append(a0); w.Append(a1); w.Append('>'); return w; }  // ENDTAG: Append2("</", sTag) closes the element
  internal static XmlStreamWriter Append3(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter Append3_2A(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG

@@ -20,5 +20,18 @@ namespace VDMOffline.Tests.Asll
             string xml = System.Text.Encoding.UTF8.GetString(ms.ToArray());
             Assert.Contains("?>\r\n<SHORT-NAME-FRAGMENTS>\r\n</SHORT-NAME-FRAGMENTS>", xml);
         }
+
+        [Fact]
+        public void EndTagCall_UnderTheClassesOwnName_ClosesTheElement()
+        {
+            var fragments = new SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS();
+            var ms = new MemoryStream();
+            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
+            {
+                fragments.ToXmlWithoutProlog(w, "SHORT-NAME-FRAGMENTS");
+            }
+            string xml = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+            Assert.EndsWith("<SHORT-NAME-FRAGMENTS>\r\n</SHORT-NAME-FRAGMENTS>", xml);
+        }
     }
 }
