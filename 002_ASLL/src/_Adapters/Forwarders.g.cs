@@ -938,6 +938,10 @@ namespace ValreRex.ASLL
     {
         internal static APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
     }
+    public partial class APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+    {
+        internal static APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlMain_91f46910a60d39c0e3e93ec45c4b5ce7(s, out b);
+    }
     public partial class APPLICATION_SW_COMPONENT_TYPEPORTS
     {
         internal static APPLICATION_SW_COMPONENT_TYPEPORTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
@@ -1110,9 +1114,22 @@ namespace ValreRex.ASLL
     {
         internal static ARRAY_VALUE_SPECIFICATIONELEMENTS FromXml_embedded(global::Native.XmlStreamScanner s, out bool b) => ARRAY_VALUE_SPECIFICATIONELEMENTSFromXmlAsh(s, out b);
     }
+    public partial class AR_PACKAGE
+    {
+        internal static AR_PACKAGE ARPACKAGEFromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+        internal static AR_PACKAGE ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class AR_PACKAGEAR_PACKAGES
+    {
+        internal static AR_PACKAGEAR_PACKAGES Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class AR_PACKAGEBLUEPRINT_POLICYS
     {
         internal static AR_PACKAGEBLUEPRINT_POLICYS Scan(global::Native.XmlStreamScanner s, out bool b) => sFromXml(s, out b);
+    }
+    public partial class AR_PACKAGEELEMENTS
+    {
+        internal static AR_PACKAGEELEMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => aqv(s, out b);
     }
     public partial class AR_PACKAGEREFERENCE_BASES
     {
@@ -1121,6 +1138,14 @@ namespace ValreRex.ASLL
     public partial class AR_PACKAGESHORT_NAME_FRAGMENTS
     {
         internal static AR_PACKAGESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF
+    {
+        internal static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF are(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS
+    {
+        internal static AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF
     {
@@ -1254,6 +1279,14 @@ namespace ValreRex.ASLL
     public partial class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF
     {
         internal static ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => atm(s, out b);
+    }
+    public partial class AUTOSAR
+    {
+        internal static AUTOSAR Read(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class AUTOSARAR_PACKAGES
+    {
+        internal static AUTOSARAR_PACKAGES FromXml(global::Native.XmlStreamScanner s, out bool b) => AUTOSARAR_PACKAGESFromXml(s, out b);
     }
     public partial class AUTOSAR_DATA_TYPE_REF_CONDITIONAL
     {
@@ -1431,6 +1464,18 @@ namespace ValreRex.ASLL
     public partial class BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS
     {
         internal static BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS FromXmlPart(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class BINARY_MANIFEST_RESOURCE_DEFINITION
+    {
+        internal static BINARY_MANIFEST_RESOURCE_DEFINITION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXming(s, out b);
+    }
+    public partial class BINARY_MANIFEST_RESOURCE_DEFINITIONITEM_DEFINITIONS
+    {
+        internal static BINARY_MANIFEST_RESOURCE_DEFINITIONITEM_DEFINITIONS FromXming(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class BINARY_MANIFEST_RESOURCE_DEFINITIONSHORT_NAME_FRAGMENTS
+    {
+        internal static BINARY_MANIFEST_RESOURCE_DEFINITIONSHORT_NAME_FRAGMENTS FromXming(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class BINDING_TIME_ENUM
     {
@@ -2110,6 +2155,22 @@ namespace ValreRex.ASLL
     {
         internal static BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFS _FromXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
+    public partial class BSW_INTERNAL_BEHAVIOR
+    {
+        internal static BSW_INTERNAL_BEHAVIOR FromXmlOptimized(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORBSW_PER_INSTANCE_MEMORY_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORBSW_PER_INSTANCE_MEMORY_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORCLIENT_POLICYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORCLIENT_POLICYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS
     {
         internal static BSW_INTERNAL_BEHAVIORCONSTANT_MEMORYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
@@ -2197,6 +2258,10 @@ namespace ValreRex.ASLL
     public partial class BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
     {
         internal static BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS ScanOne(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
+    }
+    public partial class BSW_INTERNAL_BEHAVIORSTATIC_MEMORYS
+    {
+        internal static BSW_INTERNAL_BEHAVIORSTATIC_MEMORYS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlx(s, out b);
     }
     public partial class BSW_INTERNAL_BEHAVIORTRIGGER_DIRECT_IMPLEMENTATIONS
     {
@@ -2448,9 +2513,21 @@ namespace ValreRex.ASLL
     {
         internal static BSW_MODULE_DESCRIPTIONIMPLEMENTED_ENTRYS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class BSW_MODULE_DESCRIPTIONINTERNAL_BEHAVIORS
+    {
+        internal static BSW_MODULE_DESCRIPTIONINTERNAL_BEHAVIORS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXmlOptimized(s, out b);
+    }
     public partial class BSW_MODULE_DESCRIPTIONOUTGOING_CALLBACKS
     {
         internal static BSW_MODULE_DESCRIPTIONOUTGOING_CALLBACKS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONPROVIDED_CLIENT_SERVER_ENTRYS
+    {
+        internal static BSW_MODULE_DESCRIPTIONPROVIDED_CLIENT_SERVER_ENTRYS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => ble(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONPROVIDED_DATAS
+    {
+        internal static BSW_MODULE_DESCRIPTIONPROVIDED_DATAS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => bli(s, out b);
     }
     public partial class BSW_MODULE_DESCRIPTIONPROVIDED_ENTRYS
     {
@@ -2463,6 +2540,14 @@ namespace ValreRex.ASLL
     public partial class BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS
     {
         internal static BSW_MODULE_DESCRIPTIONRELEASED_TRIGGERS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONREQUIRED_CLIENT_SERVER_ENTRYS
+    {
+        internal static BSW_MODULE_DESCRIPTIONREQUIRED_CLIENT_SERVER_ENTRYS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => blg(s, out b);
+    }
+    public partial class BSW_MODULE_DESCRIPTIONREQUIRED_DATAS
+    {
+        internal static BSW_MODULE_DESCRIPTIONREQUIRED_DATAS FromXmlPrivate(global::Native.XmlStreamScanner s, out bool b) => FromXmlOptimized(s, out b);
     }
     public partial class BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS
     {
@@ -2510,6 +2595,10 @@ namespace ValreRex.ASLL
     public partial class BSW_MODULE_TIMINGTIMING_CONDITIONS
     {
         internal static BSW_MODULE_TIMINGTIMING_CONDITIONS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class BSW_MODULE_TIMINGTIMING_DESCRIPTIONS
+    {
+        internal static BSW_MODULE_TIMINGTIMING_DESCRIPTIONS _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class BSW_MODULE_TIMINGTIMING_REQUIREMENTS
     {
@@ -2859,6 +2948,10 @@ namespace ValreRex.ASLL
     {
         internal static BUILD_TYPE_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => nwc(s, out b);
     }
+    public partial class BULK_NV_DATA_DESCRIPTOR
+    {
+        internal static BULK_NV_DATA_DESCRIPTOR FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => ScanOne(s, out b);
+    }
     public partial class BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS
     {
         internal static BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS ScanOne(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -3101,6 +3194,10 @@ namespace ValreRex.ASLL
     public partial class CAN_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS
     {
         internal static CAN_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS _FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class CAN_NM_CLUSTER
+    {
+        internal static CAN_NM_CLUSTER FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CAN_NM_CLUSTERCOMMUNICATION_CLUSTER_REF
     {
@@ -3632,13 +3729,30 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_APPLICATION_ERROR_MAPPINGSECOND_APPLICATION_ERROR_REF ScanXml_CLIENT_SERVER_APPLICATION_ERROR_MAPPINGSECOND_APPLICATION_ERROR_REF(global::Native.XmlStreamScanner s, out bool b) => FromXml_Int(s, out b);
     }
+    public partial class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING
+    {
+        internal static CLIENT_SERVER_ARRAY_ELEMENT_MAPPING ScanFast(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
+    {
+        internal static CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml_CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING(s, out b);
+    }
     public partial class CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF
     {
         internal static CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_ARRAY_TYPE_MAPPING
+    {
+        internal static CLIENT_SERVER_ARRAY_TYPE_MAPPING InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static CLIENT_SERVER_ARRAY_TYPE_MAPPING ScanXml_CLIENT_SERVER_ARRAY_TYPE_MAPPING(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF
     {
         internal static CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFast(s, out b);
+    }
+    public partial class CLIENT_SERVER_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS
+    {
+        internal static CLIENT_SERVER_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanFast(s, out b);
     }
     public partial class CLIENT_SERVER_INTERFACEOPERATIONS
     {
@@ -3652,9 +3766,17 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_INTERFACE_MAPPING
+    {
+        internal static CLIENT_SERVER_INTERFACE_MAPPING FromUntaggedXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class CLIENT_SERVER_INTERFACE_MAPPINGERROR_MAPPINGS
     {
         internal static CLIENT_SERVER_INTERFACE_MAPPINGERROR_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSpecialized(s, out b);
+    }
+    public partial class CLIENT_SERVER_INTERFACE_MAPPINGOPERATION_MAPPINGS
+    {
+        internal static CLIENT_SERVER_INTERFACE_MAPPINGOPERATION_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlSpecialized(s, out b);
     }
     public partial class CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGBLUEPRINT_POLICYS
     {
@@ -3707,6 +3829,14 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGCLIENT_SERVER_OPERATION_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlTrue(s, out b);
     }
+    public partial class CLIENT_SERVER_OPERATION_MAPPING
+    {
+        internal static CLIENT_SERVER_OPERATION_MAPPING FromXmlSpecialized(global::Native.XmlStreamScanner s, out bool b) => __GetXmlScanner(s, out b);
+    }
+    public partial class CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS
+    {
+        internal static CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS __GetXmlScanner(global::Native.XmlStreamScanner s, out bool b) => cdw(s, out b);
+    }
     public partial class CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF
     {
         internal static CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF __GetXmlScanner(global::Native.XmlStreamScanner s, out bool b) => cdx(s, out b);
@@ -3731,9 +3861,17 @@ namespace ValreRex.ASLL
     {
         internal static CLIENT_SERVER_PRIMITIVE_TYPE_MAPPINGSYSTEM_SIGNAL_REF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanFromXml(s, out b);
     }
+    public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPING
+    {
+        internal static CLIENT_SERVER_RECORD_ELEMENT_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF
     {
         internal static CLIENT_SERVER_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
+    {
+        internal static CLIENT_SERVER_RECORD_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING ScanXml(global::Native.XmlStreamScanner s, out bool b) => InternalFromXml(s, out b);
     }
     public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGIMPLEMENTATION_RECORD_ELEMENT_REF
     {
@@ -3742,6 +3880,40 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF
     {
         internal static CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEx(s, out b);
+    }
+    public partial class CLIENT_SERVER_RECORD_TYPE_MAPPING
+    {
+        internal static CLIENT_SERVER_RECORD_TYPE_MAPPING FromXml(global::Native.XmlStreamScanner s, out bool b) => cen(s, out b);
+        internal static CLIENT_SERVER_RECORD_TYPE_MAPPING InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => cen(s, out b);
+        internal static CLIENT_SERVER_RECORD_TYPE_MAPPING ScanXml_CLIENT_SERVER_RECORD_TYPE_MAPPING(global::Native.XmlStreamScanner s, out bool b) => cen(s, out b);
+    }
+    public partial class CLIENT_SERVER_RECORD_TYPE_MAPPINGARGUMENT_REF
+    {
+        internal static CLIENT_SERVER_RECORD_TYPE_MAPPINGARGUMENT_REF cek(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS
+    {
+        internal static CLIENT_SERVER_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS cem(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPING SScanInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_sub(s, out b);
+    }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGCOMPOSITE_TYPE_MAPPINGS
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGCOMPOSITE_TYPE_MAPPINGS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFS
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => TagScan(s, out b);
+    }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF TagScan(global::Native.XmlStreamScanner s, out bool b) => ceo(s, out b);
+    }
+    public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => TagScan(s, out b);
     }
     public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGPRIMITIVE_TYPE_MAPPINGS
     {
@@ -3758,6 +3930,10 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS
     {
         internal static CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS FromXml_sub(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class CLIENT_SERVER_TO_SIGNAL_MAPPING
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_MAPPING SScanInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPING(s, out b);
     }
     public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF
     {
@@ -3778,6 +3954,10 @@ namespace ValreRex.ASLL
     public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF
     {
         internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF(global::Native.XmlStreamScanner s, out bool b) => cfp(s, out b);
+    }
+    public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
+    {
+        internal static CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS FromXml_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml__internal(s, out b);
     }
     public partial class CODE
     {
@@ -3880,6 +4060,14 @@ namespace ValreRex.ASLL
     public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
     {
         internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS
+    {
+        internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+    {
+        internal static COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS ScanCOMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
     public partial class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORTS
     {
@@ -4027,6 +4215,10 @@ namespace ValreRex.ASLL
     public partial class COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFS
     {
         internal static COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFS FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
+    public partial class COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONAL
+    {
+        internal static COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONAL FromXmlLocal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class COMPU_CONST
     {
@@ -4651,6 +4843,10 @@ namespace ValreRex.ASLL
     {
         internal static CP_SOFTWARE_CLUSTERSW_COMPONENT_ASSIGNMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLocal(s, out b);
     }
+    public partial class CP_SOFTWARE_CLUSTERSW_COMPOSITIONS
+    {
+        internal static CP_SOFTWARE_CLUSTERSW_COMPOSITIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlLocal(s, out b);
+    }
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORCP_SOFTWARE_CLUSTER_REF
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORCP_SOFTWARE_CLUSTER_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => cwb(s, out b);
@@ -4666,6 +4862,10 @@ namespace ValreRex.ASLL
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORREQUIRE_RESOURCES
     {
         internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORREQUIRE_RESOURCES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS
+    {
+        internal static CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORSHORT_NAME_FRAGMENTS
     {
@@ -5231,6 +5431,11 @@ namespace ValreRex.ASLL
     {
         internal static DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
     }
+    public partial class DATA_PROTOTYPE_MAPPING
+    {
+        internal static DATA_PROTOTYPE_MAPPING DATA_PROTOTYPE_MAPPINGFromXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+        internal static DATA_PROTOTYPE_MAPPING dgq(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
     public partial class DATA_PROTOTYPE_MAPPINGFIRST_DATA_PROTOTYPE_REF
     {
         internal static DATA_PROTOTYPE_MAPPINGFIRST_DATA_PROTOTYPE_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => Xml_FromXmlScan(s, out b);
@@ -5246,6 +5451,10 @@ namespace ValreRex.ASLL
     public partial class DATA_PROTOTYPE_MAPPINGSECOND_TO_FIRST_DATA_TRANSFORMATION_REF
     {
         internal static DATA_PROTOTYPE_MAPPINGSECOND_TO_FIRST_DATA_TRANSFORMATION_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DATA_PROTOTYPE_MAPPINGSUB_ELEMENT_MAPPINGS
+    {
+        internal static DATA_PROTOTYPE_MAPPINGSUB_ELEMENT_MAPPINGS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml2(s, out b);
     }
     public partial class DATA_PROTOTYPE_MAPPINGTEXT_TABLE_MAPPINGS
     {
@@ -5468,6 +5677,10 @@ namespace ValreRex.ASLL
     {
         internal static DDS_PROVIDED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DDS_PROVIDED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+    {
+        internal static DDS_PROVIDED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS
     {
         internal static DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -5487,6 +5700,10 @@ namespace ValreRex.ASLL
     public partial class DDS_REQUIRED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
         internal static DDS_REQUIRED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNew(s, out b);
+    }
+    public partial class DDS_REQUIRED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+    {
+        internal static DDS_REQUIRED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNew(s, out b);
     }
     public partial class DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS
     {
@@ -5810,6 +6027,18 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL
     {
         internal static DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL dqp(global::Native.XmlStreamScanner s, out bool b) => FromXmlMembers(s, out b);
+    }
+    public partial class DIAGNOSTIC_COMMON_PROPS
+    {
+        internal static DIAGNOSTIC_COMMON_PROPS dqs(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_COMMON_PROPS_CONDITIONAL
+    {
+        internal static DIAGNOSTIC_COMMON_PROPS_CONDITIONAL ParseXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class DIAGNOSTIC_COMMON_PROPS_CONDITIONALDEBOUNCE_ALGORITHM_PROPSS
+    {
+        internal static DIAGNOSTIC_COMMON_PROPS_CONDITIONALDEBOUNCE_ALGORITHM_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
     }
     public partial class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSAUDIENCES
     {
@@ -6189,6 +6418,14 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSUBFUNCTIONS
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSUBFUNCTIONS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM
+    {
+        internal static DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM _FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalScanner(s, out b);
+    }
     public partial class DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS
     {
         internal static DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS ReadXml(global::Native.XmlStreamScanner s, out bool b) => __FromXmlFragments(s, out b);
@@ -6306,6 +6543,17 @@ namespace ValreRex.ASLL
     {
         internal static DIAGNOSTIC_EVENTSHORT_NAME_FRAGMENTS eaq(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM
+    {
+        internal static DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM nya(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalScanner(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM
+    {
+        internal static DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalScanner(s, out b);
+        internal static DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM ParseXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalScanner(s, out b);
+        internal static DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalScanner(s, out b);
+        internal static DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM __FromXmlBase(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalScanner(s, out b);
+    }
     public partial class DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES
     {
         internal static DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES FromXml_DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -6325,6 +6573,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS
     {
         internal static DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => eba(s, out b);
+    }
+    public partial class DIAGNOSTIC_EVENT_KIND_ENUM
+    {
+        internal static DIAGNOSTIC_EVENT_KIND_ENUM nyc(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternalScanner(s, out b);
     }
     public partial class DIAGNOSTIC_EVENT_MANAGER_NEEDSAUDIENCES
     {
@@ -6735,6 +6987,10 @@ namespace ValreRex.ASLL
     public partial class DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF
     {
         internal static DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REFFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class DIAGNOSTIC_J_1939_FREEZE_FRAMESHORT_NAME_FRAGMENTS
+    {
+        internal static DIAGNOSTIC_J_1939_FREEZE_FRAMESHORT_NAME_FRAGMENTS DIAGNOSTIC_J_1939_FREEZE_FRAMESHORT_NAME_FRAGMENTSFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
     public partial class DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFS
     {
@@ -8376,6 +8632,23 @@ namespace ValreRex.ASLL
     {
         internal static DYNAMIC_PART_ALTERNATIVE ReadElement(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECUC_ADD_INFO_PARAM_DEF
+    {
+        internal static ECUC_ADD_INFO_PARAM_DEF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ECUC_ADD_INFO_PARAM_DEF fpl(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_ADD_INFO_PARAM_DEFECUC_VALIDATION_CONDS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class ECUC_ADD_INFO_PARAM_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_ADD_INFO_PARAM_DEFRELATED_TRACE_ITEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
+    public partial class ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ParseXml(s, out b);
+    }
     public partial class ECUC_ADD_INFO_PARAM_VALUE
     {
         internal static ECUC_ADD_INFO_PARAM_VALUE fpn(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
@@ -8387,6 +8660,11 @@ namespace ValreRex.ASLL
     public partial class ECUC_AFFECTION_ENUM
     {
         internal static ECUC_AFFECTION_ENUM nzo(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ECUC_BOOLEAN_PARAM_DEF
+    {
+        internal static ECUC_BOOLEAN_PARAM_DEF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ECUC_BOOLEAN_PARAM_DEF fpz(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ECUC_BOOLEAN_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
@@ -8400,13 +8678,48 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_BOOLEAN_PARAM_DEFVALUE_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlI(s, out b);
     }
+    public partial class ECUC_CHOICE_CONTAINER_DEF
+    {
+        internal static ECUC_CHOICE_CONTAINER_DEF FromXml_NoRecursion(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CHOICE_CONTAINER_DEF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CHOICE_CONTAINER_DEF fromXmlScanECUC_CHOICE_CONTAINER_DEF(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ECUC_CHOICE_CONTAINER_DEFCHOICES
+    {
+        internal static ECUC_CHOICE_CONTAINER_DEFCHOICES ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS
     {
         internal static ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class ECUC_CHOICE_CONTAINER_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_CHOICE_CONTAINER_DEFECUC_VALIDATION_CONDS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRest(s, out b);
+    }
     public partial class ECUC_CHOICE_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         internal static ECUC_CHOICE_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class ECUC_CHOICE_CONTAINER_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_CHOICE_CONTAINER_DEFRELATED_TRACE_ITEM_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRest(s, out b);
+    }
+    public partial class ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlRest(s, out b);
+    }
+    public partial class ECUC_CHOICE_REFERENCE_DEF
+    {
+        internal static ECUC_CHOICE_REFERENCE_DEF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ECUC_CHOICE_REFERENCE_DEF frb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECUC_CHOICE_REFERENCE_DEFDESTINATION_REFS
+    {
+        internal static ECUC_CHOICE_REFERENCE_DEFDESTINATION_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class ECUC_CHOICE_REFERENCE_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_CHOICE_REFERENCE_DEFECUC_VALIDATION_CONDS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
     }
     public partial class ECUC_CHOICE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
@@ -8415,6 +8728,14 @@ namespace ValreRex.ASLL
     public partial class ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         internal static ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => fFromXml(s, out b);
+    }
+    public partial class ECUC_CHOICE_REFERENCE_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_CHOICE_REFERENCE_DEFRELATED_TRACE_ITEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
+    }
+    public partial class ECUC_CHOICE_REFERENCE_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_CHOICE_REFERENCE_DEFSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_0(s, out b);
     }
     public partial class ECUC_CHOICE_REFERENCE_DEFVALUE_CONFIG_CLASSES
     {
@@ -8431,6 +8752,43 @@ namespace ValreRex.ASLL
     public partial class ECUC_CONDITION_FORMULAECUC_QUERY_STRING_REF
     {
         internal static ECUC_CONDITION_FORMULAECUC_QUERY_STRING_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
+    }
+    public partial class ECUC_CONDITION_SPECIFICATION
+    {
+        internal static ECUC_CONDITION_SPECIFICATION FromScanner(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION Read(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION ReadXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION ScanECUC_CONDITION_SPECIFICATION(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION ScanThis(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION __FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION eCUCCOND(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static ECUC_CONDITION_SPECIFICATION frh(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ECUC_CONDITION_SPECIFICATIONECUC_QUERYS
+    {
+        internal static ECUC_CONDITION_SPECIFICATIONECUC_QUERYS frg(global::Native.XmlStreamScanner s, out bool b) => FromXmlData(s, out b);
+    }
+    public partial class ECUC_CONFIGURATION_CLASS_AFFECTION
+    {
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION FromXml(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION Read(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION ReadXml(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION ScanECUC_CONFIGURATION_CLASS_AFFECTION(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION ScanThis(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION __FromXml(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTION cONFIGURATIONCLASSAFFECTION(global::Native.XmlStreamScanner s, out bool b) => frl(s, out b);
+    }
+    public partial class ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF
+    {
+        internal static ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFSAFFECTED_REF fri(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class ECUC_CONFIGURATION_CLASS_ENUM
     {
@@ -8480,9 +8838,32 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => frx(s, out b);
     }
+    public partial class ECUC_DERIVATION_SPECIFICATION
+    {
+        internal static ECUC_DERIVATION_SPECIFICATION FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlMaxPerformance(s, out b);
+        internal static ECUC_DERIVATION_SPECIFICATION FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlMaxPerformance(s, out b);
+        internal static ECUC_DERIVATION_SPECIFICATION FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlMaxPerformance(s, out b);
+        internal static ECUC_DERIVATION_SPECIFICATION Read(global::Native.XmlStreamScanner s, out bool b) => FromXmlMaxPerformance(s, out b);
+        internal static ECUC_DERIVATION_SPECIFICATION ScanECUC_DERIVATION_SPECIFICATION(global::Native.XmlStreamScanner s, out bool b) => FromXmlMaxPerformance(s, out b);
+        internal static ECUC_DERIVATION_SPECIFICATION __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlMaxPerformance(s, out b);
+        internal static ECUC_DERIVATION_SPECIFICATION dERIVATION(global::Native.XmlStreamScanner s, out bool b) => FromXmlMaxPerformance(s, out b);
+        internal static ECUC_DERIVATION_SPECIFICATION fsg(global::Native.XmlStreamScanner s, out bool b) => FromXmlMaxPerformance(s, out b);
+    }
+    public partial class ECUC_DESTINATION_URI_DEF
+    {
+        internal static ECUC_DESTINATION_URI_DEF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_DESTINATION_URI_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_DESTINATION_URI_DEFSHORT_NAME_FRAGMENTS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXmlMaxPerformance(s, out b);
+    }
     public partial class ECUC_DESTINATION_URI_DEF_SETBLUEPRINT_POLICYS
     {
         internal static ECUC_DESTINATION_URI_DEF_SETBLUEPRINT_POLICYS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_DESTINATION_URI_DEF_SETDESTINATION_URI_DEFS
+    {
+        internal static ECUC_DESTINATION_URI_DEF_SETDESTINATION_URI_DEFS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ECUC_DESTINATION_URI_DEF_SETSHORT_NAME_FRAGMENTS
     {
@@ -8492,13 +8873,46 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM ScanXml(global::Native.XmlStreamScanner s, out bool b) => ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM__Scan(s, out b);
     }
+    public partial class ECUC_DESTINATION_URI_POLICY
+    {
+        internal static ECUC_DESTINATION_URI_POLICY FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class ECUC_DESTINATION_URI_POLICYCONTAINERS
+    {
+        internal static ECUC_DESTINATION_URI_POLICYCONTAINERS ScanXml(global::Native.XmlStreamScanner s, out bool b) => fromXmlScanRoot(s, out b);
+    }
+    public partial class ECUC_DESTINATION_URI_POLICYPARAMETERS
+    {
+        internal static ECUC_DESTINATION_URI_POLICYPARAMETERS ScanXml(global::Native.XmlStreamScanner s, out bool b) => fsu(s, out b);
+    }
+    public partial class ECUC_DESTINATION_URI_POLICYREFERENCES
+    {
+        internal static ECUC_DESTINATION_URI_POLICYREFERENCES ScanXml(global::Native.XmlStreamScanner s, out bool b) => fsw(s, out b);
+    }
+    public partial class ECUC_ENUMERATION_LITERAL_DEF
+    {
+        internal static ECUC_ENUMERATION_LITERAL_DEF fta(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
     public partial class ECUC_ENUMERATION_LITERAL_DEFSHORT_NAME_FRAGMENTS
     {
         internal static ECUC_ENUMERATION_LITERAL_DEFSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class ECUC_ENUMERATION_PARAM_DEF
+    {
+        internal static ECUC_ENUMERATION_PARAM_DEF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+        internal static ECUC_ENUMERATION_PARAM_DEF fto(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_ENUMERATION_PARAM_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_ENUMERATION_PARAM_DEFECUC_VALIDATION_CONDS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         internal static ECUC_ENUMERATION_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __fromXmlEcucEnumerationParamdefImplementationConfigClasses(s, out b);
+    }
+    public partial class ECUC_ENUMERATION_PARAM_DEFLITERALS
+    {
+        internal static ECUC_ENUMERATION_PARAM_DEFLITERALS FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => ftn(s, out b);
     }
     public partial class ECUC_ENUMERATION_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
     {
@@ -8515,6 +8929,15 @@ namespace ValreRex.ASLL
     public partial class ECUC_ENUMERATION_PARAM_DEFVALUE_CONFIG_CLASSES
     {
         internal static ECUC_ENUMERATION_PARAM_DEFVALUE_CONFIG_CLASSES FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __fromXmlEcucEnumerationParamdefValueConfigClasses(s, out b);
+    }
+    public partial class ECUC_FLOAT_PARAM_DEF
+    {
+        internal static ECUC_FLOAT_PARAM_DEF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => floatParamDef(s, out b);
+        internal static ECUC_FLOAT_PARAM_DEF fua(global::Native.XmlStreamScanner s, out bool b) => floatParamDef(s, out b);
+    }
+    public partial class ECUC_FLOAT_PARAM_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_FLOAT_PARAM_DEFECUC_VALIDATION_CONDS eCUCVALIDATIONCONDS(global::Native.XmlStreamScanner s, out bool b) => __InternalFromXml(s, out b);
     }
     public partial class ECUC_FLOAT_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
@@ -8536,6 +8959,15 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_FLOAT_PARAM_DEFVALUE_CONFIG_CLASSES vALUECONFIGCLASSES(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class ECUC_FOREIGN_REFERENCE_DEF
+    {
+        internal static ECUC_FOREIGN_REFERENCE_DEF Scan(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+        internal static ECUC_FOREIGN_REFERENCE_DEF fum(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ECUC_FOREIGN_REFERENCE_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_FOREIGN_REFERENCE_DEFECUC_VALIDATION_CONDS ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlEvil(s, out b);
+    }
     public partial class ECUC_FOREIGN_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         internal static ECUC_FOREIGN_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Private(s, out b);
@@ -8556,9 +8988,18 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_FOREIGN_REFERENCE_DEFVALUE_CONFIG_CLASSES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Private(s, out b);
     }
+    public partial class ECUC_FUNCTION_NAME_DEF
+    {
+        internal static ECUC_FUNCTION_NAME_DEF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+        internal static ECUC_FUNCTION_NAME_DEF fva(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
+    }
     public partial class ECUC_FUNCTION_NAME_DEFECUC_FUNCTION_NAME_DEF_VARIANTS
     {
         internal static ECUC_FUNCTION_NAME_DEFECUC_FUNCTION_NAME_DEF_VARIANTS Read(global::Native.XmlStreamScanner s, out bool b) => fuz(s, out b);
+    }
+    public partial class ECUC_FUNCTION_NAME_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_FUNCTION_NAME_DEFECUC_VALIDATION_CONDS Read(global::Native.XmlStreamScanner s, out bool b) => fur(s, out b);
     }
     public partial class ECUC_FUNCTION_NAME_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
@@ -8567,6 +9008,14 @@ namespace ValreRex.ASLL
     public partial class ECUC_FUNCTION_NAME_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         internal static ECUC_FUNCTION_NAME_DEFMULTIPLICITY_CONFIG_CLASSES Read(global::Native.XmlStreamScanner s, out bool b) => FromXml_FromXml(s, out b);
+    }
+    public partial class ECUC_FUNCTION_NAME_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_FUNCTION_NAME_DEFRELATED_TRACE_ITEM_REF Read(global::Native.XmlStreamScanner s, out bool b) => fup(s, out b);
+    }
+    public partial class ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS Read(global::Native.XmlStreamScanner s, out bool b) => fuo(s, out b);
     }
     public partial class ECUC_FUNCTION_NAME_DEFVALUE_CONFIG_CLASSES
     {
@@ -8587,6 +9036,19 @@ namespace ValreRex.ASLL
         internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS Scan_IMPLEMENTATIONCONFIGCLASS(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS __fromXmlEcucImplementationConfigurationClass(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static ECUC_IMPLEMENTATION_CONFIGURATION_CLASS fFromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
+    }
+    public partial class ECUC_INSTANCE_REFERENCE_DEF
+    {
+        internal static ECUC_INSTANCE_REFERENCE_DEF Scan(global::Native.XmlStreamScanner s, out bool b) => ScanThis(s, out b);
+        internal static ECUC_INSTANCE_REFERENCE_DEF fvo(global::Native.XmlStreamScanner s, out bool b) => ScanThis(s, out b);
+    }
+    public partial class ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXmlOpt(s, out b);
+    }
+    public partial class ECUC_INSTANCE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
+    {
+        internal static ECUC_INSTANCE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES ScanThis(global::Native.XmlStreamScanner s, out bool b) => FromXmlOpt(s, out b);
     }
     public partial class ECUC_INSTANCE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
     {
@@ -8612,6 +9074,15 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF FromXmlData(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECUC_INTEGER_PARAM_DEF
+    {
+        internal static ECUC_INTEGER_PARAM_DEF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static ECUC_INTEGER_PARAM_DEF fwc(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class ECUC_INTEGER_PARAM_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_INTEGER_PARAM_DEFECUC_VALIDATION_CONDS __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_ECUCVALIDATIONCONDS(s, out b);
+    }
     public partial class ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         internal static ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES __FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan_IMPLEMENTATIONCONFIGCLASSES(s, out b);
@@ -8632,9 +9103,17 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_INTEGER_PARAM_DEFVALUE_CONFIG_CLASSES __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlNS(s, out b);
     }
+    public partial class ECUC_LINKER_SYMBOL_DEF
+    {
+        internal static ECUC_LINKER_SYMBOL_DEF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => fwq(s, out b);
+    }
     public partial class ECUC_LINKER_SYMBOL_DEFECUC_LINKER_SYMBOL_DEF_VARIANTS
     {
         internal static ECUC_LINKER_SYMBOL_DEFECUC_LINKER_SYMBOL_DEF_VARIANTS fwp(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class ECUC_LINKER_SYMBOL_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_LINKER_SYMBOL_DEFECUC_VALIDATION_CONDS fwh(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
     public partial class ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
@@ -8684,6 +9163,14 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_MODULE_DEFBLUEPRINT_POLICYS FromScanner(global::Native.XmlStreamScanner s, out bool b) => xFromXml(s, out b);
     }
+    public partial class ECUC_MODULE_DEFCONTAINERS
+    {
+        internal static ECUC_MODULE_DEFCONTAINERS FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ECUC_MODULE_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_MODULE_DEFECUC_VALIDATION_CONDS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_MODULE_DEFREFINED_MODULE_DEF_REF
     {
         internal static ECUC_MODULE_DEFREFINED_MODULE_DEF_REF FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
@@ -8700,9 +9187,18 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_MODULE_DEFSUPPORTED_CONFIG_VARIANTS FromScanner(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEF
+    {
+        internal static ECUC_MULTILINE_STRING_PARAM_DEF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => FromXmlOverride(s, out b);
+        internal static ECUC_MULTILINE_STRING_PARAM_DEF fyb(global::Native.XmlStreamScanner s, out bool b) => FromXmlOverride(s, out b);
+    }
     public partial class ECUC_MULTILINE_STRING_PARAM_DEFECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS
     {
         internal static ECUC_MULTILINE_STRING_PARAM_DEFECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_MULTILINE_STRING_PARAM_DEFECUC_VALIDATION_CONDS FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => AdditionalCode_2(s, out b);
     }
     public partial class ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
@@ -8711,6 +9207,14 @@ namespace ValreRex.ASLL
     public partial class ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         internal static ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => FromXmlS(s, out b);
+    }
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_MULTILINE_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => AdditionalCode_3(s, out b);
+    }
+    public partial class ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS FromXmlOverride(global::Native.XmlStreamScanner s, out bool b) => AdditionalCode_2(s, out b);
     }
     public partial class ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES
     {
@@ -8756,13 +9260,50 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF(s, out b);
     }
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEF
+    {
+        internal static ECUC_PARAM_CONF_CONTAINER_DEF FromXml_NoRecursion(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ECUC_PARAM_CONF_CONTAINER_DEF ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ECUC_PARAM_CONF_CONTAINER_DEF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ECUC_PARAM_CONF_CONTAINER_DEF fromXmlScanECUC_PARAM_CONF_CONTAINER_DEF(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFS
     {
         internal static ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFECUC_VALIDATION_CONDS FromXml(global::Native.XmlStreamScanner s, out bool b) => fyk(s, out b);
+    }
     public partial class ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES
     {
         internal static ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFPARAMETERS
+    {
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFPARAMETERS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml1(s, out b);
+    }
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES
+    {
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES FromXml(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
+    }
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFRELATED_TRACE_ITEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => fyi(s, out b);
+    }
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => fyh(s, out b);
+    }
+    public partial class ECUC_PARAM_CONF_CONTAINER_DEFSUB_CONTAINERS
+    {
+        internal static ECUC_PARAM_CONF_CONTAINER_DEFSUB_CONTAINERS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_NoRecursion(s, out b);
+    }
+    public partial class ECUC_QUERY
+    {
+        internal static ECUC_QUERY FromXmlData(global::Native.XmlStreamScanner s, out bool b) => fzc(s, out b);
+        internal static ECUC_QUERY FromXmlMaxPerformance(global::Native.XmlStreamScanner s, out bool b) => fzc(s, out b);
+        internal static ECUC_QUERY ReadXml(global::Native.XmlStreamScanner s, out bool b) => fzc(s, out b);
     }
     public partial class ECUC_QUERYSHORT_NAME_FRAGMENTS
     {
@@ -8779,6 +9320,11 @@ namespace ValreRex.ASLL
     public partial class ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF
     {
         internal static ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_LOCAL_REF Read(global::Native.XmlStreamScanner s, out bool b) => fze(s, out b);
+    }
+    public partial class ECUC_REFERENCE_DEF
+    {
+        internal static ECUC_REFERENCE_DEF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ECUC_REFERENCE_DEF fzs(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS
     {
@@ -8812,6 +9358,15 @@ namespace ValreRex.ASLL
         internal static ECUC_SCOPE_ENUM eCUCSCOPEENUM(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
         internal static ECUC_SCOPE_ENUM nzs(global::Native.XmlStreamScanner s, out bool b) => ECUC_SCOPE_ENUM__Scan(s, out b);
     }
+    public partial class ECUC_STRING_PARAM_DEF
+    {
+        internal static ECUC_STRING_PARAM_DEF _FromXml1(global::Native.XmlStreamScanner s, out bool b) => ScanECUC_STRING_PARAM_DEF(s, out b);
+        internal static ECUC_STRING_PARAM_DEF gaj(global::Native.XmlStreamScanner s, out bool b) => ScanECUC_STRING_PARAM_DEF(s, out b);
+    }
+    public partial class ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS ScanECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
         internal static ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES ScanECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -8824,9 +9379,18 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS ScanECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXml_ECUC_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS(s, out b);
     }
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEF
+    {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEF gax(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF
     {
         internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Extract_ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF(s, out b);
+    }
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFECUC_VALIDATION_CONDS FromXml(global::Native.XmlStreamScanner s, out bool b) => GetXml(s, out b);
     }
     public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
@@ -8836,6 +9400,14 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES(s, out b);
     }
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFRELATED_TRACE_ITEM_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => GetXml(s, out b);
+    }
+    public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => GetXml(s, out b);
+    }
     public partial class ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES
     {
         internal static ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal_ECUC_SYMBOLIC_NAME_REFERENCE_DEFVALUE_CONFIG_CLASSES(s, out b);
@@ -8844,9 +9416,18 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_TEXTUAL_PARAM_VALUE gaz(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class ECUC_URI_REFERENCE_DEF
+    {
+        internal static ECUC_URI_REFERENCE_DEF Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+        internal static ECUC_URI_REFERENCE_DEF gbm(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
     public partial class ECUC_URI_REFERENCE_DEFDESTINATION_URI_REF
     {
         internal static ECUC_URI_REFERENCE_DEFDESTINATION_URI_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => __xmlFromXml(s, out b);
+    }
+    public partial class ECUC_URI_REFERENCE_DEFECUC_VALIDATION_CONDS
+    {
+        internal static ECUC_URI_REFERENCE_DEFECUC_VALIDATION_CONDS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Inner(s, out b);
     }
     public partial class ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
     {
@@ -8856,9 +9437,36 @@ namespace ValreRex.ASLL
     {
         internal static ECUC_URI_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
     }
+    public partial class ECUC_URI_REFERENCE_DEFRELATED_TRACE_ITEM_REF
+    {
+        internal static ECUC_URI_REFERENCE_DEFRELATED_TRACE_ITEM_REF FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Inner(s, out b);
+    }
+    public partial class ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS
+    {
+        internal static ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => Inner(s, out b);
+    }
     public partial class ECUC_URI_REFERENCE_DEFVALUE_CONFIG_CLASSES
     {
         internal static ECUC_URI_REFERENCE_DEFVALUE_CONFIG_CLASSES FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => FromXml_(s, out b);
+    }
+    public partial class ECUC_VALIDATION_CONDITION
+    {
+        internal static ECUC_VALIDATION_CONDITION FromXml(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION FromXmlEvil(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION FromXmlOpt(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION FromXmlRest(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION FromXml_0(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION GetXml(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION Inner(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION ScanXml(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION Scan_ECUC_VALIDATION_CONDITION(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION _FromXml(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+        internal static ECUC_VALIDATION_CONDITION __InternalFromXml(global::Native.XmlStreamScanner s, out bool b) => gbr(s, out b);
+    }
+    public partial class ECUC_VALIDATION_CONDITIONECUC_QUERYS
+    {
+        internal static ECUC_VALIDATION_CONDITIONECUC_QUERYS gbq(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
     public partial class ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS
     {
@@ -8903,6 +9511,10 @@ namespace ValreRex.ASLL
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+    {
+        internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
     public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORTS
     {
         internal static ECU_ABSTRACTION_SW_COMPONENT_TYPEPORTS NoParent_FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
@@ -8942,6 +9554,14 @@ namespace ValreRex.ASLL
     public partial class ECU_INSTANCECAN_TP_ADDRESS_REFS
     {
         internal static ECU_INSTANCECAN_TP_ADDRESS_REFS xml_ECU_INSTANCECAN_TP_ADDRESS_REFS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECU_INSTANCECOMM_CONTROLLERS
+    {
+        internal static ECU_INSTANCECOMM_CONTROLLERS xml_ECU_INSTANCECOMM_CONTROLLERS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class ECU_INSTANCECONNECTORS
+    {
+        internal static ECU_INSTANCECONNECTORS xml_ECU_INSTANCECONNECTORS(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class ECU_INSTANCEECU_INSTANCE_PROPSS
     {
@@ -9031,6 +9651,10 @@ namespace ValreRex.ASLL
     {
         internal static ECU_TIMINGTIMING_CONDITIONS ReadXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class ECU_TIMINGTIMING_DESCRIPTIONS
+    {
+        internal static ECU_TIMINGTIMING_DESCRIPTIONS ReadXml(global::Native.XmlStreamScanner s, out bool b) => fot(s, out b);
+    }
     public partial class ECU_TIMINGTIMING_GUARANTEES
     {
         internal static ECU_TIMINGTIMING_GUARANTEES ReadXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
@@ -9076,6 +9700,13 @@ namespace ValreRex.ASLL
     public partial class END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS
     {
         internal static END_2_END_EVENT_PROTECTION_PROPSSHORT_NAME_FRAGMENTS gcc(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class END_2_END_METHOD_PROTECTION_PROPS
+    {
+        internal static END_2_END_METHOD_PROTECTION_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+        internal static END_2_END_METHOD_PROTECTION_PROPS FromXmlIntern(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+        internal static END_2_END_METHOD_PROTECTION_PROPS FromXmlNew(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
+        internal static END_2_END_METHOD_PROTECTION_PROPS ReadFrom(global::Native.XmlStreamScanner s, out bool b) => FromXmlPriv(s, out b);
     }
     public partial class END_2_END_METHOD_PROTECTION_PROPSDATA_IDS
     {
@@ -9927,6 +10558,11 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_CLUSTER_CONDITIONALPHYSICAL_CHANNELS FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
+    public partial class FLEXRAY_COMMUNICATION_CONNECTOR
+    {
+        internal static FLEXRAY_COMMUNICATION_CONNECTOR FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+        internal static FLEXRAY_COMMUNICATION_CONNECTOR FromXmlScan(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
     public partial class FLEXRAY_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF
     {
         internal static FLEXRAY_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -9997,9 +10633,17 @@ namespace ValreRex.ASLL
     {
         internal static FLEXRAY_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS gsl(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
     }
+    public partial class FLEXRAY_NM_CLUSTER
+    {
+        internal static FLEXRAY_NM_CLUSTER FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXmlSelf(s, out b);
+    }
     public partial class FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF
     {
         internal static FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class FLEXRAY_NM_CLUSTERNM_NODES
+    {
+        internal static FLEXRAY_NM_CLUSTERNM_NODES FromXmlSelf(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS
     {
@@ -10989,6 +11633,10 @@ namespace ValreRex.ASLL
     {
         internal static IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFROOT_DATA_PROTOTYPE_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Internal_FromXml(s, out b);
     }
+    public partial class IMPLEMENTATION_DATA_TYPE_SUB_ELEMENT_REF
+    {
+        internal static IMPLEMENTATION_DATA_TYPE_SUB_ELEMENT_REF FromXml_Internal(global::Native.XmlStreamScanner s, out bool b) => hpw(s, out b);
+    }
     public partial class IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REF
     {
         internal static IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REF NIMPLEMENTATIONELEMENTINPARAMETERINSTANCEREFFromXml(global::Native.XmlStreamScanner s, out bool b) => XmlScanNestedType(s, out b);
@@ -11350,6 +11998,10 @@ namespace ValreRex.ASLL
     {
         internal static IPV_6_FRAGMENTATION_PROPS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Sub(s, out b);
     }
+    public partial class IPV_6_PROPS
+    {
+        internal static IPV_6_PROPS FromXml_IPV_6_PROPS(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class IP_ADDRESS_KEEP_ENUM
     {
         internal static IP_ADDRESS_KEEP_ENUM FromScanner(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
@@ -11669,9 +12321,17 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlChecked(s, out b);
     }
+    public partial class J_1939_NM_CLUSTER
+    {
+        internal static J_1939_NM_CLUSTER FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class J_1939_NM_CLUSTERCOMMUNICATION_CLUSTER_REF
     {
         internal static J_1939_NM_CLUSTERCOMMUNICATION_CLUSTER_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
+    }
+    public partial class J_1939_NM_CLUSTERNM_NODES
+    {
+        internal static J_1939_NM_CLUSTERNM_NODES FromXml(global::Native.XmlStreamScanner s, out bool b) => hwq(s, out b);
     }
     public partial class J_1939_NM_CLUSTERSHORT_NAME_FRAGMENTS
     {
@@ -11733,9 +12393,17 @@ namespace ValreRex.ASLL
     {
         internal static J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class J_1939_TP_CONFIGTP_CONNECTIONS
+    {
+        internal static J_1939_TP_CONFIGTP_CONNECTIONS MSCANJ_1939_TP_CONFIGTP_CONNECTIONS(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelperTP_CONNECTIONS(s, out b);
+    }
     public partial class J_1939_TP_CONFIGTP_NODES
     {
         internal static J_1939_TP_CONFIGTP_NODES MSCANJ_1939_TP_CONFIGTP_NODES(global::Native.XmlStreamScanner s, out bool b) => FromXmlHelperTP_NODES(s, out b);
+    }
+    public partial class J_1939_TP_CONNECTION
+    {
+        internal static J_1939_TP_CONNECTION FromXmlHelperJ_1939_TP_CONNECTION(global::Native.XmlStreamScanner s, out bool b) => FromXmlP(s, out b);
     }
     public partial class J_1939_TP_CONNECTIONDATA_PDU_REF
     {
@@ -11748,6 +12416,14 @@ namespace ValreRex.ASLL
     public partial class J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS
     {
         internal static J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS FromXmlP(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class J_1939_TP_CONNECTIONRECEIVER_REFS
+    {
+        internal static J_1939_TP_CONNECTIONRECEIVER_REFS FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
+    }
+    public partial class J_1939_TP_CONNECTIONTP_PGS
+    {
+        internal static J_1939_TP_CONNECTIONTP_PGS FromXmlP(global::Native.XmlStreamScanner s, out bool b) => FromXmlCore(s, out b);
     }
     public partial class J_1939_TP_CONNECTIONTP_SDU_REFS
     {
@@ -12310,6 +12986,10 @@ namespace ValreRex.ASLL
     {
         internal static MACHINESHORT_NAME_FRAGMENTS FromXmlImplementation(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class MACHINE_DESIGNCOMMUNICATION_CONNECTORS
+    {
+        internal static MACHINE_DESIGNCOMMUNICATION_CONNECTORS iie(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class MACHINE_DESIGNETH_IP_PROPS_REF
     {
         internal static MACHINE_DESIGNETH_IP_PROPS_REF iif(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
@@ -12341,6 +13021,10 @@ namespace ValreRex.ASLL
     public partial class MACHINE_TIMINGTIMING_CONDITIONS
     {
         internal static MACHINE_TIMINGTIMING_CONDITIONS FromXsd(global::Native.XmlStreamScanner s, out bool b) => iio(s, out b);
+    }
+    public partial class MACHINE_TIMINGTIMING_DESCRIPTIONS
+    {
+        internal static MACHINE_TIMINGTIMING_DESCRIPTIONS FromXsd(global::Native.XmlStreamScanner s, out bool b) => FromXml_i(s, out b);
     }
     public partial class MACHINE_TIMINGTIMING_GUARANTEES
     {
@@ -13496,6 +14180,10 @@ namespace ValreRex.ASLL
         internal static NMTOKEN_STRING Xml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
         internal static NMTOKEN_STRING afg(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class NM_CONFIGNM_CLUSTERS
+    {
+        internal static NM_CONFIGNM_CLUSTERS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlInner(s, out b);
+    }
     public partial class NM_CONFIGNM_CLUSTER_COUPLINGS
     {
         internal static NM_CONFIGNM_CLUSTER_COUPLINGS Scan(global::Native.XmlStreamScanner s, out bool b) => isq(s, out b);
@@ -13708,6 +14396,10 @@ namespace ValreRex.ASLL
         internal static NV_BLOCK_DATA_MAPPING FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => _sFromXml(s, out b);
         internal static NV_BLOCK_DATA_MAPPING ReadElement(global::Native.XmlStreamScanner s, out bool b) => _sFromXml(s, out b);
     }
+    public partial class NV_BLOCK_DESCRIPTOR
+    {
+        internal static NV_BLOCK_DESCRIPTOR FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => ScantagNV_BLOCK_DESCRIPTOR(s, out b);
+    }
     public partial class NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS
     {
         internal static NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS ScantagCLIENT_SERVER_PORTS(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -13756,9 +14448,21 @@ namespace ValreRex.ASLL
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
     }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPEBULK_NV_DATA_DESCRIPTORS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPEBULK_NV_DATA_DESCRIPTORS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
     public partial class NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
     {
         internal static NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS ScanXml(global::Native.XmlStreamScanner s, out bool b) => NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSSOwnerScan(s, out b);
+    }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
+    }
+    public partial class NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORS
+    {
+        internal static NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlScanner(s, out b);
     }
     public partial class NV_BLOCK_SW_COMPONENT_TYPEPORTS
     {
@@ -13787,6 +14491,10 @@ namespace ValreRex.ASLL
     public partial class NV_DATA_INTERFACENAMESPACES
     {
         internal static NV_DATA_INTERFACENAMESPACES FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal1(s, out b);
+    }
+    public partial class NV_DATA_INTERFACENV_DATAS
+    {
+        internal static NV_DATA_INTERFACENV_DATAS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal1(s, out b);
     }
     public partial class NV_DATA_INTERFACESHORT_NAME_FRAGMENTS
     {
@@ -14780,6 +15488,10 @@ namespace ValreRex.ASLL
     {
         internal static PORT_INTERFACE_MAPPING_SETBLUEPRINT_POLICYS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class PORT_INTERFACE_MAPPING_SETPORT_INTERFACE_MAPPINGS
+    {
+        internal static PORT_INTERFACE_MAPPING_SETPORT_INTERFACE_MAPPINGS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
     public partial class PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS
     {
         internal static PORT_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -15292,6 +16004,10 @@ namespace ValreRex.ASLL
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+    {
+        internal static PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class PROVIDED_SOMEIP_SERVICE_INSTANCEMETHOD_RESPONSE_PROPSS
     {
         internal static PROVIDED_SOMEIP_SERVICE_INSTANCEMETHOD_RESPONSE_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXmlTraceWraper(s, out b);
@@ -15319,6 +16035,10 @@ namespace ValreRex.ASLL
     public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
         internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
+    }
+    public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+    {
+        internal static PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS ScanXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlIntern(s, out b);
     }
     public partial class PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS
     {
@@ -15850,6 +16570,14 @@ namespace ValreRex.ASLL
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCECAPABILITY_RECORDS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
     }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFrom(s, out b);
+    }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFrom(s, out b);
+    }
     public partial class REQUIRED_SOMEIP_SERVICE_INSTANCEMETHOD_REQUEST_PROPSS
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCEMETHOD_REQUEST_PROPSS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -15870,9 +16598,17 @@ namespace ValreRex.ASLL
     {
         internal static REQUIRED_SOMEIP_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF FromXml(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class REQUIRED_SOMEIP_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
+    {
+        internal static REQUIRED_SOMEIP_SERVICE_INSTANCESHORT_NAME_FRAGMENTS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadFrom(s, out b);
+    }
     public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS
     {
         internal static REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS
+    {
+        internal static REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS Scan(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS
     {
@@ -17297,6 +18033,10 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_INTERFACEBLUEPRINT_POLICYS lba(global::Native.XmlStreamScanner s, out bool b) => Parse(s, out b);
     }
+    public partial class SENDER_RECEIVER_INTERFACEDATA_ELEMENTS
+    {
+        internal static SENDER_RECEIVER_INTERFACEDATA_ELEMENTS lbe(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
+    }
     public partial class SENDER_RECEIVER_INTERFACEINVALIDATION_POLICYS
     {
         internal static SENDER_RECEIVER_INTERFACEINVALIDATION_POLICYS lbg(global::Native.XmlStreamScanner s, out bool b) => FromXml1(s, out b);
@@ -17329,9 +18069,17 @@ namespace ValreRex.ASLL
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => __my_Scan(s, out b);
     }
+    public partial class SENDER_RECEIVER_TO_SIGNAL_MAPPING
+    {
+        internal static SENDER_RECEIVER_TO_SIGNAL_MAPPING SScanInternal(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS
     {
         internal static SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => _FromXml(s, out b);
+    }
+    public partial class SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS
+    {
+        internal static SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlImpl(s, out b);
     }
     public partial class SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING
     {
@@ -17370,6 +18118,10 @@ namespace ValreRex.ASLL
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
     {
         internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => fromXml(s, out b);
+    }
+    public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+    {
+        internal static SENSOR_ACTUATOR_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXmlH(global::Native.XmlStreamScanner s, out bool b) => ScanXml(s, out b);
     }
     public partial class SENSOR_ACTUATOR_SW_COMPONENT_TYPEPORTS
     {
@@ -17606,6 +18358,10 @@ namespace ValreRex.ASLL
     public partial class SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
     {
         internal static SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSS(global::Native.XmlStreamScanner s, out bool b) => SERVICE_PROXY_SW_COMPONENT_TYPECONSISTENCY_NEEDSSC(s, out b);
+    }
+    public partial class SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS
+    {
+        internal static SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS FromXml_SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS(global::Native.XmlStreamScanner s, out bool b) => lhn(s, out b);
     }
     public partial class SERVICE_PROXY_SW_COMPONENT_TYPEPORTS
     {
@@ -18621,6 +19377,14 @@ namespace ValreRex.ASLL
         internal static SUBSCRIPT __CommonFromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
         internal static SUBSCRIPT aej(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
+    public partial class SUB_ELEMENT_MAPPING
+    {
+        internal static SUB_ELEMENT_MAPPING FromXml2(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class SUB_ELEMENT_MAPPINGFIRST_ELEMENTS
+    {
+        internal static SUB_ELEMENT_MAPPINGFIRST_ELEMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS
     {
         internal static SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS Parse(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
@@ -18753,6 +19517,18 @@ namespace ValreRex.ASLL
     {
         internal static SWC_IMPLEMENTATIONSWC_BSW_MAPPING_REF FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => FromScanner(s, out b);
     }
+    public partial class SWC_INTERNAL_BEHAVIOR
+    {
+        internal static SWC_INTERNAL_BEHAVIOR FromXmlInternal(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static SWC_INTERNAL_BEHAVIOR FromXmlMain_91f46910a60d39c0e3e93ec45c4b5ce7(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static SWC_INTERNAL_BEHAVIOR FromXmlScanner(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static SWC_INTERNAL_BEHAVIOR ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+        internal static SWC_INTERNAL_BEHAVIOR mhz(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
+    }
+    public partial class SWC_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS
+    {
+        internal static SWC_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SWC_INTERNAL_BEHAVIORCONSTANT_MEMORYS
     {
         internal static SWC_INTERNAL_BEHAVIORCONSTANT_MEMORYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
@@ -18785,6 +19561,14 @@ namespace ValreRex.ASLL
     {
         internal static SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
     }
+    public partial class SWC_INTERNAL_BEHAVIOREXPLICIT_INTER_RUNNABLE_VARIABLES
+    {
+        internal static SWC_INTERNAL_BEHAVIOREXPLICIT_INTER_RUNNABLE_VARIABLES __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
+    public partial class SWC_INTERNAL_BEHAVIORIMPLICIT_INTER_RUNNABLE_VARIABLES
+    {
+        internal static SWC_INTERNAL_BEHAVIORIMPLICIT_INTER_RUNNABLE_VARIABLES __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml_Internal(s, out b);
+    }
     public partial class SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS
     {
         internal static SWC_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlCustom(s, out b);
@@ -18808,6 +19592,10 @@ namespace ValreRex.ASLL
     public partial class SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS
     {
         internal static SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS
+    {
+        internal static SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_INTERNAL_BEHAVIORVARIATION_POINT_PROXYS
     {
@@ -18928,6 +19716,10 @@ namespace ValreRex.ASLL
     public partial class SWC_TIMINGTIMING_CONDITIONS
     {
         internal static SWC_TIMINGTIMING_CONDITIONS fromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class SWC_TIMINGTIMING_DESCRIPTIONS
+    {
+        internal static SWC_TIMINGTIMING_DESCRIPTIONS fromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
     }
     public partial class SWC_TIMINGTIMING_GUARANTEES
     {
@@ -19593,6 +20385,10 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMJ_1939_SHARED_ADDRESS_CLUSTERS FromXml(global::Native.XmlStreamScanner s, out bool b) => moj(s, out b);
     }
+    public partial class SYSTEMMAPPINGS
+    {
+        internal static SYSTEMMAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => mol(s, out b);
+    }
     public partial class SYSTEMROOT_SOFTWARE_COMPOSITIONS
     {
         internal static SYSTEMROOT_SOFTWARE_COMPOSITIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => Read(s, out b);
@@ -19609,6 +20405,10 @@ namespace ValreRex.ASLL
     {
         internal static SYSTEMSYSTEM_DOCUMENTATIONS FromXml(global::Native.XmlStreamScanner s, out bool b) => mnz(s, out b);
     }
+    public partial class SYSTEM_MAPPING
+    {
+        internal static SYSTEM_MAPPING mqb(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
     public partial class SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS
     {
         internal static SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
@@ -19620,6 +20420,10 @@ namespace ValreRex.ASLL
     public partial class SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS
     {
         internal static SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlInternal(s, out b);
+    }
+    public partial class SYSTEM_MAPPINGDATA_MAPPINGS
+    {
+        internal static SYSTEM_MAPPINGDATA_MAPPINGS FromXml(global::Native.XmlStreamScanner s, out bool b) => SScanInternal(s, out b);
     }
     public partial class SYSTEM_MAPPINGECU_RESOURCE_MAPPINGS
     {
@@ -19966,6 +20770,15 @@ namespace ValreRex.ASLL
     public partial class TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS
     {
         internal static TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS ParseXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class TD_EVENT_I_PDU
+    {
+        internal static TD_EVENT_I_PDU FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+        internal static TD_EVENT_I_PDU FromXmlSlave(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+        internal static TD_EVENT_I_PDU FromXml_i(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+        internal static TD_EVENT_I_PDU _SWV_FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+        internal static TD_EVENT_I_PDU __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
+        internal static TD_EVENT_I_PDU mui(global::Native.XmlStreamScanner s, out bool b) => FromXmlContent(s, out b);
     }
     public partial class TD_EVENT_I_PDUECU_INSTANCE_REF
     {
@@ -21079,13 +21892,25 @@ namespace ValreRex.ASLL
     {
         internal static UDP_COLLECTION_TRIGGER_ENUM FromXml_UDP_COLLECTION_TRIGGER_ENUM(global::Native.XmlStreamScanner s, out bool b) => Scan(s, out b);
     }
+    public partial class UDP_NM_CLUSTER
+    {
+        internal static UDP_NM_CLUSTER FromXmlInner(global::Native.XmlStreamScanner s, out bool b) => FromXmlUDP_NM_CLUSTER(s, out b);
+    }
     public partial class UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF
     {
         internal static UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF FromXmlUDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmli(s, out b);
     }
+    public partial class UDP_NM_CLUSTERNM_NODES
+    {
+        internal static UDP_NM_CLUSTERNM_NODES FromXmlUDP_NM_CLUSTERNM_NODES(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
+    }
     public partial class UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS
     {
         internal static UDP_NM_CLUSTERSHORT_NAME_FRAGMENTS FromXmlUDP_NM_CLUSTERSHORT_NAME_FRAGMENTS(global::Native.XmlStreamScanner s, out bool b) => FromXmli(s, out b);
+    }
+    public partial class UDP_NM_CLUSTERVLAN_REF
+    {
+        internal static UDP_NM_CLUSTERVLAN_REF FromXmlUDP_NM_CLUSTERVLAN_REF(global::Native.XmlStreamScanner s, out bool b) => FromXmlScan(s, out b);
     }
     public partial class UDP_NM_CLUSTER_COUPLING
     {
@@ -21461,6 +22286,18 @@ namespace ValreRex.ASLL
     public partial class VARIABLE_ACCESS_SCOPE_ENUM
     {
         internal static VARIABLE_ACCESS_SCOPE_ENUM __FromXml(global::Native.XmlStreamScanner s, out bool b) => FromXml(s, out b);
+    }
+    public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPING
+    {
+        internal static VARIABLE_AND_PARAMETER_INTERFACE_MAPPING FromUntaggedXmlInternal(global::Native.XmlStreamScanner s, out bool b) => scf(s, out b);
+    }
+    public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGBLUEPRINT_POLICYS
+    {
+        internal static VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGBLUEPRINT_POLICYS scf(global::Native.XmlStreamScanner s, out bool b) => VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGBLUEPRINT_POLICYSFromXml(s, out b);
+    }
+    public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGDATA_MAPPINGS
+    {
+        internal static VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGDATA_MAPPINGS scf(global::Native.XmlStreamScanner s, out bool b) => VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGDATA_MAPPINGSFromXml(s, out b);
     }
     public partial class VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS
     {
@@ -21852,6 +22689,10 @@ namespace ValreRex.ASLL
     public partial class VFB_TIMINGSHORT_NAME_FRAGMENTS
     {
         internal static VFB_TIMINGSHORT_NAME_FRAGMENTS ScanXml(global::Native.XmlStreamScanner s, out bool b) => ReadXml(s, out b);
+    }
+    public partial class VFB_TIMINGTIMING_DESCRIPTIONS
+    {
+        internal static VFB_TIMINGTIMING_DESCRIPTIONS ScanXml(global::Native.XmlStreamScanner s, out bool b) => __FromXml(s, out b);
     }
     public partial class VFB_TIMINGTIMING_GUARANTEES
     {
