@@ -29,5 +29,12 @@ namespace VDMOffline.Tests.Asll
             Assert.False(license.isValid());
             Assert.Throws<InvalidLicenseException>(() => VToolbox.INSTANCE.require());
         }
+
+        [Fact]
+        public void LoadFromFile_WithoutLicence_Refuses()
+        {
+            string file = System.IO.Path.Combine(System.AppContext.BaseDirectory, "DataSources", "Data", "Vehicle.arxml");
+            Assert.Throws<InvalidLicenseException>(() => ASRoot.LoadFromFile(file));
+        }
     }
 }

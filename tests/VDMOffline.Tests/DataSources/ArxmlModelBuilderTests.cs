@@ -9,7 +9,7 @@ using Xunit;
 
 namespace VDMOffline.Tests.DataSources
 {
-    // The ARXML reader needs the ASLL element classes; these tests start at the reader's output, the SW components.
+    // The model builder's rules, from SW components made by hand (ArxmlDataProviderTests reads them from a file).
     public class ArxmlModelBuilderTests
     {
         private static ArxmlPath Path(string path) => (ArxmlPath)ElementPath.Resolve(path);

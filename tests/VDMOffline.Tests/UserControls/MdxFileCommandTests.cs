@@ -5,6 +5,7 @@ using System.Threading;
 using App.BackgroundTasks;
 using ValreRex.VDM.Offline.Helper;
 using ValreRex.VDMCore.Interfaces;
+using ValreRex.Xml.Helper.License;
 using ValreRex.VDMUserControls;
 using ValreRex.VDMUserControls.Common;
 using Xunit;
@@ -86,6 +87,21 @@ namespace VDMOffline.Tests.UserControls
             Assert.True(finished.Wait(TimeSpan.FromSeconds(30)));
             Assert.False(completed);
             Assert.StartsWith("Loading of model failed: ", Assert.Single(errors.Errors));
+        }
+
+        [Fact]
+        public void OpenAutosarFilesRefusesArxmlWithoutALicenceAndTheErrorIsReported()
+        {
+            var errors = new RecordingErrorHandler();
+            var executor = new BackgroundExecutor(errors);
+            var finished = new ManualResetEventSlim();
+            executor.ProgressFinished += (sender, args) => finished.Set();
+            var loader = new OpenAutosarFilesCommand(null).CreateModelLoader(new[] { Path.Combine(AppContext.BaseDirectory, "DataSources", "Data", "Vehicle.arxml") });
+
+            executor.ExecuteBackgroundTask("Loading model...", () => loader.LoadModel(), () => { }, "Loading of model failed");
+
+            Assert.True(finished.Wait(TimeSpan.FromSeconds(30)));
+            Assert.Contains(new InvalidLicenseException().Message, Assert.Single(errors.Errors));
         }
     }
 }
