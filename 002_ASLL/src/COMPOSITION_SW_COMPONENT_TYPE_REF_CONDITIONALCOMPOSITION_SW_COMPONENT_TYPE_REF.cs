@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
             sbXml.AppendEndTag(sTag);
         }//ToXml
 
-#if NET472 || NET5_0 || NETSTANDARD || DEBUG
+#if NET472_OR_GREATER || NET5_0 || NETSTANDARD || DEBUG
 
         static unsafe public COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONALCOMPOSITION_SW_COMPONENT_TYPE_REF FromXml(string sXml)
         {
