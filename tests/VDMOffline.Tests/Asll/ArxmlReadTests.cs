@@ -35,10 +35,23 @@ namespace VDMOffline.Tests.Asll
             Assert.IsType<P_PORT_PROTOTYPE>(controller.PORTS.Choice[1]);
             SWC_INTERNAL_BEHAVIOR behavior = controller.INTERNAL_BEHAVIORS.SWC_INTERNAL_BEHAVIOR.Single();
             Assert.Equal(new[] { "ControllerMain", "DiagServer" }, behavior.RUNNABLES.RUNNABLE_ENTITY.Select(x => x.SHORT_NAME.Value));
+            VARIABLE_ACCESS readSpeed = behavior.RUNNABLES.RUNNABLE_ENTITY[0].DATA_READ_ACCESSS.VARIABLE_ACCESS.Single();
+            Assert.Equal("/Demo/Components/Controller/Speed", readSpeed.ACCESSED_VARIABLE.AUTOSAR_VARIABLE_IREF.PORT_PROTOTYPE_REF.Value);
 
             var vehicle = Assert.IsType<COMPOSITION_SW_COMPONENT_TYPE>(components[2]);
             Assert.Equal(2, vehicle.COMPONENTS.SW_COMPONENT_PROTOTYPE.Count);
             Assert.Equal(new[] { "ASSEMBLY_SW_CONNECTOR", "ASSEMBLY_SW_CONNECTOR", "DELEGATION_SW_CONNECTOR" }, vehicle.CONNECTORS.Choice.Select(x => x.GetType().Name));
+        }
+
+        [Fact]
+        public void WrongEndTag_IsAnErrorNamingTheTag()
+        {
+            const string xml = "<AUTOSAR xmlns=\"http://autosar.org/schema/r4.0\"><AR-PACKAGES><AR-PACKAGE><SHORT-NAME>Demo</SHORT-NAME></SW-PACKAGE></AR-PACKAGES></AUTOSAR>";
+            using (var s = new XmlStreamScanner(xml, "AUTOSAR", false))
+            {
+                var e = Assert.Throws<ValreRex.Xml.Helper.XmlScanException>(() => AUTOSAR.FromXml(s, out bool bScanEndTag));
+                Assert.Contains("AR-PACKAGE", e.Message);
+            }
         }
     }
 }
