@@ -1323,10 +1323,6 @@ namespace ValreRex.ASLL
     {
         internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
-    internal static partial class Exception
-    {
-        internal static void EnableExceptions() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
-    }
     internal static partial class ExecutionGuard
     {
         internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }

@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
         sbXml.Append( '\r', '\n' );
       }
 #if DEBUG
-      catch ( System.Exception ex )
+      catch ( Exception ex )
       {
         throw new XmlStreamWriteException(sbXml, sTag, sType, this, ex);
       }

@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
         sbXml.Append( '\r', '\n' );
       }
 #if DEBUG
-      catch ( System.Exception ex )
+      catch ( Exception ex )
       {
         throw new XmlStreamWriteException(sbXml, sTag, "", this, ex);
       }

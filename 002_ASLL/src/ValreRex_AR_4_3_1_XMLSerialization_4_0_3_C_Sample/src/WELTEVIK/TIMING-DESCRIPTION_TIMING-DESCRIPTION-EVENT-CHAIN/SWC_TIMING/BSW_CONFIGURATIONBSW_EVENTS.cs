@@ -46,7 +46,7 @@ namespace ValreRex.ASLL {
 		///
 		///******************************************************************************
 		public void ToXml(XmlStreamWriter sbXml, string sTag) {
-			Exception.EnableExceptions();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			WriteXml(sbXml, sTag);
 			sbXml.Add("\r\n");
 		}
@@ -178,7 +178,7 @@ namespace ValreRex.ASLL {
 		///
 		///******************************************************************************
 		public static SWC_TIMINGTIMING_DESCRIPTIONS FromXml(string sXml) {
-			Exception.EnableExceptions();
+			global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 			using(var s = new XmlDataScanner(sXml, "TIMING-DESCRIPTIONS", false)) {
 				return FromXml(s, out bool bScanEndTag);
 			}
