@@ -7270,7 +7270,7 @@ namespace ValreRex.Xml.Dialects.F3897 { internal static unsafe class D_asll_read
 
 // 002_ASLL/src/ValreRex.ASLL.5.cs
 namespace ValreRex.Xml.Dialects.F3898 { internal static unsafe class D_asll_read { extension(global::Native.XmlStreamScanner s) {
-      internal int __ScanSimple(string[] l) => s.ReadAttributeEnumIndex(l);
+      internal int __ScanSimple(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL.App/UDP_NM_NODE.cs

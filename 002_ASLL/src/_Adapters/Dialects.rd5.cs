@@ -197,7 +197,7 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe class D_rd5 { ext
       internal uint m_nOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStart => (char*)s.CharBuffer;
       internal string m_sHelper { get => s.LastAttributeName; set => s.LastAttributeName = value; }
-      internal string ScanCString() => s.ReadAttributeString();
+      internal string ScanCString() => s.LastAttributeName != null ? s.ReadAttributeString() : s.ReadOptionalText();
       internal void ScanWhiteSpace() => s.SkipWhitespaceAndComments();
       internal string ScanEndTag() => s.ReadString();
 } } }

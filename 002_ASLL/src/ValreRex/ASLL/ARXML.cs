@@ -195,7 +195,7 @@ namespace ValreRex.ASLL
             if (bScanEndTag)
             {
                 string sTmp;
-                sTmp = arScanner.ReadAttributeString();
+                sTmp = arScanner.ReadOptionalText();
                 arRef.m_Value = sTmp + arScanner.ReadStringToEndTag();
                 arScanner.MoveAfterTag();			// Nach schließendem Tag
             }
