@@ -12,7 +12,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter Add(this XmlStreamWriter w, char a0, char a1) { w.Append(a0); w.Append(a1); return w; }  // RAW
  internal static XmlStreamWriter Add(this XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); w.Append(a2); return w; }  // RAW
  internal static XmlStreamWriter Add(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
- internal static XmlStreamWriter Add(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // RAW
+ internal static XmlStreamWriter Add(this XmlStreamWriter w, uint a0) { w.EnsureCapacity(a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddAttribute(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AddBufferLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter AddEndTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
@@ -64,7 +64,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AppendEncoded(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AppendEnd(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter AppendEndTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
- internal static XmlStreamWriter AppendEnsure(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter AppendEnsure(this XmlStreamWriter w, uint a0) { w.EnsureCapacity(a0); return w; }  // ENSURE
  internal static XmlStreamWriter AppendEntities(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AppendEnum(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // NAME
  internal static XmlStreamWriter AppendEsc(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
@@ -78,7 +78,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter AppendEscapedAttributeValue(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AppendEscapedChars(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
  internal static XmlStreamWriter AppendFiltered(this XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }  // ESC
- internal static XmlStreamWriter AppendLength(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter AppendLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity(a0); return w; }  // ENSURE
  internal static XmlStreamWriter AppendLessSlash(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter AppendLine(this XmlStreamWriter w) {  return w; }  // RAW
  internal static XmlStreamWriter AppendLine(this XmlStreamWriter w, string a0) { w.Append(a0); return w; }  // RAW
@@ -122,7 +122,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter Capacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CapacityCheck(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Check(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter Check4Size(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter Check4Size(this XmlStreamWriter w, uint a0) { w.EnsureCapacity(a0); return w; }  // ENSURE
  internal static XmlStreamWriter CheckBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CheckLen(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter CheckSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
@@ -154,7 +154,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter EnsureFreeCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureIncrement(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static XmlStreamWriter EnsureMore(this XmlStreamWriter w, uint a0) { w.Append(a0); return w; }  // ESC
+ internal static XmlStreamWriter EnsureMore(this XmlStreamWriter w, uint a0) { w.EnsureCapacity(a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureRemainingCapacity(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureSpace(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter EnsureSpaceInBuffer(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE

@@ -56,6 +56,26 @@ namespace VDMOffline.Tests.Mdx
         }
 
         [Fact]
+        public void A_units_internal_writer_writes_its_start_tag_first_and_the_output_reads_back()
+        {
+            UNITType unit = MDXRoot.LoadFromFile(DataFile).SW_SYSTEMS.SW_SYSTEM[0].SW_DATA_DICTIONARY_SPEC.UNIT_SPEC.UNITS.UNIT[0];
+            var ms = new MemoryStream();
+            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
+            {
+                unit.ToXml2(w, "UNIT");
+            }
+            string xml = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+            xml = xml.Substring(xml.IndexOf("?>", StringComparison.Ordinal) + 2).TrimStart();
+            Assert.StartsWith("<UNIT F-ID-CLASS=\"UNIT\" ID=\"U_rpm\">", xml);
+            using (var s = new Native.XmlStreamScanner(xml, "UNIT", false))
+            {
+                UNITType back = UNITType.FromXml2(s, out bool _);
+                Assert.Equal("U_rpm", back.ID);
+                Assert.Equal("rpm", back.SHORT_NAME.Value);
+            }
+        }
+
+        [Fact]
         public void LoadFromFile_of_a_truncated_file_raises_XmlScanException()
         {
             string text = File.ReadAllText(DataFile);
