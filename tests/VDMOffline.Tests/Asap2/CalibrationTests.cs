@@ -64,6 +64,9 @@ namespace VDMOffline.Tests.Asap2
 
             blk.Raw.RawValues1DimValueBlock = new double[] { 2, 2, 1 };
             Assert.Equal(new[] { "G2", "G2", "G1" }, blk.Phys.StrValues1DimValueBlock);
+            blk.Raw.RawValues1DimValueBlock = new double[] { 1, 0, 2 };
+            data.WriteWord(0x1024, 5, true);                                   // 5: no entry, the table's default
+            Assert.Equal(new[] { "G1", "N", "invalid" }, Array.ConvertAll(blk.Phys.FormattedPhys1DimValueBlock, s => s.Trim()));
             Assert.Throws<CannotConvertStringException>(() => blk.Phys.StrValues1DimValueBlock = new[] { "G9", "N", "N" });
         }
 

@@ -134,7 +134,8 @@ namespace ValreRex.ASAP2.A2Lib
         }
 
         /// <summary>
-        /// Physical value of a raw value. sDefault is set (to the table's default text) when a table holds no entry for it.
+        /// Physical value of a raw value. sDefault is set (to the table's default text) when a table holds no entry for it;
+        /// for a verbal table (TAB_VERB) it is the raw value's text, or the default.
         /// </summary>
         public double RawToPhys(double dRaw, out string sDefault)
         {
@@ -164,8 +165,7 @@ namespace ValreRex.ASAP2.A2Lib
                 case 5:
                     return TableToPhys(Table, dRaw, ConversionTypeValue == 4, out sDefault);
                 case 6:
-                    if (VerbalText(Table, dRaw) == null)
-                        sDefault = Table.DefaultValue ?? "";
+                    sDefault = VerbalText(Table, dRaw) ?? Table.DefaultValue ?? "";
                     return dRaw;
                 default:
                     return dRaw;

@@ -147,7 +147,7 @@ namespace ValreRex.ASAP2.A2Lib
             {
                 string strTmp;
                 double dPhysValue = Layout.Conversion.RawToPhys(dValue, out strTmp);
-                if (strTmp != null) throw new LimitViolationException();
+                if (strTmp != null && (Layout.Conversion.ConversionTypeValue != 6 || double.IsNaN(Layout.Conversion.StringToRaw(strTmp)))) throw new LimitViolationException();   // TAB_VERB: its default, not its text
                 if (dPhysValue < Layout.LowerLimit)
                 {
                     if (A2Lib.throwOnLimitViolation) throw new LimitViolationException();
