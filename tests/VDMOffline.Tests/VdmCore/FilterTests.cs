@@ -57,6 +57,25 @@ namespace VDMOffline.Tests.VdmCore
         }
 
         [Fact]
+        public void PortNameFilterRemovingUnconnectedComponentsKeepsACompositionWithConnectedMembers()
+        {
+            var model = BuildModel();
+            var factory = new Factory();
+            var g = (IContainerGroup)model.ContainerGroup.Containers.Single(x => x.Identifier == "g");
+            var c = g.Containers.Single();
+            var d = factory.GetOrCreateContainer("SwcD", (int)eAutosarComponentType.ApplicationComponent, "d");
+            g.Containers.Add(d);
+            g.Containers.Add(factory.GetOrCreateContainer("SwcE", (int)eAutosarComponentType.ApplicationComponent, "e"));
+            model.Mappings.Add(Connect(factory, "m4", "P_Gear", c, "R_Gear", d));
+
+            var filtered = new PortNameFilter("Gear", removeUnconnectedComponents: true).UseFilter(model);
+
+            Assert.Equal(new[] { "m3", "m4" }, MappingIds(filtered));
+            Assert.Equal(new[] { "b", "g" }, filtered.ContainerGroup.Containers.Select(x => x.Identifier));
+            Assert.Equal(new[] { "c", "d" }, ((IContainerGroup)filtered.ContainerGroup.Containers[1]).Containers.Select(x => x.Identifier));
+        }
+
+        [Fact]
         public void VersatilePortNameFilterIgnoresThePortPrefixesOnlyInAutosarModels()
         {
             var autosar = new VersatilePortNameFilter("Gear", false).UseFilter(BuildModel());

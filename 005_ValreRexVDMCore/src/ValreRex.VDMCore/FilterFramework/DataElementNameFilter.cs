@@ -51,7 +51,7 @@ namespace ValreRex.VDMCore.FilterFramework
                 var connectedContainers = model.Mappings.SelectMany(GetContainersFromMapping).ToArray();
 
                 //Remove all unconnected nodes
-                FilterHelper.RemoveNotMatchingContainers(model, x=> connectedContainers.Contains(x));
+                FilterHelper.RemoveNotMatchingContainers(model, x=> connectedContainers.Contains(x) || x is IContainerGroup group && group.Containers.Any());
             }
             return model;
         }
