@@ -190,11 +190,50 @@ namespace ValreRex.ASLL
                   && ((((*(long*)((nint)s.cc + (nint)(s.idx * 2ul))) ^ 0x00450055004C0042L) == 0 ? 0 : 0) == 0 && false))
                 {
                 }
+                else
+                {
+                  s.scanAttributeName = "INDEX";
+                  if (*(ushort*)((nint)s.cc + (nint)((s.idx + 1u) * 2ul)) == 'N' 
+                    && (((*(long*)((nint)s.cc + (nint)(s.idx * 2ul))) ^ 0x00450044004E0049L | (long)(*(uint*)((nint)s.cc + (nint)((s.idx + 4u) * 2ul)) ^ 0x003d0058)) == 0))
+                  {
+                    s.idx += 6;
+                    if (bINDEX)
+                      throw new XmlScanException(Error.E802_ATTRIBUTE_ALREADY_DEFINED, "INDEX", s.nLine);
+                    dSerDef.m_INDEX = s.GetQuowordString();
+                    bINDEX = true;
+                  }
+                  else
+                  {
+                    if (*(ushort*)((nint)s.cc + (nint)(s.idx * 2ul)) == '>' 
+                      || *(ushort*)((nint)s.cc + (nint)(s.idx * 2ul)) == '/' && *(ushort*)((nint)s.cc + (nint)((s.idx + 1u) * 2ul)) == '>')
+                      break;
+                    s.UnknownAttribute();
+                  }
+                }
               }
             }
           }
         }
       }
+      s.scanAttributeName = null;
+      if (!bDEST)
+        throw new XmlScanException(Error.E813_ELEMENT_ATTRIBUTE_MISSING, "DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIERDYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF", s.nLine);
+      bScanEndTag = true;
+      if (*(ushort*)((nint)s.cc + (nint)(s.idx * 2ul)) == '>')
+        s.idx++;
+      else bScanEndTag = s.NextChar('>');
+      if (bScanEndTag) //<Value>
+      {
+        string ss;
+
+        ss = s.ScanText();
+        dSerDef.m_Value = (ss + s.Get_CData());
+
+        //</Value>
+        s.SkipWhiteSpaceExceptOne();
+      }
+      else s.SkipWhiteSpaceExceptOne(); // ' ' in front of /> is allowed
+      return dSerDef;
     }
     #endregion
   }

@@ -89,8 +89,8 @@ namespace ValreRex.ASLL
           scanner.__n5e747b5623309ecb8547ce49();
           scanner.__n25847212264bcb4a2fbc2383(16);
           scanner.__n24ab43d3dfc57203cd8291af = "DEST";
-          if(*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+1)*2) == (ushort)(uint)'E')
-          if(((*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+scanner.__nfbf985a0b409cfd823ca7453*2)-('D'|((long)'E'<<16)|((long)'S'<<32)|((long)'T'<<48)))
+          if(*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+1)*2) == (ushort)(uint)'E' &&
+          ((*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+scanner.__nfbf985a0b409cfd823ca7453*2)-('D'|((long)'E'<<16)|((long)'S'<<32)|((long)'T'<<48)))
           |(long)((uint)*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+4)*2)-(uint)'='))==0)
           {
             scanner.__nfbf985a0b409cfd823ca7453+=2+3;
@@ -121,8 +121,8 @@ namespace ValreRex.ASLL
               else
               {
                 scanner.__n24ab43d3dfc57203cd8291af = "BASE";
-                if(*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+1)*2) == (ushort)(uint)'A')
-                if(((*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+scanner.__nfbf985a0b409cfd823ca7453*2)-('B'|((long)'A'<<16)|((long)'S'<<32)|((long)'E'<<48)))
+                if(*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+1)*2) == (ushort)(uint)'A' &&
+                ((*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+scanner.__nfbf985a0b409cfd823ca7453*2)-('B'|((long)'A'<<16)|((long)'S'<<32)|((long)'E'<<48)))
                 |(long)((uint)*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+4)*2)-(uint)'='))==0)
                 {
                   scanner.__nfbf985a0b409cfd823ca7453+=2+3;
@@ -133,8 +133,8 @@ namespace ValreRex.ASLL
                 else
                 {
                   scanner.__n24ab43d3dfc57203cd8291af = "BLUEPRINT-VALUE";
-                  if(*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+1)*2) == (ushort)(uint)'L')
-                  if(((*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+scanner.__nfbf985a0b409cfd823ca7453*2)-('B'|((long)'L'<<16)|((long)'U'<<32)|((long)'E'<<48)))
+                  if(*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+1)*2) == (ushort)(uint)'L' &&
+                  ((*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+scanner.__nfbf985a0b409cfd823ca7453*2)-('B'|((long)'L'<<16)|((long)'U'<<32)|((long)'E'<<48)))
                   |(*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+4)*2)-('P'|((long)'R'<<16)|((long)'I'<<32)|((long)'N'<<48)))
                   |(*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+8)*2)-('T'|((long)'-'<<16)|((long)'V'<<32)|((long)'A'<<48)))
                   |(*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+12)*2)-('L'|((long)'U'<<16)|((long)'E'<<32)|((long)'='<<48))))==0)
@@ -147,8 +147,8 @@ namespace ValreRex.ASLL
                   else
                   {
                     scanner.__n24ab43d3dfc57203cd8291af = "INDEX";
-                    if(*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+1)*2) == (ushort)(uint)'N')
-                    if(((*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+scanner.__nfbf985a0b409cfd823ca7453*2)-('I'|((long)'N'<<16)|((long)'D'<<32)|((long)'E'<<48)))
+                    if(*(ushort*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+1)*2) == (ushort)(uint)'N' &&
+                    ((*(long*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+scanner.__nfbf985a0b409cfd823ca7453*2)-('I'|((long)'N'<<16)|((long)'D'<<32)|((long)'E'<<48)))
                     |(long)((uint)*(uint*)((byte*)scanner.__nc02178d24f5ed778c06f45b1+(scanner.__nfbf985a0b409cfd823ca7453+4)*2)-('X'|((long)'='<<16))))==0)
                     {
                       scanner.__nfbf985a0b409cfd823ca7453+=4+2;

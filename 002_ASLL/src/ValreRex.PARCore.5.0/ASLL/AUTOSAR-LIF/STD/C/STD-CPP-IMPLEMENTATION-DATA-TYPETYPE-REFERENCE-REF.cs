@@ -112,9 +112,9 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 			s.ScanWS();
 			s.Scan(16);
 			s.Name= "DEST";
-			if (*(ushort*) (((int) s.sXml) + (s.iCh+1)*2)== (ushort) 'E'
-				&& *(long*) (((int) s.sXml) + (s.iCh + 0) *2)- 0x54005300450044L== 0L
-				&& (uint) (*(ushort*) (((int) s.sXml) + (s.iCh + 4) *2)- '=')== 0u)
+			if (*(ushort*) (((nint) s.sXml) + (s.iCh+1)*2)== (ushort) 'E'
+				&& *(long*) (((nint) s.sXml) + (s.iCh + 0) *2)- 0x54005300450044L== 0L
+				&& (uint) (*(ushort*) (((nint) s.sXml) + (s.iCh + 4) *2)- '=')== 0u)
 			{
 				s.iCh+= 5;
 				if (AttributeDestDone) throw new hlp::XmlScanException(hlp::Error.DuplicateAttribute, "DEST", s.iErrorCh);
@@ -123,7 +123,7 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 				continue;
 			}
 			s.Name= "S";
-			if (*(uint*) (((int) s.sXml) + s.iCh*2)== 0x3D0053u)
+			if (*(uint*) (((nint) s.sXml) + s.iCh*2)== 0x3D0053u)
 			{
 				s.iCh+= 2;
 				if (AttributeSDone) throw new hlp::XmlScanException(hlp::Error.DuplicateAttribute, "S", s.iErrorCh);
@@ -132,7 +132,7 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 				continue;
 			}
 			s.Name= "T";
-			if (*(uint*) (((int) s.sXml) + s.iCh*2)== 0x3D0054u)
+			if (*(uint*) (((nint) s.sXml) + s.iCh*2)== 0x3D0054u)
 			{
 				s.iCh+= 2;
 				if (AttributeTDone) throw new hlp::XmlScanException(hlp::Error.DuplicateAttribute, "T", s.iErrorCh);
@@ -141,9 +141,9 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 				continue;
 			}
 			s.Name= "BASE";
-			if (*(ushort*) (((int) s.sXml) + (s.iCh+1)*2)== (ushort) 'A'
-				&& *(long*) (((int) s.sXml) + (s.iCh + 0) *2)- 0x45005300410042L== 0L
-				&& (uint) (*(ushort*) (((int) s.sXml) + (s.iCh + 4) *2)- '=')== 0u)
+			if (*(ushort*) (((nint) s.sXml) + (s.iCh+1)*2)== (ushort) 'A'
+				&& *(long*) (((nint) s.sXml) + (s.iCh + 0) *2)- 0x45005300410042L== 0L
+				&& (uint) (*(ushort*) (((nint) s.sXml) + (s.iCh + 4) *2)- '=')== 0u)
 			{
 				s.iCh+= 5;
 				if (AttributeBaseDone) throw new hlp::XmlScanException(hlp::Error.DuplicateAttribute, "BASE", s.iErrorCh);
@@ -152,11 +152,11 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 				continue;
 			}
 			s.Name= "BLUEPRINT-VALUE";
-			if (*(ushort*) (((int) s.sXml) + (s.iCh+1)*2)== (ushort) 'L'
-				&& *(long*) (((int) s.sXml) + (s.iCh + 0) *2)- 0x450055004C0042L== 0L
-				&& *(long*) (((int) s.sXml) + (s.iCh + 0+4) *2)- 0x4E004900520050L== 0L
-				&& *(long*) (((int) s.sXml) + (s.iCh + 0+8) *2)- 0x410056002D0054L== 0L
-				&& *(long*) (((int) s.sXml) + (s.iCh + 0+12) *2)- 0x3D00450055004CL== 0L)
+			if (*(ushort*) (((nint) s.sXml) + (s.iCh+1)*2)== (ushort) 'L'
+				&& *(long*) (((nint) s.sXml) + (s.iCh + 0) *2)- 0x450055004C0042L== 0L
+				&& *(long*) (((nint) s.sXml) + (s.iCh + 0+4) *2)- 0x4E004900520050L== 0L
+				&& *(long*) (((nint) s.sXml) + (s.iCh + 0+8) *2)- 0x410056002D0054L== 0L
+				&& *(long*) (((nint) s.sXml) + (s.iCh + 0+12) *2)- 0x3D00450055004CL== 0L)
 			{
 				s.iCh+= 16;
 				if (AttributeBlueprintValueDone) throw new hlp::XmlScanException(hlp::Error.DuplicateAttribute, "BLUEPRINT-VALUE", s.iErrorCh);
@@ -165,9 +165,9 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 				continue;
 			}
 			s.Name= "INDEX";
-			if (*(ushort*) (((int) s.sXml) + (s.iCh+1)*2)== 0x4EU
-				&& *(long*) (((int) s.sXml) + (s.iCh + 0) *2)- 0x450044004E0049L== 0L
-				&& (uint) (*(uint*) (((int) s.sXml) + (s.iCh + 4) *2)- 0x3D0058u)== 0u)
+			if (*(ushort*) (((nint) s.sXml) + (s.iCh+1)*2)== 0x4EU
+				&& *(long*) (((nint) s.sXml) + (s.iCh + 0) *2)- 0x450044004E0049L== 0L
+				&& (uint) (*(uint*) (((nint) s.sXml) + (s.iCh + 4) *2)- 0x3D0058u)== 0u)
 			{
 				s.iCh+= 6;
 				if (AttributeIndexDone) throw new hlp::XmlScanException(hlp::Error.DuplicateAttribute, "INDEX", s.iErrorCh);
@@ -175,17 +175,17 @@ public class STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF: ARRefBase
 				AttributeIndexDone= true;
 				continue;
 			}
-			if (*(ushort*) ((int) s.sXml+s.iCh*2)=='>') 
+			if (*(ushort*) ((nint) s.sXml+s.iCh*2)=='>') 
 				break;
-			if (*(ushort*) (((int) s.sXml) + s.iCh*2)== '/' && 
-				*(ushort*) (((int) s.sXml) + (s.iCh+1)*2)== '>') 
+			if (*(ushort*) (((nint) s.sXml) + s.iCh*2)== '/' && 
+				*(ushort*) (((nint) s.sXml) + (s.iCh+1)*2)== '>') 
 				break;
 			s.ScanUnknownAttribute();
 		}
 		s.Name= null;
 		if (!AttributeDestDone) throw new hlp::XmlScanException(hlp::Error.MissingMandatoryAttribute, "STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF", s.iErrorCh);
 		bScanEndTag= true;
-		if (*(ushort*) ((int) s.sXml+s.iCh*2)=='>') s.iCh++;
+		if (*(ushort*) ((nint) s.sXml+s.iCh*2)=='>') s.iCh++;
 		else bScanEndTag= s.EndTag();
 		if (bScanEndTag)
 		{
