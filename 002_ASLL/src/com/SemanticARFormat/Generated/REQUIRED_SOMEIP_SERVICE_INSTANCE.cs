@@ -226,7 +226,7 @@ int iSize = 5 + sTag.Length + 8 + 41 + 5 + ( m_S != null ? m_S.Length * 8 : 0 )
 		    {
 			    s.Position += 5;
 			    if (bA) throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE, "DEST", s.Location);
-			    t.m_DEST = (SERVICE_INTERFACE_DEPLOYMENT__SUBTYPES_ENUM)s.ReadEnumIndex(SERVICE_INTERFACE_DEPLOYMENT__SUBTYPES_ENUM_STR.Names);
+			    t.m_DEST = (SERVICE_INTERFACE_DEPLOYMENT__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(SERVICE_INTERFACE_DEPLOYMENT__SUBTYPES_ENUM_STR.Names);
 			    bA = true;
 		    }
 		    else
