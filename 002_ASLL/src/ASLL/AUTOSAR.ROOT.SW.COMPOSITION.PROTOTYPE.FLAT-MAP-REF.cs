@@ -102,7 +102,7 @@ ROOT_SW_COMPOSITION_PROTOTYPEFLAT_MAP_REF Parse(XmlScan s, out bool bScanEndTag)
 				{
 					throw new XmlScanException(Error.DuplicateAttribute, "DEST", s.ErrPtr);
 				}
-				rOOT_SW_COMPOSITION_PROTOTYPEFLAT_MAP_REF.m_DEST=(FLAT_MAP__SUBTYPES_ENUM)s.ReadEnumIndex(EnumTexts.FlatMapSubtypes);
+				rOOT_SW_COMPOSITION_PROTOTYPEFLAT_MAP_REF.m_DEST=(FLAT_MAP__SUBTYPES_ENUM)s.ReadAttributeEnumIndex(EnumTexts.FlatMapSubtypes);
 				flag=true;
 				continue;
 			}
