@@ -157,7 +157,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.DuplicateXmlTag, "S", s.sSrcXml);
                     }
-                    rv.m_S = s.ToString();
+                    rv.m_S = s.ReadAttributeString();
                     bS = true;
                     continue;
                 }
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.DuplicateXmlTag, "T", s.sSrcXml);
                     }
-                    rv.m_T = s.ToString();
+                    rv.m_T = s.ReadAttributeString();
                     bT = true;
                     continue;
                 }
@@ -181,7 +181,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.DuplicateXmlTag, "BASE", s.sSrcXml);
                     }
-                    rv.m_BASE = s.ToString();
+                    rv.m_BASE = s.ReadAttributeString();
                     bBASE = true;
                     continue;
                 }
@@ -193,7 +193,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.DuplicateXmlTag, "BLUEPRINT-VALUE", s.sSrcXml);
                     }
-                    rv.m_BLUEPRINT_VALUE = s.ToString();
+                    rv.m_BLUEPRINT_VALUE = s.ReadAttributeString();
                     bBLUEPRINT_VALUE = true;
                     continue;
                 }
@@ -205,7 +205,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.DuplicateXmlTag, "INDEX", s.sSrcXml);
                     }
-                    rv.m_INDEX = s.ToString();
+                    rv.m_INDEX = s.ReadAttributeString();
                     bINDEX = true;
                     continue;
                 }
@@ -231,7 +231,7 @@ namespace ValreRex.ASLL
             }
             if (bScanEndTag)
             {
-                string text = s.ToString();
+                string text = s.ReadOptionalText();
                 rv.m_Value = text + s.ToString2();
                 s.SkipWS();
             }
