@@ -25,7 +25,14 @@ namespace VDMOffline.Tests.Asll
             object[] interfaces = demo.AR_PACKAGES.AR_PACKAGE[0].ELEMENTS.Choice.ToArray();
             var speedIf = Assert.IsType<SENDER_RECEIVER_INTERFACE>(interfaces[0]);
             Assert.Equal("Value", speedIf.DATA_ELEMENTS.VARIABLE_DATA_PROTOTYPE.Single().SHORT_NAME.Value);
-            Assert.Equal("ReadStatus", Assert.IsType<CLIENT_SERVER_INTERFACE>(interfaces[1]).OPERATIONS.CLIENT_SERVER_OPERATION.Single().SHORT_NAME.Value);
+            CLIENT_SERVER_OPERATION readStatus = Assert.IsType<CLIENT_SERVER_INTERFACE>(interfaces[1]).OPERATIONS.CLIENT_SERVER_OPERATION.Single();
+            Assert.Equal("ReadStatus", readStatus.SHORT_NAME.Value);
+            ARGUMENT_DATA_PROTOTYPE mask = readStatus.ARGUMENTS.ARGUMENT_DATA_PROTOTYPE.Single();
+            Assert.Equal(ARGUMENT_DIRECTION_ENUM__SIMPLE.IN, mask.DIRECTION.Value);
+            Assert.Equal("/Demo/Interfaces/StatusMask", mask.TYPE_TREF.Value);
+            APPLICATION_ARRAY_ELEMENT bit = Assert.IsType<APPLICATION_ARRAY_DATA_TYPE>(interfaces[2]).ELEMENT;
+            Assert.Equal(ARRAY_SIZE_SEMANTICS_ENUM__SIMPLE.FIXED_SIZE, bit.ARRAY_SIZE_SEMANTICS.Value);
+            Assert.Equal("8", string.Concat(bit.MAX_NUMBER_OF_ELEMENTS.Choice));
 
             object[] components = demo.AR_PACKAGES.AR_PACKAGE[1].ELEMENTS.Choice.ToArray();
             var controller = Assert.IsType<APPLICATION_SW_COMPONENT_TYPE>(components[1]);
