@@ -119,9 +119,9 @@ namespace ValreRex.ASLL
                     s.sMember = "DEST";
                     // DEST=
                     // 01234
-                    if (*((ushort*)((char*)s.xpd + ((s.pos + 1) << 1))) == 'E'
-                        && ((*((long*)((char*)s.xpd + (s.pos << 1))) - 23644254530502724L)
-                        | (long)(uint)(*((ushort*)((char*)s.xpd + ((s.pos + 4) << 1))) - '=')) == 0L) // DEST=
+                    if (*((ushort*)((byte*)s.xpd + ((s.pos + 1) << 1))) == 'E'
+                        && ((*((long*)((byte*)s.xpd + (s.pos << 1))) - 23644254530502724L)
+                        | (long)(uint)(*((ushort*)((byte*)s.xpd + ((s.pos + 4) << 1))) - '=')) == 0L) // DEST=
                     {
                         s.pos+=5;
                         if (btDEST)
@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
                     s.sMember = "S";
                     // S="..."
                     // 012
-                    if (*((uint*)((char*)s.xpd + (s.pos << 1))) == 3997779U) // S=
+                    if (*((uint*)((byte*)s.xpd + (s.pos << 1))) == 3997779U) // S=
                     {
                         s.pos+=2;
                         if (btS)
@@ -151,7 +151,7 @@ namespace ValreRex.ASLL
                     s.sMember = "T";
                     // T="..."
                     // 012
-                    if (*((uint*)((char*)s.xpd + (s.pos << 1))) == 3997780U) // T=
+                    if (*((uint*)((byte*)s.xpd + (s.pos << 1))) == 3997780U) // T=
                     {
                         s.pos+=2;
                         if (btT)
@@ -166,9 +166,9 @@ namespace ValreRex.ASLL
                     s.sMember = "BASE";
                     // BASE="..."
                     // 01234
-                    if (*((ushort*)((char*)s.xpd + ((s.pos + 1) << 1))) == 'A'
-                        && ((*((long*)((char*)s.xpd + (s.pos << 1))) - 19422129879580738L)
-                        | (long)(uint)(*((ushort*)((char*)s.xpd + ((s.pos + 4) << 1))) - '=')) == 0L) // BASE=
+                    if (*((ushort*)((byte*)s.xpd + ((s.pos + 1) << 1))) == 'A'
+                        && ((*((long*)((byte*)s.xpd + (s.pos << 1))) - 19422129879580738L)
+                        | (long)(uint)(*((ushort*)((byte*)s.xpd + ((s.pos + 4) << 1))) - '=')) == 0L) // BASE=
                     {
                         s.pos+=5;
                         if (btBASE)
@@ -183,11 +183,11 @@ namespace ValreRex.ASLL
                     s.sMember = "BLUEPRINT-VALUE";
                     // BLUEPRINT-VALUE="..."
                     // 0123456789012345
-                    if (*((ushort*)((char*)s.xpd + ((s.pos + 1) << 1))) == 'L'
-                        && ((*((long*)((char*)s.xpd + (s.pos << 1))) - 19422138470236226L)
-                        | (*((long*)((char*)s.xpd + ((s.pos + 4) << 1))) - 21955361721417808L)
-                        | (*((long*)((char*)s.xpd + ((s.pos + 8) << 1))) - 18296242856329300L)
-                        | (*((long*)((char*)s.xpd + ((s.pos + 12) << 1))) - 17170269937664076L)) == 0L) // BLUEPRINT-VALUE=
+                    if (*((ushort*)((byte*)s.xpd + ((s.pos + 1) << 1))) == 'L'
+                        && ((*((long*)((byte*)s.xpd + (s.pos << 1))) - 19422138470236226L)
+                        | (*((long*)((byte*)s.xpd + ((s.pos + 4) << 1))) - 21955361721417808L)
+                        | (*((long*)((byte*)s.xpd + ((s.pos + 8) << 1))) - 18296242856329300L)
+                        | (*((long*)((byte*)s.xpd + ((s.pos + 12) << 1))) - 17170269937664076L)) == 0L) // BLUEPRINT-VALUE=
                     {
                         s.pos+=16;
                         if (btBLUEPRINT_VALUE)
@@ -202,9 +202,9 @@ namespace ValreRex.ASLL
                     s.sMember = "INDEX";
                     // INDEX="..."
                     // 012345
-                    if (*((ushort*)((char*)s.xpd + ((s.pos + 1) << 1))) == 'N'
-                        && ((*((long*)((char*)s.xpd + (s.pos << 1))) - 19422065455923273L)
-                        | (long)(ulong)(*((uint*)((char*)s.xpd + ((s.pos + 4) << 1))) - 3997784U)) == 0L) // INDEX=
+                    if (*((ushort*)((byte*)s.xpd + ((s.pos + 1) << 1))) == 'N'
+                        && ((*((long*)((byte*)s.xpd + (s.pos << 1))) - 19422065455923273L)
+                        | (long)(ulong)(*((uint*)((byte*)s.xpd + ((s.pos + 4) << 1))) - 3997784U)) == 0L) // INDEX=
                     {
                         s.pos+=6;
                         if (btINDEX)
@@ -217,9 +217,9 @@ namespace ValreRex.ASLL
                     }
 
                     // > or />
-                    if (*((ushort*)((char*)s.xpd + (s.pos << 1))) == '>'
-                        || (*((ushort*)((char*)s.xpd + (s.pos << 1))) == '/'
-                        && *((ushort*)((char*)s.xpd + ((s.pos + 1) << 1))) == '>'))
+                    if (*((ushort*)((byte*)s.xpd + (s.pos << 1))) == '>'
+                        || (*((ushort*)((byte*)s.xpd + (s.pos << 1))) == '/'
+                        && *((ushort*)((byte*)s.xpd + ((s.pos + 1) << 1))) == '>'))
                     {
                         break;
                     }
@@ -234,7 +234,7 @@ namespace ValreRex.ASLL
             }
             // '>' or '/>'
             bScanEndTag = true;
-            if (((*((ushort*) ((char*) s.xpd + (s.pos << 1)))) == '>'))
+            if (((*((ushort*) ((byte*) s.xpd + (s.pos << 1)))) == '>'))
             {
                 ++s.pos;
             }
