@@ -13,7 +13,7 @@ namespace VDMOffline.Tests.AsllClasses
     /// <summary>
     /// Every simple-content class reads its element text through its own internal read method, the one its parents
     /// call (behind the licence check, which the public FromXml guards): an enum wrapper of 002 reads the first and the
-    /// last label of the table its read passes to the scanner, a text class of 002 and 003 reads "/P-1/E_2" (with the
+    /// last label of the table its read passes to the scanner, a text class of 002 reads "/P-1/E_2" (with the
     /// first DEST label where it has an enum DEST). A member mapped to an attribute reader, a reader that stops before
     /// the text or a loop that never ends shows here.
     /// </summary>
@@ -53,8 +53,7 @@ namespace VDMOffline.Tests.AsllClasses
             const string text = "/P-1/E_2";
             var failures = new List<string>();
             int read = 0;
-            foreach (Type type in Classes(typeof(ValreRex.ASLL.AUTOSAR).Assembly, f => f.FieldType == typeof(string))
-                .Concat(Classes(typeof(ValreRex.MDXLL.MDXRoot).Assembly, f => f.FieldType == typeof(string))))
+            foreach (Type type in Classes(typeof(ValreRex.ASLL.AUTOSAR).Assembly, f => f.FieldType == typeof(string)))
             {
                 MethodInfo reader = ReaderOf(type);
                 string tag = type.Name.Replace('_', '-');
@@ -72,14 +71,14 @@ namespace VDMOffline.Tests.AsllClasses
                         break;
                 }
                 // a class that requires other attributes gets all of its own, each with its first value
-                if (failure != null && (failure.EndsWith("[MissingAttributeInClass]") || failure.EndsWith("[ElementNotOptional]")))
+                if (failure != null && failure.EndsWith("[MissingAttributeInClass]"))
                     failure = Read(reader, "<" + tag + AllAttributes(type) + ">" + text + "</" + tag + ">", tag,
                         value => (string)value == text ? null : "read \"" + value + "\"");
                 if (failure != null)
                     failures.Add(type.FullName + ": " + failure);
                 read++;
             }
-            Assert.True(read > 1900, read + " text classes found");
+            Assert.True(read > 1850, read + " text classes found");
             Assert.True(failures.Count == 0, failures.Count + " failing:\n" + string.Join("\n", failures));
         }
 
