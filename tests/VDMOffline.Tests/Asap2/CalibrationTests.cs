@@ -12,7 +12,7 @@ namespace VDMOffline.Tests.Asap2
 
         public CalibrationTests()
         {
-            data.AddMemoryBlock(new MemoryBlock(0x1000, 0x40, 0));
+            data.AddMemoryBlock(new MemoryBlock(0x1000, 0x80, 0));
             cdh.AddHead(data);
         }
 
@@ -85,6 +85,33 @@ namespace VDMOffline.Tests.Asap2
             {
                 A2Lib.ThrowExceptionOnLimitViolation = false;
             }
+        }
+
+        [Fact]
+        public void MapAxisIsWrittenWithinTheAxisLimitsNotTheMapLimits()
+        {
+            A2LibData axis = A2Lib.AccessCalib(cdh, a2.GetCharacteristic("mTorque")).Axis(Axis.X).GetCalibValues();
+            axis.Phys.RealValuesCurve = new double[] { 1000, 2500, 5500 };   // map -20..200, axis 0..6000
+            Assert.Equal(new double[] { 1000, 2500, 5500 }, axis.Raw.RawValuesCurve);
+            Assert.Equal(5500, data.ReadWord(0x1044, true));
+        }
+
+        [Fact]
+        public void RawValueWithoutConversionIsWrittenAndClampedToItsLimits()
+        {
+            A2LibData value = A2Lib.AccessCalib(cdh, a2.GetCharacteristic("kNoCm")).GetCalibValues();
+            value.Raw.RawValue = 700;
+            Assert.Equal(700, data.ReadWord(0x1060, true));
+            value.Raw.RawValue = 0xBEEF;                 // UpperLimit 1000
+            Assert.Equal(1000, data.ReadWord(0x1060, true));
+        }
+
+        [Fact]
+        public void RationalFunctionZeroIsFormattedWithoutSign()
+        {
+            A2LibData curve = A2Lib.AccessCalib(cdh, a2.GetCharacteristic("cFlow")).GetCalibValues();
+            curve.Raw.RawValuesCurve = new double[] { 20, 24, 16, 20 };     // phys = (raw - 20) / 4
+            Assert.Equal(new[] { "0.00", "1.00", "-1.00", "0.00" }, Array.ConvertAll(curve.Phys.FormattedPhysCurve, s => s.Trim()));
         }
     }
 }

@@ -157,7 +157,7 @@ namespace ValreRex.ASAP2.A2Lib
                         GetCoeffs(out a, out b, out c, out d, out e, out f);
                         double qa = a - dRaw * d, qb = b - dRaw * e, qc = c - dRaw * f;
                         if (qa == 0)
-                            return -qc / qb;
+                            return 0 - qc / qb;   // 0 -, not -: a zero stays +0
                         double disc = Math.Sqrt(qb * qb - 4 * qa * qc);
                         return (-qb + disc) / (2 * qa);
                     }

@@ -130,7 +130,7 @@ namespace ValreRex.ASAP2.A2Lib
 
         internal void ClampValue(ref double dValue)
         {
-            if (UsesRawLimits)
+            if (UsesRawLimits || Layout.Conversion == null)
             {
                 if (dValue < Layout.LowerLimit)
                 {

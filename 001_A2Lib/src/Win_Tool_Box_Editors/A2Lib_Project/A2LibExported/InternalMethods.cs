@@ -263,8 +263,8 @@ namespace A2LibInternal
               nStepWidth5 = nStepWidth4 * sizes[3];
           }
 
-          double lowerLimit = (axisPts != null) ? axisPts.LowerLimit : charac.LowerLimit;
-          double upperLimit = (axisPts != null) ? axisPts.UpperLimit : charac.UpperLimit;
+          double lowerLimit = (axisPts != null) ? axisPts.LowerLimit : axisDescr.LowerLimit;
+          double upperLimit = (axisPts != null) ? axisPts.UpperLimit : axisDescr.UpperLimit;
 
           // FNC_VALUES can be split up in many single parameters. We handle this
           //  as a huge values matrix here. This might very likely be a compromise for
