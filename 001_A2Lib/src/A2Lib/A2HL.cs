@@ -436,7 +436,8 @@ namespace ValreRex.ASAP2.A2Lib
     /// </summary>
     public void SetHeader(string sComment, string sVersionIdentifier, string sProjectNumber)
     {
-      ValidateIdent(sProjectNumber);
+      if (sProjectNumber != null)
+        ValidateIdent(sProjectNumber);
       Asap2Element element = projectBlock.GetElementByKey(dataAccess.HEADER);
       if (!element.IsNULL)
       {
