@@ -384,8 +384,8 @@ namespace ValreRex.ASAP2.A2Lib
 
             private double Unary()
             {
-                if (Take('-')) return -Unary();
-                if (Take('+')) return Unary();
+                if (Take('-')) return -Power();
+                if (Take('+')) return Power();
                 if (Take('('))
                 {
                     double d = Sum();
