@@ -53,6 +53,19 @@ namespace VDMOffline.Tests.Asap2
         }
 
         [Fact]
+        public void IntelDataRecordsStopAtTheSegmentBoundary()
+        {
+            var data = new CalibData();
+            data.AddMemoryBlock(new MemoryBlock(0xFFF8, 16, 0xAB));
+            var stream = new MemoryStream();
+            using (var sw = new StreamWriter(stream))
+                new IntelHexFormatter().Write(sw, data);
+            string[] records = System.Text.Encoding.ASCII.GetString(stream.ToArray()).Split('\n').Where(l => l.StartsWith(":") && l.Substring(7, 2) == "00").ToArray();
+            Assert.Equal(new[] { 8, 8 }, records.Select(l => Convert.ToInt32(l.Substring(1, 2), 16)));
+            Assert.Equal(new[] { 0xFFF8, 0 }, records.Select(l => Convert.ToInt32(l.Substring(3, 4), 16)));
+        }
+
+        [Fact]
         public void ChecksumErrorIsReportedWithItsLineUnlessIgnored()
         {
             string text = ":020000040001F9\n:0410100040414243D7\n:00000001FF\n";

@@ -150,7 +150,7 @@ namespace ValreRex.ASAP2.A2Lib
                     UInt16 wLastBaseAddress = (ushort)(wUpperAddr + 1);
 
                     uint dwNumBytesForDataRecord = (uint)MaxDataBytesPerLine;
-                    for (uint dwMem = 0; dwMem < dwSize; dwMem += dwNumBytesForDataRecord)
+                    for (uint dwMem = 0; dwMem < dwSize; )
                     {
                         wUpperAddr = (ushort)((dwMem + dwStartAddr) / (64 * 1024));
                         if (wUpperAddr != wLastBaseAddress)
@@ -195,6 +195,9 @@ namespace ValreRex.ASAP2.A2Lib
 
                         StringBuilder sb2 = new StringBuilder();
                         uint cntBytes = (dwMem + dwNumBytesForDataRecord) < dwSize ? dwNumBytesForDataRecord : (dwSize - dwMem);
+                        uint dwToBoundary = (64 * 1024) - ((dwMem + dwStartAddr) % (64 * 1024));
+                        if (cntBytes > dwToBoundary)
+                            cntBytes = dwToBoundary;
                         // Start writing data record
                         sb2.Append(':');
 
@@ -221,6 +224,7 @@ namespace ValreRex.ASAP2.A2Lib
 
                         AppendByte(sb2, byCheckSum);
                         sw.WriteLine(sb2.ToString());
+                        dwMem += cntBytes;
                     }
                 }
             }
