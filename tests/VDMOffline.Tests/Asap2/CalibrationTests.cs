@@ -113,5 +113,15 @@ namespace VDMOffline.Tests.Asap2
             curve.Raw.RawValuesCurve = new double[] { 20, 24, 16, 20 };     // phys = (raw - 20) / 4
             Assert.Equal(new[] { "0.00", "1.00", "-1.00", "0.00" }, Array.ConvertAll(curve.Phys.FormattedPhysCurve, s => s.Trim()));
         }
+
+        [Fact]
+        public void AsciiTextLongerThanItsNumberStopsAtItsLastByte()
+        {
+            A2LibData text = A2Lib.AccessCalib(cdh, a2.GetCharacteristic("sName")).GetCalibValues();
+            data.WriteByte(0x107C, 0x55);                // the byte after NUMBER 4
+            text.Phys.SetASCII("ENGINE");
+            Assert.Equal("ENGI", text.Phys.GetASCII());
+            Assert.Equal(0x55, data.ReadByte(0x107C));
+        }
     }
 }

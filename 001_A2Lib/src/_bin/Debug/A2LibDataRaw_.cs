@@ -85,7 +85,7 @@ namespace ValreRex.ASAP2.A2Lib
         internal void WriteAsciiBytes(byte[] val)
         {
             uint dwTmpAddress = Characteristic.Layout.BaseAddress;
-            for (int p = 0; p < val.Length; p++)
+            for (int p = 0; p < Math.Min(val.Length, Characteristic.Layout.DimX); p++)
             {
                 WriteRaw(dwTmpAddress, (double)val[p]);
                 dwTmpAddress += (uint)Characteristic.Layout.ByteSize;
