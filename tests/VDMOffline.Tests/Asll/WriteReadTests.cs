@@ -75,5 +75,24 @@ namespace VDMOffline.Tests.Asll
                 Assert.Throws<XmlScanException>(() => SHORT_NAME_FRAGMENT.FromXml(s, out bool bScanEndTag));
             }
         }
+
+        [Fact]
+        public void EcucChoiceContainerDestinationUriRefs_ReadsEveryRef()
+        {
+            const string xml = "<DESTINATION-URI-REFS>\r\n"
+                + "<DESTINATION-URI-REF DEST=\"ECUC-DESTINATION-URI-DEF\">/Uri/A</DESTINATION-URI-REF>\r\n"
+                + "<DESTINATION-URI-REF DEST=\"ECUC-DESTINATION-URI-DEF\">/Uri/B</DESTINATION-URI-REF>\r\n"
+                + "</DESTINATION-URI-REFS>";
+            using (var s = new XmlStreamScanner(xml, "DESTINATION-URI-REFS", false))
+            {
+                ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS refs = ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS.FromScanner(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                s.ReadEndTag("DESTINATION-URI-REFS");
+                Assert.NotNull(refs.DESTINATION_URI_REF);
+                Assert.Equal(2, refs.DESTINATION_URI_REF.Count);
+                Assert.Equal("/Uri/B", refs.DESTINATION_URI_REF[1].Value);
+            }
+        }
+
     }
 }

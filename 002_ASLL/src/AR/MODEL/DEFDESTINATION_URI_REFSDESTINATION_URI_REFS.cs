@@ -73,7 +73,7 @@ namespace ValreRex.ASLL
 					s.NeedBytes (3 + 9 + 9) ;
 					if ( s.pn[s.n] != 0x003c
 						  || s.pn[s.n+1] != 0x0044
-						  || ( *(long*)(s.pn+s.n + 1) - 0x0054005300450044L | *(long*)(s.pn+s.n + 5) - 0x00540041004E0049L | *(long*)(s.pn+s.n + 9) - 0x002D004F004E0049L | *(long*)(s.pn+s.n + 13) - 0x002D004900520055L | (long)(*(uint*)(s.pn+s.n + 17) - 0x00450052U) | (long)(s.pn[s.n+19] - 0x0046) ) != 0L
+						  || ( *(long*)(s.pn+s.n + 1) - 0x0054005300450044L | *(long*)(s.pn+s.n + 5) - 0x00540041004E0049L | *(long*)(s.pn+s.n + 9) - 0x002D004E004F0049L | *(long*)(s.pn+s.n + 13) - 0x002D004900520055L | (long)(*(uint*)(s.pn+s.n + 17) - 0x00450052U) | (long)(s.pn[s.n+19] - 0x0046) ) != 0L
 						  || ! s.IsNameEnd (20) )
 						break;
 					s.n +=  20 ;
@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
 					if ( bScanEndTag2 )
 					{	// Tag oD was open
 						s.NeedBytes (22) ;
-						if ( ((long)(*(uint*)(s.pn+s.n + 0) - 0x002F003CU) | *(long*)(s.pn+s.n + 2) - 0x0054005300450044L | *(long*)(s.pn+s.n + 6) - 0x00540041004E0049L | *(long*)(s.pn+s.n + 10) - 0x002D004F004E0049L | *(long*)(s.pn+s.n + 14) - 0x002D004900520055L | (long)(*(uint*)(s.pn+s.n + 18) - 0x00450052U) | (long)(s.pn[s.n+20] - 0x0046) ) != 0L )
+						if ( ((long)(*(uint*)(s.pn+s.n + 0) - 0x002F003CU) | *(long*)(s.pn+s.n + 2) - 0x0054005300450044L | *(long*)(s.pn+s.n + 6) - 0x00540041004E0049L | *(long*)(s.pn+s.n + 10) - 0x002D004E004F0049L | *(long*)(s.pn+s.n + 14) - 0x002D004900520055L | (long)(*(uint*)(s.pn+s.n + 18) - 0x00450052U) | (long)(s.pn[s.n+20] - 0x0046) ) != 0L )
 							s.E_Unexpected( "DESTINATION-URI-REF" ) ;
 						s.n += 21 ;
 						if ( *(ushort*)(s.pn+s.n + 0 * 2) == 0x003E )
