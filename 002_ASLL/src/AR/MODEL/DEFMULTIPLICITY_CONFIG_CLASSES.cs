@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
 					s.NeedBytes (39) ;
 					if ( s.pn[s.n] != 0x003c
 						  || s.pn[s.n+1] != 0x0045
-						  || ( *(long*)(s.pn+s.n + 1) - 0x0043005500430045L | *(long*)(s.pn+s.n + 5) - 0x004C0055004D002DL | *(long*)(s.pn+s.n + 9) - 0x004C005000490054L | *(long*)(s.pn+s.n + 13) - 0x0054004900430049L | *(long*)(s.pn+s.n + 17) - 0x004F0043002D0059L | *(long*)(s.pn+s.n + 21) - 0x004700490046004EL | *(long*)(s.pn+s.n + 25) - 0x0054004100520055L | *(long*)(s.pn+s.n + 29) - 0x002D004F004E0049L | *(long*)(s.pn+s.n + 33) - 0x00530041004C0043L | (long)(s.pn[s.n+37] - 0x0053) ) != 0L
+						  || ( *(long*)(s.pn+s.n + 1) - 0x0043005500430045L | *(long*)(s.pn+s.n + 5) - 0x004C0055004D002DL | *(long*)(s.pn+s.n + 9) - 0x004C005000490054L | *(long*)(s.pn+s.n + 13) - 0x0054004900430049L | *(long*)(s.pn+s.n + 17) - 0x004F0043002D0059L | *(long*)(s.pn+s.n + 21) - 0x004700490046004EL | *(long*)(s.pn+s.n + 25) - 0x0054004100520055L | *(long*)(s.pn+s.n + 29) - 0x002D004E004F0049L | *(long*)(s.pn+s.n + 33) - 0x00530041004C0043L | (long)(s.pn[s.n+37] - 0x0053) ) != 0L
 						  || ! s.IsNameEnd (38) )
 						break;
 					s.n +=  38 ;
@@ -84,7 +84,7 @@ namespace ValreRex.ASLL
 					if ( bScanEndTag2 )
 					{	// Tag oD was open
 						s.NeedBytes (40) ;
-						if ( ((long)(*(uint*)(s.pn+s.n + 0) - 0x002F003CU) | *(long*)(s.pn+s.n + 2) - 0x0043005500430045L | *(long*)(s.pn+s.n + 6) - 0x004C0055004D002DL | *(long*)(s.pn+s.n + 10) - 0x004C005000490054L | *(long*)(s.pn+s.n + 14) - 0x0054004900430049L | *(long*)(s.pn+s.n + 18) - 0x004F0043002D0059L | *(long*)(s.pn+s.n + 22) - 0x004700490046004EL | *(long*)(s.pn+s.n + 26) - 0x0054004100520055L | *(long*)(s.pn+s.n + 30) - 0x002D004F004E0049L | *(long*)(s.pn+s.n + 34) - 0x00530041004C0043L | (long)(s.pn[s.n+38] - 0x0053) ) != 0L )
+						if ( ((long)(*(uint*)(s.pn+s.n + 0) - 0x002F003CU) | *(long*)(s.pn+s.n + 2) - 0x0043005500430045L | *(long*)(s.pn+s.n + 6) - 0x004C0055004D002DL | *(long*)(s.pn+s.n + 10) - 0x004C005000490054L | *(long*)(s.pn+s.n + 14) - 0x0054004900430049L | *(long*)(s.pn+s.n + 18) - 0x004F0043002D0059L | *(long*)(s.pn+s.n + 22) - 0x004700490046004EL | *(long*)(s.pn+s.n + 26) - 0x0054004100520055L | *(long*)(s.pn+s.n + 30) - 0x002D004E004F0049L | *(long*)(s.pn+s.n + 34) - 0x00530041004C0043L | (long)(s.pn[s.n+38] - 0x0053) ) != 0L )
 							s.E_Unexpected( "ECUC-MULTIPLICITY-CONFIGURATION-CLASS" ) ;
 						s.n += 39 ;
 						if ( *(ushort*)(s.pn+s.n + 0 * 2) == 0x003E )
