@@ -57,7 +57,11 @@ namespace ValreRex.ASLL
                 }
             }
 
-            sbXml.Append(sTag);
+            sbXml.EnsureSafeAccess((uint)iTaglength);
+            sbXml.WriteUWrite('<');
+            sbXml.WriteUWrite('/');
+            sbXml.WriteUWrite(sTag);
+            sbXml.WriteUWrite('>');
         }
 
         public static CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS FromXml(string sXml)
