@@ -39,7 +39,9 @@ namespace ValreRex.ASLL
 				}
             }
 
+            sbXml.Append("</");
             sbXml.Append(sTag);
+            sbXml.Append(">");
         }
 
         public static CRYPTO_KEY_SLOT_INTERFACENAMESPACES FromXml(string sXml)
