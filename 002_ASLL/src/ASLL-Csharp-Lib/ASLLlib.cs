@@ -141,6 +141,7 @@ namespace ValreRex.ASLL
 			if (m_L_5 != null) foreach (L_VERBATIM o in m_L_5) if (o != null) o.ToXml(sbXml, "L-5", "L-VERBATIM");
 			if (m_VARIATION_POINT != null) m_VARIATION_POINT.ToXml(sbXml, "VARIATION-POINT", "VARIATION-POINT");
 			sbXml.Append("</", sTag);
+			sbXml.Append('>');
 		}
 
         /// <summary>
