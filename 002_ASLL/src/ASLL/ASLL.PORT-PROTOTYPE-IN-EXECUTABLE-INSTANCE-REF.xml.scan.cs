@@ -177,7 +177,7 @@ namespace ValreRex.ASLL {
                         | *(ulong*)(s.Chars + s.Index + 5u) ^ 0x0050002D00540045UL /* ET-P */
                         | *(ulong*)(s.Chars + s.Index + 9u) ^ 0x002D00540052004FUL /* ORT- */
                         | *(ulong*)(s.Chars + s.Index + 13u) ^ 0x0054004F00520050UL /* PROT */
-                        | *(ulong*)(s.Chars + s.Index + 17u) ^ 0x0050005900540004FUL /* OTYP */
+                        | *(ulong*)(s.Chars + s.Index + 17u) ^ 0x005000590054004FUL /* OTYP */
                         | *(ulong*)(s.Chars + s.Index + 21u) ^ 0x00450052002D0045UL /* E-RE */
                         | (ulong)(s.Chars[s.Index + 25u] ^ 'F')
                     ) == 0 &&
