@@ -94,5 +94,12 @@ namespace VDMOffline.Tests.Asll
             }
         }
 
+        [Fact]
+        public void BswImplementationGeneratedArtifacts_WritesACompleteEndTag()
+        {
+            var artifacts = new BSW_IMPLEMENTATIONGENERATED_ARTIFACTS();
+            string xml = Write(w => artifacts.ToXmlContent(w, "GENERATED-ARTIFACTS"));
+            Assert.EndsWith("<GENERATED-ARTIFACTS>\r\n</GENERATED-ARTIFACTS>", xml);
+        }
     }
 }
