@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
 
 			if (bScanEndTag)
 			{
-				s.cLEnd[++s.iLEnd] = "SHORT-NAME-FRAGMENT";
+				s.cLEnd[++s.iLEnd] = "SHORT-NAME-FRAGMENTS";
 
 				while (true)
 				{
