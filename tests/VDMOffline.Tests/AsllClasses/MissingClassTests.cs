@@ -102,5 +102,20 @@ namespace VDMOffline.Tests.AsllClasses
                 Assert.Equal("TlsB", read.IAM_RELEVANT_TLS_SECURE_COM_PROPS_REF[1].Value);
             }
         }
+
+        [Fact]
+        public void LinkerSymbolImplementationConfigClasses_WritesAClosedEndTag_ThatReadsBack()
+        {
+            string written = Write(w => new ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES().ToXml(w, "IMPLEMENTATION-CONFIG-CLASSES"));
+            string element = written.Substring(written.IndexOf("<IMPLEMENTATION-CONFIG-CLASSES"));
+            Assert.Equal("<IMPLEMENTATION-CONFIG-CLASSES>\r\n</IMPLEMENTATION-CONFIG-CLASSES>\r\n", element);
+
+            using (var s = new XmlStreamScanner(element, "IMPLEMENTATION-CONFIG-CLASSES", false))
+            {
+                ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES.fwj(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                s.ReadEndTag("IMPLEMENTATION-CONFIG-CLASSES");
+            }
+        }
     }
 }
