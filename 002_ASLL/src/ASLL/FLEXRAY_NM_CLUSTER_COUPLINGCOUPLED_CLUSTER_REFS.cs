@@ -53,7 +53,7 @@ namespace ValreRex.ASLL {
                 bScanEndTag=s.SkipToEndOfStartTag();
             if(bScanEndTag) {
                 s.iLevel++;
-                s.eTagStack[s.iLevel]="COUPLED-CLUSTER-REF";
+                s.eTagStack[s.iLevel]="COUPLED-CLUSTER-REFS";
                 while(true) {
                     s.LocalSynchronise();
                     s.EnsureBuffer(21);
