@@ -317,14 +317,14 @@ namespace ValreRex.ASLL
 				xml.iEScan++;
 				xml.eElements[xml.iEScan] = "BLUEPRINT-POLICYS";
 				xml.LengthCheck(19);
-				if (*(ushort*)(xml.pc + xml.iScan * 2) == '<' && *(ushort*)(xml.pc + (xml.iScan + 1) * 2) == 'B' && ((*(long*)(xml.pc + (xml.iScan + 1) * 2) ^ 0x450055004C0042) | (*(long*)(xml.pc + (xml.iScan + 5) * 2) ^ 0x4E004900520050) | (*(long*)(xml.pc + (xml.iScan + 9) * 2) ^ 0x4F0050002D0054) | (*(long*)(xml.pc + (xml.iScan + 13) * 2) ^ 0x59004300490004C) | (*(ushort*)(xml.pc + (xml.iScan + 17) * 2) ^ 'S')) == 0 && xml.LengthCheckFalse(18))
+				if (*(ushort*)(xml.pc + xml.iScan * 2) == '<' && *(ushort*)(xml.pc + (xml.iScan + 1) * 2) == 'B' && ((*(long*)(xml.pc + (xml.iScan + 1) * 2) ^ 0x450055004C0042) | (*(long*)(xml.pc + (xml.iScan + 5) * 2) ^ 0x4E004900520050) | (*(long*)(xml.pc + (xml.iScan + 9) * 2) ^ 0x4F0050002D0054) | (*(long*)(xml.pc + (xml.iScan + 13) * 2) ^ 0x5900430049004C) | (*(ushort*)(xml.pc + (xml.iScan + 17) * 2) ^ 'S')) == 0 && xml.LengthCheckFalse(18))
 				{
 					xml.iScan += 18;
 					d.m_BLUEPRINT_POLICYS = LIFE_CYCLE_STATE_DEFINITION_GROUPBLUEPRINT_POLICYS.FromXml(xml, out bool bReadEndTag);
 					if (bReadEndTag)
 					{
 						xml.LengthCheck(20);
-						if (((*(uint*)(xml.pc + xml.iScan * 2) ^ 0x2F003C) | (*(long*)(xml.pc + (xml.iScan + 2) * 2) ^ 0x450055004C0042) | (*(long*)(xml.pc + (xml.iScan + 6) * 2) ^ 0x4E004900520050) | (*(long*)(xml.pc + (xml.iScan + 10) * 2) ^ 0x4F0050002D0054) | (*(long*)(xml.pc + (xml.iScan + 14) * 2) ^ 0x59004300490004C) | (*(ushort*)(xml.pc + (xml.iScan + 18) * 2) ^ 'S')) != 0)
+						if (((*(uint*)(xml.pc + xml.iScan * 2) ^ 0x2F003C) | (*(long*)(xml.pc + (xml.iScan + 2) * 2) ^ 0x450055004C0042) | (*(long*)(xml.pc + (xml.iScan + 6) * 2) ^ 0x4E004900520050) | (*(long*)(xml.pc + (xml.iScan + 10) * 2) ^ 0x4F0050002D0054) | (*(long*)(xml.pc + (xml.iScan + 14) * 2) ^ 0x5900430049004C) | (*(ushort*)(xml.pc + (xml.iScan + 18) * 2) ^ 'S')) != 0)
 							xml.FindEndOfElementString("BLUEPRINT-POLICYS");
 						xml.iScan += 19;
 						if (*(ushort*)(xml.pc + xml.iScan * 2) == '>')
