@@ -72,7 +72,7 @@ namespace ValreRex.ASLL {
                     if ((*(ushort*)(s.xr + s.fp * sizeof(ushort))) == '<' && (*(ushort*)(s.xr + (s.fp + 1) * sizeof(ushort))) == 'S'
                         && (((*(long*)(s.xr + (s.fp + 1) * sizeof(ushort))) ^ 0x0052004F00480053L /* "SHOR" */)
                           | ((*(long*)(s.xr + (s.fp + 5) * sizeof(ushort))) ^ 0x0041004E002D0054L /* "T-NA" */)
-                          | ((*(long*)(s.xr + (s.fp + 9) * sizeof(ushort))) ^ 0x00460002D0045004DL /* "ME-F" */)
+                          | ((*(long*)(s.xr + (s.fp + 9) * sizeof(ushort))) ^ 0x0046002D0045004DL /* "ME-F" */)
                           | ((*(long*)(s.xr + (s.fp + 13) * sizeof(ushort))) ^ 0x004D004700410052L /* "RAGM" */)
                           | (long)((*(uint*)(s.xr + (s.fp + 17) * sizeof(ushort))) ^ 0x004E0045U /* "EN" */)
                           | (long)((*(ushort*)(s.xr + (s.fp + 19) * sizeof(ushort))) ^ 'T')) == 0
@@ -86,7 +86,7 @@ namespace ValreRex.ASLL {
                             if (((long)((*(uint*)(s.xr + s.fp * sizeof(ushort))) ^ 0x002F003CU /* "</" */)
                                 | ((*(long*)(s.xr + (s.fp + 2) * sizeof(ushort))) ^ 0x0052004F00480053L /* "SHOR" */)
                                 | ((*(long*)(s.xr + (s.fp + 6) * sizeof(ushort))) ^ 0x0041004E002D0054L /* "T-NA" */)
-                                | ((*(long*)(s.xr + (s.fp + 10) * sizeof(ushort))) ^ 0x00460002D0045004DL /* "ME-F" */)
+                                | ((*(long*)(s.xr + (s.fp + 10) * sizeof(ushort))) ^ 0x0046002D0045004DL /* "ME-F" */)
                                 | ((*(long*)(s.xr + (s.fp + 14) * sizeof(ushort))) ^ 0x004D004700410052L /* "RAGM" */)
                                 | (long)((*(uint*)(s.xr + (s.fp + 18) * sizeof(ushort))) ^ 0x004E0045U /* "EN" */)
                                 | (long)((*(ushort*)(s.xr + (s.fp + 20) * sizeof(ushort))) ^ 'T')) != 0)
