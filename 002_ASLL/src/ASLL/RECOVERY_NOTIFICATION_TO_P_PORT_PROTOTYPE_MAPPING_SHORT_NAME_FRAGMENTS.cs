@@ -58,7 +58,7 @@ namespace ValreRex.ASLL
             {
                 // Store expected End-Tag
                 s.XmlDepth++;
-                s.EndTags[s.XmlDepth] = "SHORT-NAME-FRAGMENT";
+                s.EndTags[s.XmlDepth] = "SHORT-NAME-FRAGMENTS";
                 while (true)
                 {
                     s.SkipWs();
