@@ -491,7 +491,6 @@ namespace ValreRex.ASLL {
           }
           --xsrScan.nTagLevel;
           xsrScan.CheckCap();
-          --xsrScan.nTagLevel;
         } else
           xsrScan.CheckCap();
       }

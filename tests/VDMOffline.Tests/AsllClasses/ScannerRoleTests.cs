@@ -77,5 +77,20 @@ namespace VDMOffline.Tests.AsllClasses
                 Assert.Equal("/Addresses/A", read.Value);
             }
         }
+
+        [Fact]
+        public void ElementProps_LeavesTheTagStackAsItFoundIt()
+        {
+            string xml = "<SIGNAL-SERVICE-TRANSLATION-ELEMENT-PROPS>\r\n  <SHORT-NAME>P1</SHORT-NAME>\r\n</SIGNAL-SERVICE-TRANSLATION-ELEMENT-PROPS>";
+            using (var s = new XmlStreamScanner(xml, "SIGNAL-SERVICE-TRANSLATION-ELEMENT-PROPS", false))
+            {
+                int depth = s.TagDepth;
+                var read = SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.FromXml_(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("P1", read.SHORT_NAME.Value);
+                Assert.Equal(depth, s.TagDepth);
+                s.ReadEndTag("SIGNAL-SERVICE-TRANSLATION-ELEMENT-PROPS");
+            }
+        }
     }
 }
