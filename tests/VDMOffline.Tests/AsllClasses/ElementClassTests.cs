@@ -41,5 +41,21 @@ namespace VDMOffline.Tests.AsllClasses
             string written = System.Text.Encoding.UTF8.GetString(ms.ToArray());
             Assert.Equal("<ELEMENT UUID=\"u-1\">\r\n</ELEMENT>", written.Substring(written.IndexOf("<ELEMENT")));
         }
+
+        [Fact]
+        public void ProcessDesignToMachineDesignMappingSet_ReadsItsShortName_UpToItsEndTag()
+        {
+            const string xml = "<PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING-SET UUID=\"u-2\">\r\n"
+                + "<SHORT-NAME>Set1</SHORT-NAME>\r\n"
+                + "</PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING-SET>";
+            using (var s = new XmlStreamScanner(xml, "PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING-SET", false))
+            {
+                var read = PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET.Parse(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("u-2", read.UUID);
+                Assert.Equal("Set1", read.SHORT_NAME.Value);
+                s.ReadEndTag("PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING-SET");
+            }
+        }
     }
 }

@@ -202,7 +202,7 @@ namespace ValreRex.ASLL
                     if (bChildEndTag)
                     {
                         s.Reserve(13u);
-                        if ((*(int*)((nint)s.Buffer + (nint)(s.Position * 2)) - 3080252 | *(long*)((nint)s.Buffer + (nint)((s.Position + 2u) * 2)) - 23081287397408851L | *(long*)((nint)s.Buffer + (nint)((s.Position + 6u) * 2)) - 18296208496590932L | *(long*)((nint)s.Buffer + (nint)((s.Position + 10u) * 2)) - 4522061) != 0L)
+                        if ((*(int*)((nint)s.Buffer + (nint)(s.Position * 2)) - 3080252 | *(long*)((nint)s.Buffer + (nint)((s.Position + 2u) * 2)) - 23081287397408851L | *(long*)((nint)s.Buffer + (nint)((s.Position + 6u) * 2)) - 18296208496590932L | *(int*)((nint)s.Buffer + (nint)((s.Position + 10u) * 2)) - 4522061) != 0L)
                         {
                             s.ReportEndTagMismatch("SHORT-NAME");
                         }
