@@ -57,5 +57,20 @@ namespace VDMOffline.Tests.AsllClasses
                 Assert.Equal(" 2", read.Choice[2].ToString());
             }
         }
+
+        [Fact]
+        public void CouplingPortFifoAssignedTrafficClasses_ReadsEveryClass()
+        {
+            const string xml = "<ASSIGNED-TRAFFIC-CLASSS>\r\n<ASSIGNED-TRAFFIC-CLASS>3</ASSIGNED-TRAFFIC-CLASS>\r\n"
+                + "<ASSIGNED-TRAFFIC-CLASS>5</ASSIGNED-TRAFFIC-CLASS>\r\n</ASSIGNED-TRAFFIC-CLASSS>";
+            using (var s = new XmlStreamScanner(xml, "ASSIGNED-TRAFFIC-CLASSS", false))
+            {
+                var read = COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS.FromXmlUs(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.NotNull(read.ASSIGNED_TRAFFIC_CLASS);
+                Assert.Equal(2, read.ASSIGNED_TRAFFIC_CLASS.Count);
+                s.ReadEndTag("ASSIGNED-TRAFFIC-CLASSS");
+            }
+        }
     }
 }

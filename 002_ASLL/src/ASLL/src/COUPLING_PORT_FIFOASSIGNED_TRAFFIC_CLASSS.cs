@@ -82,7 +82,7 @@ public System.Collections.Generic.List<POSITIVE_INTEGER> ASSIGNED_TRAFFIC_CLASS
                         (*(ushort*)(sparser.pbyte + sparser.nCurrentPos * 2) == (60)) &&
                         (*(ushort*)(sparser.pbyte + (sparser.nCurrentPos + 1) * 2) == 65) &&
                         ((  (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 1) * 2) - 0x0049005300530041L) |
-                        (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 5) * 2) - 0x004400450004E0047L) |
+                        (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 5) * 2) - 0x00440045004E0047L) |
                         (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 9) * 2) - 0x004100520054002DL) |
                         (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 13) * 2) - 0x0043004900460046L) |
                         (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 17) * 2) - 0x0041004C0043002DL) |
@@ -102,7 +102,7 @@ public System.Collections.Generic.List<POSITIVE_INTEGER> ASSIGNED_TRAFFIC_CLASS
                          if ((
                          ((*(uint*)(sparser.pbyte + sparser.nCurrentPos * 2) - 0x002F003Cu)) |
                          (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 2) * 2) - 0x0049005300530041L) |
-                         (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 6) * 2) - 0x004400450004E0047L) |
+                         (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 6) * 2) - 0x00440045004E0047L) |
                          (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 10) * 2) - 0x004100520054002DL) |
                          (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 14) * 2) - 0x0043004900460046L) |
                          (*(long*)(sparser.pbyte + (sparser.nCurrentPos + 18) * 2) - 0x0041004C0043002DL) |
