@@ -174,7 +174,7 @@ namespace ValreRex.ASLL
                 s.m_sObjType = "BLUEPRINT-VALUE";
                 // "BLUEPRINT-VALUE="
                 if (s.pW16[s.p + 1] == 'L'
-                    && ((*(long*)(s.pW16 + s.p) - 0x0045005500420042L + 0x0000000000000A00L)
+                    && ((*(long*)(s.pW16 + s.p) - 0x00450055004C0042L)
                         | (*(long*)(s.pW16 + s.p + 4) - 0x004E004900520050L)
                         | (*(long*)(s.pW16 + s.p + 8) - 0x00410056002D0054L)
                         | (*(long*)(s.pW16 + s.p + 12) - 0x003D00450055004CL)) == 0L)
