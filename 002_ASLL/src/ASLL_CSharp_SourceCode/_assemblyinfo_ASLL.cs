@@ -16,10 +16,10 @@ using System.Resources;
     [assembly: AssemblyProduct ("ValreRex Toolbox ASLL")]
     #if COMPACT_FRAMEWORK
     [assembly: AssemblyDescription ("Fabrikam Labs-AUTOSAR XML Schema Language Library")]
-    [assembly: NeutralResourcesLanguage (1033)]
+    [assembly: NeutralResourcesLanguage ("en-US")]
     #elif NET_CF
     [assembly: AssemblyDescription ("Fabrikam Labs-AUTOSAR XML Schema Language Library")]
-    [assembly: NeutralResourcesLanguage (1033)]
+    [assembly: NeutralResourcesLanguage ("en-US")]
     #else
     [assembly: AssemblyInformationalVersion ("49.0.0.0")]
     #if SCHEMA_MODE
