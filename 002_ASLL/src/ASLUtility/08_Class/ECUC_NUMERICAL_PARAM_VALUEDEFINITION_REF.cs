@@ -213,7 +213,7 @@ namespace ValreRex.ASLL
 									s.__n24ab43d3dfc57203cd8291af = "INDEX";
 									if (*(ushort*) (s.__nc02178d24f5ed778c06f45b1+2 + s.__nfbf985a0b409cfd823ca7453*2) == 'N'
 											&& ((*(long*) (s.__nc02178d24f5ed778c06f45b1 + s.__nfbf985a0b409cfd823ca7453*2)
-													^ 0x004500440004E0049/*INDE*/ ) | (*(uint*)(s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453+4)*2) ^ 0x3D0058/*X=*/ ))==0)
+													^ 0x00450044004E0049/*INDE*/ ) | (*(uint*)(s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453+4)*2) ^ 0x3D0058/*X=*/ ))==0)
 									{
 										s.__nfbf985a0b409cfd823ca7453 += 6;
 										if (INDEX_done)
