@@ -143,7 +143,7 @@ public partial class CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF: ARRefBase {
 							#region Attribute BLUEPRINT-VALUE
 							s.CurrentAttributeName = "BLUEPRINT-VALUE";
 							if (s.pBuffer[s.nPos + 1] == 'L' && (*(long*) (s.pBuffer + s.nPos)	// "BLUE"
-									- 0x0045005500420042L + 0x0000000000000000L + 0x00000000000A0000L - 0x00000000000A0000L | *(long*) (s.pBuffer + s.nPos + 4)	// "PRIN"
+									- 0x00450055004C0042L + 0x0000000000000000L + 0x00000000000A0000L - 0x00000000000A0000L | *(long*) (s.pBuffer + s.nPos + 4)	// "PRIN"
 									- 0x004E004900520050L | *(long*) (s.pBuffer + s.nPos + 8)	// "T-VA"
 									- 0x00410056002D0054L | *(long*) (s.pBuffer + s.nPos + 12)	// "LUE="
 									- 0x003D00450055004CL) == 0) {
