@@ -383,14 +383,14 @@ namespace ValreRex.ASLL
 				xscan.SkipWhiteSpaceAndComment();
 				xscan.sICurrentTag[++xscan.iCurrentTag] = "INTRODUCTION";
 				xscan.NeedChars(14);
-				if (*(ushort*) (xscan.pc + xscan.nScanIndex) == /*<*/0x3C && *(ushort*) (xscan.pc + xscan.nScanIndex + 1) == /*I*/0x49 && (*(long*) (xscan.pc + xscan.nScanIndex + 1) ^ /*INTR*/0x00520054004E0049L | *(long*) (xscan.pc + xscan.nScanIndex + 5) ^ /*ODUC*/0x0043005500440049FL | *(long*) (xscan.pc + xscan.nScanIndex + 9) ^ /*TION*/0x004E004F00490054L) == 0 && xscan.IsTagNameEnd(13))
+				if (*(ushort*) (xscan.pc + xscan.nScanIndex) == /*<*/0x3C && *(ushort*) (xscan.pc + xscan.nScanIndex + 1) == /*I*/0x49 && (*(long*) (xscan.pc + xscan.nScanIndex + 1) ^ /*INTR*/0x00520054004E0049L | *(long*) (xscan.pc + xscan.nScanIndex + 5) ^ /*ODUC*/0x004300550044004FL | *(long*) (xscan.pc + xscan.nScanIndex + 9) ^ /*TION*/0x004E004F00490054L) == 0 && xscan.IsTagNameEnd(13))
 				{
 					xscan.nScanIndex += 13;
 					o.m_INTRODUCTION = DOCUMENTATION_BLOCK.FromXml(xscan, out bool bINTRODUCTION);
 					if (bINTRODUCTION)
 					{
 						xscan.NeedChars(15);
-						if ((*(uint*) (xscan.pc + xscan.nScanIndex) ^ /*</*/0x002F003CU | *(long*) (xscan.pc + xscan.nScanIndex + 2) ^ /*INTR*/0x00520054004E0049L | *(long*) (xscan.pc + xscan.nScanIndex + 6) ^ /*ODUC*/0x0043005500440049FL | *(long*) (xscan.pc + xscan.nScanIndex + 10) ^ /*TION*/0x004E004F00490054L) != 0)
+						if ((*(uint*) (xscan.pc + xscan.nScanIndex) ^ /*</*/0x002F003CU | *(long*) (xscan.pc + xscan.nScanIndex + 2) ^ /*INTR*/0x00520054004E0049L | *(long*) (xscan.pc + xscan.nScanIndex + 6) ^ /*ODUC*/0x004300550044004FL | *(long*) (xscan.pc + xscan.nScanIndex + 10) ^ /*TION*/0x004E004F00490054L) != 0)
 						{
 							xscan.ThrowWrongEndTag("INTRODUCTION");
 						}
