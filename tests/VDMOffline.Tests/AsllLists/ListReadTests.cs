@@ -146,6 +146,21 @@ namespace VDMOffline.Tests.AsllLists
         }
 
         [Fact]
+        public void CryptoServiceQueueShortNameFragments_ReadsItsFragments_AndLeavesTheEndTag()
+        {
+            const string xml = "<SHORT-NAME-FRAGMENTS>\r\n<SHORT-NAME-FRAGMENT><FRAGMENT>F1</FRAGMENT><ROLE>R</ROLE></SHORT-NAME-FRAGMENT>\r\n"
+                + "<SHORT-NAME-FRAGMENT><FRAGMENT>F2</FRAGMENT><ROLE>R</ROLE></SHORT-NAME-FRAGMENT>\r\n</SHORT-NAME-FRAGMENTS>";
+            using (var s = new XmlStreamScanner(xml, "SHORT-NAME-FRAGMENTS", false))
+            {
+                CRYPTO_SERVICE_QUEUESHORT_NAME_FRAGMENTS fragments = CRYPTO_SERVICE_QUEUESHORT_NAME_FRAGMENTS.FromXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                s.ReadEndTag("SHORT-NAME-FRAGMENTS");
+                Assert.Equal(2, fragments.SHORT_NAME_FRAGMENT.Count);
+                Assert.Equal("F2", fragments.SHORT_NAME_FRAGMENT[1].FRAGMENT.Value);
+            }
+        }
+
+        [Fact]
         public void LabeledList_AWrongEndTagIsAnError()
         {
             Assert.Throws<ValreRex.Xml.Helper.XmlScanException>(() => Read<LABELED_LIST>("<LABELED-LIST><LABELED-ITEM><ITEM-LABEL><L-2 L=\"EN\">one</L-2></ITEM-LABEL></LABELED-ITEX></LABELED-LIST>", "LABELED-LIST", LABELED_LIST.ScanXml));

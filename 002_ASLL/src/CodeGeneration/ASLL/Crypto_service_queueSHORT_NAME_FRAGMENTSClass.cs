@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
 			if(xscanner.CompareChar(0, '>'))
 			{
 				xscanner.Rp++;
-				bScanEndTag = false;
+				bScanEndTag = true;
 			}
 			else
 			{
