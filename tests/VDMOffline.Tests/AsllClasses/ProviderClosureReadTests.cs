@@ -35,6 +35,26 @@ namespace VDMOffline.Tests.AsllClasses
         }
 
         [Fact]
+        public void MacMulticastGroupRef_WritesItsDest_AndReadsItBack()
+        {
+            var written = new MAC_MULTICAST_CONFIGURATIONMAC_MULTICAST_GROUP_REF
+            {
+                DEST = MAC_MULTICAST_GROUP__SUBTYPES_ENUM.MAC_MULTICAST_GROUP,
+                Value = "/Eth/Group1",
+            };
+            string xml = MissingClassTests.Write(w => written.ToXmlBody(w, "MAC-MULTICAST-GROUP-REF", "MAC-MULTICAST-CONFIGURATIONMAC-MULTICAST-GROUP-REF"));
+            Assert.Contains("<MAC-MULTICAST-GROUP-REF DEST=\"MAC-MULTICAST-GROUP\">/Eth/Group1</MAC-MULTICAST-GROUP-REF>", xml);
+
+            using (var s = new XmlStreamScanner(xml.Substring(xml.IndexOf("<MAC-MULTICAST-GROUP-REF")), "MAC-MULTICAST-GROUP-REF", false))
+            {
+                var read = MAC_MULTICAST_CONFIGURATIONMAC_MULTICAST_GROUP_REF.FromXmlBody(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal(MAC_MULTICAST_GROUP__SUBTYPES_ENUM.MAC_MULTICAST_GROUP, read.DEST);
+                Assert.Equal("/Eth/Group1", read.Value);
+            }
+        }
+
+        [Fact]
         public void CommunicationResourceRef_WithoutDest_IsAnError()
         {
             using (var s = new XmlStreamScanner("<COMMUNICATION-RESOURCE-REF INDEX=\"1\">/A</COMMUNICATION-RESOURCE-REF>", "COMMUNICATION-RESOURCE-REF", false))

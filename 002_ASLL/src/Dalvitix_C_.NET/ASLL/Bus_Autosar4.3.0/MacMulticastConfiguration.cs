@@ -49,10 +49,7 @@ namespace ValreRex.ASLL
         sbXml.Append(" xsi:type=\"MAC-MULTICAST-CONFIGURATIONMAC-MULTICAST-GROUP-REF\"");
       }
       sbXml.Append(" DEST=\"");
-      if (m_DEST == (MAC_MULTICAST_GROUP__SUBTYPES_ENUM)1)
-      {
-        sbXml.AppendRaw(XmlEnumNames.MAC_MULTICAST_GROUP__SUBTYPES_ENUM[(int)m_DEST]);
-      }
+      sbXml.AppendRaw(XmlEnumNames.MAC_MULTICAST_GROUP__SUBTYPES_ENUM[(int)m_DEST]);
       sbXml.Append('"');
       if (m_S != null)
       {
