@@ -466,7 +466,7 @@ namespace ValreRex.ASLL
                 s.iTag++;
                 s.aTags[s.iTag] = "I-SIGNAL-TRIGGERINGS";
                 s.SetParser(22);
-                if (s.pXml[s.nPos] == 60 && s.pXml[s.nPos + 1] == 73 && ((*(Int64*)(s.pXml + s.nPos + 1) ^ 0x004900530002D0049) | (*(Int64*)(s.pXml + s.nPos + 5) ^ 0x004C0041004E0047) | (*(Int64*)(s.pXml + s.nPos + 9) ^ 0x004900520054002D) | (*(Int64*)(s.pXml + s.nPos + 13) ^ 0x0052004500470047) | (*(Int64*)(s.pXml + s.nPos + 17) ^ 0x00530047004E0049)) == 0 && s.CheckRestLength(21))     // <I-SIGNAL-TRIGGERINGS
+                if (s.pXml[s.nPos] == 60 && s.pXml[s.nPos + 1] == 73 && ((*(Int64*)(s.pXml + s.nPos + 1) ^ 0x00490053002D0049) | (*(Int64*)(s.pXml + s.nPos + 5) ^ 0x004C0041004E0047) | (*(Int64*)(s.pXml + s.nPos + 9) ^ 0x004900520054002D) | (*(Int64*)(s.pXml + s.nPos + 13) ^ 0x0052004500470047) | (*(Int64*)(s.pXml + s.nPos + 17) ^ 0x00530047004E0049)) == 0 && s.CheckRestLength(21))     // <I-SIGNAL-TRIGGERINGS
                 {
                     s.nPos += 21; // Skip '<I-SIGNAL-TRIGGERINGS'
                     x.m_I_SIGNAL_TRIGGERINGS = FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS.FromXml(s, out bool bScan);
@@ -474,7 +474,7 @@ namespace ValreRex.ASLL
                     if (bScan)
                     {
                         s.SetParser(23);
-                        if (((*(UInt32*)(s.pXml + s.nPos) ^ 0x002F003Cu) | (*(Int64*)(s.pXml + s.nPos + 2) ^ 0x004900530002D0049) | (*(Int64*)(s.pXml + s.nPos + 6) ^ 0x004C0041004E0047) | (*(Int64*)(s.pXml + s.nPos + 10) ^ 0x004900520054002D) | (*(Int64*)(s.pXml + s.nPos + 14) ^ 0x0052004500470047) | (*(Int64*)(s.pXml + s.nPos + 18) ^ 0x00530047004E0049)) != 0)  // '</I-SIGNAL-TRIGGERINGS'
+                        if (((*(UInt32*)(s.pXml + s.nPos) ^ 0x002F003Cu) | (*(Int64*)(s.pXml + s.nPos + 2) ^ 0x00490053002D0049) | (*(Int64*)(s.pXml + s.nPos + 6) ^ 0x004C0041004E0047) | (*(Int64*)(s.pXml + s.nPos + 10) ^ 0x004900520054002D) | (*(Int64*)(s.pXml + s.nPos + 14) ^ 0x0052004500470047) | (*(Int64*)(s.pXml + s.nPos + 18) ^ 0x00530047004E0049)) != 0)  // '</I-SIGNAL-TRIGGERINGS'
                             s.ThrowClosingTagExpected("I-SIGNAL-TRIGGERINGS");
                         s.nPos += 22;
                         if (s.pXml[s.nPos] == 62)    // ">"
