@@ -170,7 +170,7 @@ namespace ValreRex.ASLL {
 			}
 			sbXml.Append('>', '\r', '\n');
 			{
-				Debug.Assert(!(!(Choice is COMPU_NESTED_SEQ) || !(Choice is object[])), "Anonymous type is anyway an ordered collection, so it shall never be used as Choice type");
+				Debug.Assert(!(Choice is object[]), "Anonymous type is anyway an ordered collection, so it shall never be used as Choice type");
 				{
 					if(Choice is COMPU_NESTED_SEQ)
 						((COMPU_NESTED_SEQ)Choice).ToXml(sbXml, "");
