@@ -321,8 +321,8 @@ namespace ValreRex.ASLL {
                              *(long*)(s.Buffer + ((uint)(5u+s.Position) << 1))-23081227268653101L |
                              (long)(*(uint*)(s.Buffer + ((uint)(9u+s.Position) << 1))-4522055u) | 
                              (ushort)(*(ushort*)(s.Buffer + ((uint)(11u+s.Position) << 1))-84)) == 0 &&
-                             s.IsTagEnd(7 + 5 + 1)) {
-                            s.Position += 7+5+1;//"<XREF-TARGET>" (Leafs("XREF-TARGET"))
+                             s.IsTagEnd(7 + 4 + 1)) {
+                            s.Position += 7+4+1;//"<XREF-TARGET>" (Leafs("XREF-TARGET"))
                             if (null != oChoice_Next) throw new XmlScanException(Error.XmlScanLeaf, "XREF-TARGET", s.Location);
                             oChoice_Next = XREF_TARGET.FromXml(s, out bool bScanEndTag_of_XREF_TARGET);
                             if (bScanEndTag_of_XREF_TARGET) { 
