@@ -209,8 +209,6 @@ namespace ValreRex.ASLL
 							s.SkipToTagEnd();
 					}
 				}
-				else
-					throw new XmlScanException(Error.g_MissingElement, "SHORT-NAME", s.Location);
 				--s.Depth;
 				s.SkipWhitespace();
 				// scan tag 'SHORT-NAME-FRAGMENTS'
