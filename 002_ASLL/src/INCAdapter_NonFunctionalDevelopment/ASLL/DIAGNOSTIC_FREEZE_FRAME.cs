@@ -502,7 +502,7 @@ namespace ValreRex.ASLL
 				s.iRecursionLimiter ++;
                 s.aNestingLevel[s.iRecursionLimiter] = "INTRODUCTION";
 				s.EnsureBufferSpace(14);
-			    if (*((ushort*)(s.lpszBaseOfBuffer + s.iIndexInBuffer)) == '<' && *((ushort*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 1)) == 'I' && *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 1)) == 0x00520054004E0049 && *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 5)) == 0x0043005500440004F && *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 9)) == 0x004E004F00490054 && s.BytesToParse(13)) {
+			    if (*((ushort*)(s.lpszBaseOfBuffer + s.iIndexInBuffer)) == '<' && *((ushort*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 1)) == 'I' && *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 1)) == 0x00520054004E0049 && *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 5)) == 0x004300550044004F && *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 9)) == 0x004E004F00490054 && s.BytesToParse(13)) {
 					s.iIndexInBuffer += 
 						13 // <INTRODUCTION
 						;
@@ -511,7 +511,7 @@ namespace ValreRex.ASLL
 					if (bScannedEndTag)
 					{
 						s.EnsureBufferSpace(15);
-						if (*((uint*)(s.lpszBaseOfBuffer + s.iIndexInBuffer)) != 0x002F003C || *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 2)) != 0x00520054004E0049 || *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 6)) != 0x0043005500440004F || *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 10)) != 0x004E004F00490054)
+						if (*((uint*)(s.lpszBaseOfBuffer + s.iIndexInBuffer)) != 0x002F003C || *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 2)) != 0x00520054004E0049 || *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 6)) != 0x004300550044004F || *((ulong*)(s.lpszBaseOfBuffer + s.iIndexInBuffer + 10)) != 0x004E004F00490054)
 						{
 							s.ExceptionForRuleviolation("INTRODUCTION");
 						}
