@@ -227,7 +227,7 @@ namespace ValreRex.ASLL
 				s.push("SHORT-NAME-FRAGMENTS");
 
 				s.NeedBuf(22);				
-				if(s.m_ps[s.m_iOffset+0]=='<' && s.m_ps[s.m_iOffset+1]=='S' && *((UInt64*)(s.m_ps+s.m_iOffset+1))==0x0052004F00480053u && *((UInt64*)(s.m_ps+s.m_iOffset+5))==0x0041004E002D0054u && *((UInt64*)(s.m_ps+s.m_iOffset+9))==0x0046002D0045004Du && *((UInt64*)(s.m_ps+s.m_iOffset+13))==0x004D004700410052u && *((UInt64*)(s.m_ps+s.m_iOffset+17))==0x0053005400450045u - 0x0000000000000000u + 0x0000000000090000u - 0x0000000000090000u && s.ScanNameTerm(21))
+				if(s.m_ps[s.m_iOffset+0]=='<' && s.m_ps[s.m_iOffset+1]=='S' && *((UInt64*)(s.m_ps+s.m_iOffset+1))==0x0052004F00480053u && *((UInt64*)(s.m_ps+s.m_iOffset+5))==0x0041004E002D0054u && *((UInt64*)(s.m_ps+s.m_iOffset+9))==0x0046002D0045004Du && *((UInt64*)(s.m_ps+s.m_iOffset+13))==0x004D004700410052u && *((UInt64*)(s.m_ps+s.m_iOffset+17))==0x00530054004E0045u && s.ScanNameTerm(21))
 				{
 					s.m_iOffset += 21;
 					bool bScanL;
@@ -235,7 +235,7 @@ namespace ValreRex.ASLL
 					if(bScanL)
 					{
 						s.NeedBuf(23);;
-						if(!((*((UInt32*)(s.m_ps+s.m_iOffset+0))==0x002F003Cu) && *((UInt64*)(s.m_ps+s.m_iOffset+2))==0x0052004F00480053u && *((UInt64*)(s.m_ps+s.m_iOffset+6))==0x0041004E002D0054u && *((UInt64*)(s.m_ps+s.m_iOffset+10))==0x0046002D0045004Du && *((UInt64*)(s.m_ps+s.m_iOffset+14))==0x004D004700410052u && *((UInt64*)(s.m_ps+s.m_iOffset+18))==0x0053005400450045u - 0x0000000000000000u + 0x0000000000090000u - 0x0000000000090000u))
+						if(!((*((UInt32*)(s.m_ps+s.m_iOffset+0))==0x002F003Cu) && *((UInt64*)(s.m_ps+s.m_iOffset+2))==0x0052004F00480053u && *((UInt64*)(s.m_ps+s.m_iOffset+6))==0x0041004E002D0054u && *((UInt64*)(s.m_ps+s.m_iOffset+10))==0x0046002D0045004Du && *((UInt64*)(s.m_ps+s.m_iOffset+14))==0x004D004700410052u && *((UInt64*)(s.m_ps+s.m_iOffset+18))==0x00530054004E0045u))
 						{
 							// 解析エラー
 							s.SkipLoc("SHORT-NAME-FRAGMENTS");
