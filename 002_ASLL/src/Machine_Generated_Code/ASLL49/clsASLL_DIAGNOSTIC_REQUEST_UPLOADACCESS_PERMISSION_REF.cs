@@ -104,6 +104,7 @@ namespace ValreRex.ASLL
             }
             
             sbXml.Append("</", sTag);
+            sbXml.Append('>');
         }
 
 
