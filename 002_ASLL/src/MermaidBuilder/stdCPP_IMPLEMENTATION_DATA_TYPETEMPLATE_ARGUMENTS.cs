@@ -59,7 +59,7 @@ namespace ValreRex.ASLL
                 {
                     s.ScanWhitespace();
                     s.EnsureLength(23);
-                    if ((*(char*)((byte*) s.Root + s.Index * 2) != '<' || *(char*)((byte*) s.Root + (s.Index + 1u) * 2) != 'C' || ((*(long*)((byte*) s.Root + (s.Index + 1u) * 2) - 0x002D005000500043L) | (*(long*)((byte*) s.Root + (s.Index + 5u) * 2) - 0x0050004D00450054L) | (*(long*)((byte*) s.Root + (s.Index + 9u) * 2) - 0x0045005400410004CL) | (*(long*)((byte*) s.Root + (s.Index + 13u) * 2) - 0x004700520041002DL) | (*(long*)((byte*) s.Root + (s.Index + 17u) * 2) - 0x004E0045004D0055L) | (long)(uint)(*(char*)((byte*) s.Root + (s.Index + 21u) * 2) - 'T')) != 0L || !s.CheckRemainingBytes(22))) { break; }
+                    if ((*(char*)((byte*) s.Root + s.Index * 2) != '<' || *(char*)((byte*) s.Root + (s.Index + 1u) * 2) != 'C' || ((*(long*)((byte*) s.Root + (s.Index + 1u) * 2) - 0x002D005000500043L) | (*(long*)((byte*) s.Root + (s.Index + 5u) * 2) - 0x0050004D00450054L) | (*(long*)((byte*) s.Root + (s.Index + 9u) * 2) - 0x004500540041004CL) | (*(long*)((byte*) s.Root + (s.Index + 13u) * 2) - 0x004700520041002DL) | (*(long*)((byte*) s.Root + (s.Index + 17u) * 2) - 0x004E0045004D0055L) | (long)(uint)(*(char*)((byte*) s.Root + (s.Index + 21u) * 2) - 'T')) != 0L || !s.CheckRemainingBytes(22))) { break; }
                     s.Index += 22;
                     if ((ret.m_CPP_TEMPLATE_ARGUMENT == null))
                     {
@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
                     if (bItemEndTag)
                     {
                         s.EnsureLength(24);
-                        if ((((long) (*(uint*) ((byte*) s.Root + s.Index * 2) - 0x002F003Cu)) | (*(long*) ((byte*) s.Root + (s.Index + 2u) * 2) - 0x002D005000500043L) | (*(long*) ((byte*) s.Root + (s.Index + 6u) * 2) - 0x0050004D00450054L) | (*(long*) ((byte*) s.Root + (s.Index + 10u) * 2) - 0x0045005400410004CL) | (*(long*) ((byte*) s.Root + (s.Index + 14u) * 2) - 0x004700520041002DL) | (*(long*) ((byte*) s.Root + (s.Index + 18u) * 2) - 0x004E0045004D0055L) | (long)(uint)(*(char*) ((byte*) s.Root + (s.Index + 22u) * 2) - 'T')) != 0L)
+                        if ((((long) (*(uint*) ((byte*) s.Root + s.Index * 2) - 0x002F003Cu)) | (*(long*) ((byte*) s.Root + (s.Index + 2u) * 2) - 0x002D005000500043L) | (*(long*) ((byte*) s.Root + (s.Index + 6u) * 2) - 0x0050004D00450054L) | (*(long*) ((byte*) s.Root + (s.Index + 10u) * 2) - 0x004500540041004CL) | (*(long*) ((byte*) s.Root + (s.Index + 14u) * 2) - 0x004700520041002DL) | (*(long*) ((byte*) s.Root + (s.Index + 18u) * 2) - 0x004E0045004D0055L) | (long)(uint)(*(char*) ((byte*) s.Root + (s.Index + 22u) * 2) - 'T')) != 0L)
                         {
                             s.ThrowWrongEndtagFound("CPP-TEMPLATE-ARGUMENT");
                         }
