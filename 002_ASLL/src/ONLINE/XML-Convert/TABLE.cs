@@ -572,7 +572,7 @@ namespace ValreRex.ASLL {
                                 {
                                     scan.Perform_uiClose = "KEEP-WITH-PREVIOUS";
                                     //V:53 KEEP-WITH-PREVIOUS (=XmlAttributeInfo.Name, XSD KEEP-WITH-PREVIOUS)
-                                    if (((scan.uiGetChar2(scan.m_uiPosB) == 4521995u) 
+                                    if (((scan.uiGetChar2(scan.m_uiPosB) == 4522059u) 
                                                 && ((scan.uiGetChar2((scan.m_uiPosB + 2)) == 5242949u) 
                                                 && ((scan.uiGetChar2((scan.m_uiPosB + 4)) == 5701677u) 
                                                 && ((scan.uiGetChar2((scan.m_uiPosB + 6)) == 5505097u) 
@@ -639,7 +639,7 @@ namespace ValreRex.ASLL {
                                             {
                                                 scan.Perform_uiClose = "FRAME";
                                                 //V:53 FRAME (=XmlAttributeInfo.Name, XSD FRAME)
-                                                if (((scan.uiGetChar2(scan.m_uiPosB) == 5373958u) 
+                                                if (((scan.uiGetChar2(scan.m_uiPosB) == 5374022u) 
                                                             && ((scan.uiGetChar2((scan.m_uiPosB + 2)) == 5046337u) 
                                                                 && (scan.uiGetChar2((scan.m_uiPosB + 4)) == 3997765u))))
                                                 {
@@ -661,7 +661,7 @@ namespace ValreRex.ASLL {
                                                     //V:53 HELP-ENTRY (=XmlAttributeInfo.Name, XSD HELP-ENTRY)
                                                     if (((scan.uiGetChar2(scan.m_uiPosB) == 4522056u) 
                                                                 && ((scan.uiGetChar2((scan.m_uiPosB + 2)) == 5242956u) 
-                                                                    && ((scan.uiGetChar2((scan.m_uiPosB + 4)) == 4521997u) 
+                                                                    && ((scan.uiGetChar2((scan.m_uiPosB + 4)) == 4522029u) 
                                                                         && ((scan.uiGetChar2((scan.m_uiPosB + 6)) == 5505102u) 
                                                                             && ((scan.uiGetChar2((scan.m_uiPosB + 8)) == 5832786u) 
                                                                                 && (scan.uiGetChar((scan.m_uiPosB + 10)) == 61)))))))
