@@ -313,7 +313,7 @@ namespace ValreRex.ASLL
                     *(ushort *)(s.pBuffer + (s.pos + 1) * sizeof(char)) == 'I' &&
                     ((*(long *)(s.pBuffer + (s.pos + 1) * sizeof(char)) - 0x00540049004E0049L /*INIT*/) |
                      (*(long *)(s.pBuffer + (s.pos + 5) * sizeof(char)) - 0x0049004C00410049L /*IALI*/) |
-                     (*(long *)(s.pBuffer + (s.pos + 9) * sizeof(char)) - 0x0049005400410005AL /*ZATI*/) |
+                     (*(long *)(s.pBuffer + (s.pos + 9) * sizeof(char)) - 0x004900540041005AL /*ZATI*/) |
                      (*(long *)(s.pBuffer + (s.pos + 13) * sizeof(char)) - 0x0056002D004E004FL /*ON-V*/) |
                      (*(long *)(s.pBuffer + (s.pos + 17) * sizeof(char)) - 0x004F005400430045L /*ECTO*/) |
                      (*(long *)(s.pBuffer + (s.pos + 21) * sizeof(char)) - 0x0045004C002D0052L /*R-LE*/) |
@@ -331,7 +331,7 @@ namespace ValreRex.ASLL
                         if (((long)(*(uint *)(s.pBuffer + s.pos * sizeof(char)) - 0x002F003CU /*</*/) |
                              (*(long *)(s.pBuffer + (s.pos + 2) * sizeof(char)) - 0x00540049004E0049L /*INIT*/) |
                              (*(long *)(s.pBuffer + (s.pos + 6) * sizeof(char)) - 0x0049004C00410049L /*IALI*/) |
-                             (*(long *)(s.pBuffer + (s.pos + 10) * sizeof(char)) - 0x0049005400410005AL /*ZATI*/) |
+                             (*(long *)(s.pBuffer + (s.pos + 10) * sizeof(char)) - 0x004900540041005AL /*ZATI*/) |
                              (*(long *)(s.pBuffer + (s.pos + 14) * sizeof(char)) - 0x0056002D004E004FL /*ON-V*/) |
                              (*(long *)(s.pBuffer + (s.pos + 18) * sizeof(char)) - 0x004F005400430045L /*ECTO*/) |
                              (*(long *)(s.pBuffer + (s.pos + 22) * sizeof(char)) - 0x0045004C002D0052L /*R-LE*/) |
