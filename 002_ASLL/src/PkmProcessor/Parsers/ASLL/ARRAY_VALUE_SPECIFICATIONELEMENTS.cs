@@ -216,7 +216,7 @@ public partial class ARRAY_VALUE_SPECIFICATIONELEMENTS {
                          | *(long*) (s.aData + s.iHere + 1 + 4) - 0x0054004100430049L
                          | *(long*) (s.aData + s.iHere + 1 + 8) - 0x002D004E004F0049L
                          | *(long*) (s.aData + s.iHere + 1 + 12) - 0x0045004C00550052L
-                         | *(long*) (s.aData + s.iHere + 1 + 16) - 0x0053004100420002DL
+                         | *(long*) (s.aData + s.iHere + 1 + 16) - 0x005300410042002DL
                          | *(long*) (s.aData + s.iHere + 1 + 20) - 0x0056002D00440045L
                          | *(long*) (s.aData + s.iHere + 1 + 24) - 0x00450055004C0041L
                          | *(long*) (s.aData + s.iHere + 1 + 28) - 0x004500500053002DL
@@ -233,7 +233,7 @@ public partial class ARRAY_VALUE_SPECIFICATIONELEMENTS {
 
                         if( bExist ) {
                             s.AddLength(45);
-                            if( (*(uint*) (s.aData + s.iHere + 0) - 0x002F003CL | *(long*) (s.aData + s.iHere + 2 + 0) - 0x004C005000500041L | *(long*) (s.aData + s.iHere + 2 + 4) - 0x0054004100430049L | *(long*) (s.aData + s.iHere + 2 + 8) - 0x002D004E004F0049L | *(long*) (s.aData + s.iHere + 2 + 12) - 0x0045004C00550052L | *(long*) (s.aData + s.iHere + 2 + 16) - 0x0053004100420002DL | *(long*) (s.aData + s.iHere + 2 + 20) - 0x0056002D00440045L | *(long*) (s.aData + s.iHere + 2 + 24) - 0x00450055004C0041L | *(long*) (s.aData + s.iHere + 2 + 28) - 0x004500500053002DL | *(long*) (s.aData + s.iHere + 2 + 32) - 0x0049004600490043L | *(long*) (s.aData + s.iHere + 2 + 36) - 0x0049005400410043L | *(uint*) (s.aData + s.iHere + 2 + 40) - 0x004E004FL) != 0 ) {
+                            if( (*(uint*) (s.aData + s.iHere + 0) - 0x002F003CL | *(long*) (s.aData + s.iHere + 2 + 0) - 0x004C005000500041L | *(long*) (s.aData + s.iHere + 2 + 4) - 0x0054004100430049L | *(long*) (s.aData + s.iHere + 2 + 8) - 0x002D004E004F0049L | *(long*) (s.aData + s.iHere + 2 + 12) - 0x0045004C00550052L | *(long*) (s.aData + s.iHere + 2 + 16) - 0x005300410042002DL | *(long*) (s.aData + s.iHere + 2 + 20) - 0x0056002D00440045L | *(long*) (s.aData + s.iHere + 2 + 24) - 0x00450055004C0041L | *(long*) (s.aData + s.iHere + 2 + 28) - 0x004500500053002DL | *(long*) (s.aData + s.iHere + 2 + 32) - 0x0049004600490043L | *(long*) (s.aData + s.iHere + 2 + 36) - 0x0049005400410043L | *(uint*) (s.aData + s.iHere + 2 + 40) - 0x004E004FL) != 0 ) {
                                 s.ScanERROR("APPLICATION-RULE-BASED-VALUE-SPECIFICATION");
                             }
                             s.iHere += 44;
