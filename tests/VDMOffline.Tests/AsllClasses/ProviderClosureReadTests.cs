@@ -64,6 +64,21 @@ namespace VDMOffline.Tests.AsllClasses
         }
 
         [Fact]
+        public void ProcessDesignRef_ReadsItsSAttribute_AtTheReadPosition()
+        {
+            string xml = "<PROCESS-DESIGN-REF DEST=\"PROCESS-DESIGN\" S=\"s1\" T=\"t1\">/P/D</PROCESS-DESIGN-REF>";
+            using (var s = new XmlStreamScanner(xml, "PROCESS-DESIGN-REF", false))
+            {
+                var read = COM_METHOD_GRANT_DESIGNPROCESS_DESIGN_REF.ReadXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal(PROCESS_DESIGN__SUBTYPES_ENUM.PROCESS_DESIGN, read.DEST);
+                Assert.Equal("s1", read.S);
+                Assert.Equal("t1", read.T);
+                Assert.Equal("/P/D", read.Value);
+            }
+        }
+
+        [Fact]
         public void VariationPointValue_KeepsItsMixedText_AroundAReference()
         {
             string xml = "<VALUE BINDING-TIME=\"LINK-TIME\"> 1 + <SYSC-STRING-REF DEST=\"SW-SYSTEMCONST\">/S/C</SYSC-STRING-REF> 2</VALUE>";

@@ -95,7 +95,7 @@ namespace ValreRex.ASLL
         else
         {
           s.SyncValueL = "S";
-          if( *((uint *) s.STR_cache + s.STR_index) == 0x3d0053u )
+          if( *((uint *) (s.STR_cache + s.STR_index)) == 0x3d0053u )
           {
             s.STR_index += 2;
             if( bProcessedProperty_S )
