@@ -62,8 +62,7 @@ namespace ValreRex.ASLL
 
 			bScanEndTag = true;
 
-				if (xml.ScanStartTagEnd())
-					bScanEndTag = xml.ScanEndTag();
+			bScanEndTag = xml.ScanStartTagEnd();
     
 			if (bScanEndTag)
 			{

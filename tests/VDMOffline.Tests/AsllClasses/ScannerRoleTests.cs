@@ -57,6 +57,25 @@ namespace VDMOffline.Tests.AsllClasses
         }
 
         [Fact]
+        public void FragmentList_ThatEndsItsStartTagOnce_ReadsItsChildren_AndAnEmptyList()
+        {
+            string xml = "<SHORT-NAME-FRAGMENTS>\r\n  <SHORT-NAME-FRAGMENT><FRAGMENT>A</FRAGMENT><ROLE>r</ROLE></SHORT-NAME-FRAGMENT>\r\n</SHORT-NAME-FRAGMENTS>";
+            using (var s = new XmlStreamScanner(xml, "SHORT-NAME-FRAGMENTS", false))
+            {
+                var read = FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS.FromXmlInternal(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("A", Assert.Single(read.SHORT_NAME_FRAGMENT).FRAGMENT.Value);
+                s.ReadEndTag("SHORT-NAME-FRAGMENTS");
+            }
+            using (var s = new XmlStreamScanner("<SHORT-NAME-FRAGMENTS/>\r\n", "SHORT-NAME-FRAGMENTS", false))
+            {
+                var read = FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS.FromXmlInternal(s, out bool bScanEndTag);
+                Assert.False(bScanEndTag);
+                Assert.Null(read.SHORT_NAME_FRAGMENT);
+            }
+        }
+
+        [Fact]
         public void Reference_WhoseDialectReadsAttributesUnderTheTextReadsName_ReadsTheAttributes()
         {
             var written = new DO_IP_TP_CONNECTIONDO_IP_TARGET_ADDRESS_REF
