@@ -39,7 +39,7 @@ namespace ValreRex.ASLL
                     }
                 }
             }
-            sbXml.Append("</", sTag);
+            sbXml.Append("</", sTag); sbXml.Append(">");
         }
 
 
