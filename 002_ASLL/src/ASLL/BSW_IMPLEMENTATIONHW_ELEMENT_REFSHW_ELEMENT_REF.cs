@@ -68,7 +68,7 @@ namespace ValreRex.ASLL
             {
                 sbXml.Append(m_Value);
             }
-            sbXml.Append("</", sTag);
+            sbXml.Append("</", sTag); sbXml.Append(">");
         }
 
 
