@@ -54,39 +54,39 @@ namespace ValreRex.ASLL
         if (m_S != null)
         {
             sbXml.Append( " S=\"");
-            sbXml.Append( m_S);
+            sbXml.WriteEscaped( m_S);
             sbXml.Append( '"');
         }
         // If we have a T attribute
         if (m_T != null)
         {
             sbXml.Append( " T=\"");
-            sbXml.Append( m_T);
+            sbXml.WriteEscaped( m_T);
             sbXml.Append( '"');
         }
         // If we have a BASE attribute
         if (m_BASE != null)
         {
             sbXml.Append( " BASE=\"");
-            sbXml.Append( m_BASE);
+            sbXml.WriteEscaped( m_BASE);
             sbXml.Append( '"');
         }
         // If we have a BLUEPRINT_VALUE attribute
         if (m_BLUEPRINT_VALUE != null)
         {
             sbXml.Append( " BLUEPRINT-VALUE=\"");
-            sbXml.Append( m_BLUEPRINT_VALUE);
+            sbXml.WriteEscaped( m_BLUEPRINT_VALUE);
             sbXml.Append( '"');
         }
         // If we have a INDEX attribute
         if (m_INDEX != null)
         {
             sbXml.Append( " INDEX=\"");
-            sbXml.Append( m_INDEX);
+            sbXml.WriteEscaped( m_INDEX);
             sbXml.Append( '"');
         }
         sbXml.Append( '>');
-        if (m_Value != null) sbXml.Append( m_Value);
+        if (m_Value != null) sbXml.WriteEscaped( m_Value);
         // Finalize Element
         sbXml.Append( "</");
         sbXml.Append( sTag);
