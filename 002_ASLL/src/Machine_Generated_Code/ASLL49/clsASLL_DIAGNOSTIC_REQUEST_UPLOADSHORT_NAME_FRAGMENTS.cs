@@ -47,6 +47,7 @@ namespace ValreRex.ASLL
             }
             
             sbXml.Append("</", sTag);
+            sbXml.Append('>');
         }
 
 
