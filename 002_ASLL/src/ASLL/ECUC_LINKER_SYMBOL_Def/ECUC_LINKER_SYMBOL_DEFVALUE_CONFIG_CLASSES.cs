@@ -60,6 +60,7 @@ namespace ValreRex.ASLL
                 }
             }
             sbXml.Append("</", sTag);
+            sbXml.Append('>');
         }
         #endregion
 
