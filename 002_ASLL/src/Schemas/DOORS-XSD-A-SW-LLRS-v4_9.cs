@@ -252,7 +252,10 @@ namespace ValreRex.ASLL
             if ((m_VARIATION_POINT != null)) {
                 m_VARIATION_POINT.ToXml(sbXml, "VARIATION-POINT", "VARIATION-POINT");
             }
-            sbXml.Append(sTag);
+            sbXml.Grow(((uint)(sTag.Length + 3)));
+            sbXml.AppendText('<', '/');
+            sbXml.AppendText(sTag);
+            sbXml.AppendText('>');
         }
         
         public static ITEM FromXml(string sXml)
