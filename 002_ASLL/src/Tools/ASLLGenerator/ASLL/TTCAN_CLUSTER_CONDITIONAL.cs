@@ -240,7 +240,7 @@ namespace ValreRex.ASLL
 				return FromXml(s, out _);
 				}
 			#else
-			byte[]	bXml	= System.Text.Encoding.ASCII.GetBytes(sXml);
+			byte[]	bXml	= System.Text.Encoding.UTF8.GetBytes(sXml);
 
 			using(XmlScanner	s = new(new System.IO.MemoryStream(bXml), "TTCAN-CLUSTER-CONDITIONAL"))
 				{
