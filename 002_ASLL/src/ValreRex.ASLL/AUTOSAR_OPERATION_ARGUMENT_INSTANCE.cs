@@ -381,13 +381,13 @@ namespace ValreRex.ASLL
                 s.SkipWhitespace();
                 s.xmlIndent++; s.xmlTagStack[s.xmlIndent] = "OPERATION-ARGUMENT-INSTANCE-IREF";
                 s.EnsureChars(34);
-                if (s.xml[s.n] == '<' && s.xml[s.n+1] == 'O' && *(ulong*)(s.xml+s.n+1) == 0x0052004500500004FUL && *(ulong*)(s.xml+s.n+5) == 0x004F004900540041UL && *(ulong*)(s.xml+s.n+9) == 0x00520041002D004EUL && *(ulong*)(s.xml+s.n+13) == 0x0045004D00550047UL && *(ulong*)(s.xml+s.n+17) == 0x0049002D0054004EUL && *(ulong*)(s.xml+s.n+21) == 0x004100540053004EUL && *(ulong*)(s.xml+s.n+25) == 0x002D00450043004EUL && *(ulong*)(s.xml+s.n+29) == 0x0046004500520049UL && s.__IsEndOfTagName(33u)) // <OPERATION-ARGUMENT-INSTANCE-IREF
+                if (s.xml[s.n] == '<' && s.xml[s.n+1] == 'O' && *(ulong*)(s.xml+s.n+1) == 0x005200450050004FUL && *(ulong*)(s.xml+s.n+5) == 0x004F004900540041UL && *(ulong*)(s.xml+s.n+9) == 0x00520041002D004EUL && *(ulong*)(s.xml+s.n+13) == 0x0045004D00550047UL && *(ulong*)(s.xml+s.n+17) == 0x0049002D0054004EUL && *(ulong*)(s.xml+s.n+21) == 0x004100540053004EUL && *(ulong*)(s.xml+s.n+25) == 0x002D00450043004EUL && *(ulong*)(s.xml+s.n+29) == 0x0046004500520049UL && s.__IsEndOfTagName(33u)) // <OPERATION-ARGUMENT-INSTANCE-IREF
                 {
                     s.n += 33; // "<OPERATION-ARGUMENT-INSTANCE-IREF" has been scanned
                     bool bE;Elt.m_OPERATION_ARGUMENT_INSTANCE_IREF = OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF.__FromXml(s, out bE);  if (bE)
                     {
                         s.EnsureChars(35);
-                        if (*(uint*)(s.xml+s.n) != 0x002F003Cu || *(ulong*)(s.xml+s.n+2) != 0x0052004500500004FUL || *(ulong*)(s.xml+s.n+6) != 0x004F004900540041UL || *(ulong*)(s.xml+s.n+10) != 0x00520041002D004EUL || *(ulong*)(s.xml+s.n+14) != 0x0045004D00550047UL || *(ulong*)(s.xml+s.n+18) != 0x0049002D0054004EUL || *(ulong*)(s.xml+s.n+22) != 0x004100540053004EUL || *(ulong*)(s.xml+s.n+26) != 0x002D00450043004EUL || *(ulong*)(s.xml+s.n+30) != 0x0046004500520049UL) // </OPERATION-ARGUMENT-INSTANCE-IREF
+                        if (*(uint*)(s.xml+s.n) != 0x002F003Cu || *(ulong*)(s.xml+s.n+2) != 0x005200450050004FUL || *(ulong*)(s.xml+s.n+6) != 0x004F004900540041UL || *(ulong*)(s.xml+s.n+10) != 0x00520041002D004EUL || *(ulong*)(s.xml+s.n+14) != 0x0045004D00550047UL || *(ulong*)(s.xml+s.n+18) != 0x0049002D0054004EUL || *(ulong*)(s.xml+s.n+22) != 0x004100540053004EUL || *(ulong*)(s.xml+s.n+26) != 0x002D00450043004EUL || *(ulong*)(s.xml+s.n+30) != 0x0046004500520049UL) // </OPERATION-ARGUMENT-INSTANCE-IREF
                             s.ThrowError("OPERATION-ARGUMENT-INSTANCE-IREF");
                         s.n += 34; // read "</OPERATION-ARGUMENT-INSTANCE-IREF"
                         if (s.xml[s.n] == '>')
