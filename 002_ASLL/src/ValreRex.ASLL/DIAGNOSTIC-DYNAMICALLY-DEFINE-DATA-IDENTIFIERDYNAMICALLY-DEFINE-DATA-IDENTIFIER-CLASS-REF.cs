@@ -187,8 +187,16 @@ namespace ValreRex.ASLL
               {
                 s.scanAttributeName = "BLUEPRINT-VALUE";
                 if (*(ushort*)((nint)s.cc + (nint)((s.idx + 1u) * 2ul)) == 'L' 
-                  && ((((*(long*)((nint)s.cc + (nint)(s.idx * 2ul))) ^ 0x00450055004C0042L) == 0 ? 0 : 0) == 0 && false))
+                  && (((*(long*)((nint)s.cc + (nint)(s.idx * 2ul))) ^ 0x00450055004C0042L
+                    | (*(long*)((nint)s.cc + (nint)((s.idx + 4u) * 2ul))) ^ 0x004E004900520050L
+                    | (*(long*)((nint)s.cc + (nint)((s.idx + 8u) * 2ul))) ^ 0x00410056002D0054L
+                    | (*(long*)((nint)s.cc + (nint)((s.idx + 12u) * 2ul))) ^ 0x003D00450055004CL) == 0))
                 {
+                  s.idx += 16;
+                  if (bBLUEPRINT_VALUE)
+                    throw new XmlScanException(Error.E802_ATTRIBUTE_ALREADY_DEFINED, "BLUEPRINT-VALUE", s.nLine);
+                  dSerDef.m_BLUEPRINT_VALUE = s.GetQuowordString();
+                  bBLUEPRINT_VALUE = true;
                 }
                 else
                 {
