@@ -36,35 +36,35 @@ namespace ValreRex.ASLL
 			if(m_S != null)
 			{
 				sbXml.Append(" S=\"");
-				sbXml.Append(m_S);
+				sbXml.WriteEscaped(m_S);
 				sbXml.Append('\"');
 			}
 			if(m_T != null)
 			{
 				sbXml.Append(" T=\"");
-				sbXml.Append(m_T);
+				sbXml.WriteEscaped(m_T);
 				sbXml.Append('\"');
 			}
 			if(m_BASE != null)
 			{
 				sbXml.Append(" BASE=\"");
-				sbXml.Append(m_BASE);
+				sbXml.WriteEscaped(m_BASE);
 				sbXml.Append('\"');
 			}
 			if(m_BLUEPRINT_VALUE != null)
 			{
 				sbXml.Append(" BLUEPRINT-VALUE=\"");
-				sbXml.Append(m_BLUEPRINT_VALUE);
+				sbXml.WriteEscaped(m_BLUEPRINT_VALUE);
 				sbXml.Append('\"');
 			}
 			if(m_INDEX != null)
 			{
 				sbXml.Append(" INDEX=\"");
-				sbXml.Append(m_INDEX);
+				sbXml.WriteEscaped(m_INDEX);
 				sbXml.Append('\"');
 			}
 			sbXml.Append('>');
-			if(null!=m_Value) sbXml.Append(m_Value);
+			if(null!=m_Value) sbXml.WriteEscaped(m_Value);
 			sbXml.Append('<').Append('/').Append(sTag).Append('>');
 		}
 		public static BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF FromXml(string sXml)
@@ -200,35 +200,35 @@ namespace ValreRex.ASLL
 			if(m_S != null)
 			{
 				sbXml.Append(" S=\"");
-				sbXml.Append(m_S);
+				sbXml.WriteEscaped(m_S);
 				sbXml.Append('\"');
 			}
 			if(m_T != null)
 			{
 				sbXml.Append(" T=\"");
-				sbXml.Append(m_T);
+				sbXml.WriteEscaped(m_T);
 				sbXml.Append('\"');
 			}
 			if(m_BASE != null)
 			{
 				sbXml.Append(" BASE=\"");
-				sbXml.Append(m_BASE);
+				sbXml.WriteEscaped(m_BASE);
 				sbXml.Append('\"');
 			}
 			if(m_BLUEPRINT_VALUE != null)
 			{
 				sbXml.Append(" BLUEPRINT-VALUE=\"");
-				sbXml.Append(m_BLUEPRINT_VALUE);
+				sbXml.WriteEscaped(m_BLUEPRINT_VALUE);
 				sbXml.Append('\"');
 			}
 			if(m_INDEX != null)
 			{
 				sbXml.Append(" INDEX=\"");
-				sbXml.Append(m_INDEX);
+				sbXml.WriteEscaped(m_INDEX);
 				sbXml.Append('\"');
 			}
 			sbXml.Append('>');
-			if(null!=m_Value) sbXml.Append(m_Value);
+			if(null!=m_Value) sbXml.WriteEscaped(m_Value);
 			sbXml.Append('<').Append('/').Append(sTag).Append('>');
 		}
 		public static BSW_DIRECT_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF FromXml(string sXml)
