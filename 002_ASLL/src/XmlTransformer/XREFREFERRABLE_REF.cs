@@ -80,7 +80,7 @@ public partial class XREFREFERRABLE_REF : ARRefBase
         {
             sbXml.WriteSaveNoCheck(m_Value);
         }
-        sbXml.Write(sTag);
+        sbXml.WriteEndTag(sTag);
     }
 
     public static XREFREFERRABLE_REF FromXml(string sXml)
