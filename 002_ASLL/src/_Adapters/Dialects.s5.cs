@@ -69,5 +69,5 @@ namespace ValreRex.Xml.Dialects.F1140 { internal static unsafe class D_s5 { exte
 
 // 002_ASLL/src/ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs: the XML names of RX_ACCEPT_CONTAINED_I_PDU_ENUM__SIMPLE, in enum order
 namespace ValreRex.Xml.Dialects.F1483 { internal static class S5EnumTables {
-      internal static readonly string[] CRxAcceptContainedIPdu = { "ACCEPTED", "ACCEPTANCE-REJECTED" };
+      internal static readonly string[] CRxAcceptContainedIPdu = { "ACCEPT-ALL", "ACCEPT-CONFIGURED" };
 } }
