@@ -207,7 +207,7 @@ namespace ValreRex.ASLL
                     		else{
                     			s.__n24ab43d3dfc57203cd8291af = "BLUEPRINT-VALUE";
                     			
-                                if (*(ushort*)(s.__nc02178d24f5ed778c06f45b1 + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == 'L' && ((*(long*)(s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 0x004500550049004C + 0x000000000003FFF6) | (*(long*)(s.__nc02178d24f5ed778c06f45b1 + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 0x004E004900520050) | (*(long*)(s.__nc02178d24f5ed778c06f45b1 + ((s.__nfbf985a0b409cfd823ca7453 + 8) * 2)) - 0x00410056002D0054) | (*(long*)(s.__nc02178d24f5ed778c06f45b1 + ((s.__nfbf985a0b409cfd823ca7453 + 12) * 2)) - 0x003D00450055004C)) == 0)
+                                if (*(ushort*)(s.__nc02178d24f5ed778c06f45b1 + ((s.__nfbf985a0b409cfd823ca7453 + 1) * 2)) == 'L' && ((*(long*)(s.__nc02178d24f5ed778c06f45b1 + (s.__nfbf985a0b409cfd823ca7453 * 2)) - 0x00450055004C0042) | (*(long*)(s.__nc02178d24f5ed778c06f45b1 + ((s.__nfbf985a0b409cfd823ca7453 + 4) * 2)) - 0x004E004900520050) | (*(long*)(s.__nc02178d24f5ed778c06f45b1 + ((s.__nfbf985a0b409cfd823ca7453 + 8) * 2)) - 0x00410056002D0054) | (*(long*)(s.__nc02178d24f5ed778c06f45b1 + ((s.__nfbf985a0b409cfd823ca7453 + 12) * 2)) - 0x003D00450055004C)) == 0)
                                 {
                                     s.__nfbf985a0b409cfd823ca7453 += 16;
                                 
