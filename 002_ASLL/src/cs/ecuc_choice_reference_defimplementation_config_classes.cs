@@ -103,9 +103,10 @@ public partial class ECUC_CHOICE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES
 					{
 						ecuc_choice_reference_defimplementati.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = new List<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS>();
 					}
-					ecuc_choice_reference_defimplementati.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
+					bool bChildEndTag;
+					ecuc_choice_reference_defimplementati.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.fFromXml(sScan, out bChildEndTag));
 
-					if (bScanEndTag)
+					if (bChildEndTag)
 					{
 						sScan.fEnsureLengthHere (("</ECUC-IMPLEMENTATION-CONFIGURATION-CLASS>").Length);
 						if (   (*(UInt32*)(sScan.m_pBuffer+sScan.m_uiPos+0) == 0x002F003C)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+2) == 0x0043005500430045U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+6) == 0x0050004D0049002DU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+10) == 0x0045004D0045004CU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+14) == 0x005400410054004EU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+18) == 0x002D004E004F0049U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+22) == 0x0046004E004F0043U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+26) == 0x0052005500470049U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+30) == 0x004F004900540041U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+34) == 0x004C0043002D004EU)   &&    (*(UInt32*)(sScan.m_pBuffer+sScan.m_uiPos+38) == 0x00530041)   &&    (*(UInt16*)(sScan.m_pBuffer+sScan.m_uiPos+40) == 0x0053)   )
