@@ -166,7 +166,7 @@ public partial class DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF : ARR
                             {
                                 s.CurrentAttribute = "INDEX";
                                 if (s.Buffer[s.Pos + 1] == 'N'
-                                    && ((*(long*)(s.Buffer + s.Pos) - 0x004500440049004EL)
+                                    && ((*(long*)(s.Buffer + s.Pos) - 0x00450044004E0049L)
                                         | (long)(*(uint*)(s.Buffer + s.Pos + 4) - 0x003D0058u)) == 0)
                                 {
                                     s.Pos += 6;
