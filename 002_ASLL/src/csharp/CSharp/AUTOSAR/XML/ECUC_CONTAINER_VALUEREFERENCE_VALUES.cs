@@ -56,7 +56,7 @@ namespace ValreRex.ASLL
                 }
             }
 
-            sbXml.Append(sTag);
+            sbXml.Append("</" + sTag + ">");
         }
 
         public static ECUC_CONTAINER_VALUEREFERENCE_VALUES FromXml(string sXml)
