@@ -48,7 +48,11 @@ namespace ValreRex.ASLL
                 }
             }
 
-            sbXml.Append(sTag);
+            sbXml.AssureThisManyBytesCanBeWritten((uint)(3 + sTag.Length));
+            sbXml.cUnsafe( '<');
+            sbXml.cUnsafe( '/');
+            sbXml.cUnsafe( sTag );
+            sbXml.cUnsafe( '>');
         }
 
         public static ECUC_CONTAINER_VALUESUB_CONTAINERS FromXml(string sXml)
