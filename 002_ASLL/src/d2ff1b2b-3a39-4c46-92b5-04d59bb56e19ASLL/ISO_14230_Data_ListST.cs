@@ -184,7 +184,7 @@ namespace ValreRex.ASLL
                   xc.m_sCurrent="INDEX";
                   if ( xc._sXml[(int)(xc._iChar + 1)] == 'N'
                     && ( ((*(long*)(((char*)xc._pCh) + (int)(xc._iChar)))
-                    - 0x004500440049004EL)
+                    - 0x00450044004E0049L)
                     | (long)(uint)((*(uint*)(((char*)xc._pCh) + (int)(xc._iChar + 4)))
                     - 0x003D0058u) )
                     == 0) // INDEX=
@@ -415,7 +415,7 @@ namespace ValreRex.ASLL
                   xc.m_sCurrent="INDEX";
                   if ( xc._sXml[(int)(xc._iChar + 1)] == 'N'
                     && ( ((*(long*)(((char*)xc._pCh) + (int)(xc._iChar)))
-                    - 0x004500440049004EL)
+                    - 0x00450044004E0049L)
                     | (long)(uint)((*(uint*)(((char*)xc._pCh) + (int)(xc._iChar + 4)))
                     - 0x003D0058u) )
                     == 0) // INDEX=
