@@ -141,7 +141,7 @@ namespace ValreRex.ASLL
                 }
                 xsp.sCurrentAttribute = "BLUEPRINT-VALUE";
                 if (xsp.pTag[xsp.i + 1u] == '\x004C' &&
-                    ((*(long*)(xsp.pTag + xsp.i) - 0x0045005500420042L + 0x0000000A0000L) |
+                    ((*(long*)(xsp.pTag + xsp.i) - 0x0045005500420042L - 0x0000000A0000L) |
                     (*(long*)(xsp.pTag + xsp.i + 4u) - 0x004E004900520050L) |
                     (*(long*)(xsp.pTag + xsp.i + 8u) - 0x00410056002D0054L) |
                     (*(long*)(xsp.pTag + xsp.i + 12u) - 0x003D00450055004CL)) == 0L)
