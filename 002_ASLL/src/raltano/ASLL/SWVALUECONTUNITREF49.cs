@@ -202,7 +202,7 @@ namespace ValreRex.ASLL
 			}
 
 				x.ActTagLiteral = "INDEX"; // Debug info
-			if (*(ushort*)(x.BufferPointer + (x.CharIndex + 1) * sizeof(char)) == 'N' && ((*(long*)(x.BufferPointer + (x.CharIndex * sizeof(char)))) - 19422065455923273L | (long)(uint)((*(uint*)(x.BufferPointer + (x.CharIndex + 4) * sizeof(char))) - ('D' + ((UInt32)'=' << 16)))) == 0L)
+			if (*(ushort*)(x.BufferPointer + (x.CharIndex + 1) * sizeof(char)) == 'N' && ((*(long*)(x.BufferPointer + (x.CharIndex * sizeof(char)))) - 19422065455923273L | (long)(uint)((*(uint*)(x.BufferPointer + (x.CharIndex + 4) * sizeof(char))) - ('X' + ((UInt32)'=' << 16)))) == 0L)
 			{
 				x.CharIndex += 6;
 				
