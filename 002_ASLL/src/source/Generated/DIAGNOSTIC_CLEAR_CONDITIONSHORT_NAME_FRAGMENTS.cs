@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
                 }
             }
 
-            sbXml.Append(sTag);
+            sbXml.Append("</" + sTag + ">");
         }
         #pragma warning restore
         #endregion
