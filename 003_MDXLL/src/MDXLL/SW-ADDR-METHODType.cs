@@ -194,6 +194,7 @@ namespace ValreRex.MDXLL {
       if (m_SECTION_INITIALIZATION_POLICY != null) m_SECTION_INITIALIZATION_POLICY.ToXml(sbXml, "SECTION-INITIALIZATION-POLICY");
       if (m_SECTION_TYPE != null) m_SECTION_TYPE.ToXml(sbXml, "SECTION-TYPE");
       sbXml.Append("</", sTag);
+      sbXml.Append('>');
     }
     internal static unsafe SW_ADDR_METHODType mi(XmlScanner s, out bool bScanEndTag) {
       SW_ADDR_METHODType o = new SW_ADDR_METHODType();
