@@ -496,6 +496,6 @@ namespace ValreRex.MDXLL
 			} // unsafe
 		} // FromXml()
 
-		protected string m_F_ID_CLASS = "SW-SERVICE-ARG";
+		protected string m_F_ID_CLASS = "SW-SERVICE-RETURN";
 	} // class SW_SERVICE_RETURNType
 } // namespace ValreRex.MDXLL
