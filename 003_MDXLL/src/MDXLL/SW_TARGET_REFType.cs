@@ -54,25 +54,25 @@ namespace ValreRex.MDXLL
             if (m_SI != null)
             {
                 sbXml.Write(" SI=\"");
-                sbXml.Write(m_SI);
+                sbXml.WriteEscaped(m_SI);
                 sbXml.Write('"');
             }
             if (m_S != null)
             {
                 sbXml.Write(" S=\"");
-                sbXml.Write(m_S);
+                sbXml.WriteEscaped(m_S);
                 sbXml.Write('"');
             }
             if (m_T != null)
             {
                 sbXml.Write(" T=\"");
-                sbXml.Write(m_T);
+                sbXml.WriteEscaped(m_T);
                 sbXml.Write('"');
             }
             if (m_VIEW != null)
             {
                 sbXml.Write(" VIEW=\"");
-                sbXml.Write(m_VIEW);
+                sbXml.WriteEscaped(m_VIEW);
                 sbXml.Write('"');
             }
             sbXml.Write('>', '\r', '\n');
