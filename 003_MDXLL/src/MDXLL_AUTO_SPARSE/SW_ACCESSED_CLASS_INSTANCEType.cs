@@ -284,7 +284,7 @@ namespace ValreRex.MDXLL
                 }
                 else
                 {
-                    throw new XmlScanException(Error.MISSING_COMPOUND_CHILD, "SW-CLASS-INSTANCE-REF", xmlScanner.m_sXml);
+                    out_.m_SW_CLASS_INSTANCE_REF = null;
                 }
                 xmlScanner.nStackCount--;
                 xmlScanner.SkipEmpty();
