@@ -104,22 +104,22 @@ namespace ValreRex.MDXLL
 			sbXml.Append( sTag );
 			if ( m_S != null ) {
 				sbXml.Append( " S=\"" );
-				sbXml.Append( m_S );
+				sbXml.WriteEscaped( m_S );
 				sbXml.Append( '"' );
 			}
 			if ( m_SI != null ) {
 				sbXml.Append( " SI=\"" );
-				sbXml.Append( m_SI );
+				sbXml.WriteEscaped( m_SI );
 				sbXml.Append( '"' );
 			}
 			if ( m_T != null ) {
 				sbXml.Append( " T=\"" );
-				sbXml.Append( m_T );
+				sbXml.WriteEscaped( m_T );
 				sbXml.Append( '"' );
 			}
 			if ( m_VIEW != null ) {
 				sbXml.Append( " VIEW=\"" );
-				sbXml.Append( m_VIEW );
+				sbXml.WriteEscaped( m_VIEW );
 				sbXml.Append( '"' );
 			}
 			sbXml.Append( '>', '\r', '\n' );
