@@ -422,7 +422,6 @@ namespace ValreRex.MDXLL
 						if (IsAt(xsScanner, @">")) xsScanner.m_uPosition++; else xsScanner.Fail();
 					}
 				}
-				else throw new ValreRex.Xml.Helper.XmlScanException(ValreRex.Xml.Helper.Error.UnExpectedTag, @"SHORT-LABEL", xsScanner.m_MsgServer);
 				xsScanner.m_iDepth--;
 				xsScanner.ArriveContent();
 				// CATEGORY
