@@ -32,7 +32,7 @@ namespace App.Filters
 
         private bool QueryElements(IInterfaceElement interfaceElement)
         {
-            return interfaceElement.Attributes.ContainsKey(_attributeType) && interfaceElement.Attributes[_attributeType] == _attribute;
+            return interfaceElement.Attributes.ContainsKey(_attributeType) && object.Equals(interfaceElement.Attributes[_attributeType], _attribute);
         }
     }
 }
