@@ -122,6 +122,10 @@ namespace App.Layout
             ModelViewModel modelViewModel)
         {
             var isRootGroup = container == modelViewModel.ContainerGroupViewModel;
+            if (!isRootGroup && (!container.Position.HasValue || !container.Size.HasValue))
+            {
+                return;
+            }
             var topEdgeY = isRootGroup ? 0 : this.GetTopEdge(container);
             var bottomEdgeY = isRootGroup ? modelViewModel.Size.Height : this.GetBottomEdge(container);
             var leftEdgeX = isRootGroup ? 0 : this.GetLeftEdge(container);
