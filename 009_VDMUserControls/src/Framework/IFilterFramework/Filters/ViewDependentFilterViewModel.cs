@@ -67,6 +67,8 @@ namespace ValreRex.VDMUserControls.Filters
 		public virtual void ResetFilterToDefault(IModel model)
 		{
 			IsEnabledForModel = GetIsEnabledForModel(model);
+			RaisePropertyChanged(nameof(IsEnabled));
+			RaisePropertyChanged(nameof(IsEnabledAndActive));
 		}
 
 		#region ViewDependentFilterViewModel
@@ -74,6 +76,8 @@ namespace ValreRex.VDMUserControls.Filters
 		public void ViewChanged(IContentViewModelBuilder view)
 		{
 			IsEnabledForView = GetIsEnabledForView(view);
+			RaisePropertyChanged(nameof(IsEnabled));
+			RaisePropertyChanged(nameof(IsEnabledAndActive));
 		}
 		#endregion ViewDependentFilterViewModel
 	}
