@@ -508,6 +508,7 @@ namespace ValreRex.ASAP2.Parser
                         case 1: sType = "char"; break;
                         case 2: sType = "int"; break;
                         case 4: sType = "long"; break;
+                        case 8: sType = "int64"; break;
                     }
                 }
                 else
