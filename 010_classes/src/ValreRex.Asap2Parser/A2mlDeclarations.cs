@@ -86,7 +86,7 @@ namespace ValreRex.ASAP2.Parser
                 }
                 else
                 {
-                    int nStart = i;
+                    int nStart = i++;
                     while (i < s.Length && !char.IsWhiteSpace(s[i]) && "{}[]()*;=,\"/".IndexOf(s[i]) < 0)
                         i++;
                     maTokens.Add(s.Substring(nStart, i - nStart));
