@@ -61,6 +61,8 @@ namespace ValreRex.ASAP2.Parser
             mnPos = 0;
             mdwLine = 1;
             mnLineStart = 0;
+            mbFailed = false;
+            msFirstError = null;
             Asap2Instance db = new Asap2Instance { Source = sText, PathName = sPath };
             maInstances.Add(db);
             db.Root = new BlockNode(Asap2Scheme.Root, null);

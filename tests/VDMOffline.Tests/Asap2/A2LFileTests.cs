@@ -53,6 +53,11 @@ namespace VDMOffline.Tests.Asap2
 
             var e = Assert.Throws<Asap2ParserException>(() => Parse(path));
             Assert.Contains("(5)", e.Message);
+
+            // the parser that refused the file reads the next one
+            var parser = new Asap2Parser(null, null);
+            Assert.Throws<Asap2ParserException>(() => parser.ParseFile(path, 28591));
+            parser.ParseFile(DataPath("small.a2l"), 28591);
             File.Delete(path);
         }
 
