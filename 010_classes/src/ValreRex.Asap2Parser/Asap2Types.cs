@@ -173,7 +173,8 @@ namespace ValreRex.ASAP2.Parser
         public long GetEnumValue(uint dwIdx)
         {
             string s = (string)Value(dwIdx, FieldKind.Enum);
-            return Def.Enum.Members.IndexOf(s);
+            int i = Def.Enum.Members.IndexOf(s);
+            return i >= 0 && i < Def.Enum.Values.Count ? Def.Enum.Values[i] : i;
         }
 
         public void SetIdent(DataAccess da, uint dwIdx, string s)
