@@ -70,6 +70,8 @@ namespace SvgRendering {
                     return new ExportableElement(
                                 ElementKind.Polyline,
                                 location: origin,
+                                width: poly.ActualWidth,
+                                height: poly.ActualHeight,
                                 stroke: poly.Stroke,
                                 strokeThickness: poly.StrokeThickness,
                                 points: relativePoints);
