@@ -157,7 +157,8 @@ namespace SvgRendering {
             new SvgColourServer(Color(solidColorbrush));
 
         private SvgLinearGradientServer CreateLinearGradientServer(SvgGroup defGroup, LinearGradientBrush linearBrush) {
-            if(gradientIDDictionary.TryGetValue(linearBrush.GradientStops.ToString(), out SvgLinearGradientServer value)) {
+            string gradientKey = linearBrush.GradientStops.ToString() + "|" + linearBrush.StartPoint + "|" + linearBrush.EndPoint;
+            if(gradientIDDictionary.TryGetValue(gradientKey, out SvgLinearGradientServer value)) {
                 return value;
             }
             SvgLinearGradientServer gradientServer = new SvgLinearGradientServer {
@@ -177,7 +178,7 @@ namespace SvgRendering {
             }
             defGroup.Children.Add(gradientServer);
 
-            gradientIDDictionary.Add(linearBrush.GradientStops.ToString(), gradientServer);
+            gradientIDDictionary.Add(gradientKey, gradientServer);
 
             return gradientServer;
         }
@@ -206,8 +207,11 @@ namespace SvgRendering {
             }
 
             SolidColorBrush solidBrush = data.BorderBrush != null
-                ? (SolidColorBrush) data.BorderBrush
-                : (SolidColorBrush) data.Stroke;
+                ? data.BorderBrush as SolidColorBrush
+                : data.Stroke as SolidColorBrush;
+            if(solidBrush == null) {
+                return;
+            }
 
             var color = Color(solidBrush);
             element.Stroke = new SvgColourServer(color);
