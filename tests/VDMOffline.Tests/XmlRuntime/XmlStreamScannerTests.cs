@@ -86,15 +86,20 @@ namespace VDMOffline.Tests.XmlRuntime
         [Fact]
         public void ReadsTagsAttributesAndTextFromFileAndString()
         {
-            Package fromFile, fromString, fromLatin1String;
+            Package fromFile, fromString, fromLatin1String, fromBigEndianFile;
             using (var s = new XmlStreamScanner(DataFile, "AR-PACKAGE"))
                 fromFile = ReadPackage(s);
+            var bigEndian = Path.Combine(Path.GetTempPath(), "vdm-be-" + System.Guid.NewGuid() + ".arxml");
+            File.WriteAllText(bigEndian, File.ReadAllText(DataFile).Replace("UTF-8", "UTF-16"), System.Text.Encoding.BigEndianUnicode);
+            using (var s = new XmlStreamScanner(bigEndian, "AR-PACKAGE"))
+                fromBigEndianFile = ReadPackage(s);
+            File.Delete(bigEndian);
             using (var s = new XmlStreamScanner(File.ReadAllText(DataFile), "AR-PACKAGE", false))
                 fromString = ReadPackage(s);
             using (var s = new XmlStreamScanner(File.ReadAllText(DataFile).Replace("UTF-8", "ISO-8859-1"), "AR-PACKAGE", false))
                 fromLatin1String = ReadPackage(s);
 
-            foreach (var package in new[] { fromFile, fromString, fromLatin1String }) {
+            foreach (var package in new[] { fromFile, fromString, fromLatin1String, fromBigEndianFile }) {
                 Assert.Equal("p-1", package.Attributes["UUID"]);
                 Assert.Equal("2024-05-01", package.Attributes["T"]);
                 Assert.Equal("Body&Chassis \u263A", package.ShortName);

@@ -458,13 +458,17 @@ namespace Native
                 }
                 var nCountLeft = Math.Min(25, xmlData.Length - iEncBeg);
                 xmlData = xmlData.Substring(iEncBeg, nCountLeft);
-                if (xmlData.StartsWith("ISO-10646-UCS-2", StringComparison.OrdinalIgnoreCase) ||
+                if (xmlData.StartsWith("UTF-16BE", StringComparison.OrdinalIgnoreCase))
+                {
+                    return Encoding.UnicodeBE;
+                }
+                else if (xmlData.StartsWith("ISO-10646-UCS-2", StringComparison.OrdinalIgnoreCase) ||
                    xmlData.StartsWith("UCS-2", StringComparison.OrdinalIgnoreCase) ||
                    xmlData.StartsWith("UNICODE", StringComparison.OrdinalIgnoreCase) ||
                    xmlData.StartsWith("UTF-16", StringComparison.OrdinalIgnoreCase) ||
                    xmlData.StartsWith("UTF-16LE", StringComparison.OrdinalIgnoreCase))
                 {
-                    return Encoding.Unicode;
+                    return DetectedEncoding == Encoding.UnicodeBE && !xmlData.StartsWith("UTF-16LE", StringComparison.OrdinalIgnoreCase) ? Encoding.UnicodeBE : Encoding.Unicode;
                 }
                 else if (xmlData.StartsWith("ISO-10646-UCS-2", StringComparison.OrdinalIgnoreCase) ||
                          xmlData.StartsWith("UCS-2", StringComparison.OrdinalIgnoreCase) ||
