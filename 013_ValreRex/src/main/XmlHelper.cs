@@ -100,6 +100,7 @@ public class XmlStreamWriter : IDisposable
 			HeapBlock = IntPtr.Zero;
 			BufferStart = null;
 			WritePos = null;
+			GC.SuppressFinalize(this);
 			throw new Win32Exception(errorCode, "Error creating file: " + FilePath);
 		}
 
@@ -120,19 +121,24 @@ public class XmlStreamWriter : IDisposable
 	unsafe private void Dispose(bool bDisposing)
 	{
 		if (!_bDisposed) {
-			Flush_();
-			if (bDisposing) {
-				OutputStream.Dispose();
-				if (FileHandle != null) {
-					FileHandle.Dispose();
-				}
+			_bDisposed = true;
+			try {
+				Flush_();
 			}
+			finally {
+				if (bDisposing) {
+					OutputStream.Dispose();
+					if (FileHandle != null) {
+						FileHandle.Dispose();
+					}
+				}
 
-			if (HeapBlock != System.IntPtr.Zero) {
-				FileNativeMethods.HeapFree(FileNativeMethods.GetProcessHeap(), 0, HeapBlock);
-				HeapBlock = IntPtr.Zero;
-				BufferStart = null;
-				WritePos = null;
+				if (HeapBlock != System.IntPtr.Zero) {
+					FileNativeMethods.HeapFree(FileNativeMethods.GetProcessHeap(), 0, HeapBlock);
+					HeapBlock = IntPtr.Zero;
+					BufferStart = null;
+					WritePos = null;
+				}
 			}
 		}
 		_bDisposed = true;

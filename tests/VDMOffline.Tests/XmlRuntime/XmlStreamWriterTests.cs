@@ -83,5 +83,14 @@ namespace VDMOffline.Tests.XmlRuntime
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void AFileThatCannotBeCreatedLeavesNoWriterToFinalize()
+        {
+            var missing = Path.Combine(Path.GetTempPath(), "no-such-dir-" + Guid.NewGuid(), "a.arxml");
+            Assert.Throws<System.ComponentModel.Win32Exception>(() => XmlStreamWriter.CreateXmlWriter(missing, ValreRex.Xml.Helper.Encoding.Unicode));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
     }
 }
