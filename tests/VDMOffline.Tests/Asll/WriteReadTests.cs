@@ -95,6 +95,29 @@ namespace VDMOffline.Tests.Asll
         }
 
         [Fact]
+        public void XrefReferrableRef_WritesACompleteEndTag_AndReadsItBack()
+        {
+            var reference = new XREFREFERRABLE_REF { Value = "/P/E" };
+            string xml = Write(w => reference._ToXml(w, "REFERRABLE-REF", "XREFREFERRABLE-REF"));
+            Assert.EndsWith(">/P/E</REFERRABLE-REF>", xml);
+            using (var s = new XmlStreamScanner(xml.Substring(xml.IndexOf("<REFERRABLE-REF")), "REFERRABLE-REF", false))
+            {
+                Assert.Equal("/P/E", XREFREFERRABLE_REF._FromXml(s, out bool bScanEndTag).Value);
+            }
+        }
+
+        [Fact]
+        public void CouplingPortDefaultVlanRef_ReadsItsBlueprintValue()
+        {
+            using (var s = new XmlStreamScanner("<DEFAULT-VLAN-REF DEST=\"ETHERNET-PHYSICAL-CHANNEL\" BLUEPRINT-VALUE=\"bp\">/Vlan/A</DEFAULT-VLAN-REF>", "DEFAULT-VLAN-REF", false))
+            {
+                COUPLING_PORTDEFAULT_VLAN_REF reference = COUPLING_PORTDEFAULT_VLAN_REF.ctr(s, out bool bScanEndTag);
+                Assert.Equal("bp", reference.BLUEPRINT_VALUE);
+                Assert.Equal("/Vlan/A", reference.Value);
+            }
+        }
+
+        [Fact]
         public void BswImplementationGeneratedArtifacts_WritesACompleteEndTag()
         {
             var artifacts = new BSW_IMPLEMENTATIONGENERATED_ARTIFACTS();
