@@ -69,28 +69,28 @@ namespace ValreRex.MDXLL
 			if (m_S != null)
 			{
 				sbXml.Add(" S=\"");
-				sbXml.Add(m_S);		// Type = xsd:anySimpleType. 
+				sbXml.WriteEscaped(m_S);		// Type = xsd:anySimpleType. 
 				sbXml.Add('\"');
 			}
 			
 			if (m_SI != null)
 			{
 				sbXml.Add(" SI=\"");
-				sbXml.Add(m_SI);		// Type = xsd:anySimpleType. 
+				sbXml.WriteEscaped(m_SI);		// Type = xsd:anySimpleType. 
 				sbXml.Add('\"');
 			}
 			
 			if (m_T != null)
 			{
 				sbXml.Add(" T=\"");
-				sbXml.Add(m_T);		// Type = xsd:anySimpleType. 
+				sbXml.WriteEscaped(m_T);		// Type = xsd:anySimpleType. 
 				sbXml.Add('\"');
 			}
 			
 			if (m_VIEW != null)
 			{
 				sbXml.Add(" VIEW=\"");
-				sbXml.Add(m_VIEW);		// Type = xsd:anySimpleType. 
+				sbXml.WriteEscaped(m_VIEW);		// Type = xsd:anySimpleType. 
 				sbXml.Add('\"');
 			}
 			
