@@ -103,9 +103,10 @@ public partial class ECUC_CHOICE_REFERENCE_DEFVALUE_CONFIG_CLASSES
 					{
 						ecuc_choice_reference_defvalue_config_class.m_ECUC_VALUE_CONFIGURATION_CLASS = new List<ECUC_VALUE_CONFIGURATION_CLASS>();
 					}
-					ecuc_choice_reference_defvalue_config_class.m_ECUC_VALUE_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_VALUE_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
+					bool bChildEndTag;
+					ecuc_choice_reference_defvalue_config_class.m_ECUC_VALUE_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_VALUE_CONFIGURATION_CLASS.fFromXml(sScan, out bChildEndTag));
 
-					if (bScanEndTag)
+					if (bChildEndTag)
 					{
 						sScan.fEnsureLengthHere (("</ECUC-VALUE-CONFIGURATION-CLASS>").Length);
 						if (   (*(UInt32*)(sScan.m_pBuffer+sScan.m_uiPos+0) == 0x002F003C)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+2) == 0x0043005500430045U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+6) == 0x004C00410056002DU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+10) == 0x0043002D00450055U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+14) == 0x00490046004E004FU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+18) == 0x0041005200550047U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+22) == 0x004E004F00490054U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+26) == 0x0041004C0043002DU)   &&   (*(UInt32*)(sScan.m_pBuffer+sScan.m_uiPos+30) == 0x00530053)   )
