@@ -103,9 +103,10 @@ public partial class ECUC_CHOICE_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES
 					{
 						ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS = new List<ECUC_MULTIPLICITY_CONFIGURATION_CLASS>();
 					}
-					ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_MULTIPLICITY_CONFIGURATION_CLASS.fFromXml(sScan, out bScanEndTag));
+					bool bChildEndTag;
+					ecuc_choice_reference_defmultiplicit.m_ECUC_MULTIPLICITY_CONFIGURATION_CLASS.Add(ValreRex.ASLL.ECUC_MULTIPLICITY_CONFIGURATION_CLASS.fFromXml(sScan, out bChildEndTag));
 
-					if (bScanEndTag)
+					if (bChildEndTag)
 					{
 						sScan.fEnsureLengthHere (("</ECUC-MULTIPLICITY-CONFIGURATION-CLASS>").Length);
 						if (   (*(UInt32*)(sScan.m_pBuffer+sScan.m_uiPos+0) == 0x002F003C)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+2) == 0x0043005500430045U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+6) == 0x004C0055004D002DU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+10) == 0x004C005000490054U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+14) == 0x0054004900430049U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+18) == 0x004F0043002D0059U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+22) == 0x004700490046004EU)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+26) == 0x0054004100520055U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+30) == 0x002D004E004F0049U)   &&   (*(UInt64*)(sScan.m_pBuffer+sScan.m_uiPos+34) == 0x00530041004C0043U)    &&    (*(UInt16*)(sScan.m_pBuffer+sScan.m_uiPos+38) == 0x0053)   )
