@@ -124,5 +124,71 @@ namespace VDMOffline.Tests.Asll
             string xml = Write(w => artifacts.ToXmlContent(w, "GENERATED-ARTIFACTS"));
             Assert.EndsWith("<GENERATED-ARTIFACTS>\r\n</GENERATED-ARTIFACTS>", xml);
         }
+
+        [Fact]
+        public void DoorsItem_WritesACompleteEndTag()
+        {
+            var item = new ITEM();
+            string xml = Write(w => item.WriteXml(w, "ITEM", "ITEM"));
+            Assert.EndsWith("<ITEM>\r\n</ITEM>", xml);
+        }
+
+        [Fact]
+        public void DynamicallyDefineDataIdentifierClassRef_ReadsItsBlueprintValue()
+        {
+            const string xml = "<DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF DEST=\"DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS\" BLUEPRINT-VALUE=\"bp1\">/P/C</DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF>";
+            using (var s = new XmlStreamScanner(xml, "DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS-REF", false))
+            {
+                var classRef = DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS_REF.FromXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("bp1", classRef.BLUEPRINT_VALUE);
+                Assert.Equal("/P/C", classRef.Value);
+            }
+        }
+
+        [Fact]
+        public void EcucContainerValueSubContainers_WritesACompleteEndTag()
+        {
+            var subContainers = new ECUC_CONTAINER_VALUESUB_CONTAINERS();
+            string xml = Write(w => subContainers.__ToXml(w, "SUB-CONTAINERS"));
+            Assert.EndsWith("<SUB-CONTAINERS>\r\n</SUB-CONTAINERS>", xml);
+        }
+
+        [Fact]
+        public void DataPrototypeInSystemInstanceRefContextComponentRef_ReadsItsIndex()
+        {
+            const string xml = "<CONTEXT-COMPONENT-REF DEST=\"SW-COMPONENT-PROTOTYPE\" INDEX=\"2\">/Sys/Comp</CONTEXT-COMPONENT-REF>";
+            using (var s = new XmlStreamScanner(xml, "CONTEXT-COMPONENT-REF", false))
+            {
+                var reference = DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF.Read(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("2", reference.INDEX);
+                Assert.Equal("/Sys/Comp", reference.Value);
+            }
+        }
+
+        [Fact]
+        public void ClearDiagnosticInformationClassRef_WritesEscapedAttributeAndText()
+        {
+            var classRef = new DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF { Value = "/P/A&B" };
+            classRef.BLUEPRINT_VALUE = "x<\"y\"";
+            string xml = Write(w => classRef.WriteXml(w, "CLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF", "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATIONCLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF"));
+            Assert.Contains("BLUEPRINT-VALUE=\"x&lt;&quot;y&quot;\">/P/A&amp;B</CLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF>", xml);
+        }
+
+        [Fact]
+        public void EcucChoiceReferenceDefImplementationConfigClasses_AnEmptyLastClass_LeavesItsOwnEndTagToTheCaller()
+        {
+            const string xml = "<IMPLEMENTATION-CONFIG-CLASSES>\r\n"
+                + "<ECUC-IMPLEMENTATION-CONFIGURATION-CLASS/>\r\n"
+                + "</IMPLEMENTATION-CONFIG-CLASSES>";
+            using (var s = new XmlStreamScanner(xml, "IMPLEMENTATION-CONFIG-CLASSES", false))
+            {
+                var classes = ECUC_CHOICE_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES.fFromXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Single(classes.ECUC_IMPLEMENTATION_CONFIGURATION_CLASS);
+                s.ReadEndTag("IMPLEMENTATION-CONFIG-CLASSES");
+            }
+        }
     }
 }

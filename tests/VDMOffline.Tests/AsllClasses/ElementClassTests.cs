@@ -57,5 +57,32 @@ namespace VDMOffline.Tests.AsllClasses
                 s.ReadEndTag("PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING-SET");
             }
         }
+
+        [Fact]
+        public void AutosarOperationArgumentInstance_ReadsItsInstanceRef_UpToItsEndTag()
+        {
+            const string xml = "<AUTOSAR-OPERATION-ARGUMENT-INSTANCE UUID=\"u-3\">\r\n"
+                + "<SHORT-NAME>Arg1</SHORT-NAME>\r\n"
+                + "<OPERATION-ARGUMENT-INSTANCE-IREF>\r\n</OPERATION-ARGUMENT-INSTANCE-IREF>\r\n"
+                + "</AUTOSAR-OPERATION-ARGUMENT-INSTANCE>";
+            using (var s = new XmlStreamScanner(xml, "AUTOSAR-OPERATION-ARGUMENT-INSTANCE", false))
+            {
+                var read = AUTOSAR_OPERATION_ARGUMENT_INSTANCE.__FromXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("Arg1", read.SHORT_NAME.Value);
+                Assert.NotNull(read.OPERATION_ARGUMENT_INSTANCE_IREF);
+                s.ReadEndTag("AUTOSAR-OPERATION-ARGUMENT-INSTANCE");
+            }
+        }
+
+        [Fact]
+        public void TtcanClusterConditional_ReadsNonAsciiText_FromAString()
+        {
+            const string xml = "<TTCAN-CLUSTER-CONDITIONAL>\r\n"
+                + "<PROTOCOL-NAME>TTCAN-Pr\u00fcfstand</PROTOCOL-NAME>\r\n"
+                + "</TTCAN-CLUSTER-CONDITIONAL>";
+            var read = TTCAN_CLUSTER_CONDITIONAL.FromXml(xml);
+            Assert.Equal("TTCAN-Pr\u00fcfstand", read.PROTOCOL_NAME.Value);
+        }
     }
 }

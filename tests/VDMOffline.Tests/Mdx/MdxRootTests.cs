@@ -75,6 +75,58 @@ namespace VDMOffline.Tests.Mdx
             }
         }
 
+        static string Written(Action<XmlStreamWriter> write)
+        {
+            var ms = new MemoryStream();
+            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
+            {
+                write(w);
+            }
+            string xml = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+            return xml.Substring(xml.IndexOf("?>", StringComparison.Ordinal) + 2).TrimStart();
+        }
+
+        [Fact]
+        public void An_addr_method_writes_a_closed_end_tag_and_the_output_reads_back()
+        {
+            string xml = Written(w => new SW_ADDR_METHODType { ID = "AM_1", SHORT_NAME = new SHORT_NAMEType { Value = "Am1" } }.ToXml(w, "SW-ADDR-METHOD"));
+            Assert.EndsWith("</SW-ADDR-METHOD>\r\n", xml);
+            using (var s = new Native.XmlStreamScanner(xml, "SW-ADDR-METHOD", false))
+            {
+                SW_ADDR_METHODType back = SW_ADDR_METHODType.mi(s, out bool endTag);
+                if (endTag)
+                    s.ReadEndTag("SW-ADDR-METHOD");
+                Assert.Equal("AM_1", back.ID);
+                Assert.Equal("Am1", back.SHORT_NAME.Value);
+            }
+        }
+
+        [Fact]
+        public void An_accessed_class_instance_without_its_optional_reference_reads_back()
+        {
+            var instance = new SW_ACCESSED_CLASS_INSTANCEType { S = "s" };
+            string xml = Written(w => instance.ToXml2(w, "SW-ACCESSED-CLASS-INSTANCE"));
+            using (var s = new Native.XmlStreamScanner(xml, "SW-ACCESSED-CLASS-INSTANCE", false))
+            {
+                SW_ACCESSED_CLASS_INSTANCEType back = SW_ACCESSED_CLASS_INSTANCEType.FromXml2(s, out bool _);
+                Assert.Equal("s", back.S);
+                Assert.Null(back.SW_CLASS_INSTANCE_REF);
+            }
+        }
+
+        [Fact]
+        public void Variable_prototypes_attribute_values_with_quote_and_ampersand_read_back()
+        {
+            var prototypes = new SW_VARIABLE_PROTOTYPESType { T = "a \"b\" & <c>", VIEW = "v" };
+            string xml = Written(w => prototypes.ToXml_Internal(w, "SW-VARIABLE-PROTOTYPES"));
+            using (var s = new Native.XmlStreamScanner(xml, "SW-VARIABLE-PROTOTYPES", false))
+            {
+                SW_VARIABLE_PROTOTYPESType back = SW_VARIABLE_PROTOTYPESType.FromXml_Internal(s, out bool _);
+                Assert.Equal("a \"b\" & <c>", back.T);
+                Assert.Equal("v", back.VIEW);
+            }
+        }
+
         [Fact]
         public void LoadFromFile_of_a_truncated_file_raises_XmlScanException()
         {
