@@ -77,12 +77,7 @@ namespace VDMOffline.Tests.Mdx
 
         static string Written(Action<XmlStreamWriter> write)
         {
-            var ms = new MemoryStream();
-            using (XmlStreamWriter w = XmlStreamWriter.CreateXmlWriter(ms, ValreRex.Xml.Helper.Encoding.Utf8))
-            {
-                write(w);
-            }
-            string xml = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+            string xml = AsllClasses.MissingClassTests.Write(write);
             return xml.Substring(xml.IndexOf("?>", StringComparison.Ordinal) + 2).TrimStart();
         }
 
