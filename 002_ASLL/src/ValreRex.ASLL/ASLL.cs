@@ -1,389 +1,452 @@
-using XmlMarkedupScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3964;
+using XmlScanner = global::Native.XmlStreamScanner;
+using ValreRex.Xml.Dialects.F264;
+using static ValreRex.Xml.Dialects.F264.T_rd4;
+using System;
 using ValreRex.Xml.Helper;
-using d.h;
-
-// ReSharper disable BuildInPreprocessorSymbolAsNameInspection
-#pragma warning disable CS0109, CS0219, CS1591, IDE1006, IDE0060
 
 namespace ValreRex.ASLL
 {
-	public class CRYPTO_KEY_MANAGEMENT_NEEDS : ARIdentifiable
-	{
-		protected CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
-		public CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { m_SHORT_NAME_FRAGMENTS = value; } }
-		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
-		{
-			GuardRuntime.Enter();
-			ToXml_Internal(sbXml, sTag, sType);
-			sbXml.WriteString('\r', '\n');
-		}
-		internal void ToXml_Internal(XmlStreamWriter sbXml, string sTag, string sType)
-		{
-			int num = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 27 + 12;
-			sbXml.Ensure((uint)num);
-			sbXml.WriteString('<');
-			sbXml.WriteString(sTag);
-			if (sType != "CRYPTO-KEY-MANAGEMENT-NEEDS")
-			{
-				sbXml.WriteString(" xsi:type=\"CRYPTO-KEY-MANAGEMENT-NEEDS\"");
-			}
-			if (m_S != null)
-			{
-				sbXml.WriteString(" S=\"");
-				sbXml.WriteStringEscaped1(m_S);
-				sbXml.WriteString('"');
-			}
-			if (m_T != null)
-			{
-				sbXml.WriteString(" T=\"");
-				sbXml.WriteStringEscaped1(m_T);
-				sbXml.WriteString('"');
-			}
-			if (m_UUID != null)
-			{
-				sbXml.WriteString(" UUID=\"");
-				sbXml.WriteStringEscaped1(m_UUID);
-				sbXml.WriteString('"');
-			}
-			sbXml.WriteString('>', '\r', '\n');
-			if (m_SHORT_NAME != null)
-			{
-				m_SHORT_NAME.ToXml(sbXml, "SHORT-NAME", "IDENTIFIER");
-			}
-			if (m_SHORT_NAME_FRAGMENTS != null)
-			{
-				m_SHORT_NAME_FRAGMENTS.ToXml(sbXml, "SHORT-NAME-FRAGMENTS");
-			}
-			if (m_LONG_NAME != null)
-			{
-				m_LONG_NAME.ToXml(sbXml, "LONG-NAME", "MULTILANGUAGE-LONG-NAME");
-			}
-			if (m_DESC != null)
-			{
-				m_DESC.ToXml(sbXml, "DESC", "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH");
-			}
-			if (m_CATEGORY != null)
-			{
-				m_CATEGORY.ToXml(sbXml, "CATEGORY", "CATEGORY-STRING");
-			}
-			if (m_ADMIN_DATA != null)
-			{
-				m_ADMIN_DATA.ToXml(sbXml, "ADMIN-DATA", "ADMIN-DATA");
-			}
-			if (m_INTRODUCTION != null)
-			{
-				m_INTRODUCTION.ToXml(sbXml, "INTRODUCTION", "DOCUMENTATION-BLOCK");
-			}
-			if (m_ANNOTATIONS != null)
-			{
-				m_ANNOTATIONS.ToXml(sbXml, "ANNOTATIONS");
-			}
-			sbXml.wrEndTag(sTag);
-		}
-		public static CRYPTO_KEY_MANAGEMENT_NEEDS FromXml(string sXml)
-		{
-			GuardRuntime.Enter();
-			using (XmlMarkedupScanner s = new XmlMarkedupScanner(sXml, "CRYPTO-KEY-MANAGEMENT-NEEDS", false))
-			{
-				bool bScanEndTag;
-				return FromXml_Internal(s, out bScanEndTag);
-			}
-		}
-		internal static unsafe CRYPTO_KEY_MANAGEMENT_NEEDS FromXml_Internal(XmlMarkedupScanner s, out bool bScanEndTag)
-		{
-			CRYPTO_KEY_MANAGEMENT_NEEDS cRYPTO_KEY_MANAGEMENT_NEEDS = new CRYPTO_KEY_MANAGEMENT_NEEDS();
-			bool bS = false;
-			bool bT = false;
-			bool bUUID = false;
-			while (true)
-			{
-				s.NoTagMeansRestartTag();
-				s.Ensure(5);
-				s.m_sCurrentXmlAttr = "S";
-				if (*(uint*)(s.m_p + s.m_n * 2) == 3997779)
-				{
-					s.m_n += 2u;
-					if (bS)
-					{
-						throw new XmlScanException(Error.EA_DUP_ID, "S", s.m_XMLSource);
-					}
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_S = s.M_xString();
-					bS = true;
-					continue;
-				}
-				s.m_sCurrentXmlAttr = "T";
-				if (*(uint*)(s.m_p + s.m_n * 2) == 3997780)
-				{
-					s.m_n += 2u;
-					if (bT)
-					{
-						throw new XmlScanException(Error.EA_DUP_ID, "T", s.m_XMLSource);
-					}
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_T = s.M_xString();
-					bT = true;
-					continue;
-				}
-				s.m_sCurrentXmlAttr = "UUID";
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 85 && (*(long*)(s.m_p + s.m_n * 2) - 19140611954507861L | (*(ushort*)(s.m_p + (s.m_n + 4) * 2) - 61)) == 0)
-				{
-					s.m_n += 5u;
-					if (bUUID)
-					{
-						throw new XmlScanException(Error.EA_DUP_ID, "UUID", s.m_XMLSource);
-					}
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_UUID = s.M_xString();
-					bUUID = true;
-					continue;
-				}
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 62 || (*(ushort*)(s.m_p + s.m_n * 2) == 47 && *(ushort*)(s.m_p + (s.m_n + 1) * 2) == 62))
-				{
-					break;
-				}
-				s.SkipBogusAttr();
-			}
-			s.m_sCurrentXmlAttr = null;
-			bScanEndTag = true;
-			if (*(ushort*)(s.m_p + s.m_n * 2) == 62)
-			{
-				s.m_n++;
-			}
-			else
-			{
-				bScanEndTag = s.ScanPastStartTag();
-			}
-			if (bScanEndTag)
-			{
-				s.NoTagMeansRestartTag();
-				s.startTag[++s.stackptr] = "SHORT-NAME";
-				s.Ensure(12);
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 60 && *(ushort*)(s.m_p + (s.m_n + 1) * 2) == 83 && (*(long*)(s.m_p + (s.m_n + 1) * 2) - 23081287397408851L | *(long*)(s.m_p + (s.m_n + 5) * 2) - 18296208496590932L | (*(uint*)(s.m_p + (s.m_n + 9) * 2) - 4522061u)) == 0L && s.CheckTag(11u))
-				{
-					s.m_n += 11u;
-					bool bScanEndTag2;
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_SHORT_NAME = IDENTIFIER.FromXml_Internal(s, out bScanEndTag2);
-					if (bScanEndTag2)
-					{
-						s.Ensure(13);
-						if (((*(uint*)(s.m_p + s.m_n * 2) - 3080252u) | *(long*)(s.m_p + (s.m_n + 2) * 2) - 23081287397408851L | *(long*)(s.m_p + (s.m_n + 6) * 2) - 18296208496590932L | (*(uint*)(s.m_p + (s.m_n + 10) * 2) - 4522061u)) != 0L)
-						{
-							s.ErrScanEndTag("SHORT-NAME");
-						}
-						s.m_n += 12u;
-						if (*(ushort*)(s.m_p + s.m_n * 2) == 62)
-						{
-							s.m_n++;
-						}
-						else
-						{
-							s.SkipPastBogusTag();
-						}
-					}
-				}
-				else
-				{
-					throw new XmlScanException(Error.EE_MISSING_VALUE, "SHORT-NAME", s.m_XMLSource);
-				}
-				s.stackptr--;
-				s.NoTagMeansRestartTag();
-				s.startTag[++s.stackptr] = "SHORT-NAME-FRAGMENTS";
-				s.Ensure(22);
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 60 && *(ushort*)(s.m_p + (s.m_n + 1) * 2) == 83 && (*(long*)(s.m_p + (s.m_n + 1) * 2) - 23081287397408851L | *(long*)(s.m_p + (s.m_n + 5) * 2) - 18296208496590932L | *(long*)(s.m_p + (s.m_n + 9) * 2) - 19703441647796301L | *(long*)(s.m_p + (s.m_n + 13) * 2) - 21673878153658450L | (*(long*)(s.m_p + (s.m_n + 17) * 2) - 23362783849349189L)) == 0L && s.CheckTag(21u))
-				{
-					s.m_n += 21u;
-					bool bScanEndTag3;
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_SHORT_NAME_FRAGMENTS = CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS.FromXml_Internal(s, out bScanEndTag3);
-					if (bScanEndTag3)
-					{
-						s.Ensure(23);
-						if (((*(uint*)(s.m_p + s.m_n * 2) - 3080252u) | *(long*)(s.m_p + (s.m_n + 2) * 2) - 23081287397408851L | *(long*)(s.m_p + (s.m_n + 6) * 2) - 18296208496590932L | *(long*)(s.m_p + (s.m_n + 10) * 2) - 19703441647796301L | *(long*)(s.m_p + (s.m_n + 14) * 2) - 21673878153658450L | (*(long*)(s.m_p + (s.m_n + 18) * 2) - 23362783849349189L)) != 0L)
-						{
-							s.ErrScanEndTag("SHORT-NAME-FRAGMENTS");
-						}
-						s.m_n += 22u;
-						if (*(ushort*)(s.m_p + s.m_n * 2) == 62)
-						{
-							s.m_n++;
-						}
-						else
-						{
-							s.SkipPastBogusTag();
-						}
-					}
-				}
-				s.stackptr--;
-				s.NoTagMeansRestartTag();
-				s.startTag[++s.stackptr] = "LONG-NAME";
-				s.Ensure(11);
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 60 && *(ushort*)(s.m_p + (s.m_n + 1) * 2) == 76 && (*(long*)(s.m_p + (s.m_n + 1) * 2) - 19985058359083084L | *(long*)(s.m_p + (s.m_n + 5) * 2) - 21673852384706605L | (*(ushort*)(s.m_p + (s.m_n + 9) * 2) - 69)) == 0 && s.CheckTag(10u))
-				{
-					s.m_n += 10u;
-					bool bScanEndTag4;
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_LONG_NAME = MULTILANGUAGE_LONG_NAME.FromXml_Internal(s, out bScanEndTag4);
-					if (bScanEndTag4)
-					{
-						s.Ensure(12);
-						if (((*(uint*)(s.m_p + s.m_n * 2) - 3080252u) | *(long*)(s.m_p + (s.m_n + 2) * 2) - 19985058359083084L | *(long*)(s.m_p + (s.m_n + 6) * 2) - 21673852384706605L | (*(ushort*)(s.m_p + (s.m_n + 10) * 2) - 69)) != 0L)
-						{
-							s.ErrScanEndTag("LONG-NAME");
-						}
-						s.m_n += 11u;
-						if (*(ushort*)(s.m_p + s.m_n * 2) == 62)
-						{
-							s.m_n++;
-						}
-						else
-						{
-							s.SkipPastBogusTag();
-						}
-					}
-				}
-				s.stackptr--;
-				s.NoTagMeansRestartTag();
-				s.startTag[++s.stackptr] = "DESC";
-				s.Ensure(6);
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 60 && *(ushort*)(s.m_p + (s.m_n + 1) * 2) == 68 && *(long*)(s.m_p + (s.m_n + 1) * 2) - 18859179926421572L == 0L && s.CheckTag(5u))
-				{
-					s.m_n += 5u;
-					bool bScanEndTag5;
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_DESC = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.FromXml_Internal(s, out bScanEndTag5);
-					if (bScanEndTag5)
-					{
-						s.Ensure(7);
-						if (((*(uint*)(s.m_p + s.m_n * 2) - 3080252u) | *(long*)(s.m_p + (s.m_n + 2) * 2) - 18859179926421572L) != 0L)
-						{
-							s.ErrScanEndTag("DESC");
-						}
-						s.m_n += 6u;
-						if (*(ushort*)(s.m_p + s.m_n * 2) == 62)
-						{
-							s.m_n++;
-						}
-						else
-						{
-							s.SkipPastBogusTag();
-						}
-					}
-				}
-				s.stackptr--;
-				s.NoTagMeansRestartTag();
-				s.startTag[++s.stackptr] = "CATEGORY";
-				s.Ensure(10);
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 60 && *(ushort*)(s.m_p + (s.m_n + 1) * 2) == 67 && (*(long*)(s.m_p + (s.m_n + 1) * 2) - 19422134174548035L | *(long*)(s.m_p + (s.m_n + 5) * 2) - 25051625119744071L) == 0L && s.CheckTag(9u))
-				{
-					s.m_n += 9u;
-					bool bScanEndTag6;
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_CATEGORY = CATEGORY_STRING.FromXml_Internal(s, out bScanEndTag6);
-					if (bScanEndTag6)
-					{
-						s.Ensure(11);
-						if (((*(uint*)(s.m_p + s.m_n * 2) - 3080252u) | *(long*)(s.m_p + (s.m_n + 2) * 2) - 19422134174548035L | *(long*)(s.m_p + (s.m_n + 6) * 2) - 25051625119744071L) != 0L)
-						{
-							s.ErrScanEndTag("CATEGORY");
-						}
-						s.m_n += 10u;
-						if (*(ushort*)(s.m_p + s.m_n * 2) == 62)
-						{
-							s.m_n++;
-						}
-						else
-						{
-							s.SkipPastBogusTag();
-						}
-					}
-				}
-				s.stackptr--;
-				s.NoTagMeansRestartTag();
-				s.startTag[++s.stackptr] = "ADMIN-DATA";
-				s.Ensure(12);
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 60 && *(ushort*)(s.m_p + (s.m_n + 1) * 2) == 65 && (*(long*)(s.m_p + (s.m_n + 1) * 2) - 20548004016816193L | *(long*)(s.m_p + (s.m_n + 5) * 2) - 18296165546917966L | (*(uint*)(s.m_p + (s.m_n + 9) * 2) - 4259924u)) == 0L && s.CheckTag(11u))
-				{
-					s.m_n += 11u;
-					bool bScanEndTag7;
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_ADMIN_DATA = ValreRex.ASLL.ADMIN_DATA.FromXml_Internal(s, out bScanEndTag7);
-					if (bScanEndTag7)
-					{
-						s.Ensure(13);
-						if (((*(uint*)(s.m_p + s.m_n * 2) - 3080252u) | *(long*)(s.m_p + (s.m_n + 2) * 2) - 20548004016816193L | *(long*)(s.m_p + (s.m_n + 6) * 2) - 18296165546917966L | (*(uint*)(s.m_p + (s.m_n + 10) * 2) - 4259924u)) != 0L)
-						{
-							s.ErrScanEndTag("ADMIN-DATA");
-						}
-						s.m_n += 12u;
-						if (*(ushort*)(s.m_p + s.m_n * 2) == 62)
-						{
-							s.m_n++;
-						}
-						else
-						{
-							s.SkipPastBogusTag();
-						}
-					}
-				}
-				s.stackptr--;
-				s.NoTagMeansRestartTag();
-				s.startTag[++s.stackptr] = "INTRODUCTION";
-				s.Ensure(14);
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 60 && *(ushort*)(s.m_p + (s.m_n + 1) * 2) == 73 && (*(long*)(s.m_p + (s.m_n + 1) * 2) - 23081308872638537L | *(long*)(s.m_p + (s.m_n + 5) * 2) - 18859188516290639L | *(long*)(s.m_p + (s.m_n + 9) * 2) - 21955387490631764L) == 0L && s.CheckTag(13u))
-				{
-					s.m_n += 13u;
-					bool bScanEndTag8;
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_INTRODUCTION = DOCUMENTATION_BLOCK.FromXml_Internal(s, out bScanEndTag8);
-					if (bScanEndTag8)
-					{
-						s.Ensure(15);
-						if (((*(uint*)(s.m_p + s.m_n * 2) - 3080252u) | *(long*)(s.m_p + (s.m_n + 2) * 2) - 23081308872638537L | *(long*)(s.m_p + (s.m_n + 6) * 2) - 18859188516290639L | *(long*)(s.m_p + (s.m_n + 10) * 2) - 21955387490631764L) != 0L)
-						{
-							s.ErrScanEndTag("INTRODUCTION");
-						}
-						s.m_n += 14u;
-						if (*(ushort*)(s.m_p + s.m_n * 2) == 62)
-						{
-							s.m_n++;
-						}
-						else
-						{
-							s.SkipPastBogusTag();
-						}
-					}
-				}
-				s.stackptr--;
-				s.NoTagMeansRestartTag();
-				s.startTag[++s.stackptr] = "ANNOTATIONS";
-				s.Ensure(13);
-				if (*(ushort*)(s.m_p + s.m_n * 2) == 60 && *(ushort*)(s.m_p + (s.m_n + 1) * 2) == 65 && (*(long*)(s.m_p + (s.m_n + 1) * 2) - 22236858172702785L | *(long*)(s.m_p + (s.m_n + 5) * 2) - 20548034081390676L | (*(uint*)(s.m_p + (s.m_n + 9) * 2) - 5111887u) | (*(ushort*)(s.m_p + (s.m_n + 11) * 2) - 83)) == 0L && s.CheckTag(12u))
-				{
-					s.m_n += 12u;
-					bool bScanEndTag9;
-					cRYPTO_KEY_MANAGEMENT_NEEDS.m_ANNOTATIONS = ValreRex.ASLL.ANNOTATIONS.FromXml_Internal(s, out bScanEndTag9);
-					if (bScanEndTag9)
-					{
-						s.Ensure(14);
-						if (((*(uint*)(s.m_p + s.m_n * 2) - 3080252u) | *(long*)(s.m_p + (s.m_n + 2) * 2) - 22236858172702785L | *(long*)(s.m_p + (s.m_n + 6) * 2) - 20548034081390676L | (*(uint*)(s.m_p + (s.m_n + 10) * 2) - 5111887u) | (*(ushort*)(s.m_p + (s.m_n + 12) * 2) - 83)) != 0L)
-						{
-							s.ErrScanEndTag("ANNOTATIONS");
-						}
-						s.m_n += 13u;
-						if (*(ushort*)(s.m_p + s.m_n * 2) == 62)
-						{
-							s.m_n++;
-						}
-						else
-						{
-							s.SkipPastBogusTag();
-						}
-					}
-				}
-				s.stackptr--;
-				s.NoTagMeansRestartTag();
-			}
-			else
-			{
-				s.NoTagMeansRestartTag();
-			}
-			return cRYPTO_KEY_MANAGEMENT_NEEDS;
-		}
-		public CRYPTO_KEY_MANAGEMENT_NEEDS()
-		{
-		}
-	}
+   /// <summary>
+   /// Identifier range for receiving a set of frames
+   /// </summary>
+
+   public class
+   #if MSVS
+   /// <include file='..\ReferenceManual\AUTOSAR_XML_Schema_Reference.XML' path='//Class[@name="RX_IDENTIFIER_RANGE"]/*'/>
+   #endif
+   RX_IDENTIFIER_RANGE : ARObjectBase
+   {
+      //:::::::::::::::::::::::::::::::::::::::::::://
+      //::::::::::::::::: Attributes ::::::::::::::://
+      protected POSITIVE_INTEGER m_LOWER_CAN_ID;
+      protected POSITIVE_INTEGER m_UPPER_CAN_ID;
+      /// <summary>
+      /// Position of an element in a sequence.
+      /// </summary>
+      public POSITIVE_INTEGER LOWER_CAN_ID
+      {
+         get { return m_LOWER_CAN_ID; }
+         set { m_LOWER_CAN_ID = value; }
+      }
+      /// <summary>
+      /// Position of an element in a sequence.
+      /// </summary>
+      public POSITIVE_INTEGER UPPER_CAN_ID
+      {
+         get { return m_UPPER_CAN_ID; }
+         set { m_UPPER_CAN_ID = value; }
+      }
+      /// <summary>
+      /// Serializes this instance into a XML string. <seealso cref="ValreRex.ASLL.RX_IDENTIFIER_RANGE.FromXml"/>
+      /// </summary>
+      /// <param name="sbXml">The object serialized into a XML string.</param>
+      /// <param name="sTag">Overrides <see cref="ValreRex.ASLL.RX_IDENTIFIER_RANGE.ElementTag"/> as element-tag of <paramref name="sbXml"/>. 
+      /// Useful for member elements.
+      /// </param>
+      /// <param name="sType">Overrides <see cref="ValreRex.ASLL.RX_IDENTIFIER_RANGE.XsiType"/> in the XSI-attribute of <paramref name="sbXml"/>. 
+      /// Useful for deserialization from inheriting types.
+      /// </param>
+      public override void ToXml (XmlStreamWriter sbXml, string sTag, string sType)
+      {
+         _ToXml(sbXml, sTag, sType);
+         sbXml.Write('\r', '\n');
+      }
+      //:::::::::::::::::::::::::::::::::::::::::::://
+      //::::::::::::::::: Internal ::::::::::::::::://
+      internal void _ToXml (XmlStreamWriter sbXml, string sTag, string sType)
+      {
+         int iAllocSize = 5 + sTag.Length + 5 /*=<...>*/
+/*Attributes*/ + (m_S is object ?  m_S.Length*8 : 0) + 5/* S="..."   */
+               + (m_T is object ?  m_T.Length*8 : 0) + 5/* T="..."   */
+/*Elements*/   + 19/*<LOWER-CAN-ID... */
+               + 7/*...>\r\n*/ + 5;
+         sbXml.Allocate(((uint)(iAllocSize)));
+
+         sbXml.Write('<');
+         sbXml.Write(sTag);
+         if (sType != "RX-IDENTIFIER-RANGE")
+            sbXml.Write(" xsi:type=\"RX-IDENTIFIER-RANGE\"");
+         if (m_S is object)
+         {
+            sbXml.Write(" S=\"");
+            sbXml.WriteAttribValue(m_S);
+            sbXml.Write('"');
+         }
+         if (m_T is object)
+         {
+            sbXml.Write(" T=\"");
+            sbXml.WriteAttribValue(m_T);
+            sbXml.Write('"');
+         }
+         sbXml.Write('>', '\r', '\n');
+
+
+         if (m_LOWER_CAN_ID != null)
+            m_LOWER_CAN_ID.ToXml(sbXml, "LOWER-CAN-ID", "POSITIVE-INTEGER");
+         if (m_UPPER_CAN_ID != null)
+            m_UPPER_CAN_ID.ToXml(sbXml, "UPPER-CAN-ID", "POSITIVE-INTEGER");
+         sbXml.Write("</"); sbXml.Write(sTag); sbXml.Write('>');
+      }
+      //:::::::::::::::::::::::::::::::::::::::::::://
+      //:::::::::::::: DeSerialization ::::::::::::://
+      /// <summary>
+      /// Deserializes an XML string into a instance of this class. This method can also return non-<b>null</b> instances of inheriting classes. In case not to use derived classes the client has to specify so using the <c>AssertValidityBy</c> 
+      /// </summary>
+      /// <include file='..\ReferenceManual\AUTOSAR_XML_Schema_Reference.XML' path='//Class[@name="RX_IDENTIFIER_RANGE"]/FromXml/*'/>
+      public static RX_IDENTIFIER_RANGE FromXml (string sXml)
+      {
+         using (XmlScanner s = new XmlScanner(sXml, "RX-IDENTIFIER-RANGE", false))
+            return _RX_IDENTIFIER_RANGE(s, out bool bScanEndTag);
+      }
+      //
+      internal unsafe static RX_IDENTIFIER_RANGE _RX_IDENTIFIER_RANGE (XmlScanner s, out bool bScanEndTag)
+      {
+         RX_IDENTIFIER_RANGE ret = new RX_IDENTIFIER_RANGE();
+         bool S_found = false;
+         bool T_found = false;
+
+         //::::::::::::::::: Atts base tag ::::::
+         for (; ; ) {
+            s.CheckWhiteSpace();
+            s.Allocate(2);
+            s.RefTagScan = "S";
+            if (*(uint*)((nint)s.m_p + (nint)(s.iIn * 2)) == 0x003D0053u) {
+               s.iIn += 2;
+               if (S_found)
+                  throw new XmlScanException(Error.attribute_appears_multiple_times, "S", s.m_sFile);
+               ret.m_S = s.ScanAttribValue();
+               S_found = true; /* Force TRUE also with empty string */ 
+            }
+            else {
+               s.RefTagScan = "T";
+               if (*(uint*)((nint)s.m_p + (nint)(s.iIn * 2)) == 0x003D0054u) {
+                  s.iIn += 2;
+                  if (T_found)
+                     throw new XmlScanException(Error.attribute_appears_multiple_times, "T", s.m_sFile);
+                  ret.m_T = s.ScanAttribValue();
+                  T_found = true; /* Force TRUE also with empty string */ 
+               }
+               else if (*(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '>' || (*(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '/' && *(ushort*)((nint)s.m_p + (nint)((s.iIn + 1) * 2)) == '>')) {
+                  break;
+               } else {
+                  s.UnknownAttribute();
+               }
+            }
+         }
+
+         s.RefTagScan = null;
+         if ((bScanEndTag = *(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '>'))
+            ++s.iIn;
+         else
+            bScanEndTag = s.CheckSlashEndTag();
+
+         #region  Elements
+         if (bScanEndTag)
+         {
+            s.CheckWhiteSpace();
+            s.iLevel++;
+            s.TraceTag[s.iLevel] = "LOWER-CAN-ID";
+
+            //:::::::::: Manage tag arrived (1/2) ::::::::
+            s.Allocate(14);
+            if (*(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '<' &&
+                *(ushort*)((nint)s.m_p + (nint)((s.iIn + 1) * 2)) == 'L' &&
+                (*(long*)((nint)s.m_p + (nint)((s.iIn + 1) * 2)) ^ 0x00450057004F004CL) == 0 &&
+                *(long*)((nint)s.m_p + (nint)((s.iIn + 5) * 2)) == 0x00410043002D0052L &&
+                *(long*)((nint)s.m_p + (nint)((s.iIn + 9) * 2)) == 0x00440049002D004EL &&
+                s.Comp(13)) {
+               s.iIn += 13;
+      
+               bool bSuccessful;
+               ret.m_LOWER_CAN_ID = POSITIVE_INTEGER._POSITIVE_INTEGER(s, out bSuccessful);
+               if (bSuccessful) {
+      
+                  s.Allocate(15);
+                  if ((*(uint*)((nint)s.m_p + (nint)(s.iIn * 2)) ^ 0x002F003Cu) != 0 ||
+                      *(long*)((nint)s.m_p + (nint)((s.iIn + 2) * 2)) != 0x00450057004F004CL ||
+                      *(long*)((nint)s.m_p + (nint)((s.iIn + 6) * 2)) != 0x00410043002D0052L ||
+                      *(long*)((nint)s.m_p + (nint)((s.iIn + 10) * 2)) != 0x00440049002D004EL)
+                     s.UnexpectedEndTagException("LOWER-CAN-ID");
+      
+                  s.iIn += 14; //+1 //Closing of End-Tag
+                  if (*(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '>')
+                     s.iIn++;
+                  else
+                     s.BadSlashEndTagException();
+               }
+      
+      
+            }
+      
+            s.iLevel--;
+            s.CheckWhiteSpace();
+            s.iLevel++;
+            s.TraceTag[s.iLevel] = "UPPER-CAN-ID";
+
+            s.Allocate(14);
+            if (*(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '<' &&
+                *(ushort*)((nint)s.m_p + (nint)((s.iIn + 1) * 2)) == 'U' &&
+                (*(long*)((nint)s.m_p + (nint)((s.iIn + 1) * 2)) ^ 0x0045005000500055L) == 0 &&
+                *(long*)((nint)s.m_p + (nint)((s.iIn + 5) * 2)) == 0x00410043002D0052L &&
+                *(long*)((nint)s.m_p + (nint)((s.iIn + 9) * 2)) == 0x00440049002D004EL &&
+                s.Comp(13)) {
+               s.iIn += 13;
+      
+               bool bSuccessful;
+               ret.m_UPPER_CAN_ID = POSITIVE_INTEGER._POSITIVE_INTEGER(s, out bSuccessful);
+               if (bSuccessful) {
+      
+                  s.Allocate(15);
+                  if ((*(uint*)((nint)s.m_p + (nint)(s.iIn * 2)) ^ 0x002F003Cu) != 0 ||
+                      *(long*)((nint)s.m_p + (nint)((s.iIn + 2) * 2)) != 0x0045005000500055L ||
+                      *(long*)((nint)s.m_p + (nint)((s.iIn + 6) * 2)) != 0x00410043002D0052L ||
+                      *(long*)((nint)s.m_p + (nint)((s.iIn + 10) * 2)) != 0x00440049002D004EL)
+                     s.UnexpectedEndTagException("UPPER-CAN-ID");
+      
+                  s.iIn += 14; //+1 //Closing of End-Tag
+                  if (*(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '>')
+                     s.iIn++;
+                  else
+                     s.BadSlashEndTagException();
+      
+               }
+            }
+            s.iLevel--;
+            s.CheckWhiteSpace();
+         }
+         else
+            s.CheckWhiteSpace();
+         #endregion Check mandatory children and index elements
+
+         return ret;
+      }
+   }
+   /// <summary>
+   /// Reference to a controller as destination of this configuration entry.
+   /// </summary>
+
+   public class
+   #if MSVS
+   /// <include file='..\ReferenceManual\AUTOSAR_XML_Schema_Reference.XML' path='//Class[@name="SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF"]/*'/>
+   #endif
+   SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF : ARRefBase
+   {
+      //:::::::::::::::::::::::::::::::::::::::::::://
+      //::::::::::::::::: Attributes ::::::::::::::://
+      protected LIN_SLAVE__SUBTYPES_ENUM m_DEST;
+      protected string m_Value; 
+      /// <summary>
+      /// Destination entityof the reference
+      /// </summary>
+      public LIN_SLAVE__SUBTYPES_ENUM DEST
+      {
+         get { return m_DEST; }
+         set { m_DEST = value; }
+      }
+      /// <summary>
+      /// UNDOCUMENTED
+      /// </summary>
+      public string Value
+      {
+         get { return m_Value; }
+         set { m_Value = value; }
+      }
+      /// <summary>
+      /// Serializes this instance into a XML string. <seealso cref="ValreRex.ASLL.SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF.FromXml"/>
+      /// </summary>
+      /// <param name="sbXml">The object serialized into a XML string.</param>
+      /// <param name="sTag">Overrides <see cref="ValreRex.ASLL.SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF.ElementTag"/> as element-tag of <paramref name="sbXml"/>. 
+      /// Useful for member elements.
+      /// </param>
+      /// <param name="sType">Overrides <see cref="ValreRex.ASLL.SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF.XsiType"/> in the XSI-attribute of <paramref name="sbXml"/>. 
+      /// Useful for deserialization from inheriting types.
+      /// </param>
+      public override void ToXml (XmlStreamWriter sbXml, string sTag, string sType)
+      {
+         _ToXml(sbXml, sTag, sType);
+         sbXml.Write('\r', '\n');
+      }
+      //:::::::::::::::::::::::::::::::::::::::::::://
+      //::::::::::::::::: Internal ::::::::::::::::://
+      internal void _ToXml (XmlStreamWriter sbXml, string sTag, string sType)
+      {
+         int iAllocSize = 5 + sTag.Length + 8 /*=<...>*/
+/*Attributes*/ + 9 /* DEST="..."*/
+               + 5 + (m_S is object ?  m_S.Length*8 : 0)/* S="..."   */
+               + 5 + (m_T is object ?  m_T.Length*8 : 0)/* T="..."   */
+               + 8 + (m_BASE is object ?  m_BASE.Length*8 : 0)/* BASE="..."   */
+               + 19 + (m_BLUEPRINT_VALUE is object ?  m_BLUEPRINT_VALUE.Length*8 : 0)/* BLUEPRINT-VALUE="..."   */
+               + 9 + (m_INDEX is object ?  m_INDEX.Length*8 : 0)/* INDEX="..."   */
+/*Elements*/
+               + 47
+               + 7/*...>\r\n*/ + 5;
+         sbXml.Allocate(((uint)(iAllocSize)));
+
+         sbXml.Write('<');
+         sbXml.Write(sTag);
+         if (sType != "SAVE-CONFIGURATION-ENTRYASSIGNED-CONTROLLER-REF")
+            sbXml.Write(" xsi:type=\"SAVE-CONFIGURATION-ENTRYASSIGNED-CONTROLLER-REF\"");
+         sbXml.Write(" DEST=\"");
+         if((int)m_DEST < 1)
+            sbXml.Write(LIN_SLAVE__SUBTYPES_ENUM_STRINGS[(int)m_DEST]);
+         sbXml.Write('"');
+         if (m_S is object)
+         {
+            sbXml.Write(" S=\"");
+            sbXml.WriteAttribValue(m_S);
+            sbXml.Write('"');
+         }
+         if (m_T is object)
+         {
+            sbXml.Write(" T=\"");
+            sbXml.WriteAttribValue(m_T);
+            sbXml.Write('"');
+         }
+         if (m_BASE is object)
+         {
+            sbXml.Write(" BASE=\"");
+            sbXml.WriteAttribValue(m_BASE);
+            sbXml.Write('"');
+         }
+         if (m_BLUEPRINT_VALUE is object)
+         {
+            sbXml.Write(" BLUEPRINT-VALUE=\"");
+            sbXml.WriteAttribValue(m_BLUEPRINT_VALUE);
+            sbXml.Write('"');
+         }
+         if (m_INDEX is object)
+         {
+            sbXml.Write(" INDEX=\"");
+            sbXml.WriteAttribValue(m_INDEX);
+            sbXml.Write('"');
+         }
+         sbXml.Write('>');
+
+         if (m_Value is object)
+            sbXml.WriteAttribValue(m_Value);
+         sbXml.Write("</"); sbXml.Write(sTag); sbXml.Write('>');
+      }
+      //:::::::::::::::::::::::::::::::::::::::::::://
+      //:::::::::::::: DeSerialization ::::::::::::://
+      /// <summary>
+      /// Deserializes an XML string into a instance of this class. This method can also return non-<b>null</b> instances of inheriting classes. In case not to use derived classes the client has to specify so using the <c>AssertValidityBy</c> 
+      /// </summary>
+      /// <include file='..\ReferenceManual\AUTOSAR_XML_Schema_Reference.XML' path='//Class[@name="SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF"]/FromXml/*'/>
+      public static SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF FromXml (string sXml)
+      {
+         using (XmlScanner s = new XmlScanner(sXml, "ASSIGNED-CONTROLLER-REF", false))
+            return _SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF(s, out bool bScanEndTag);
+      }
+      //
+      internal unsafe static SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF _SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF (XmlScanner s, out bool bScanEndTag)
+      {
+         SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF ret = new SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF();
+         bool DEST_found = false;
+         bool S_found = false;
+         bool T_found = false;
+         bool BASE_found = false;
+         bool BLUEPRINT_VALUE_found = false;
+         bool INDEX_found = false;
+
+         //::::::::::::::::: Atts base tag ::::::
+         for (; ; ) {
+            s.CheckWhiteSpace();
+            s.Allocate(16);
+            s.RefTagScan = "DEST";
+            if ((*(long*)((nint)s.m_p + (nint)(s.iIn * 2)) ^ 0x0054005300450044L) == 0 && ((uint)(*(ushort*)((nint)s.m_p + (nint)((s.iIn + 4) * 2))) ^ '=') == 0) {
+               s.iIn += 5;
+               if (DEST_found)
+                  throw new XmlScanException(Error.attribute_appears_multiple_times, "DEST", s.m_sFile);
+               ret.m_DEST = (LIN_SLAVE__SUBTYPES_ENUM)s.ScanEnumValue(LIN_SLAVE__SUBTYPES_ENUM_STRINGS);
+               DEST_found = true; /* Force TRUE also with empty string */ 
+            }
+            else {
+               s.RefTagScan = "S";
+               if (*(uint*)((nint)s.m_p + (nint)(s.iIn * 2)) == 0x003D0053u) {
+                  s.iIn += 2;
+                  if (S_found)
+                     throw new XmlScanException(Error.attribute_appears_multiple_times, "S", s.m_sFile);
+                  ret.m_S = s.ScanAttribValue();
+                  S_found = true; /* Force TRUE also with empty string */ 
+               }
+               else {
+                  s.RefTagScan = "T";
+                  if (*(uint*)((nint)s.m_p + (nint)(s.iIn * 2)) == 0x003D0054u) {
+                     s.iIn += 2;
+                     if (T_found)
+                        throw new XmlScanException(Error.attribute_appears_multiple_times, "T", s.m_sFile);
+                     ret.m_T = s.ScanAttribValue();
+                     T_found = true; /* Force TRUE also with empty string */ 
+                  }
+                  else {
+                     s.RefTagScan = "BASE";
+                     if ((*(long*)((nint)s.m_p + (nint)(s.iIn * 2)) ^ 0x0045005300410042L) == 0 && *(ushort*)((nint)s.m_p + (nint)((s.iIn + 4) * 2)) == '=') {
+                        s.iIn += 5;
+                        if (BASE_found)
+                           throw new XmlScanException(Error.attribute_appears_multiple_times, "BASE", s.m_sFile);
+                        ret.m_BASE = s.ScanAttribValue();
+                        BASE_found = true; /* Force TRUE also with empty string */ 
+                     }
+                     else {
+                        s.RefTagScan = "BLUEPRINT-VALUE";
+                        if (*(long*)((nint)s.m_p + (nint)(s.iIn * 2)) == 0x00450055004C0042L &&
+                            *(long*)((nint)s.m_p + (nint)((s.iIn + 4) * 2)) == 0x004E004900520050L &&
+                            *(long*)((nint)s.m_p + (nint)((s.iIn + 8) * 2)) == 0x00410056002D0054L &&
+                            *(long*)((nint)s.m_p + (nint)((s.iIn + 12) * 2)) == 0x003D00450055004CL) {
+                           s.iIn += 16;
+                           if (BLUEPRINT_VALUE_found)
+                              throw new XmlScanException(Error.attribute_appears_multiple_times, "BLUEPRINT-VALUE", s.m_sFile);
+                           ret.m_BLUEPRINT_VALUE = s.ScanAttribValue();
+                           BLUEPRINT_VALUE_found = true; /* Force TRUE also with empty string */ 
+                        }
+                        else {
+                           s.RefTagScan = "INDEX";
+                           if ((*(long*)((nint)s.m_p + (nint)(s.iIn * 2)) ^ 0x00450044004E0049L) == 0 &&
+                               (*(uint*)((nint)s.m_p + (nint)((s.iIn + 4) * 2)) ^ 0x003D0058u) == 0)
+                           {
+                              s.iIn += 6;
+                              if (INDEX_found)
+                                 throw new XmlScanException(Error.attribute_appears_multiple_times, "INDEX", s.m_sFile);
+                              ret.m_INDEX = s.ScanAttribValue();
+                              INDEX_found = true; /* Force TRUE also with empty string */ 
+                           }
+                           else if (*(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '>' || (*(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '/' && *(ushort*)((nint)s.m_p + (nint)((s.iIn + 1) * 2)) == '>')) {
+                              break;
+                           } else {
+                              s.UnknownAttribute();
+                           }
+                        }
+                     }
+                  }
+               }
+            }
+         }
+
+         s.RefTagScan = null;
+         if (!DEST_found)
+            throw new XmlScanException(Error.missing_mandatory_attribute, "SAVE-CONFIGURATION-ENTRYASSIGNED-CONTROLLER-REF", s.m_sFile);
+         if ((bScanEndTag = *(ushort*)((nint)s.m_p + (nint)(s.iIn * 2)) == '>'))
+            ++s.iIn;
+         else
+            bScanEndTag = s.CheckSlashEndTag();
+
+         #region  Elements
+         if (bScanEndTag)
+         {
+            string __s = s.GetPCDATA();
+            ret.m_Value = __s + s.Gets();
+            s.CheckWhiteSpace();
+         }
+         else
+            s.CheckWhiteSpace();
+         #endregion Check mandatory children and index elements
+
+         return ret;
+      }
+
+      /// <summary>
+      /// Initializes a new <c>SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF</c> instance.
+      /// </summary>
+      public SAVE_CONFIGURATION_ENTRYASSIGNED_CONTROLLER_REF (){}
+   }
 }

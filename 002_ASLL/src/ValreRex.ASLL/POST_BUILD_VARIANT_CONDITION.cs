@@ -1,407 +1,158 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4141;
+using ValreRex.Xml.Dialects.F3900;
 using System;
-using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
-
-using d.h;
-
 namespace ValreRex.ASLL
 {
-    public partial class VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS
+    public partial class POST_BUILD_VARIANT_CONDITION : ARObjectBase
     {
-        #region Fields
-        protected List<POST_BUILD_VARIANT_CONDITION> m_POST_BUILD_VARIANT_CONDITION;
-        #endregion
-
-        #region Properties
-        public List<POST_BUILD_VARIANT_CONDITION> POST_BUILD_VARIANT_CONDITION { get => m_POST_BUILD_VARIANT_CONDITION; set => m_POST_BUILD_VARIANT_CONDITION = value; }
-        #endregion
-
-        #region Method
-
-        public void ToXml(XmlStreamWriter sbXml, string sTag)
+        protected POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF m_MATCHING_CRITERION_REF;
+        protected INTEGER_VALUE_VARIATION_POINT m_VALUE;
+        public POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF MATCHING_CRITERION_REF
         {
-            ABIF.ABIP_112_XMLLIBVERSION();
-            __ToXml(sbXml, sTag);
-            sbXml.SBAppend('\r', '\n');
+            get { return m_MATCHING_CRITERION_REF; }
+            set { m_MATCHING_CRITERION_REF = value; }
         }
-
-        internal void __ToXml(XmlStreamWriter sbXml, string sTag)
+        public INTEGER_VALUE_VARIATION_POINT VALUE
         {
-            int length = 5 + sTag.Length;
-            sbXml.SBEnsureCapacity((uint)length);
-            sbXml.SBAppend('<');
-            sbXml.SBAppend(sTag);
-            sbXml.SBAppend('>', '\r', '\n');
-
-            if (m_POST_BUILD_VARIANT_CONDITION != null)
-                foreach (POST_BUILD_VARIANT_CONDITION element in m_POST_BUILD_VARIANT_CONDITION)
-                {
-                    element?.ToXml(sbXml, "POST-BUILD-VARIANT-CONDITION", "POST-BUILD-VARIANT-CONDITION");
-                }
-            sbXml.SBAppendEndTag(sTag);
+            get { return m_VALUE; }
+            set { m_VALUE = value; }
         }
-
-        public static VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS FromXml(string sXml)
-        {
-            ABIF.ABIP_112_XMLLIBVERSION();
-            using (XmlScanner sinput = new XmlScanner(sXml, "POST-BUILD-VARIANT-CONDITIONS", false))
-            {
-                bool bScanEndTag;
-                return __FromXml(sinput, out bScanEndTag);
-            }
-        }
-
-        internal static VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS __FromXml(XmlScanner s, out bool bScanEndTag)
-        {
-            VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS result = new VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS();
-            bScanEndTag = true;
-            unsafe
-            {
-                if (*(ushort*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == (ushort)(62))
-                    s.l++;
-                else
-                    bScanEndTag = s.FindEndofOpenTag();
-
-                if (bScanEndTag)
-                {
-                    s.nested++;
-                    s.sNest[s.nested] = "POST-BUILD-VARIANT-CONDITION";
-
-                    for (;;)
-                    {
-                        s.ScanWhite();
-                        s.SBEnsureCapacity(30);
-                        if (
-                            (*(ushort*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == (ushort)(60) && *(ushort*)((byte*)(s.sbXml) + ((s.l + 1) * (ulong)(2))) == (ushort)(80) && *(long*)((byte*)(s.sbXml) + ((s.l + 1) * (ulong)(2))) - 23644254531158096L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 5) * (ulong)(2))) - 20548038376423469L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 9) * (ulong)(2))) - 24207041275101260L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 13) * (ulong)(2))) - 18296187024179265L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 17) * (ulong)(2))) - 18859016718647374L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 21) * (ulong)(2))) - 20547965362765903L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 25) * (ulong)(2))) - 21955387490631764L == 0L)
-                         &&
-                            s.sbXmlEquals(29)
-                        )
-                        {
-                            s.l += 29;
-                            if (result.m_POST_BUILD_VARIANT_CONDITION == null) result.m_POST_BUILD_VARIANT_CONDITION = new List<POST_BUILD_VARIANT_CONDITION>();
-                            bool bScanEndTag1;
-                            result.m_POST_BUILD_VARIANT_CONDITION.Add(ValreRex.ASLL.POST_BUILD_VARIANT_CONDITION.__FromXml(s, out bScanEndTag1));
-                            if (bScanEndTag1)
-                            {
-                                s.SBEnsureCapacity(31);
-                                if ((
-                                        (long)(ulong)(*(uint*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) - 3080252u) | *(long*)((byte*)(s.sbXml) + ((s.l + 2) * (ulong)(2))) - 23644254531158096L | *(long*)((byte*)(s.sbXml) + ((s.l + 6) * (ulong)(2))) - 20548038376423469L | *(long*)((byte*)(s.sbXml) + ((s.l + 10) * (ulong)(2))) - 24207041275101260L | *(long*)((byte*)(s.sbXml) + ((s.l + 14) * (ulong)(2))) - 18296187024179265L | *(long*)((byte*)(s.sbXml) + ((s.l + 18) * (ulong)(2))) - 18859016718647374L | *(long*)((byte*)(s.sbXml) + ((s.l + 22) * (ulong)(2))) - 20547965362765903L | *(long*)((byte*)(s.sbXml) + ((s.l + 26) * (ulong)(2))) - 21955387490631764L
-                                    ) != 0L)
-                                    s.AddErrorAddString("POST-BUILD-VARIANT-CONDITION");
-                                s.l += 30;
-                                if (*(ushort*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == (ushort)(62))
-                                    s.l++;
-                                else
-                                    bScanEndTag1 = s.FindEndEmptyTag();
-                            }
-                        }
-                        else
-                            break;
-                    } //for(;;)
-
-                    if (result.m_POST_BUILD_VARIANT_CONDITION != null) result.m_POST_BUILD_VARIANT_CONDITION.TrimExcess();
-                    s.nested--; s.ScanWhite();
-                }
-                else
-                    s.ScanWhite();
-            } //unsafe
-            return result;
-        }
-        #endregion
-    } // class
-
-    public partial class VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS
-    {
-        #region Fields
-        protected List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
-        #endregion
-
-        #region Properties
-        public List<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get => m_SHORT_NAME_FRAGMENT; set => m_SHORT_NAME_FRAGMENT = value; }
-        #endregion
-
-        #region Method
-
-        public void ToXml(XmlStreamWriter sbXml, string sTag)
-        {
-            ABIF.ABIP_112_XMLLIBVERSION();
-            __ToXml(sbXml, sTag);
-            sbXml.SBAppend('\r', '\n');
-        }
-
-        internal void __ToXml(XmlStreamWriter sbXml, string sTag)
-        {
-            int length = 5 + sTag.Length;
-            sbXml.SBEnsureCapacity((uint)length);
-            sbXml.SBAppend('<');
-            sbXml.SBAppend(sTag);
-            sbXml.SBAppend('>', '\r', '\n');
-            if (m_SHORT_NAME_FRAGMENT != null)
-            foreach (SHORT_NAME_FRAGMENT element in m_SHORT_NAME_FRAGMENT)
-            {
-                element?.ToXml(sbXml, "SHORT-NAME-FRAGMENT", "SHORT-NAME-FRAGMENT");
-            }
-            sbXml.SBAppendEndTag(sTag);
-        }
-
-        public static VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS FromXml(string sXml)
-        {
-            ABIF.ABIP_112_XMLLIBVERSION();
-            using (XmlScanner sinput = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false))
-            {
-                bool bScanEndTag;
-                return __FromXml(sinput, out bScanEndTag);
-            }
-        }
-
-        internal static VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS __FromXml(XmlScanner s, out bool bScanEndTag)
-        {
-            VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS result = new VARIATION_POINT_PROXYSHORT_NAME_FRAGMENTS();
-            bScanEndTag = true;
-            unsafe
-            {
-                if (*(ushort*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == (ushort)(62))
-                    s.l++;
-                else
-                    bScanEndTag = s.FindEndofOpenTag();
-
-                if (bScanEndTag)
-                {
-                    s.nested++;
-                    s.sNest[s.nested] = "SHORT-NAME-FRAGMENT";
-
-                    for (;;)
-                    {
-                        s.ScanWhite();
-                        s.SBEnsureCapacity(21);
-                        if (
-                            (*(ushort*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == (ushort)(60) && *(ushort*)((byte*)(s.sbXml) + ((s.l + 1) * (ulong)(2))) == (ushort)(83) && *(long*)((byte*)(s.sbXml) + ((s.l + 1) * (ulong)(2))) - 23081287397408851L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 5) * (ulong)(2))) - 18296208496590932L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 9) * (ulong)(2))) - 19703441647796301L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 13) * (ulong)(2))) - 21673878153658450L == 0L && ((ulong)(*(uint*)((byte*)(s.sbXml) + ((s.l + 17) * (ulong)(2))) - 5111877u) | (ulong)(*(ushort*)((byte*)(s.sbXml) + ((s.l + 19) * (ulong)(2))) - 84)) == 0L)
-                         &&
-                            s.sbXmlEquals(20)
-                        )
-                        {
-                            s.l += 20;
-                            if (result.m_SHORT_NAME_FRAGMENT == null) result.m_SHORT_NAME_FRAGMENT = new List<SHORT_NAME_FRAGMENT>();
-                            bool bScanEndTag1;
-                            result.m_SHORT_NAME_FRAGMENT.Add(ValreRex.ASLL.SHORT_NAME_FRAGMENT.__FromXml(s, out bScanEndTag1));
-                            if (bScanEndTag1)
-                            {
-                                s.SBEnsureCapacity(22);
-                                if ((
-                                        (long)(ulong)(*(uint*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) - 3080252u) | *(long*)((byte*)(s.sbXml) + ((s.l + 2) * (ulong)(2))) - 23081287397408851L | *(long*)((byte*)(s.sbXml) + ((s.l + 6) * (ulong)(2))) - 18296208496590932L | *(long*)((byte*)(s.sbXml) + ((s.l + 10) * (ulong)(2))) - 19703441647796301L | *(long*)((byte*)(s.sbXml) + ((s.l + 14) * (ulong)(2))) - 21673878153658450L | ((long)(ulong)(*(uint*)((byte*)(s.sbXml) + ((s.l + 18) * (ulong)(2))) - 5111877u) | (long)(ulong)(uint)(*(ushort*)((byte*)(s.sbXml) + ((s.l + 20) * (ulong)(2))) - 84))
-                                    ) != 0L)
-                                    s.AddErrorAddString("SHORT-NAME-FRAGMENT");
-                                s.l += 21;
-                                if (*(ushort*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == (ushort)(62))
-                                    s.l++;
-                                else
-                                    bScanEndTag1 = s.FindEndEmptyTag();
-                            }
-                        }
-                        else
-                            break;
-                    } //for(;;)
-
-                    if (result.m_SHORT_NAME_FRAGMENT != null) result.m_SHORT_NAME_FRAGMENT.TrimExcess();
-                    s.nested--; s.ScanWhite();
-                }
-                else
-                    s.ScanWhite();
-            } //unsafe
-            return result;
-        }
-        #endregion
-    } // class
-
-    public partial class VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF: ARRefBase
-    {
-        #region Fields
-        protected IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;
-        protected string m_Value;
-        #endregion
-
-        #region Properties
-        public IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM DEST { get => m_DEST; set => m_DEST = value; }
-        public string Value { get => m_Value; set => m_Value = value; }
-        #endregion
-
-        #region Method
-
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            ABIF.ABIP_112_XMLLIBVERSION();
-            __ToXml(sbXml, sTag, sType);
-            sbXml.SBAppend('\r', '\n');
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            ToXmlInternal(sbXml, sTag, sType);
+            sbXml.Append('\r', '\n');
         }
-
-        internal void __ToXml(XmlStreamWriter sbXml, string sTag, string sType)
+        internal void ToXmlInternal(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            int length = 5 + sTag.Length + 8 + 24 + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_BASE != null ? m_BASE.Length * 8 : 0) + 19 + (m_BLUEPRINT_VALUE != null ? m_BLUEPRINT_VALUE.Length * 8 : 0) + 9 + (m_INDEX != null ? m_INDEX.Length * 8 : 0) + 49 + 12;
-            sbXml.SBEnsureCapacity((uint)length);
-            sbXml.SBAppend('<');
-            sbXml.SBAppend(sTag);
-            if (sType != "VARIATION-POINT-PROXYIMPLEMENTATION-DATA-TYPE-REF")
-            {
-                sbXml.SBAppend(" xsi:type=\"VARIATION-POINT-PROXYIMPLEMENTATION-DATA-TYPE-REF\"");
-            }
-            sbXml.SBAppend(" DEST=\"");
-            if ((Int32)(m_DEST) < 1)
-            {
-                sbXml.SBAppendNoEscape(Enums.IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUMtoXml[(Int32)(m_DEST)]);
-            }
-            sbXml.SBAppend('"');
-
+            int iNeeded =
+            5 + sTag.Length +
+            5 + (m_S != null ? (m_S.Length * 8) : 0) +
+            5 + (m_T != null ? (m_T.Length * 8) : 0) +
+            28 + 12;
+            sbXml.EnsureCapacity((UInt32)iNeeded);
+            sbXml.Append('<');
+            sbXml.Append(sTag);
+            if (sType != "POST-BUILD-VARIANT-CONDITION")
+                sbXml.Append(" xsi:type=\"POST-BUILD-VARIANT-CONDITION\"");
             if (m_S != null)
             {
-                sbXml.SBAppend(" S=\"");
-                sbXml.SBAppendEscaped(m_S);
-                sbXml.SBAppend('"');
+                sbXml.Append(" S=\"");
+                sbXml.AppendEncoded(m_S);
+                sbXml.Append('"');
             }
-
             if (m_T != null)
             {
-                sbXml.SBAppend(" T=\"");
-                sbXml.SBAppendEscaped(m_T);
-                sbXml.SBAppend('"');
+                sbXml.Append(" T=\"");
+                sbXml.AppendEncoded(m_T);
+                sbXml.Append('"');
             }
-
-            if (m_BASE != null)
-            {
-                sbXml.SBAppend(" BASE=\"");
-                sbXml.SBAppendEscaped(m_BASE);
-                sbXml.SBAppend('"');
-            }
-
-            if (m_BLUEPRINT_VALUE != null)
-            {
-                sbXml.SBAppend(" BLUEPRINT-VALUE=\"");
-                sbXml.SBAppendEscaped(m_BLUEPRINT_VALUE);
-                sbXml.SBAppend('"');
-            }
-
-            if (m_INDEX != null)
-            {
-                sbXml.SBAppend(" INDEX=\"");
-                sbXml.SBAppendEscaped(m_INDEX);
-                sbXml.SBAppend('"');
-            }
-            sbXml.SBAppend('>');
-            if (m_Value != null)
-                sbXml.SBAppendEscaped(m_Value);
-            sbXml.SBAppendEndTag(sTag);
+            sbXml.Append('>', '\r', '\n');
+            if (m_MATCHING_CRITERION_REF != null)
+                m_MATCHING_CRITERION_REF.ToXml(sbXml, "MATCHING-CRITERION-REF", "POST-BUILD-VARIANT-CONDITIONMATCHING-CRITERION-REF");
+            if (m_VALUE != null)
+                m_VALUE.ToXml(sbXml, "VALUE", "INTEGER-VALUE-VARIATION-POINT");
+            sbXml.EndTag(sTag);
         }
-
-        public static VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF FromXml(string sXml)
+        public static POST_BUILD_VARIANT_CONDITION FromXml(string sXml)
         {
-            ABIF.ABIP_112_XMLLIBVERSION();
-            using (XmlScanner sinput = new XmlScanner(sXml, "IMPLEMENTATION-DATA-TYPE-REF", false))
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            using (XmlScanner s = new XmlScanner(sXml, "POST-BUILD-VARIANT-CONDITION", false))
             {
-                bool bScanEndTag;
-                return __FromXml(sinput, out bScanEndTag);
+                return FromXmlInternal(s, out Boolean _);
             }
         }
-
-        internal static VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF __FromXml(XmlScanner s, out bool bScanEndTag)
+        internal static unsafe POST_BUILD_VARIANT_CONDITION FromXmlInternal(XmlScanner s, out Boolean bScanEndTag)
         {
-            VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF result = new VARIATION_POINT_PROXYIMPLEMENTATION_DATA_TYPE_REF();
-            bool bm_DEST = false, bm_S = false, bm_T = false, bm_BASE = false, bm_BLUEPRINT_VALUE = false, bm_INDEX = false;
-            unsafe
+            POST_BUILD_VARIANT_CONDITION o = new POST_BUILD_VARIANT_CONDITION();
+            Boolean bS = false; Boolean bT = false;
+            while (true)
             {
-                for (;;)
+                s.SkipSpace();
+                s.NeedChars(2);
+                s.sParameterName = "S";
+                if (*(UInt32*)(s.lpData + (s.iPt * 2)) == 3997779u)
                 {
-                    s.ScanWhite();
-                    s.SBEnsureCapacity(16);
-                    s.A_nameLast = "DEST";
-                    if (*(ushort*)((byte*)(s.sbXml) + ((s.l + 1) * (ulong)(2))) == (ushort)(69) && ((ulong)(*(long*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) - 23644254530502724L) | (ulong)(*(ushort*)((byte*)(s.sbXml) + ((s.l + 4) * (ulong)(2))) - 61)) == 0L)
-                    {
-                        s.l += 5;
-                        if (bm_DEST)
-                            throw new XmlScanException(Error.DuplicateAttribute, "DEST", s.refInline);
-                        result.m_DEST = (IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM)(s.SBStringTableFindLinear(Enums.IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUMtoXml));
-                        bm_DEST = true;
-                        continue;
-                    }
-                    s.A_nameLast = "S";
-                    if (*(uint*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == 3997779u)
-                    {
-                        s.l += 2;
-                        if (bm_S)
-                            throw new XmlScanException(Error.DuplicateAttribute, "S", s.refInline);
-                        result.m_S = s.SBAttributeValue();
-                        bm_S = true;
-                        continue;
-                    }
-                    s.A_nameLast = "T";
-                    if (*(uint*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == 3997780u)
-                    {
-                        s.l += 2;
-                        if (bm_T)
-                            throw new XmlScanException(Error.DuplicateAttribute, "T", s.refInline);
-                        result.m_T = s.SBAttributeValue();
-                        bm_T = true;
-                        continue;
-                    }
-                    s.A_nameLast = "BASE";
-                    if (*(ushort*)((byte*)(s.sbXml) + ((s.l + 1) * (ulong)(2))) == (ushort)(65) && ((ulong)(*(long*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) - 19422129879580738L) | (ulong)(*(ushort*)((byte*)(s.sbXml) + ((s.l + 4) * (ulong)(2))) - 61)) == 0L)
-                    {
-                        s.l += 5;
-                        if (bm_BASE)
-                            throw new XmlScanException(Error.DuplicateAttribute, "BASE", s.refInline);
-                        result.m_BASE = s.SBAttributeValue();
-                        bm_BASE = true;
-                        continue;
-                    }
-                    s.A_nameLast = "BLUEPRINT-VALUE";
-                    if (*(ushort*)((byte*)(s.sbXml) + ((s.l + 1) * (ulong)(2))) == (ushort)(76) && *(long*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) - 19422138470236226L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 4) * (ulong)(2))) - 21955361721417808L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 8) * (ulong)(2))) - 18296242856329300L == 0L && *(long*)((byte*)(s.sbXml) + ((s.l + 12) * (ulong)(2))) - 17170269937664076L == 0L)
-                    {
-                        s.l += 16;
-                        if (bm_BLUEPRINT_VALUE)
-                            throw new XmlScanException(Error.DuplicateAttribute, "BLUEPRINT-VALUE", s.refInline);
-                        result.m_BLUEPRINT_VALUE = s.SBAttributeValue();
-                        bm_BLUEPRINT_VALUE = true;
-                        continue;
-                    }
-                    s.A_nameLast = "INDEX";
-                    if (*(ushort*)((byte*)(s.sbXml) + ((s.l + 1) * (ulong)(2))) == (ushort)(78) && ((ulong)(*(long*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) - 19422065455923273L) | (ulong)(*(uint*)((byte*)(s.sbXml) + ((s.l + 4) * (ulong)(2))) - 3997784u)) == 0L)
-                    {
-                        s.l += 6;
-                        if (bm_INDEX)
-                            throw new XmlScanException(Error.DuplicateAttribute, "INDEX", s.refInline);
-                        result.m_INDEX = s.SBAttributeValue();
-                        bm_INDEX = true;
-                        continue;
-                    }
-                    if (*(ushort*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == (ushort)(62) || (*(ushort*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == (ushort)(47) && *(ushort*)((byte*)(s.sbXml) + ((s.l + 1) * (ulong)(2))) == (ushort)(62)))
-                        break;
-
-                    s.ScanAttributeToken();
+                    s.iPt += 2;
+                    if (bS is true)
+                        throw new XmlScanException(Error.PARAMETER_REPEATED, "S", s.sFullXml);
+                    o.m_S = s.GetParameterValue();
+                    bS = true;
+                    continue;
                 }
-
-                s.A_nameLast = null;
-
-                if (!bm_DEST) throw new XmlScanException(Error.ExpectingAttribute, "VARIATION-POINT-PROXYIMPLEMENTATION-DATA-TYPE-REF", s.refInline);
-
-                bScanEndTag = true;
-                if (*(ushort*)((byte*)(s.sbXml) + (s.l * (ulong)(2))) == (ushort)(62))
-                    s.l++;
-                else
-                    bScanEndTag = s.FindEndofEmptyTag_2();
-
-                if (bScanEndTag)
+                s.sParameterName = "T";
+                if (*(UInt32*)(s.lpData + (s.iPt * 2)) == 3997780u)
                 {
-                    string sValue1 = s.GetCharDataOptional();
-
-                    result.m_Value = sValue1 + s.GetCharDataOptional_2();
-                    s.ScanWhite();
+                    s.iPt += 2;
+                    if (bT is true)
+                        throw new XmlScanException(Error.PARAMETER_REPEATED, "T", s.sFullXml);
+                    o.m_T = s.GetParameterValue();
+                    bT = true;
+                    continue;
                 }
-                else
-                    s.ScanWhite();
-            } //unsafe
-
-            return result;
+                if (*(Char*)(s.lpData + (s.iPt * 2)) == '>' || *(Char*)(s.lpData + (s.iPt * 2)) == '/' && *(Char*)(s.lpData + ((s.iPt + 1) * 2)) == '>')
+                    break;
+                s.SkipParameter();
+            }
+            s.sParameterName = null;
+            bScanEndTag = true;
+            if (*(Char*)(s.lpData + (s.iPt * 2)) == '>')
+                s.iPt++;
+            else
+                bScanEndTag = s.ScanEnd();
+            if (bScanEndTag is true)
+            {
+                s.SkipSpace();
+                s.xmlLevel++;
+                s.sTags[s.xmlLevel] = "MATCHING-CRITERION-REF";
+                s.NeedChars(24);
+                if (*(Char*)(s.lpData + (s.iPt * 2)) == '<' && *(Char*)(s.lpData + ((s.iPt + 1) * 2)) == 'M' && ((*(Int64*)(s.lpData + ((s.iPt + 1) * 2)) ^ 18859184221126733L) | (*(Int64*)(s.lpData + ((s.iPt + 5) * 2)) ^ 19985058358689864L) | (*(Int64*)(s.lpData + ((s.iPt + 9) * 2)) ^ 20548025491587117L) | (*(Int64*)(s.lpData + ((s.iPt + 13) * 2)) ^ 20548025491718228L) | (*(Int64*)(s.lpData + ((s.iPt + 17) * 2)) ^ 23081141368913999L) | (*(UInt32*)(s.lpData + ((s.iPt + 21) * 2)) ^ 4587589u)) == 0 && s.NeedFromCache(23))
+                {
+                    s.iPt += 23;
+                    o.m_MATCHING_CRITERION_REF = POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF.FromXmlInternal(s, out Boolean bMATCHING_CRITERION_REF);
+                    if (bMATCHING_CRITERION_REF is true)
+                    {
+                        s.NeedChars(25);
+                        if (((*(UInt32*)(s.lpData + (s.iPt * 2)) ^ 3080252u) | (*(Int64*)(s.lpData + ((s.iPt + 2) * 2)) ^ 18859184221126733L) | (*(Int64*)(s.lpData + ((s.iPt + 6) * 2)) ^ 19985058358689864L) | (*(Int64*)(s.lpData + ((s.iPt + 10) * 2)) ^ 20548025491587117L) | (*(Int64*)(s.lpData + ((s.iPt + 14) * 2)) ^ 20548025491718228L) | (*(Int64*)(s.lpData + ((s.iPt + 18) * 2)) ^ 23081141368913999L) | (*(UInt32*)(s.lpData + ((s.iPt + 22) * 2)) ^ 4587589u)) != 0)
+                            s.ScanEndTagExpectingButFound("MATCHING-CRITERION-REF");
+                        s.iPt += 24;
+                        if (*(Char*)(s.lpData + (s.iPt * 2)) != '>')
+                            s.SkipEndTagRest();
+                        else
+                            s.iPt++;
+                    }
+                }
+                s.xmlLevel--;
+                s.SkipSpace();
+                s.xmlLevel++;
+                s.sTags[s.xmlLevel] = "VALUE";
+                s.NeedChars(7);
+                if (*(Char*)(s.lpData + (s.iPt * 2)) == '<' && *(Char*)(s.lpData + ((s.iPt + 1) * 2)) == 'V' && ((*(Int64*)(s.lpData + ((s.iPt + 1) * 2)) ^ 23925699442180182L) | (*(Char*)(s.lpData + ((s.iPt + 5) * 2)) ^ 69u)) == 0 && s.NeedFromCache(6))
+                {
+                    s.iPt += 6;
+                    o.m_VALUE = INTEGER_VALUE_VARIATION_POINT.FromXmlInternal(s, out Boolean bVALUE);
+                    if (bVALUE is true)
+                    {
+                        s.NeedChars(8);
+                        if (((*(UInt32*)(s.lpData + (s.iPt * 2)) ^ 3080252u) | (*(Int64*)(s.lpData + ((s.iPt + 2) * 2)) ^ 23925699442180182L) | (*(Char*)(s.lpData + ((s.iPt + 6) * 2)) ^ 69u)) != 0)
+                            s.ScanEndTagExpectingButFound("VALUE");
+                        s.iPt += 7;
+                        if (*(Char*)(s.lpData + (s.iPt * 2)) != '>')
+                            s.SkipEndTagRest();
+                        else
+                            s.iPt++;
+                    }
+                }
+                s.xmlLevel--;
+                s.SkipSpace();
+            }
+            else
+            {
+                s.SkipSpace();
+            }
+            return o;
         }
-        #endregion
     }
-} //namespace ValreRex.ASLL
+}
