@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Reflection;
 using System.Windows.Data;
 using System.Windows.Media;
+using ValreRex.VDMCore.Interfaces;
 
 namespace ValreRex.VDMUserControls.Converters
 {
@@ -33,14 +34,14 @@ namespace ValreRex.VDMUserControls.Converters
         {
             switch(type)
             {
-                case 10004:
-                case 10010: return ModelBrush;
-                case 10003: return ContainerGroupBrush;
-                case 10002: return ContainerBrush;
-                case 10011: return BusAdpContainerBrush;
-                case 10012: return CsAdpContainerBrush;
-                case 10013: return SystemConstantContainerBrush;
-                case 10001: return UnassignedBrush;
+                case (int)InterfaceElementTypes.StandardModel:
+                case (int)InterfaceElementTypes.ConfPackage: return ModelBrush;
+                case (int)InterfaceElementTypes.StandardContainerGroup: return ContainerGroupBrush;
+                case (int)InterfaceElementTypes.StandardContainer: return ContainerBrush;
+                case (int)InterfaceElementTypes.BusAdpContainer: return BusAdpContainerBrush;
+                case (int)InterfaceElementTypes.CsAdpContainer: return CsAdpContainerBrush;
+                case (int)InterfaceElementTypes.SystemConstantContainer: return SystemConstantContainerBrush;
+                case (int)InterfaceElementTypes.UnassignedContainer: return UnassignedBrush;
                 default   : return DefaultBrush;
             }
         }
