@@ -7,7 +7,7 @@ namespace App.BackgroundTasks
     {
         private const int Interval = 500;
         private readonly DispatcherTimer timer;
-        private int digitClicked;
+        private int clickCount;
 
         public event Action SingleClicked;
         public event Action DoubleClicked;
@@ -21,22 +21,22 @@ namespace App.BackgroundTasks
 
         public void RegisterClick()
         {
-            this.digitClicked++;
+            this.clickCount++;
             this.timer.Start();
         }
 
         private void OnIntervalElapsed(object sender, EventArgs e)
         {
             this.timer.Stop();
-            if (this.digitClicked == 1)
+            if (this.clickCount == 1)
             {
                 this.SingleClicked?.Invoke();
             }
-            else if (this.digitClicked == 2)
+            else if (this.clickCount == 2)
             {
                 this.DoubleClicked?.Invoke();
             }
-            this.digitClicked = 0;
+            this.clickCount = 0;
         }
     }
 }
