@@ -149,7 +149,7 @@ namespace ValreRex.VDMUserControls.DetailView
 		protected void GetMappingsConnectedToContainer(IContainer centralContainer,
 			ISingleMapping[] allSingleMappings, IModel model, out ISingleMapping[] sourceMappings, out ISingleMapping[] targetMappings)
 		{
-			var allMapingsConnectingContainers = GetAllMappingsConnectingContainers(allSingleMappings, model).Where(x => !IsMappingSelfConnectedObject(x, centralContainer)).ToArray();
+			var allMapingsConnectingContainers = GetAllMappingsConnectingContainers(allSingleMappings, model).Where(x => !IsMappingConnectedToChildOf(x, centralContainer)).ToArray();
 			sourceMappings = GetAllMappingsWithGivenContainerAsTarget(centralContainer, allMapingsConnectingContainers).ToArray();
 			targetMappings = GetAllMappingsWithGivenContainerAsSource(centralContainer, allMapingsConnectingContainers).ToArray();
 		}
@@ -231,12 +231,12 @@ namespace ValreRex.VDMUserControls.DetailView
 			}
 		}
 
-		private bool IsMappingSelfConnectedObject(ISingleMapping mapping, IContainer container)
+		private bool IsMappingConnectedToChildOf(ISingleMapping mapping, IContainer container)
 		{
-			return IsContainerConnectedMappings(container, mapping.SourceContainer) || IsContainerConnectedMappings(container, mapping.TargetContainer);
+			return IsParentOf(container, mapping.SourceContainer) || IsParentOf(container, mapping.TargetContainer);
 		}
 
-		private bool IsContainerConnectedMappings(IContainer parent, IContainer child)
+		private bool IsParentOf(IContainer parent, IContainer child)
 		{
 			IContainerGroup containerGroup = parent as IContainerGroup;
 			return containerGroup != null && containerGroup.Containers.Contains(child);
