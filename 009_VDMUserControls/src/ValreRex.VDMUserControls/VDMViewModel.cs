@@ -646,7 +646,7 @@ namespace ValreRex.VDMUserControls
 			if (!CurrentView!.IsAvailableForCurrentModel)
 			{
 				// The current view is not available for the new model, so reset it as the startup view
-				var newCurrentView = GetOverviewOrNull() ?? (IContentViewModelBuilder?)Views.FirstOrDefault(x => x.IsAvailableForCurrentModel)
+				var newCurrentView = GetOverviewOrNull() ?? Views.FirstOrDefault(x => x.IsAvailableForCurrentModel)
 				                     ?? throw new InvalidOperationException("No view is available for the current model.");
 				CurrentView = newCurrentView;
 			}

@@ -17,7 +17,7 @@ namespace ValreRex.VDMUserControls.Converters
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            if(!((MappingChain)value).Mappings.Any(x => ((IInterfaceElement)x).HasType(InterfaceElementTypes.BusMapping)))
+            if(!((MappingChain)value).Mappings.Any(x => x.HasType(InterfaceElementTypes.BusMapping)))
                 return SingleMappingBrush;
 
             return BusMappingBrush;

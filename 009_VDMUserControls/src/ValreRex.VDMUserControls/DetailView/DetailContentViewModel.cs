@@ -150,7 +150,7 @@ namespace ValreRex.VDMUserControls.DetailView
 
             var connectedContainers = SignalFinder
                 .GetConnectedContainers(SelectedCentralContainer.Container, UnderlyingModel)
-                .Select(x => new ContainerDisplayViewModel(x, (Settings)null));
+                .Select(x => new ContainerDisplayViewModel(x, null));
 
             AvailableConnectedContainers.Add(ContainerDisplayViewModel.All);
             AvailableConnectedContainers.AddRange(connectedContainers);
