@@ -494,8 +494,7 @@ namespace ValreRex.VDMUserControls
 
 		public void OnLoadModel(object sender, LoadModelEventArgs eventArgs)
 		{
-			var modelLoader = eventArgs.ModelLoader;
-			ResetOrLoadModel(modelLoader);
+			ResetOrLoadModel(eventArgs.ModelLoader);
 		}
 
 		private void ResetOrLoadModel(IModelLoader? modelLoader)

@@ -16,9 +16,8 @@ namespace ValreRex.VDMUserControls.Helper
         {
             FilterController filterController = new FilterController(dataProvider);
             LoadCustomFilterLibraries(filterController, errorHandler);
-            List<FilterViewModel> customFilters = filterController.GetRegisteredFilters()
+            return filterController.GetRegisteredFilters()
                 .Select(x => new FilterViewModel(x, windowHelper, false)).ToList();
-            return customFilters;
         }
 
         private void LoadCustomFilterLibraries(FilterController filterController, IErrorHandler errorHandler)

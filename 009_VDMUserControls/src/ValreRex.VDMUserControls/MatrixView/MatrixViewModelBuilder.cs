@@ -122,9 +122,8 @@ namespace ValreRex.VDMUserControls.MatrixView
                 ? (int)rowContainers.Max(x => containerWidthCalculator.CalculateContainerWidth(x.DisplayText)) + 1
                 : 100;
 
-            var matrixVm = new MatrixViewModel(DragControlThickness, containerWidth, RowHeaderHeight, containerWidth,
+            return new MatrixViewModel(DragControlThickness, containerWidth, RowHeaderHeight, containerWidth,
                 ColumnHeaderHeight, rowHeaders, columnHeaders, cells);
-            return matrixVm;
         }
 
         private void AddMappingsToMatrix(IMapping mapping, RowHeaderViewModel[] rowHeaders, ColumnHeaderViewModel[] columnHeaders, CellViewModel[,] cells)
