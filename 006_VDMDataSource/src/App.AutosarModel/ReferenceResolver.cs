@@ -1,8 +1,6 @@
 using System;
 using ValreRex.ASLL;
 using ValreRex.ASLL.Tools;
-using eAUTOSARPackageType = ValreRex.ASLL.AUTOSARAR_PACKAGES;
-using eAUTOSARXPackageType = ValreRex.ASLL.AR_PACKAGE;
 
 namespace App.AutosarModel
 {
@@ -39,7 +37,7 @@ namespace App.AutosarModel
         {
             string[] refPartsArray = path.PathParts;
 
-            foreach (eAUTOSARPackageType root in ModelIndex.Packages)
+            foreach (AUTOSARAR_PACKAGES root in ModelIndex.Packages)
             {
                 if (TryResolveInRoot(root, refPartsArray, out returnObject))
                 {
@@ -51,7 +49,7 @@ namespace App.AutosarModel
             return false;
         }
 
-        private static bool TryResolveInRoot<T>(eAUTOSARPackageType root, string[] refPartsArray, out T returnObject)
+        private static bool TryResolveInRoot<T>(AUTOSARAR_PACKAGES root, string[] refPartsArray, out T returnObject)
             where T : ARReferrable
         {
             returnObject = default(T);
@@ -64,7 +62,7 @@ namespace App.AutosarModel
                 if (i < refPartsArray.Length - 1)
                 {
                     if (Search.SearchElementByShortname(
-                            packageTypeCaster.Packages, arxmlElementName, out eAUTOSARXPackageType singlePackage))
+                            packageTypeCaster.Packages, arxmlElementName, out AR_PACKAGE singlePackage))
                     {
                         packageTypeCaster = new PackageTypecaster(singlePackage);
                     }
