@@ -56,11 +56,8 @@ namespace App.AutosarModel
 			}
 
 			var portsInConnectors = Array.Empty<Port>();
-			(IContainer container, IEnumerable<IMapping> mappings) tuple = CreateAtomicOrContainerComponent(
+			return CreateAtomicOrContainerComponent(
 				component, portsInConnectors);
-			IContainer atomicOrContainer = tuple.container;
-			IEnumerable<IMapping> containerMappings = tuple.mappings;
-			return (atomicOrContainer, containerMappings);
 		}
 
 		private (IContainerGroup composition, IEnumerable<IMapping> mappings) CreateComposition(

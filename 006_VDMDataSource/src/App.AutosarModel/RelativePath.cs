@@ -17,8 +17,7 @@ namespace App.AutosarModel
             newAbsolutePathParts.AddRange(referenceBaseParts);
             newAbsolutePathParts.AddRange(PathParts);
 
-            var result = new ArxmlPath(newAbsolutePathParts);
-            return result;
+            return new ArxmlPath(newAbsolutePathParts);
         }
     }
 }

@@ -1522,8 +1522,7 @@ namespace App.AutosarModel
 
         private static string ReadNameFromShortLabelRef(string reference)
         {
-            var shortName = ElementPath.Resolve(reference).GetShortName();
-            return shortName;
+            return ElementPath.Resolve(reference).GetShortName();
         }
     }
 }
