@@ -29,7 +29,7 @@ namespace App.AutosarModel
         {
             string[] parts = ParsePath(path);
             return path != null && path.StartsWith(Separator.ToString())
-                ? (ElementPath)new ArxmlPath(parts)
+                ? new ArxmlPath(parts)
                 : new RelativePath(parts);
         }
 

@@ -256,7 +256,7 @@ namespace OfflineAppBootstrap
 
         private bool IsApplicalbeForComponentGroup(IContainerGroup component)
         {
-            return ((IContainer)component).IsAutosarComponent();
+            return component.IsAutosarComponent();
         }
 
         private bool IsApplicalbeForRunnable(IInterfaceElement element)
