@@ -138,24 +138,24 @@ namespace App.AutosarModel
 		private (IContainer component, IEnumerable<IMapping> mappings) CreateAtomicOrContainerComponent(
 			SwComponent component, ICollection<Port> portsInConnectors)
 		{
-			IContainer hasAttentionContainer;
+			IContainer container;
 			IEnumerable<IMapping> innerMappings;
 			if (component is CompositionComponent compositionComponent)
 			{
 				(IContainerGroup atomicOrContainer, IEnumerable<IMapping> compositionMappings) =
 					CreateComposition(compositionComponent);
-				hasAttentionContainer = atomicOrContainer;
+				container = atomicOrContainer;
 				innerMappings = compositionMappings;
 			}
 			else
 			{
-				hasAttentionContainer = CreateAtomicOrContainer(component);
+				container = CreateAtomicOrContainer(component);
 				innerMappings = Enumerable.Empty<IMapping>();
 			}
 
-			IEnumerable<IMapping> mappings = CreateMappings(component.Ports, hasAttentionContainer, portsInConnectors);
+			IEnumerable<IMapping> mappings = CreateMappings(component.Ports, container, portsInConnectors);
 			mappings = mappings.Concat(innerMappings);
-			return (hasAttentionContainer, mappings);
+			return (container, mappings);
 		}
 
 		private IContainer CreateAtomicOrContainer(SwComponent component)
@@ -230,10 +230,10 @@ namespace App.AutosarModel
 		private static void SetBaseComponentProperties(IContainer container, SwComponent component)
 		{
 			container.Description = component.Description;
-			string swfc = component.Edition;
-			if (swfc != null)
+			string edition = component.Edition;
+			if (edition != null)
 			{
-				container.NameWithVersion = $"{component.ShortName} ({swfc})";
+				container.NameWithVersion = $"{component.ShortName} ({edition})";
 			}
 		}
 
@@ -340,10 +340,10 @@ namespace App.AutosarModel
 				return null;
 			}
 			IDataElement dataElement = Factory.GetOrCreateDataElement(port.ShortName, (int)port.AutosarPortType, port.Path);
-			string signature = port.PortInterface.Edition;
-			if (signature != null)
+			string edition = port.PortInterface.Edition;
+			if (edition != null)
 			{
-				dataElement.NameWithVersion = $"{port.ShortName} ({signature})";
+				dataElement.NameWithVersion = $"{port.ShortName} ({edition})";
 			}
 
 			dataElement.AddAttributeIfNotContained(eAutosarAttributes.Port, port.PortInterface.PortInterfaceType.ToString());
