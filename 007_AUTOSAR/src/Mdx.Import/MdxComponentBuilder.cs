@@ -157,11 +157,7 @@ namespace Mdx.Import
 
             var swFeatureRefs4 = swFeatureRefs3
                 .Where(x => x.CATEGORY?.Value == "EXPORT")
-                .Select(x =>
-                {
-                    var swInterfaceExports = x.SW_INTERFACE_EXPORTS?.SW_INTERFACE_EXPORT;
-                    return swInterfaceExports;
-                })
+                .Select(x => x.SW_INTERFACE_EXPORTS?.SW_INTERFACE_EXPORT)
                 .Where(x => x != null)
                 .SelectMany(x => x)
                 .Select(x =>
@@ -171,8 +167,7 @@ namespace Mdx.Import
                         return null;
 
                     //We only want SW-FEATURE-REF:s that represents other features
-                    var swFeatureRefs = swInterfaceExportScope.Choice as SW_FEATURE_REFSType;
-                    return swFeatureRefs;
+                    return swInterfaceExportScope.Choice as SW_FEATURE_REFSType;
                 })
                 .Where(x => x != null)
                 .Select(x => x.SW_FEATURE_REF)

@@ -289,8 +289,7 @@ namespace Mdx.Import
             }
 
             // reading referenced element
-            var result = read(element, this);
-            return result;
+            return read(element, this);
         }
 
         private static TInput FindElement<TInput>(

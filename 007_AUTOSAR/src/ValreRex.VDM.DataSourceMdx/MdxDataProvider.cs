@@ -37,9 +37,7 @@ namespace ValreRex.VDM.DataSourceMdx
             }
 
             var modelID = System.IO.Path.GetFileName(filePath);
-            var model = new ModelConverter().CreateModel(components, modelID);
-
-            return model;
+            return new ModelConverter().CreateModel(components, modelID);
         }
     }
 }
