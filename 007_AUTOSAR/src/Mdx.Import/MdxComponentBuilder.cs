@@ -147,15 +147,15 @@ namespace Mdx.Import
 
         Component[] ExtractSwContainedComponents(SW_FEATUREType swFeature, SystemModelBuilder resolver)
         {
-            var swFeatureRefs1 = (swFeature.SW_FEATURE_DECOMPOSITION?.SW_SUBCOMPONENT ?? Enumerable.Empty<SW_SUBCOMPONENTType>())
+            var subcomponentFeatureRefs = (swFeature.SW_FEATURE_DECOMPOSITION?.SW_SUBCOMPONENT ?? Enumerable.Empty<SW_SUBCOMPONENTType>())
                 .Select(x => x.SW_FEATURE_REF)
                 .Where(x => x != null)
                 .ToArray();
 
-            var swFeatureRefs3 = (swFeature.SW_FEATURE_INTERFACES?.SW_FEATURE_INTERFACE ?? Enumerable.Empty<SW_FEATURE_INTERFACEType>())
+            var swFeatureInterfaces = (swFeature.SW_FEATURE_INTERFACES?.SW_FEATURE_INTERFACE ?? Enumerable.Empty<SW_FEATURE_INTERFACEType>())
                 .ToArray();
 
-            var swFeatureRefs4 = swFeatureRefs3
+            var exportedFeatureRefs = swFeatureInterfaces
                 .Where(x => x.CATEGORY?.Value == "EXPORT")
                 .Select(x => x.SW_INTERFACE_EXPORTS?.SW_INTERFACE_EXPORT)
                 .Where(x => x != null)
@@ -175,7 +175,7 @@ namespace Mdx.Import
                 .SelectMany(x => x)
                 .ToArray();
 
-            return swFeatureRefs1.Concat(swFeatureRefs4)
+            return subcomponentFeatureRefs.Concat(exportedFeatureRefs)
                 .Select(x => resolver.ResolveFeature(x, ExtractComponent, CreateComponent))
                 .Where(x => x != null)
                 .ToArray();
@@ -349,11 +349,11 @@ namespace Mdx.Import
 
         DataElement ExtractSwCalPrm(SW_CALPRMType swCalPrm, SystemModelBuilder resolver)
         {
-            var image = GetImage2(swCalPrm.CATEGORY);
+            var image = GetCalPrmImage(swCalPrm.CATEGORY);
             return ExtractDataElement(swCalPrm.ID, InterfaceElementTypes.VarDec, image, swCalPrm.SHORT_NAME, swCalPrm.LONG_NAME, swCalPrm.SW_DATA_DEF_PROPS, resolver);
         }
 
-        eImage GetImage2(CATEGORYType category)
+        eImage GetCalPrmImage(CATEGORYType category)
         {
             switch (category?.Value)
             {

@@ -39,10 +39,10 @@ namespace Mdx.Import
             this.ReportWarning = reportWarning;
 
             SW_DATA_DICTIONARY_SPECType dataDictionary = system.SW_DATA_DICTIONARY_SPEC;
-            SW_COMPONENT_SPECType similar = system.SW_COMPONENT_SPEC;
+            SW_COMPONENT_SPECType componentSpec = system.SW_COMPONENT_SPEC;
 
             this.sW_FEATUREs =
-                similar?.SW_COMPONENTS?.Choice?.OfType<SW_FEATUREType>().ToList()
+                componentSpec?.SW_COMPONENTS?.Choice?.OfType<SW_FEATUREType>().ToList()
                 ?? new List<SW_FEATUREType>();
             this.sW_VARIABLEs = dataDictionary?.SW_VARIABLES?.SW_VARIABLE ?? new List<SW_VARIABLEType>();
             this.sW_CALPRMs = dataDictionary?.SW_CALPRMS?.SW_CALPRM ?? new List<SW_CALPRMType>();
