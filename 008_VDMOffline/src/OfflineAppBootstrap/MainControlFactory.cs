@@ -148,13 +148,12 @@ namespace OfflineAppBootstrap
         private void AddRunnableMatrixView(IVdmUiInterface vdmUiInterface)
         {
 
-            var matrixViewModelBuilder = new RunnableMatrixViewModelBuilder(
+            var runnableMatrixViewModelBuilder = new RunnableMatrixViewModelBuilder(
                 vdmUiInterface.DefaultBackgroundExecutor,
                 ErrorHandler)
             {
                 IsAvailableForRootGroup = IsApplicalbeForComponentGroup
             };
-            var runnableMatrixViewModelBuilder = matrixViewModelBuilder;
 
             vdmUiInterface.AddView(runnableMatrixViewModelBuilder);
         }
