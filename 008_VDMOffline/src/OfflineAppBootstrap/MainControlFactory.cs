@@ -101,7 +101,7 @@ namespace OfflineAppBootstrap
                 new VersatileLayoutGenerator(),
                 modelViewModel =>
                 {
-                    var threshold = AutosarExtensions.IsAutosarComponent(modelViewModel.ContainerGroupViewModel) ? 800 : 1500;
+                    var threshold = AutosarExtensions.IsAutosarComponent(modelViewModel.ContainerGroupViewModel) ? 800 : LayoutOrPreviewGenerator.DefaultThresholdMappingCount;
                     return modelViewModel.MappingViewModels.Count > threshold;
                 });
             vdmUiInterface.RegisterDependency<ILayoutGenerator>(layoutGenerator);
