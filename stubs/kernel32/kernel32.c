@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Windows system library kernel32.dll on Linux.
  *
- * 013_ValreRex (Native.FileNativeMethods in src/main/XmlHelper.cs) imports seven functions from
+ * 013_ValreRex (Native.FileNativeMethods in src/ValreRex/Xml/Helper/XmlHelper.cs) imports seven functions from
  * kernel32.dll for the XML scanner and writer: CreateFileW, ReadFile, WriteFile, CloseHandle,
  * GetProcessHeap, HeapAlloc and HeapFree. This library gives them the same names and arguments and
  * does the real work with POSIX files (open/read/write/close) and the C heap (malloc/calloc/free).
