@@ -65,23 +65,23 @@ namespace ValreRex.ASAP2.Parser
     /// <summary>One block of the parsed instance: a keyword's or a struct's body.</summary>
     public unsafe struct Asap2Block
     {
-        internal MemoryManagerHandle* fdu;
-        internal SchemeNode* fds;
-        internal byte* fdt;
+        internal MemoryManagerHandle* mpDb;
+        internal SchemeNode* mpType;
+        internal byte* mpNode;
 
         internal Asap2Block(Asap2Instance db, BlockNode node)
         {
-            fdu = db == null ? null : (MemoryManagerHandle*)db.Ptr;
-            fds = node == null ? null : (SchemeNode*)node.Type.Ptr;
-            fdt = node == null ? null : (byte*)node.Ptr;
+            mpDb = db == null ? null : (MemoryManagerHandle*)db.Ptr;
+            mpType = node == null ? null : (SchemeNode*)node.Type.Ptr;
+            mpNode = node == null ? null : (byte*)node.Ptr;
         }
 
-        internal BlockNode Node { get { return Asap2Node.From<BlockNode>(fdt); } }
-        internal Asap2Instance Db { get { return Asap2Node.From<Asap2Instance>(fdu); } }
+        internal BlockNode Node { get { return Asap2Node.From<BlockNode>(mpNode); } }
+        internal Asap2Instance Db { get { return Asap2Node.From<Asap2Instance>(mpDb); } }
 
-        public bool IsNULL { [return: MarshalAs(UnmanagedType.U1)] get { return fdt == null; } }
+        public bool IsNULL { [return: MarshalAs(UnmanagedType.U1)] get { return mpNode == null; } }
 
-        public Asap2BlockType Type { get { return new Asap2BlockType(fds); } }
+        public Asap2BlockType Type { get { return new Asap2BlockType(mpType); } }
 
         // the number of this block among the blocks of its element (A2Base.EmbeddedBlockNr)
         internal uint IndexInParent
@@ -414,13 +414,13 @@ namespace ValreRex.ASAP2.Parser
 
     internal struct TTypeIdent
     {
-        internal NativeBuffers.ElementKind fel;
-        internal Asap2Symbol fem;
+        internal NativeBuffers.ElementKind Kind;
+        internal Asap2Symbol Name;
 
         internal TTypeIdent(NativeBuffers.ElementKind eKind, ref Asap2Symbol sym)
         {
-            fel = eKind;
-            fem = sym;
+            Kind = eKind;
+            Name = sym;
         }
     }
 

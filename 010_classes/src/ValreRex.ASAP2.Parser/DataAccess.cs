@@ -42,9 +42,9 @@ namespace ValreRex.ASAP2.Parser
             get
             {
                 Asap2Block New;
-                New.fdu = mpMemMan;
-                New.fds = mpScheme;
-                New.fdt = mpInstance;
+                New.mpDb = mpMemMan;
+                New.mpType = mpScheme;
+                New.mpNode = mpInstance;
                 return New;
             }
         }
@@ -305,13 +305,13 @@ namespace ValreRex.ASAP2.Parser
             moStringBuilder = new StringBuilder();
             mbIsFirstChar = true;
 
-            Asap2BlockType btype = new Asap2BlockType(block.fds);
+            Asap2BlockType btype = new Asap2BlockType(block.mpType);
 
             Asap2Symbol symType = btype.TypeName;
 
             string sBlockTag = symType.String;
 
-            Asap2BlockType blktype = new Asap2BlockType(block.fds);
+            Asap2BlockType blktype = new Asap2BlockType(block.mpType);
             if (blktype.IsBlocked == true)
             {
                 moStringBuilder.Append("/begin ");
@@ -320,7 +320,7 @@ namespace ValreRex.ASAP2.Parser
             moStringBuilder.Append(sBlockTag);
             this.enk(IndentString, ref block);
 
-            blktype = new Asap2BlockType(block.fds);
+            blktype = new Asap2BlockType(block.mpType);
             if (blktype.IsBlocked == true)
             {
                 moStringBuilder.Append("\r\n");
@@ -575,8 +575,8 @@ namespace ValreRex.ASAP2.Parser
                 Int32 iIdent;
                 for (iIdent = 0; iIdent < moIdentTypeIdents.Count; ++iIdent)
                 {
-                    if (   (eType == moIdentTypeIdents[iIdent].fel)
-                        && (true == moIdentTypeIdents[iIdent].fem.IsEqual(
+                    if (   (eType == moIdentTypeIdents[iIdent].Kind)
+                        && (true == moIdentTypeIdents[iIdent].Name.IsEqual(
                                                          ref symIdent)))
                     {
                         bRet = true;
@@ -595,8 +595,8 @@ namespace ValreRex.ASAP2.Parser
                 Int32 iIdent;
                 for (iIdent = 0; iIdent < moIdentTypeIdents.Count; ++iIdent)
                 {
-                    if (   (eType == moIdentTypeIdents[iIdent].fel)
-                            && (true == moIdentTypeIdents[iIdent].fem.IsEqual(
+                    if (   (eType == moIdentTypeIdents[iIdent].Kind)
+                            && (true == moIdentTypeIdents[iIdent].Name.IsEqual(
                                                              ref symIdent)))
                     {
                         bRet = false;
