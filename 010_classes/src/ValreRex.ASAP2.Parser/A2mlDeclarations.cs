@@ -19,7 +19,7 @@ namespace ValreRex.ASAP2.Parser
         }
 
         private readonly List<string> maTokens = new List<string>();
-        private int mn;
+        private int mnToken;
         private readonly Dictionary<string, BlockDef> mTypes = new Dictionary<string, BlockDef>();
         private readonly Dictionary<string, EnumDef> mEnums = new Dictionary<string, EnumDef>();
 
@@ -33,12 +33,12 @@ namespace ValreRex.ASAP2.Parser
         {
             A2mlDeclarations p = new A2mlDeclarations(sText);
             List<Declaration> list = new List<Declaration>();
-            while (p.mn < p.maTokens.Count)
+            while (p.mnToken < p.maTokens.Count)
             {
                 Declaration d = new Declaration();
                 if (p.Peek == "block")
                 {
-                    p.mn++;
+                    p.mnToken++;
                     d.BlockTag = p.Tag();
                     d.Type = p.Blocked(p.TypeName(), d.BlockTag);
                 }
@@ -94,13 +94,13 @@ namespace ValreRex.ASAP2.Parser
             }
         }
 
-        private string Peek { get { return mn < maTokens.Count ? maTokens[mn] : null; } }
+        private string Peek { get { return mnToken < maTokens.Count ? maTokens[mnToken] : null; } }
 
         private string Next()
         {
-            if (mn >= maTokens.Count)
+            if (mnToken >= maTokens.Count)
                 throw new FormatException("unexpected end of A2ML");
-            return maTokens[mn++];
+            return maTokens[mnToken++];
         }
 
         private void Expect(string s)
@@ -114,7 +114,7 @@ namespace ValreRex.ASAP2.Parser
         {
             if (Peek != s)
                 return false;
-            mn++;
+            mnToken++;
             return true;
         }
 

@@ -318,7 +318,7 @@ namespace ValreRex.ASAP2.Parser
             }
 
             moStringBuilder.Append(sBlockTag);
-            this.enk(IndentString, ref block);
+            this.PrintBlockBody(IndentString, ref block);
 
             blktype = new Asap2BlockType(block.mpType);
             if (blktype.IsBlocked == true)
@@ -718,9 +718,9 @@ namespace ValreRex.ASAP2.Parser
                     bWithStructBlockTags = true;
                     moStringBuilder.Append("struct ");
                     // identifiers containing whitespace are quoted
-                    char[] foo = new char[] { ' ', '\t', '\r', '\n' };
-                    int intTest = sBlockType.IndexOfAny(foo);
-                    if (-1 != intTest)
+                    char[] acWhitespace = new char[] { ' ', '\t', '\r', '\n' };
+                    int iWhitespace = sBlockType.IndexOfAny(acWhitespace);
+                    if (-1 != iWhitespace)
                     {
                         moStringBuilder.Append('"');
                         moStringBuilder.Append(sBlockType);
@@ -1117,11 +1117,11 @@ namespace ValreRex.ASAP2.Parser
                             Asap2Symbol Elemident = blktype.TypeName;
                             if (true != IsTypeIdentAlreadyFound(NativeBuffers.ElementKind.Struct, ref Elemident))
                             {
-                                Asap2Symbol symIdENT = blktype.TypeName;
-                                if (true != IsTypeIdentAlreadyFound(NativeBuffers.ElementKind.TaggedStruct, ref symIdENT))
+                                Asap2Symbol symTaggedStructIdent = blktype.TypeName;
+                                if (true != IsTypeIdentAlreadyFound(NativeBuffers.ElementKind.TaggedStruct, ref symTaggedStructIdent))
                                 {
-                                    Asap2Symbol symIDENT = blktype.TypeName;
-                                    if (true != IsTypeIdentAlreadyFound(NativeBuffers.ElementKind.TaggedUnion, ref symIDENT))
+                                    Asap2Symbol symTaggedUnionIdent = blktype.TypeName;
+                                    if (true != IsTypeIdentAlreadyFound(NativeBuffers.ElementKind.TaggedUnion, ref symTaggedUnionIdent))
                                     {
                                         Int32 iOldLength = moStringBuilder.Length;
                                         BlockTypeToString(ref blktype, nIndent);
@@ -1334,9 +1334,9 @@ namespace ValreRex.ASAP2.Parser
                         if ((true == elem.IsEmbeddedBlock) 
                             || ((true == elem.IsIdent) && (false == elem.IsEnum)))
                         {
-                            Asap2BlockType darfnich = elem.BlockType;
+                            Asap2BlockType elemBlockType = elem.BlockType;
 
-                            if (false == darfnich.IsNULL)
+                            if (false == elemBlockType.IsNULL)
                             {
                                 moStringBuilder.Append("\r\n");
                                 toString(nIndent);
@@ -1465,7 +1465,7 @@ namespace ValreRex.ASAP2.Parser
                 moStringBuilder.Append(sBlockName);
             }
 
-            this.enk(sIndent + IndentString, ref blockEmbedded);
+            this.PrintBlockBody(sIndent + IndentString, ref blockEmbedded);
             if (true == bIsBlocked)
             {
                 moStringBuilder.Append("\r\n");
@@ -1480,7 +1480,7 @@ namespace ValreRex.ASAP2.Parser
             FileInfo NewInfos = new FileInfo(mpFileInfo);
             String sFileHeader = NewInfos.GetFileHeader();
             moStringBuilder.Append(sFileHeader);
-            this.enk("", ref RootBlk);
+            this.PrintBlockBody("", ref RootBlk);
         }
         #endregion
     }

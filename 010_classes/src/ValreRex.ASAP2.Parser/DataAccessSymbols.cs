@@ -6,7 +6,7 @@ using System.Text;
 
 namespace ValreRex.ASAP2.Parser
 {
-    // The other half of DataAccess: the keyword and field symbols, the block printer (enk) and
+    // The other half of DataAccess: the keyword and field symbols, the block printer (PrintBlockBody) and
     // the writer that keeps unchanged parts of the file as they were read.
     public unsafe partial struct DataAccess
     {

@@ -83,7 +83,7 @@ namespace ValreRex.ASAP2.Parser
         }
 
         // prints the body of a block: its positional fields, then its keywords
-        private void enk(string sIndent, ref Asap2Block block)
+        private void PrintBlockBody(string sIndent, ref Asap2Block block)
         {
             BlockNode node = block.Node;
             BlockDef type = node.Type;
@@ -131,7 +131,7 @@ namespace ValreRex.ASAP2.Parser
                         moStringBuilder.Append(sIndent);
                         Asap2Block item = elem.GetEmbeddedBlock(dwIdx);
                         int nLength = moStringBuilder.Length;
-                        enk(sIndent + IndentString, ref item);
+                        PrintBlockBody(sIndent + IndentString, ref item);
                         if (moStringBuilder.Length > nLength && moStringBuilder[nLength] == ' ')
                             moStringBuilder.Remove(nLength, 1);
                     }
