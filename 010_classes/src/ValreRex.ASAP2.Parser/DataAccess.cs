@@ -477,7 +477,7 @@ namespace ValreRex.ASAP2.Parser
             this.mpDeclarations = pDeclarations; 
         }
 
-        private void toString(int nIndent)
+        private void AppendIndent(int nIndent)
         {
             if (0 < nIndent)
             {
@@ -640,7 +640,7 @@ namespace ValreRex.ASAP2.Parser
                     do
                     {
                         EnumMember = enumtype.GetEnumMember(dwMemberIdx);
-                        toString(nMemberIdent);
+                        AppendIndent(nMemberIdent);
                         moStringBuilder.Append('"');
                         moStringBuilder.Append((MemberName = EnumMember.MemberName).String);
                         moStringBuilder.Append("\" = ");
@@ -659,7 +659,7 @@ namespace ValreRex.ASAP2.Parser
                     }
                     while (dwMemberIdx < dwLen);
                 }
-                toString(nIndent);
+                AppendIndent(nIndent);
                 moStringBuilder.Append("}");
             }
         }
@@ -760,7 +760,7 @@ namespace ValreRex.ASAP2.Parser
                                 }
                                 if (true == bWithStructBlockTags)
                                 {
-                                    toString(nIndent);
+                                    AppendIndent(nIndent);
                                 }
                                 if (false == bStartTaggedUnion)
                                 {
@@ -772,7 +772,7 @@ namespace ValreRex.ASAP2.Parser
                                             bStartTaggedUnion = true;
                                             moStringBuilder.Append("struct{\r\n");
                                             ++ nIndent;
-                                            toString(nIndent);
+                                            AppendIndent(nIndent);
                                         }
                                     }
                                         
@@ -827,7 +827,7 @@ namespace ValreRex.ASAP2.Parser
                             if(true == bStartTaggedUnion)
                             {
                                 -- nIndent;
-                                toString(nIndent);
+                                AppendIndent(nIndent);
                                 moStringBuilder.Append("}[*];\r\n");
                             }
                         }
@@ -872,7 +872,7 @@ namespace ValreRex.ASAP2.Parser
                         {
                             if (true == bWithTaggedStructTags)
                             {
-                                toString(nIndent);
+                                AppendIndent(nIndent);
                             }
                             moStringBuilder.Append("taggedunion ");
                             bIsBlockOpen = false;
@@ -891,7 +891,7 @@ namespace ValreRex.ASAP2.Parser
                                     {
                                         if (true == bWithTaggedStructTags)
                                         {
-                                            toString(nIndent);
+                                            AppendIndent(nIndent);
                                         }
                                         moStringBuilder.Append("taggedstruct ");
                                         bIsBlockOpen = false;
@@ -943,7 +943,7 @@ namespace ValreRex.ASAP2.Parser
                                     && (true == bIsBlockOpen))
                                 {
                                     bIsBlockOpen = false;
-                                    toString(nIndent);
+                                    AppendIndent(nIndent);
                                     moStringBuilder.Append("taggedstruct {\r\n");
                                     ++nIndent;
                                 }
@@ -952,7 +952,7 @@ namespace ValreRex.ASAP2.Parser
                                     && (false == bIsBlockOpen))
                                 {
                                     --nIndent;
-                                    toString(nIndent);
+                                    AppendIndent(nIndent);
                                     moStringBuilder.Append("};\r\n");
                                 }
 
@@ -968,7 +968,7 @@ namespace ValreRex.ASAP2.Parser
                                 }
                                 if (true == bIndent)
                                 {
-                                    toString(nIndent);
+                                    AppendIndent(nIndent);
                                 }
 
                                 if (true == elem.IsList)
@@ -1045,7 +1045,7 @@ namespace ValreRex.ASAP2.Parser
                         if (false == bIsBlockOpen)
                         {
                             --nIndent;
-                            toString(nIndent);
+                            AppendIndent(nIndent);
                             if (false == bWithTaggedStructTags)
                             {
                                 moStringBuilder.Append('}');
@@ -1064,7 +1064,7 @@ namespace ValreRex.ASAP2.Parser
                 && (true == bPrintedBlock)
                 && (true == bWithStructBlockTags))
             {
-                toString(nIndent - 1);
+                AppendIndent(nIndent - 1);
                 moStringBuilder.Append('}');
             }
         }
@@ -1102,7 +1102,7 @@ namespace ValreRex.ASAP2.Parser
                             {
                                 toString(elem, nIndent);
                                 moStringBuilder.Append(";\r\n\r\n");
-                                toString(nIndent);
+                                AppendIndent(nIndent);
                             }
                         }
                     }
@@ -1128,7 +1128,7 @@ namespace ValreRex.ASAP2.Parser
                                         if (iOldLength != moStringBuilder.Length)
                                         {
                                             moStringBuilder.Append(";\r\n\r\n");
-                                            toString(nIndent);
+                                            AppendIndent(nIndent);
                                         }
                                     }
                                 }
@@ -1155,35 +1155,35 @@ namespace ValreRex.ASAP2.Parser
         {
 
             moStringBuilder.Append("\r\n");
-            toString(nIndent);
+            AppendIndent(nIndent);
             moStringBuilder.Append("block ");
             moStringBuilder.Append(block.Description);
             moStringBuilder.Append("\r\n");
-            toString(nIndent);
+            AppendIndent(nIndent);
             Asap2Symbol blockTypeName = block.TypeName;
             moStringBuilder.AppendFormat("TypeName: {0}", blockTypeName);
             moStringBuilder.Append("\r\n");
 
-            toString(nIndent);
+            AppendIndent(nIndent);
             moStringBuilder.AppendFormat("Count: {0}", block.Count);
             moStringBuilder.Append("\r\n");
 
-            toString(nIndent);
+            AppendIndent(nIndent);
             moStringBuilder.AppendFormat("IsBlocked: {0}", block.IsBlocked);
             moStringBuilder.Append("\r\n");
 
-            toString(nIndent);
+            AppendIndent(nIndent);
             moStringBuilder.AppendFormat("IsNamed: {0}", block.IsNamed);
             moStringBuilder.Append("\r\n");
 
-            toString(nIndent);
+            AppendIndent(nIndent);
             moStringBuilder.AppendFormat("IsNULL: {0}", block.IsNULL);
             moStringBuilder.Append("\r\n");
 
-            toString(nIndent);
+            AppendIndent(nIndent);
             moStringBuilder.AppendFormat("IsUnion: {0}", block.IsUnion);
             moStringBuilder.AppendFormat("\r\n");
-            toString(nIndent);
+            AppendIndent(nIndent);
 
             moStringBuilder.Append("E[");
             ++ nIndent;
@@ -1195,37 +1195,37 @@ namespace ValreRex.ASAP2.Parser
                 {
                     Asap2ElementType elem = block.GetElementType(dwIdx);
                     moStringBuilder.Append("\r\n");
-                    toString(nIndent);
+                    AppendIndent(nIndent);
                     moStringBuilder.AppendFormat("IsNULL: {0}", elem.IsNULL);
                     if (false == elem.IsNULL)
                     {
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
                         Asap2Symbol elemTypeName = elem.TypeName;
                         moStringBuilder.AppendFormat("TypeName: {0}",
                                                      elemTypeName);
                         moStringBuilder.Append("\r\n");
 
-                        toString(nIndent);
+                        AppendIndent(nIndent);
                         moStringBuilder.AppendFormat("Description: {0}",
                                                      elem.Description);
                         if (true == elem.IsEnum)
                         {
                             moStringBuilder.Append("\r\n");
-                            toString(nIndent);
+                            AppendIndent(nIndent);
                             Asap2EnumType enumElemType = elem.EnumType;
                             moStringBuilder.AppendFormat("EnumType: {0}",
                                                          enumElemType);
                         }
                         moStringBuilder.Append("\r\n");
 
-                        toString(nIndent);
+                        AppendIndent(nIndent);
                         moStringBuilder.AppendFormat("IsArray: {0}",
                                                      elem.IsArray);
                         if (true == elem.IsArray)
                         {
                             moStringBuilder.Append("\r\n");
-                            toString(nIndent);
+                            AppendIndent(nIndent);
                             moStringBuilder.AppendFormat("ArraySize: {0}",
                                                          elem.ArraySize);
                         }
@@ -1234,7 +1234,7 @@ namespace ValreRex.ASAP2.Parser
                           || ((true == elem.IsIdent) && (false == elem.IsEnum)))
                         {
                             moStringBuilder.Append("\r\n");
-                            toString(nIndent);
+                            AppendIndent(nIndent);
 
                             Asap2BlockType blktype = elem.BlockType;
                             moStringBuilder.AppendFormat("BlockType: {0}",
@@ -1243,57 +1243,57 @@ namespace ValreRex.ASAP2.Parser
                         if ((true == elem.IsReal) || (true == elem.IsInteger))
                         {
                             moStringBuilder.Append("\r\n");
-                            toString(nIndent);
+                            AppendIndent(nIndent);
                             moStringBuilder.AppendFormat("ByteSize: {0}",
                                                          elem.ByteSize);
                         }
 
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
                         moStringBuilder.AppendFormat("HasDecimalFormatting: {0}",
                                                      elem.HasDecimalFormatting);
                         moStringBuilder.Append("\r\n");
 
-                        toString(nIndent);
+                        AppendIndent(nIndent);
                         moStringBuilder.AppendFormat("HasDefaultFormatting: {0}",
                                                      elem.HasDefaultFormatting);
                         moStringBuilder.Append("\r\n");
 
-                        toString(nIndent);
+                        AppendIndent(nIndent);
                         moStringBuilder.AppendFormat("HasHexFormatting: {0}",
                                                      elem.HasHexFormatting);
                         moStringBuilder.Append("\r\n");
 
-                        toString(nIndent);
+                        AppendIndent(nIndent);
                         moStringBuilder.AppendFormat("HasUnsignedFormatting: {0}",
                                                      elem.HasUnsignedFormatting);
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
 
                         moStringBuilder.AppendFormat("IsEnum: {0}",
                                                      elem.IsEnum);
                         moStringBuilder.Append("\r\n");
 
-                        toString(nIndent);
+                        AppendIndent(nIndent);
                         moStringBuilder.AppendFormat("IsIdent: {0}",
                                                      elem.IsIdent);
                         moStringBuilder.Append("\r\n");
 
-                        toString(nIndent);
+                        AppendIndent(nIndent);
                         moStringBuilder.AppendFormat("IsInteger: {0}",
                                                      elem.IsInteger);
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
 
                         moStringBuilder.AppendFormat("IsList: {0}",
                                                      elem.IsList);
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
 
                         moStringBuilder.AppendFormat("IsOptional: {0}",
                                                      elem.IsOptional);
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
 
                         moStringBuilder.AppendFormat("IsReal: {0}",
                                                      elem.IsReal);
@@ -1301,33 +1301,33 @@ namespace ValreRex.ASAP2.Parser
                         if ((true == elem.IsReal) || (true == elem.IsInteger))
                         {
                             moStringBuilder.Append("\r\n");
-                            toString(nIndent);
+                            AppendIndent(nIndent);
                             moStringBuilder.AppendFormat("IsSigned: {0}",
                                                          elem.IsSigned);
                         }
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
 
                         moStringBuilder.AppendFormat("IsString: {0}",
                                                      elem.IsString);
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
 
                         moStringBuilder.AppendFormat("IsSubBlock: {0}",
                                                      elem.IsSubBlock);
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
 
                         Asap2BlockType elemParent = elem.Parent;
                         moStringBuilder.AppendFormat("Parent: {0}",
                                                      elemParent);
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
 
                         moStringBuilder.AppendFormat("IsRef: {0}",
                                                      elem.IsRef);
                         moStringBuilder.Append("\r\n");
-                        toString(nIndent);
+                        AppendIndent(nIndent);
 
                         moStringBuilder.AppendFormat("IsEmbeddedBlock: {0}",
                                                      elem.IsEmbeddedBlock);
@@ -1339,13 +1339,13 @@ namespace ValreRex.ASAP2.Parser
                             if (false == elemBlockType.IsNULL)
                             {
                                 moStringBuilder.Append("\r\n");
-                                toString(nIndent);
+                                AppendIndent(nIndent);
                                 moStringBuilder.Append("B[");
                                 Asap2BlockType blktype = elem.BlockType;
                                 
                                 DumpBlockType(ref blktype, nIndent + 1);
                                 moStringBuilder.Append("\r\n");
-                                toString(nIndent);
+                                AppendIndent(nIndent);
                                 moStringBuilder.Append("]B");
                             }
                         }
@@ -1355,20 +1355,20 @@ namespace ValreRex.ASAP2.Parser
                 while (dwIdx < block.Count);
             }
             moStringBuilder.Append("\r\n");
-            toString(nIndent - 1);
+            AppendIndent(nIndent - 1);
             moStringBuilder.Append("]E");
         }
         private void DumpBlockTypeAsComment(ref Asap2BlockType block, int nIndent)
         {
             moStringBuilder.Append("\r\n");
-            toString(nIndent);
+            AppendIndent(nIndent);
             moStringBuilder.Append("/*");
             DumpBlockType(ref block, nIndent);
             moStringBuilder.Append("\r\n");
-            toString(nIndent);
+            AppendIndent(nIndent);
             moStringBuilder.Append("*/");
             moStringBuilder.Append("\r\n");
-            toString(nIndent);
+            AppendIndent(nIndent);
         }
         private void toString(ref Asap2Element elem, 
                               Asap2ElementType elemType, UInt32 dwIdx)
