@@ -19,10 +19,6 @@ namespace ValreRex.ASAP2.A2Lib
             m_rawBlock = blk;
         }
 
-        // the same two under the names of A2CompuTab.cs and ModDefAccess.cs
-        internal A2HL el { get { return A2HighLevel; } }
-        internal Asap2Block ek { get { return m_rawBlock; } }
-
         /// <summary>
         /// Number of this object's block among the blocks of its kind.
         /// </summary>

@@ -153,13 +153,13 @@ namespace ValreRex.ASAP2.A2Lib
             set
             {
                 if (string.IsNullOrEmpty(value)) { throw new ApplicationException("Name must not be null or empty!"); }
-                el.ValidateIdent(value);
-                if (el.GetCompuTab(value) != null) { throw new ApplicationException("Name already used for another COMPU_TAB/_VTAB/_VTAB_RANGE!"); }
-                ek.GetElementByKey(el.RawAsap2.Name).SetIdent(el.dataAccess, 0, value);
+                A2HighLevel.ValidateIdent(value);
+                if (A2HighLevel.GetCompuTab(value) != null) { throw new ApplicationException("Name already used for another COMPU_TAB/_VTAB/_VTAB_RANGE!"); }
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.Name).SetIdent(A2HighLevel.dataAccess, 0, value);
             }
             get
             {
-                return ek.GetElementByKey(el.RawAsap2.Name).GetIdent(0).String;
+                return m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.Name).GetIdent(0).String;
             }
         }
 
@@ -168,9 +168,9 @@ namespace ValreRex.ASAP2.A2Lib
             string sOldName = Name;
             Name = sNewName;
 
-            for (uint i = 0; i < el.compuMethodElement.Count; i++)
+            for (uint i = 0; i < A2HighLevel.compuMethodElement.Count; i++)
             {
-                A2HL a2file = el;
+                A2HL a2file = A2HighLevel;
                 Asap2Block blk = a2file.compuMethodElement.GetEmbeddedBlock(i);
                 DataAccess da = a2file.RawAsap2;
                 Asap2Element elRef;
@@ -196,11 +196,11 @@ namespace ValreRex.ASAP2.A2Lib
         {
             set
             {
-                ek.GetElementByKey(el.RawAsap2.LongIdentifier).SetString(0, value == null ? "" : value);
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.LongIdentifier).SetString(0, value == null ? "" : value);
             }
             get
             {
-                return ek.GetElementByKey(el.RawAsap2.LongIdentifier).GetString(0);
+                return m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.LongIdentifier).GetString(0);
             }
         }
 
@@ -214,14 +214,14 @@ namespace ValreRex.ASAP2.A2Lib
                 if (TabKind == CompuTabType.COMPU_TAB)
                 {
                     if (value != "TAB_INTP" && value != "TAB_NOINTP") { throw new ApplicationException("For ConversionType only TAB_INTP and TAB_NOINTP are valid values!"); }
-                    ek.GetElementByKey(el.RawAsap2.ConversionType).SetIdent(el.dataAccess, 0, value);
+                    m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ConversionType).SetIdent(A2HighLevel.dataAccess, 0, value);
                 }
             }
             get
             {
                 if (TabKind == CompuTabType.COMPU_TAB || TabKind == CompuTabType.COMPU_VTAB)
                 {
-                    return ek.GetElementByKey(el.RawAsap2.ConversionType).GetIdent(0).String;
+                    return m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ConversionType).GetIdent(0).String;
                 }
                 return "";
             }
@@ -236,7 +236,7 @@ namespace ValreRex.ASAP2.A2Lib
             {
                 if (TabKind == CompuTabType.COMPU_TAB || TabKind == CompuTabType.COMPU_VTAB)
                 {
-                    return ek.GetElementByKey(el.RawAsap2.ConversionType).GetEnumValue(0);
+                    return m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ConversionType).GetEnumValue(0);
                 }
                 return -1;
             }
@@ -251,7 +251,7 @@ namespace ValreRex.ASAP2.A2Lib
             {
                 if (TabKind == CompuTabType.COMPU_TAB || TabKind == CompuTabType.COMPU_VTAB)
                 {
-                    return ek.GetElementByKey(el.RawAsap2.NumberValuePairs).GetInteger(0);
+                    return m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.NumberValuePairs).GetInteger(0);
                 }
                 return -1;
             }
@@ -266,7 +266,7 @@ namespace ValreRex.ASAP2.A2Lib
             {
                 if (TabKind == CompuTabType.COMPU_VTAB_RANGE)
                 {
-                    return ek.GetElementByKey(el.RawAsap2.NumberValueTriples).GetInteger(0);
+                    return m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.NumberValueTriples).GetInteger(0);
                 }
                 return -1;
             }
@@ -279,13 +279,13 @@ namespace ValreRex.ASAP2.A2Lib
         {
             if (TabKind == CompuTabType.COMPU_TAB)
             {
-                Asap2Element elPairs = ek.GetElementByKey(el.RawAsap2.ValuePairs);
+                Asap2Element elPairs = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ValuePairs);
                 List<A2CompuTabRow> lstRows = new List<A2CompuTabRow>();
                 for (uint i = 0; i < elPairs.Count; i++)
                 {
                     Asap2Block blk = elPairs.GetEmbeddedBlock(i);
                     A2CompuTabRow row = new A2CompuTabRow();
-                    DataAccess da = el.RawAsap2;
+                    DataAccess da = A2HighLevel.RawAsap2;
                     Asap2Element elInVal = blk.GetElementByKey(da.InVal);
                     if (elInVal.Type.IsInteger)
                     {
@@ -310,13 +310,13 @@ namespace ValreRex.ASAP2.A2Lib
         {
             if (TabKind == CompuTabType.COMPU_VTAB)
             {
-                Asap2Element elPairs = ek.GetElementByKey(el.RawAsap2.ValuePairs);
+                Asap2Element elPairs = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ValuePairs);
                 List<A2CompuVTabRow> lstRows = new List<A2CompuVTabRow>();
                 for (uint i = 0; i < elPairs.Count; i++)
                 {
                     Asap2Block blk = elPairs.GetEmbeddedBlock(i);
                     A2CompuVTabRow row = new A2CompuVTabRow();
-                    DataAccess da = el.RawAsap2;
+                    DataAccess da = A2HighLevel.RawAsap2;
                     Asap2Element elInVal = blk.GetElementByKey(da.InVal);
                     if (elInVal.Type.IsInteger)
                     {
@@ -335,15 +335,15 @@ namespace ValreRex.ASAP2.A2Lib
 
             if (TabKind == CompuTabType.COMPU_VTAB_RANGE)
             {
-                Asap2Element elTriples = ek.GetElementByKey(el.RawAsap2.ValueTriples);
+                Asap2Element elTriples = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ValueTriples);
                 List<A2CompuVTabRow> lstRows = new List<A2CompuVTabRow>();
                 for (uint i = 0; i < elTriples.Count; i++)
                 {
                     Asap2Block blk = elTriples.GetEmbeddedBlock(i);
                     A2CompuVTabRow row = new A2CompuVTabRow();
-                    row.m_dInValMin = blk.GetElementByKey(el.RawAsap2.InValMin).GetReal(0);
-                    row.m_dInValMax = blk.GetElementByKey(el.RawAsap2.InValMax).GetReal(0);
-                    row.m_sOutVal = blk.GetElementByKey(el.RawAsap2.OutVal).GetString(0);
+                    row.m_dInValMin = blk.GetElementByKey(A2HighLevel.RawAsap2.InValMin).GetReal(0);
+                    row.m_dInValMax = blk.GetElementByKey(A2HighLevel.RawAsap2.InValMax).GetReal(0);
+                    row.m_sOutVal = blk.GetElementByKey(A2HighLevel.RawAsap2.OutVal).GetString(0);
                     lstRows.Add(row);
                 }
                 return lstRows;
@@ -357,10 +357,10 @@ namespace ValreRex.ASAP2.A2Lib
         /// <param name="row">Row to add</param>
         public void AddCompuTabRow(A2CompuTabRow row)
         {
-            DataAccess da = el.RawAsap2;
-            Asap2Element el2 = ek.GetElementByKey(da.NumberValuePairs);
+            DataAccess da = A2HighLevel.RawAsap2;
+            Asap2Element el2 = m_rawBlock.GetElementByKey(da.NumberValuePairs);
             el2.SetInteger(0, el2.GetInteger(0) + 1);
-            Asap2Element elPairs = ek.GetElementByKey(da.ValuePairs);
+            Asap2Element elPairs = m_rawBlock.GetElementByKey(da.ValuePairs);
             Asap2Block blk = elPairs.AddEmbeddedBlock();
             if (blk.GetElementByKey(da.InVal).Type.IsInteger)
             {
@@ -381,8 +381,8 @@ namespace ValreRex.ASAP2.A2Lib
         {
             if (TabKind == CompuTabType.COMPU_TAB)
             {
-                ek.GetElementByKey(el.RawAsap2.ValuePairs).DeleteEmbeddedBlock(dwIndex);
-                Asap2Element elCount = ek.GetElementByKey(el.RawAsap2.NumberValuePairs);
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ValuePairs).DeleteEmbeddedBlock(dwIndex);
+                Asap2Element elCount = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.NumberValuePairs);
                 elCount.SetInteger(0, elCount.GetInteger(0) - 1);
             }
         }
@@ -394,8 +394,8 @@ namespace ValreRex.ASAP2.A2Lib
         {
             if (TabKind == CompuTabType.COMPU_TAB)
             {
-                ek.GetElementByKey(el.RawAsap2.ValuePairs).DeleteEmbeddedBlock();
-                ek.GetElementByKey(el.RawAsap2.NumberValuePairs).SetInteger(0, 0);
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ValuePairs).DeleteEmbeddedBlock();
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.NumberValuePairs).SetInteger(0, 0);
             }
         }
 
@@ -405,19 +405,19 @@ namespace ValreRex.ASAP2.A2Lib
         /// <param name="row">Row to add</param>
         public void AddCompuVTabRow(A2CompuVTabRow row)
         {
-            DataAccess da = el.RawAsap2;
+            DataAccess da = A2HighLevel.RawAsap2;
             Asap2Element elList;
             if (TabKind == CompuTabType.COMPU_VTAB)
             {
-                Asap2Element elCount = ek.GetElementByKey(da.NumberValuePairs);
+                Asap2Element elCount = m_rawBlock.GetElementByKey(da.NumberValuePairs);
                 elCount.SetInteger(0, elCount.GetInteger(0) + 1);
-                elList = ek.GetElementByKey(da.ValuePairs);
+                elList = m_rawBlock.GetElementByKey(da.ValuePairs);
             }
             else
             {
-                Asap2Element elCount = ek.GetElementByKey(da.NumberValueTriples);
+                Asap2Element elCount = m_rawBlock.GetElementByKey(da.NumberValueTriples);
                 elCount.SetInteger(0, elCount.GetInteger(0) + 1);
-                elList = ek.GetElementByKey(da.ValueTriples);
+                elList = m_rawBlock.GetElementByKey(da.ValueTriples);
             }
             Asap2Block blk = elList.AddEmbeddedBlock();
             if (TabKind == CompuTabType.COMPU_VTAB)
@@ -447,14 +447,14 @@ namespace ValreRex.ASAP2.A2Lib
         {
             if (TabKind == CompuTabType.COMPU_VTAB)
             {
-                ek.GetElementByKey(el.RawAsap2.ValuePairs).DeleteEmbeddedBlock(dwIndex);
-                Asap2Element elCount = ek.GetElementByKey(el.RawAsap2.NumberValuePairs);
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ValuePairs).DeleteEmbeddedBlock(dwIndex);
+                Asap2Element elCount = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.NumberValuePairs);
                 elCount.SetInteger(0, elCount.GetInteger(0) - 1);
             }
             else if (TabKind == CompuTabType.COMPU_VTAB_RANGE)
             {
-                ek.GetElementByKey(el.RawAsap2.ValueTriples).DeleteEmbeddedBlock(dwIndex);
-                Asap2Element elCount = ek.GetElementByKey(el.RawAsap2.NumberValueTriples);
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ValueTriples).DeleteEmbeddedBlock(dwIndex);
+                Asap2Element elCount = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.NumberValueTriples);
                 elCount.SetInteger(0, elCount.GetInteger(0) - 1);
             }
         }
@@ -466,13 +466,13 @@ namespace ValreRex.ASAP2.A2Lib
         {
             if (TabKind == CompuTabType.COMPU_VTAB)
             {
-                ek.GetElementByKey(el.RawAsap2.ValuePairs).DeleteEmbeddedBlock();
-                ek.GetElementByKey(el.RawAsap2.NumberValuePairs).SetInteger(0, 0);
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ValuePairs).DeleteEmbeddedBlock();
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.NumberValuePairs).SetInteger(0, 0);
             }
             else if (TabKind == CompuTabType.COMPU_VTAB_RANGE)
             {
-                ek.GetElementByKey(el.RawAsap2.ValueTriples).DeleteEmbeddedBlock();
-                ek.GetElementByKey(el.RawAsap2.NumberValueTriples).SetInteger(0, 0);
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.ValueTriples).DeleteEmbeddedBlock();
+                m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.NumberValueTriples).SetInteger(0, 0);
             }
         }
 
@@ -483,16 +483,16 @@ namespace ValreRex.ASAP2.A2Lib
         {
             get
             {
-                Asap2Element elDefault = ek.GetElementByKey(el.RawAsap2.DEFAULT_VALUE);
+                Asap2Element elDefault = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.DEFAULT_VALUE);
                 if (!elDefault.IsNULL && elDefault.IsExisting)
                 {
-                    return elDefault.GetEmbeddedBlock(0).GetElementByKey(el.RawAsap2.display_string).GetString(0);
+                    return elDefault.GetEmbeddedBlock(0).GetElementByKey(A2HighLevel.RawAsap2.display_string).GetString(0);
                 }
                 return null;
             }
             set
             {
-                Asap2Element elDefault = ek.GetElementByKey(el.RawAsap2.DEFAULT_VALUE);
+                Asap2Element elDefault = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.DEFAULT_VALUE);
                 if (!elDefault.IsNULL)
                 {
                     if (value == null)
@@ -502,7 +502,7 @@ namespace ValreRex.ASAP2.A2Lib
                     else
                     {
                         Asap2Block blk = Asap2ElementAccess.EnsureEmbeddedBlock(elDefault);
-                        blk.GetElementByKey(el.RawAsap2.display_string).SetString(0, value);
+                        blk.GetElementByKey(A2HighLevel.RawAsap2.display_string).SetString(0, value);
                     }
                 }
             }
@@ -517,10 +517,10 @@ namespace ValreRex.ASAP2.A2Lib
             {
                 if (TabKind == CompuTabType.COMPU_TAB)
                 {
-                    Asap2Element elDefault = ek.GetElementByKey(el.RawAsap2.DEFAULT_VALUE_NUMERIC);
+                    Asap2Element elDefault = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.DEFAULT_VALUE_NUMERIC);
                     if (!elDefault.IsNULL && elDefault.IsExisting)
                     {
-                        return elDefault.GetEmbeddedBlock(0).GetElementByKey(el.RawAsap2.display_value).GetReal(0);
+                        return elDefault.GetEmbeddedBlock(0).GetElementByKey(A2HighLevel.RawAsap2.display_value).GetReal(0);
                     }
                 }
                 return Double.NaN;
@@ -529,11 +529,11 @@ namespace ValreRex.ASAP2.A2Lib
             {
                 if (TabKind == CompuTabType.COMPU_TAB)
                 {
-                    Asap2Element elDefault = ek.GetElementByKey(el.RawAsap2.DEFAULT_VALUE_NUMERIC);
+                    Asap2Element elDefault = m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.DEFAULT_VALUE_NUMERIC);
                     if (!elDefault.IsNULL)
                     {
                         Asap2Block blk = Asap2ElementAccess.EnsureEmbeddedBlock(elDefault);
-                        blk.GetElementByKey(el.RawAsap2.display_value).SetReal(0, value);
+                        blk.GetElementByKey(A2HighLevel.RawAsap2.display_value).SetReal(0, value);
                     }
                 }
             }
@@ -544,7 +544,7 @@ namespace ValreRex.ASAP2.A2Lib
         /// </summary>
         public void DeleteDefaultValueNumeric()
         {
-            ek.GetElementByKey(el.RawAsap2.DEFAULT_VALUE_NUMERIC).DeleteEmbeddedBlock();
+            m_rawBlock.GetElementByKey(A2HighLevel.RawAsap2.DEFAULT_VALUE_NUMERIC).DeleteEmbeddedBlock();
         }
     }
 }

@@ -408,10 +408,7 @@ namespace ValreRex.ASAP2.A2Lib
     {
         internal A2MemorySegment(A2HL a2, Asap2Block blk) : base(a2, blk) { }
 
-        // ModDefAccess.cs deletes a segment by its number under this name
-        internal new uint ek { get { return EmbeddedBlockNr; } }
-
-        internal static A2MemorySegment gv(A2HL a2, Asap2Block blockModPar, string sName, string sLongIdentifier, string sPrgType, string sMemoryType, string sAttribute, uint dwAddress, uint dwSize, List<long> alOffset)
+        internal static A2MemorySegment Create(A2HL a2, Asap2Block blockModPar, string sName, string sLongIdentifier, string sPrgType, string sMemoryType, string sAttribute, uint dwAddress, uint dwSize, List<long> alOffset)
         {
             DataAccess da = a2.dataAccess;
             A2MemorySegment ms = new A2MemorySegment(a2, AddNamedBlock(a2, blockModPar, da.MEMORY_SEGMENT, sName));
@@ -435,7 +432,7 @@ namespace ValreRex.ASAP2.A2Lib
     {
         internal A2MemoryLayout(A2HL a2, Asap2Block blk) : base(a2, blk) { }
 
-        internal static A2MemoryLayout hj(A2HL a2, Asap2Block blockModPar, string sPrgType, uint dwAddress, uint dwSize, List<long> listOffset)
+        internal static A2MemoryLayout Create(A2HL a2, Asap2Block blockModPar, string sPrgType, uint dwAddress, uint dwSize, List<long> listOffset)
         {
             DataAccess da = a2.dataAccess;
             A2MemoryLayout ml = new A2MemoryLayout(a2, blockModPar.GetElementByKey(da.MEMORY_LAYOUT).AddEmbeddedBlock());

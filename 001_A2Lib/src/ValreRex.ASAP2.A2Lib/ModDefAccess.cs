@@ -16,24 +16,24 @@ namespace ValreRex.ASAP2.A2Lib
     internal A2ModPar(A2HL a2, Asap2Block blk)
       : base(a2, blk)
     {
-      this.MemorySegmentElement = this.ek.GetElementByKey(a2.dataAccess.MEMORY_SEGMENT);
+      this.MemorySegmentElement = this.m_rawBlock.GetElementByKey(a2.dataAccess.MEMORY_SEGMENT);
     }
 
     public string Comment
     {
       get
       {
-        return this.ek.GetElementByKey(this.el.RawAsap2.Comment).GetString(0);
+        return this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.Comment).GetString(0);
       }
       set
       {
-        this.ek.GetElementByKey(this.el.RawAsap2.Comment).SetString(0, value == null ? "" : value);
+        this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.Comment).SetString(0, value == null ? "" : value);
       }
     }
 
     internal string ReadString(Asap2Symbol symElement, Asap2Symbol symMemberName)
     {
-      Asap2Element asap2Element = this.ek.GetElementByKey(symElement);
+      Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(symElement);
       if (asap2Element.IsNULL || !asap2Element.IsExisting)
         return null;
       return asap2Element.GetEmbeddedBlock(0U).GetElementByKey(symMemberName).GetString(0);
@@ -41,7 +41,7 @@ namespace ValreRex.ASAP2.A2Lib
 
     internal void WriteString(Asap2Symbol symElement, Asap2Symbol symMemberName, string sValue)
     {
-      Asap2Element asap2Element = this.ek.GetElementByKey(symElement);
+      Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(symElement);
       if (asap2Element.IsNULL)
         return;
       if (sValue == null)
@@ -54,11 +54,11 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        return this.ReadString(this.el.RawAsap2.VERSION, this.el.RawAsap2.VersionIdentifier);
+        return this.ReadString(this.A2HighLevel.RawAsap2.VERSION, this.A2HighLevel.RawAsap2.VersionIdentifier);
       }
       set
       {
-        this.WriteString(this.el.RawAsap2.VERSION, this.el.RawAsap2.VersionIdentifier, value);
+        this.WriteString(this.A2HighLevel.RawAsap2.VERSION, this.A2HighLevel.RawAsap2.VersionIdentifier, value);
       }
     }
 
@@ -66,17 +66,17 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.ADDR_EPK);
+        Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.ADDR_EPK);
         if (!asap2Element.IsNULL && asap2Element.IsExisting)
-          return asap2Element.GetEmbeddedBlock(0U).GetElementByKey(this.el.RawAsap2.Address).GetInteger(0);
+          return asap2Element.GetEmbeddedBlock(0U).GetElementByKey(this.A2HighLevel.RawAsap2.Address).GetInteger(0);
         return -1;
       }
       set
       {
-        Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.ADDR_EPK);
+        Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.ADDR_EPK);
         if (asap2Element.IsNULL)
           return;
-        Asap2ElementAccess.EnsureEmbeddedBlock(asap2Element).GetElementByKey(this.el.RawAsap2.Address).SetInteger(0U, value);
+        Asap2ElementAccess.EnsureEmbeddedBlock(asap2Element).GetElementByKey(this.A2HighLevel.RawAsap2.Address).SetInteger(0U, value);
       }
     }
 
@@ -85,12 +85,12 @@ namespace ValreRex.ASAP2.A2Lib
       get
       {
         List<long> longList = new List<long>();
-        Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.ADDR_EPK);
+        Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.ADDR_EPK);
         if (!asap2Element.IsNULL)
         {
           uint count = asap2Element.Count;
           for (uint dwIndex = 0U; dwIndex < count; ++dwIndex)
-            longList.Add(asap2Element.GetEmbeddedBlock(dwIndex).GetElementByKey(this.el.RawAsap2.Address).GetInteger(0U));
+            longList.Add(asap2Element.GetEmbeddedBlock(dwIndex).GetElementByKey(this.A2HighLevel.RawAsap2.Address).GetInteger(0U));
         }
         return longList;
       }
@@ -98,31 +98,31 @@ namespace ValreRex.ASAP2.A2Lib
 
     public void AddAddrEPK(long address)
     {
-      Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.ADDR_EPK);
+      Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.ADDR_EPK);
       if (asap2Element.IsNULL)
         return;
-      asap2Element.AddEmbeddedBlock().GetElementByKey(this.el.RawAsap2.Address).SetInteger(0U, address);
+      asap2Element.AddEmbeddedBlock().GetElementByKey(this.A2HighLevel.RawAsap2.Address).SetInteger(0U, address);
     }
 
     public void DeleteAddrEPK(uint dwIndex)
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.ADDR_EPK).DeleteEmbeddedBlock(dwIndex);
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.ADDR_EPK).DeleteEmbeddedBlock(dwIndex);
     }
 
     public void DeleteAddrEPK()
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.ADDR_EPK).DeleteEmbeddedBlock();
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.ADDR_EPK).DeleteEmbeddedBlock();
     }
 
     public string EPK
     {
       get
       {
-        return this.ReadString(this.el.RawAsap2.EPK, this.el.RawAsap2.Identifier);
+        return this.ReadString(this.A2HighLevel.RawAsap2.EPK, this.A2HighLevel.RawAsap2.Identifier);
       }
       set
       {
-        this.WriteString(this.el.RawAsap2.EPK, this.el.RawAsap2.Identifier, value);
+        this.WriteString(this.A2HighLevel.RawAsap2.EPK, this.A2HighLevel.RawAsap2.Identifier, value);
       }
     }
 
@@ -130,11 +130,11 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        return this.ReadString(this.el.RawAsap2.SUPPLIER, this.el.RawAsap2.Manufacturer);
+        return this.ReadString(this.A2HighLevel.RawAsap2.SUPPLIER, this.A2HighLevel.RawAsap2.Manufacturer);
       }
       set
       {
-        this.WriteString(this.el.RawAsap2.SUPPLIER, this.el.RawAsap2.Manufacturer, value);
+        this.WriteString(this.A2HighLevel.RawAsap2.SUPPLIER, this.A2HighLevel.RawAsap2.Manufacturer, value);
       }
     }
 
@@ -142,11 +142,11 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        return this.ReadString(this.el.RawAsap2.CUSTOMER, this.el.RawAsap2.Customer_);
+        return this.ReadString(this.A2HighLevel.RawAsap2.CUSTOMER, this.A2HighLevel.RawAsap2.Customer_);
       }
       set
       {
-        this.WriteString(this.el.RawAsap2.CUSTOMER, this.el.RawAsap2.Customer_, value);
+        this.WriteString(this.A2HighLevel.RawAsap2.CUSTOMER, this.A2HighLevel.RawAsap2.Customer_, value);
       }
     }
 
@@ -154,11 +154,11 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        return this.ReadString(this.el.RawAsap2.CUSTOMER_NO, this.el.RawAsap2.Number_);
+        return this.ReadString(this.A2HighLevel.RawAsap2.CUSTOMER_NO, this.A2HighLevel.RawAsap2.Number_);
       }
       set
       {
-        this.WriteString(this.el.RawAsap2.CUSTOMER_NO, this.el.RawAsap2.Number_, value);
+        this.WriteString(this.A2HighLevel.RawAsap2.CUSTOMER_NO, this.A2HighLevel.RawAsap2.Number_, value);
       }
     }
 
@@ -166,11 +166,11 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        return this.ReadString(this.el.RawAsap2.USER, this.el.RawAsap2.UserName);
+        return this.ReadString(this.A2HighLevel.RawAsap2.USER, this.A2HighLevel.RawAsap2.UserName);
       }
       set
       {
-        this.WriteString(this.el.RawAsap2.USER, this.el.RawAsap2.UserName, value);
+        this.WriteString(this.A2HighLevel.RawAsap2.USER, this.A2HighLevel.RawAsap2.UserName, value);
       }
     }
 
@@ -178,11 +178,11 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        return this.ReadString(this.el.RawAsap2.PHONE_NO, this.el.RawAsap2.Telnum);
+        return this.ReadString(this.A2HighLevel.RawAsap2.PHONE_NO, this.A2HighLevel.RawAsap2.Telnum);
       }
       set
       {
-        this.WriteString(this.el.RawAsap2.PHONE_NO, this.el.RawAsap2.Telnum, value);
+        this.WriteString(this.A2HighLevel.RawAsap2.PHONE_NO, this.A2HighLevel.RawAsap2.Telnum, value);
       }
     }
 
@@ -190,11 +190,11 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        return this.ReadString(this.el.RawAsap2.ECU, this.el.RawAsap2.ControlUnit);
+        return this.ReadString(this.A2HighLevel.RawAsap2.ECU, this.A2HighLevel.RawAsap2.ControlUnit);
       }
       set
       {
-        this.WriteString(this.el.RawAsap2.ECU, this.el.RawAsap2.ControlUnit, value);
+        this.WriteString(this.A2HighLevel.RawAsap2.ECU, this.A2HighLevel.RawAsap2.ControlUnit, value);
       }
     }
 
@@ -202,11 +202,11 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        return this.ReadString(this.el.RawAsap2.CPU_TYPE, this.el.RawAsap2.CPU);
+        return this.ReadString(this.A2HighLevel.RawAsap2.CPU_TYPE, this.A2HighLevel.RawAsap2.CPU);
       }
       set
       {
-        this.WriteString(this.el.RawAsap2.CPU_TYPE, this.el.RawAsap2.CPU, value);
+        this.WriteString(this.A2HighLevel.RawAsap2.CPU_TYPE, this.A2HighLevel.RawAsap2.CPU, value);
       }
     }
 
@@ -214,46 +214,46 @@ namespace ValreRex.ASAP2.A2Lib
     {
       get
       {
-        Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.NO_OF_INTERFACES);
+        Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.NO_OF_INTERFACES);
         if (!asap2Element.IsNULL && asap2Element.IsExisting)
-          return (int)asap2Element.GetEmbeddedBlock(0U).GetElementByKey(this.el.RawAsap2.Num).GetInteger(0);
+          return (int)asap2Element.GetEmbeddedBlock(0U).GetElementByKey(this.A2HighLevel.RawAsap2.Num).GetInteger(0);
         return -1;
       }
       set
       {
-        Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.NO_OF_INTERFACES);
+        Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.NO_OF_INTERFACES);
         if (asap2Element.IsNULL)
           return;
-        Asap2ElementAccess.EnsureEmbeddedBlock(asap2Element).GetElementByKey(this.el.RawAsap2.Num).SetInteger(0U, (long)value);
+        Asap2ElementAccess.EnsureEmbeddedBlock(asap2Element).GetElementByKey(this.A2HighLevel.RawAsap2.Num).SetInteger(0U, (long)value);
       }
     }
 
     public void DeleteNoOfInterfaces()
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.NO_OF_INTERFACES).DeleteEmbeddedBlock();
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.NO_OF_INTERFACES).DeleteEmbeddedBlock();
     }
 
     public bool GetEcuCalibrationOffset(out long lOffset)
     {
       lOffset = 0L;
-      Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.ECU_CALIBRATION_OFFSET);
+      Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.ECU_CALIBRATION_OFFSET);
       if (asap2Element.IsNULL || !asap2Element.IsExisting)
         return false;
-      lOffset = asap2Element.GetEmbeddedBlock(0U).GetElementByKey(this.el.RawAsap2.Offset).GetInteger(0);
+      lOffset = asap2Element.GetEmbeddedBlock(0U).GetElementByKey(this.A2HighLevel.RawAsap2.Offset).GetInteger(0);
       return true;
     }
 
     public void SetEcuCalibrationOffset(long lOffset)
     {
-      Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.ECU_CALIBRATION_OFFSET);
+      Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.ECU_CALIBRATION_OFFSET);
       if (asap2Element.IsNULL)
         return;
-      Asap2ElementAccess.EnsureEmbeddedBlock(asap2Element).GetElementByKey(this.el.RawAsap2.Offset).SetInteger(0U, lOffset);
+      Asap2ElementAccess.EnsureEmbeddedBlock(asap2Element).GetElementByKey(this.A2HighLevel.RawAsap2.Offset).SetInteger(0U, lOffset);
     }
 
     public void DeleteEcuCalibrationOffset()
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.ECU_CALIBRATION_OFFSET).DeleteEmbeddedBlock();
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.ECU_CALIBRATION_OFFSET).DeleteEmbeddedBlock();
     }
 
     public List<A2CalibrationMethod> CalibrationMethods
@@ -261,14 +261,14 @@ namespace ValreRex.ASAP2.A2Lib
       get
       {
         List<A2CalibrationMethod> a2CalibrationMethodList = new List<A2CalibrationMethod>();
-        Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.CALIBRATION_METHOD);
+        Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.CALIBRATION_METHOD);
         if (!asap2Element.IsNULL)
         {
           uint count = asap2Element.Count;
           for (uint dwIndex = 0U; dwIndex < count; ++dwIndex)
           {
             Asap2Block blk = asap2Element.GetEmbeddedBlock(dwIndex);
-            A2CalibrationMethod calibrationMethod = new A2CalibrationMethod(this.el, blk);
+            A2CalibrationMethod calibrationMethod = new A2CalibrationMethod(this.A2HighLevel, blk);
             a2CalibrationMethodList.Add(calibrationMethod);
           }
         }
@@ -278,20 +278,20 @@ namespace ValreRex.ASAP2.A2Lib
 
     public A2CalibrationMethod AddCalibrationMethod(string sMethod, uint dwVersion)
     {
-      Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.CALIBRATION_METHOD);
+      Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.CALIBRATION_METHOD);
       if (asap2Element.IsNULL)
         return null;
-      return new A2CalibrationMethod(this.el, asap2Element.AddEmbeddedBlock()) { Method = sMethod, Version = dwVersion };
+      return new A2CalibrationMethod(this.A2HighLevel, asap2Element.AddEmbeddedBlock()) { Method = sMethod, Version = dwVersion };
     }
 
     public void DeleteCalibraionMethod(uint dwIndex)
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.CALIBRATION_METHOD).DeleteEmbeddedBlock(dwIndex);
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.CALIBRATION_METHOD).DeleteEmbeddedBlock(dwIndex);
     }
 
     public void DeleteCalibraionMethod()
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.CALIBRATION_METHOD).DeleteEmbeddedBlock();
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.CALIBRATION_METHOD).DeleteEmbeddedBlock();
     }
 
     public List<A2SystemConstant> SystemConstants
@@ -299,14 +299,14 @@ namespace ValreRex.ASAP2.A2Lib
       get
       {
         List<A2SystemConstant> a2SystemConstantList = new List<A2SystemConstant>();
-        Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.SYSTEM_CONSTANT);
+        Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.SYSTEM_CONSTANT);
         if (!asap2Element.IsNULL)
         {
           uint count = asap2Element.Count;
           for (uint dwIndex = 0U; dwIndex < count; ++dwIndex)
           {
             Asap2Block blk = asap2Element.GetEmbeddedBlock(dwIndex);
-            A2SystemConstant a2SystemConstant = new A2SystemConstant(this.el, blk);
+            A2SystemConstant a2SystemConstant = new A2SystemConstant(this.A2HighLevel, blk);
             a2SystemConstantList.Add(a2SystemConstant);
           }
         }
@@ -316,20 +316,20 @@ namespace ValreRex.ASAP2.A2Lib
 
     public A2SystemConstant AddSystemConstant(string sName, string sValue)
     {
-      Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.SYSTEM_CONSTANT);
+      Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.SYSTEM_CONSTANT);
       if (asap2Element.IsNULL)
         return null;
-      return new A2SystemConstant(this.el, asap2Element.AddEmbeddedBlock()) { Name = sName, Value = sValue };
+      return new A2SystemConstant(this.A2HighLevel, asap2Element.AddEmbeddedBlock()) { Name = sName, Value = sValue };
     }
 
     public void DeleteSystemConstant(uint dwIndex)
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.SYSTEM_CONSTANT).DeleteEmbeddedBlock(dwIndex);
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.SYSTEM_CONSTANT).DeleteEmbeddedBlock(dwIndex);
     }
 
     public void DeleteSystemConstant()
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.SYSTEM_CONSTANT).DeleteEmbeddedBlock();
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.SYSTEM_CONSTANT).DeleteEmbeddedBlock();
     }
 
     public List<A2MemoryLayout> MemoryLayouts
@@ -337,14 +337,14 @@ namespace ValreRex.ASAP2.A2Lib
       get
       {
         List<A2MemoryLayout> a2MemoryLayoutList = new List<A2MemoryLayout>();
-        Asap2Element asap2Element = this.ek.GetElementByKey(this.el.RawAsap2.MEMORY_LAYOUT);
+        Asap2Element asap2Element = this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.MEMORY_LAYOUT);
         if (!asap2Element.IsNULL)
         {
           uint count = asap2Element.Count;
           for (uint dwIndex = 0U; dwIndex < count; ++dwIndex)
           {
             Asap2Block blk = asap2Element.GetEmbeddedBlock(dwIndex);
-            A2MemoryLayout memoryLayout = new A2MemoryLayout(this.el, blk);
+            A2MemoryLayout memoryLayout = new A2MemoryLayout(this.A2HighLevel, blk);
             a2MemoryLayoutList.Add(memoryLayout);
           }
         }
@@ -354,17 +354,17 @@ namespace ValreRex.ASAP2.A2Lib
 
     public A2MemoryLayout AddMemoryLayout(string sPrgType, uint dwAddress, uint dwSize, List<long> listOffset)
     {
-      return A2MemoryLayout.hj(this.el, this.ek, sPrgType, dwAddress, dwSize, listOffset);
+      return A2MemoryLayout.Create(this.A2HighLevel, this.m_rawBlock, sPrgType, dwAddress, dwSize, listOffset);
     }
 
     public void DeleteMemoryLayout(uint dwIndex)
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.MEMORY_LAYOUT).DeleteEmbeddedBlock(dwIndex);
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.MEMORY_LAYOUT).DeleteEmbeddedBlock(dwIndex);
     }
 
     public void DeleteMemoryLayout()
     {
-      this.ek.GetElementByKey(this.el.RawAsap2.MEMORY_LAYOUT).DeleteEmbeddedBlock();
+      this.m_rawBlock.GetElementByKey(this.A2HighLevel.RawAsap2.MEMORY_LAYOUT).DeleteEmbeddedBlock();
     }
 
     public List<A2MemorySegment> MemorySegments
@@ -376,7 +376,7 @@ namespace ValreRex.ASAP2.A2Lib
         for (uint dwIndex = 0U; dwIndex < count; ++dwIndex)
         {
           Asap2Block blk = this.MemorySegmentElement.GetEmbeddedBlock(dwIndex);
-          A2MemorySegment memorySegment = new A2MemorySegment(this.el, blk);
+          A2MemorySegment memorySegment = new A2MemorySegment(this.A2HighLevel, blk);
           a2MemorySegmentList.Add(memorySegment);
         }
         return a2MemorySegmentList;
@@ -403,10 +403,10 @@ namespace ValreRex.ASAP2.A2Lib
       }
       if (a2MemorySegment1 == null)
       {
-        Asap2Block blockByName = this.MemorySegmentElement.GetBlockByName(this.el.dataAccess, sName);
+        Asap2Block blockByName = this.MemorySegmentElement.GetBlockByName(this.A2HighLevel.dataAccess, sName);
         if (!blockByName.IsNULL)
         {
-          a2MemorySegment1 = new A2MemorySegment(this.el, blockByName);
+          a2MemorySegment1 = new A2MemorySegment(this.A2HighLevel, blockByName);
           this.memorySegmentsByName[sName] = a2MemorySegment1;
         }
       }
@@ -415,14 +415,14 @@ namespace ValreRex.ASAP2.A2Lib
 
     public A2MemorySegment AddMemorySegment(string sName, string sLongIdentifier, string sPrgType, string sMemoryType, string sAttribute, uint dwAddress, uint dwSize, List<long> alOffset)
     {
-      return A2MemorySegment.gv(this.el, this.ek, sName, sLongIdentifier, sPrgType, sMemoryType, sAttribute, dwAddress, dwSize, alOffset);
+      return A2MemorySegment.Create(this.A2HighLevel, this.m_rawBlock, sName, sLongIdentifier, sPrgType, sMemoryType, sAttribute, dwAddress, dwSize, alOffset);
     }
 
     public void DeleteMemorySegment(A2MemorySegment ms)
     {
       if (this.memorySegmentsByName != null)
         this.memorySegmentsByName.Remove(ms.Name);
-      this.MemorySegmentElement.DeleteEmbeddedBlock(ms.ek);
+      this.MemorySegmentElement.DeleteEmbeddedBlock(ms.EmbeddedBlockNr);
     }
 
     public void DeleteMemorySegment(string sName)
