@@ -325,30 +325,30 @@ namespace ValreRex.ASAP2.A2Lib
         // evaluates an ASAP2 FORMULA text (X1 or X the input; + - * / ^, parentheses, functions)
         private sealed class FormulaParser
         {
-            private readonly string ms;
-            private readonly double md;
-            private int mn;
+            private readonly string msFormula;
+            private readonly double mdX;
+            private int mnPos;
 
             private FormulaParser(string s, double d)
             {
-                ms = s.Replace(" ", "");
-                md = d;
+                msFormula = s.Replace(" ", "");
+                mdX = d;
             }
 
             internal static double Evaluate(string sFormula, double dX)
             {
                 FormulaParser p = new FormulaParser(sFormula, dX);
                 double d = p.Sum();
-                if (p.mn != p.ms.Length)
+                if (p.mnPos != p.msFormula.Length)
                     throw new ApplicationException("Cannot evaluate formula: " + sFormula);
                 return d;
             }
 
             private bool Take(char ch)
             {
-                if (mn < ms.Length && ms[mn] == ch)
+                if (mnPos < msFormula.Length && msFormula[mnPos] == ch)
                 {
-                    mn++;
+                    mnPos++;
                     return true;
                 }
                 return false;
@@ -392,22 +392,22 @@ namespace ValreRex.ASAP2.A2Lib
                     Take(')');
                     return d;
                 }
-                int nStart = mn;
-                if (mn < ms.Length && (char.IsDigit(ms[mn]) || ms[mn] == '.'))
+                int nStart = mnPos;
+                if (mnPos < msFormula.Length && (char.IsDigit(msFormula[mnPos]) || msFormula[mnPos] == '.'))
                 {
-                    while (mn < ms.Length && (char.IsDigit(ms[mn]) || ms[mn] == '.' || ((ms[mn] == 'e' || ms[mn] == 'E') && mn + 1 < ms.Length)))
+                    while (mnPos < msFormula.Length && (char.IsDigit(msFormula[mnPos]) || msFormula[mnPos] == '.' || ((msFormula[mnPos] == 'e' || msFormula[mnPos] == 'E') && mnPos + 1 < msFormula.Length)))
                     {
-                        if ((ms[mn] == 'e' || ms[mn] == 'E') && (ms[mn + 1] == '-' || ms[mn + 1] == '+'))
-                            mn++;
-                        mn++;
+                        if ((msFormula[mnPos] == 'e' || msFormula[mnPos] == 'E') && (msFormula[mnPos + 1] == '-' || msFormula[mnPos + 1] == '+'))
+                            mnPos++;
+                        mnPos++;
                     }
-                    return double.Parse(ms.Substring(nStart, mn - nStart), CultureInfo.InvariantCulture);
+                    return double.Parse(msFormula.Substring(nStart, mnPos - nStart), CultureInfo.InvariantCulture);
                 }
-                while (mn < ms.Length && (char.IsLetterOrDigit(ms[mn]) || ms[mn] == '_'))
-                    mn++;
-                string sName = ms.Substring(nStart, mn - nStart).ToLowerInvariant();
+                while (mnPos < msFormula.Length && (char.IsLetterOrDigit(msFormula[mnPos]) || msFormula[mnPos] == '_'))
+                    mnPos++;
+                string sName = msFormula.Substring(nStart, mnPos - nStart).ToLowerInvariant();
                 if (sName == "x" || sName == "x1")
-                    return md;
+                    return mdX;
                 if (!Take('('))
                     throw new ApplicationException("Unknown name in formula: " + sName);
                 double dArg = Sum();
