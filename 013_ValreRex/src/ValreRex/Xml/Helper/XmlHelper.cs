@@ -204,7 +204,7 @@ public class XmlStreamWriter : IDisposable
 							*(dp + 1) = (byte)(0x80 | (c & 0x3f));
 							dp += 2;
 						}
-						else if ((c & (UInt32)0xfc00) == Utf16Constants.HighSurrogateStart) {
+						else if ((c & 0xfc00) == Utf16Constants.HighSurrogateStart) {
 							if (++i == nCondensed) {
 								if (nChars == nCondensed)
 									// scan error in case of incomplete surrogate pair
@@ -216,7 +216,7 @@ public class XmlStreamWriter : IDisposable
 							}
 							p++;
 							var surrogate = *p;
-							if ((surrogate & (UInt32)0xfc00) != Utf16Constants.LowSurrogateStart) {
+							if ((surrogate & 0xfc00) != Utf16Constants.LowSurrogateStart) {
 								// scan error in case of invalid surrogate pair
 								throw new XmlScanException(Error.InvalidUtf8Character);
 							}
@@ -228,7 +228,7 @@ public class XmlStreamWriter : IDisposable
 							*(dp + 3) = (byte)(0x80 | (code & 0x3f));
 							dp += 4;
 						}
-						else if ((c & (UInt32)0xfc00) == Utf16Constants.LowSurrogateStart) {
+						else if ((c & 0xfc00) == Utf16Constants.LowSurrogateStart) {
 							// scan error in case of a low surrogate WITHOUT preceding high surrogate
 							throw new XmlScanException(Error.InvalidUtf8Character);
 						}
