@@ -233,10 +233,10 @@ namespace Native
                                                 throw new XmlScanException(Error.InvalidUtf8Character, LineNumber);
                                             }
 
-                                            Int32 iTmp = (((bByte & 0x07) << 18) | ((pByte[1] & 0x3F) << 12) | ((pByte[2] & 0x3F) << 6) | (pByte[3] & 0x3F)) - 0x10000;
-                                            *pwChar = (ushort)(0xD800 | (iTmp >> 10));
+                                            Int32 iTmp = (((bByte & 0x07) << 18) | ((pByte[1] & 0x3F) << 12) | ((pByte[2] & 0x3F) << 6) | (pByte[3] & 0x3F)) - Utf16Constants.SupplementaryOffset;
+                                            *pwChar = (ushort)(Utf16Constants.HighSurrogateStart | (iTmp >> 10));
                                             pwChar++;
-                                            *pwChar = (ushort)(0xDC00 | (iTmp & 0x3ff));
+                                            *pwChar = (ushort)(Utf16Constants.LowSurrogateStart | (iTmp & 0x3ff));
                                             i += 3;
                                             pByte += 4;
                                         }
