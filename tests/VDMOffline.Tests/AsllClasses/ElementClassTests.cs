@@ -6,7 +6,7 @@ using Xunit;
 
 namespace VDMOffline.Tests.AsllClasses
 {
-    /// <summary>An AR-PACKAGE element class written for issue 7, read and written back through its internal methods, behind the licence check.</summary>
+    /// <summary>An AR-PACKAGE element class that was left out of the build and now builds again, read and written back through its internal methods, behind the licence check.</summary>
     public class ElementClassTests
     {
         [Fact]

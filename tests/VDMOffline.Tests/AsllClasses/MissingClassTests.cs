@@ -6,7 +6,7 @@ using Xunit;
 
 namespace VDMOffline.Tests.AsllClasses
 {
-    /// <summary>The classes written for issue 7, read and written by the elements that hold them, behind the licence check.</summary>
+    /// <summary>Classes that were left out of the build and now build again, read and written by the elements that hold them, behind the licence check.</summary>
     public class MissingClassTests
     {
         internal static string Write(System.Action<XmlStreamWriter> write)
