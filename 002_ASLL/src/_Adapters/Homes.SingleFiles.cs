@@ -130,3 +130,125 @@ namespace ValreRex.ASLL
         private static readonly string[] sTIMING_MODE_INSTANCE__SUBTYPES_ENUM = EnumNames_t1.TIMING_MODE_INSTANCE__SUBTYPES_ENUM;
     }
 }
+
+// Names that the files of slice u1 (branch `u1`) read as members of their own class.
+namespace ValreRex.ASLL
+{
+    // ASLL/ARRefBase.cs: `if (Tester_Class == null) Class_Init();` opens ToXml / FromXml: the licence guard
+    public partial class R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF
+    {
+        private static object Tester_Class => null;
+        private static void Class_Init() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
+    }
+
+    // ValreRex/ASLL/BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF.cs: the XML names of its DEST values
+    public partial class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF
+    {
+        private static string[] CP_SOFTWARE_CLUSTER_RESOURCE__SUBTYPES_ENUM_ToString => ARObjectHelper.s_aszCP_SOFTWARE_CLUSTER_RESOURCE__SUBTYPES_ENUM;
+    }
+
+    // APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs: the writer's nesting depth (per thread) and its limit
+    public partial class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPING
+    {
+        [global::System.ThreadStatic] private static int n_RecursionDepth;
+        private const int RecursionDepthMax = 0x100;
+    }
+}
+
+namespace ValreRex.ASLL.Helper
+{
+    // XXX/VARIABLE-REF.XmlSerializer.cs: the XML names of VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM (index = enum value)
+    internal static class VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMConverter
+    {
+        internal static readonly string[] EnumValues = global::ValreRex.ASLL.ASScanTables.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM_SET;
+    }
+}
+
+// Helper u4: members that files of its round-6 list read under their own names, each in the class that reads it.
+
+namespace ValreRex.ASLL
+{
+    // ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs: the value is an enum, not a string; Crv: the XML names of
+    // SCALE_CONSTR_VALIDITY_ENUM__SIMPLE (index = enum value)
+    public partial class SCALE_CONSTR_VALIDITY_ENUM
+    {
+        private bool m_bIsString;
+        private static readonly string[] Crv = EnumStrings.aSCALE_CONSTR_VALIDITY_ENUM__SIMPLE;
+    }
+}
+
+// Helper v2: names that single files of slice v2 use and that no file declares.
+
+namespace d.h
+{
+    // NetworkRecipe/NetworkRecipeConfiguration/src/SWC_TIMING.cs: using (d.h.oop H = new d.h.oop([this, ]type, method,
+    // returnType, new d.t(...), ...)) opens the public ToXml / FromXml entries: the entry guard (d.h.oop.h2) in its instance
+    // form; the constructor reaches the licence guard and keeps the call's trace, Dispose does nothing more.
+    internal partial class oop : global::System.IDisposable
+    {
+        internal readonly object Instance;
+        internal readonly global::System.Type Type;
+        internal readonly string Method;
+        internal readonly string ReturnType;
+        internal readonly global::d.t[] Arguments;
+
+        internal oop(object instance, global::System.Type type, string method, string returnType, params global::d.t[] arguments)
+        {
+            global::ValreRex.ASLL.VToolbox.INSTANCE.require();
+            Instance = instance;
+            Type = type;
+            Method = method;
+            ReturnType = returnType;
+            Arguments = arguments;
+        }
+
+        internal oop(global::System.Type type, string method, string returnType, params global::d.t[] arguments)
+            : this(null, type, method, returnType, arguments)
+        {
+        }
+
+        public void Dispose() { }
+    }
+}
+
+namespace d
+{
+    // one traced argument of a d.h.oop entry: its name, its declared type (may be null) and its value
+    internal sealed class t
+    {
+        internal readonly string Name;
+        internal readonly global::System.Type Type;
+        internal readonly object Value;
+
+        internal t(string name, global::System.Type type, object value)
+        {
+            Name = name;
+            Type = type;
+            Value = value;
+        }
+    }
+}
+
+// Helper v5: the helpers that single files of slice v5 call under their own names.
+
+// 002_ASLL/src/ASLL/FM_FEATURE_RESTRICTION.cs writes its start tag by hand into the writer's buffer:
+// fixed (char* pXml = sb.pStaticBufferXml) pins its first char, XmlTool.WriteString copies a string at an index.
+namespace ValreRex.Xml.Dialects.F1174
+{
+    internal readonly unsafe struct StaticBufferXml
+    {
+        private readonly ushort* m_pStart;
+
+        internal StaticBufferXml(ushort* pStart) { m_pStart = pStart; }
+
+        public ref char GetPinnableReference() => ref *(char*)m_pStart;
+    }
+
+    internal static unsafe class XmlTool
+    {
+        internal static void WriteString(char* pXml, ref uint uiIndex, string s)
+        {
+            foreach (char c in s) pXml[uiIndex++] = c;
+        }
+    }
+}
