@@ -1,7 +1,7 @@
-// Helper w2: the diagnostics names (under #if DEBUG / #if TRACE) of files of its round-8 list.
+// The diagnostics names (under #if DEBUG / #if TRACE) of single files.
 
 // ASLL/ASLL/ToXml|FromXml/TD_EVENT_I_PDU.cs: Debug.Assert(ToolboxOOP.bInitDone) opens ToXml / FromXml: the toolbox is
-// set up once ASRoot.SetLicenseKey accepted a licence (the licence guard, as AutosarStartup.m_Startup in Dialects.tb3.cs)
+// set up once ASRoot.SetLicenseKey accepted a licence (the licence guard, as AutosarStartup.m_Startup in Dialects.Supplement.cs)
 namespace ValreRex.Toolbox
 {
     internal static class ToolboxOOP

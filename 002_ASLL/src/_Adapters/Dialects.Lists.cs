@@ -1,4 +1,4 @@
-// Scanner members of the p-lists files' dialects that Dialects.g.cs does not map, each onto Native.XmlStreamScanner's own
+// Scanner members of the list files' dialects that Dialects.g.cs does not map, each onto Native.XmlStreamScanner's own
 // members (positions and offsets count UTF-16 chars, as everywhere in that scanner).
 
 // 002_ASLL/src/LABELED-LIST.cs
@@ -342,7 +342,7 @@ namespace ValreRex.Xml.Dialects.P_lists_GRAPHICREVISION_LABELS
     }
 }
 
-// read methods under the names the p-lists files call them by, as members of the (partial) child classes
+// read methods under the names the list files call them by, as members of the (partial) child classes
 namespace ValreRex.ASLL
 {
     public partial class GRAPHICREVISION_LABELS

@@ -1,4 +1,4 @@
-// Scanner members that the read methods of files brought back for issue 7 call and that their dialect blocks in
+// Scanner members that the read methods of files brought back into the build call and that their dialect blocks in
 // Dialects.g.cs lack, written from the core scanner's own members.
 namespace ValreRex.Xml.Dialects.F5414
 {
@@ -1871,7 +1871,7 @@ namespace ValreRex.Xml.Dialects.F3963 { internal static unsafe class D_rd2 { ext
       internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// Scanner members of the rd3 files' own dialects (002_ASLL read side): the names their parse methods use,
+// Scanner members of single files' own dialects (002_ASLL read side): the names their parse methods use,
 // mapped onto the roles of Native.XmlStreamScanner (013). Generated from obj/members.txt, committed as plain C#.
 
 namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D_rd3 {
@@ -2704,7 +2704,7 @@ namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe class D_rd3 {
   }
 } }
 
-// Dialect members (helper rd4) the generated blocks lacked: per file, mapped onto Native.XmlStreamScanner (013).
+// Dialect members the generated blocks lacked: per file, mapped onto Native.XmlStreamScanner (013).
 
 // 002_ASLL/src/flOwIYgw3SqexJNLjRNI/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED.cs
 namespace ValreRex.Xml.Dialects.F5272 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
@@ -4901,7 +4901,7 @@ namespace ValreRex.Xml.Dialects.F5181 { internal static unsafe class D_read2a { 
       internal char* xContent => (char*)s.CharBuffer;
 } } }
 
-// Helper s1: names that single files use under their own dialect namespaces.
+// Names that single files use under their own dialect namespaces.
 namespace ValreRex.Xml.Dialects.F525
 {
     /// <summary>The XML-string check that ECUC_DEFINITION.cs asserts under the name XmlHelper.</summary>
@@ -5120,7 +5120,7 @@ namespace ValreRex.Xml.Dialects.F2601
     }
 }
 
-// Helper s2: dialect members and file-local names for files of its round-4 list.
+// Dialect members and file-local names of single files.
 
 namespace ValreRex.Xml.Dialects.F3361
 {
@@ -5223,7 +5223,7 @@ namespace ValreRex.Xml.Dialects.F4535
     }
 }
 
-// Helper s3: file-local names that the files of list s3 read through a `using` alias (DEST label tables), each declared in
+// File-local names that single files read through a `using` alias (DEST label tables), each declared in
 // the file's own dialect namespace so that no other file sees them.
 
 // 002_ASLL/src/Predefined_ASLL/PhysicalChannel.cs (alias c: c.e.er, PHYSICAL_CHANNEL__SUBTYPES_ENUM)
@@ -5332,7 +5332,7 @@ namespace ValreRex.Xml.Dialects.F2876
     }
 }
 
-// s4: DEST label tables (index = enum value) that single left-out reference classes read and write under names
+// DEST label tables (index = enum value) that single left-out reference classes read and write under names
 // that have no home; each lives in its file's own dialect namespace, and the file's two uses are pointed at it.
 namespace ValreRex.Xml.Dialects.F667 { internal static class S4Tables {
       internal static readonly string[] c_ENUM_CLIENT_SERVER_OPERATION__SUBTYPES = { "CLIENT-SERVER-OPERATION" }; // CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
@@ -5347,7 +5347,7 @@ namespace ValreRex.Xml.Dialects.F4798 { internal static class S4Tables {
       internal static readonly string[] g_skmPOST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM = { "POST-BUILD-VARIANT-CRITERION-VALUE-SET" }; // POST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM
 } }
 
-// Scanner members that single files of 002 (helper s5's list) use under their own names and that their dialect
+// Scanner members that single files of 002 use under their own names and that their dialect
 // blocks lack: each mapped onto the 013 scanner's own members, per file, in the file's own dialect namespace.
 
 // 002_ASLL/src/source/ValreRex.ASLL_1bf70bdc/DO_IP_ENTITY.cs: after an end tag's name, when no '>' follows at once
@@ -5421,7 +5421,7 @@ namespace ValreRex.Xml.Dialects.F1483 { internal static class S5EnumTables {
       internal static readonly string[] CRxAcceptContainedIPdu = { "ACCEPT-ALL", "ACCEPT-CONFIGURED" };
 } }
 
-// Dialect members added by s6 (scanner roles under the files' own names).
+// Dialect members of single files (scanner roles under the files' own names).
 
 // 002_ASLL/src/ASLL/Auto/CSE_CODE_TYPE_STRING.cs: the element text as a number
 namespace ValreRex.Xml.Dialects.F717 { internal static unsafe class D_s6 { extension(global::Native.XmlStreamScanner s) {
@@ -5470,7 +5470,7 @@ namespace ValreRex.Xml.Dialects.F4305 { internal static unsafe class D_s6 { exte
       internal bool ScanToEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// Helper t1: dialect members and file-local names for files of its round-5 list (each in the file's own namespace).
+// Dialect members and file-local names of single files (each in the file's own namespace).
 
 // ASLL/ASLL1.NAMESPACES.cs compares the buffer's character with XmlTag.GreaterThan ('>' closes the start tag)
 namespace ValreRex.Xml.Dialects.F635
@@ -5689,7 +5689,7 @@ namespace ValreRex.Xml.Dialects.F2660
     } }
 }
 
-// Dialect members and per-file names of the files in slice t2 (branch `t2`). Each block serves the one file named
+// Dialect members and per-file names of single files. Each block serves the one file named
 // above it; the guard spellings forward to the one licence guard, VToolbox.require.
 
 // 002_ASLL/src/ASLL/ALIAS_NAME_ASSIGNMENT.cs: SCHEMA_VERSION.lVersionMinor = n opens ToXml / FromXml: the licence guard
@@ -6033,7 +6033,7 @@ namespace ValreRex.Xml.Dialects.F21 { internal static class Debugging {
       internal static void AstMethodBegin(ref int nCounter) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); global::System.Threading.Interlocked.Increment(ref nCounter); }
 } }
 
-// Helper t3: scanner members and names that single left-out files of the t3 list use under their own dialect
+// Scanner members and names that single left-out files use under their own dialect
 // namespaces (each block: the file it serves, the role from the file's own code).
 
 // ASLL/Objects.cs: the pattern check switch at the property setters
@@ -6396,7 +6396,7 @@ namespace ValreRex.Xml.Dialects.F3272 { internal static class D_t3 { extension(g
       internal void EnsureBytesFree(uint n) => w.EnsureCapacity(n);
 } } }
 
-// Helper t4: dialect members that single files of slice t4 use under their own names.
+// Dialect members that single files use under their own names.
 
 // 002_ASLL/src/ValreRex.ASLL/CP/CP/CPDO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF.cs
 namespace ValreRex.Xml.Dialects.F4030 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
@@ -6718,7 +6718,7 @@ namespace ValreRex.Xml.Dialects.F2679
     }
 }
 
-// Dialect members (helper tb1) the generated blocks lacked: per file, mapped onto Native.XmlStreamScanner (013).
+// Dialect members the generated blocks lacked: per file, mapped onto Native.XmlStreamScanner (013).
 // Positions and offsets count UTF-16 chars, as everywhere in that scanner.
 
 // 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs: packed UTF-16 chars that the reader compares
@@ -6869,7 +6869,7 @@ namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe class D_tb1 { ext
       internal bool IsNextCharEqualTo(char c, char e0, char e1) => s.CharBuffer[s.ReadPosition] == c || s.CharBuffer[s.ReadPosition] == e0 && s.CharBuffer[s.ReadPosition + 1] == e1;
 } } }
 
-// Scanner dialect members of the files of slice tb2 (added to the blocks of Dialects.g.cs; same namespaces).
+// Scanner dialect members of single files (added to the blocks of Dialects.g.cs; same namespaces).
 
 // 002_ASLL/src/ASLL.22.cs (obfuscated names on the 013 scanner; the file had no dialect block)
 namespace ValreRex.Xml.Dialects.Ftb2_ASLL22 { internal static unsafe class D_tb2 { extension(global::Native.XmlStreamScanner s) {
@@ -7203,7 +7203,7 @@ namespace ValreRex.Xml.Dialects.F887
     }
 }
 
-// Helper tb3: names that single files use under their own dialect namespaces.
+// Names that single files use under their own dialect namespaces.
 namespace ValreRex.Xml.Dialects.F3041
 {
     internal static unsafe class D_tb3
@@ -7547,7 +7547,7 @@ namespace ValreRex.Xml.Dialects.F5595
     }
 }
 
-// Dialect members and per-file names of the files in slice u1 (branch `u1`). Each block serves the one file named
+// Dialect members and per-file names of single files. Each block serves the one file named
 // above it; the guard spellings forward to the one licence guard, VToolbox.require.
 
 // 002_ASLL/src/ASLL_new/CP_SOFTWARE_CLUSTER_REF_CONDITIONAL.cs: `if (this.bSetUpXml) this.SetUpXml();` opens ToXml: the licence guard
@@ -7648,7 +7648,7 @@ namespace ValreRex.Xml.Dialects.F4760 {
   }
 }
 
-// Helper u2: dialect members that single files of slice u2 use under their own names.
+// Dialect members that single files use under their own names.
 
 // 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-FORMAT-STRING.cs: after stepping over a start tag's '>' the file moves on the
 // mark up to which line breaks were counted; the scanner counts line breaks itself as it skips them, so the mark has
@@ -7730,7 +7730,7 @@ namespace ValreRex.Xml.Dialects.F4563 { internal static class W_u2 {
     internal static global::ValreRex.Xml.Helper.XmlStreamWriter XmlwriteTagOpenClose(this global::ValreRex.Xml.Helper.XmlStreamWriter w) { w.Write('>'); return w; }
 } }
 
-// Scanner dialect members of the u3 files that their blocks in Dialects.g.cs lack: each maps the file's own name onto the
+// Scanner dialect members of single files that their blocks in Dialects.g.cs lack: each maps the file's own name onto the
 // role it plays in Native.XmlStreamScanner (013), or onto the helper the file names.
 
 // 002_ASLL/src/Project/DTD/DTD_ASLL/DISCOVERY-TECHNOLOGY-ENUM.cs: a column count the file advances at a consumed '>'
@@ -7750,7 +7750,7 @@ namespace ValreRex.Xml.Dialects.F3442 { internal static class D_u3 {
   }
 } }
 
-// 002_ASLL/src/ASLL_27.02.26_49_0_0/ARPaths.cs: the object check that opens ToXml (the licence guard, see Guards.u3.cs)
+// 002_ASLL/src/ASLL_27.02.26_49_0_0/ARPaths.cs: the object check that opens ToXml (the licence guard, see Guards.LineTraceVerificationClassInit.cs)
 // and, at FromXml, whether the text is an XML element (its first non-blank char is '<')
 namespace ValreRex.Xml.Dialects.F2021 { internal static class D_u3 {
   extension(global::ValreRex.ASLL.ARObjectBase o) {
@@ -7824,7 +7824,7 @@ namespace ValreRex.Xml.Dialects.F5397 { internal static unsafe class D_u3 { exte
 
 // 002_ASLL/src/ASLL/CommunicationConnectorRefConditionalCommunicationConnectorRef.cs reads the buffer through ScanBuffer
 // (ASLL/ScanBuffer.cs, written for a scanner type that no file holds): the same reads at the read position of the 013
-// scanner, as F887 (Dialects.tb2.cs) for its sibling. When ValreRex.ASLL.ScanBuffer is built, it answers first.
+// scanner, as F887 (above) for its sibling. When ValreRex.ASLL.ScanBuffer is built, it answers first.
 namespace ValreRex.Xml.Dialects.F888
 {
     internal static unsafe class ScanBuffer
@@ -7835,7 +7835,7 @@ namespace ValreRex.Xml.Dialects.F888
     }
 }
 
-// Helper u4: dialect members and file-local names for files of its round-6 list (each in the file's own namespace).
+// Dialect members and file-local names of single files (each in the file's own namespace).
 
 // ValreRex.ASLL/FM_FEATURE_MAPMAPPINGS.cs: after "</FM-FEATURE-MAP-ELEMENT" a character other than '>' closes the end tag
 namespace ValreRex.Xml.Dialects.F4092 { internal static unsafe class D_u4 { extension(global::Native.XmlStreamScanner s) {
@@ -7907,7 +7907,7 @@ namespace ValreRex.Xml.Dialects.F2551 { internal static class __ASLL_XmlHelp { i
       internal XmlContext() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
-// corpus/ASLL/GLOBAL_SUPERVISION_NEEDS.cs: the message of the Debug.Assert around ASAL.ASAL.RootElement (Guards.u4.cs)
+// corpus/ASLL/GLOBAL_SUPERVISION_NEEDS.cs: the message of the Debug.Assert around ASAL.ASAL.RootElement (Guards.ASCert.cs)
 namespace ValreRex.Xml.Dialects.F5084
 {
     internal static class NotRootTagException
@@ -7916,7 +7916,7 @@ namespace ValreRex.Xml.Dialects.F5084
     }
 }
 
-// Scanner dialect members of the u5 files that their blocks in Dialects.g.cs lack (branch `u5`).
+// Scanner dialect members of single files that their blocks in Dialects.g.cs lack.
 
 // 002_ASLL/src/Project/DTD/DTD_ASLL/DTC-FORMAT-TYPE-ENUM.cs: the column count the file advances past a tag's '>'; the 013
 // scanner keeps line numbers only (a tag end is no line break), so the count has nothing to move and reads 0
@@ -8026,7 +8026,7 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static class T_u5 {
 } }
 
 // ROLE_BASED_RESOURCE_DEPENDENCY.cs (as its built RESOURCE-REF): IsNextCharEqualTo(c...) with more than three chars compares
-// the next chars in order (the 1- to 3-char forms are in Dialects.rd5.cs)
+// the next chars in order (the 1- to 3-char forms are above, F3462)
 namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNextCharEqualTo(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
 } } }
@@ -8038,13 +8038,13 @@ namespace ValreRex.Xml.Dialects.F2297 { internal static class T_u5 {
 
 // dataset/common/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs: Memory16(i) / Memory32(i) are the
 // 1 and 2 chars at char index i of the buffer (compared against UTF-16 name constants); the label-table forms stay in
-// Dialects.asll-read.cs
+// Dialects.ReadRoles.cs
 namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
       internal ushort Memory16(uint i) => s.CharBuffer[i];
       internal uint Memory32(uint i) => *(uint*)(s.CharBuffer + i);
 } } }
 
-// Helper u6: dialect members that single files of slice u6 use under their own names.
+// Dialect members that single files use under their own names.
 
 // 002_ASLL/src/ASLL/src/SOMEIP_SERVICE_INTERFACE_DEPLOYMENT/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS.cs:
 // the parent tag handed to ToXml(sbXml, sTag, sParentTag), which does not use it; the writer keeps no tag levels
@@ -8229,7 +8229,7 @@ namespace ValreRex.Xml.Dialects.F3318
 }
 
 // The same file names its tables and its licence guard through the aliases c = ASLL.Constants and g = ASLL.Globals;
-// inside ValreRex.ASLL these names are the classes ValreRex.ASLL.c (its DEST labels sadEnumValues and, in Members.u6.cs,
+// inside ValreRex.ASLL these names are the classes ValreRex.ASLL.c (its DEST labels sadEnumValues and, in Members.SingleFiles.cs,
 // its attribute names) and ValreRex.ASLL.g (g.CallTrace, the licence guard), so the aliases only need their targets.
 namespace ASLL
 {
@@ -8272,7 +8272,7 @@ namespace ValreRex.Xml.Dialects.F1312 { internal static class D_u6 { extension(g
       }
 } } }
 
-// Dialect members of the files of helper v1 (002_ASLL): only in the files' own dialect namespaces.
+// Dialect members of single files (002_ASLL): only in the files' own dialect namespaces.
 
 // 002_ASLL/src/Enconding/A3I/A3I/TTCAN_COMMUNICATION_CONTROLLER.cs writes through sbXml.sbXml: the writer itself.
 namespace ValreRex.Xml.Dialects.F2841
@@ -8293,7 +8293,7 @@ namespace ValreRex.Xml.Dialects.F3787
     internal sealed class LazyEvaluationAttribute : global::System.Attribute { }
 }
 
-// v3: per-file homes for the left-out 002 files of round v3 (each in the file's own dialect namespace, or a name only
+// Per-file homes for single left-out 002 files (each in the file's own dialect namespace, or a name only
 // these files use).
 
 // 002_ASLL/src/ValreRex/ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs and FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF.cs
@@ -8374,7 +8374,7 @@ namespace ValreRex.Xml.Dialects.F4399 { internal static class ErrorNames_v3 { ex
       internal static global::ValreRex.Xml.Helper.Error MissExO => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
 } } }
 
-// Helper v4: dialect members that single files of slice v4 use under their own names.
+// Dialect members that single files use under their own names.
 
 // 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENV_DATAS.cs and NV_DATA_INTERFACENAMESPACES.cs (the same reader for
 // two child lists): end of the start tag ('>' true, "/>" false, attributes skipped), white space, look-ahead, the
@@ -8410,7 +8410,7 @@ namespace ValreRex.Xml.Dialects.F984
     }
 }
 
-// Helper v5: dialect members that single files of slice v5 use under their own names.
+// Dialect members that single files use under their own names.
 
 // 002_ASLL/src/ASLL/NEW/PREDEFINED-VARIANT.cs: Scan compares the chars at the read position (no move), Expect makes
 // room for n chars, SkipCh steps over one char, IncScanStackPtr opens a tag level (its name is set by the caller),
@@ -8436,7 +8436,7 @@ namespace ValreRex.Xml.Dialects.F1531 { internal static class D_v5 { extension(g
       internal static void Error(global::ValreRex.Xml.Helper.Error eError, string sTag, uint uiLine) => throw new global::ValreRex.Xml.Helper.XmlScanException(eError, sTag, uiLine);
 } } }
 
-// Helper v6: dialect members and file-local names for files of its round-7 list (each in the file's own namespace).
+// Dialect members and file-local names of single files (each in the file's own namespace).
 
 // Aswr/Kernel/ARClass.cs: which of a class's attributes (by index, fewer than 32) the attribute loop has read, so a
 // repeated one is refused and a required one that is missing is told
@@ -8476,7 +8476,7 @@ namespace ValreRex.Xml.Dialects.F2924
     internal static class Throw { internal static void IfOneOfDisposed() => global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 }
 
-// Scanner dialect members of helper v7's files (their own names mapped onto the 013 scanner's roles).
+// Scanner dialect members of single files (their own names mapped onto the 013 scanner's roles).
 
 // 002_ASLL/src/MCD3/ASLL.cs (DIAGNOSTIC-TROUBLE-CODE-PROPS SHORT-NAME-FRAGMENTS and AGING-REF): it named the scanner ValreRex.ASLL.Parsing.Scanner and had no dialect line
 namespace ValreRex.Xml.Dialects.Fv7_MCD3_ASLL { internal static unsafe class D_v7 { extension(global::Native.XmlStreamScanner s) {
@@ -8500,10 +8500,10 @@ namespace ValreRex.Xml.Dialects.Fv7_MCD3_ASLL { internal static unsafe class D_v
       internal string ReadTillEndTag() => s.ReadString();
 } } }
 
-// Dialect members of slice w1 that its files call and the generated blocks (Dialects.g.cs) lack, per file, in the
+// Dialect members that single files call and the generated blocks (Dialects.g.cs) lack, per file, in the
 // file's own dialect namespace.
 // The four enum serializers of ValreRex_Team/.../SL/C_LIBRARY/Serializer mark, under #if DEBUG, which step of the
-// serializer runs (the counter SourceCodeLineBuilder, Members.w1.cs) on the writer as sbXml.SourceCodeLine = n: a
+// serializer runs (the counter SourceCodeLineBuilder, Members.SingleFiles.cs) on the writer as sbXml.SourceCodeLine = n: a
 // diagnostic, written as a debug trace line (the scanner's SourceCodeLine in Dialects.g.cs traces the same way and
 // still reads the XML line number for the errors it throws).
 
@@ -8527,7 +8527,7 @@ namespace ValreRex.Xml.Dialects.F4592 { internal static class D_w1 { extension(g
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
-// Helper w3: dialect members of files of its round-8 list (each in the file's own namespace).
+// Dialect members of single files (each in the file's own namespace).
 
 // COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONALCOMPOSITION_SW_COMPONENT_TYPE_REF.cs: Requires(0x10) before the attribute
 // tests makes sure the chars are in the buffer; GetEnumDirect(labels) reads the DEST attribute value as a label index

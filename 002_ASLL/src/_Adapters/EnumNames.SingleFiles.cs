@@ -1,4 +1,4 @@
-// XML names of enum literals (index = enum value) that files of helper t1 read and write under their own table names.
+// XML names of enum literals (index = enum value) that single files read and write under their own table names.
 namespace ValreRex.ASLL
 {
     internal static class EnumNames_t1

@@ -1,7 +1,7 @@
-// Helper u4: licence-guard spellings of files of its round-6 list; each reaches the one guard, VToolbox.require.
+// Licence-guard spellings of single files; each reaches the one guard, VToolbox.require.
 
 // ASLL/ASLL/GEN_CODE/_IDS_COMMON_ELEMENT_REF_CONDITIONAL.cs: ValreRex.Xml.Helper.ASCert.IsTrue(OOPUrsprung.td_) opens
-// ToXml / FromXml (OOPUrsprung.td_, in Dialects.u4.cs, is the licence state)
+// ToXml / FromXml (OOPUrsprung.td_, in Dialects.Supplement.cs, is the licence state)
 namespace ValreRex.Xml.Helper
 {
     internal static class ASCert

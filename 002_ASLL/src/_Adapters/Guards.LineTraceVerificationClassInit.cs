@@ -1,4 +1,4 @@
-// The spellings under which the u3 files call the library's licence guard at the start of ToXml / FromXml: each forwards
+// The spellings under which single files call the library's licence guard at the start of ToXml / FromXml: each forwards
 // to the one guard, VToolbox.require (a valid licence set through ASRoot.SetLicenseKey, else InvalidLicenseException).
 
 namespace ValreRex.ASLL

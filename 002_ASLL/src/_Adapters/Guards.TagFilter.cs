@@ -1,4 +1,4 @@
-// Helper v5: licence-guard spellings of files of its round-7 list; each reaches the one guard, VToolbox.require
+// Licence-guard spellings of single files; each reaches the one guard, VToolbox.require
 // (a valid licence set through ASRoot.SetLicenseKey, else InvalidLicenseException).
 
 // 002_ASLL/src/ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs enters its class node of the tag-filter tree at the start

@@ -1,5 +1,5 @@
 // The spelling under which 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENAMESPACES.cs calls the licence guard at
-// the start of ToXml / FromXml, as its twin NV_DATA_INTERFACENV_DATAS.cs (Guards.u6.cs, F2564): if
+// the start of ToXml / FromXml, as its twin NV_DATA_INTERFACENV_DATAS.cs (Guards.CallerState.cs, F2564): if
 // (Timestamp.IsEnabled()) Timestamp.Write(); IsEnabled forwards to VToolbox.require and answers true, Write keeps the
 // time of the call.
 namespace ValreRex.Xml.Dialects.F2563

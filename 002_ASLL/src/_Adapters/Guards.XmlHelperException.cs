@@ -1,4 +1,4 @@
-// Helper v2: the spellings under which single files of slice v2 open and close their public ToXml / FromXml entries.
+// The spellings under which single files open and close their public ToXml / FromXml entries.
 
 // 002_ASLL/src/TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF.cs: ToXml is opened by
 // XmlHelperException.CheckAttributeStart() (the licence guard) and closed by CheckAttributeEnd(), which checks it again;

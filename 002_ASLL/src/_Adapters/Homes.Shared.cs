@@ -1,4 +1,4 @@
-// Homes for names that several generated files use and that no file declares (branch `homes`).
+// Homes for names that several generated files use and that no file declares.
 // Each member does what its callers' code implies; nothing beyond what they call.
 
 // The obfuscated namespace that files import by name (using X = __ne1bf3cb5cc3d292e69c859c8;). Its scanner type

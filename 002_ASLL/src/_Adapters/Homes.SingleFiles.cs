@@ -1,4 +1,4 @@
-// Helper t1: names that single files of its round-5 list use and that no file declares.
+// Names that single files use and that no file declares.
 
 namespace d.h
 {
@@ -131,7 +131,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// Names that the files of slice u1 (branch `u1`) read as members of their own class.
+// Names that single files read as members of their own class.
 namespace ValreRex.ASLL
 {
     // ASLL/ARRefBase.cs: `if (Tester_Class == null) Class_Init();` opens ToXml / FromXml: the licence guard
@@ -164,7 +164,7 @@ namespace ValreRex.ASLL.Helper
     }
 }
 
-// Helper u4: members that files of its round-6 list read under their own names, each in the class that reads it.
+// Members that single files read under their own names, each in the class that reads it.
 
 namespace ValreRex.ASLL
 {
@@ -177,7 +177,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// Helper v2: names that single files of slice v2 use and that no file declares.
+// Names that single files use and that no file declares.
 
 namespace d.h
 {
@@ -229,7 +229,7 @@ namespace d
     }
 }
 
-// Helper v5: the helpers that single files of slice v5 call under their own names.
+// The helpers that single files call under their own names.
 
 // 002_ASLL/src/ASLL/FM_FEATURE_RESTRICTION.cs writes its start tag by hand into the writer's buffer:
 // fixed (char* pXml = sb.pStaticBufferXml) pins its first char, XmlTool.WriteString copies a string at an index.

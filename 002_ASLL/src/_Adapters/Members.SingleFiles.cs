@@ -1,4 +1,4 @@
-// Helper u2: members that single files of slice u2 call on their own or their children's classes.
+// Members that single files call on their own or their children's classes.
 
 namespace ValreRex.ASLL
 {
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// Helper u6: members that single files of slice u6 call on their own classes under names no file holds.
+// Members that single files call on their own classes under names no file holds.
 
 namespace ValreRex.ASLL
 {
@@ -258,7 +258,7 @@ namespace ValreRex.Toolbox.DevTools
     }
 }
 
-// Helper v2: members that single files of slice v2 call on their own classes under names no file holds.
+// Members that single files call on their own classes under names no file holds.
 
 namespace ValreRex.ASLL
 {
@@ -288,12 +288,12 @@ namespace ValreRex.ASLL
     }
 }
 
-// Helper w1: members that single files of slice w1 call on their own classes.
+// Members that single files call on their own classes.
 
 namespace ValreRex.ASLL
 {
     // ValreRex_Team/.../SL/C_LIBRARY/Serializer/*_ENUM.cs count, under #if DEBUG, the steps of their ToXml / FromXml in
-    // SourceCodeLineBuilder++ and hand the count to the writer / scanner as their SourceCodeLine (Dialects.w1.cs).
+    // SourceCodeLineBuilder++ and hand the count to the writer / scanner as their SourceCodeLine (Dialects.Supplement.cs).
     public partial class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM { internal static uint SourceCodeLineBuilder; }
     public partial class DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM { internal static uint SourceCodeLineBuilder; }
     public partial class DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM { internal static uint SourceCodeLineBuilder; }

@@ -1,4 +1,4 @@
-// Names that single files of slice t2 use (branch `t2`).
+// Names that single files use.
 
 // 002_ASLL/src/ASLL/GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS.cs aliases these namespaces (c, d) and names nothing in them
 namespace ValreRex.ASLL.SYSTEM_KOMPONENTEN_UND_VARIANTENMANAGEMENT { }
@@ -124,7 +124,7 @@ namespace ValreRex.Xml.Helper
     }
 }
 
-// Helper t3: names that single left-out files of the t3 list use and no file declares (only those files use them).
+// Names that single left-out files use and no file declares (only those files use them).
 
 namespace ValreRex.Xml.Helper
 {
@@ -190,7 +190,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// Names under which the u3 files reach label tables and writer helpers that stand elsewhere under other names.
+// Names under which single files reach label tables and writer helpers that stand elsewhere under other names.
 
 namespace ValreRex.Xml.Helper
 {
@@ -236,7 +236,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// Helper v6: names that single left-out files of the v6 list use and no file declares (only those files use them).
+// Names that single left-out files use and no file declares (only those files use them).
 
 namespace ValreRex.Xml.Helper
 {
@@ -254,7 +254,7 @@ namespace ValreRex.Xml.Helper
     }
 }
 
-// Helper w4: names that single left-out files of the w4 list use and no file declares (only those files use them).
+// Names that single left-out files use and no file declares (only those files use them).
 
 namespace ValreRex.Xml.Helper
 {

@@ -1,4 +1,4 @@
-// Helper u2: SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING's TYPE-MAPPING. No file holds more than its field (the
+// SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING's TYPE-MAPPING. No file holds more than its field (the
 // choice, ValreRex.ASLL/Classes/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs); these are the write and read
 // halves its holder (ValreRex/source/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs) calls, in the shape of
 // SENDER-REC-RECORD-ELEMENT-MAPPING's COMPLEX-TYPE-MAPPING (dev/Projects/ASLL/ASLL_AUTO.cs), which has the same choice.
