@@ -4,7 +4,7 @@
 // 002_ASLL/src/LABELED-LIST.cs
 namespace ValreRex.Xml.Dialects.F3150
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -27,7 +27,7 @@ namespace ValreRex.Xml.Dialects.F3150
 // 002_ASLL/src/ASLL/ML_Generated/LABELED_ITEM.cs
 namespace ValreRex.Xml.Dialects.F1309
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -44,7 +44,7 @@ namespace ValreRex.Xml.Dialects.F1309
 // 002_ASLL/src/ASLL/TRACEABLE_TEXT.cs
 namespace ValreRex.Xml.Dialects.F1673
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
 // 002_ASLL/src/ValreRex/ASLL/STRUCTURED_REQ.cs
 namespace ValreRex.Xml.Dialects.F4454
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -170,7 +170,7 @@ namespace ValreRex.Xml.Helper
 // 002_ASLL/src/Import/STRUCTURED-REQTRACE-REFSTRACE-REF.cs
 namespace ValreRex.Xml.Dialects.F3121
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -183,7 +183,7 @@ namespace ValreRex.Xml.Dialects.F3121
 // CBWChar4 the two chars at the read position as one 32-bit value
 namespace ValreRex.Xml.Dialects.F4209
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -217,7 +217,7 @@ namespace ValreRex.Xml.Dialects.F4209
 // 002_ASLL/src/ASLL/DEF_LIST.cs
 namespace ValreRex.Xml.Dialects.F924
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -234,7 +234,7 @@ namespace ValreRex.Xml.Dialects.F924
 // 002_ASLL/src/ASLL/ML-FIGURE.cs
 namespace ValreRex.Xml.Dialects.F1308
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::ValreRex.Xml.Helper.XmlSettings)
         {
@@ -246,7 +246,7 @@ namespace ValreRex.Xml.Dialects.F1308
 // 002_ASLL/src/ASLL/XFILE.cs
 namespace ValreRex.Xml.Dialects.F1756
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -258,7 +258,7 @@ namespace ValreRex.Xml.Dialects.F1756
 // 002_ASLL/src/PublicationXML_2.46.0/WELTEVIK/LIST.cs
 namespace ValreRex.Xml.Dialects.F3437
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -276,7 +276,7 @@ namespace ValreRex.Xml.Dialects.F3437
 // 002_ASLL/src/XmlReader.d/cs/MSR_QUERY_ARG.cs
 namespace ValreRex.Xml.Dialects.F4808
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -288,7 +288,7 @@ namespace ValreRex.Xml.Dialects.F4808
 // 002_ASLL/src/XmlReader.d/cs/SDGSDX_REF.cs
 namespace ValreRex.Xml.Dialects.F4810
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -300,7 +300,7 @@ namespace ValreRex.Xml.Dialects.F4810
 // 002_ASLL/src/m/ASLL/SDG_CAPTION.cs
 namespace ValreRex.Xml.Dialects.F5331
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::ValreRex.ASLL.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
         {
@@ -312,7 +312,7 @@ namespace ValreRex.Xml.Dialects.F5331
 // 002_ASLL/src/GRAPHIC.cs
 namespace ValreRex.Xml.Dialects.F2940
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -324,7 +324,7 @@ namespace ValreRex.Xml.Dialects.F2940
 // 002_ASLL/src/ralbetor/ASLL/GRAPHICREVISION-LABELS.cs (a file without a generated dialect block)
 namespace ValreRex.Xml.Dialects.P_lists_GRAPHICREVISION_LABELS
 {
-    internal static unsafe class D_p_lists
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {

@@ -2,7 +2,7 @@
 // Dialects.g.cs lack, written from the core scanner's own members.
 namespace ValreRex.Xml.Dialects.F5414
 {
-    internal static unsafe class D_asll_missing
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -48,7 +48,7 @@ namespace ValreRex.Xml.Dialects.F5414
 
 namespace ValreRex.Xml.Dialects.F4111
 {
-    internal static unsafe class D_asll_missing
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -60,7 +60,7 @@ namespace ValreRex.Xml.Dialects.F4111
 
 namespace ValreRex.Xml.Dialects.F1545
 {
-    internal static unsafe class D_asll_missing
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -72,7 +72,7 @@ namespace ValreRex.Xml.Dialects.F1545
 
 namespace ValreRex.Xml.Dialects.F4234
 {
-    internal static unsafe class D_asll_missing
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -84,7 +84,7 @@ namespace ValreRex.Xml.Dialects.F4234
 
 namespace ValreRex.Xml.Dialects.F5661
 {
-    internal static unsafe class D_asll_missing
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -96,7 +96,7 @@ namespace ValreRex.Xml.Dialects.F5661
 
 namespace ValreRex.Xml.Dialects.F505
 {
-    internal static unsafe class D_asll_missing
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -119,17 +119,17 @@ namespace ValreRex.Xml.Dialects { internal static unsafe class Rd1Scan { extensi
 } } }
 
 // 002_ASLL/src/Schemas/AUTOSARSchema_49.cs
-namespace ValreRex.Xml.Dialects.F3616 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3616 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* pShData => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ASLL/LIN_TP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F1284 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1284 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* ScanPtr => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/VFB_TIMING.cs
-namespace ValreRex.Xml.Dialects.F3861 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3861 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal ushort GetUShortBitsFromChars(long i) => s.CharBuffer[i];
       internal uint GetUIntBitsFromChars(long i) => *(uint*)(s.CharBuffer + i);
@@ -137,13 +137,13 @@ namespace ValreRex.Xml.Dialects.F3861 { internal static unsafe class D_rd1 { ext
 } } }
 
 // 002_ASLL/src/ASLL/autogen/BSW_IMPLEMENTATION.cs
-namespace ValreRex.Xml.Dialects.F1827 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1827 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CharAtIs(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
       internal void CheckForTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Teldenex.EVSARO.CA4.160-00413-021-RelA.Lib/ValreRex.ASLL_025.cs
-namespace ValreRex.Xml.Dialects.F3765 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3765 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_NextCharOfXmlString => s.ReadPosition;
       internal bool MatchChar(char c) => s.CharBuffer[s.ReadPosition] == c;
       internal bool MatchString(string t, int n) { for (int i = 0; i < n; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
@@ -152,12 +152,12 @@ namespace ValreRex.Xml.Dialects.F3765 { internal static unsafe class D_rd1 { ext
       internal void PopErrorInformationScope() => s.PopTag();
 } } }
 // 002_ASLL/src/WELTEVIK/Class1.cs
-namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ELBEVEL-ASLL/BSW-DATA-RECEIVED-EVENT.cs
-namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string sCurrScan => ((char)s.CharBuffer[s.ReadPosition]).ToString();
       internal void Check(string t) { if (!s.Rd1MatchAt(t)) s.ThrowEndTagMismatch(t.TrimStart('<', '/')); }
       internal void Pop() => s.PopTag();
@@ -166,13 +166,13 @@ namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe class D_rd1 { ext
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE.cs
-namespace ValreRex.Xml.Dialects.F976 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal bool MemCmp(long i, string t, int n) { for (int k = 0; k < n; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/C_/ASLLv490/ABSTRACT_CLASS-TAILORINGCLASS_CONTENTS.cs
-namespace ValreRex.Xml.Dialects.F2479 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2479 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* ptrBuf => (char*)s.CharBuffer;
       internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int m_iLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -186,7 +186,7 @@ namespace ValreRex.Xml.Dialects.F2479 { internal static unsafe class D_rd1 { ext
 } } }
 
 // 002_ASLL/src/Main/java/ValreRex/ASLL/MACHINEMODULE_INSTANTIATIONS.cs
-namespace ValreRex.Xml.Dialects.F3246 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EndTag() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool EndTag(string t) => s.Rd1MatchAt("</" + t);
       internal void LeaveTag(string t) => s.PopTag();
@@ -194,7 +194,7 @@ namespace ValreRex.Xml.Dialects.F3246 { internal static unsafe class D_rd1 { ext
 } } }
 
 // 002_ASLL/src/C/TIMING_EVENT_/ActivationReason/BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2380 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2380 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Char(long o = 0) => (char)s.CharBuffer[s.ReadPosition + o];
 } extension(global::Native.XmlStreamScanner) {
       internal static ulong A => 'A';
@@ -211,7 +211,7 @@ namespace ValreRex.Xml.Dialects.F2380 { internal static unsafe class D_rd1 { ext
 } } }
 
 // 002_ASLL/src/ValreRex/TC_Policy.cs
-namespace ValreRex.Xml.Dialects.F4537 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4537 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort GetUShort(long i) => s.CharBuffer[i];
       internal uint GetUInt(long i) => *(uint*)(s.CharBuffer + i);
       internal long GetLong(long i) => *(long*)(s.CharBuffer + i);
@@ -219,7 +219,7 @@ namespace ValreRex.Xml.Dialects.F4537 { internal static unsafe class D_rd1 { ext
 } } }
 
 // 002_ASLL/src/2_AUTOSAR_4-2-2-stable/BSW/ASLL/USER_DEFINED_EVENT_DEPLOYMENT.Xml.cs
-namespace ValreRex.Xml.Dialects.F65 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F65 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TrySkipName() { string t = s.LastAttributeName + "="; if (!s.Rd1MatchAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal bool TrySkipChar(char c) { if (s.CharBuffer[s.ReadPosition] != c) return false; s.ReadPosition++; return true; }
       internal bool IsAt(string t) => s.Rd1MatchAt(t);
@@ -228,30 +228,30 @@ namespace ValreRex.Xml.Dialects.F65 { internal static unsafe class D_rd1 { exten
 } } }
 
 // 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL.cs
-namespace ValreRex.Xml.Dialects.F3730 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3730 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
 // 002_ASLL/src/Bravifen/ASLL/Library/Class_Elements/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE_Libs.cs
-namespace ValreRex.Xml.Dialects.F2350 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2350 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ulong pchCurr { get => s.ReadPosition; set => s.ReadPosition = (uint)value; }
       internal ushort* pchBegin => s.CharBuffer;
 } } }
 
 // 002_ASLL/src/3_Toolset_Development/Toolbox.ASLL/src/ASLL/f/___dfeedb.cs
-namespace ValreRex.Xml.Dialects.F82 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F82 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint cxml_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/3_Toolset_Development/Toolbox.ASLL/src/ASLL/f/___487.cs
-namespace ValreRex.Xml.Dialects.F81 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F81 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint cxml_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/C/TIMING_EVENT_/ActivationReason/BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
-namespace ValreRex.Xml.Dialects.F2379 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.F2379 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static ulong A => 'A';
       internal static ulong B => 'B';
       internal static ulong D => 'D';
@@ -268,119 +268,119 @@ namespace ValreRex.Xml.Dialects.F2379 { internal static unsafe class D_rd1 { ext
 } } }
 
 // 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENV_DATAS.cs
-namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iSrcStreamPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void StopOnError(int iError, string sCurrent, string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
 // 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iSrcStreamPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void StopOnError(int iError, string sCurrent, string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
 // 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2173 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2173 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadTrimStringChars() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/ASLT/TTCAN-CLUSTER-CONDITIONALPHYSICAL-CHANNELS.cs
-namespace ValreRex.Xml.Dialects.F671 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F671 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char IsAhead() => (char)s.CharBuffer[s.ReadPosition];
       internal void SkipUntilAfter(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/CodeGen/ETH_T_SYN_SUB_TLV_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F2569 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2569 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IF(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
       internal bool ScanEndSlashTag() => s.IF('>') || s.IF('/', '>');
       internal bool ScanEndTag() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
 } } }
 
 // 002_ASLL/src/mimeto-2.0.0/ASLL.cs
-namespace ValreRex.Xml.Dialects.F5337 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5337 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* p => (char*)s.CharBuffer;
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF.cs
-namespace ValreRex.Xml.Dialects.F5276 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5276 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsMatchTagOfWord(long o, string t) => s.Rd1MatchAt(t, o);
       internal bool IsMatchCharOfTag(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
 // 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFS.cs
-namespace ValreRex.Xml.Dialects.F3107 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssureFree(long n) => s.EnsureChars((int)n);
       internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5206 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5206 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/INTERFACE_MAPPING_SETINTERFACE_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F3093 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3093 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* EntryPtr => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY.cs
-namespace ValreRex.Xml.Dialects.F2684 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2684 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void End() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Autosar.ASLL/__ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
-namespace ValreRex.Xml.Dialects.F2282 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2282 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNextTag(string sTag) { s.EnsureChars(sTag.Length + 2); if (s.CharBuffer[s.ReadPosition] != '<' || !s.Rd1MatchAt(sTag, 1) || !s.IsTagEnd((uint)sTag.Length + 1)) return false; s.ReadPosition += (uint)sTag.Length + 1; return true; }
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ASLL/AUTOSAR/SECURITY-EVENT-CONTEXT-PROPSCONTEXT-DATAS.cs
-namespace ValreRex.Xml.Dialects.F687 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
       internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ASLL/ExecutableEntity/EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFS.cs
-namespace ValreRex.Xml.Dialects.F1134 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1134 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
 } } }
 
 // 002_ASLL/src/svxml/03-Classes/DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5613 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5613 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
 } } }
 
 // 002_ASLL/src/WELTEVIK/Diagnostic.ParameterCaptureFkt.readData.cs
-namespace ValreRex.Xml.Dialects.F4621 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4621 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
 } } }
 
 // 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING.noxml.cs
-namespace ValreRex.Xml.Dialects.F2682 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ASLLBase.cs
-namespace ValreRex.Xml.Dialects.F638 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F638 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Generated/SOMEIP_TP_CHANNEL.cs
-namespace ValreRex.Xml.Dialects.F3012 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3012 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/FM-FEATURERESTRICTIONS.cs
-namespace ValreRex.Xml.Dialects.F2902 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2902 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort GET(long i) => s.CharBuffer[i];
       internal ushort* XmlScannerBuffer => s.CharBuffer;
       internal void SetPuffer(long n) => s.EnsureChars((int)n);
@@ -388,403 +388,403 @@ namespace ValreRex.Xml.Dialects.F2902 { internal static unsafe class D_rd1 { ext
 } } }
 
 // 002_ASLL/src/SYRERIO/Toolbox/ASCET/ASCET/ASLL/DIAGNOSTIC-FUNCTION-INHIBIT-SOURCE.cs
-namespace ValreRex.Xml.Dialects.F3607 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3607 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowException(global::ValreRex.Xml.Helper.Error e, string sName) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, sName, s.LineNumber);
 } } }
 
 // 002_ASLL/src/agt4/gen/ASLL/ip_sec_rule.cs
-namespace ValreRex.Xml.Dialects.F4989 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4989 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void ExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/AUTOSAR/Defs/FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF_nn.cs
-namespace ValreRex.Xml.Dialects.F2177 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2177 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __m_ScanBlanks() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/00_SourceCode/ASLL/XML/DEF_TLS_DEPLOYMENTS.cs
-namespace ValreRex.Xml.Dialects.F10 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F10 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareFastLower(long i, char c) => s.CharBuffer[i] == c;
       internal bool CompareFastUpper(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
       internal bool CompareFastLowerSafe(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARRefBase.cs
-namespace ValreRex.Xml.Dialects.F3205 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CurrentChar => (char)s.CharBuffer[s.ReadPosition];
       internal char* Array => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_FILE/SECTION/ECUPROJECT/SHORT_NAME_FRAGMENTS/PERSISTENCY_FILESHORT_NAME_FRAGMENTSFromXml.cs
-namespace ValreRex.Xml.Dialects.F4136 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4136 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32(char* p, uint i) => *(uint*)(p + i);
       internal ulong GetU64(char* p, uint i) => *(ulong*)(p + i);
 } } }
 
 // 002_ASLL/src/CodeGeneration/ASLL/Crypto_service_queueSHORT_NAME_FRAGMENTSClass.cs
-namespace ValreRex.Xml.Dialects.F2574 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2574 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint ToUInt32(object o, long i) { ushort* p = s.CharBuffer + s.ReadPosition + i; return (uint)((byte)p[0] | (byte)p[1] << 8 | (byte)p[2] << 16 | (byte)p[3] << 24); }
       internal bool CompareChar(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
 // 002_ASLL/src/TCP-IP-ICMPV-4-PROPS.cs
-namespace ValreRex.Xml.Dialects.F3732 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3732 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqualsPeek(string t) => s.Rd1MatchAt(t);
 } } }
 
 // 002_ASLL/src/AUTOGEN/ARXML/ASLL_SW_AXIS_INDIVIDUALDATA_CONSTR_REF.cs
-namespace ValreRex.Xml.Dialects.F2165 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2165 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool StringEquals(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-FUNCTION-IDENTIFIER.cs
-namespace ValreRex.Xml.Dialects.F4059 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4059 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/DevTools/XmlHelper/___adaptiveswcinternalbehavior.arxml.cs
-namespace ValreRex.Xml.Dialects.F2760 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2760 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/XML/VARIABLE-IN-COMPONENT-INSTANCE-REF.cs
-namespace ValreRex.Xml.Dialects.F4724 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4724 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/RPT_EXECUTABLE_ENTITY_PROPERTIES.cs
-namespace ValreRex.Xml.Dialects.F1471 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1471 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureStreamSize() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex_ASL/STD_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F4567 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckRemaining() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ASLL_Split/Model/USER_DEFINED_COMMUNICATION_CONTROLLER.cs
-namespace ValreRex.Xml.Dialects.F2111 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2111 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DecTagDepth() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreVia/ASLL/ECUC_CONTAINER_VALUE.cs
-namespace ValreRex.Xml.Dialects.F4597 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RemoveTag() => s.PopTag();
 } } }
 
 // 002_ASLL/src/XmlHelper29/ASLL/AclScopeEnum.cs
-namespace ValreRex.Xml.Dialects.F4791 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4791 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/corpus/ASLL/GLOBAL_SUPERVISION_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F5084 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5084 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AppendXmlStack(string t) => s.PushTag(t);
 } } }
 
 // 002_ASLL/src/_Generated/ASLL/85_B_CLASSES/CL_B_SCALE_CONSTR.cs
-namespace ValreRex.Xml.Dialects.F4876 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4876 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/output/chapter_11_data_types/7_data_type/0_data_type_b95f05939f845.cs
-namespace ValreRex.Xml.Dialects.F5387 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5387 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/1541/ASLL_automated.cs
-namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F33 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanQuotedStringDirect() => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/ASLL.61.cs
-namespace ValreRex.Xml.Dialects.F375 { internal static class D_rd1 { extension(long a) {
+namespace ValreRex.Xml.Dialects.F375 { internal static partial class DialectSupplement { extension(long a) {
       internal long Xor(long b) => a ^ b;
 } } }
 
 // 002_ASLL/src/target/_gen/DIAGNOSTIC-ENV-BSW-MODE-ELEMENT.cs
-namespace ValreRex.Xml.Dialects.F5626 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5626 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureScannerCapacityAtCurrentScanPos() => s.EnsureChars(128);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TGROUP.ScanFromXml.cs
-namespace ValreRex.Xml.Dialects.F4174 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4174 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanMember() => s.SkipWhitespaceAndComments();
       internal void ScanCAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/XML-Serializer/SW-RECORD-LAYOUT-GROUPSW-GENERIC-AXIS-PARAM-TYPE-REF.cs
-namespace ValreRex.Xml.Dialects.F4691 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4691 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* SafeLatin1Buf => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ARXML/Code/CryptoKeySlotInterfaceReader/src/ASLL/CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F250 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureSafeAccess(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/VALREREX_GENERATED/ValreRex.ASLL/_Actuators__Motion_Primitives.cs
-namespace ValreRex.Xml.Dialects.F3850 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3850 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip2(out object o) { o = null; s.ExpectEqualSign(); }
 } extension(global::Native.XmlStreamScanner sc) {
       internal char[] s => sc.ReadOptionalText()?.ToCharArray() ?? new char[0];
 } } }
 
 // 002_ASLL/src/xsd/ASLL-3.0.10/ASLL/LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF.cs
-namespace ValreRex.Xml.Dialects.F5687 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string FindAttribContent() => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/ASLL/ASLLGenCode/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F640 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char FastPeek() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ApplicationSpecificLibrary145/V1.4.5/DO_IP_TP_CONFIGTP_CONNECTIONS.cs
-namespace ValreRex.Xml.Dialects.F2234 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2234 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char cPeek() => (char)s.CharBuffer[s.ReadPosition];
       internal void cRead() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ARGEN/ASLL/Models/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGTYPE_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F197 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F197 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTo_(char c, bool bStartTag) { if (bStartTag) return s.SkipAttributesUntilTagEnd(); s.ReadEndTagClose(); return true; }
 } } }
 
 // 002_ASLL/src/XML/Source/ASLL/FRAME_PORTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4718 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4718 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetCurUtf16() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/CLIENT-SERVER-INTERFACE-MAPPING_ERROR-MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F575 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F575 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/CALLED-ENTRYS.cs
-namespace ValreRex.Xml.Dialects.F778 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F778 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ValreRex.ASLL.cs
-namespace ValreRex.Xml.Dialects.F1744 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1744 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/PROCESS_EXECUTION_ERROR.cs
-namespace ValreRex.Xml.Dialects.F1419 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1419 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1472 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1472 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureStreamSize() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ASLL/ASLL1.NAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F635 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F635 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnusedEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS.cs
-namespace ValreRex.Xml.Dialects.F1008 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1008 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipToTagClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/Data/SecurityEventMapping.cs
-namespace ValreRex.Xml.Dialects.F1035 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1035 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ASLL/CRYPTO-SERVICE-KEY/SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F847 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F847 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckRemainingBytes(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1485 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1485 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/ValreRex.ASLL/INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F1746 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1746 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string __ScanString() => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENTSUB_ELEMENTS.cs
-namespace ValreRex.Xml.Dialects.F1233 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1233 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int uiCurLevel { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/ASLL/TLS-CRYPTO-CIPHER-SUITES.cs
-namespace ValreRex.Xml.Dialects.F1667 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ASLL/FM-FEATURE-MAP-CONDITIONSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1169 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1169 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementScanPosition() => s.ReadPosition++;
       internal bool Scan_Constituent(uint uiConstituentLength) => s.IsTagEnd(uiConstituentLength);
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOR_EXCLUSIVE_AREAS.cs
-namespace ValreRex.Xml.Dialects.F567 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] sUCTag => s.TagStack;
 } } }
 
 // 002_ASLL/src/ASLL/Specification/SPECIFICATION_DOCUMENTShared5.cs
-namespace ValreRex.Xml.Dialects.F1640 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Recover() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/GeneratedClasses/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs
-namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
 
 // 002_ASLL/src/ASLL.11.cs
-namespace ValreRex.Xml.Dialects.F321 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F321 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanZeroTerminatedToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/9d4172eefe5d5fcd10a6dff3fbb2010fde4c136a19574b3014f0fe5f9ffc5936.cs
-namespace ValreRex.Xml.Dialects.F110 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F110 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowNotEnoughChars(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ASLL-49/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs
-namespace ValreRex.Xml.Dialects.F291 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F291 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/machine.cs
-namespace ValreRex.Xml.Dialects.F1899 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1899 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL_FEATURE_REF_h_cs.cs
-namespace ValreRex.Xml.Dialects.F2060 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2060 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/AUTOSAR_4.5.0_ASLL/Generated/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.xml.cs
-namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/BSW_MODE_SWITCHED_ACK_EVENT.cs
-namespace ValreRex.Xml.Dialects.F2316 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/CodeGen_ASLL/Generated/ASLL_FLEXRAY_TP_FLEXRAY_TP_CONFIGTP_NODES.cs
-namespace ValreRex.Xml.Dialects.F2573 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2573 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/DATA-RECEIVED-EVENT/ACTIVATION-REASON-REPRESENTATION-REF.cs
-namespace ValreRex.Xml.Dialects.F2609 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2609 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/Elements/SI2MachineFrags/USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2828 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2828 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Header/ASLL.xsd.cs
-namespace ValreRex.Xml.Dialects.F3072 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3072 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/Models/Autosar/AR-PACKAGE/ARRef.cs
-namespace ValreRex.Xml.Dialects.F3286 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3286 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/Toolbox/BUILD/InternalSource/ValreRex/ASLL/CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3775 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3775 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.gen.cs
-namespace ValreRex.Xml.Dialects.F3854 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3854 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL.Generated/ValreRex.Xsd.gen.cs
-namespace ValreRex.Xml.Dialects.F3914 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3914 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ATOMIC_SW_COMPONENT_TYPE.cs
-namespace ValreRex.Xml.Dialects.F3986 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3986 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ATOMIC_SW_COMPONENT_TYPE1.cs
-namespace ValreRex.Xml.Dialects.F3987 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3987 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.cs
-namespace ValreRex.Xml.Dialects.F4001 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4001 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/Classes/SOCKET-CONNECTION-BUNDLESERVER-PORT-REF.cs
-namespace ValreRex.Xml.Dialects.F4046 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4046 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF.cs
-namespace ValreRex.Xml.Dialects.F4089 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4089 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/J_1939_TP_CONFIGTP_CONNECTIONS.cs
-namespace ValreRex.Xml.Dialects.F4411 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4411 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex_Communication/Protocol.SAE.J1939/J_1939_TP_CONNECTIONRECEIVER-REFS.cs
-namespace ValreRex.Xml.Dialects.F4585 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/cdd2781a-2996-4386-bb22-cbdbd0c444cf/src/ValreRex/ASLL/BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F5056 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5056 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/CLASS_CONTENT/CONDITIONALCONSTRAINT-TAILORINGS.cs
-namespace ValreRex.Xml.Dialects.F2424 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2424 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void IncrementPointer() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-BLUEPRINT-POLICYS.cs
-namespace ValreRex.Xml.Dialects.F2661 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2661 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PushNestContext(int n, string t) => s.PushTag(t);
 } } }
 
 // 002_ASLL/src/Prgs/VS_2019/ASLL_49.9.0.0/Classes/Autogenerated/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3416 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3416 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CEquals(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/Generated/FlexRayType3.ASLL/FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
-namespace ValreRex.Xml.Dialects.F2997 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2997 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pn => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/CS49/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: the tag path as an object of its own
-namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal TagPath Path => new TagPath(s);
 } }
     internal readonly struct TagPath
@@ -797,112 +797,112 @@ namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe class D_rd1 { ext
 }
 
 // 002_ASLL/src/Autosar_XML/ECUC-MODULE-DEF/ECUC-MODULE-DEFECUC-VALIDATION-CONDS.cs
-namespace ValreRex.Xml.Dialects.F2293 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2293 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pszXml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/CARBON/CARBON/CSP/Code/ASLL/RUNNABLE_ENTITYINTERNAL-TRIGGERING-POINTS.cs
-namespace ValreRex.Xml.Dialects.F2410 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2410 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/C_/DevTools/Caps/Mappings/PDU_MAPPING_DEFAULT_VALUEDEFAULT_VALUE_ELEMENTS.cs
-namespace ValreRex.Xml.Dialects.F2490 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2490 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/DraroZa/AUTOSAR/4_x_0_0/ASLL/__generated__/_FIRST_TRIGGER_REF.cs
-namespace ValreRex.Xml.Dialects.F2779 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2779 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownOrSuperfluousAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ECU_SIMULATION_CODE/CED/SER_RESET/Config/Source/DIAGNOSTIC_UPLOAD_INTERFACE.cs
-namespace ValreRex.Xml.Dialects.F2795 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2795 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckTagCharacters(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/SW-AXIS-INDIVIDUALCOMPU_METHOD_REF.cs
-namespace ValreRex.Xml.Dialects.F3582 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3582 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipIgnoredAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/SYLELIX/Assignable/ASLL/ECUC-PARAM-CONF-CONTAINER-DEFMULTIPLICITY-CONFIG-CLASSES.cs
-namespace ValreRex.Xml.Dialects.F3598 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3598 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void cCheckXmlTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.Semanticweb.ASAM.SL/SoftwareLibrary.cs
-namespace ValreRex.Xml.Dialects.F4269 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4269 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Raise_Invalid_End_Char_Exception() => s.ReadEndTagClose();
       internal string[] m_StringTable => s.TagStack;
 } } }
 
 // 002_ASLL/src/C_/ASLL/ASLL.cs
-namespace ValreRex.Xml.Dialects.F2458 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2458 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
 // 002_ASLL/src/DraroZa/AUTOSAR/4_x_0_0/ASLL/__generated__/_DEST-TRIGGER__SUBTYPES_ENUM_Value.cs
-namespace ValreRex.Xml.Dialects.F2778 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2778 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownOrSuperfluousAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/SHORT_NAME_FRAGMENTSTag.cs
-namespace ValreRex.Xml.Dialects.F3522 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3522 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char ParseChar() => (char)s.CharBuffer[s.ReadPosition++];
       internal void AbortScanExpectedChar(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/AR4_E_PgwideEnum.cs
-namespace ValreRex.Xml.Dialects.F492 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F492 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
       internal uint GetPoi() => s.LineNumber;
       internal bool SameEnc(int c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
 // 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_key_exchange_refsKEY_EXCHANGE_REF.cs
-namespace ValreRex.Xml.Dialects.F2599 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2599 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
       internal bool IsEqual(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ASLL/LL-XmlSupport/Data_Transformation_SetsMore.cs
-namespace ValreRex.Xml.Dialects.F1288 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1288 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw(string XmlElemName) => s.ThrowEndTagMismatch(XmlElemName);
 } } }
 
 // 002_ASLL/src/sw_cs/SE/SEASLL/CLIENT-SERVER-INTERFACEBLUEPRINT-POLICYS.cs
-namespace ValreRex.Xml.Dialects.F5614 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5614 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsKeyWordComplete(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/source/ASLL/UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5498 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5498 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ASLL/FIBEX/DataRelationships/GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS.cs
-namespace ValreRex.Xml.Dialects.F1144 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1144 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/221222_ASLL/Generated/OBD_RATIO_SERVICE_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F56 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ARXML/ASLL_Cls.cs
-namespace ValreRex.Xml.Dialects.F248 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F248 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ak/AR4/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/_Generated_Toolbox-Lib_/ASLL/TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF.cs
-namespace ValreRex.Xml.Dialects.F4877 { internal static unsafe class D_rd1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4877 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrUnknown() => s.ExpectEqualSign();
 } } }
 
@@ -927,24 +927,24 @@ namespace ValreRex.ASLL
 // the file's own dialect namespace.
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC_EVENT_MANAGER_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F977 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F977 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* At => (char*)s.CharBuffer + s.ReadPosition;
       internal void PathEntryRemove() => s.PopTag();
 } } }
 
 // 002_ASLL/src/vm19_runtime_tests/AslPages/TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5674 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5674 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort S(long o) => *(ushort*)((char*)s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/ASLL/AUTOSAR/SECURITY-EVENT-CONTEXT-PROPSSECURITY-EVENTS.cs
-namespace ValreRex.Xml.Dialects.F688 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F688 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/_bin/ASLL/RPT_EXECUTABLE_ENTITY.cs
 namespace ValreRex.Xml.Dialects.F4936 {
-  internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pMarkup => (char*)s.CharBuffer;
   } }
   // typed view of the buffer at a char index: PU.P<long>(scan.pMarkup, scan.uIter) reads four chars at once
@@ -954,7 +954,7 @@ namespace ValreRex.Xml.Dialects.F4936 {
 }
 
 // 002_ASLL/src/ASLL/COMPOSITION_SW_COMPONENT_TYPE.cs
-namespace ValreRex.Xml.Dialects.F804 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F804 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MaxAhead() => 0x100;
       internal uint Row() => s.LineNumber;
       internal bool ScanChar(char c) { if (s.CharBuffer[s.ReadPosition] != c) return false; s.ReadPosition++; return true; }
@@ -971,28 +971,28 @@ namespace ValreRex.Xml.Dialects.F3369 { internal static unsafe class D_rd2 { ext
 } }
 
 // 002_ASLL/src/ASLL/Classes/Generated/ECUC_ENUMERATION_PARAM_DEF.cs: with a (uint) offset the same name asks for the tag end
-namespace ValreRex.Xml.Dialects.F873 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F873 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckLocalBuffer(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/Classes/STD_CPP_IMPLEMENTATION_DATA_TYPE/STD_CPP_IMPLEMENTATION_DATA_TYPE.cs: with a uint offset the same name asks for the tag end
-namespace ValreRex.Xml.Dialects.F2534 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AtLeast(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ASLL/ETH_GLOBAL_TIME_MANAGED_COUPLING_PORTCOUPLING_PORT_REF.cs
-namespace ValreRex.Xml.Dialects.F1110 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1110 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* gch => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/SharedBase/Std/CLASS-CONTENT-CONDITIONAL.cs
-namespace ValreRex.Xml.Dialects.F3647 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3647 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string NextChars => new string((char*)s.CharBuffer, (int)s.ReadPosition, 2);
       internal bool CompareNA(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ASLL/Global-Time-Gateway/GLOBAL_TIME_GATEWAY.cs: `current` is the scanner's cursor, the scanner itself
-namespace ValreRex.Xml.Dialects.F1214 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1214 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::Native.XmlStreamScanner current => s;
       internal uint GetPosition => s.ReadPosition;
       internal bool Starts(uint p, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[p + i] != t[i]) return false; return true; }
@@ -1002,7 +1002,7 @@ namespace ValreRex.Xml.Dialects.F1214 { internal static unsafe class D_rd2 { ext
 } } }
 
 // 002_ASLL/src/ARServices_Autosar49/ASLL/Generated/QUEUED_SENDER_COM_SPEC_S.cs (per-tag names generated by obj/rd2/gen_f223.py)
-namespace ValreRex.Xml.Dialects.F223 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F223 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool At(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal bool IsTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
       internal void IncrementTagPos() => s.TagDepth++;
@@ -1048,7 +1048,7 @@ namespace ValreRex.Xml.Dialects.F223 { internal static unsafe class D_rd2 { exte
 } } }
 
 // 002_ASLL/src/C_/ASLLv490/ABSOLUTE_TOLERANCE.cs
-namespace ValreRex.Xml.Dialects.F2478 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2478 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
       internal void AssureBufferLength(long n) => s.EnsureChars((int)n);
       internal string m_sTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1066,28 +1066,28 @@ namespace ValreRex.Xml.Dialects.F2478 { internal static unsafe class D_rd2 { ext
 } } }
 
 // 002_ASLL/src/Generated/source/ASLL/LIFE_CYCLE_INFO_SET.cs
-namespace ValreRex.Xml.Dialects.F3036 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3036 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_sXmlScan => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/source/5520_Post_B_0/ASLL_4800_out.cs
-namespace ValreRex.Xml.Dialects.F5457 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5457 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/XSD_ObjectModel/ASLL.cs
-namespace ValreRex.Xml.Dialects.F4758 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4758 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/WARNING_INDICATOR_REQUESTED_BIT_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F1755 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1755 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int m_iNode { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] m_asNodes => s.TagStack;
 } } }
 
 // 002_ASLL/src/source/ASLL-7.9.28/src/IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF.cs: cN is the char N/4 places after the read position
-namespace ValreRex.Xml.Dialects.F5468 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5468 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
       internal ushort c0 => s.CharBuffer[s.ReadPosition + 0];
       internal ushort c4 => s.CharBuffer[s.ReadPosition + 1];
@@ -1108,19 +1108,19 @@ namespace ValreRex.Xml.Dialects.F5468 { internal static unsafe class D_rd2 { ext
 } } }
 
 // 002_ASLL/src/ASLL/src/ValreRex_ASLL.NOSQL.Runtime/Core/Common/AR_refs/FLEXRAY_NM_NODECONTROLLER_REF.cs
-namespace ValreRex.Xml.Dialects.F1948 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1948 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Inp => (char*)s.CharBuffer;
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF.cs
-namespace ValreRex.Xml.Dialects.F637 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F637 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool c(int ch) => s.CharBuffer[s.ReadPosition] == ch;
       internal void _() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSEC-OC-JOB-REQUIREMENT-REF.cs: EqBlobN(o, t) compares the N chars of t at the read position + o
-namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqBlob2(long o, string t) { for (int i = 0; i < 2; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
       internal bool EqBlob5(long o, string t) { for (int i = 0; i < 5; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
       internal bool EqBlob6(long o, string t) { for (int i = 0; i < 6; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
@@ -1128,12 +1128,12 @@ namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe class D_rd2 { ext
 } } }
 
 // 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4830 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4830 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqBlob20(long o, string t) { for (int i = 0; i < 20; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF.cs: reads at an absolute char index
-namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char UnsafeGetChar(uint i) => (char)s.CharBuffer[i];
       internal ushort UnsafeGetUShort(uint i) => s.CharBuffer[i];
       internal long UnsafeGet4Chars(uint i) => *(long*)(s.CharBuffer + i);
@@ -1141,7 +1141,7 @@ namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe class D_rd2 { ext
 } } }
 
 // 002_ASLL/src/source/NET/Base/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE-CLASS/DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTS.CS: `cl` is the scanner's tag stack
-namespace ValreRex.Xml.Dialects.F5544 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5544 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::Native.XmlStreamScanner cl => s;
       internal void Push(string t) => s.PushTag(t);
       internal void Pop() => s.PopTag();
@@ -1150,51 +1150,51 @@ namespace ValreRex.Xml.Dialects.F5544 { internal static unsafe class D_rd2 { ext
 } } }
 
 // 002_ASLL/src/ASLL/AR_TP_NODETP_ADDRESS_REF.cs
-namespace ValreRex.Xml.Dialects.F527 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F527 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Equal(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ASLL/ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMapping.cs
-namespace ValreRex.Xml.Dialects.F1429 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanErrorEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ast/PARAMETER-SW-COMPONENT-TYPE.xml.cs: setting the look-ahead asks for that many chars
-namespace ValreRex.Xml.Dialects.F1825 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1825 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int iAhead { set => s.EnsureChars(value); }
 } } }
 
 // 002_ASLL/src/ValreRex.Autosar.ARPackage.Collection/ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs: loads at an absolute char index
-namespace ValreRex.Xml.Dialects.F4252 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4252 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long L64(uint i) => *(long*)(s.CharBuffer + i);
       internal int L32(uint i) => *(int*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/CalsaNia/ASLL/DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS.cs
-namespace ValreRex.Xml.Dialects.F2506 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2506 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/DATATYPES/SYSTEM-MAPPING/SIGNAL_PATH_CONSTRAINTS/SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS.Xml.cs
-namespace ValreRex.Xml.Dialects.F2629 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2629 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iCP { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal bool bCheck(params char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ASLL/Derived/DIAGNOSTIC_READ_DTC_INFORMATION_CLASS.cs: with the tag the end tag is wrong, without it the '>' is missing
-namespace ValreRex.Xml.Dialects.F1041 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1041 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ___ExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal void ___ExpectedEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/csharp/ECUC_MULTILINE_STRING_PARAM_DEF.cs: CompareAt answers 0 when the text stands at the index
-namespace ValreRex.Xml.Dialects.F5134 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5134 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort CharAt(uint i) => s.CharBuffer[i];
       internal int CompareAt(uint i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return s.CharBuffer[i + k] - t[k]; return 0; }
 } } }
 
 // 002_ASLL/src/pdx_stub/WELTEVIK1-Stub.cs (obfuscated names, roles as the file uses them)
-namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] @__n47583fe7b7ca5a7c666238e6 => s.TagStack;
       internal void @__n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
       internal void @__n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
@@ -1203,37 +1203,37 @@ namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe class D_rd2 { ext
 } } }
 
 // 002_ASLL/src/Core/Generated/TransformationTechnology.cs: iPL is the end of the filled chars
-namespace ValreRex.Xml.Dialects.F2593 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2593 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iPL => s.FilledLength;
 } } }
 
 // 002_ASLL/src/ASLL2.0/BSW/BSW_COMPOSITION_TIMING.cs.cs: after a start tag '>' or "/>", after an end tag '>'
-namespace ValreRex.Xml.Dialects.F1966 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1966 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool DiscardToEndOf(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/XmlHelper29/ASLL/AdditionalBindingTimeEnum.cs
-namespace ValreRex.Xml.Dialects.F4792 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4792 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/WorkspaceRules/ValreRex/ASLL/BULK_NV_DATA_DESCRIPTOR.cs
-namespace ValreRex.Xml.Dialects.F4667 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/1921___M_P_12_ASLL.cs
-namespace ValreRex.Xml.Dialects.F39 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F39 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipThisEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/SECURE-COM-PROPS-SET.cs
-namespace ValreRex.Xml.Dialects.F1498 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1498 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CloseScope() => s.PopTag();
 } } }
 
 // 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_ExclusiveArea.cs
-namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
       internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
       internal bool IsNameAt(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
@@ -1241,78 +1241,78 @@ namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe class D_rd2 { ext
 } } }
 
 // 002_ASLL/src/output/chapter_11_data_types/7_data_type/3_argument-data-prototypetype-tref_type_7164efceb4a97.cs
-namespace ValreRex.Xml.Dialects.F5388 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5388 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/source/c_/J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS.cs
-namespace ValreRex.Xml.Dialects.F5576 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5576 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNonStringEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/API/Autosar_v2.5.0/TermAxisArray.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F473 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F473 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/AUTOSARLibraryLogic/GENERATED_SourceFiles/ASLL_SW_RECORD_LAYOUT_V_REFS.cs: the exception to throw, at the current line
-namespace ValreRex.Xml.Dialects.F2184 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2184 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException XmlScanException(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/applications/ASLL/01.0-src/ARObjects/ECUC-NUMERICAL-PARAM-VALUE.cs
-namespace ValreRex.Xml.Dialects.F4996 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4996 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ARXML/ARXML50.0.2/000_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF.cs
-namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F232 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InitGetAttributes() => s.SkipWhitespaceAndComments();
       internal void ThrowCloseTagException() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MC_SUPPORT_DATA.cs
-namespace ValreRex.Xml.Dialects.F4125 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4125 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectChar(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex/Generated/ASLL/ARRefProperties.cs: Equal steps past the attribute name it finds (called Equals, which object.Equals hid)
-namespace ValreRex.Xml.Dialects.F4523 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4523 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Equal(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void CharIncrement() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ASLL/AUTOSAR/BSW_SCHEDULABLE_ENTITYCALL_POINTS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F682 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadTagEndExt() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/CLASS_CONTENT/CONDITIONALSDG-TAILORINGS.cs
-namespace ValreRex.Xml.Dialects.F2425 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2425 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void IncrementPointer() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/FLEXRAY_TP_CONFIG.cs: the exception to throw
-namespace ValreRex.Xml.Dialects.F2896 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2896 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException @__nb0936babec5008dc5a65a5ff(global::ValreRex.Xml.Helper.Error e, string t, uint nLine) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, nLine);
 } } }
 
 // 002_ASLL/src/Libraries/ASLL/CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS.cs: Scan(n) makes n chars ready and gives the n - 1 at the read position
-namespace ValreRex.Xml.Dialects.F3192 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3192 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestPrefix(string t, long o) => s.IsTagEnd((uint)o);
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/_ASLL-Serialize__COM-FIND-SERVICE-GRANT-7_0_3_.cs
-namespace ValreRex.Xml.Dialects.F4847 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4847 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* csStr => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/TALNOFEN/ASLL/R_PORT_PROTOTYPEREQUIRED_COM_SPECS.cs: EqualStartTag_ finds "<tag" ending there, ScanStartTag_ steps past it;
 // EqualEndTag_ takes a whole "</tag>", ScanEndTag_ one with blanks before its '>'
-namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag_() => s.SkipAttributesUntilTagEnd();
       internal bool EqualAt(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal bool EqualStartTag_(string t) => s.EqualAt("<" + t) && s.IsTagEnd((uint)t.Length + 1);
@@ -1320,78 +1320,78 @@ namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe class D_rd2 { ext
 } } }
 
 // 002_ASLL/src/IEEE_1722_TP_ETHERNET_FRAME.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F3085 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3085 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL.77.cs
-namespace ValreRex.Xml.Dialects.F392 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F392 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/Classes/V49/AutosarClasses.cs: the error context is the current line
-namespace ValreRex.Xml.Dialects.F882 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F882 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetFilename() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARObjectBase.cs
-namespace ValreRex.Xml.Dialects.F3204 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3204 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CurrentChar => (char)s.CharBuffer[s.ReadPosition];
       internal char* Array => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.LanteRel/1_24898/DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES.cs: loads at an absolute char index
-namespace ValreRex.Xml.Dialects.F4262 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4262 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char acGet(uint i) => (char)s.CharBuffer[i];
       internal long iGet64(uint i) => *(long*)(s.CharBuffer + i);
       internal int iGet(uint i) => *(int*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ASLL/civip6m4152614108f1485fbf3fe585704f2e.cs
-namespace ValreRex.Xml.Dialects.F1843 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1843 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char R(uint i) => (char)s.CharBuffer[i];
       internal bool SkipDotsTo(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/MDT/ARXML/Modules/TailoringMetamodel/Classes/_20-11/AggregationEntities.cs
-namespace ValreRex.Xml.Dialects.F3212 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3212 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void pszExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal char wChar(uint i) => (char)s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/AUTOGEN/ARXML/ASLL_SW_AXIS_INDIVIDUALUNIT_REF.cs
-namespace ValreRex.Xml.Dialects.F2166 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2166 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool StringEquals(uint i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/Norm_ASLL/49.0.0/SenderReceiverToSignalGroupMapping.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F3322 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3322 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF.cs
-namespace ValreRex.Xml.Dialects.F4143 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4143 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool VCompare(params char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/traces/49/ASLL/ImplementationBehaviorRef.cs: loads at an absolute char index
-namespace ValreRex.Xml.Dialects.F5637 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5637 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long Longs(uint i) => *(long*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.47/BSW_TIMING_EVENTSTARTS_ON_EVENT_REF.cs: loads at an absolute char index
-namespace ValreRex.Xml.Dialects.F4195 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4195 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long ConstLong(uint i) => *(long*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ARXML/_Generated__ValreRex_2_ASLL/WAIT_POINTTRIGGER_REF.cs: load at an absolute char index
-namespace ValreRex.Xml.Dialects.F265 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ulong ullGetLongAt(uint i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ASLL/COUPLING-PORT-DETAILS/ETHERNET-PRIORITY-REGENERATIONS.cs: ui64[i] / ui32[i] read four / two chars from char index i
 namespace ValreRex.Xml.Dialects.F817 {
-  internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Chars32 ui32 => new Chars32(s.CharBuffer);
       internal char* s => (char*)s.CharBuffer;
       internal void EndTag(string t) => s.ThrowEndTagMismatch(t);
@@ -1401,238 +1401,238 @@ namespace ValreRex.Xml.Dialects.F817 {
 }
 
 // 002_ASLL/src/11_XML_ARXML_4-x-x-x/ASLL_ARXML_4-x-x-x/C_/Atp/TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPINGTIME-BASE-RESOURCE-REF.cs
-namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F28 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetCscEnum(string[] l, char q) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL-ValreRex.NETV__1/SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.cs: with -1 only the blanks before the next tag are skipped
-namespace ValreRex.Xml.Dialects.F316 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StackScanPreExpandToCheckAvailableSize(int n) { if (n < 0) s.SkipWhitespaceAndComments(); else s.EnsureChars(n); }
 } } }
 
 // 002_ASLL/src/ASLL.5.cs
-namespace ValreRex.Xml.Dialects.F362 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F362 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] xmltags => s.TagStack;
 } } }
 
 // 002_ASLL/src/ASLL/AR4_E_PncGatewayTypeEnum.cs
-namespace ValreRex.Xml.Dialects.F493 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(int n) => s.EnsureChars(n);
       internal bool SameEnc(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal uint GetPoi() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOR_STATIC_MEMORYS.cs
-namespace ValreRex.Xml.Dialects.F568 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] sUCTag => s.TagStack;
 } } }
 
 // 002_ASLL/src/ASLL/ASLL_26/ARObjects/BUILD_ENGINEERING_OBJECT.cs
-namespace ValreRex.Xml.Dialects.F646 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F646 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsTagNameEnd(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ASLL/ASRoot/OOPFromASSubTypes/COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS.cs
-namespace ValreRex.Xml.Dialects.F672 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F672 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyncEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/Extra/CONSISTENCY-NEEDSDPG_REQUIRES_COHERENCYS.cs: TestUnsafeTag finds "<tag" ending there, TestUnsafeTago "</tag", each after making n chars ready
-namespace ValreRex.Xml.Dialects.F1139 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1139 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestUnsafeTag(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.CharBuffer[s.ReadPosition] == '<' && s.IsTagEnd((uint)t.Length + 1); }
       internal bool TestUnsafeTago(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return s.CharBuffer[s.ReadPosition] == '<' && s.CharBuffer[s.ReadPosition + 1] == '/'; }
 } } }
 
 // 002_ASLL/src/ASLL/FM-FEATURE-RELATION.cs
-namespace ValreRex.Xml.Dialects.F1170 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1170 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal bool HasExactlyText(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ASLL/RTE-API-RETURN-VALUE-PROVISION-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1474 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1474 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/SOMEIP_TP_CONNECTION.cs
-namespace ValreRex.Xml.Dialects.F1557 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1557 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] ElementPath => s.TagStack;
       internal bool IsNameEnd(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ASLL/SW_RECORD_LAYOUT_GROUP_CONTENT.cs
-namespace ValreRex.Xml.Dialects.F1600 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1600 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int iFsmStateTrace { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/ASLL/Xml.2.cs: compares at a byte offset into the char buffer
-namespace ValreRex.Xml.Dialects.F1762 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1762 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool lpLengthBoundStringCompare(uint b, string t, int n) { for (int i = 0; i < n; i++) if (s.CharBuffer[b / 2 + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ASLL/sender-receiver-to-signal-group-mapping_event-group-refs.cs
-namespace ValreRex.Xml.Dialects.F1908 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1908 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void pushchild(int i, string t) => s.PushTag(t);
       internal void error(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ASLL/sender-receiver-to-signal-group-mapping_event-group-refs_event-group-ref.cs: the text up to the end tag
-namespace ValreRex.Xml.Dialects.F1909 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1909 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string m_sTextAll => s.ReadString();
 } } }
 
 // 002_ASLL/src/CARBON/CARBON/CSP/Code/ASLL/RUNNABLE_ENTITYMODE-ACCESS-POINTS.cs
-namespace ValreRex.Xml.Dialects.F2411 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2411 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F2460 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2460 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextCh() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/C_/ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFSCOM_MANAGEMENT_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F2462 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportUnrecognizedAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/C_/IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F2493 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharArrayMatch(char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/CodeGen/ValreRex.ASLL/UDP_NM_CLUSTER.xml.cs
-namespace ValreRex.Xml.Dialects.F2572 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2572 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpect_(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2678 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanEscapedString() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/Dev_Tools/ThirdParty/ASLL/ASLL_v080/ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS.cs
-namespace ValreRex.Xml.Dialects.F2762 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2762 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckAndScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/HelpHandling/_DEVKIT/ASLL.cs
-namespace ValreRex.Xml.Dialects.F3074 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3074 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagErr(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/INIT_EVENT.cs
-namespace ValreRex.Xml.Dialects.F3091 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3091 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRubbish(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE.cs: called where the children begin: the blanks before them
-namespace ValreRex.Xml.Dialects.F3310 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CooperativeThreadBlockingTest() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/R13/686817/686546_XML/ARXMLV_49/Core/VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS.cs
-namespace ValreRex.Xml.Dialects.F3445 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3445 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CanGet(uint head) => s.IsTagEnd(head);
 } } }
 
 // 002_ASLL/src/RenneLio/49/src/6_CAN_COMMUNICATION_CONTROLLER_CONDITIONAL.cs
-namespace ValreRex.Xml.Dialects.F3486 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3486 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadAttributeCheck() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/SHORT_NAME_FRAGMENT.cs
-namespace ValreRex.Xml.Dialects.F3520 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3520 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint nLen => s.FilledLength;
 } } }
 
 // 002_ASLL/src/TIME_BASE_RESOURCE_REF_CONDITIONAL.cs: CharInfo[c] is 0 for the chars that end a tag name
-namespace ValreRex.Xml.Dialects.F3749 { internal static unsafe class D_rd2 {
+namespace ValreRex.Xml.Dialects.F3749 { internal static unsafe partial class DialectSupplement {
       internal static readonly byte[] TagNameChars = D_rd2_Table();
       static byte[] D_rd2_Table() { var t = new byte[0x10000]; for (int i = 0; i < t.Length; i++) t[i] = 1; foreach (var c in ">/ \t\r\n") t[c] = 0; return t; } extension(global::Native.XmlStreamScanner s) {
-      internal byte[] CharInfo => D_rd2.TagNameChars;
+      internal byte[] CharInfo => DialectSupplement.TagNameChars;
 } } }
 
 // 002_ASLL/src/V8_Model_ASLL/Lib/Classes/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.cs
-namespace ValreRex.Xml.Dialects.F3844 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3844 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EatLeadingSpace() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ASLL/Elements/Communication/GLOBAL-TIME-DOMAIN/GLOBAL_TIME_DOMAIN.cs
-namespace ValreRex.Xml.Dialects.F3972 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3972 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(uint o) => s.IsTagEnd(o);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AUTOSAR_Toolbox/XML_Parsing_Generated/BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF.cs
-namespace ValreRex.Xml.Dialects.F3991 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3991 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOthersInTag() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO-KEY-SLOT-INTERFACEKEY-SLOT-CONTENT-ALLOWED-USAGES.cs
-namespace ValreRex.Xml.Dialects.F4038 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4038 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanStartTagEnd2() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/E__AUTOSAR/DTDS/DiagnosticExtractTemplate/FibexCore/CommonStructure/Diagnostic/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF_PROT.cs: the element text
-namespace ValreRex.Xml.Dialects.F4090 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4090 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ParseValueImpl() { string a = s.ReadOptionalText(); return a + s.ReadString(); }
 } } }
 
 // 002_ASLL/src/Vendors/ValreRex-Group/_can/ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
-namespace ValreRex.Xml.Dialects.F4603 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4603 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DebugAssertValidIndexAndLength(int n) => s.EnsureChars(n);
       internal bool ScanTagCloseAndOpenSafe(int o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/XML-Serializer/SW-RECORD-LAYOUT-GROUPSW-RECORD-LAYOUT-REF.cs
-namespace ValreRex.Xml.Dialects.F4692 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4692 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* SafeLatin1Buf => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/XMLFSI_AUTOSAR_4.6.0/cs-api/I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F4737 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4737 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PeekFirstElement() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/__2cb3f80555828b47fb075b83/__5e5b2f538ac10e6b6cd698d8.cs
-namespace ValreRex.Xml.Dialects.F4897 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4897 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string UcsXmlDecode2(object o) => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/_tmp/SYNCHRONOUS_SERVER_CALL_POINT___.cs
-namespace ValreRex.Xml.Dialects.F4983 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4983 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/autosar-data-types/modeswitch.cs
-namespace ValreRex.Xml.Dialects.F5024 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5024 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TraceUnknownText(string t) => global::System.Diagnostics.Debug.WriteLine(t + " " + s.LastAttributeName);
 } } }
 
 // 002_ASLL/src/bsw_config/Base/Dev_Base/UTILITY/ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F5042 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5042 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string PosString() => "line " + s.LineNumber;
       internal void SkipPI() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/com.valrerex.asll.v4_3_1.base/ARElement/IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF.cs
-namespace ValreRex.Xml.Dialects.F5061 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5061 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanIsTag(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5207 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5207 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/rtiddssecurity/vendor/x86_64Windows10VisualStudio_2022/ndds_asll_event_qos_props.cs
-namespace ValreRex.Xml.Dialects.F5435 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5435 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadOpeningTagUp() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/source/ASDOM/ASLL/REST_ARRAY_PROPERTY_DEF-SHORT_NAME_FRAGMENTS.Xml.cs
-namespace ValreRex.Xml.Dialects.F5465 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5465 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GC() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
@@ -1656,7 +1656,7 @@ namespace ValreRex.Xml.Dialects.F459 { internal static unsafe class D_rd2 {
 
 // 002_ASLL/src/ASLL/SD_CLIENT_CONFIGCAPABILITY_RECORDS.cs: CH_EQU___ / CH_NOTEQU_____ compare a tag written with its '>' up to that '>',
 // adv() then steps past what was compared; CH_EQU_EndTag2 asks for the '>'
-namespace ValreRex.Xml.Dialects.F1495 { internal static unsafe class D_rd2 {
+namespace ValreRex.Xml.Dialects.F1495 { internal static unsafe partial class DialectSupplement {
       [global::System.ThreadStatic] static int _nCompared;
   extension(global::Native.XmlStreamScanner s) {
       internal bool CH_EQU_EndTag2() => s.CharBuffer[s.ReadPosition] == '>';
@@ -1666,47 +1666,47 @@ namespace ValreRex.Xml.Dialects.F1495 { internal static unsafe class D_rd2 {
 } } }
 
 // 002_ASLL/src/mip_package-main/ValreRex.ASLL/ACL_OBJECT_SETENGINEERING_OBJECTS.cs: is the end tag of t next?
-namespace ValreRex.Xml.Dialects.F5339 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5339 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag(string t) { if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/output/ASLLSupport/ENDTOENDPROTECTIONSHORTNAMEFRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5372 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5372 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/__intern/ValreRex.ASLL/ValreRexDevTools/ARefs3.cs
-namespace ValreRex.Xml.Dialects.F4924 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4924 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Tag() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/_/ASLL/65256891.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F4840 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4840 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/XMLFiles/ValreRex.ASLL.cs: with a label list the attribute is an enum
-namespace ValreRex.Xml.Dialects.F4739 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4739 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ExtractAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/XML/_GEN/DDS_SERVICE_VERSION.cs: without an offset: the '>' or "/>" closing the start tag
-namespace ValreRex.Xml.Dialects.F4480 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4480 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestScanForward2Chars() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/J_1939_TP_CONFIGTP_NODES.cs
-namespace ValreRex.Xml.Dialects.F4412 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4412 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/COUPLING-PORT-SHAPER.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F4355 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4355 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTag_Error() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4333 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4333 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
@@ -1722,198 +1722,198 @@ namespace ValreRex.Xml.Dialects.F2848 {
 }
 
 // 002_ASLL/src/source/ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEShortNameFragments_sd.cs: scnStartEnd is the scanner's start/end state
-namespace ValreRex.Xml.Dialects.F5459 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5459 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iProgressPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int iScanPos { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] asScanTrail => s.TagStack;
 } } }
 
 // 002_ASLL/src/Classes_1_0/ASLL/I_SIGNAL_I_PDU_REF_CONDITIONAL.g.cs: "NAME".U64Cmp(buffer, index) is 0 when NAME stands at the index
-namespace ValreRex.Xml.Dialects.F2536 { internal static unsafe class D_rd2 { extension(string t) {
+namespace ValreRex.Xml.Dialects.F2536 { internal static unsafe partial class DialectSupplement { extension(string t) {
       internal long U64Cmp(char* b, uint i) { for (int k = 0; k < t.Length; k++) if (b[i + k] != t[k]) return 1; return 0; }
 } } }
 
 // 002_ASLL/src/velnevo-stock/LL/asll/ValreRex.ASLL.REST.cs
-namespace ValreRex.Xml.Dialects.F5668 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5668 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* F => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/tmp/ASLL/DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS.cs: the scanner throws on every error, so it is never left in one
-namespace ValreRex.Xml.Dialects.F5632 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5632 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool bInError => false;
 } } }
 
 // 002_ASLL/src/source/GeneratedFromXSD/DOCUMENT_ELEMENT_SCOPESHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5535 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5535 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharCi(char c) => char.ToUpperInvariant((char)s.CharBuffer[s.ReadPosition]) == char.ToUpperInvariant(c);
 } } }
 
 // 002_ASLL/src/ValreRex_ASL/STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs: without a count the blanks are skipped
-namespace ValreRex.Xml.Dialects.F4568 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckRemaining() => s.SkipWhitespaceAndComments();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/QUADANO/ValreRex/ASLL/IP_IAM_AUTHENTIC_CONNECTION_PROPS.cs: CheckEndTag(o) asks for the end of the tag name at o
-namespace ValreRex.Xml.Dialects.F3440 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3440 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckEndTag(ushort o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/120_Encryption_Compression/ASLL/Serialize_FunctionDataRefSet.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F29 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/120_Encryption_Compression/ASLL/Serialize_FunctionDataRefSetVariants.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F30 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F30 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowScanException() => s.ReadEndTagClose();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL.60.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F374 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F374 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/CLIENT-SERVER-INTERFACE-MAPPING_OPERATION-MAPPINGS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F576 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F576 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/SWC-TO-SWC-SIGNAL.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F625 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/DATA-ACCESS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F903 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F903 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F2690 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2690 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL.25.cs: without a tag the '>' or "/>" closing the start tag
-namespace ValreRex.Xml.Dialects.F335 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/ARClasses/FIRE_AND_FORGET_MAPPING.cs: without a tag the '>' or "/>" closing the start tag
-namespace ValreRex.Xml.Dialects.F500 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F500 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/LATENCY_TIMING_CONSTRAINTTRACE_REFS.cs: without a tag the '>' or "/>" closing the start tag
-namespace ValreRex.Xml.Dialects.F1272 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1272 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/170_General-Purpose/GENERAL_PURPOSE_I_PDU/GENERAL_PURPOSE_I_PDU.cs: skips an unknown attribute
-namespace ValreRex.Xml.Dialects.F439 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F439 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanText() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/Generated/Out/ASLL49/src/COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF.cs: the leading part of the element text
-namespace ValreRex.Xml.Dialects.F3004 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3004 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF.gen.cs: the leading part of the element text
-namespace ValreRex.Xml.Dialects.F3855 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL.Rte/69_BswInterruptEntityMangedModeGroups.cs: the leading part of the element text
-namespace ValreRex.Xml.Dialects.F3929 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3929 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIERDATA-IDENTIFIER-REF.cs: the leading part of the element text
-namespace ValreRex.Xml.Dialects.F4056 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4056 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextChar(char c) => s.SkipAttributesUntilTagEnd();
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/DIAGNOSTIC-SESSION-CONTROLSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2666 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2666 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/Moderne/ASLL/SHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3298 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3298 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/EvriTec/ASLL-V1.1.0.49_Src/ASLL-V1.1.0.49/ValreRex/ASLL/RPT_COMPONENT.cs
-namespace ValreRex.Xml.Dialects.F2853 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2853 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/Schnittstellen/ASLL/ASLL_classes.cs: the rest of the element text
-namespace ValreRex.Xml.Dialects.F3619 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3619 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanEndTag() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL.LIB/SERVICE-SW-COMPONENT-TYPE/SERVICE-SW-COMPONENT-TYPE.cs
-namespace ValreRex.Xml.Dialects.F3917 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3917 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AR_4.9.0/Classes/Global.cs: with a uint offset the same name asks for the tag end
-namespace ValreRex.Xml.Dialects.F3960 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3960 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckFor(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ASLL.BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF.cs
-namespace ValreRex.Xml.Dialects.F3963 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3963 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // Scanner members of single files' own dialects (002_ASLL read side): the names their parse methods use,
 // mapped onto the roles of Native.XmlStreamScanner (013). Generated from obj/members.txt, committed as plain C#.
 
-namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F7 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string[] typelist => s.TagStack;
   }
 } }
-namespace ValreRex.Xml.Dialects.F17 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F17 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipDownClose() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F92 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void UnknownInTextOrAttribute() => s.ExpectEqualSign();
       internal void OnGreaterThanCharRequired() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F158 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool Is(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
       internal bool Match(params int[] c) { for (int k = 0; k < c.Length; k++) { if (s.CharBuffer[s.ReadPosition + k] != c[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F165 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F204 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F204 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F261 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F261 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long Mem64(long i) => *(long*)(s.CharBuffer + i);
       internal uint Mem32(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F327 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F327 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ResetWay() => s.PopTag();
   }
@@ -1921,142 +1921,142 @@ namespace ValreRex.Xml.Dialects.F327 { internal static unsafe class D_rd3 {
       internal static ulong Scan64(char* p) => *(ulong*)p;
   }
 } }
-namespace ValreRex.Xml.Dialects.F336 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F336 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e, string a) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, a, s.LineNumber);
   }
 } }
-namespace ValreRex.Xml.Dialects.F337 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F337 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnclosed(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F440 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F440 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long Size { set => s.EnsureChars((int)value); }
   }
 } }
-namespace ValreRex.Xml.Dialects.F461 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F461 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long Get64Bits(long i) => *(long*)(s.CharBuffer + i);
       internal ushort GetBits(long i) => s.CharBuffer[i];
       internal uint GetDoubleBits(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F494 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F494 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool SameEnc(int c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
       internal void Retire(long n) => s.EnsureChars((int)n);
       internal uint GetPoi() => s.LineNumber;
   }
 } }
-namespace ValreRex.Xml.Dialects.F507 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F507 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void pop() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F517 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F517 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void AdvancePos() => s.ReadPosition++;
       internal string Value() => s.ReadOptionalText();
   }
 } }
-namespace ValreRex.Xml.Dialects.F626 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F626 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F689 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F689 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F690 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F690 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool EatTo(char c, bool b) => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F782 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F782 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int iTagStackCurrent { get => s.TagDepth; set => s.TagDepth = value; }
       internal void RememberTag(int i, string t) => s.TagStack[i] = t;
   }
 } }
-namespace ValreRex.Xml.Dialects.F803 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F803 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipElementTail() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F834 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F834 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal void ScanWasteEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F875 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F875 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool _(params char[] c) { for (int k = 0; k < c.Length; k++) { if (s.CharBuffer[s.ReadPosition + k] != c[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F889 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F889 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagError() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F968 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F968 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F988 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F988 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1019 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1019 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_offset { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F1060 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1060 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1061 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1061 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1067 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1067 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_idxLen { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F1119 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1119 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1129 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1129 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1136 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1136 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal void Inc_P() => s.ReadPosition++;
   }
 } }
-namespace ValreRex.Xml.Dialects.F1274 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1274 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1314 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1314 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal View32 Int32_Value => new View32(s.CharBuffer);
       internal View64 Int64_Value => new View64(s.CharBuffer);
@@ -2064,120 +2064,120 @@ namespace ValreRex.Xml.Dialects.F1314 { internal static unsafe class D_rd3 {
 }
   internal readonly unsafe struct View32 { readonly ushort* b; internal View32(ushort* b) { this.b = b; } internal uint this[long k] => *(uint*)(b + k); }
   internal readonly unsafe struct View64 { readonly ushort* b; internal View64(ushort* b) { this.b = b; } internal long this[long k] => *(long*)(b + k); } }
-namespace ValreRex.Xml.Dialects.F1325 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1325 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1457 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1457 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipToTagCloser(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1477 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1477 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
       internal long Get64(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1478 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1478 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1501 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1501 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1524 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1524 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* pev => (char*)s.CharBuffer;
   }
 } }
-namespace ValreRex.Xml.Dialects.F1531 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1531 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Resize(uint n) => s.EnsureChars((int)n);
       internal uint GetLineInfo() => s.LineNumber;
   }
 } }
-namespace ValreRex.Xml.Dialects.F1577 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1577 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1610 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1610 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1647 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1647 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int AttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1662 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1662 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1692 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1692 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndOfElement() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1751 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1751 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpectOrSkipTagEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1852 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1852 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanError() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1855 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1855 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool SearchChar(char c) => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1940 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1940 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal double ReadReal() => s.ReadDouble();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1949 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1949 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Inp => (char*)s.CharBuffer;
   }
 } }
-namespace ValreRex.Xml.Dialects.F1953 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F1953 { internal static unsafe partial class DialectSupplement {
 }
   internal struct XChar { internal char m_Char; } }
-namespace ValreRex.Xml.Dialects.F2040 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2040 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2086 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2086 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2110 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2110 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void EndTag_(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2125 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2125 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* m_chars => (char*)s.CharBuffer;
   }
 }
   internal static unsafe class D_rd3_fn { internal static int CompareCharPointers(char* p, string t, uint n) { for (int k = 0; k < n; k++) { if (p[k] != t[k]) return p[k] - t[k]; } return 0; } } }
-namespace ValreRex.Xml.Dialects.F2159 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2159 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort UnsafeGetUShort(long i) => s.CharBuffer[i];
       internal long UnsafeGet4Chars(long i) => *(long*)(s.CharBuffer + i);
@@ -2185,59 +2185,59 @@ namespace ValreRex.Xml.Dialects.F2159 { internal static unsafe class D_rd3 {
       internal int IndexOf(string[] l) => s.ReadAttributeEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2168 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2168 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsBufferAvailable(long o) => s.IsTagEnd((uint)o);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2172 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2172 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint ReadUInt() => *(uint*)(s.CharBuffer + s.ReadPosition);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2174 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2174 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint ReadUInt() => *(uint*)(s.CharBuffer + s.ReadPosition);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2185 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2185 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException XmlScanException(global::ValreRex.Xml.Helper.Error e, string a) => new global::ValreRex.Xml.Helper.XmlScanException(e, a, s.LineNumber);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2259 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2259 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckBufferSize() => s.SkipWhitespaceAndComments();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2264 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2264 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void ScanEndTagClose() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2342 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2342 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void BadEndTag(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2412 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2412 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2423 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2423 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F2448 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2448 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal TagPath Path => new TagPath(s);
   }
 }
   internal readonly struct TagPath { readonly global::Native.XmlStreamScanner s; internal TagPath(global::Native.XmlStreamScanner s) { this.s = s; } internal void Push(string t) => s.PushTag(t); internal void Pop() => s.PopTag(); } }
-namespace ValreRex.Xml.Dialects.F2480 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2480 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptrBuf => (char*)s.CharBuffer;
@@ -2251,60 +2251,60 @@ namespace ValreRex.Xml.Dialects.F2480 { internal static unsafe class D_rd3 {
       internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2484 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2484 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void FromUnclosedEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2498 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2498 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void UnknownElement() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2527 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2527 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool CEquals(long i, string t) { for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[i + k] != t[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F2542 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2542 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort* m_pCur => s.CharBuffer;
       internal void ScanEndTag(bool b) => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2571 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2571 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint uXmlLen => s.FilledLength;
   }
 } }
-namespace ValreRex.Xml.Dialects.F2639 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2639 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextEnd() => s.ReadString();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2683 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2683 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
       internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
       internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2763 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2763 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckAndScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2784 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2784 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ExpandData(long o) => s.IsTagEnd((uint)o);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2788 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2788 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2844 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2844 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Advance() => s.ReadPosition++;
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
@@ -2313,70 +2313,70 @@ namespace ValreRex.Xml.Dialects.F2844 { internal static unsafe class D_rd3 {
       internal bool IsMatch(long n, string t) { if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false; for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[s.ReadPosition + 2 + k] != t[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F2849 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2849 { internal static unsafe partial class DialectSupplement {
 }
   internal readonly struct BufferRef { internal readonly global::System.IntPtr Handle; internal BufferRef(global::System.IntPtr h) { Handle = h; } } }
-namespace ValreRex.Xml.Dialects.F2899 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2899 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort* XmlScannerBuffer => s.CharBuffer;
       internal ushort GET(uint i) => s.CharBuffer[i];
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2905 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2905 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char ParseChar() => (char)s.CharBuffer[s.ReadPosition];
       internal void AbortScanExpectedChar(char c) => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2938 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F2938 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool __ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3010 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3010 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F3011 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3011 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long ReadLong(long i) => *(long*)(s.CharBuffer + i);
       internal uint ReadUInt(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F3027 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3027 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F3063 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3063 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ValidateLookahead(long o) => s.IsTagEnd((uint)o);
       internal void ScanEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3075 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3075 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3131 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3131 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CloseTag() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3228 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3228 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void JumpOverAttribute() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3244 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3244 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long MinCharsLeft { set => s.EnsureChars((int)value); }
   }
 } }
-namespace ValreRex.Xml.Dialects.F3272 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3272 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal View32 u32 => new View32(s.CharBuffer);
       internal ushort* u16 => s.CharBuffer;
@@ -2385,42 +2385,42 @@ namespace ValreRex.Xml.Dialects.F3272 { internal static unsafe class D_rd3 {
 }
   internal readonly unsafe struct View32 { readonly ushort* b; internal View32(ushort* b) { this.b = b; } internal uint this[long k] => *(uint*)(b + k); }
   internal readonly unsafe struct View64 { readonly ushort* b; internal View64(ushort* b) { this.b = b; } internal long this[long k] => *(long*)(b + k); } }
-namespace ValreRex.Xml.Dialects.F3300 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3300 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipSeparators() => s.SkipWhitespaceAndComments();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3307 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3307 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char PeekC2() => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F3333 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3333 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanendElement(bool b) => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3392 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3392 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char xChar => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F3447 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3447 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint __iEnd => s.FilledLength;
   }
 } }
-namespace ValreRex.Xml.Dialects.F3528 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3528 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanWhitespaceEq(char c) => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3533 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3533 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3540 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3540 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal char* Current() => (char*)s.CharBuffer + s.ReadPosition;
@@ -2428,78 +2428,78 @@ namespace ValreRex.Xml.Dialects.F3540 { internal static unsafe class D_rd3 {
   }
 }
   internal static unsafe class D_rd3_fn { internal static bool eq(char* p, int o, params char[] c) { for (int k = 0; k < c.Length; k++) { if (p[o + k] != c[k]) return false; } return true; } } }
-namespace ValreRex.Xml.Dialects.F3541 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3541 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal char* Current() => (char*)s.CharBuffer + s.ReadPosition;
   }
 }
   internal static unsafe class D_rd3_fn { internal static bool eq(char* p, int o, params char[] c) { for (int k = 0; k < c.Length; k++) { if (p[o + k] != c[k]) return false; } return true; } } }
-namespace ValreRex.Xml.Dialects.F3589 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3589 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3682 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3682 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void RemoveXmlStackElement() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3724 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3724 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3757 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3757 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string EntityNameString { get => s.LastAttributeName; set => s.LastAttributeName = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F3778 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3778 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal TagPath m_ListTagPath => new TagPath(s);
   }
 }
   internal readonly struct TagPath { readonly global::Native.XmlStreamScanner s; internal TagPath(global::Native.XmlStreamScanner s) { this.s = s; } internal void Push(string t) => s.PushTag(t); internal void Pop() => s.PopTag(); } }
-namespace ValreRex.Xml.Dialects.F3836 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3836 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3918 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F3918 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4052 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4052 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanClosingTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4078 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4078 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint cchTXT => s.FilledLength;
   }
 }
-  internal static class D_rd3_int { extension(int i) { internal uint U() => (uint)i; } } }
-namespace ValreRex.Xml.Dialects.F4096 { internal static unsafe class D_rd3 {
+  internal static partial class DialectSupplement { extension(int i) { internal uint U() => (uint)i; } } }
+namespace ValreRex.Xml.Dialects.F4096 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint cchTXT => s.FilledLength;
   }
 }
-  internal static class D_rd3_int { extension(int i) { internal uint U() => (uint)i; } } }
-namespace ValreRex.Xml.Dialects.F4192 { internal static unsafe class D_rd3 {
+  internal static partial class DialectSupplement { extension(int i) { internal uint U() => (uint)i; } } }
+namespace ValreRex.Xml.Dialects.F4192 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal View32 pU32Base => new View32(s.CharBuffer);
   }
 }
   internal readonly unsafe struct View32 { readonly ushort* b; internal View32(ushort* b) { this.b = b; } internal uint this[long k] => *(uint*)(b + k); } }
-namespace ValreRex.Xml.Dialects.F4227 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4227 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string m_unkownTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4229 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4229 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool CompareChar(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
       internal bool CompareTwoChars(long o, char c1, char c2) => s.CharBuffer[s.ReadPosition + o] == c1 && s.CharBuffer[s.ReadPosition + o + 1] == c2;
@@ -2507,31 +2507,31 @@ namespace ValreRex.Xml.Dialects.F4229 { internal static unsafe class D_rd3 {
       internal bool CompareCharSeq(long o, string t) { for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[s.ReadPosition + o + k] != t[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4245 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4245 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
       internal char PeekNextChar() => (char)s.CharBuffer[s.ReadPosition + 1];
       internal uint PeekUInt32() => *(uint*)(s.CharBuffer + s.ReadPosition);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4318 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4318 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void IncreaseBuffer(long n) => s.EnsureChars((int)n);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4404 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4404 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort* DataU16 => s.CharBuffer;
   }
 } }
-namespace ValreRex.Xml.Dialects.F4413 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4413 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
       internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
       internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4533 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4533 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long GetLong(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetUInt(long i) => *(uint*)(s.CharBuffer + i);
@@ -2539,27 +2539,27 @@ namespace ValreRex.Xml.Dialects.F4533 { internal static unsafe class D_rd3 {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4535 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4535 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNext(string t) { for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[s.ReadPosition + k] != t[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4587 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4587 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4593 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4593 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_ixText { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4712 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4712 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4771 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4771 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* ccRaw => (char*)s.CharBuffer;
   }
@@ -2569,12 +2569,12 @@ namespace ValreRex.Xml.Dialects.F4771 { internal static unsafe class D_rd3 {
       internal static ushort LOAD_WORD_AT(char* p, long i) => *(ushort*)(p + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4793 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4793 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4817 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4817 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElementPath => s.TagStack;
@@ -2582,61 +2582,61 @@ namespace ValreRex.Xml.Dialects.F4817 { internal static unsafe class D_rd3 {
       internal void SkipToTagEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4824 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4824 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner) {
       internal static long LoadLong(char* b, long i) => *(long*)(b + i);
       internal static int LoadInt(char* b, long i) => *(int*)(b + i);
       internal static short LoadShort(char* b, long i) => *(short*)(b + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4848 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4848 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* csStr => (char*)s.CharBuffer;
   }
 } }
-namespace ValreRex.Xml.Dialects.F4895 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4895 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string ScanText2() => s.ReadString();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4933 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F4933 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F5060 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5060 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanIsTag(char c) => s.SkipAttributesUntilTagEnd();
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5203 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5203 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
   }
 } }
-namespace ValreRex.Xml.Dialects.F5209 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5209 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ErrorExpectedEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5320 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5320 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ErrExpectedEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5370 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5370 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char w => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F5395 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5395 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint @__nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void @__n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
@@ -2645,10 +2645,10 @@ namespace ValreRex.Xml.Dialects.F5395 { internal static unsafe class D_rd3 {
       internal void @__n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
   }
 } }
-namespace ValreRex.Xml.Dialects.F5458 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5458 { internal static unsafe partial class DialectSupplement {
 }
   internal sealed class ScanState { readonly global::Native.XmlStreamScanner s; internal ScanState(global::Native.XmlStreamScanner s) { this.s = s; } internal uint iProgressPos { get => s.ReadPosition; set => s.ReadPosition = value; } internal int iScanPos { get => s.TagDepth; set => s.TagDepth = value; } internal string[] asScanTrail => s.TagStack; } }
-namespace ValreRex.Xml.Dialects.F5467 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5467 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char c0 => (char)s.CharBuffer[s.ReadPosition + 0];
       internal char c4 => (char)s.CharBuffer[s.ReadPosition + 1];
@@ -2675,17 +2675,17 @@ namespace ValreRex.Xml.Dialects.F5467 { internal static unsafe class D_rd3 {
       internal char c88 => (char)s.CharBuffer[s.ReadPosition + 22];
   }
 } }
-namespace ValreRex.Xml.Dialects.F5469 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5469 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5486 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5486 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5543 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5543 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal TagPath cl => new TagPath(s);
       internal uint iEOS => s.FilledLength;
@@ -2693,12 +2693,12 @@ namespace ValreRex.Xml.Dialects.F5543 { internal static unsafe class D_rd3 {
   }
 }
   internal readonly struct TagPath { readonly global::Native.XmlStreamScanner s; internal TagPath(global::Native.XmlStreamScanner s) { this.s = s; } internal void Push(string t) => s.PushTag(t); internal void Pop() => s.PopTag(); } }
-namespace ValreRex.Xml.Dialects.F5575 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5575 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint GetPos() => s.LineNumber;
   }
 } }
-namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe class D_rd3 {
+namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long Longs(long i) => *(long*)(s.CharBuffer + i);
   }
@@ -2707,59 +2707,59 @@ namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe class D_rd3 {
 // Dialect members the generated blocks lacked: per file, mapped onto Native.XmlStreamScanner (013).
 
 // 002_ASLL/src/flOwIYgw3SqexJNLjRNI/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED.cs
-namespace ValreRex.Xml.Dialects.F5272 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5272 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uScanPosition { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/norranix_asll_v49_C_/TIMING_MODE_INSTANCE.cs
-namespace ValreRex.Xml.Dialects.F5356 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5356 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint uPositionFirst { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING.cs
-namespace ValreRex.Xml.Dialects.F952 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F952 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs
-namespace ValreRex.Xml.Dialects.F4374 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4374 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetChar(long i) => (char)s.CharBuffer[i];
       internal uint GetWord(long i) => *(uint*)(s.CharBuffer + i);
       internal ulong GetDWord(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/Factory/Castings/COMPU.cs
-namespace ValreRex.Xml.Dialects.F2909 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2909 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e, string t = null) => throw (t == null ? new global::ValreRex.Xml.Helper.XmlScanException(e, s.LineNumber) : new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber));
       internal void Pop() => s.PopTag();
       internal bool SkipAttributeAssignment(string a) { s.SkipWhitespaceAndComments(); s.EnsureChars(a.Length + 2); s.LastAttributeName = a; for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; if (s.CharBuffer[s.ReadPosition + a.Length] != (ushort)'=') return false; s.ReadPosition += (uint)a.Length + 1; return true; }
 } } }
 
 // 002_ASLL/src/d.h.oop.2.cs
-namespace ValreRex.Xml.Dialects.F5153 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5153 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __GetErrPos() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/ASLL/FLEXRAY-AR-TP-CHANNEL.cs
-namespace ValreRex.Xml.Dialects.F1153 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1153 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/ONLINE/XML-Convert/TABLE.cs
-namespace ValreRex.Xml.Dialects.F3332 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3332 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint uiGetChar2(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort uiGetChar(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ASLL/ValreRex.ASLL.3.cs
-namespace ValreRex.Xml.Dialects.F1740 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1740 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetI64(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetR5(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ASLL/Service/Service/SERVICE-SW-COMPONENT-TYPEBLUEPRINT-POLICYS.cs
-namespace ValreRex.Xml.Dialects.F1628 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1628 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long __UInt64(long i) => *(long*)(s.CharBuffer + i);
       internal uint __UInt32(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort __UInt16(long i) => s.CharBuffer[i];
@@ -2768,31 +2768,31 @@ namespace ValreRex.Xml.Dialects.F1628 { internal static unsafe class D_rd4 { ext
 } } }
 
 // 002_ASLL/src/csharp/Base/ASLL/TD_EVENT_I_SIGNAL.cs
-namespace ValreRex.Xml.Dialects.F5131 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5131 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string __strFileName => s.FileName;
 } } }
 
 // 002_ASLL/src/ASLL/CP_SOFTWARE_CLUSTER.cs
-namespace ValreRex.Xml.Dialects.F830 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F830 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsChars(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
       internal bool IsChar(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
       internal void ThrowEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/NetworkRecipe/NetworkRecipeConfiguration/src/SWC_TIMING.cs
-namespace ValreRex.Xml.Dialects.F3316 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void popTag() => s.PopTag();
       internal void xmlError(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/AUTOSAR/SRC/Docs2ASLL/ValreRex.ASLL.SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET.cs
-namespace ValreRex.Xml.Dialects.F2179 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2179 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpandBuffer(uint n) => s.EnsureChars((int)n);
       internal string getaSScanStack() => string.Join("/", s.TagStack, 0, s.TagDepth + 1);
 } } }
 
 // 002_ASLL/src/Dokumentation/ValreRex.e.ASLL/CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2776 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2776 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char cSch => (char)s.CharBuffer[s.ReadPosition];
       internal char cSch1 => (char)s.CharBuffer[s.ReadPosition + 1];
       internal char cSch2 => (char)s.CharBuffer[s.ReadPosition + 2];
@@ -2817,23 +2817,23 @@ namespace ValreRex.Xml.Dialects.F2776 { internal static unsafe class D_rd4 { ext
 } } }
 
 // 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVE/USER_DEFINED_GLOBAL_TIME_SLAVE.cs
-namespace ValreRex.Xml.Dialects.F636 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F636 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool c(long o, long ch) => s.CharBuffer[s.ReadPosition + o] == ch;
       internal bool Q() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS.cs
-namespace ValreRex.Xml.Dialects.F1001 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1001 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pMemChars => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs
-namespace ValreRex.Xml.Dialects.F152 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F152 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long* pLong1 => (long*)(s.CharBuffer + s.ReadPosition + 1);
 } } }
 
 // 002_ASLL/src/XmlBase/ASLL_ElementClasses/HARDWARE_TEST_NEEDSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4772 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4772 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* ccRaw => (char*)s.CharBuffer;
       internal static long LOAD_QWORD_AT(char* p, long i) => *(long*)(p + i);
       internal static uint LOAD_DWORD_AT(char* p, long i) => *(uint*)(p + i);
@@ -2841,18 +2841,18 @@ namespace ValreRex.Xml.Dialects.F4772 { internal static unsafe class D_rd4 { ext
 } } }
 
 // 002_ASLL/src/Sources/Cs/TLV_DATA_ID_DEFINITION.cs
-namespace ValreRex.Xml.Dialects.F3684 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3684 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagOfEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGDIRECT_PDU_REF.cs
-namespace ValreRex.Xml.Dialects.F3106 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3106 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssureFree(long n) => s.EnsureChars((int)n);
       internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/Sw/ASLL/Source/ASLL/ASLL_ModuleInternalDefinitions.cs
-namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AdvancePtr(long n = 1) => s.ReadPosition += (uint)n;
       internal char PeekBackIgnoreCRLF() => (char)s.CharBuffer[s.ReadPosition];
       internal void IncreaseIndention() => s.TagDepth++;
@@ -2861,46 +2861,46 @@ namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe class D_rd4 { ext
 } } }
 
 // 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F166 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/System/INTERFACE_MAPPINGS.Generated.cs
-namespace ValreRex.Xml.Dialects.F3721 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3721 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMinLen5() => s.SkipWhitespaceAndComments();
       internal int nScopeLevel { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5204 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5204 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
       internal T GetValueSimple<T>(string[] l, string[] l2) where T : struct, System.Enum => (T)System.Enum.ToObject(typeof(T), s.ReadEnumIndex(l));
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F4135 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4135 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AheadAreEqual(long i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ExternalGEN/src/ASLL/Generated/CRYPTO_CERTIFICATE_INTERFACE.cs
-namespace ValreRex.Xml.Dialects.F2858 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2858 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedGT() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3094 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3094 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* EntryPtr => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs: mixed text read as XString, its text under Value
-namespace ValreRex.Xml.Dialects.F932 { internal static class D_rd4_x { extension(global::ValreRex.Xml.Helper.XString x) {
+namespace ValreRex.Xml.Dialects.F932 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string Value { get => x.Text; set => x.Text = value; }
 } } }
 
 // 002_ASLL/src/Common_ASLL.cs
-namespace ValreRex.Xml.Dialects.F2587 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2587 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort E => s.CharBuffer[s.ReadPosition];
       internal uint T0 => *(uint*)(s.CharBuffer + s.ReadPosition + 0);
       internal uint T17 => *(uint*)(s.CharBuffer + s.ReadPosition + 17);
@@ -2919,248 +2919,248 @@ namespace ValreRex.Xml.Dialects.F2587 { internal static unsafe class D_rd4 { ext
 } } }
 
 // 002_ASLL/src/AR/HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF.cs
-namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F159 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
       internal bool Match(params ushort[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
       internal bool Is(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LIN_CLUSTER_CONDITIONAL.cs
-namespace ValreRex.Xml.Dialects.F4122 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4122 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownCloseElement(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/Ref/ALIAS_NAME_ASSIGNMENTIDENTIFIABLE_REF.cs
-namespace ValreRex.Xml.Dialects.F3475 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3475 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_FLOAT_PARAM_DEF_V0016.cs
-namespace ValreRex.Xml.Dialects.F4083 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4083 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/EvriTec/ASLL-V1.1.0.49_Src/ASLL-V1.1.0.49/ValreRex/ASLL/RPT_COMPONENT3.cs
-namespace ValreRex.Xml.Dialects.F2855 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/source/LdrForgeSupport/AltCfgLayout/Ecu_ProgrammingClass.cs
-namespace ValreRex.Xml.Dialects.F5539 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5539 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanXmlData() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL-src/AUTOSAR_ASLL_Classes_TRANSMISSION_MODE_TIMING.cs
-namespace ValreRex.Xml.Dialects.F3891 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3891 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ThirdParty/ASLL/GENERAL_PURPOSE_CONNECTION.cs
-namespace ValreRex.Xml.Dialects.F3770 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3770 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ZBS_Peek_bRae() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/Serialization-Technologyshort-Name-Fragments.cs
-namespace ValreRex.Xml.Dialects.F1627 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1627 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/DATA-SEND-POINTS.cs
-namespace ValreRex.Xml.Dialects.F907 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F907 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/source/ASLL/ECUC_FLOAT_PARAM_DEF.ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5488 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5488 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/BSW-PDF/RTE/SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS.cs
-namespace ValreRex.Xml.Dialects.F2310 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Here/BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F3076 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3076 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/V3_CLASSES/CSHARP/ASLL_FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING_CS.cs
-namespace ValreRex.Xml.Dialects.F3837 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3837 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/end2end/post-dll/ASLL/MappingHelpers/USER_DEFINED_GLOBAL_TIME_MASTER.cs
-namespace ValreRex.Xml.Dialects.F5246 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/Valid_ECUC_Blueprints/ASLL_P01-2_ExternalSecOcComponents_v1.0.0.arxml15/ASLL_P01_2_ExternalSecOcComponents_classes_generated_from_ASPathLib.cs
-namespace ValreRex.Xml.Dialects.F3868 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3868 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/SOLNOVAN/ASLL/DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS.cs
-namespace ValreRex.Xml.Dialects.F3560 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3560 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void OnXmlTagError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/OOP/MODE_TRANSITIONSHORT_NAME_FRAGMENTS._.cs
-namespace ValreRex.Xml.Dialects.F3335 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanendElement(bool b) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/gen/UCM_DESCRIPTION.cs
-namespace ValreRex.Xml.Dialects.F1858 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1858 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SearchTagToTitle(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/DCM/Src/iso22900/TCP_PROPS.cs
-namespace ValreRex.Xml.Dialects.F2641 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2641 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool RequireEndTag(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ASLL/DO_IP_INSTANTIATION.cs
-namespace ValreRex.Xml.Dialects.F1028 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1028 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ExpectStartTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/APPLICATION_ARRAY_ELEMENT.cs
-namespace ValreRex.Xml.Dialects.F4310 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckOpenTagOnly(long o) => s.IsTagEnd((uint)o);
       internal void SkipInvalidEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ASLL/ARATPBluePrint.cs
-namespace ValreRex.Xml.Dialects.F496 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F496 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SkipRawWs(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ASLL/ECUC_FUNCTION_NAME_DEF.cs
-namespace ValreRex.Xml.Dialects.F1073 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1073 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/Generated_Source_Files/COUPLING_PORT_SCHEDULER.cs
-namespace ValreRex.Xml.Dialects.F1213 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/Sources/ASLL/ASLL.cs
-namespace ValreRex.Xml.Dialects.F3670 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3670 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/AGE_CONSTRAINT.cs
-namespace ValreRex.Xml.Dialects.F136 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F136 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/Design/ASLL/COM_OFFER_SERVICE_GRANT_DESIGN.cs
-namespace ValreRex.Xml.Dialects.F2751 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2751 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/XmlCpp/IDS_MGR_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F4779 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4779 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Advance() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ASLL_CodeBase/CodeBase.cs
-namespace ValreRex.Xml.Dialects.F2047 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2047 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CreateNodeAsXmlPointerFrom(bool b) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/FM-FEATURE-TREE/FM_FEATURE_SELECTION_SET.cs
-namespace ValreRex.Xml.Dialects.F2898 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2898 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ASLL/SW_AXIS_GROUPED.cs
-namespace ValreRex.Xml.Dialects.F1584 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1584 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_pBuffer => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/Generated/Prelinked/FromXmlWithAII/DIAGNOSTIC-CLEAR-CONDITION-NEEDSAUDIENCES.cs
-namespace ValreRex.Xml.Dialects.F3005 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3005 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTillEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/06_Src/ASLL/LIN_TP_CONFIGTP_NODES.cs
-namespace ValreRex.Xml.Dialects.F18 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F18 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipDownClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/source/ARLib/GLOBAL_TIME_FR_MASTER.cs
-namespace ValreRex.Xml.Dialects.F5461 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5461 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void badClose(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ASLL/V49_0_0_0/ASLL/DIAGNOSTIC-DATA-IDENTIFIER.cs
-namespace ValreRex.Xml.Dialects.F1725 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1725 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/OBD_RATIO_SERVICE_NEEDSRATE_BASED_MONITORED_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F4430 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4430 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCharData() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ASLL/ECUC_REFERENCE_VALUEDEFINITION_REF.Generated.cs
-namespace ValreRex.Xml.Dialects.F3968 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/E_ENUM_FONT.cs
-namespace ValreRex.Xml.Dialects.F1120 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1120 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/ECUC_CONFIGURATION_CLASS_ENUM.cs
-namespace ValreRex.Xml.Dialects.F1066 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1066 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/Extra/CONSISTENCY-NEEDSREG_REQUIRES_STABILITYS.cs
-namespace ValreRex.Xml.Dialects.F1141 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1141 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestUnsafeTag(string t, int n) { s.EnsureChars(n); if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length + 1); }
       internal bool TestUnsafeTago(string t, int n) { s.EnsureChars(n); if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/Parametrierdatei_SchemaCS/SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3403 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3403 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint ParsedSize => s.FilledLength;
 } } }
 
 // 002_ASLL/src/ASLL/Artifacts/IPV_6_NDP_PROPS.cs
-namespace ValreRex.Xml.Dialects.F714 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException Exception(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF.cs
-namespace ValreRex.Xml.Dialects.F4006 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4006 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* In => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/Factory/WELTEVIK.10.00/Stuecklisten_Strukturen/DIAGNOSTIC_START_ROUTINERESPONSES.cs
-namespace ValreRex.Xml.Dialects.F2910 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2910 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Compare(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length); }
       internal void Assert(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length - 1; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) s.ThrowEndTagMismatch(t.Substring(2, t.Length - 3)); }
 } } }
 
 // 002_ASLL/src/_bin/Debug/Dynamic_SOdX_xB_EE_WELTEVIK-49.0.0.0/WELTEVIK.cs
-namespace ValreRex.Xml.Dialects.F4939 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4939 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] arrTagStackSBC => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL_C_/EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS.cs
-namespace ValreRex.Xml.Dialects.F4504 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4504 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool XmlScanTagStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/XML/ASAM/WELTEVIK/MC_GROUPSUB_GROUP_REFS/MC_GROUPSUB_GROUP_REFS.cs
-namespace ValreRex.Xml.Dialects.F4694 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4694 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal TagStackOom oom => new TagStackOom(s);
 } } }
 namespace ValreRex.Xml.Dialects.F4694 { internal readonly struct TagStackOom { readonly global::Native.XmlStreamScanner s; internal TagStackOom(global::Native.XmlStreamScanner s) { this.s = s; }
@@ -3169,67 +3169,67 @@ namespace ValreRex.Xml.Dialects.F4694 { internal readonly struct TagStackOom { r
 } }
 
 // 002_ASLL/src/ASLL/ASLL.6.cs
-namespace ValreRex.Xml.Dialects.F542 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F542 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagStackPush() => s.TagDepth++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL.Assets/Meta/AutoSAR_4_2_2/Asll_4.cs
-namespace ValreRex.Xml.Dialects.F3904 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3904 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/proj343/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.CRYPTO_SERVICE_KEY_REF.cs
-namespace ValreRex.Xml.Dialects.F5406 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5406 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scan_white_spaces() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/CLIENT_SERVER_ARRAY_TYPE_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F2428 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2428 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FailUnexpectedAttribute() => s.ExpectEqualSign();
       internal void EndScanTagError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ARXML/Code/CryptoKeySlotInterfaceReader/src/ASLL/CRYPTO_KEY_SLOT_INTERFACENAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F251 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F251 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureSafeAccess(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/Vendors/ValreRex-Group/_can/ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES.cs
-namespace ValreRex.Xml.Dialects.F4605 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4605 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DebugAssertValidIndexAndLength(long n) => s.EnsureChars((int)n);
       internal bool ScanTagCloseAndOpenSafe(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ASLL/Schema/StuctureAssembly/BUS_MIRROR_CAN_ID_RANGE_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F1621 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1621 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanErrorEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/BSW_DATA_SEND_POLICY.cs
-namespace ValreRex.Xml.Dialects.F4332 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4332 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ECUC_DESTINATION_URI_POLICYCONTAINERS.cs
-namespace ValreRex.Xml.Dialects.F1071 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1071 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsTagStart2(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length + 1); }
       internal bool IsTagEnd2(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
       internal string getDocumentText() => s.FileName;
 } } }
 
 // 002_ASLL/src/CodeGen/ETH_TCP_IP_ICMP_PROPS.cs
-namespace ValreRex.Xml.Dialects.F2568 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() { if (s.CharBuffer[s.ReadPosition] != (ushort)'>') return false; s.ReadPosition++; return true; }
       internal bool IF(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/DCM/DCM_Implementation/MELLETOR-EcuM-Support/ASLL/ASLL/SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS.cs
-namespace ValreRex.Xml.Dialects.F2640 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/_AUTOSAR_BSW_FOUNDATION_DATA_MODEL_FOUNDATION_/Visual_Studio/AUTOSAR/AUTOSAR/REF/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F4857 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4857 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char msGCGetChar() => (char)s.CharBuffer[s.ReadPosition];
       internal char msGCGetCharInString() => (char)s.CharBuffer[s.ReadPosition];
       internal char msGCGetCharInNextString() => (char)s.CharBuffer[s.ReadPosition + 1];
@@ -3237,73 +3237,73 @@ namespace ValreRex.Xml.Dialects.F4857 { internal static unsafe class D_rd4 { ext
 } } }
 
 // 002_ASLL/src/XML/NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORSXML.cs
-namespace ValreRex.Xml.Dialects.F4713 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4713 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Gen_Format/ASLL/SW_SYSTEMCONSTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2961 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2961 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckCharacters(long n, bool b) => s.IsTagEnd((uint)n);
       internal void XmlCheckMemory(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/valrerex-toolbox-addins/AUTOSAR/ASLL/ASLL/ARPackage.cs
-namespace ValreRex.Xml.Dialects.F5653 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5653 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string XmlizeReadAtributesValue() => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/ASLL_.2.cs
-namespace ValreRex.Xml.Dialects.F2013 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2013 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint nLinePos => s.LineNumber;
 } } }
 
 // 002_ASLL/src/nAFDX_WELTEVIK/WELTEVIK.cs
-namespace ValreRex.Xml.Dialects.F5349 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5349 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndDefault() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ASLL/SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION.cs
-namespace ValreRex.Xml.Dialects.F1492 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1492 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DemandScanError(string t) => s.ThrowEndTagMismatch(t);
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/AsllLib/Software_Component/ErrorEventShortNameFragments.cs
-namespace ValreRex.Xml.Dialects.F2246 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagChar() => s.ReadEndTagClose();
       internal bool ExpectElementEnd() => s.SkipAttributesUntilTagEnd();
       internal string Scan_End_SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF() => s.ReadString();
 } } }
 
 // 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
-namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
 // 002_ASLL/src/ASLL/Model/diagnostic/DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS.cs
-namespace ValreRex.Xml.Dialects.F1333 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1333 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RequestCapacity(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/V8_Source/Packages/ASLL/ASLL/ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS.Autogen.cs
-namespace ValreRex.Xml.Dialects.F3845 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3845 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal ulong UInt64At(long i) => *(ulong*)(s.CharBuffer + i);
       internal uint UInt32At(long i) => *(uint*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/DATAMODEL/20_Pkg/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
-namespace ValreRex.Xml.Dialects.F2615 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2615 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_X => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/d/ASLL/TD_EVENT_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF.cs
-namespace ValreRex.Xml.Dialects.F5164 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string scanStringT3() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/XAR4.9.0/ASLL_49.0.0.cs
-namespace ValreRex.Xml.Dialects.F4673 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4673 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextChar(char c) => s.SkipAttributesUntilTagEnd();
       internal bool NextChar(char c, long o) => s.IsTagEnd((uint)o);
       internal void ReadUntilPast(char c) => s.ReadEndTagClose();
@@ -3312,17 +3312,17 @@ namespace ValreRex.Xml.Dialects.F4673 { internal static unsafe class D_rd4 { ext
 } } }
 
 // 002_ASLL/src/ASLL/SW_BASE_TYPE_NESTED_SEQ.cs
-namespace ValreRex.Xml.Dialects.F1585 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareString(char* p, string t, int n) { for (int i = 0; i < n; i++) if (p[i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ASLL_V4_4_0/HARDWARE_TEST_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F2124 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2124 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InNotScan() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Classes/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.cs
-namespace ValreRex.Xml.Dialects.F2528 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2528 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanErrorPos => (int)s.LineNumber;
 } } }
 
@@ -3330,55 +3330,55 @@ namespace ValreRex.Xml.Dialects.F2528 { internal static unsafe class D_rd4 { ext
 namespace ValreRex.Xml.Dialects.F1954 { internal struct XChar { internal char m_Char; } }
 
 // 002_ASLL/src/SharedSourcesGit/MainGroup/ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3649 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ulong U64(uint i) => *(ulong*)(s.CharBuffer + i);
       internal uint U32(uint i) => *(uint*)(s.CharBuffer + i);
       internal ushort U16(uint i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/XmlHelper29/ASLL/AlignEnum.cs
-namespace ValreRex.Xml.Dialects.F4794 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4794 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/ASLL-03.cs
-namespace ValreRex.Xml.Dialects.F4314 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4314 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ASLL/AR4_S_PositiveUnlimitedInteger.cs
-namespace ValreRex.Xml.Dialects.F495 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SameEnc(long c, long o) => s.CharBuffer[s.ReadPosition + o] == c;
       internal bool SameEnc(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal uint GetPoi() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/ASLL/ARXML/4.3.1/BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F518 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F518 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint i(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal ushort sh(long o) => s.CharBuffer[s.ReadPosition + o];
       internal void AdvancePos() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ASLL-V49.2.1-0.0.1/DELEGATION_SW_CONNECTORMAPPING_REF.cs
-namespace ValreRex.Xml.Dialects.F315 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F315 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ClrSet() => s.LastAttributeName = null;
 } } }
 
 // 002_ASLL/src/ASLL/INTERNAL-CONSTRS_59_00_SCALE-CONSTRS.cs
-namespace ValreRex.Xml.Dialects.F1244 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1244 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort UShortAt(long i) => s.CharBuffer[i];
       internal uint UIntAt(long i) => *(uint*)(s.CharBuffer + i);
       internal ulong ULongAt(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/003_Code/002_Applications/Plugins/ASLL/DoIpRoutingActivationConfirmationNeeds.cs
-namespace ValreRex.Xml.Dialects.F6 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F6 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F1315 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1315 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Int64At Int64_Value => new Int64At(s.CharBuffer);
       internal Int32At Int32_Value => new Int32At(s.CharBuffer);
 } } }
@@ -3389,7 +3389,7 @@ internal readonly unsafe struct Int32At { readonly ushort* p; internal Int32At(u
 }
 
 // 002_ASLL/src/FM-FEATUREDECOMPOSITIONS.cs
-namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* XmlScannerBuffer => (char*)s.CharBuffer;
       internal ushort GET(uint i) => s.CharBuffer[i];
       internal void SetPuffer(long n) => s.EnsureChars((int)n);
@@ -3397,155 +3397,155 @@ namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe class D_rd4 { ext
 } } }
 
 // 002_ASLL/src/ApplicationDataTypes/ApplicationDataTypes/ASLL.cs
-namespace ValreRex.Xml.Dialects.F2232 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2232 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowScanException(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ASLL/CommunicationSpecification/HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F890 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F890 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/OPERATION-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPONENT-REF.cs
-namespace ValreRex.Xml.Dialects.F1357 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1357 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int AttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/SECURITY-EVENT-DEFINITION-REF-CONDITIONALSECURITY-EVENT-DEFINITION-REF.cs
-namespace ValreRex.Xml.Dialects.F1504 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1504 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/autosar_4.7.x/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF.cs
-namespace ValreRex.Xml.Dialects.F1836 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1836 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanSimpleTag() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/A_21.11/Generated/NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
-namespace ValreRex.Xml.Dialects.F2214 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2214 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckNsTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/Automation_Support_LL_Description_-_Schema_R20-11_-__2020_Apr_23_-_DRAFT_-_Teltara_Group-v4.9.0/src/VDL/DIAGNOSTIC-IO-CONTROL/GEN_DIAGNOSTIC-IO-CONTROLACCESS-PERMISSION-REF.cs
-namespace ValreRex.Xml.Dialects.F2270 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2270 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ExtensionCode() => s.ReadString();
 } } }
 
 // 002_ASLL/src/BswM/public/Runtime/ASLL.2.0.0.0/Bsw/AUTOSAR/SWC_Template/SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2366 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2366 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadString();
 } } }
 
 // 002_ASLL/src/CARBON/CARBON/CSP/Code/ASLL/RUNNABLE_ENTITYPARAMETER-ACCESSS.cs
-namespace ValreRex.Xml.Dialects.F2413 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2413 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/C_/ASLL/generated/fieldshortnamefragments.cs
-namespace ValreRex.Xml.Dialects.F2473 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2473 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scanEndTagProblem() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/L_COMPILER/l_compiler/48.0.0.0/cs/XML/ECUC_MODULE_CONFIGURATION_VALUES.cs
-namespace ValreRex.Xml.Dialects.F3172 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3172 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanEndTag() => s.ReadString();
 } } }
 
 // 002_ASLL/src/SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF.cs
-namespace ValreRex.Xml.Dialects.F3527 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3527 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanWhitespaceEq(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
-namespace ValreRex.Xml.Dialects.F4003 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4003 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttrib(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/6_ServiceInterfaces/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF.cs
-namespace ValreRex.Xml.Dialects.F4306 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4306 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlString() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/output/ASLLSupport/ENDTOENDPROTECTIONENDTOENDPROTECTION_I_SIGNAL_I_PDUS.cs
-namespace ValreRex.Xml.Dialects.F5371 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5371 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/v49/DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE-SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5645 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5645 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanOverEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/ARRefBase.cs
-namespace ValreRex.Xml.Dialects.F514 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F514 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string FetchValue() => s.ReadOptionalText();
       internal string FetchValueTail() => s.ReadString();
 } } }
 
 // 002_ASLL/src/Sources/ASLL_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF_O.cs
-namespace ValreRex.Xml.Dialects.F3678 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementStepSize(long n) => s.EnsureChars((int)n);
       internal void SkipAnyUnknownTag() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/TestNS/DIAGNOSTIC_EVENT_INTERFACENAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F3768 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3768 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndTag() => s.ReadEndTagClose();
       internal void ScanToEndTagWithPrecedingWhitespace() => s.ReadEndTagClose();
 } } }
 
 // TIMING_EVENT* (Capabilities/.../ASLL_D_Data_Model_for_Timing_Extensions): ("TAG").EqualsAt(buffer, position) compares the text at the position
-namespace ValreRex.Xml.Dialects.F2510 { internal static unsafe class D_rd4_s { extension(string t) {
+namespace ValreRex.Xml.Dialects.F2510 { internal static unsafe partial class DialectSupplement { extension(string t) {
       internal bool EqualsAt(char* p, uint i) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
 } } }
 
 // TIMING_EVENT* (Capabilities/.../ASLL_D_Data_Model_for_Timing_Extensions): ("TAG").EqualsAt(buffer, position) compares the text at the position
-namespace ValreRex.Xml.Dialects.F2511 { internal static unsafe class D_rd4_s { extension(string t) {
+namespace ValreRex.Xml.Dialects.F2511 { internal static unsafe partial class DialectSupplement { extension(string t) {
       internal bool EqualsAt(char* p, uint i) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/L_COMPILER/l_compiler/48.0.0.0/cs/XML/ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS.cs
-namespace ValreRex.Xml.Dialects.F3173 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3173 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EnsureCharacters(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ASLL/RUNTIME-ADDRESS-CONFIGURATION-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1482 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1482 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/source/ValreRex.ASLL_f6734121/DO_IP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F5566 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleGtFound() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ARGEN/ASLL/Models/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F196 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTo_(char c, bool b) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/Data/ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs
-namespace ValreRex.Xml.Dialects.F2715 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2715 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanTextOrCData() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/QUATAVEL/ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs
-namespace ValreRex.Xml.Dialects.F3442 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3442 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanAndResetText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/Core_Layer/Model/Xml/Gateway.cs
-namespace ValreRex.Xml.Dialects.F2596 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2596 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/dataset_jarvis/src_adaptive_identifiable_classes/jarvis_base_class/PDUR_I_PDU_GROUP.cs
-namespace ValreRex.Xml.Dialects.F5211 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5211 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_StaticMemory.cs
-namespace ValreRex.Xml.Dialects.F2845 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2845 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
       internal bool IsNameAt(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
       internal bool IsMatch(long n, string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
@@ -3553,12 +3553,12 @@ namespace ValreRex.Xml.Dialects.F2845 { internal static unsafe class D_rd4 { ext
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS.cs
-namespace ValreRex.Xml.Dialects.F4072 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4072 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckTagMatch(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/source/arxml_scanneCv3.0/_NV_BLOCK_DATA_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F5573 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5573 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __R() => s.ReadEndTagClose();
 } } }
 
@@ -3569,7 +3569,7 @@ namespace ValreRex.Xml.Dialects.F5195 { internal readonly unsafe struct XmlTextA
 } }
 
 // 002_ASLL/src/ASLL/AUTOSAR_RTP_TPTCP_UDP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F700 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ASCCMP(string t, long o) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
@@ -3581,12 +3581,12 @@ namespace ValreRex.Xml.Dialects.F700 { internal sealed class TagArea { readonly 
 } }
 
 // 002_ASLL/src/ASLL_V49_VS/ASLL_V49_VS/DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2.cs
-namespace ValreRex.Xml.Dialects.F2123 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2123 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool cmpXxl(long i, int n, string t) { for (int k = 0; k < n; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/VALREREX.ASLL_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF.cs
-namespace ValreRex.Xml.Dialects.F4193 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4193 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal UInt32AtChar pU32Base => new UInt32AtChar(s.CharBuffer);
 } } }
 
@@ -3594,7 +3594,7 @@ namespace ValreRex.Xml.Dialects.F4193 { internal static unsafe class D_rd4 { ext
 namespace ValreRex.Xml.Dialects.F4193 { internal readonly unsafe struct UInt32AtChar { readonly ushort* p; internal UInt32AtChar(ushort* p) { this.p = p; } internal uint this[long i] => *(uint*)(p + i); } }
 
 // 002_ASLL/src/source/GeneratedFromXSD/DO-IP-TP-CONNECTION.cs
-namespace ValreRex.Xml.Dialects.F5534 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharCi(char c) => char.ToUpperInvariant((char)s.CharBuffer[s.ReadPosition]) == char.ToUpperInvariant(c);
 } } }
 
@@ -3615,17 +3615,17 @@ namespace ValreRex.Xml.Dialects.F1239 { internal static class ConvertText { inte
 namespace ValreRex.Xml.Dialects.F3653 { internal static class CharConst { internal const char GREATER = '>', LESS = '<'; } }
 
 // 002_ASLL/src/source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefInteger.cs
-namespace ValreRex.Xml.Dialects.F5552 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5552 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindFirstCstListIndex(string[] l, bool b) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/Result/R-MODE-IN-ATOMIC-SWC-INSTANCE-REFCONTEXT-PORT-REF.cs
-namespace ValreRex.Xml.Dialects.F4157 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4157 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipExpectedChars() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/source/Classic_Platform/Communication/ASLL_DataStructures/CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F5515 { internal static unsafe class D_rd4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5515 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
@@ -3690,64 +3690,64 @@ namespace ValreRex.Xml.Dialects { internal sealed class Rd5Stack {
 } }
 
 // 002_ASLL/src/APL/Src/ASLL.cs
-namespace ValreRex.Xml.Dialects.F149 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F149 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars At => new Rd5Chars(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ASLL/SWC-BSW-MAPPINGSYNCHRONIZED-TRIGGERS.cs
-namespace ValreRex.Xml.Dialects.F1571 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1571 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars At => new Rd5Chars(s.CharBuffer + s.ReadPosition);
       internal bool ScanToAndSkip(char c) => s.SkipAttributesUntilTagEnd();
       internal void CloseTag() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ASLL_Abstraction_Layer/Generated/ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.g.cs
-namespace ValreRex.Xml.Dialects.F2029 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2029 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars At => new Rd5Chars(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/svxml/03-Classes/DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF.cs
-namespace ValreRex.Xml.Dialects.F5612 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5612 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars At => new Rd5Chars(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ASLL/SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1513 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
 } } }
 
 // 002_ASLL/src/C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS.cs
-namespace ValreRex.Xml.Dialects.F2459 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2459 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
       internal void NextCh() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS.cs
-namespace ValreRex.Xml.Dialects.F4142 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4142 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
       internal bool VCompare(params char[] t) => Rd5.Eq(s, 0, new string(t));
 } } }
 
 // 002_ASLL/src/XML/NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORSXML.cs
-namespace ValreRex.Xml.Dialects.F4714 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
       internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/_ASLL_TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F4855 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
       internal bool SubstringEqualsUnsafe(long o, string t) => Rd5.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/_ASLL_TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4856 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4856 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
       internal bool SubstringEqualsUnsafe(long o, string t) => Rd5.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/_obj/Release/Xml/COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4970 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4970 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
       internal ulong CmpUInt64(long i, ulong v) => *(ulong*)(s.CharBuffer + i) ^ v;
       internal uint CmpUInt32(long i, uint v) => *(uint*)(s.CharBuffer + i) ^ v;
@@ -3755,47 +3755,47 @@ namespace ValreRex.Xml.Dialects.F4970 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/f4_ASLL_LIB/TlsCryptoCipherSuite_Auth.cs
-namespace ValreRex.Xml.Dialects.F5258 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
 } } }
 
 // 002_ASLL/src/XDocumentAsllCs/ASLL/ETHERNET-CLUSTER-CONDITIONAL/ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS.FromXml.cs
-namespace ValreRex.Xml.Dialects.F4676 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4676 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/DataModel/FLEXRAY_AR_TP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F4387 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4387 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/Systems/AUTOSAR_4-2-1/ASLL/SYSTEM_TIMINGTIMING_REQUIREMENTS.cs
-namespace ValreRex.Xml.Dialects.F3727 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3727 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetInt(long i) => *(long*)(s.CharBuffer + i);
       internal void SkipChar() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/Core/tcl/TD_EVENT_SERVICE_INSTANCE_METHOD.cs
-namespace ValreRex.Xml.Dialects.F2595 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2595 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long Get64BitWordMEX(long i) => *(long*)(s.CharBuffer + i);
       internal uint Get32BitWordMEX(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort Get16BitWordMEX(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ASLL2019/ExtendedARObjectsXML.cs
-namespace ValreRex.Xml.Dialects.F1968 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Pointer { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal ushort* XmlInput => s.CharBuffer;
       internal void Allocate(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F1014 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1014 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PassBlanks() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ASLL30X_1_0/ASLL.cs
-namespace ValreRex.Xml.Dialects.F1976 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort Cp16 => s.CharBuffer[s.ReadPosition];
       internal uint Cp32 => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal long Cp64 => *(long*)(s.CharBuffer + s.ReadPosition);
@@ -3803,25 +3803,25 @@ namespace ValreRex.Xml.Dialects.F1976 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_STRING_PARAM_DEF.cs
-namespace ValreRex.Xml.Dialects.F4085 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4085 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ASLL/Impl/NM_INSTANTIATION.cs
-namespace ValreRex.Xml.Dialects.F1258 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetInt64(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/vendor/ASLL/NV_BLOCK_DESCRIPTOR.cs
-namespace ValreRex.Xml.Dialects.F5669 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextEqStartElement(string t) => Rd5.Eq(s, 0, "<" + t);
       internal bool NextEqEndElement(string t) => Rd5.Eq(s, 0, "</" + t);
 } } }
 
 // 002_ASLL/src/ASLL/SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsAs(string a) { if (!Rd5.Eq(s, 0, a + "=")) return false; s.ReadPosition += (uint)a.Length + 1; return true; }
       internal bool IsClose() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool IsClose(string t) => Rd5.Eq(s, 0, "</" + t);
@@ -3831,7 +3831,7 @@ namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/source/Generated/Src/ASLL_2_ASR421/d_obj_iface.cs
-namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStart => (char*)s.CharBuffer;
       internal string m_sHelper { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3841,7 +3841,7 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/Gen/VARIABLE-DATA-PROTOTYPEINIT-VALUE.cs
-namespace ValreRex.Xml.Dialects.F2958 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2958 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal MatchElements m_MatchElements => new MatchElements(s);
       internal uint XFile() => s.LineNumber;
 } }
@@ -3850,13 +3850,13 @@ namespace ValreRex.Xml.Dialects.F2958 { internal static unsafe class D_rd5 { ext
 }
 
 // 002_ASLL/src/json_root/out/vc/RESOURCE_GROUP.cs
-namespace ValreRex.Xml.Dialects.F5314 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5314 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetLong(long i) => *(long*)(s.CharBuffer + i);
       internal void SkipSpacesToGt() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/source/ASLL-7.9.28/src/IP_SEC_RULEREMOTE_CERTIFICATE_REFS.cs
-namespace ValreRex.Xml.Dialects.F5466 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5466 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort c0 => s.CharBuffer[s.ReadPosition + 0];
       internal ushort c4 => s.CharBuffer[s.ReadPosition + 1];
       internal ushort c8 => s.CharBuffer[s.ReadPosition + 2];
@@ -3884,31 +3884,31 @@ namespace ValreRex.Xml.Dialects.F5466 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/ValreRex.Toolbox/autosar-library-logic/src/ValreRex.ASLL/Classes/SOCKET-ADDRESS.cs
-namespace ValreRex.Xml.Dialects.F4281 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4281 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex-Autosar-ASLL/ASLL/ASLL_CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3877 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3877 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetUChar(long i) => (char)s.CharBuffer[i];
       internal uint GetUInt(long i) => *(uint*)(s.CharBuffer + i);
       internal ulong GetULong(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/Diag_ASLL/SMS_Diagnostic/DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE.cs
-namespace ValreRex.Xml.Dialects.F2771 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2771 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/15_ValreRex.ASLL_1/END_2_END_METHOD_PROTECTION_PROPS.cs
-namespace ValreRex.Xml.Dialects.F34 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F34 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddLevel(string t) => s.PushTag(t);
       internal void RemoveLevel() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ASLL_Bizarre/DO_IP_TP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F2033 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2033 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanBadXmlEmptyTag() => s.ReadEndTagClose();
       internal global::ValreRex.Xml.Helper.XmlScanException ScanExc(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
       internal void RecordPath(string t) => s.PushTag(t);
@@ -3916,18 +3916,18 @@ namespace ValreRex.Xml.Dialects.F2033 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/Sources/ASLL.cs
-namespace ValreRex.Xml.Dialects.F3669 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IwStr(string t, long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ASLL.31.cs
-namespace ValreRex.Xml.Dialects.F342 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F342 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nLevelXml { get => (uint)s.TagDepth; set => s.TagDepth = (int)value; }
       internal string[] m_mapLevelToStrtag => s.TagStack;
 } } }
 
 // 002_ASLL/src/ASLL_v49.0.0.0/SOMEIP_TRANSFORMATION_I_SIGNAL_PROPSSOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS.cs
-namespace ValreRex.Xml.Dialects.F2142 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2142 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CTag => (char)s.CharBuffer[s.ReadPosition];
       internal char CTag1 => (char)s.CharBuffer[s.ReadPosition + 1];
       internal long Q2 => *(long*)(s.CharBuffer + s.ReadPosition + 1);
@@ -3958,37 +3958,37 @@ namespace ValreRex.Xml.Dialects.F2142 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/DALDELIO.NET/ValreRex/ASLL/Classes.cs
-namespace ValreRex.Xml.Dialects.F2607 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2607 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetText() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_PUT.cs
-namespace ValreRex.Xml.Dialects.F4152 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4152 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PUSH_TAG(string t) => s.PushTag(t);
       internal void POP_TAG() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC_INDICATOR.cs
-namespace ValreRex.Xml.Dialects.F985 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F985 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SaveStackPos() => s.SkipWhitespaceAndComments();
       internal void EnQueue(string t) => s.PushTag(t);
 } } }
 
 // 002_ASLL/src/ASLL/COUPLING-PORT-DETAILS/COUPLING-PORT-STRUCTURAL-ELEMENTS.cs
-namespace ValreRex.Xml.Dialects.F816 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner sc) {
+namespace ValreRex.Xml.Dialects.F816 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner sc) {
       internal Rd5UInts ui32 => new Rd5UInts(sc.CharBuffer);
       internal Rd5Chars s => new Rd5Chars(sc.CharBuffer);
       internal void EndTag(string t) => sc.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/Generated/Datagroups/CAN_NM_CLUSTERNM_NODES.cs
-namespace ValreRex.Xml.Dialects.F2990 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char c0 => (char)s.CharBuffer[s.ReadPosition];
       internal char c1 => (char)s.CharBuffer[s.ReadPosition + 1];
 } } }
 
 // 002_ASLL/src/ROLE_BASED_RESOURCE_DEPENDENCY.cs
-namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GuaranteeSpace(long n) => s.EnsureChars((int)n);
       internal bool IsNextCharEqualTo(char a) => s.CharBuffer[s.ReadPosition] == a;
       internal bool IsNextCharEqualTo(char a, char b) => s.CharBuffer[s.ReadPosition] == a && s.CharBuffer[s.ReadPosition + 1] == b;
@@ -3996,39 +3996,39 @@ namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/Code/ARXmlSerializer/PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF.cs
-namespace ValreRex.Xml.Dialects.F2541 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2541 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* m_pCur => s.CharBuffer;
 } } }
 
 // 002_ASLL/src/XmlSerializer.cs
-namespace ValreRex.Xml.Dialects.F4818 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4818 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long Read(long i) => *(long*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL.ARGUMENT-DATA-PROTOTYPE.cs
-namespace ValreRex.Xml.Dialects.F3899 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3899 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Ensure(ulong o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/src_base/ValreRex/ASLL/DIAGNOSTIC_MONITOR_INTERFACE.cs
-namespace ValreRex.Xml.Dialects.F5604 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF.cs
-namespace ValreRex.Xml.Dialects.F1469 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1469 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Rd5UInts InputUInt => new Rd5UInts(s.CharBuffer);
       internal Rd5ULongs InputLong => new Rd5ULongs(s.CharBuffer);
       internal void Scan<T>() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ASLL/SERIALIZATION_TECHNOLOGY.cs
-namespace ValreRex.Xml.Dialects.F1518 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1518 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanError(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/GS/SpecificModels/ASLL/Common/CommConnector/NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS.cs
-namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TagIsStartTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool TagIsEndTag() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool TagIsName(string t) => Rd5.Eq(s, 0, "<" + t);
@@ -4037,60 +4037,60 @@ namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/XML/ASLL/FIELD_SENDER_COM_SPECINIT_VALUE.cs
-namespace ValreRex.Xml.Dialects.F4700 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/XmlHelper29/ASLL/AlignmentType.cs
-namespace ValreRex.Xml.Dialects.F4795 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4795 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ARRefs/BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF.cs
-namespace ValreRex.Xml.Dialects.F222 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F222 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
       internal void SkipUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ASLL/NEW/POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF.cs
-namespace ValreRex.Xml.Dialects.F1335 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
       internal bool Scan(params char[] t) => Rd5.Eq(s, 0, new string(t));
       internal void SkipCh() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/Assets/ASLL/INVERT_CONDITIONCONDITION.cs
-namespace ValreRex.Xml.Dialects.F2257 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2257 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Gt() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/CLIENT_ID_DEFINITION_SET.cs
-namespace ValreRex.Xml.Dialects.F4347 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4347 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadXmlClosingTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/FM_FEATURE_RESTRICTION.cs
-namespace ValreRex.Xml.Dialects.F1174 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1174 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/TCP_OPTION_FILTER_LIST.cs
-namespace ValreRex.Xml.Dialects.F1649 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONDITION_INTERFACES.cs
-namespace ValreRex.Xml.Dialects.F4067 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4067 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/UserDocumentation/pre-generated/ExtensionBlock.cs
-namespace ValreRex.Xml.Dialects.F3824 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3824 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowInvalid(string faultyTagName) => s.ThrowEndTagMismatch(faultyTagName);
 } } }
 
 // 002_ASLL/src/FM-FEATURERELATIONS.cs
-namespace ValreRex.Xml.Dialects.F2901 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2901 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetPuffer(long n) => s.EnsureChars((int)n);
       internal ushort* XmlScannerBuffer => s.CharBuffer;
       internal ushort GET(long i) => s.CharBuffer[i];
@@ -4098,38 +4098,38 @@ namespace ValreRex.Xml.Dialects.F2901 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/d/ASLL/TD_EVENT_MODE_DECLARATIONMODE_DECLARATION_REF.cs
-namespace ValreRex.Xml.Dialects.F5165 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5165 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string scanStringT3() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex/PDXIFACE_TOP/TELDELIX/ASLL/SEC_OC_DEPLOYMENT.cs
-namespace ValreRex.Xml.Dialects.F4528 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4528 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool C(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ASLL/ASLL.12.cs
-namespace ValreRex.Xml.Dialects.F537 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F537 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char charAt(long i) => (char)s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_ROLE_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5205 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs
-namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsMatchTagOfDword(long o, string t) => Rd5.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/source/includes/generated/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F5585 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ipeGetNextStartOrEndTag() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/XML/ASLL/SOFTWARE_PACKAGES.cs
-namespace ValreRex.Xml.Dialects.F4702 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4702 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowException_UnclosedElement(string t) => s.ThrowEndTagMismatch(t);
       internal void ThrowException_UnclosedStartTag() => s.ReadEndTagClose();
       internal string ScanElementContent(string t) => s.ReadOptionalText();
@@ -4138,17 +4138,17 @@ namespace ValreRex.Xml.Dialects.F4702 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AUTOSAR_ClassicPlatform_2019/ECUC_SYMBOLIC_NAME_REFERENCE_DEF.cs
-namespace ValreRex.Xml.Dialects.F3989 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3989 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureBytesLeft(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/output/chapter_11_data_types/7_data_type/0_data_type_263dc8fcff253.cs
-namespace ValreRex.Xml.Dialects.F5386 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5386 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/Code/06_Toolset_ASLL/BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF.cs
-namespace ValreRex.Xml.Dialects.F2540 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2540 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal SearchState stSearch => new SearchState(s);
 } }
   // the name of the attribute being scanned, under this file's names
@@ -4156,109 +4156,109 @@ namespace ValreRex.Xml.Dialects.F2540 { internal static unsafe class D_rd5 { ext
 }
 
 // 002_ASLL/src/ACL_OPERATIONBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F133 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F133 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ALIAS_NAME_ASSIGNMENTFLAT_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F144 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F144 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL.38.cs
-namespace ValreRex.Xml.Dialects.F349 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F349 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/Sequence-Counter-Mapping.cs
-namespace ValreRex.Xml.Dialects.F1624 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1624 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/Specification/SPECIFICATION_DOCUMENTShared1.cs
-namespace ValreRex.Xml.Dialects.F1638 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1638 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Recover() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL_DiagnosticRequest_VehicleInfoOldTypes.cs
-namespace ValreRex.Xml.Dialects.F2057 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2057 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Escape() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Autosar4.0/ASLL/Generated/OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
-namespace ValreRex.Xml.Dialects.F2283 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2283 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/Extracts/DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2860 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2860 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/SRC-ASLL/ASLL/Generated/DIAGNOSTIC-FIM-ALIAS-EVENT.cs
-namespace ValreRex.Xml.Dialects.F3574 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3574 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Toolbox/BUILD/InternalSource/ValreRex/ASLL/CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS.cs
-namespace ValreRex.Xml.Dialects.F3774 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3774 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ASLL/ECUC_REFERENCE_VALUEVALUE_REF.Generated.cs
-namespace ValreRex.Xml.Dialects.F3969 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3969 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/BUS_MIRROR_CHANNEL_MAPPING_TYPES.cs
-namespace ValreRex.Xml.Dialects.F4344 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4344 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowEndTag() => s.ReadEndTagClose();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/SW_AXIS_TYPE.cs
-namespace ValreRex.Xml.Dialects.F4462 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxScanError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/XmlExports/2013.1/RPT_COMMON_ENTITYRPT_EXECUTABLE_ENTITY_EVENTRPT_EXECUTABLE_ENTITY_EVENT.cs
-namespace ValreRex.Xml.Dialects.F4783 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4783 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/cdd2781a-2996-4386-bb22-cbdbd0c444cf/src/ValreRex/ASLL/BSW_DATA_RECEIVED_EVENTDATA_REF.cs
-namespace ValreRex.Xml.Dialects.F5055 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5055 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/Component/BSW_INTERNAL_TRIGGERING_POINT/SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F893 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F893 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.cs
-namespace ValreRex.Xml.Dialects.F1074 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1074 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/BSW-PDF/RTE/SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS.cs
-namespace ValreRex.Xml.Dialects.F2311 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2311 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/VallaVia/XSD/XSD_DIAGNOSTIC_J_1939_FREEZE_FRAME_c.cs
-namespace ValreRex.Xml.Dialects.F3871 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3871 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndDependent() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL.LIB/SERVICE-SW-COMPONENT-TYPE/SERVICE-SW-COMPONENT-TYPEPORTS.cs
-namespace ValreRex.Xml.Dialects.F3919 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3919 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/software/ASLL.CSharp.cs
-namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
       internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
@@ -4266,223 +4266,223 @@ namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/source/Longterm_v2.0.0_unsigned/ASLL/IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS.cs
-namespace ValreRex.Xml.Dialects.F5540 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5540 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1075 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1075 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFSSDU_REF.cs
-namespace ValreRex.Xml.Dialects.F3108 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3108 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssureFree(long n) => s.EnsureChars((int)n);
       internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/Design/Code/BAS/ValreRex.ASLL/Release_5.1.5_20221031_Modular/CAN-COMMUNICATION-CONNECTOR.cs
-namespace ValreRex.Xml.Dialects.F2752 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2752 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool __nc8d19c0233e2ff22d8e08c18(uint o) => s.IsTagEnd(o);
       internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
       internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/PORTS.cs
-namespace ValreRex.Xml.Dialects.F1401 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1401 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/CONSISTENCY_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F810 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F810 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/SW_COMPONENT_DOCUMENTATION.cs
-namespace ValreRex.Xml.Dialects.F1588 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1588 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/MODE_IN_BSW_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F1312 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1312 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeGuard() => s.SkipWhitespaceAndComments();
       internal void AssertNotEof() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefList.cs
-namespace ValreRex.Xml.Dialects.F5553 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5553 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Next4BytesToUint() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ASLLDll/DIAGNOSTIC-SECURITY-ACCESS-CLASS/DIAGNOSTIC-SECURITY-ACCESS-CLASSShortnameFragments.cs
-namespace ValreRex.Xml.Dialects.F2000 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2000 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CapacityCheck() => s.SkipWhitespaceAndComments();
       internal void RecoverTo(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLLDll/DIAGNOSTIC-SECURITY-ACCESS-CLASS/DIAGNOSTIC-SECURITY-ACCESS-CLASSAccessPermissionRef.cs
-namespace ValreRex.Xml.Dialects.F1999 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1999 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CapacityCheck() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F4506 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4506 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxError(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/XmlHelper/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F4786 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4786 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Move2XmlValue() { s.SkipWhitespaceAndComments(); return true; }
 } } }
 
 // 002_ASLL/src/proj343/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.SHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5407 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5407 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scan_white_spaces() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/source_code/generated/APPLICATION-ASSOC-MAP-ELEMENT-VALUE-SPECIFICATION.VALUE.cs
-namespace ValreRex.Xml.Dialects.F5597 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/AUTOSAR/Defs/FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn.cs
-namespace ValreRex.Xml.Dialects.F2176 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2176 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __m_ScanBlanks() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/Web-API-client/gen/REST-ENDPOINT-GETARGUMENTS.cs
-namespace ValreRex.Xml.Dialects.F4652 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4652 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanToBeforeChar(char c) => s.SkipAttributesUntilTagEnd();
       internal void ScanToAfterChar(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL_cs/DIAGNOSTIC-STORAGE-CONDITION-GROUP.cs
-namespace ValreRex.Xml.Dialects.F2133 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2133 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool _ScanRequiredIdentity(long o) => s.IsTagEnd((uint)o);
       internal void _ScanUnknownNode(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/AUTOSAR_4-9-0_CV/RECORD-VALUE-SPECIFICATION/RECORD-VALUE-SPECIFICATION-FIELDSType.cs
-namespace ValreRex.Xml.Dialects.F2194 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2194 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AllocLength(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/NET_Full/source/ArXml/PARAMETER_REQUIRE_COM_SPECINIT_VALUE.cs
-namespace ValreRex.Xml.Dialects.F3304 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3304 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool is_delim(long o) => s.IsTagEnd((uint)o);
       internal void scan_tag_name_mismatch(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/_Generated_Toolbox-Lib_/ASLL/TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4878 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4878 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void LevelInc() => s.TagDepth++;
       internal void SupplyLevel(string t) => s.TagStack[s.TagDepth] = t;
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/DATA_DUMP_ENTRY.cs
-namespace ValreRex.Xml.Dialects.F4367 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4367 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool HAS(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/GS/SpecificModels/ASLL/Common/Base/NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2941 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2941 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TagIsStartTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool TagIsEmptyTagEnd() => Rd5.Eq(s, 0, "/>");
 } } }
 
 // 002_ASLL/src/Layer2/PERSISTENCY_KEY_VALUE_PAIR/SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* _pCurrent => s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/ArElement.cs
-namespace ValreRex.Xml.Dialects.F4323 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4323 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINT.cs
-namespace ValreRex.Xml.Dialects.F3947 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3947 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/xml_garsadex/src/ASL_AUTOSAR_4_1_2/__DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING.cs
-namespace ValreRex.Xml.Dialects.F5682 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void JustScanEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal void __PopTag() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ASLL/BUILD_ACTION.cs
-namespace ValreRex.Xml.Dialects.F769 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F769 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanIgnoreElement(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1483 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1483 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/AUTOSAR_ECUC_ASAMSYM_TIMING.cs
-namespace ValreRex.Xml.Dialects.F696 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F696 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowMissingTagClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/Grundsteuer_Hebesatz-Analyse_Deutschland/OTS220Parser/ASLL/SwProps/IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3060 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3060 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPastGT() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/LIN-SPORADIC-FRAME.cs
-namespace ValreRex.Xml.Dialects.F3160 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3160 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MayContinue(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/Trunk/Dev/Xdoc2Source/working/Output/ASLL/DIAGNOSTIC-MEMORY-DESTINATION-PRIMARYSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3803 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3803 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportCloseTagScanError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex/ASLL/6_ServiceInterfaces/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF.cs
-namespace ValreRex.Xml.Dialects.F4307 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4307 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlString() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/lib_sw/Source/ASLL/SW_AXIS_CONTUNIT_REF.cs
-namespace ValreRex.Xml.Dialects.F5329 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5329 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastAttr() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/d/h/2025/49/ValreRex/ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F5177 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5177 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextStart() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/R40-7/R2.0.1_ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REFS.cs
-namespace ValreRex.Xml.Dialects.F3448 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3448 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __iEnd => s.FilledLength;
 } } }
 
 // 002_ASLL/src/4cf281cd1c192730f1fc941bccbedb76dfbdbde469199ac933efb1999322a4e6.cs
-namespace ValreRex.Xml.Dialects.F89 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F89 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowNotEnoughChars(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/_Elsavia/ASLL/ASLL.SECURE_COMMUNICATION_AUTHENTICATION_PROPS.SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4874 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MoveAfterEqualDetectTag() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
       internal bool CompareOrSkip(string t, int n) { if (!Rd5.Eq(s, 0, t.Substring(0, n)) || !s.IsTagEnd((uint)n)) return false; s.ReadPosition += (uint)n; return true; }
       internal void MoveAfterCloseTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/generated_cs/DIAGNOSTIC_STOP_ROUTINERESPONSES.cs
-namespace ValreRex.Xml.Dialects.F5286 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5286 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Read(char c) => s.SkipAttributesUntilTagEnd();
       internal void ReadUntilChar(char c) => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/valrerex.autoasll.ldl/Output/Generated_Code/ASLL_Generated_Code/ASLL_Generated_Code/Diag/DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iStringLen => s.FilledLength;
       internal void ScanEndTag_G1_U2() => s.ReadEndTagClose();
       internal void NextXmlLevel(int d, string t) { s.TagDepth += d; if (d > 0) s.TagStack[s.TagDepth] = t; }
@@ -4490,7 +4490,7 @@ namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/Selrozo_SP2_SchrittB/ASLL_-___anarixun_sllvbv_llvsv/ASLL/ASLL.Parser.Complete.cs
-namespace ValreRex.Xml.Dialects.F3631 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3631 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char currentUChar => (char)s.CharBuffer[s.ReadPosition];
       internal bool StartsWithStartTagXml(string t) => Rd5.Eq(s, 0, "<" + t);
       internal bool StartsWithEndTag(string t) => Rd5.Eq(s, 0, "</" + t);
@@ -4498,7 +4498,7 @@ namespace ValreRex.Xml.Dialects.F3631 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/ASLL/_generated/BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F1817 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1817 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal long BigWordAt(long i) => *(long*)(s.CharBuffer + i);
       internal int DWordAt(long i) => *(int*)(s.CharBuffer + i);
@@ -4506,57 +4506,57 @@ namespace ValreRex.Xml.Dialects.F1817 { internal static unsafe class D_rd5 { ext
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/Parameter/PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F4147 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4147 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } }
   // the char buffer read as 16-, 32- and 64-bit words at a char index
   internal readonly unsafe struct BufferWords { readonly ushort* p; internal BufferWords(ushort* p) { this.p = p; } internal Rd5Chars AsUInt16 => new Rd5Chars(p); internal Rd5UInts AsUInt32 => new Rd5UInts(p); internal Rd5ULongs AsUInt64 => new Rd5ULongs(p); }
 }
 
 // 002_ASLL/src/source/ASLL/RESOURCE-CONSUMPTION/ACCESS-COUNT-SETS.cs
-namespace ValreRex.Xml.Dialects.F5494 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5494 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/2019.08/ValreRex.ASLL.Designs.Unified/Fibex/Fibex4MultiPlatformTransport/COM_EVENT_GRANT_DESIGN.cs
-namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F53 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
 // 002_ASLL/src/content/Package/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F5082 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5082 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
 // 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_extensionsEXTENSION.cs
-namespace ValreRex.Xml.Dialects.F2598 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2598 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsEqual(long i, string t) => Rd5.Eq(s, i - s.ReadPosition, t);
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
       internal int ScanAttributeString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_algorithm_refsALGORITHM_REF.cs
-namespace ValreRex.Xml.Dialects.F2597 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsEqual(long i, string t) => Rd5.Eq(s, i - s.ReadPosition, t);
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
 } } }
 
 // 002_ASLL/src/_obj/Debug/CRYPTO_TRUST_MASTER_INTERFACENAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F4959 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4959 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndElementTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/AR4_E_PersistencyredundancyHandlingScopeEnum.cs
-namespace ValreRex.Xml.Dialects.F491 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
       internal bool SameEnc(string t) => Rd5.Eq(s, 0, t);
       internal uint GetPoi() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/SYLELIX/Assignable/ASLL/ECUC-PARAM-CONF-CONTAINER-DEFDESTINATION-URI-REFS.cs
-namespace ValreRex.Xml.Dialects.F3596 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3596 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void cCheckXmlTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/_obj/Debug/ASLL/IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4958 { internal static unsafe class D_rd5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4958 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanChar(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
@@ -4566,255 +4566,255 @@ namespace ValreRex.Xml.Dialects.F4958 { internal static unsafe class D_rd5 { ext
 // read position), per file, in the file's own dialect namespace.
 
 // 002_ASLL/src/ASLL/REPORT-BEHAVIOR-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1451 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1451 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/REQUEST-METHOD-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1452 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1452 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/REQUEST-TYPE-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1453 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1453 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/RESOLUTION-POLICY-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1455 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1455 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/RESUME-POSITION.cs
-namespace ValreRex.Xml.Dialects.F1465 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1465 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ARXML/ASLL.2/ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F233 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F233 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTag2() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/ASLLXML/SYSTEM_SIGNAL_GROUPGEN.cs
-namespace ValreRex.Xml.Dialects.F644 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F644 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlMissChar(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2429 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndScanTagError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/CarPlay/ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2513 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scanGTException() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/C_/DevTools/Caps/Mappings/PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2491 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/C_/DevTools/Caps/Mappings/PDU_MAPPING_DEFAULT_VALUE.cs
-namespace ValreRex.Xml.Dialects.F2489 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2489 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/FLEXRAY-AR-TP-NODECONNECTOR-REFS.cs
-namespace ValreRex.Xml.Dialects.F2883 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2883 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipBetweenTagProlog() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/FLEXRAY-AR-TP-NODESHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2885 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2885 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipBetweenTagProlog() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL/J_1939_TP_CONNECTIONTP_SDU_REFS.cs
-namespace ValreRex.Xml.Dialects.F1266 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1266 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipDoubleTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ASLL.87.cs
-namespace ValreRex.Xml.Dialects.F403 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F403 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetOpenTagText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/V49/_GC/TIMING_CONDITION_FORMULATIMING_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F1723 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1723 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/V49/_GC/TIMING_CONDITION_FORMULATIMING_MODE_REF.cs
-namespace ValreRex.Xml.Dialects.F1724 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1724 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/I_PDU_MAPPINGSOURCE_I_PDU_REF.cs
-namespace ValreRex.Xml.Dialects.F1253 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1253 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanContentToEndTag() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/VLAN_MEMBERSHIPVLAN-REF.Class.cs
-namespace ValreRex.Xml.Dialects.F631 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F631 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextToEndTag() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ASLL/MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F1300 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1300 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetCharacterData() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
-namespace ValreRex.Xml.Dialects.F1107 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCpContentUntilTag() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL49/ARRefs/SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF.cs
-namespace ValreRex.Xml.Dialects.F1986 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1986 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetTextBeforeChild() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/Base/BswModuleEntitys/BSW_VARIABLE_ACCESS_ACCESSED_VARIABLE_REF.cs
-namespace ValreRex.Xml.Dialects.F2329 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2329 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadUntil2ndStage() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/Base/BswModuleEntitys/BSW_VARIABLE_ACCESS_CONTEXT_LIMITATION_REFS_CONTEXT_LIMITATION_REF.cs
-namespace ValreRex.Xml.Dialects.F2330 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2330 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadUntil2ndStage() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/FLEXRAY-AR-TP-NODECONNECTOR-REFSCONNECTOR-REF.cs
-namespace ValreRex.Xml.Dialects.F2884 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2884 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string getCurentElementArray() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/Data/ValreRex.ASLL/CAN-FRAME-TRIGGERINGFRAME-REF.cs
-namespace ValreRex.Xml.Dialects.F2727 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2727 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string getSurounding() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ARStruct/ValreRex.ASLL.3.bswmAssignments/Diagnostic/DIAGNOSTIC-SERVICE-SW-MAPPING.cs
-namespace ValreRex.Xml.Dialects.F224 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F224 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Get_string() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/CarPlay/ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF.cs
-namespace ValreRex.Xml.Dialects.F2512 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2512 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string readText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF.cs
-namespace ValreRex.Xml.Dialects.F978 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F978 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUpTo(char c) => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS.cs
-namespace ValreRex.Xml.Dialects.F581 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F581 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Peek() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ASLL/ASLLGenCode/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F641 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F641 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char FastPeek() => (char)s.CharBuffer[s.ReadPosition];
       internal void FastRead() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ASLL_XSD/CRYPTO-SERVICE-NEEDSSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2126 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2126 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PEEK => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/DOCUMENTATION_CONTEXT__d7bd128d7abcd5150f1a9d19807390c66ab45ecd__ASLL.cs
-namespace ValreRex.Xml.Dialects.F2700 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanIsChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/ASLL/BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F746 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F746 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTo1(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/WriteAsllFactory.cs
-namespace ValreRex.Xml.Dialects.F632 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F632 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextNameCharEquals3(char a, char b, int c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/Code-Generator-Java/ASLL/data/cs/ASLL_SenderReceiverCompositeElementToSignalMappingService_Instance_Refs.cs
-namespace ValreRex.Xml.Dialects.F2539 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2539 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Test_2_CHAR(char a, char b) => s.SkipAttributesUntilTagEnd();
       internal uint nMaxScan => s.FilledLength;
 } } }
 
 // 002_ASLL/src/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2662 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2662 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PushNestContext(int n, string sTag) => s.PushTag(sTag);
 } } }
 
 // 002_ASLL/src/ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENT_SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1234 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1234 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int uiCurLevel { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/Autosar_XML/ECUC-MODULE-DEF/ECUC-MODULE-DEFRELATED-TRACE-ITEM-REF.cs
-namespace ValreRex.Xml.Dialects.F2294 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2294 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pszXml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/Aslsl.cs
-namespace ValreRex.Xml.Dialects.F2250 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* m_pCh => s.CharBuffer;
 } } }
 
 // 002_ASLL/src/DEFENCE_MAPPING_bin/In/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS.cs
-namespace ValreRex.Xml.Dialects.F2647 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2647 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/DEFENCE_MAPPING_bin/In/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF.cs
-namespace ValreRex.Xml.Dialects.F2648 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2648 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ASLL/AGE_CONSTRAINTTRACE_REFS.cs
-namespace ValreRex.Xml.Dialects.F468 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F468 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Start { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ASLL/AGE_CONSTRAINTTRACE_REFSTRACE_REF.cs
-namespace ValreRex.Xml.Dialects.F469 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F469 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Start { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2687 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Compare(params char[] c) { for (int i = 0; i < c.Length; i++) { int d = s.CharBuffer[s.ReadPosition + i] - c[i]; if (d != 0) return d; } return 0; }
 } } }
 
 // 002_ASLL/src/DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2688 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2688 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Compare(params char[] c) { for (int i = 0; i < c.Length; i++) { int d = s.CharBuffer[s.ReadPosition + i] - c[i]; if (d != 0) return d; } return 0; }
 } } }
 
 // 002_ASLL/src/32_000-Architecture/COMPONENTS/ASLL/DataTypes/END2ENDEVENTPROTECTIONPROPSE2EPROFILECONFIGURATIONREF.cs
-namespace ValreRex.Xml.Dialects.F76 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F76 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CharAreEqualAtOffset(long o, params char[] c) { for (int i = 0; i < c.Length; i++) if (s.CharBuffer[o + i] != c[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/32_000-Architecture/COMPONENTS/ASLL/DataTypes/END2ENDEVENTPROTECTIONPROPSEVENTREF.cs
-namespace ValreRex.Xml.Dialects.F77 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F77 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CharAreEqualAtOffset(long o, params char[] c) { for (int i = 0; i < c.Length; i++) if (s.CharBuffer[o + i] != c[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ASLL/TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF.cs
-namespace ValreRex.Xml.Dialects.F1668 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1668 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Match4(long o, string t) { for (int i = 0; i < 4; i++) if (s.CharBuffer[o + i] != t[i]) return false; return true; }
       internal bool Match8(long o, string t) { for (int i = 0; i < 8; i++) if (s.CharBuffer[o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ASLL/_generated/BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1818 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1818 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal short WordAt(long i) => *(short*)(s.CharBuffer + i);
       internal int DWordAt(long i) => *(int*)(s.CharBuffer + i);
@@ -4822,82 +4822,82 @@ namespace ValreRex.Xml.Dialects.F1818 { internal static unsafe class D_read2a { 
 } } }
 
 // 002_ASLL/src/Generated/FlexRayType3.ASLL/FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2998 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2998 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pn => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/Generated/Prelinked/FromXmlWithAII/DIAGNOSTIC-CLEAR-CONDITION-NEEDSSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3006 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3006 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTillEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/avl/DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF.cs
-namespace ValreRex.Xml.Dialects.F5029 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5029 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ContentText_xsdString() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/b924-asll-interface/ASLL/ASLLv49.cs
-namespace ValreRex.Xml.Dialects.F5034 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5034 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndSimpleTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/cs/LOGICAL-SUPERVISIONTRANSITION-REFS.cs
-namespace ValreRex.Xml.Dialects.F5101 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5101 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int nStack { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/evsazo/1357352568144331305/LIB/J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5250 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementCapacity(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS.cs
-namespace ValreRex.Xml.Dialects.F580 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F580 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Peek() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ASLL/COM_METHOD_GRANT.cs
-namespace ValreRex.Xml.Dialects.F808 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F808 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
 // 002_ASLL/src/ASLL/DO-IP-ACTIVATION-LINE-NEEDS.cs
-namespace ValreRex.Xml.Dialects.F1020 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1020 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw_ScanXmlWhitespaceCloseTag_Exception() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/bc29918dae2182a07fe66ddf6a3145a781eae080/XMLElements/ECUC_TEXTUAL_PARAM_VALUE.cs
-namespace ValreRex.Xml.Dialects.F5035 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5035 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TrimAtSignificant() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS.cs
-namespace ValreRex.Xml.Dialects.F566 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] sUCTag => s.TagStack;
 } } }
 
 // 002_ASLL/src/ASLL/COMMONSTRUCTURE.cs
-namespace ValreRex.Xml.Dialects.F797 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F797 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw_MissingMandatoryAttributes(string sTag) => throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.MissingAttributeInClass, sTag, s.LineNumber);
 } } }
 
 // 002_ASLL/src/AU.ASLL/dotNET/CLASS_AR_SCHEMA/P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F2164 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string TheRest() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/Arxml_Codegen/WELTEVIK/Data_Dump_Entryassigned_lin_slave_config_ref.cs
-namespace ValreRex.Xml.Dialects.F2242 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2242 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint pszCur { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/Arxml_Codegen/WELTEVIK/Data_Dump_Entrybyte_values.cs
-namespace ValreRex.Xml.Dialects.F2243 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2243 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint pszCur { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/d/h/oop.cs
-namespace ValreRex.Xml.Dialects.F5181 { internal static unsafe class D_read2a { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5181 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* xContent => (char*)s.CharBuffer;
 } } }
 
@@ -4942,7 +4942,7 @@ namespace ValreRex.Xml.Dialects.F1742
 
 namespace ValreRex.Xml.Dialects.F465
 {
-    internal static unsafe class D_s1
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -4954,7 +4954,7 @@ namespace ValreRex.Xml.Dialects.F465
 
 namespace ValreRex.Xml.Dialects.F802
 {
-    internal static unsafe class D_s1
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -4975,7 +4975,7 @@ namespace ValreRex.Xml.Dialects.F3392
 
 namespace ValreRex.Xml.Dialects.F2452
 {
-    internal static unsafe class D_s1
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -4987,7 +4987,7 @@ namespace ValreRex.Xml.Dialects.F2452
 
 namespace ValreRex.Xml.Dialects.F5434
 {
-    internal static unsafe class D_s1
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -4999,7 +4999,7 @@ namespace ValreRex.Xml.Dialects.F5434
 
 namespace ValreRex.Xml.Dialects.F3780
 {
-    internal static unsafe class D_s1
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -5011,7 +5011,7 @@ namespace ValreRex.Xml.Dialects.F3780
 
 namespace ValreRex.Xml.Dialects.F2212
 {
-    internal static unsafe class D_s1
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -5135,17 +5135,17 @@ namespace ValreRex.Xml.Dialects.F3361
 }
 
 // 002_ASLL/src/ASLL/XSD_Items/FLEXRAY-TP-CONNECTION-CONTROLSHORT-NAME-FRAGMENTS.cs: the end tag's name matched but no '>' follows
-namespace ValreRex.Xml.Dialects.F1761 { internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1761 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowMissingEndTag() => s.ThrowEndTagMismatch(s.TagDepth >= 0 ? s.TagStack[s.TagDepth] : null);
 } } }
 
 // 002_ASLL/src/CANCS_ASLL/13_23_UnsignedTypes_ASLL/CAN_TP_CHANNEL.cs: an unknown attribute (name="value") is skipped
-namespace ValreRex.Xml.Dialects.F2402 { internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2402 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL.cs: leading white space of the text (null when none), then the text by ScanEntityRef
-namespace ValreRex.Xml.Dialects.F3935 { internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3935 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
@@ -5159,39 +5159,39 @@ namespace ValreRex.Xml.Dialects.F3276
         internal TagNameEnd_s2(global::Native.XmlStreamScanner s) { _s = s; }
         internal bool this[long k] => _s.IsTagEnd((uint)(k - _s.ReadPosition));
     }
-    internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal TagNameEnd_s2 cmp1 => new TagNameEnd_s2(s);
     } }
 }
 
 // 002_ASLL/src/ASLL-Toolbox/ValreRex.ASLL/ValreRex.ASLL.Generated.cs: white space before the next attribute
-namespace ValreRex.Xml.Dialects.F313 { internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F313 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InitNextAttribute() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/WithAUTOSARPF/AP1903/AP1903.x89.cs: leading white space of the value, then ScanElementValueRemainder
-namespace ValreRex.Xml.Dialects.F4659 { internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4659 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanElementValue() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ASLL/AR4_S_PositiveUnlimitedInteger.cs: make n characters available
-namespace ValreRex.Xml.Dialects.F495 { internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ASLL/src/ValreRex_ASLL.NOSQL.Runtime/Core/Common/AR_refs/FLEXRAY_NM_NODEMACHINE_REF.cs: DEST="..." as an enum index
-namespace ValreRex.Xml.Dialects.F1949 { internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1949 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGPROCESS_REF.cs: make n characters available
-namespace ValreRex.Xml.Dialects.F4065 { internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4065 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/SolveNex/files/AUTOSARTypes-49/SECURED_I_PDUAUTHENTICATION_PROPS_REF.cs reads s.Error only inside
 // Contract.Ensures (compiled out): the scanner keeps no error state (it throws), so it is always "no error"
-namespace ValreRex.Xml.Dialects.F3658 { internal static unsafe class D_s2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3658 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.Error Error => global::ValreRex.Xml.Helper.Error.NoError;
 } } }
 
@@ -5351,39 +5351,39 @@ namespace ValreRex.Xml.Dialects.F4798 { internal static class S4Tables {
 // blocks lack: each mapped onto the 013 scanner's own members, per file, in the file's own dialect namespace.
 
 // 002_ASLL/src/source/ValreRex.ASLL_1bf70bdc/DO_IP_ENTITY.cs: after an end tag's name, when no '>' follows at once
-namespace ValreRex.Xml.Dialects.F5565 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5565 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleGtFound() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/Result/R-MODE-GROUP-IN-ATOMIC-SWC-INSTANCE-REF.cs: skip one unknown attribute
-namespace ValreRex.Xml.Dialects.F4156 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4156 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipExpectedChars() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex-ASLL.Dev/src/Items/Layers/SECURITY_EVENT_DEFINITION/SECURITY_EVENT_DEFINITION.cs:
 // after "<tag" matched: does the tag name end at offset o
-namespace ValreRex.Xml.Dialects.F3874 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool OpenTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COMPOSITION-SW-COMPONENT-TYPEDATA-TYPE-MAPPING-REFSDATA-TYPE-MAPPING-REF.cs: skip one unknown attribute
-namespace ValreRex.Xml.Dialects.F4022 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4022 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Attribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/POCOClasses/Diagnostic.cs: skip one unknown attribute (the scanner is named sbXml there)
-namespace ValreRex.Xml.Dialects.F3370 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3370 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/DATAMODEL/TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFSKEY_EXCHANGE_REF.cs: ScanValue() reads text,
 // ScanValue(labels) reads an enum attribute value
-namespace ValreRex.Xml.Dialects.F2625 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/Generated/DATA-PROTOTYPE-IN-PORT-INTERFACE-REFDATA-PROTOTYPE-IREF_NESTED_SEQ/...-CS-REF_Xml.cs: enum attribute value (after "DEST=")
-namespace ValreRex.Xml.Dialects.F604 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumStringConst(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
@@ -5393,13 +5393,13 @@ namespace ValreRex.Xml.Dialects.F2878 { internal static class S5EnumTables {
 } }
 
 // 002_ASLL/src/ASLL-49/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs: skip blanks/comments before a tag or attribute
-namespace ValreRex.Xml.Dialects.F291 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F291 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanProlog() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ASLL/Extra/CONSISTENCY-NEEDSREG_DOES_NOT_REQUIRE_STABILITYS.cs: TestUnsafeTag(name, n): "<name" and a tag end
 // at the read position (n chars made available); TestUnsafeTago(name, n): "</name" at the read position
-namespace ValreRex.Xml.Dialects.F1140 { internal static unsafe class D_s5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1140 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestUnsafeTag(string t, long n)
       {
           s.EnsureChars((int)n);
@@ -5424,7 +5424,7 @@ namespace ValreRex.Xml.Dialects.F1483 { internal static class S5EnumTables {
 // Dialect members of single files (scanner roles under the files' own names).
 
 // 002_ASLL/src/ASLL/Auto/CSE_CODE_TYPE_STRING.cs: the element text as a number
-namespace ValreRex.Xml.Dialects.F717 { internal static unsafe class D_s6 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F717 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_u32Data() => s.ReadUInt32();
 } } }
 
@@ -5434,7 +5434,7 @@ namespace ValreRex.Xml.Dialects.F1829 { internal static class XmlHelper {
 } }
 
 // 002_ASLL/src/AUTOSAR_4.5.0_ASLL/Generated/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.xml.cs: the rest of an end tag after its name
-namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe class D_s6 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag__2() => s.ReadEndTagClose();
 } } }
 
@@ -5466,7 +5466,7 @@ namespace ValreRex.Xml.Dialects.F5391 { internal static class T_s6 {
 } }
 
 // 002_ASLL/src/ValreRex/ASLL/30_ValreRex.ASLL.DIAGNOSTIC_COMMUNICATION_CONTROL.cs: the attributes up to the end of the start tag (true: content follows)
-namespace ValreRex.Xml.Dialects.F4305 { internal static unsafe class D_s6 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4305 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanToEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
@@ -5492,7 +5492,7 @@ namespace ValreRex.Xml.Dialects.F890
 }
 
 // CS49/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: XmlSettings.Init() opens the public entries: the licence guard
-namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe class D_t1 {
+namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class DialectSupplement {
     extension(global::ValreRex.Xml.Helper.XmlSettings)
     {
         internal static void Init() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
@@ -5501,7 +5501,7 @@ namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe class D_t1 {
 
 // DEVEL/VTBuild/TMP/ValreRex.VTBuild.Generated.DiagnosticComponentNeedsPackage.cs: a tag compare may read up to
 // m_ModelLimit, the end of the filled characters
-namespace ValreRex.Xml.Dialects.F2652 { internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2652 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_ModelLimit => (char*)s.CharBuffer + s.FilledLength;
 } } }
 
@@ -5539,7 +5539,7 @@ namespace ValreRex.Xml.Dialects.F4269
 }
 
 // csharp/ValreRex/ASLL/CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES.cs: the character at the read position
-namespace ValreRex.Xml.Dialects.F5137 { internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5137 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Current => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
@@ -5559,7 +5559,7 @@ namespace ValreRex.Xml.Dialects.F5534
 
 // XmlSchema-WELTEVIK/CONTROLLED-FID-REF/FUNCTION-INHIBITION-AVAILABILITY-NEEDSCONTROLLED-FID-REF.cs: DEST="..." read as
 // the index of its value in the name table
-namespace ValreRex.Xml.Dialects.F4811 { internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4811 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int IndexOf(string[] labels) => s.ReadAttributeEnumIndex(labels);
 } } }
 
@@ -5617,7 +5617,7 @@ namespace ValreRex.Xml.Dialects.F1843
 }
 
 // SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING.cs: ScanString() without a tag reads an attribute value
-namespace ValreRex.Xml.Dialects.F3526 { internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3526 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
@@ -5656,7 +5656,7 @@ namespace ValreRex.Xml.Dialects.F5104
 namespace ValreRex.Xml.Dialects.F4044
 {
     internal enum TagType { Stag, Etag }
-    internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
         internal void ReportExpected(TagType t) => s.ReadEndTagClose();
     } }
 }
@@ -5684,7 +5684,7 @@ namespace ValreRex.Xml.Dialects.F2660
     {
         internal static bool oop { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; } }
     }
-    internal static unsafe class D_t1 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
         internal void Error(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
     } }
 }
@@ -5720,7 +5720,7 @@ namespace ValreRex.Xml.Dialects.F1796 { internal static class AutoSAR {
 
 // 002_ASLL/src/ASLL/VARIABLE-DATA-PROTOTYPE.autoextensions.cs: after the tag name, the attributes up to the tag end;
 // false for an empty element "/>"
-namespace ValreRex.Xml.Dialects.F1731 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1731 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
@@ -5732,7 +5732,7 @@ namespace ValreRex.Xml.Dialects.F19 { internal static class XmlSettingsChecks { 
 
 // 002_ASLL/src/ASLL/BSW_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF.cs: the text after its leading white space
 // (read by ReadOptionalText), up to the next tag
-namespace ValreRex.Xml.Dialects.F759 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F759 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTrailingChoiceTextUntil(char cEnd) => s.ReadString();
 } } }
 
@@ -5741,7 +5741,7 @@ namespace ValreRex.Xml.Dialects.F759 { internal static unsafe class D_t2 { exten
 namespace ValreRex.Xml.Dialects.F4043
 {
     internal enum TagType { Stag }
-    internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportExpected(TagType t) => s.ReadEndTagClose();
     } }
 }
@@ -5762,7 +5762,7 @@ namespace ValreRex.Xml.Dialects.F4161
 
 // 002_ASLL/src/ValreRex/ASLL/HW-ATTRIBUTE-VALUEHW-ATTRIBUTE-DEF-REF.auto.cs: XmlScannerAllInBounds.RangeCheckSuppressed()
 // opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F4404 { internal static class D_t2 { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.F4404 { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static void RangeCheckSuppressed() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
@@ -5780,7 +5780,7 @@ namespace ValreRex.Xml.Dialects.F5053 { internal static class T2EnumStrings {
 
 // 002_ASLL/src/mip_package-main/ValreRex.ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS.cs: whether the element's end tag
 // "</name" is next (the caller reads it)
-namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag(string t)
       {
           s.EnsureChars(t.Length + 2);
@@ -5792,13 +5792,13 @@ namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe class D_t2 { exte
 
 // 002_ASLL/src/rtiddssecurity/vendor/x86_64Windows10VisualStudio_2022/ndds_asll_field_notifier_qos_props.cs: an end tag's
 // name matched and no '>' follows at once
-namespace ValreRex.Xml.Dialects.F5436 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5436 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadOpeningTagUp() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ARXmlBuilderF1/ASLL_Documentation/Proc/A/REF.cs: EqualsAt(i, "NAME=") - the chars at i are the string's
 // chars (the file's s.Equals(i, text): object.Equals would win over a dialect member of that name)
-namespace ValreRex.Xml.Dialects.F279 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F279 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqualsAt(uint i, string t)
       {
           s.EnsureChars((int)(i - s.ReadPosition) + t.Length);
@@ -5858,7 +5858,7 @@ namespace ValreRex.Xml.Dialects.F2082 { internal static class mlease { internal 
 
 // 002_ASLL/src/Vendors/ValreRex-Group/_can/ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES.cs: n chars made
 // available; whether a tag name ends at o
-namespace ValreRex.Xml.Dialects.F4604 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DebugAssertValidIndexAndLength(long n) => s.EnsureChars((int)n);
       internal bool ScanTagCloseAndOpenSafe(long o) => s.IsTagEnd((uint)o);
 } } }
@@ -5926,7 +5926,7 @@ namespace ValreRex.Xml.Dialects.F2174
     {
         internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
-    internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
         internal uint ReadUInt(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
     } }
 }
@@ -5979,7 +5979,7 @@ namespace ValreRex.Xml.Dialects.F5644
 }
 
 // 002_ASLL/src/AR/HW_PIN_GROUP_CONTENT.cs: n chars made available
-namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F158 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
 } } }
 
@@ -5996,7 +5996,7 @@ namespace ValreRex.Xml.Dialects.F1632 { internal static class WriterChars { exte
 
 // 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF.cs: after a tag name of n chars: n + 1 chars made
 // available, and whether the name ends there
-namespace ValreRex.Xml.Dialects.F4155 { internal static unsafe class D_t2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4155 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EnsureRequestedBufferSize(long n) { s.EnsureChars((int)n + 1); return s.IsTagEnd((uint)n); }
 } } }
 
@@ -6037,13 +6037,13 @@ namespace ValreRex.Xml.Dialects.F21 { internal static class Debugging {
 // namespaces (each block: the file it serves, the role from the file's own code).
 
 // ASLL/Objects.cs: the pattern check switch at the property setters
-namespace ValreRex.Xml.Dialects.F1363 { internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.F1363 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
 // ASLL/Standard/COMPU-GENERIC-MATH.cs: the pattern check switch and the error code of the LEVEL pattern
 namespace ValreRex.Xml.Dialects.F1641 {
-  internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+  internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool CheckPatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
   } }
   internal enum ASLLError { LEVEL = global::ValreRex.Xml.Helper.Error.PatternViolation }
@@ -6056,37 +6056,37 @@ namespace ValreRex.Xml.Dialects.F4177 { internal static class VitBuildDate {
 } }
 
 // content/Package/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs: DEST value after "DEST="
-namespace ValreRex.Xml.Dialects.F5081 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5081 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseAttributeValue(string[] labels) => s.ReadAttributeEnumIndex(labels);
 } } }
 
 // debut/ASLL/P_PORT_PROTOTYPE.cs: skips the white space before the next attribute of the start tag
-namespace ValreRex.Xml.Dialects.F5219 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5219 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetScan() => s.SkipWhitespaceAndComments();
 } } }
 
 // output/.../PERSISTENCY_KEY_VALUE_STORAGEKEY_VALUE_PAIRS.cs: the tag end character it compares the buffer with
-namespace ValreRex.Xml.Dialects.F5367 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.F5367 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static char greater_than => '>';
 } } }
 
 // source/ASLL/RESOURCE-CONSUMPTION/SHORT-NAME-FRAGMENTS.cs: is the character at the read position c
-namespace ValreRex.Xml.Dialects.F5495 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // A_21.11/Generated/NV_BLOCK_SW_COMPONENT_TYPEPORTS.cs: does the tag name end at offset o (after "<P-PORT-PROTOTYPE")
-namespace ValreRex.Xml.Dialects.F2213 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckNsTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // C_/ASLL/ECUC_CONDITION_FORMULA.cs: the text of a mixed-content piece (XString read by ScanPureText)
-namespace ValreRex.Xml.Dialects.F2468 { internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XString x) {
+namespace ValreRex.Xml.Dialects.F2468 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string m_sVal { get => x.Text; set => x.Text = value; }
 } } }
 
 // Data/ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch at the property setters
-namespace ValreRex.Xml.Dialects.F2715 { internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.F2715 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool CheckOnSet => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
@@ -6098,7 +6098,7 @@ namespace ValreRex.Xml.Dialects.F2803 { internal static class T_t3 {
 // Machine_Generated_Code/ASLL49/clsASLL_DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF.cs: chars needed before the
 // attribute compare; XML names of DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F3243 {
-  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MinCharsLeft { set => s.EnsureChars(value); }
   } }
   internal static class T_t3 {
@@ -6108,18 +6108,18 @@ namespace ValreRex.Xml.Dialects.F3243 {
 
 // SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF.cs: skips an attribute the
 // class does not know (as its sibling TARGET-SWC-SERVICE-DEPENDENCY-REF, F3589)
-namespace ValreRex.Xml.Dialects.F3588 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3588 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
 // ValreRex-ARAL/.../SWC_BSW_MAPPINGRUNNABLE_MAPPINGS.cs: pushes the child tag on the tag stack (zPopPath pops it)
-namespace ValreRex.Xml.Dialects.F3873 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3873 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void zPushPathElem(int level, string tag) => s.PushTag(tag);
 } } }
 
 // ARXmlBuilderF1/.../REFERENCE_BASEGLOBAL_IN_PACKAGE_REFSGLOBAL_IN_PACKAGE_REF.cs: do the chars at index at spell t
 // (attribute name and '='); the file called it Equals, which object.Equals hides: the calls name EqualsAt
-namespace ValreRex.Xml.Dialects.F281 { internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F281 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqualsAt(uint at, string t)
       {
           for (int k = 0; k < t.Length; k++) if (s.CharBuffer[at + k] != t[k]) return false;
@@ -6147,7 +6147,7 @@ namespace ValreRex.Xml.Dialects.F4665 { internal static class T_t3 {
 // d_generated/ASLL/d_GENERATED/COUPLING_ELEMENT_ENUM.cs: the element text read as a literal of T; the XML names of
 // COUPLING_ELEMENT_ENUM__SIMPLE (index = enum value)
 namespace ValreRex.Xml.Dialects.F5203 {
-  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
   } }
   internal static class T_t3 {
@@ -6169,7 +6169,7 @@ namespace ValreRex.Xml.Dialects.F4770 { internal static class T_t3 {
 // d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs: chars needed before a compare; the element text read
 // as a literal of T; the XML names of CRYPTO_CERTIFICATE_FORMAT_ENUM__SIMPLE (index = enum value)
 namespace ValreRex.Xml.Dialects.F5207 {
-  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Accommodate(long n) => s.EnsureChars((int)n);
       internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
   } }
@@ -6197,7 +6197,7 @@ namespace ValreRex.Xml.Dialects.F2473 { internal static class Solver {
 // that __CheckScanPointerLimit then makes available; __SchemaScanError throws at a char the schema does not allow there
 namespace ValreRex.Xml.Dialects.F3134 {
   internal enum ScanError { UnexpectedChar }
-  internal static unsafe class D_t3 {
+  internal static unsafe partial class DialectSupplement {
       [global::System.ThreadStatic] private static int s_nSizeTest;
       extension(global::Native.XmlStreamScanner s) {
           internal int __nSizeTest { get => s_nSizeTest; set => s_nSizeTest = value; }
@@ -6229,7 +6229,7 @@ namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class T_t3 {
 } }
 
 // CS49/POSITIVE_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece
-namespace ValreRex.Xml.Dialects.F2448 { internal static class D_t3 {
+namespace ValreRex.Xml.Dialects.F2448 { internal static partial class DialectSupplement {
   extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
   }
@@ -6246,7 +6246,7 @@ namespace ValreRex.Xml.Dialects.F4501 { internal static class XmlDefine {
 // ASLL/DCC/ASLL/NAME_TOKEN_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece;
 // XML names of BINDING_TIME_ENUM__SIMPLE (index = enum value)
 namespace ValreRex.Xml.Dialects.F915 {
-  internal static class D_t3 {
+  internal static partial class DialectSupplement {
     extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool bValidateStrings => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
     }
@@ -6295,7 +6295,7 @@ namespace ValreRex.Xml.Dialects.F4304 { internal static class XmlHelper {
 
 // ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs: writes the tag name, and an attribute value with the XML special characters
 // escaped (called on the scanner type the file names XmlScan)
-namespace ValreRex.Xml.Dialects.F1256 { internal static class D_t3 { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.F1256 { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static void AppendTag(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) => sbXml.Append(sTag);
       internal static void AppendContent(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
 } } }
@@ -6303,7 +6303,7 @@ namespace ValreRex.Xml.Dialects.F1256 { internal static class D_t3 { extension(g
 // ASLL/generated/XML.BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFSRECOMMENDED_CONFIGURATION_REF.cs: the DEST value
 // after "DEST="; XML names of ECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F1889 {
-  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FromXmlNameFast(string[] labels) => s.ReadAttributeEnumIndex(labels);
   } }
   internal static class T_t3 {
@@ -6313,7 +6313,7 @@ namespace ValreRex.Xml.Dialects.F1889 {
 
 // ASLL.17.cs: the line end the writers append and its length; XML names of CONSTANT_SPECIFICATION__SUBTYPES_ENUM
 namespace ValreRex.Xml.Dialects.F327 {
-  internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
+  internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
       internal static string s_EndLine => "\r\n";
       internal static int s_EndLineLen => 2;
   } }
@@ -6367,7 +6367,7 @@ namespace ValreRex.Xml.Dialects.F5553 {
 // '<'; ScanCharAndPos('/') checks that the end tag "</" follows (ScanTagText checks its name; the caller reads it);
 // ToXmlStart writes '<', the tag and the xsi:type of a derived use
 namespace ValreRex.Xml.Dialects.F1856 {
-  internal static unsafe class D_t3 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanStartTag() => s.SkipWhitespaceAndComments();
       internal bool SearchChar(char c) => s.SkipAttributesUntilTagEnd();
       internal string ReadUntil(char c) => s.ReadString();
@@ -6391,7 +6391,7 @@ namespace ValreRex.Xml.Dialects.F1856 {
 
 // Model/Can-TP-Channel/Can-TP-ChannelShortNameFragments.cs: the writer writes through its BaseStream (the writer
 // itself), and makes room for n more chars there
-namespace ValreRex.Xml.Dialects.F3272 { internal static class D_t3 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F3272 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal global::ValreRex.Xml.Helper.XmlStreamWriter BaseStream => w;
       internal void EnsureBytesFree(uint n) => w.EnsureCapacity(n);
 } } }
@@ -6399,12 +6399,12 @@ namespace ValreRex.Xml.Dialects.F3272 { internal static class D_t3 { extension(g
 // Dialect members that single files use under their own names.
 
 // 002_ASLL/src/ValreRex.ASLL/CP/CP/CPDO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF.cs
-namespace ValreRex.Xml.Dialects.F4030 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4030 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ARXmlBuilderF1/ASLL_Documentation/Proc/A/REFERENCE_BASEGLOBAL_IN_PACKAGE_REFS.cs
-namespace ValreRex.Xml.Dialects.F280 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F280 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       // the text t stands in the buffer at index p (the file's s.Equals(p, t), renamed: object.Equals hides it)
       internal bool EqualsAt(uint p, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[p + k] != t[k]) return false; return true; }
 } } }
@@ -6489,7 +6489,7 @@ namespace ValreRex.Xml.Dialects.F589
 }
 
 // 002_ASLL/src/ASLL/FIBEX/DataRelationships/GLOBAL_TIME_DOMAINGATEWAYS.cs
-namespace ValreRex.Xml.Dialects.F1145 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1145 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
@@ -6503,19 +6503,19 @@ namespace ValreRex.Xml.Dialects.F2131
 }
 
 // 002_ASLL/src/DEVTOOLS_PACKAGE/SRC/ASLL_Ref_PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF.cs: DEST read as an attribute enum index
-namespace ValreRex.Xml.Dialects.F2656 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2656 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/EXECUTION-TIME-CONSTRAINTTRACE-REFSTRACE-REF.cs: leading text before the element text
-namespace ValreRex.Xml.Dialects.F2813 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2813 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string m_ScanCharsToString() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/Data/ECUC/ECUC_QUERY_EXPRESSION.cs: leading text of a mixed-content choice, and the text of its XString
 namespace ValreRex.Xml.Dialects.F2721
 {
-    internal static unsafe class D_t4
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -6539,7 +6539,7 @@ namespace ValreRex.Xml.Dialects.F4872
         internal void Goto(string sTag) => m_s.PushTag(sTag);
         internal void Leave() => m_s.PopTag();
     }
-    internal static unsafe class D_t4
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner)
         {
@@ -6560,7 +6560,7 @@ namespace ValreRex.Xml.Dialects.F5205
     {
         internal static readonly string[] COUPLING_PORT_ROLE_ENUM__ENCODED = { "HOST-PORT", "STANDARD-PORT", "UP-LINK-PORT" };
     }
-    internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal T GetValueSimple<T>(string[] l, string[] l2) where T : struct, System.Enum => (T)System.Enum.ToObject(typeof(T), s.ReadEnumIndex(l));
     } }
 }
@@ -6626,7 +6626,7 @@ namespace ValreRex.Xml.Dialects.F3147
         internal static readonly string[] BSW_MODULE_ENTRY__SUBTYPES_ENUM_STR = global::ValreRex.ASLL.BSW_MODULE_ENTRY__SUBTYPES_ENUM_Str.Names;
         internal static readonly string[] CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_STR = global::ValreRex.ASLL.ASLLBase.s_sCLIENT_SERVER_OPERATION__SUBTYPES_ENUM;
     }
-    internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string sCurEleName => s.ReadOptionalText();
     } }
 }
@@ -6634,7 +6634,7 @@ namespace ValreRex.Xml.Dialects.F3147
 // 002_ASLL/src/zalnodex/ValreRex.Assemblagegenerator/X/FLOAT-VALUE-VARIATION-POINT.cs: mixed content (leading text, XString node, its text)
 namespace ValreRex.Xml.Dialects.F5698
 {
-    internal static unsafe class D_t4
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -6681,7 +6681,7 @@ namespace ValreRex.Xml.Dialects.F5052
 
 // 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-PRESENTATION-ENUM.cs: a column count the file advances at a consumed '>'
 // (not a line break); the scanner keeps none, so it stores nothing
-namespace ValreRex.Xml.Dialects.F3429 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
@@ -6697,7 +6697,7 @@ namespace ValreRex.Xml.Dialects.F2209
 }
 
 // 002_ASLL/src/ASLL/CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS.cs: the pending end-tag stack
-namespace ValreRex.Xml.Dialects.F781 { internal static unsafe class D_t4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F781 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int iTagStackCurrent { get => s.TagDepth; set => s.TagDepth = value; }
       internal void RememberTag(int i, string sTag) => s.TagStack[i] = sTag;
 } } }
@@ -6705,7 +6705,7 @@ namespace ValreRex.Xml.Dialects.F781 { internal static unsafe class D_t4 { exten
 // 002_ASLL/src/DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT_Class.cs: mixed content (XString node and its text)
 namespace ValreRex.Xml.Dialects.F2679
 {
-    internal static unsafe class D_t4
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -6729,7 +6729,7 @@ namespace ValreRex.Xml.Dialects.F4374 { internal static class XmlHelper {
 } }
 
 // 002_ASLL/src/ASLL/V49.0.0/14_BSW_INTERNAL_BEHAVIOREVENTS.vi.cs (the file had no dialect block; roles as in the other files of these names)
-namespace ValreRex.Xml.Dialects.Tb1_BSW_INTERNAL_BEHAVIOREVENTS { internal static unsafe class D_tb1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.Tb1_BSW_INTERNAL_BEHAVIOREVENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -6744,7 +6744,7 @@ namespace ValreRex.Xml.Dialects.Tb1_BSW_INTERNAL_BEHAVIOREVENTS { internal stati
 } } }
 
 // 002_ASLL/src/__R9.49.0-N103_A_Asll2_Model.1/Asll/CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS.cs (the file had no dialect block)
-namespace ValreRex.Xml.Dialects.Tb1_CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe class D_tb1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.Tb1_CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint _p_ScanLength { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
       internal int m_nXmlDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -6758,7 +6758,7 @@ namespace ValreRex.Xml.Dialects.Tb1_CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENT
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL-49/Code-Proxies/TIMING-GUARANTEES.g.cs (the file had no dialect block)
-namespace ValreRex.Xml.Dialects.Tb1_TIMING_GUARANTEES { internal static unsafe class D_tb1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.Tb1_TIMING_GUARANTEES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal void Reserve(long n) => s.EnsureChars((int)n);
@@ -6771,7 +6771,7 @@ namespace ValreRex.Xml.Dialects.Tb1_TIMING_GUARANTEES { internal static unsafe c
 
 // 002_ASLL/src/Meta/ValreRex.ASLL.DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF.cs (the file had no dialect block;
 // it addresses the buffer in bytes: __pData + __iPos * 2)
-namespace ValreRex.Xml.Dialects.Tb1_DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF { internal static unsafe class D_tb1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.Tb1_DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* __pData => (byte*)s.CharBuffer;
       internal int __iIndent { get => s.TagDepth; set => s.TagDepth = value; }
@@ -6790,7 +6790,7 @@ namespace ValreRex.Xml.Dialects.Tb1_DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_
 
 // 002_ASLL/src/Source--__OLD__/VOID_NEW__/_ServiceSwComponentTypeInternalBehaviors.cs (the file had no dialect block;
 // it addresses the buffer in bytes: (nint)__XmlDocumentString + __SrcPosition * 2)
-namespace ValreRex.Xml.Dialects.Tb1_ServiceSwComponentTypeInternalBehaviors { internal static unsafe class D_tb1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.Tb1_ServiceSwComponentTypeInternalBehaviors { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __SrcPosition { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __XmlDocumentString => (char*)s.CharBuffer;
       internal int __TagScanPos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -6806,7 +6806,7 @@ namespace ValreRex.Xml.Dialects.Tb1_ServiceSwComponentTypeInternalBehaviors { in
 
 // 002_ASLL/src/target/Source/LIMIT.cs: s is the char buffer (the reader sets its cursor c = &s.s[s.iPos]),
 // iScanBufferSize the filled length; XmlIdent gives the escaped text that the writer appends raw.
-namespace ValreRex.Xml.Dialects.F5622 { internal static unsafe class D_tb1 { extension(global::Native.XmlStreamScanner x) {
+namespace ValreRex.Xml.Dialects.F5622 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner x) {
       internal char* s => (char*)x.CharBuffer;
       internal uint iScanBufferSize => x.FilledLength;
       internal global::ValreRex.Xml.Helper.XString XmlScanText() => x.ReadXmlString();
@@ -6847,7 +6847,7 @@ namespace ValreRex.ASLL { internal static partial class CONST_XMLENTITY {
 } }
 
 // 002_ASLL/src/Implementation/Meta_CS/C_/SdxUtilities/ODT/ASLL/SYSTEM-SIGNAL/SYSTEM-SIGNALSHORT-NAME-FRAGMENTS.cs (the file had no dialect block)
-namespace ValreRex.Xml.Dialects.Tb1_SYSTEM_SIGNALSHORT_NAME_FRAGMENTS { internal static unsafe class D_tb1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.Tb1_SYSTEM_SIGNALSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint _iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _sXml => (char*)s.CharBuffer;
       internal int _iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -6862,7 +6862,7 @@ namespace ValreRex.Xml.Dialects.Tb1_SYSTEM_SIGNALSHORT_NAME_FRAGMENTS { internal
 
 // 002_ASLL/src/ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF.cs: Skip(n) moves past n chars (Dialects.g.cs), Skip() past one;
 // IsNextCharEqualTo(c...) compares the next chars; its three-char form ('>', '/', '>') tests for the end of the start tag.
-namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe class D_tb1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ReadPosition++;
       internal void GuaranteeSpace(long n) => s.EnsureChars((int)n);
       internal bool IsNextCharEqualTo(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
@@ -6872,7 +6872,7 @@ namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe class D_tb1 { ext
 // Scanner dialect members of single files (added to the blocks of Dialects.g.cs; same namespaces).
 
 // 002_ASLL/src/ASLL.22.cs (obfuscated names on the 013 scanner; the file had no dialect block)
-namespace ValreRex.Xml.Dialects.Ftb2_ASLL22 { internal static unsafe class D_tb2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.Ftb2_ASLL22 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal ushort* __nc02178d24f5ed778c06f45b1 => s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -6945,7 +6945,7 @@ namespace ValreRex.Xml.Dialects.Ftb2_ScanTools
         }
     }
 
-    internal static class D_tb2
+    internal static partial class DialectSupplement
     {
         extension(string sName)
         {
@@ -6956,7 +6956,7 @@ namespace ValreRex.Xml.Dialects.Ftb2_ScanTools
 }
 
 // 002_ASLL/src/ASLL/asrc_inc/TD-EVENT-FR-CLUSTER-CYCLE-STARTFR-CLUSTER-REF.cs
-namespace ValreRex.Xml.Dialects.F1824 { internal static unsafe class D_tb2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1824 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string SAuto() => s.ReadAttributeString();
       internal string CDATA() => s.ReadOptionalText();
 } } }
@@ -6983,7 +6983,7 @@ namespace ValreRex.Xml.Dialects.F3662
 // '>' (Short1) or "/>" (Short2). A compare group may split the text into windows: each window tests the whole text.
 namespace ValreRex.Xml.Dialects.F743
 {
-    internal static unsafe class D_tb2
+    internal static unsafe partial class DialectSupplement
     {
         [global::System.ThreadStatic] static global::Native.XmlStreamScanner _Current;
         [global::System.ThreadStatic] static uint _StartLine;
@@ -7097,7 +7097,7 @@ namespace ValreRex.Xml.Dialects.F5615
         }
     }
 
-    internal static unsafe class D_tb2
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -7109,12 +7109,12 @@ namespace ValreRex.Xml.Dialects.F5615
 
 // 002_ASLL/src/ValreRex.ASLL/CONTAINER_I_PDU.cs writes its children as ToXml(sbXml, "TAG"): each with its own type,
 // so with no xsi:type (the type name the writers compare with is the class name spelled with '-').
-namespace ValreRex.Xml.Dialects.F4028 { internal static class D_tb2 { extension(global::ValreRex.ASLL.ABSTRACT_OBJECTBase o) {
+namespace ValreRex.Xml.Dialects.F4028 { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.ABSTRACT_OBJECTBase o) {
       internal void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) => o.ToXml(sbXml, sTag, o.GetType().Name.Replace('_', '-'));
 } } }
 
 // 002_ASLL/src/__R9.49.0-N103_A_Asll2_Model.1/Asll/CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE.cs (the file had no dialect block)
-namespace ValreRex.Xml.Dialects.Ftb2_CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE { internal static unsafe class D_tb2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.Ftb2_CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint _p_ScanLength { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
       internal int m_nXmlDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -7153,7 +7153,7 @@ namespace ValreRex.Xml.Dialects.F363
         }
     }
 
-    internal static unsafe class D_tb2
+    internal static unsafe partial class DialectSupplement
     {
         static bool TextAt(global::Native.XmlStreamScanner s, string sText, uint nAt)
         {
@@ -7206,7 +7206,7 @@ namespace ValreRex.Xml.Dialects.F887
 // Names that single files use under their own dialect namespaces.
 namespace ValreRex.Xml.Dialects.F3041
 {
-    internal static unsafe class D_tb3
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -7218,7 +7218,7 @@ namespace ValreRex.Xml.Dialects.F3041
 
 namespace ValreRex.Xml.Dialects.F4365
 {
-    internal static class D_tb3
+    internal static partial class DialectSupplement
     {
         extension(global::ValreRex.Xml.Helper.XmlStreamWriter w)
         {
@@ -7236,7 +7236,7 @@ namespace ValreRex.Xml.Dialects.F4365
 // Seen(n) answers it and, when it matched, steps n chars on.
 namespace ValreRex.Xml.Dialects.F1899
 {
-    internal static unsafe class D_tb3
+    internal static unsafe partial class DialectSupplement
     {
         [global::System.ThreadStatic] static bool s_lastMatched;
 
@@ -7272,7 +7272,7 @@ namespace ValreRex.Xml.Dialects.F1899
 // 002_ASLL/src/ASLL_cs/CLIENT_SERVER_RECORD_ELEMENT_MAPPING.cs writes through sbXml.m_sbXml: the writer itself.
 namespace ValreRex.Xml.Dialects.F2132
 {
-    internal static class D_tb3
+    internal static partial class DialectSupplement
     {
         extension(global::ValreRex.Xml.Helper.XmlStreamWriter w)
         {
@@ -7285,7 +7285,7 @@ namespace ValreRex.Xml.Dialects.F2132
 // writes through sbXml.Sxml (the writer itself) and names the DEST labels under its own bare name.
 namespace ValreRex.Xml.Dialects.F3635
 {
-    internal static class D_tb3
+    internal static partial class DialectSupplement
     {
         extension(global::ValreRex.Xml.Helper.XmlStreamWriter w)
         {
@@ -7302,7 +7302,7 @@ namespace ValreRex.Xml.Dialects.F3635
 // 002_ASLL/src/com/valmenex/ASLL/BUS_MIRROR_CHANNEL.cs
 namespace ValreRex.Xml.Dialects.F5070
 {
-    internal static unsafe class D_tb3
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -7317,7 +7317,7 @@ namespace ValreRex.Xml.Dialects.F5070
 // 002_ASLL/src/com/valmenex/ASLL/BUS_MIRROR_CHANNELCHANNELS.cs
 namespace ValreRex.Xml.Dialects.F5071
 {
-    internal static unsafe class D_tb3
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -7329,7 +7329,7 @@ namespace ValreRex.Xml.Dialects.F5071
 // 002_ASLL/src/com/valmenex/ASLL/BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5072
 {
-    internal static unsafe class D_tb3
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -7343,7 +7343,7 @@ namespace ValreRex.Xml.Dialects.F5072
 // markup characters it writes.
 namespace ValreRex.Xml.Dialects.F699
 {
-    internal static class D_tb3
+    internal static partial class DialectSupplement
     {
         internal sealed class TagArea
         {
@@ -7385,7 +7385,7 @@ namespace ValreRex.Xml.Dialects.F2615
         }
     }
 
-    internal static class D_tb3
+    internal static partial class DialectSupplement
     {
         internal readonly struct CharSink
         {
@@ -7418,7 +7418,7 @@ namespace ValreRex.Xml.Dialects.F1645
         internal const string EXTERNAL_TRIGGERING_POINT = "</EXTERNAL-TRIGGERING-POINT";
     }
 
-    internal static unsafe class D_tb3
+    internal static unsafe partial class DialectSupplement
     {
         static bool At(global::Native.XmlStreamScanner s, string word)
         {
@@ -7551,13 +7551,13 @@ namespace ValreRex.Xml.Dialects.F5595
 // above it; the guard spellings forward to the one licence guard, VToolbox.require.
 
 // 002_ASLL/src/ASLL_new/CP_SOFTWARE_CLUSTER_REF_CONDITIONAL.cs: `if (this.bSetUpXml) this.SetUpXml();` opens ToXml: the licence guard
-namespace ValreRex.Xml.Dialects.F2139 { internal static class D_u1 { extension(global::ValreRex.ASLL.ARObjectBase o) {
+namespace ValreRex.Xml.Dialects.F2139 { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.ARObjectBase o) {
       internal bool bSetUpXml => true;
       internal void SetUpXml() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
 // 002_ASLL/src/ASLL/ARRefBase.cs (R-TRIGGER-IN-ATOMIC-SWC-INSTANCE-REFCONTEXT-R-PORT-REF): the char codes its writer writes
-namespace ValreRex.Xml.Dialects.F514 { internal static class D_u1 {
+namespace ValreRex.Xml.Dialects.F514 { internal static partial class DialectSupplement {
       extension(global::ValreRex.ASLL.Constants) {
           internal static char CHR_CODE_CR => '\r';
           internal static char CHR_CODE_LF => '\n';
@@ -7570,7 +7570,7 @@ namespace ValreRex.Xml.Dialects.F514 { internal static class D_u1 {
 
 // 002_ASLL/src/Project/DTD/DTD_ASLL/DO-IP-ENTITY-ROLE-ENUM.cs: the column the reader is at (chars since the last line
 // break); it follows the read position, so the reader's own `+= 1` at a consumed '>' leaves nothing to store
-namespace ValreRex.Xml.Dialects.F3430 { internal static unsafe class D_u1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3430 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex
       {
           get { uint i = s.ReadPosition; while (i > 0 && s.CharBuffer[i - 1] != '\n') i--; return s.ReadPosition - i; }
@@ -7596,21 +7596,21 @@ namespace ValreRex.Xml.Dialects.F1956 { internal static class Debug2 {
 namespace ValreRex.Xml.Dialects.F1470 {
   internal readonly unsafe struct Chars64 { readonly ushort* p; internal Chars64(ushort* p) { this.p = p; } internal ulong this[long i] => *(ulong*)(p + i); }
   internal readonly unsafe struct Chars32 { readonly ushort* p; internal Chars32(ushort* p) { this.p = p; } internal uint this[long i] => *(uint*)(p + i); }
-  internal static unsafe class D_u1 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Chars32 InputUInt => new Chars32(s.CharBuffer);
       internal void Scan<T>() => s.SkipWhitespaceAndComments();
   } }
 }
 
 // 002_ASLL/src/mimeto-2.0.0/ASLL.cs: Kernel.SafetyCheck() opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F5337 { internal static class D_u1 { extension(global::ValreRex.ASLL.Kernel) {
+namespace ValreRex.Xml.Dialects.F5337 { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.Kernel) {
       internal static void SafetyCheck() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
 // 002_ASLL/src/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs: oop.ExecClass(tag, n[, this]) opens ToXml / FromXml: the
 // licence guard; the writer's recursion error
 namespace ValreRex.Xml.Dialects.F152 {
-  internal static class D_u1 { extension(global::ValreRex.Toolbox.DevTools.oop) {
+  internal static partial class DialectSupplement { extension(global::ValreRex.Toolbox.DevTools.oop) {
       internal static void ExecClass(string sTag, int n, object o = null) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
   } }
   internal class XmlException : global::ValreRex.Xml.Helper.XmlScanException {
@@ -7620,7 +7620,7 @@ namespace ValreRex.Xml.Dialects.F152 {
 
 // 002_ASLL/src/p/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGSHORT-NAME-FRAGMENTS.cs: C(o) reads 2 chars at offset o from the
 // read position as one value (first char in the low bits); Cns(a, n) compares the next n chars with a
-namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe class D_u1 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int C(long o = 0) => *(int*)(s.CharBuffer + s.ReadPosition + o);
       internal bool Cns(char[] a, long n) { for (long k = 0; k < n; k++) if (s.CharBuffer[s.ReadPosition + k] != a[k]) return false; return true; }
 } } }
@@ -7628,7 +7628,7 @@ namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe class D_u1 { exte
 // 002_ASLL/src/XXX/PROVIDE-COM-SPEC.XmlSerializer.cs (NV-PROVIDE-COM-SPEC): the end of the start tag after its attributes
 // (false at "/>"), the rest of an unknown attribute, the escaping attribute writer
 namespace ValreRex.Xml.Dialects.F4759 {
-  internal static unsafe class D_u1 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndElement() => s.SkipAttributesUntilTagEnd();
       internal void ScanAttributeRest() => s.ExpectEqualSign();
   } }
@@ -7640,7 +7640,7 @@ namespace ValreRex.Xml.Dialects.F4759 {
 // 002_ASLL/src/XXX/VARIABLE-REF.XmlSerializer.cs (NV-PROVIDE-COM-SPECVARIABLE-REF): the rest of an unknown attribute, the
 // escaping attribute writer
 namespace ValreRex.Xml.Dialects.F4760 {
-  internal static unsafe class D_u1 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeRest() => s.ExpectEqualSign();
   } }
   internal static class W_u1 {
@@ -7653,7 +7653,7 @@ namespace ValreRex.Xml.Dialects.F4760 {
 // 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-FORMAT-STRING.cs: after stepping over a start tag's '>' the file moves on the
 // mark up to which line breaks were counted; the scanner counts line breaks itself as it skips them, so the mark has
 // nothing left to do (a '>' is no line break).
-namespace ValreRex.Xml.Dialects.F3428 { internal static unsafe class D_u2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3428 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => s.ReadPosition; set { } }
 } } }
 
@@ -7664,7 +7664,7 @@ namespace ValreRex.Xml.Dialects.F3205 { internal static class W_u2 { extension(g
 
 // 002_ASLL/src/DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT.cs: the text that stands before the next choice
 // item (null when an element follows), put in front of a text item; the switch of the pattern checks at set
-namespace ValreRex.Xml.Dialects.F2694 { internal static unsafe class D_u2 {
+namespace ValreRex.Xml.Dialects.F2694 { internal static unsafe partial class DialectSupplement {
     extension(global::Native.XmlStreamScanner s) {
       internal string ScanModelPrefix() => s.ReadOptionalText();
     }
@@ -7675,7 +7675,7 @@ namespace ValreRex.Xml.Dialects.F2694 { internal static unsafe class D_u2 {
 
 // 002_ASLL/src/Autosar-4.5.0/06_SystemTemplate/Sysc.cs: the switch of the pattern checks at set; the text of a mixed text item
 // under the name m_s; the XML names of BINDING-TIME under ValreRex.Xml.Helper.Enums (only this file names that class)
-namespace ValreRex.Xml.Dialects.F2277 { internal static class D_u2 {
+namespace ValreRex.Xml.Dialects.F2277 { internal static partial class DialectSupplement {
     extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
     }
@@ -7708,7 +7708,7 @@ namespace ValreRex.Xml.Dialects.F4530
 
 // 002_ASLL/src/p/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGCOMMUNICATION-RESOURCE-REF.cs: buffer chars at the read
 // position compared with UTF-16 constants (first char in the low bits): w one char, C() two, Cl(o) four from offset o
-namespace ValreRex.Xml.Dialects.F5392 { internal static unsafe class D_u2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5392 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char w => (char)s.CharBuffer[s.ReadPosition];
       internal uint C() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal long Cl() => *(long*)(s.CharBuffer + s.ReadPosition);
@@ -7735,13 +7735,13 @@ namespace ValreRex.Xml.Dialects.F4563 { internal static class W_u2 {
 
 // 002_ASLL/src/Project/DTD/DTD_ASLL/DISCOVERY-TECHNOLOGY-ENUM.cs: a column count the file advances at a consumed '>'
 // (not a line break); the scanner keeps none, so it stores nothing (as its sibling DISPLAY-PRESENTATION-ENUM.cs, F3429)
-namespace ValreRex.Xml.Dialects.F3427 { internal static unsafe class D_u3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3427 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
 // 002_ASLL/src/QUATAVEL/ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs: whether values are checked against
 // their patterns when set (SHORT_LABELCheck, BASECheck, ...); the text of a mixed-content item (an XString, read by ScanString)
-namespace ValreRex.Xml.Dialects.F3442 { internal static class D_u3 {
+namespace ValreRex.Xml.Dialects.F3442 { internal static partial class DialectSupplement {
   extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool ValidateValues => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
   }
@@ -7752,7 +7752,7 @@ namespace ValreRex.Xml.Dialects.F3442 { internal static class D_u3 {
 
 // 002_ASLL/src/ASLL_27.02.26_49_0_0/ARPaths.cs: the object check that opens ToXml (the licence guard, see Guards.LineTraceVerificationClassInit.cs)
 // and, at FromXml, whether the text is an XML element (its first non-blank char is '<')
-namespace ValreRex.Xml.Dialects.F2021 { internal static class D_u3 {
+namespace ValreRex.Xml.Dialects.F2021 { internal static partial class DialectSupplement {
   extension(global::ValreRex.ASLL.ARObjectBase o) {
       internal bool ObjCheck()
       {
@@ -7818,7 +7818,7 @@ namespace ValreRex.Xml.Dialects.F507 { internal static class W_u3 {
 } }
 
 // 002_ASLL/src/pririrel/ASLL/ASLL/TTCAN-PHYSICAL-CHANNEL.cs: the element being read, the context of a scan error
-namespace ValreRex.Xml.Dialects.F5397 { internal static unsafe class D_u3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5397 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string m_sCurNS => s.TagStack[s.TagDepth];
 } } }
 
@@ -7838,14 +7838,14 @@ namespace ValreRex.Xml.Dialects.F888
 // Dialect members and file-local names of single files (each in the file's own namespace).
 
 // ValreRex.ASLL/FM_FEATURE_MAPMAPPINGS.cs: after "</FM-FEATURE-MAP-ELEMENT" a character other than '>' closes the end tag
-namespace ValreRex.Xml.Dialects.F4092 { internal static unsafe class D_u4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4092 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttr() => s.ReadEndTagClose();
 } } }
 
 // ASLL/src/SOMEIP_SERVICE_INTERFACE_DEPLOYMENT/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs: the start tag's
 // attributes up to '>' (true) or "/>" (false); the writer keeps no tag stack, and ToXml(sbXml, sTag, sParentTag) does not
 // read the parent tag
-namespace ValreRex.Xml.Dialects.F1947 { internal static unsafe class D_u4 {
+namespace ValreRex.Xml.Dialects.F1947 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTill_Char_ExcludeOrEndTag<TOptions>(char cEnd, TOptions options) => s.SkipAttributesUntilTagEnd();
   }
@@ -7858,7 +7858,7 @@ namespace ValreRex.Xml.Dialects.F1947 { internal static unsafe class D_u4 {
 // the method's class
 namespace ValreRex.Xml.Dialects.F2899
 {
-    internal static unsafe class D_u4 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetPuffer(long n) => s.EnsureChars((int)n);
     } }
 
@@ -7869,12 +7869,12 @@ namespace ValreRex.Xml.Dialects.F2899
 }
 
 // NetPresenter/Protocol/XML/ASLL_autosar_4_5_0/ArRef.cs: DEST's XML name written from a pinned, null-terminated string
-namespace ValreRex.Xml.Dialects.F3314 { internal static unsafe class D_u4 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F3314 { internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void Append(char* p) { while (*p != '\0') w.Append(*p++); }
 } } }
 
 // ValreRex/ASLL/DLT_MESSAGE_COLLECTION_SET.cs: the scanner under the hashed names of its generator (as in F4 and F48)
-namespace ValreRex.Xml.Dialects.F4386 { internal static unsafe class D_u4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4386 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -7920,13 +7920,13 @@ namespace ValreRex.Xml.Dialects.F5084
 
 // 002_ASLL/src/Project/DTD/DTD_ASLL/DTC-FORMAT-TYPE-ENUM.cs: the column count the file advances past a tag's '>'; the 013
 // scanner keeps line numbers only (a tag end is no line break), so the count has nothing to move and reads 0
-namespace ValreRex.Xml.Dialects.F3431 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3431 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
 // 002_ASLL/src/nugets/ValreRex.ASLL/ASLL.cs: DEST read against its label table; after the leading blanks (ScanTrimWhiteSpace)
 // the text builder reads the element's text up to the next tag
-namespace ValreRex.Xml.Dialects.F5359 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5359 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal global::Native.XmlStreamScanner m_sBuilder => s;
       internal string ScanTrim() => s.ReadString();
@@ -7937,7 +7937,7 @@ namespace ValreRex.Xml.Dialects.F5359 { internal static unsafe class D_u5 { exte
 // the start tag's end ('>' = content follows, "/>" = empty); the element text up to '<'; ScanCharAndPos('/') checks that
 // the end tag "</" follows; ToXmlStart writes '<', the tag and the xsi:type of a derived use
 namespace ValreRex.Xml.Dialects.F1855 {
-  internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanStartTag() => s.SkipWhitespaceAndComments();
       internal string ReadUntil(char c) => s.ReadString();
       internal void ScanCharAndPos(char c)
@@ -7961,7 +7961,7 @@ namespace ValreRex.Xml.Dialects.F1855 {
 // Gen/COM_OFFER_SERVICE_GRANT.DESIGN_REF.cs: the XML names of COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM (DEST, index =
 // enum value), written and read through the attribute's label lookup
 namespace ValreRex.Xml.Dialects.F2956 {
-  internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumEncodedString(string[] l) => s.ReadAttributeEnumIndex(l);
   } }
   internal static class T_u5 { internal static readonly string[] COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES = { "COM-OFFER-SERVICE-GRANT-DESIGN" }; }
@@ -7969,14 +7969,14 @@ namespace ValreRex.Xml.Dialects.F2956 {
 
 // ValreRex.PARCore.5.0/ASLL/AUTOSAR-LIF/STD/C/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs: Scan(labels) reads DEST
 // against its label table (Scan(n) makes n chars available)
-namespace ValreRex.Xml.Dialects.F4265 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs (as its built sibling CRYPTO_CERTIFICATE_FORMAT_ENUM.cs):
 // the element text read as a literal of T; the XML names of CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM__SIMPLE (index = enum value)
 namespace ValreRex.Xml.Dialects.F5206 {
-  internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+  internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
   } }
   internal static class T_u5 {
@@ -7992,7 +7992,7 @@ namespace ValreRex.Xml.Dialects.F3220 { internal static class T_u5 {
 } }
 
 // ak/AR4/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs: after a child's end-tag name, blanks and the closing '>'
-namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
@@ -8027,7 +8027,7 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static class T_u5 {
 
 // ROLE_BASED_RESOURCE_DEPENDENCY.cs (as its built RESOURCE-REF): IsNextCharEqualTo(c...) with more than three chars compares
 // the next chars in order (the 1- to 3-char forms are above, F3462)
-namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNextCharEqualTo(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
 } } }
 
@@ -8039,7 +8039,7 @@ namespace ValreRex.Xml.Dialects.F2297 { internal static class T_u5 {
 // dataset/common/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs: Memory16(i) / Memory32(i) are the
 // 1 and 2 chars at char index i of the buffer (compared against UTF-16 name constants); the label-table forms stay in
 // Dialects.ReadRoles.cs
-namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe class D_u5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort Memory16(uint i) => s.CharBuffer[i];
       internal uint Memory32(uint i) => *(uint*)(s.CharBuffer + i);
 } } }
@@ -8048,12 +8048,12 @@ namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe class D_u5 { exte
 
 // 002_ASLL/src/ASLL/src/SOMEIP_SERVICE_INTERFACE_DEPLOYMENT/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS.cs:
 // the parent tag handed to ToXml(sbXml, sTag, sParentTag), which does not use it; the writer keeps no tag levels
-namespace ValreRex.Xml.Dialects.F1946 { internal static class D_u6 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F1946 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal string GetLevelTag() => null;
 } } }
 
 // 002_ASLL/src/XmlHelper/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs (as its sibling F4786)
-namespace ValreRex.Xml.Dialects.F4787 { internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4787 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Move2XmlValue() { s.SkipWhitespaceAndComments(); return true; }
 } } }
 
@@ -8074,17 +8074,17 @@ namespace ValreRex.Xml.Dialects.F3252
         internal AttributeNameSlot(global::Native.XmlStreamScanner s) { m_s = s; }
         internal string this[int i] { get => m_s.LastAttributeName; set => m_s.LastAttributeName = value; }
     }
-    internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal AttributeNameSlot nullTerImplode => new AttributeNameSlot(s);
 } } }
 
 // 002_ASLL/src/ASLL/ASLL.11.cs: the text of an XString
-namespace ValreRex.Xml.Dialects.F536 { internal static class D_u6 { extension(global::ValreRex.Xml.Helper.XString x) {
+namespace ValreRex.Xml.Dialects.F536 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
 } } }
 
 // 002_ASLL/src/product/ASLL/ACDM/FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS.cs: the text of an XString
-namespace ValreRex.Xml.Dialects.F5403 { internal static class D_u6 { extension(global::ValreRex.Xml.Helper.XString x) {
+namespace ValreRex.Xml.Dialects.F5403 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
 } } }
 
@@ -8097,7 +8097,7 @@ namespace ValreRex.Xml.Dialects.F4398 { internal static class ErrorNames_u6 { ex
 
 // 002_ASLL/src/XAR4.9.0/ASLL_49.0.0.cs: sbXml.m_nLen = n; sbXml.CheckBuffer(); the room the next write needs is set
 // and made (setting it makes the room; CheckBuffer finds it made)
-namespace ValreRex.Xml.Dialects.F4673 { internal static class D_u6 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F4673 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal int m_nLen { set => w.EnsureCapacity((uint)value); }
       internal void CheckBuffer() { }
 } } }
@@ -8116,7 +8116,7 @@ namespace ValreRex.Xml.Dialects.F5657
             method = new System.Diagnostics.StackFrame(1).GetMethod();
         }
     }
-    internal static unsafe class D_u6
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner)
         {
@@ -8140,7 +8140,7 @@ namespace ValreRex.Xml.Dialects.F5658
             method = new System.Diagnostics.StackFrame(1).GetMethod();
         }
     }
-    internal static unsafe class D_u6
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner)
         {
@@ -8161,7 +8161,7 @@ namespace ValreRex.Xml.Dialects.F3133
 {
     internal enum ScanError { MissingAttribute }
 
-    internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __ScanEndOrWhiteSpace() => s.SkipWhitespaceAndComments();
       internal int __nSizeTest { set => s.EnsureChars(value); }
       internal void __CheckScanPointerLimit() { }
@@ -8180,7 +8180,7 @@ namespace ValreRex.Xml.Dialects.F4549
         internal CharWindow(global::Native.XmlStreamScanner s) { m_s = s; }
         internal char this[uint i] => (char)m_s.CharBuffer[i];
     }
-    internal static unsafe class D_u6
+    internal static unsafe partial class DialectSupplement
     {
         extension(global::Native.XmlStreamScanner s)
         {
@@ -8205,13 +8205,13 @@ namespace ValreRex.Xml.Dialects.F3908
 
 // 002_ASLL/src/Bsw/ASLL/49/src/ValreRex.ASLL_1/TARGET_I_PDU_REFTARGET_I_PDU_REF.cs: s.nErrorContext = n, the room the
 // attribute tests need (setting it makes it)
-namespace ValreRex.Xml.Dialects.F2355 { internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2355 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int nErrorContext { set => s.EnsureChars(value); }
 } } }
 
 // 002_ASLL/src/ASLL/Service/Service/SERVICE-SW-COMPONENT-TYPESHORT-NAME-FRAGMENTS.cs: 1, 2 and 4 chars of the char
 // buffer at a char index, read as one value (first char in the low bits)
-namespace ValreRex.Xml.Dialects.F1629 { internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1629 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char __Char(uint i) => (char)s.CharBuffer[i];
       internal ushort __UInt16(uint i) => s.CharBuffer[i];
       internal uint __UInt32(uint i) => *(uint*)(s.CharBuffer + i);
@@ -8240,7 +8240,7 @@ namespace ASLL
 // 002_ASLL/src/ASLL/REST_ENDPOINT_POST.cs.PART1.cs: the next n chars at the read position as a string (sNNChar<n>_Stringify),
 // the char there (cNChar1), the line counter its errors name, and skip2gt: over "/>" at the end of an empty element, else
 // over the unknown attribute at the read position
-namespace ValreRex.Xml.Dialects.F1462 { internal static unsafe class D_u6 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string NextChars(int n) { s.EnsureChars(n); return new string((char*)(s.CharBuffer + s.ReadPosition), 0, n); }
       internal string sNNChar2_Stringify() => s.NextChars(2);
       internal string sNNChar5_Stringify() => s.NextChars(5);
@@ -8263,7 +8263,7 @@ namespace ValreRex.Xml.Dialects.F1462 { internal static unsafe class D_u6 { exte
 } } }
 
 // 002_ASLL/src/ASLL/MODE_IN_BSW_INSTANCE_REF.cs: sbXml.AppendID(o), the identity of the object just written, as a comment
-namespace ValreRex.Xml.Dialects.F1312 { internal static class D_u6 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F1312 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void AppendID(object o)
       {
           w.Append("<!--");
@@ -8277,7 +8277,7 @@ namespace ValreRex.Xml.Dialects.F1312 { internal static class D_u6 { extension(g
 // 002_ASLL/src/Enconding/A3I/A3I/TTCAN_COMMUNICATION_CONTROLLER.cs writes through sbXml.sbXml: the writer itself.
 namespace ValreRex.Xml.Dialects.F2841
 {
-    internal static class D_v1
+    internal static partial class DialectSupplement
     {
         extension(global::ValreRex.Xml.Helper.XmlStreamWriter w)
         {
@@ -8332,7 +8332,7 @@ namespace ValreRex.Xml.Dialects.F1816
 // 002_ASLL/src/HTML_OctetStreamOutput_TD_EVENT_FRAMEECU_INSTANCE_REF_.cs (the file had no dialect block; its scanner type
 // REFBuffer is the 013 scanner, as its caller TD_EVENT_FRAME.cs hands it on): the roles from its reads, as in the other
 // REF readers (attribute loop, mandatory DEST, then the text content and the end tag).
-namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMEECU_INSTANCE_REF { internal static unsafe class D_v3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMEECU_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Ptr => (char*)s.CharBuffer;
       internal string AttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -8349,7 +8349,7 @@ namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMEECU_INSTANCE_REF { internal sta
 
 // 002_ASLL/src/HTML_OctetStreamOutput_TD_EVENT_FRAMESHORT_NAME_FRAGMENTS_.cs (the file had no dialect block; REFBuffer is
 // the 013 scanner): the list reader's roles (tag stack, "<SHORT-NAME-FRAGMENT" then a tag end, end tag checks).
-namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMESHORT_NAME_FRAGMENTS { internal static unsafe class D_v3 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Ptr => (char*)s.CharBuffer;
       internal int TagLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -8379,7 +8379,7 @@ namespace ValreRex.Xml.Dialects.F4399 { internal static class ErrorNames_v3 { ex
 // 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENV_DATAS.cs and NV_DATA_INTERFACENAMESPACES.cs (the same reader for
 // two child lists): end of the start tag ('>' true, "/>" false, attributes skipped), white space, look-ahead, the
 // tag-name end after "<VARIABLE-DATA-PROTOTYPE" / "<SYMBOL-PROPS", and the '>' that must close an end tag
-namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe class D_v4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadEndOfStartTag() => s.SkipAttributesUntilTagEnd();
       internal void SkipWsAndComments() => s.SkipWhitespaceAndComments();
       internal void EnsureReadBytesRemain(uint n) => s.EnsureChars((int)n);
@@ -8387,7 +8387,7 @@ namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe class D_v4 { exte
       internal void ReadEndOfStartTagError() => s.ReadEndTagClose();
 } } }
 
-namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe class D_v4 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadEndOfStartTag() => s.SkipAttributesUntilTagEnd();
       internal void SkipWsAndComments() => s.SkipWhitespaceAndComments();
       internal void EnsureReadBytesRemain(uint n) => s.EnsureChars((int)n);
@@ -8399,7 +8399,7 @@ namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe class D_v4 { exte
 // the low byte of the char at Index, as its sSourceTag + Index * 2 reads) and the ASCII letters it compares them with
 namespace ValreRex.Xml.Dialects.F984
 {
-    internal static unsafe class D_v4 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* asSourceTag => (byte*)s.CharBuffer;
     } }
 
@@ -8415,7 +8415,7 @@ namespace ValreRex.Xml.Dialects.F984
 // 002_ASLL/src/ASLL/NEW/PREDEFINED-VARIANT.cs: Scan compares the chars at the read position (no move), Expect makes
 // room for n chars, SkipCh steps over one char, IncScanStackPtr opens a tag level (its name is set by the caller),
 // a start or end tag not closed by '>' is closed through ReadEndTagClose
-namespace ValreRex.Xml.Dialects.F1336 { internal static unsafe class D_v5 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1336 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Scan(params char[] ac) { for (int i = 0; i < ac.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != ac[i]) return false; return true; }
       internal void Expect(long n) => s.EnsureChars((int)n);
       internal void SkipCh() => s.ReadPosition++;
@@ -8425,14 +8425,14 @@ namespace ValreRex.Xml.Dialects.F1336 { internal static unsafe class D_v5 { exte
 
 // 002_ASLL/src/ASLL/FM_FEATURE_RESTRICTION.cs: the writer's buffer as the file writes into it by hand
 // (fixed (char* pXml = sb.pStaticBufferXml), pXml[uiBufferIndexC++] = c): the buffer start and the write index from it
-namespace ValreRex.Xml.Dialects.F1174 { internal static unsafe class D_v5 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F1174 { internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal StaticBufferXml pStaticBufferXml => new StaticBufferXml(w.BufferStart);
       internal uint uiBufferIndexC { get => (uint)(w.WritePos - w.BufferStart); set => w.WritePos = w.BufferStart + value; }
 } } }
 
 // 002_ASLL/src/ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs: the reader's static Error(error, tag, line) throws the
 // scan error
-namespace ValreRex.Xml.Dialects.F1531 { internal static class D_v5 { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.F1531 { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static void Error(global::ValreRex.Xml.Helper.Error eError, string sTag, uint uiLine) => throw new global::ValreRex.Xml.Helper.XmlScanException(eError, sTag, uiLine);
 } } }
 
@@ -8456,21 +8456,21 @@ namespace ValreRex.Xml.Dialects.F2259
 // Throw.IfOneOfDisposed() at the public ToXml/FromXml entries is the library's licence guard
 namespace ValreRex.Xml.Dialects.F2922
 {
-    internal static unsafe class D_v6 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Current => (char)s.CharBuffer[s.ReadPosition];
     } }
     internal static class Throw { internal static void IfOneOfDisposed() => global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 }
 namespace ValreRex.Xml.Dialects.F2923
 {
-    internal static unsafe class D_v6 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Current => (char)s.CharBuffer[s.ReadPosition];
     } }
     internal static class Throw { internal static void IfOneOfDisposed() => global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 }
 namespace ValreRex.Xml.Dialects.F2924
 {
-    internal static unsafe class D_v6 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Current => (char)s.CharBuffer[s.ReadPosition];
     } }
     internal static class Throw { internal static void IfOneOfDisposed() => global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
@@ -8479,7 +8479,7 @@ namespace ValreRex.Xml.Dialects.F2924
 // Scanner dialect members of single files (their own names mapped onto the 013 scanner's roles).
 
 // 002_ASLL/src/MCD3/ASLL.cs (DIAGNOSTIC-TROUBLE-CODE-PROPS SHORT-NAME-FRAGMENTS and AGING-REF): it named the scanner ValreRex.ASLL.Parsing.Scanner and had no dialect line
-namespace ValreRex.Xml.Dialects.Fv7_MCD3_ASLL { internal static unsafe class D_v7 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.Fv7_MCD3_ASLL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStr => (char*)s.CharBuffer;
       internal int m_nXmlParentClassDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -8508,22 +8508,22 @@ namespace ValreRex.Xml.Dialects.Fv7_MCD3_ASLL { internal static unsafe class D_v
 // still reads the XML line number for the errors it throws).
 
 // 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM.cs
-namespace ValreRex.Xml.Dialects.F4589 { internal static class D_w1 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F4589 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
 // 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM.cs
-namespace ValreRex.Xml.Dialects.F4590 { internal static class D_w1 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F4590 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
 // 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM.cs
-namespace ValreRex.Xml.Dialects.F4591 { internal static class D_w1 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F4591 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
 // 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_EVENT_KIND_ENUM.cs
-namespace ValreRex.Xml.Dialects.F4592 { internal static class D_w1 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F4592 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
@@ -8533,7 +8533,7 @@ namespace ValreRex.Xml.Dialects.F4592 { internal static class D_w1 { extension(g
 // tests makes sure the chars are in the buffer; GetEnumDirect(labels) reads the DEST attribute value as a label index
 namespace ValreRex.Xml.Dialects.F2436
 {
-    internal static unsafe class D_w3 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Requires(long n) => s.EnsureChars((int)n);
       internal int GetEnumDirect(string[] l) => s.ReadAttributeEnumIndex(l);
     } }
@@ -8543,7 +8543,7 @@ namespace ValreRex.Xml.Dialects.F2436
 // #if DEBUG only (a diagnostic, no licence check): the writer handed in is open, its write position inside its buffer
 namespace ValreRex.Xml.Dialects.F2886
 {
-    internal static unsafe class D_w3 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+    internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void CheckPrimaryWildcards() => global::System.Diagnostics.Debug.Assert(w.WritePos != null && w.WritePos >= w.BufferStart && w.WritePos <= w.BufferEnd, "XmlStreamWriter is not open");
     } }
 }
@@ -8552,7 +8552,7 @@ namespace ValreRex.Xml.Dialects.F2886
 // SetScope(tag) / ResetScope() do what the #else branch writes out: push the child tag on the tag stack, pop it again
 namespace ValreRex.Xml.Dialects.F4921
 {
-    internal static unsafe class D_w3 { extension(global::Native.XmlStreamScanner s) {
+    internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetScope(string sTag) => s.PushTag(sTag);
       internal void ResetScope() => s.PopTag();
     } }

@@ -3,13 +3,13 @@
 // has in its file). Also the XString / XmlSettings / enum names those files read under their own spellings.
 
 // VARIATION_POINT.cs (Abstraction.Layer.Model)
-namespace ValreRex.Xml.Dialects.F2221 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F2221 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipCharacter() => s.ReadPosition++;
       internal void ThrowBadEndOfTag() => s.ReadEndTagClose();
 } } }
 
 // CONDITION_BY_FORMULA.cs
-namespace ValreRex.Xml.Dialects.F4354 { internal static unsafe class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F4354 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void __SkipAtt() => s.ExpectEqualSign();
       internal string __ScanString() => s.ReadOptionalText();
@@ -22,7 +22,7 @@ namespace ValreRex.Xml.Dialects.F4354 { internal static unsafe class D_p_varpts 
 } }
 
 // BLUEPRINT_FORMULA.cs
-namespace ValreRex.Xml.Dialects.F2300 { internal static unsafe class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F2300 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
   }
@@ -32,7 +32,7 @@ namespace ValreRex.Xml.Dialects.F2300 { internal static unsafe class D_p_varpts 
 } }
 
 // build/ASLL.cs
-namespace ValreRex.Xml.Dialects.F5046 { internal static unsafe class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F5046 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
   }
@@ -42,7 +42,7 @@ namespace ValreRex.Xml.Dialects.F5046 { internal static unsafe class D_p_varpts 
 } }
 
 // BLUEPRINT-FORMULAECUC-QUERY-REF.cs: the DEST bound (one past the last literal) under which the DEST name is written
-namespace ValreRex.Xml.Dialects.F4328 { internal static class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F4328 { internal static partial class DialectSupplement {
   extension(global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM) {
       internal static global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM UNKNOWN =>
           (global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM)global::System.Enum.GetValues(typeof(global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM)).Length;
@@ -50,7 +50,7 @@ namespace ValreRex.Xml.Dialects.F4328 { internal static class D_p_varpts {
 } }
 
 // BLUEPRINT-FORMULAECUC-REF.cs
-namespace ValreRex.Xml.Dialects.F4329 { internal static class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F4329 { internal static partial class DialectSupplement {
   extension(global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM) {
       internal static global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM UNKNOWN =>
           (global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM)global::System.Enum.GetValues(typeof(global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM)).Length;
@@ -58,7 +58,7 @@ namespace ValreRex.Xml.Dialects.F4329 { internal static class D_p_varpts {
 } }
 
 // ValreRex.ASLL/POST_BUILD_VARIANT_CONDITION.cs (VARIATION-POINT containers and proxy ref)
-namespace ValreRex.Xml.Dialects.F4141 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4141 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool FindEndEmptyTag() { s.ReadEndTagClose(); return true; }
       internal int SBStringTableFindLinear(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanAttributeToken() => s.ExpectEqualSign();
@@ -66,12 +66,12 @@ namespace ValreRex.Xml.Dialects.F4141 { internal static unsafe class D_p_varpts 
 } } }
 
 // ValreRex.ASLL.ASLL/ASLL/POST_BUILD_VARIANT_CONDITION.cs
-namespace ValreRex.Xml.Dialects.F3900 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3900 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipParameter() => s.ExpectEqualSign();
 } } }
 
 // POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF.cs
-namespace ValreRex.Xml.Dialects.F3901 { internal static unsafe class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F3901 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipParameter() => s.ExpectEqualSign();
       internal string GetInterpretedValue() => s.ReadString();
@@ -83,7 +83,7 @@ namespace ValreRex.Xml.Dialects.F3901 { internal static unsafe class D_p_varpts 
 } }
 
 // 30_NUMERICAL_VALUE_VARIATION_POINT.cs
-namespace ValreRex.Xml.Dialects.F444 { internal static class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F444 { internal static partial class DialectSupplement {
   extension(global::ValreRex.Xml.Helper.XString x) {
       internal string Value { get => x.Text; set => x.Text = value; }
   }
@@ -93,7 +93,7 @@ namespace ValreRex.Xml.Dialects.F444 { internal static class D_p_varpts {
 } }
 
 // INTEGER-VALUE-VARIATION-POINT.cs
-namespace ValreRex.Xml.Dialects.F608 { internal static unsafe class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F608 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void XSkipAttribute() => s.ExpectEqualSign();
       internal global::ValreRex.Xml.Helper.XString XReadText() => s.ReadXmlString();
@@ -107,24 +107,24 @@ namespace ValreRex.Xml.Dialects.F608 { internal static unsafe class D_p_varpts {
 } }
 
 // FULL_BINDING_TIME_ENUM.cs
-namespace ValreRex.Xml.Dialects.F1178 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F1178 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipToTagEnd() => s.ExpectEqualSign();
 } } }
 
 // ARVoidObjectBase_8c.cs
-namespace ValreRex.Xml.Dialects.F516 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F516 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckAnyAttr() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // REFERRABLE_REF_CONDITIONALREFERRABLE_REF.cs
-namespace ValreRex.Xml.Dialects.F4809 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F4809 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void VulcanScanThrowsXmlException() => s.ExpectEqualSign();
 } } }
 
 // 7._Implementations/C_/ASLL_C_/ASLL.cs: pCur is the cursor, indexed relative to the read position; as the third
 // argument of XmlScanException it gives the line number.
-namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F106 { internal static unsafe partial class DialectSupplement {
   internal readonly struct Cursor
   {
       readonly global::Native.XmlStreamScanner m_s;
@@ -142,7 +142,7 @@ namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D_p_varpts {
 } }
 
 // MDX7.1-SchemaClasses/ASLL/ASLL.cs
-namespace ValreRex.Xml.Dialects.F3213 { internal static unsafe class D_p_varpts { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanAttributValue() => s.ReadAttributeString();
       internal void SkipToElementStart() => s.ExpectEqualSign();
       internal void CheckItemCountError(string t) => s.ThrowEndTagMismatch(t);
@@ -150,7 +150,7 @@ namespace ValreRex.Xml.Dialects.F3213 { internal static unsafe class D_p_varpts 
 } } }
 
 // WELTEVIK.cs
-namespace ValreRex.Xml.Dialects.F4613 { internal static unsafe class D_p_varpts {
+namespace ValreRex.Xml.Dialects.F4613 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
   }
@@ -160,16 +160,16 @@ namespace ValreRex.Xml.Dialects.F4613 { internal static unsafe class D_p_varpts 
 } }
 
 // Pattern checks on set, under the spellings of ValreRex/ASLL.cs, ASLL.57.cs, ASLL-Csharp-Lib/ASLLlib.cs, DOORS-XSD-A-SW-LLRS-v4_9.cs
-namespace ValreRex.Xml.Dialects.F4297 { internal static class D_p_varpts { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.F4297 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool ValidatePatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
-namespace ValreRex.Xml.Dialects.F370 { internal static class D_p_varpts { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.F370 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool ValidatePatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
-namespace ValreRex.Xml.Dialects.F304 { internal static class D_p_varpts { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.F304 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool DEBUG_SCANNER => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
-namespace ValreRex.Xml.Dialects.F3617 { internal static class D_p_varpts { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.F3617 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool CheckAttrValueConstraints => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 

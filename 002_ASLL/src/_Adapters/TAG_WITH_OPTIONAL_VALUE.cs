@@ -57,7 +57,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.Xml.Dialects.F2354
 {
-    internal static class D_tb2
+    internal static partial class DialectSupplement
     {
         [global::System.ThreadStatic] static int _ErrorContext;
 
