@@ -148,7 +148,7 @@ namespace ValreRex.Xml.Dialects.F4454
     }
 
     // a second class: the read method has the same name and parameters as the one above
-    internal static unsafe class D_p_lists_2
+    internal static unsafe class CategoryStringRead
     {
         extension(global::ValreRex.ASLL.CATEGORY_STRING)
         {

@@ -4076,7 +4076,7 @@ namespace ValreRex.Xml.Dialects.F2277 { internal static unsafe partial class Dia
 // 002_ASLL/src/Autosar.ASLL/__ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
 namespace ValreRex.Xml.Dialects.F2282 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CommentsSkip() => s.SkipWhitespaceAndComments();
-      internal void IsCheckTagEnd(string sTag) { s.EnsureChars(sTag.Length + 3); if (!s.Rd1MatchAt("</" + sTag)) s.ThrowEndTagMismatch(sTag); s.ReadPosition += (uint)sTag.Length + 2; }
+      internal void IsCheckTagEnd(string sTag) { s.EnsureChars(sTag.Length + 3); if (!s.HoldsTextAt("</" + sTag)) s.ThrowEndTagMismatch(sTag); s.ReadPosition += (uint)sTag.Length + 2; }
 } } }
 
 // 002_ASLL/src/Autosar4.0/ASLL/Generated/OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs

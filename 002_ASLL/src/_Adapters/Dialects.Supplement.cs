@@ -114,8 +114,8 @@ namespace ValreRex.Xml.Dialects.F505
 // scanner's own fields, per file, in the file's own dialect namespace.
 
 // shared by the blocks below: does the buffer hold text t at offset o from the read position
-namespace ValreRex.Xml.Dialects { internal static unsafe class Rd1Scan { extension(global::Native.XmlStreamScanner s) {
-      internal bool Rd1MatchAt(string t, long o = 0) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
+namespace ValreRex.Xml.Dialects { internal static unsafe class BufferMatch { extension(global::Native.XmlStreamScanner s) {
+      internal bool HoldsTextAt(string t, long o = 0) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/Schemas/AUTOSARSchema_49.cs
@@ -159,7 +159,7 @@ namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe partial class Dia
 // 002_ASLL/src/ELBEVEL-ASLL/BSW-DATA-RECEIVED-EVENT.cs
 namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string sCurrScan => ((char)s.CharBuffer[s.ReadPosition]).ToString();
-      internal void Check(string t) { if (!s.Rd1MatchAt(t)) s.ThrowEndTagMismatch(t.TrimStart('<', '/')); }
+      internal void Check(string t) { if (!s.HoldsTextAt(t)) s.ThrowEndTagMismatch(t.TrimStart('<', '/')); }
       internal void Pop() => s.PopTag();
       internal bool ScanMatch(string t) => s.SkipAttributesUntilTagEnd();
       internal global::ValreRex.Xml.Helper.XmlScanException CreateException(global::ValreRex.Xml.Helper.Error e, string sName) => new global::ValreRex.Xml.Helper.XmlScanException(e, sName, s.LineNumber);
@@ -188,7 +188,7 @@ namespace ValreRex.Xml.Dialects.F2479 { internal static unsafe partial class Dia
 // 002_ASLL/src/Main/java/ValreRex/ASLL/MACHINEMODULE_INSTANTIATIONS.cs
 namespace ValreRex.Xml.Dialects.F3246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EndTag() => s.CharBuffer[s.ReadPosition] == '>';
-      internal bool EndTag(string t) => s.Rd1MatchAt("</" + t);
+      internal bool EndTag(string t) => s.HoldsTextAt("</" + t);
       internal void LeaveTag(string t) => s.PopTag();
       internal global::ValreRex.Xml.Helper.XmlScanException BadChoice(global::ValreRex.Xml.Helper.Error e, string sName) => new global::ValreRex.Xml.Helper.XmlScanException(e, sName, s.LineNumber);
 } } }
@@ -220,10 +220,10 @@ namespace ValreRex.Xml.Dialects.F4537 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/2_AUTOSAR_4-2-2-stable/BSW/ASLL/USER_DEFINED_EVENT_DEPLOYMENT.Xml.cs
 namespace ValreRex.Xml.Dialects.F65 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool TrySkipName() { string t = s.LastAttributeName + "="; if (!s.Rd1MatchAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
+      internal bool TrySkipName() { string t = s.LastAttributeName + "="; if (!s.HoldsTextAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal bool TrySkipChar(char c) { if (s.CharBuffer[s.ReadPosition] != c) return false; s.ReadPosition++; return true; }
-      internal bool IsAt(string t) => s.Rd1MatchAt(t);
-      internal bool IsAtAny(string a, string b) => s.Rd1MatchAt(a) || s.Rd1MatchAt(b);
+      internal bool IsAt(string t) => s.HoldsTextAt(t);
+      internal bool IsAtAny(string a, string b) => s.HoldsTextAt(a) || s.HoldsTextAt(b);
       internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
@@ -305,7 +305,7 @@ namespace ValreRex.Xml.Dialects.F5337 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5276 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool IsMatchTagOfWord(long o, string t) => s.Rd1MatchAt(t, o);
+      internal bool IsMatchTagOfWord(long o, string t) => s.HoldsTextAt(t, o);
       internal bool IsMatchCharOfTag(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
@@ -333,7 +333,7 @@ namespace ValreRex.Xml.Dialects.F2684 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/Autosar.ASLL/__ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
 namespace ValreRex.Xml.Dialects.F2282 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool IsNextTag(string sTag) { s.EnsureChars(sTag.Length + 2); if (s.CharBuffer[s.ReadPosition] != '<' || !s.Rd1MatchAt(sTag, 1) || !s.IsTagEnd((uint)sTag.Length + 1)) return false; s.ReadPosition += (uint)sTag.Length + 1; return true; }
+      internal bool IsNextTag(string sTag) { s.EnsureChars(sTag.Length + 2); if (s.CharBuffer[s.ReadPosition] != '<' || !s.HoldsTextAt(sTag, 1) || !s.IsTagEnd((uint)sTag.Length + 1)) return false; s.ReadPosition += (uint)sTag.Length + 1; return true; }
       internal void Pop() => s.PopTag();
 } } }
 
@@ -407,8 +407,8 @@ namespace ValreRex.Xml.Dialects.F2177 { internal static unsafe partial class Dia
 // 002_ASLL/src/00_SourceCode/ASLL/XML/DEF_TLS_DEPLOYMENTS.cs
 namespace ValreRex.Xml.Dialects.F10 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareFastLower(long i, char c) => s.CharBuffer[i] == c;
-      internal bool CompareFastUpper(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
-      internal bool CompareFastLowerSafe(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
+      internal bool CompareFastUpper(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
+      internal bool CompareFastLowerSafe(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARRefBase.cs
@@ -431,12 +431,12 @@ namespace ValreRex.Xml.Dialects.F2574 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/TCP-IP-ICMPV-4-PROPS.cs
 namespace ValreRex.Xml.Dialects.F3732 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool EqualsPeek(string t) => s.Rd1MatchAt(t);
+      internal bool EqualsPeek(string t) => s.HoldsTextAt(t);
 } } }
 
 // 002_ASLL/src/AUTOGEN/ARXML/ASLL_SW_AXIS_INDIVIDUALDATA_CONSTR_REF.cs
 namespace ValreRex.Xml.Dialects.F2165 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool StringEquals(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
+      internal bool StringEquals(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-FUNCTION-IDENTIFIER.cs
@@ -775,7 +775,7 @@ namespace ValreRex.Xml.Dialects.F2661 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/Prgs/VS_2019/ASLL_49.9.0.0/Classes/Autogenerated/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3416 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool CEquals(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
+      internal bool CEquals(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/Generated/FlexRayType3.ASLL/FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
@@ -863,7 +863,7 @@ namespace ValreRex.Xml.Dialects.F492 { internal static unsafe partial class Dial
 // 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_key_exchange_refsKEY_EXCHANGE_REF.cs
 namespace ValreRex.Xml.Dialects.F2599 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
-      internal bool IsEqual(long i, string t) => s.Rd1MatchAt(t, i - s.ReadPosition);
+      internal bool IsEqual(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ASLL/LL-XmlSupport/Data_Transformation_SetsMore.cs
@@ -1548,8 +1548,8 @@ namespace ValreRex.Xml.Dialects.F3520 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/TIME_BASE_RESOURCE_REF_CONDITIONAL.cs: CharInfo[c] is 0 for the chars that end a tag name
 namespace ValreRex.Xml.Dialects.F3749 { internal static unsafe partial class DialectSupplement {
-      internal static readonly byte[] TagNameChars = D_rd2_Table();
-      static byte[] D_rd2_Table() { var t = new byte[0x10000]; for (int i = 0; i < t.Length; i++) t[i] = 1; foreach (var c in ">/ \t\r\n") t[c] = 0; return t; } extension(global::Native.XmlStreamScanner s) {
+      internal static readonly byte[] TagNameChars = TagNameCharTable();
+      static byte[] TagNameCharTable() { var t = new byte[0x10000]; for (int i = 0; i < t.Length; i++) t[i] = 1; foreach (var c in ">/ \t\r\n") t[c] = 0; return t; } extension(global::Native.XmlStreamScanner s) {
       internal byte[] CharInfo => DialectSupplement.TagNameChars;
 } } }
 
@@ -3641,114 +3641,114 @@ namespace ValreRex.Xml.Dialects.F3065 { internal readonly unsafe struct CharsAnd
 // the read position, the char buffer under a second name, tag-stack push/pop, text/attribute readers, ...).
 
 // does the text t stand at read position + o?
-namespace ValreRex.Xml.Dialects { internal static unsafe class Rd5 {
+namespace ValreRex.Xml.Dialects { internal static unsafe class BufferText {
       internal static bool Eq(global::Native.XmlStreamScanner s, long o, string t) { ushort* p = s.CharBuffer + s.ReadPosition + o; for (int k = 0; k < t.Length; k++) if (p[k] != t[k]) return false; return true; }
 } }
 
 // chars of the buffer read through an index (absolute, or relative to the read position), for files that index the scanner itself
-namespace ValreRex.Xml.Dialects { internal readonly unsafe struct Rd5Chars {
+namespace ValreRex.Xml.Dialects { internal readonly unsafe struct BufferChars {
       readonly ushort* p;
-      internal Rd5Chars(ushort* p) { this.p = p; }
+      internal BufferChars(ushort* p) { this.p = p; }
       internal char this[long i] => (char)p[i];
 } }
 
 // 32- and 64-bit words of the buffer read at a char index (four chars of a tag name per 64-bit compare, two per 32-bit)
-namespace ValreRex.Xml.Dialects { internal readonly unsafe struct Rd5Longs {
+namespace ValreRex.Xml.Dialects { internal readonly unsafe struct BufferLongs {
       readonly ushort* p;
-      internal Rd5Longs(ushort* p) { this.p = p; }
+      internal BufferLongs(ushort* p) { this.p = p; }
       internal long this[long i] => *(long*)(p + i);
 } }
-namespace ValreRex.Xml.Dialects { internal readonly unsafe struct Rd5UInts {
+namespace ValreRex.Xml.Dialects { internal readonly unsafe struct BufferUInts {
       readonly ushort* p;
-      internal Rd5UInts(ushort* p) { this.p = p; }
+      internal BufferUInts(ushort* p) { this.p = p; }
       internal uint this[long i] => *(uint*)(p + i);
 } }
-namespace ValreRex.Xml.Dialects { internal readonly unsafe struct Rd5ULongs {
+namespace ValreRex.Xml.Dialects { internal readonly unsafe struct BufferULongs {
       readonly ushort* p;
-      internal Rd5ULongs(ushort* p) { this.p = p; }
+      internal BufferULongs(ushort* p) { this.p = p; }
       internal ulong this[long i] => *(ulong*)(p + i);
 } }
 
 // the char buffer for files that also pass its name as the line number to XmlScanException
-namespace ValreRex.Xml.Dialects { internal readonly unsafe struct Rd5BufLine {
+namespace ValreRex.Xml.Dialects { internal readonly unsafe struct BufferAndLine {
       readonly global::Native.XmlStreamScanner s;
-      internal Rd5BufLine(global::Native.XmlStreamScanner s) { this.s = s; }
+      internal BufferAndLine(global::Native.XmlStreamScanner s) { this.s = s; }
       internal char this[long i] => (char)s.CharBuffer[i];
-      public static char* operator +(Rd5BufLine b, long i) => (char*)(b.s.CharBuffer + i);
-      public static explicit operator byte*(Rd5BufLine b) => (byte*)b.s.CharBuffer;
-      public static implicit operator uint(Rd5BufLine b) => b.s.LineNumber;
+      public static char* operator +(BufferAndLine b, long i) => (char*)(b.s.CharBuffer + i);
+      public static explicit operator byte*(BufferAndLine b) => (byte*)b.s.CharBuffer;
+      public static implicit operator uint(BufferAndLine b) => b.s.LineNumber;
 } }
 
 // the open-tag stack for files that use one name both for it and for the line number they pass to XmlScanException
-namespace ValreRex.Xml.Dialects { internal sealed class Rd5Stack {
+namespace ValreRex.Xml.Dialects { internal sealed class TagStackView {
       readonly global::Native.XmlStreamScanner s;
-      internal Rd5Stack(global::Native.XmlStreamScanner s) { this.s = s; }
+      internal TagStackView(global::Native.XmlStreamScanner s) { this.s = s; }
       internal string this[int i] { get => s.TagStack[i]; set => s.TagStack[i] = value; }
       internal void Push(string t) => s.PushTag(t);
       internal void Pop() => s.PopTag();
-      public static implicit operator uint(Rd5Stack t) => t.s.LineNumber;
+      public static implicit operator uint(TagStackView t) => t.s.LineNumber;
 } }
 
 // 002_ASLL/src/APL/Src/ASLL.cs
 namespace ValreRex.Xml.Dialects.F149 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars At => new Rd5Chars(s.CharBuffer + s.ReadPosition);
+      internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ASLL/SWC-BSW-MAPPINGSYNCHRONIZED-TRIGGERS.cs
 namespace ValreRex.Xml.Dialects.F1571 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars At => new Rd5Chars(s.CharBuffer + s.ReadPosition);
+      internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
       internal bool ScanToAndSkip(char c) => s.SkipAttributesUntilTagEnd();
       internal void CloseTag() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ASLL_Abstraction_Layer/Generated/ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.g.cs
 namespace ValreRex.Xml.Dialects.F2029 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars At => new Rd5Chars(s.CharBuffer + s.ReadPosition);
+      internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/svxml/03-Classes/DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF.cs
 namespace ValreRex.Xml.Dialects.F5612 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars At => new Rd5Chars(s.CharBuffer + s.ReadPosition);
+      internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ASLL/SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal BufferChars Buf => new BufferChars(s.CharBuffer);
 } } }
 
 // 002_ASLL/src/C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS.cs
 namespace ValreRex.Xml.Dialects.F2459 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal void NextCh() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS.cs
 namespace ValreRex.Xml.Dialects.F4142 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
-      internal bool VCompare(params char[] t) => Rd5.Eq(s, 0, new string(t));
+      internal BufferChars Buf => new BufferChars(s.CharBuffer);
+      internal bool VCompare(params char[] t) => BufferText.Eq(s, 0, new string(t));
 } } }
 
 // 002_ASLL/src/XML/NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORSXML.cs
 namespace ValreRex.Xml.Dialects.F4714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/_ASLL_TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F4855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
-      internal bool SubstringEqualsUnsafe(long o, string t) => Rd5.Eq(s, o, t);
+      internal BufferChars Buf => new BufferChars(s.CharBuffer);
+      internal bool SubstringEqualsUnsafe(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/_ASLL_TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4856 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
-      internal bool SubstringEqualsUnsafe(long o, string t) => Rd5.Eq(s, o, t);
+      internal BufferChars Buf => new BufferChars(s.CharBuffer);
+      internal bool SubstringEqualsUnsafe(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/_obj/Release/Xml/COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4970 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal ulong CmpUInt64(long i, ulong v) => *(ulong*)(s.CharBuffer + i) ^ v;
       internal uint CmpUInt32(long i, uint v) => *(uint*)(s.CharBuffer + i) ^ v;
       internal uint CmpUInt16(long i, uint v) => s.CharBuffer[i] ^ v;
@@ -3756,7 +3756,7 @@ namespace ValreRex.Xml.Dialects.F4970 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/f4_ASLL_LIB/TlsCryptoCipherSuite_Auth.cs
 namespace ValreRex.Xml.Dialects.F5258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5Chars Buf => new Rd5Chars(s.CharBuffer);
+      internal BufferChars Buf => new BufferChars(s.CharBuffer);
 } } }
 
 // 002_ASLL/src/XDocumentAsllCs/ASLL/ETHERNET-CLUSTER-CONDITIONAL/ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS.FromXml.cs
@@ -3816,16 +3816,16 @@ namespace ValreRex.Xml.Dialects.F1258 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/vendor/ASLL/NV_BLOCK_DESCRIPTOR.cs
 namespace ValreRex.Xml.Dialects.F5669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool NextEqStartElement(string t) => Rd5.Eq(s, 0, "<" + t);
-      internal bool NextEqEndElement(string t) => Rd5.Eq(s, 0, "</" + t);
+      internal bool NextEqStartElement(string t) => BufferText.Eq(s, 0, "<" + t);
+      internal bool NextEqEndElement(string t) => BufferText.Eq(s, 0, "</" + t);
 } } }
 
 // 002_ASLL/src/ASLL/SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool IsAs(string a) { if (!Rd5.Eq(s, 0, a + "=")) return false; s.ReadPosition += (uint)a.Length + 1; return true; }
+      internal bool IsAs(string a) { if (!BufferText.Eq(s, 0, a + "=")) return false; s.ReadPosition += (uint)a.Length + 1; return true; }
       internal bool IsClose() => s.CharBuffer[s.ReadPosition] == '>';
-      internal bool IsClose(string t) => Rd5.Eq(s, 0, "</" + t);
-      internal bool IsEmptyElement() => Rd5.Eq(s, 0, "/>");
+      internal bool IsClose(string t) => BufferText.Eq(s, 0, "</" + t);
+      internal bool IsEmptyElement() => BufferText.Eq(s, 0, "/>");
       internal bool IsOpen() => s.CharBuffer[s.ReadPosition] == '<';
       internal void RevertAfterMarkAndParseError() => s.ReadEndTagClose();
 } } }
@@ -3976,8 +3976,8 @@ namespace ValreRex.Xml.Dialects.F985 { internal static unsafe partial class Dial
 
 // 002_ASLL/src/ASLL/COUPLING-PORT-DETAILS/COUPLING-PORT-STRUCTURAL-ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F816 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner sc) {
-      internal Rd5UInts ui32 => new Rd5UInts(sc.CharBuffer);
-      internal Rd5Chars s => new Rd5Chars(sc.CharBuffer);
+      internal BufferUInts ui32 => new BufferUInts(sc.CharBuffer);
+      internal BufferChars s => new BufferChars(sc.CharBuffer);
       internal void EndTag(string t) => sc.ThrowEndTagMismatch(t);
 } } }
 
@@ -4017,8 +4017,8 @@ namespace ValreRex.Xml.Dialects.F5604 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/ASLL/ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF.cs
 namespace ValreRex.Xml.Dialects.F1469 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal Rd5UInts InputUInt => new Rd5UInts(s.CharBuffer);
-      internal Rd5ULongs InputLong => new Rd5ULongs(s.CharBuffer);
+      internal BufferUInts InputUInt => new BufferUInts(s.CharBuffer);
+      internal BufferULongs InputLong => new BufferULongs(s.CharBuffer);
       internal void Scan<T>() => s.SkipWhitespaceAndComments();
 } } }
 
@@ -4031,8 +4031,8 @@ namespace ValreRex.Xml.Dialects.F1518 { internal static unsafe partial class Dia
 namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TagIsStartTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool TagIsEndTag() => s.CharBuffer[s.ReadPosition] == '>';
-      internal bool TagIsName(string t) => Rd5.Eq(s, 0, "<" + t);
-      internal bool TagIsTagNMTOKEN(string t) => Rd5.Eq(s, 0, "</" + t);
+      internal bool TagIsName(string t) => BufferText.Eq(s, 0, "<" + t);
+      internal bool TagIsTagNMTOKEN(string t) => BufferText.Eq(s, 0, "</" + t);
       internal void ScanToEndTagEnd() => s.ReadEndTagClose();
 } } }
 
@@ -4055,7 +4055,7 @@ namespace ValreRex.Xml.Dialects.F222 { internal static unsafe partial class Dial
 // 002_ASLL/src/ASLL/NEW/POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF.cs
 namespace ValreRex.Xml.Dialects.F1335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
-      internal bool Scan(params char[] t) => Rd5.Eq(s, 0, new string(t));
+      internal bool Scan(params char[] t) => BufferText.Eq(s, 0, new string(t));
       internal void SkipCh() => s.ReadPosition++;
 } } }
 
@@ -4120,7 +4120,7 @@ namespace ValreRex.Xml.Dialects.F5205 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool IsMatchTagOfDword(long o, string t) => Rd5.Eq(s, o, t);
+      internal bool IsMatchTagOfDword(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/source/includes/generated/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF.cs
@@ -4134,7 +4134,7 @@ namespace ValreRex.Xml.Dialects.F4702 { internal static unsafe partial class Dia
       internal void ThrowException_UnclosedStartTag() => s.ReadEndTagClose();
       internal string ScanElementContent(string t) => s.ReadOptionalText();
       internal string ScanAttributeValue(bool text) => s.ReadString();
-      internal bool SubstringEqualsUnsafe(long o, string t) => Rd5.Eq(s, o, t);
+      internal bool SubstringEqualsUnsafe(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AUTOSAR_ClassicPlatform_2019/ECUC_SYMBOLIC_NAME_REFERENCE_DEF.cs
@@ -4389,7 +4389,7 @@ namespace ValreRex.Xml.Dialects.F4367 { internal static unsafe partial class Dia
 // 002_ASLL/src/GS/SpecificModels/ASLL/Common/Base/NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2941 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TagIsStartTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
-      internal bool TagIsEmptyTagEnd() => Rd5.Eq(s, 0, "/>");
+      internal bool TagIsEmptyTagEnd() => BufferText.Eq(s, 0, "/>");
 } } }
 
 // 002_ASLL/src/Layer2/PERSISTENCY_KEY_VALUE_PAIR/SHORT-NAME-FRAGMENTS.cs
@@ -4471,7 +4471,7 @@ namespace ValreRex.Xml.Dialects.F89 { internal static unsafe partial class Diale
 // 002_ASLL/src/_Elsavia/ASLL/ASLL.SECURE_COMMUNICATION_AUTHENTICATION_PROPS.SHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MoveAfterEqualDetectTag() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
-      internal bool CompareOrSkip(string t, int n) { if (!Rd5.Eq(s, 0, t.Substring(0, n)) || !s.IsTagEnd((uint)n)) return false; s.ReadPosition += (uint)n; return true; }
+      internal bool CompareOrSkip(string t, int n) { if (!BufferText.Eq(s, 0, t.Substring(0, n)) || !s.IsTagEnd((uint)n)) return false; s.ReadPosition += (uint)n; return true; }
       internal void MoveAfterCloseTag() => s.ReadEndTagClose();
 } } }
 
@@ -4492,8 +4492,8 @@ namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe partial class Dia
 // 002_ASLL/src/Selrozo_SP2_SchrittB/ASLL_-___anarixun_sllvbv_llvsv/ASLL/ASLL.Parser.Complete.cs
 namespace ValreRex.Xml.Dialects.F3631 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char currentUChar => (char)s.CharBuffer[s.ReadPosition];
-      internal bool StartsWithStartTagXml(string t) => Rd5.Eq(s, 0, "<" + t);
-      internal bool StartsWithEndTag(string t) => Rd5.Eq(s, 0, "</" + t);
+      internal bool StartsWithStartTagXml(string t) => BufferText.Eq(s, 0, "<" + t);
+      internal bool StartsWithEndTag(string t) => BufferText.Eq(s, 0, "</" + t);
       internal void ThrowExpectEndOfStartTag() => s.ReadEndTagClose();
 } } }
 
@@ -4509,7 +4509,7 @@ namespace ValreRex.Xml.Dialects.F1817 { internal static unsafe partial class Dia
 namespace ValreRex.Xml.Dialects.F4147 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } }
   // the char buffer read as 16-, 32- and 64-bit words at a char index
-  internal readonly unsafe struct BufferWords { readonly ushort* p; internal BufferWords(ushort* p) { this.p = p; } internal Rd5Chars AsUInt16 => new Rd5Chars(p); internal Rd5UInts AsUInt32 => new Rd5UInts(p); internal Rd5ULongs AsUInt64 => new Rd5ULongs(p); }
+  internal readonly unsafe struct BufferWords { readonly ushort* p; internal BufferWords(ushort* p) { this.p = p; } internal BufferChars AsUInt16 => new BufferChars(p); internal BufferUInts AsUInt32 => new BufferUInts(p); internal BufferULongs AsUInt64 => new BufferULongs(p); }
 }
 
 // 002_ASLL/src/source/ASLL/RESOURCE-CONSUMPTION/ACCESS-COUNT-SETS.cs
@@ -4527,14 +4527,14 @@ namespace ValreRex.Xml.Dialects.F5082 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_extensionsEXTENSION.cs
 namespace ValreRex.Xml.Dialects.F2598 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool IsEqual(long i, string t) => Rd5.Eq(s, i - s.ReadPosition, t);
+      internal bool IsEqual(long i, string t) => BufferText.Eq(s, i - s.ReadPosition, t);
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
       internal int ScanAttributeString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_algorithm_refsALGORITHM_REF.cs
 namespace ValreRex.Xml.Dialects.F2597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal bool IsEqual(long i, string t) => Rd5.Eq(s, i - s.ReadPosition, t);
+      internal bool IsEqual(long i, string t) => BufferText.Eq(s, i - s.ReadPosition, t);
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
 } } }
 
@@ -4546,7 +4546,7 @@ namespace ValreRex.Xml.Dialects.F4959 { internal static unsafe partial class Dia
 // 002_ASLL/src/ASLL/AR4_E_PersistencyredundancyHandlingScopeEnum.cs
 namespace ValreRex.Xml.Dialects.F491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
-      internal bool SameEnc(string t) => Rd5.Eq(s, 0, t);
+      internal bool SameEnc(string t) => BufferText.Eq(s, 0, t);
       internal uint GetPoi() => s.LineNumber;
 } } }
 
@@ -4967,7 +4967,7 @@ namespace ValreRex.Xml.Dialects.F802
 namespace ValreRex.Xml.Dialects.F3392
 {
     /// <summary>ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS.cs: the element count of an optional list (0 when absent).</summary>
-    internal static class ListCounts_s1
+    internal static class ListCounts
     {
         internal static int SafeCountForLoop<T>(this global::System.Collections.Generic.List<T> list) => list == null ? 0 : list.Count;
     }
@@ -5153,14 +5153,14 @@ namespace ValreRex.Xml.Dialects.F3935 { internal static unsafe partial class Dia
 // character at buffer position k ends a tag name (the scanner's IsTagEnd test, at an absolute position)
 namespace ValreRex.Xml.Dialects.F3276
 {
-    internal readonly unsafe struct TagNameEnd_s2
+    internal readonly unsafe struct TagNameEnd
     {
         private readonly global::Native.XmlStreamScanner _s;
-        internal TagNameEnd_s2(global::Native.XmlStreamScanner s) { _s = s; }
+        internal TagNameEnd(global::Native.XmlStreamScanner s) { _s = s; }
         internal bool this[long k] => _s.IsTagEnd((uint)(k - _s.ReadPosition));
     }
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
-      internal TagNameEnd_s2 cmp1 => new TagNameEnd_s2(s);
+      internal TagNameEnd cmp1 => new TagNameEnd(s);
     } }
 }
 
@@ -5298,7 +5298,7 @@ namespace ValreRex.Xml.Dialects.F3768
 // 002_ASLL/src/Capabilities/AUTOSAR/ASLL_A_Foundation/TIMING_EVENTSHORT_NAME_FRAGMENTS.cs: ("<TAG").EqualsAt(buffer, offset)
 namespace ValreRex.Xml.Dialects.F2509
 {
-    internal static unsafe class StringAt_s3
+    internal static unsafe class StringAt
     {
         internal static bool EqualsAt(this string sText, char* pBuffer, uint uOffset)
         {
@@ -5566,7 +5566,7 @@ namespace ValreRex.Xml.Dialects.F4811 { internal static unsafe partial class Dia
 // ASLL/DIAGNOSTIC-AGING.cs: the text with the XML special characters written as entity references
 namespace ValreRex.Xml.Dialects.F929
 {
-    internal static class EscapedString_t1
+    internal static class EscapedStringExtension
     {
         internal static string AsEscapedStringSpan(this string s)
         {
@@ -6817,7 +6817,7 @@ internal static class XmlIdent {
 } }
 
 // 002_ASLL/src/ASLL/FIELD-SENDER-COM-SPEC.cs: the attribute writer (escaped text) and the char code its reader compares buffer chars with
-namespace ValreRex.Xml.Dialects.F1146 { internal static class W_tb1 {
+namespace ValreRex.Xml.Dialects.F1146 { internal static class WriterSupplement {
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter WriteArArAttribEscaped(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }
 } }
 namespace ValreRex.ASLL { internal static partial class Constants {
@@ -7579,7 +7579,7 @@ namespace ValreRex.Xml.Dialects.F3430 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/C_/ASLL/generated/fieldshortnamefragments.cs: the writer's char pairs and triples (Solver's chars)
-namespace ValreRex.Xml.Dialects.F2473 { internal static class W_u1 {
+namespace ValreRex.Xml.Dialects.F2473 { internal static class WriterSupplement {
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter addStrChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char a0, char a1) { w.Append(a0); return w.Append(a1); }
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter addStrChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); return w.Append(a2); }
 } }
@@ -7632,7 +7632,7 @@ namespace ValreRex.Xml.Dialects.F4759 {
       internal bool ScanEndElement() => s.SkipAttributesUntilTagEnd();
       internal void ScanAttributeRest() => s.ExpectEqualSign();
   } }
-  internal static class W_u1 {
+  internal static class WriterSupplement {
       internal static void AppendXmlAttributeEncode(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string a0) => w.WriteEscaped(a0);
   }
 }
@@ -7643,7 +7643,7 @@ namespace ValreRex.Xml.Dialects.F4760 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeRest() => s.ExpectEqualSign();
   } }
-  internal static class W_u1 {
+  internal static class WriterSupplement {
       internal static void AppendXmlAttributeEncode(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string a0) => w.WriteEscaped(a0);
   }
 }
@@ -7658,7 +7658,7 @@ namespace ValreRex.Xml.Dialects.F3428 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARRefBase.cs: XmlStreamWriter.XmlEncoder(w, s) writes s escaped
-namespace ValreRex.Xml.Dialects.F3205 { internal static class W_u2 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
+namespace ValreRex.Xml.Dialects.F3205 { internal static class WriterSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
       internal static void XmlEncoder(global::ValreRex.Xml.Helper.XmlStreamWriter w, string s) => w.WriteEscaped(s);
 } } }
 
@@ -7726,7 +7726,7 @@ namespace ValreRex.Xml.Dialects.F2607
 }
 
 // 002_ASLL/src/ValreRex/source/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs: closes the start tag after its attributes
-namespace ValreRex.Xml.Dialects.F4563 { internal static class W_u2 {
+namespace ValreRex.Xml.Dialects.F4563 { internal static class WriterSupplement {
     internal static global::ValreRex.Xml.Helper.XmlStreamWriter XmlwriteTagOpenClose(this global::ValreRex.Xml.Helper.XmlStreamWriter w) { w.Write('>'); return w; }
 } }
 
@@ -7813,7 +7813,7 @@ namespace ValreRex.Xml.Dialects.F259
 }
 
 // 002_ASLL/src/ASLL/ARObjectBase.2.cs: a char written as it is (WriteUnicodeChar(Constants.CHR_CODE_*))
-namespace ValreRex.Xml.Dialects.F507 { internal static class W_u3 {
+namespace ValreRex.Xml.Dialects.F507 { internal static class WriterSupplement {
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter WriteUnicodeChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char c) { w.Write(c); return w; }
 } }
 
@@ -8010,7 +8010,7 @@ namespace ValreRex.Xml.Dialects.F4834 { internal static class T_u5 {
 } }
 
 // VallaVia/XSD/XSD_DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF_c.cs: DEST written as the XML name its enum value indexes
-namespace ValreRex.Xml.Dialects.F3870 { internal static class W_u5 { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.F3870 { internal static class WriterSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void WriteEnum(int i, string[] labels) => w.Append(labels[i]);
 } } }
 
@@ -8090,7 +8090,7 @@ namespace ValreRex.Xml.Dialects.F5403 { internal static partial class DialectSup
 
 // 002_ASLL/src/ValreRex/ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs: its Error names (through its alias e): an attribute
 // read twice, the mandatory DEST missing
-namespace ValreRex.Xml.Dialects.F4398 { internal static class ErrorNames_u6 { extension(global::ValreRex.Xml.Helper.Error) {
+namespace ValreRex.Xml.Dialects.F4398 { internal static class ErrorNamesOnError { extension(global::ValreRex.Xml.Helper.Error) {
       internal static global::ValreRex.Xml.Helper.Error Enumo => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
       internal static global::ValreRex.Xml.Helper.Error MissExO => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
 } } }
@@ -8363,13 +8363,13 @@ namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMESHORT_NAME_FRAGMENTS { internal
 
 // The same two FLEXRAY files name their Error codes through the alias e = ValreRex.Xml.Helper.Error; inside ValreRex.ASLL
 // the name e is the label-table class ValreRex.ASLL.e (EnumNames.g.cs), which wins over the alias, so the codes are read
-// on that class (ErrorNames_u6 in F4398, on Error, is never reached): Enumo an attribute read twice, MissExO the
+// on that class (ErrorNamesOnError in F4398, on Error, is never reached): Enumo an attribute read twice, MissExO the
 // mandatory DEST missing.
-namespace ValreRex.Xml.Dialects.F4398 { internal static class ErrorNames_v3 { extension(global::ValreRex.ASLL.e) {
+namespace ValreRex.Xml.Dialects.F4398 { internal static class ErrorNamesOnE { extension(global::ValreRex.ASLL.e) {
       internal static global::ValreRex.Xml.Helper.Error Enumo => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
       internal static global::ValreRex.Xml.Helper.Error MissExO => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
 } } }
-namespace ValreRex.Xml.Dialects.F4399 { internal static class ErrorNames_v3 { extension(global::ValreRex.ASLL.e) {
+namespace ValreRex.Xml.Dialects.F4399 { internal static class ErrorNamesOnE { extension(global::ValreRex.ASLL.e) {
       internal static global::ValreRex.Xml.Helper.Error Enumo => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
       internal static global::ValreRex.Xml.Helper.Error MissExO => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
 } } }

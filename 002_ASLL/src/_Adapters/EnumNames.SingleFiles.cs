@@ -1,7 +1,7 @@
 // XML names of enum literals (index = enum value) that single files read and write under their own table names.
 namespace ValreRex.ASLL
 {
-    internal static class EnumNames_t1
+    internal static class SingleFileEnumNames
     {
         internal static readonly string[] CLIENT_SERVER_OPERATION__SUBTYPES_ENUM = { "CLIENT-SERVER-OPERATION" };
         internal static readonly string[] FRAME_TRIGGERING__SUBTYPES_ENUM = { "CAN-FRAME-TRIGGERING", "ETHERNET-FRAME-TRIGGERING", "FLEXRAY-FRAME-TRIGGERING", "FRAME-TRIGGERING", "LIN-FRAME-TRIGGERING" };

@@ -23,7 +23,7 @@ namespace ValreRex.DevTools
     // XML names of PORT_INTERFACE__SUBTYPES_ENUM (index = enum value), as P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF.cs names them
     internal static partial class EnumAuto
     {
-        internal static readonly string[] PORT_INTERFACE__SUBTYPES_ENUMVal = global::ValreRex.ASLL.EnumNames_t1.PORT_INTERFACE__SUBTYPES_ENUM;
+        internal static readonly string[] PORT_INTERFACE__SUBTYPES_ENUMVal = global::ValreRex.ASLL.SingleFileEnumNames.PORT_INTERFACE__SUBTYPES_ENUM;
     }
 
     // EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF.cs: Checker.CheckParameter(arg) opens the public entries:
@@ -47,8 +47,8 @@ namespace ValreRex.ASLL
     // enum name tables that files read through XmlConvert
     internal static partial class XmlConvert
     {
-        internal static readonly string[] ASLL__SERVER_ARGUMENT_IMPL_POLICY_ENUM__SIMPLE = EnumNames_t1.SERVER_ARGUMENT_IMPL_POLICY_ENUM__SIMPLE; // SERVER_ARGUMENT_IMPL_POLICY_ENUM.cs
-        internal static readonly string[] SUBTYPES_ENUM = EnumNames_t1.UNIT__SUBTYPES_ENUM; // raltano/ASLL/SWVALUECONTUNITREF49.cs
+        internal static readonly string[] ASLL__SERVER_ARGUMENT_IMPL_POLICY_ENUM__SIMPLE = SingleFileEnumNames.SERVER_ARGUMENT_IMPL_POLICY_ENUM__SIMPLE; // SERVER_ARGUMENT_IMPL_POLICY_ENUM.cs
+        internal static readonly string[] SUBTYPES_ENUM = SingleFileEnumNames.UNIT__SUBTYPES_ENUM; // raltano/ASLL/SWVALUECONTUNITREF49.cs
     }
 
     // ValreRex/ASLL/Component/ACTIVE_PORTS/SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS.cs: Toolbox.NotUsed() opens the
@@ -64,7 +64,7 @@ namespace ValreRex.ASLL
     // XmlSchema-WELTEVIK/CONTROLLED-FID-REF/FUNCTION-INHIBITION-AVAILABILITY-NEEDSCONTROLLED-FID-REF.cs: DEST's XML names
     public partial class FUNCTION_INHIBITION_AVAILABILITY_NEEDSCONTROLLED_FID_REF
     {
-        private static readonly string[] m_FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM = EnumNames_t1.FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM;
+        private static readonly string[] m_FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM = SingleFileEnumNames.FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM;
         private static void Append_FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM value)
         {
             sbXml.Append(m_FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM[(int)value]);
@@ -77,7 +77,7 @@ namespace Internal
     // WELTEVIK/WELTEVIK.cs: DEST's XML names
     internal static partial class EnumTables
     {
-        internal static readonly string[] SdgDefSubtypes = global::ValreRex.ASLL.EnumNames_t1.SDG_DEF__SUBTYPES_ENUM;
+        internal static readonly string[] SdgDefSubtypes = global::ValreRex.ASLL.SingleFileEnumNames.SDG_DEF__SUBTYPES_ENUM;
     }
 }
 
@@ -86,7 +86,7 @@ namespace ValreRex.ASLL_Helper
     // lib/asll/generated/CLIENT_SERVER_OPERATION_MAPPINGF.cs: DEST's XML names
     internal static partial class e
     {
-        internal static readonly string[] fd = global::ValreRex.ASLL.EnumNames_t1.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM;
+        internal static readonly string[] fd = global::ValreRex.ASLL.SingleFileEnumNames.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM;
     }
 }
 
@@ -95,7 +95,7 @@ namespace ValreRex.ASLL
     // ARXML_V4.3.1_ASLL/FRAME_MAPPINGSOURCE_FRAME_REF.cs (using static ValreRex.ASLL.Enumerators): DEST's XML names
     internal static partial class Enumerators
     {
-        internal static readonly string[] FRAME_TRIGGERING__SUBTYPES_TAGS = EnumNames_t1.FRAME_TRIGGERING__SUBTYPES_ENUM;
+        internal static readonly string[] FRAME_TRIGGERING__SUBTYPES_TAGS = SingleFileEnumNames.FRAME_TRIGGERING__SUBTYPES_ENUM;
     }
 
     // ASLL/MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.cs: Contract() opens the public entries: the licence guard
@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
     // _ValreRex/ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF.cs: DEST's XML names
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF
     {
-        private static readonly string[] sTIMING_MODE_INSTANCE__SUBTYPES_ENUM = EnumNames_t1.TIMING_MODE_INSTANCE__SUBTYPES_ENUM;
+        private static readonly string[] sTIMING_MODE_INSTANCE__SUBTYPES_ENUM = SingleFileEnumNames.TIMING_MODE_INSTANCE__SUBTYPES_ENUM;
     }
 }
 

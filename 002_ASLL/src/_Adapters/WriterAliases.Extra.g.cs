@@ -2,7 +2,7 @@
 // these names only with other argument types, so the calls reach these forms; each forwards by role.
 #pragma warning disable
 namespace ValreRex.Xml.Helper.WriterAliases {
-internal static class XmlStreamWriterAliases_asll_write {
+internal static class XmlStreamWriterAliasesExtra {
  internal static XmlStreamWriter EnsureCapacity(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter Length(this XmlStreamWriter w, uint a0) { w.EnsureCapacity(a0); return w; }  // ENSURE
  internal static XmlStreamWriter IncrementLength(this XmlStreamWriter w, int a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
