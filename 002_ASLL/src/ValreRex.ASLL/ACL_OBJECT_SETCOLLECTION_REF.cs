@@ -44,38 +44,38 @@ namespace ValreRex.ASLL
 		    if(m_S != null)
 		    {
 			    sbXml.Append(" S=\"");
-				T_t3.EncodeToXml(sbXml, m_S);
+				LabelTables.EncodeToXml(sbXml, m_S);
 			    sbXml.Append('"');
 			}
 		    if(m_T != null)
 		    {
 			    sbXml.Append(" T=\"");
-				T_t3.EncodeToXml(sbXml, m_T);
+				LabelTables.EncodeToXml(sbXml, m_T);
 			    sbXml.Append('"');
 			}
 		    if(m_BASE != null)
 		    {
 			    sbXml.Append(" BASE=\"");
-				T_t3.EncodeToXml(sbXml, m_BASE);
+				LabelTables.EncodeToXml(sbXml, m_BASE);
 			    sbXml.Append('"');
 			}
 		    if(m_BLUEPRINT_VALUE != null)
 		    {
 			    sbXml.Append(" BLUEPRINT-VALUE=\"");
-				T_t3.EncodeToXml(sbXml, m_BLUEPRINT_VALUE);
+				LabelTables.EncodeToXml(sbXml, m_BLUEPRINT_VALUE);
 			    sbXml.Append('"');
 			}
 		    if(m_INDEX != null)
 		    {
 			    sbXml.Append(" INDEX=\"");
-				T_t3.EncodeToXml(sbXml, m_INDEX);
+				LabelTables.EncodeToXml(sbXml, m_INDEX);
 			    sbXml.Append('"');
 			}
 			sbXml.Append('>');
 
 		    if(m_Value != null)
 		    {
-				T_t3.EncodeToXml(sbXml, m_Value);
+				LabelTables.EncodeToXml(sbXml, m_Value);
 		    }
 
 	        sbXml.Append("</");

@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4570;
-using static ValreRex.Xml.Dialects.F4570.T_t4;
+using static ValreRex.Xml.Dialects.F4570.LabelTables;
 using System;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;

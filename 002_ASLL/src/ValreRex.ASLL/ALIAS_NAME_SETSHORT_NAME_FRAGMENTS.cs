@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2125;
-using static ValreRex.Xml.Dialects.F2125.D_rd3_fn;
+using static ValreRex.Xml.Dialects.F2125.DialectFunctions;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F340; using static ValreRex.Xml.Dialects.F340.T_s6;
+using ValreRex.Xml.Dialects.F340; using static ValreRex.Xml.Dialects.F340.LabelTables;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F264;
-using static ValreRex.Xml.Dialects.F264.T_rd4;
+using static ValreRex.Xml.Dialects.F264.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 

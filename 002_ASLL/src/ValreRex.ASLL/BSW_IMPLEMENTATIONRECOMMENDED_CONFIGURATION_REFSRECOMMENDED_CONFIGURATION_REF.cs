@@ -25,7 +25,7 @@ namespace ValreRex.ASLL {
       sbXml.Write(sTag);
       if (sType != "BSW-IMPLEMENTATIONRECOMMENDED-CONFIGURATION-REFSRECOMMENDED-CONFIGURATION-REF") { sbXml.Write(" xsi:type=\"BSW-IMPLEMENTATIONRECOMMENDED-CONFIGURATION-REFSRECOMMENDED-CONFIGURATION-REF\""); }
       sbXml.Write(" DEST=\"");
-      if ((int)m_DEST < T_t3.asECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM.Length) { sbXml.WriteFast(T_t3.asECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM[(int)m_DEST]); }
+      if ((int)m_DEST < LabelTables.asECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM.Length) { sbXml.WriteFast(LabelTables.asECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM[(int)m_DEST]); }
       sbXml.Write('\"');
       if (m_S is { }) {
         sbXml.Write(" S=\"");
@@ -76,7 +76,7 @@ namespace ValreRex.ASLL {
         if (s.pos[s.iPos + 1] == 'E' && (*(ulong*)(s.pos + s.iPos) - 23644254530502724UL | (uint)(*(char*)(s.pos + s.iPos + 4) - 61)) == 0ul) { // DEST=
           s.iPos += 5; // must succeed as 5 characters are already checked
           if (bDEST_found) { throw new XmlScanException(Error.eAttribTwice, "DEST", s.Location); }
-          me.m_DEST = (@ECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM)s.FromXmlNameFast(T_t3.asECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM);
+          me.m_DEST = (@ECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM)s.FromXmlNameFast(LabelTables.asECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM);
           bDEST_found = true;
           continue;
         }

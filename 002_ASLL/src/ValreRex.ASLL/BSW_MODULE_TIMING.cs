@@ -1,6 +1,6 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3662;
-using static ValreRex.Xml.Dialects.F3662.D_rd2;
+using static ValreRex.Xml.Dialects.F3662.DialectStatics;
 namespace ValreRex.ASLL
 {
     using System;

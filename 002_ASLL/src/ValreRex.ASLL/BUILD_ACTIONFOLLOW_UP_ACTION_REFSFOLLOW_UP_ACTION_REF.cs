@@ -84,7 +84,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if (m_DEST != 0)
 			{
-				sbXml.Append(T_u5.BUILD_ACTION__SUBTYPES[(int)m_DEST]);
+				sbXml.Append(LabelTables.BUILD_ACTION__SUBTYPES[(int)m_DEST]);
 			}
 			sbXml.Append('\"');
 			if (m_S != null)
@@ -160,7 +160,7 @@ namespace ValreRex.ASLL
 				{
 					s.m_uPos += 5;
 					if (DEST_) { throw new XmlScanException(Error.Attribute_appears_more_than_once_in_the_same_Element, "DEST", s.m_nOffsetOfs); }
-					a.m_DEST = (BUILD_ACTION__SUBTYPES_ENUM)s.ScanEnumAttr(T_u5.BUILD_ACTION__SUBTYPES);
+					a.m_DEST = (BUILD_ACTION__SUBTYPES_ENUM)s.ScanEnumAttr(LabelTables.BUILD_ACTION__SUBTYPES);
 					DEST_ = true;
 				}
 				else

@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3220;
-using static ValreRex.Xml.Dialects.F3220.T_u5;
+using static ValreRex.Xml.Dialects.F3220.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F882;
-using static ValreRex.Xml.Dialects.F882.T_tb3;
+using static ValreRex.Xml.Dialects.F882.LabelTables;
 namespace ValreRex.ASLL {
   using System;
   using System.Xml.Schema;

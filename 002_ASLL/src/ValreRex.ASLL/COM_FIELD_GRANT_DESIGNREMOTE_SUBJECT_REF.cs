@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2983;
-using static ValreRex.Xml.Dialects.F2983.T_rd4;
+using static ValreRex.Xml.Dialects.F2983.LabelTables;
 using System.Runtime.CompilerServices;
 
 

@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if ((Int32)this.m_DEST < 1)
 			{
-				sbXml.Append(T_u5.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES[(Int32)this.m_DEST]);
+				sbXml.Append(LabelTables.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES[(Int32)this.m_DEST]);
 			}
 			sbXml.Append('"');
 			if(null != this.m_S)
@@ -169,7 +169,7 @@ namespace ValreRex.ASLL
 					{
 						throw new XmlScanException(Error.MultiplePropertiesWithSameName, "DEST", s.__XmlInput);
 					}
-					_this.m_DEST = (global::ValreRex.ASLL.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM)s.ScanEnumEncodedString(T_u5.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES);
+					_this.m_DEST = (global::ValreRex.ASLL.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM)s.ScanEnumEncodedString(LabelTables.COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES);
 					bDESTRead = true;
 				}
 				else

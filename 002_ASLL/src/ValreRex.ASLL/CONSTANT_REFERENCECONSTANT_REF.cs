@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
 			sbXml.Append(" DEST=\"");
 			if ((int) m_DEST < (int) (CONSTANT_SPECIFICATION__SUBTYPES_ENUM)1)
 			{
-				sbXml.Append(T_t3.v_CONSTANT_SPECIFICATION__SUBTYPES_ENUM[(int)m_DEST]);
+				sbXml.Append(LabelTables.v_CONSTANT_SPECIFICATION__SUBTYPES_ENUM[(int)m_DEST]);
 			}
 			sbXml.Append('"'); 
 
@@ -123,7 +123,7 @@ namespace ValreRex.ASLL
 			{
 				xmlScan.ScanStartTag();
 				xmlScan.TestFreeCapacity(16);   // encapsulate all Read-XmlScanHelperoperations within 'If' -> Only one test for all Read-XmlScanHelperoperation.
-				xmlScan.TagTested = "DEST";    if (xmlScan.p[xmlScan.i+1] == 'E' && (XmlScanHelper.Scan64(xmlScan.p + xmlScan.i) ^ 0x0054005300450044u) == 0 && xmlScan.p[xmlScan.i+4] == '=') { xmlScan.i += 5; if (bDest) { throw new XmlScanException(Error.DoubleTag, "DEST", xmlScan.p_xmlString); } constant_reference.m_DEST = (CONSTANT_SPECIFICATION__SUBTYPES_ENUM) xmlScan.ScanEnumValue(T_t3.v_CONSTANT_SPECIFICATION__SUBTYPES_ENUM); bDest=true;}
+				xmlScan.TagTested = "DEST";    if (xmlScan.p[xmlScan.i+1] == 'E' && (XmlScanHelper.Scan64(xmlScan.p + xmlScan.i) ^ 0x0054005300450044u) == 0 && xmlScan.p[xmlScan.i+4] == '=') { xmlScan.i += 5; if (bDest) { throw new XmlScanException(Error.DoubleTag, "DEST", xmlScan.p_xmlString); } constant_reference.m_DEST = (CONSTANT_SPECIFICATION__SUBTYPES_ENUM) xmlScan.ScanEnumValue(LabelTables.v_CONSTANT_SPECIFICATION__SUBTYPES_ENUM); bDest=true;}
                 else{ xmlScan.TagTested = "S"; if (xmlScan.p[xmlScan.i  ]=='S' && xmlScan.p[xmlScan.i+1]=='=') {xmlScan.i+=2; if (bS) { throw new XmlScanException(Error.DoubleTag, "S", xmlScan.p_xmlString); } constant_reference.m_S=xmlScan.ScanString(); bS=true;}
                 else{ xmlScan.TagTested = "T"; if (xmlScan.p[xmlScan.i  ]=='T' && xmlScan.p[xmlScan.i+1]=='=') {xmlScan.i+=2; if (bT) { throw new XmlScanException(Error.DoubleTag, "T", xmlScan.p_xmlString); } constant_reference.m_T=xmlScan.ScanString(); bT=true;}
                 else{ xmlScan.TagTested = "BASE"; if (xmlScan.p[xmlScan.i+1] == 'A' && (XmlScanHelper.Scan64(xmlScan.p + xmlScan.i) ^ 0x0045005300410042u) == 0 && xmlScan.p[xmlScan.i+4] == '=') { xmlScan.i += 5; if (bBASE) { throw new XmlScanException(Error.DoubleTag, "BASE", xmlScan.p_xmlString); } constant_reference.m_BASE = xmlScan.ScanString(); bBASE = true; }

@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.Write( '>' );
 
             if ( m_Value < (COUPLING_ELEMENT_ENUM__SIMPLE)3 )
-                sbXml.Write(T_t3.COUPLING_ELEMENT_ENUM__ENCODED[(int)m_Value]);
+                sbXml.Write(LabelTables.COUPLING_ELEMENT_ENUM__ENCODED[(int)m_Value]);
 
             sbXml.BeClosedXmlTag(sTag);
         }
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
             if( bScanEndTag )
             {
                 s.SkipWhiteSpaces();
-                obj.m_Value = s.GetValueSimple<COUPLING_ELEMENT_ENUM__SIMPLE>(T_t3.COUPLING_ELEMENT_ENUM__ENCODED, T_t3.COUPLING_ELEMENT_ENUM__ENCODED);
+                obj.m_Value = s.GetValueSimple<COUPLING_ELEMENT_ENUM__SIMPLE>(LabelTables.COUPLING_ELEMENT_ENUM__ENCODED, LabelTables.COUPLING_ELEMENT_ENUM__ENCODED);
                 s.SkipWhiteSpaces();
             }
             else { s.SkipWhiteSpaces();  }

@@ -1,6 +1,6 @@
 using ARXmlVariant = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5204;
-using static ValreRex.Xml.Dialects.F5204.T_rd4;
+using static ValreRex.Xml.Dialects.F5204.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,6 +1,6 @@
 using ARXmlVariant = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5205;
-using static ValreRex.Xml.Dialects.F5205.T_t4;
+using static ValreRex.Xml.Dialects.F5205.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

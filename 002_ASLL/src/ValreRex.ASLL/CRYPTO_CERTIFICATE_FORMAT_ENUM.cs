@@ -49,7 +49,7 @@ namespace ValreRex.ASLL
             sbXml.Write( '>' );
 
             if ( m_Value < (CRYPTO_CERTIFICATE_FORMAT_ENUM__SIMPLE)2 )
-                sbXml.Write(T_t3.CRYPTO_CERTIFICATE_FORMAT_ENUM__ENCODED[(int)m_Value]);
+                sbXml.Write(LabelTables.CRYPTO_CERTIFICATE_FORMAT_ENUM__ENCODED[(int)m_Value]);
 
             sbXml.BeClosedXmlTag(sTag);
         }
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
             if( bScanEndTag )
             {
                 s.SkipWhiteSpaces();
-                obj.m_Value = s.GetValueSimple<CRYPTO_CERTIFICATE_FORMAT_ENUM__SIMPLE>(T_t3.CRYPTO_CERTIFICATE_FORMAT_ENUM__ENCODED, T_t3.CRYPTO_CERTIFICATE_FORMAT_ENUM__ENCODED);
+                obj.m_Value = s.GetValueSimple<CRYPTO_CERTIFICATE_FORMAT_ENUM__SIMPLE>(LabelTables.CRYPTO_CERTIFICATE_FORMAT_ENUM__ENCODED, LabelTables.CRYPTO_CERTIFICATE_FORMAT_ENUM__ENCODED);
                 s.SkipWhiteSpaces();
             }
             else { s.SkipWhiteSpaces();  }

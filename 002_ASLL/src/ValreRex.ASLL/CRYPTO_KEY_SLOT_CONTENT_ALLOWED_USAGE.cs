@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.Ftb2_CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE;
+using ValreRex.Xml.Dialects.FCRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,6 +1,6 @@
 using UnmanagedString = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4511;
-using static ValreRex.Xml.Dialects.F4511.EnumTables_s1;
+using static ValreRex.Xml.Dialects.F4511.LabelTables;
 
 using ValreRex.Xml.Helper;
 

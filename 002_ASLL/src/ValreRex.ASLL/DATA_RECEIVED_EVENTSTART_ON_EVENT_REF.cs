@@ -38,7 +38,7 @@ public partial class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF : ARRefBase {
 		sbXml.Append(sTag);
 		if(sType != "DATA-RECEIVED-EVENTSTART-ON-EVENT-REF") { sbXml.Append(" xsi:type=\"DATA-RECEIVED-EVENTSTART-ON-EVENT-REF\""); }
 		sbXml.Append(" DEST=\"");
-		if ((int)m_DEST < 1) { sbXml.Append(T_t3.cS[(int)m_DEST]);}
+		if ((int)m_DEST < 1) { sbXml.Append(LabelTables.cS[(int)m_DEST]);}
 		sbXml.Append('"');
 		if (m_S != null) {
 			sbXml.Append(" S=\"");
@@ -90,7 +90,7 @@ public partial class DATA_RECEIVED_EVENTSTART_ON_EVENT_REF : ARRefBase {
 			if(*((((UInt16*)s.m_cptr)+s.m_uiPos+1))==0x45 &&	(*((Int64*)(((UInt16*)s.m_cptr)+s.m_uiPos))^(Int64)23644254530502724L | (Int64)(((uint)*((((UInt16*)s.m_cptr)+s.m_uiPos+4)))-0x3d) )==0) {
 				s.m_uiPos+=5;
 				if(fDEST) { throw new XmlScanException(Error.DUPLICATE_ATTRIBUTE, "DEST", s.m_iLineNo); }
-				a.m_DEST = (RUNNABLE_ENTITY__SUBTYPES_ENUM)s.ScanEnum(T_t3.cS);
+				a.m_DEST = (RUNNABLE_ENTITY__SUBTYPES_ENUM)s.ScanEnum(LabelTables.cS);
 				fDEST = true;
 			} else {
 				 s.m_Name = "S";

@@ -47,9 +47,9 @@ namespace ValreRex.ASLL
 
 		public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			System.Diagnostics.Debug.Assert(T_u5.StringValidate(sbXml, "sbXml", "DATA_TYPE_MAPPING_SET::ToXml"));
-			System.Diagnostics.Debug.Assert(T_u5.StringValidate(sTag, 1, "iw", "sTag", "DATA_TYPE_MAPPING_SET::ToXml"));
-			System.Diagnostics.Debug.Assert(T_u5.StringValidate(sType, 0, "iu", "sType", "DATA_TYPE_MAPPING_SET::ToXml"));
+			System.Diagnostics.Debug.Assert(LabelTables.StringValidate(sbXml, "sbXml", "DATA_TYPE_MAPPING_SET::ToXml"));
+			System.Diagnostics.Debug.Assert(LabelTables.StringValidate(sTag, 1, "iw", "sTag", "DATA_TYPE_MAPPING_SET::ToXml"));
+			System.Diagnostics.Debug.Assert(LabelTables.StringValidate(sType, 0, "iu", "sType", "DATA_TYPE_MAPPING_SET::ToXml"));
 
 			RuntimeGuard.Check();
 
@@ -60,8 +60,8 @@ namespace ValreRex.ASLL
 
 		internal void ToXml_0(XmlStreamWriter sbXml, string sTag, string sType)
 		{
-			System.Diagnostics.Debug.Assert(T_u5.StringValidate(sbXml, "sbXml", "DATA_TYPE_MAPPING_SET::ToXml_0"));
-			System.Diagnostics.Debug.Assert(T_u5.StringValidate(sTag, 1, "iw", "sTag", "DATA_TYPE_MAPPING_SET::ToXml_0"));
+			System.Diagnostics.Debug.Assert(LabelTables.StringValidate(sbXml, "sbXml", "DATA_TYPE_MAPPING_SET::ToXml_0"));
+			System.Diagnostics.Debug.Assert(LabelTables.StringValidate(sTag, 1, "iw", "sTag", "DATA_TYPE_MAPPING_SET::ToXml_0"));
 
 			int i1 = 5 + sTag.Length + 5 + (m_S != null ? m_S.Length * 8 : 0) + 5 + (m_T != null ? m_T.Length * 8 : 0) + 8 + (m_UUID != null ? m_UUID.Length * 8 : 0) + 21 + 12;
 			sbXml.Reserve((uint)i1);
@@ -125,7 +125,7 @@ namespace ValreRex.ASLL
 
 		public static DATA_TYPE_MAPPING_SET FromXml(string sXml)
 		{
-			System.Diagnostics.Debug.Assert(T_u5.StringValidate(sXml, "sXml", "DATA_TYPE_MAPPING_SET::FromXml"));
+			System.Diagnostics.Debug.Assert(LabelTables.StringValidate(sXml, "sXml", "DATA_TYPE_MAPPING_SET::FromXml"));
 			RuntimeGuard.Check();
 			using (var s = new global::Native.XmlStreamScanner(sXml, "DATA-TYPE-MAPPING-SET", false))
 			{

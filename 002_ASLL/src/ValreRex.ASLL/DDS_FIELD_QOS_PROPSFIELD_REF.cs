@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.Ftb2_ASLL22;
+using ValreRex.Xml.Dialects.FASLL22;
 namespace ValreRex.ASLL {
     public class DDS_FIELD_QOS_PROPSFIELD_REF : ARRefBase {
         protected SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM m_DEST;

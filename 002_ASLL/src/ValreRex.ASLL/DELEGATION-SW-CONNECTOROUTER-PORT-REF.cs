@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4403;
-using static ValreRex.Xml.Dialects.F4403.EnumTables_s1;
+using static ValreRex.Xml.Dialects.F4403.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 

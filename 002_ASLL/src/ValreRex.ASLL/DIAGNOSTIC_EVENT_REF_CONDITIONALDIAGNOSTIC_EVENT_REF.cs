@@ -83,7 +83,7 @@ namespace ValreRex.ASLL
 			sbXml.Write(" DEST=\"");
 			if ((int)this.m_DEST < 1)
 			{
-				sbXml.WriteString(S4Tables.DIAGNOSTIC_EVENT__SUBTYPES_ENUM_strings[(int)this.m_DEST]);
+				sbXml.WriteString(LabelTables.DIAGNOSTIC_EVENT__SUBTYPES_ENUM_strings[(int)this.m_DEST]);
 			}
 			sbXml.Write('"');
 			
@@ -193,7 +193,7 @@ namespace ValreRex.ASLL
 					}
 					data.m_DEST =
 						(DIAGNOSTIC_EVENT__SUBTYPES_ENUM)scan.ScanEnum(
-							S4Tables.DIAGNOSTIC_EVENT__SUBTYPES_ENUM_strings);
+							LabelTables.DIAGNOSTIC_EVENT__SUBTYPES_ENUM_strings);
 					bDEST = true;
 					continue;
 				}

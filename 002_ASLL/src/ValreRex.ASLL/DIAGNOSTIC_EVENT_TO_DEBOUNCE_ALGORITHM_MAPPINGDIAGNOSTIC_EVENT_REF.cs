@@ -1,7 +1,7 @@
 using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5531;
-using static ValreRex.Xml.Dialects.F5531.T_u5;
+using static ValreRex.Xml.Dialects.F5531.LabelTables;
 using System;
 namespace ValreRex.ASLL
 {

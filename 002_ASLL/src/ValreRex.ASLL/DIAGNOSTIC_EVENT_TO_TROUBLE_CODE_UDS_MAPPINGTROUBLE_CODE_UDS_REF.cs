@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2543;
-using static ValreRex.Xml.Dialects.F2543.T_rd4;
+using static ValreRex.Xml.Dialects.F2543.LabelTables;
 #pragma warning disable 0183, 0429, 0436, 0612, 1591, 1701, 105, 162, 168, 219
 using System;
 using ValreRex.Xml.Helper;

@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				sbXml.Append(T_t3.ms_DEST_SWC_SERVICE_DEPENDENC[(int)this.m_DEST]);
+				sbXml.Append(LabelTables.ms_DEST_SWC_SERVICE_DEPENDENC[(int)this.m_DEST]);
 			}
 			sbXml.Append((char)0x22);
 			// m_S
@@ -134,7 +134,7 @@ namespace ValreRex.ASLL
 						throw new XmlScanException(Error.DuplicateTag, "DEST", s.m_sRemain);
 					}
 
-					o.m_DEST = (SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM)s.ScanStringEnum(T_t3.ms_DEST_SWC_SERVICE_DEPENDENC);
+					o.m_DEST = (SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM)s.ScanStringEnum(LabelTables.ms_DEST_SWC_SERVICE_DEPENDENC);
 					bExistTagDest = true;
 					continue;
 				}
@@ -286,7 +286,7 @@ namespace ValreRex.ASLL
 			}
 			else
 			{
-				sbXml.Append(T_t3.ms_DEST_DIAGNOSTIC_FUNCTION[(int)this.m_DEST]);
+				sbXml.Append(LabelTables.ms_DEST_DIAGNOSTIC_FUNCTION[(int)this.m_DEST]);
 			}
 			sbXml.Append((char)0x22);
 			// m_S
@@ -374,7 +374,7 @@ namespace ValreRex.ASLL
 						throw new XmlScanException(Error.DuplicateTag, "DEST", s.m_sRemain);
 					}
 
-					o.m_DEST = (DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM)s.ScanStringEnum(T_t3.ms_DEST_DIAGNOSTIC_FUNCTION);
+					o.m_DEST = (DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM)s.ScanStringEnum(LabelTables.ms_DEST_DIAGNOSTIC_FUNCTION);
 					bExistTagDest = true;
 					continue;
 				}

@@ -129,7 +129,7 @@ namespace ValreRex.ASLL
 
             s.sAttrName="DEST";
             if( s.p[ s.i+1]==(byte)'E'
-              && T_t3.NoDiff5( s.p+ s.i,(byte)'D',(byte)'E',(byte)'S',(byte)'T',(byte)'=') )
+              && LabelTables.NoDiff5( s.p+ s.i,(byte)'D',(byte)'E',(byte)'S',(byte)'T',(byte)'=') )
             {
                 s.i+= 5;
                 if( fTmpDEST) 
@@ -139,7 +139,7 @@ namespace ValreRex.ASLL
                 continue;
             } // if ..
             s.sAttrName="S";
-            if( T_t3.NoDiff2( s.p+ s.i,(byte)'S',(byte)'=') )
+            if( LabelTables.NoDiff2( s.p+ s.i,(byte)'S',(byte)'=') )
             {
                 s.i+= 2;
                 if( fTmpS) 
@@ -149,7 +149,7 @@ namespace ValreRex.ASLL
                 continue;
             } // if ..
             s.sAttrName="T";
-            if( T_t3.NoDiff2( s.p+ s.i,(byte)'T',(byte)'=') )
+            if( LabelTables.NoDiff2( s.p+ s.i,(byte)'T',(byte)'=') )
             {
                 s.i+= 2;
                 if( fTmpT) 
@@ -160,7 +160,7 @@ namespace ValreRex.ASLL
             } // if ..
             s.sAttrName="BASE";
             if( s.p[ s.i+1]==(byte)'A'
-              && T_t3.NoDiff5( s.p+ s.i,(byte)'B',(byte)'A',(byte)'S',(byte)'E',(byte)'=') )
+              && LabelTables.NoDiff5( s.p+ s.i,(byte)'B',(byte)'A',(byte)'S',(byte)'E',(byte)'=') )
             {
                 s.i+= 5;
                 if( fTmpBASE) 
@@ -171,7 +171,7 @@ namespace ValreRex.ASLL
             } // if ..
             s.sAttrName="BLUEPRINT-VALUE";
             if( s.p[ s.i+1]==(byte)'L'
-              && T_t3.NoDiff16( s.p+ s.i,(byte)'B',(byte)'L',(byte)'U',(byte)'E',(byte)'P',(byte)'R',(byte)'I',(byte)'N',(byte)'T',(byte)'-',(byte)'V',(byte)'A',(byte)'L',(byte)'U',(byte)'E',(byte)'=') )
+              && LabelTables.NoDiff16( s.p+ s.i,(byte)'B',(byte)'L',(byte)'U',(byte)'E',(byte)'P',(byte)'R',(byte)'I',(byte)'N',(byte)'T',(byte)'-',(byte)'V',(byte)'A',(byte)'L',(byte)'U',(byte)'E',(byte)'=') )
             {
                 s.i+= 16;
                 if( fTmpBLUEPRINT_VALUE) 
@@ -182,7 +182,7 @@ namespace ValreRex.ASLL
             } // if ..
             s.sAttrName="INDEX";
             if( s.p[ s.i+1]==(byte)'N'
-              && T_t3.NoDiff6( s.p+ s.i,(byte)'I',(byte)'N',(byte)'D',(byte)'E',(byte)'X',(byte)'=') )
+              && LabelTables.NoDiff6( s.p+ s.i,(byte)'I',(byte)'N',(byte)'D',(byte)'E',(byte)'X',(byte)'=') )
             {
                 s.i+= 6;
                 if( fTmpINDEX) 
@@ -191,7 +191,7 @@ namespace ValreRex.ASLL
                 fTmpINDEX= true;
                 continue;
             } // if ..
-            if( s.p[ s.i]=='>' || T_t3.NoDiff2( s.p+ s.i,(byte)'/',(byte)'>'))
+            if( s.p[ s.i]=='>' || LabelTables.NoDiff2( s.p+ s.i,(byte)'/',(byte)'>'))
                 break;
 
             s.SkipUnknown();

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2218; using static ValreRex.Xml.Dialects.F2218.T_s6;
+using ValreRex.Xml.Dialects.F2218; using static ValreRex.Xml.Dialects.F2218.LabelTables;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using d.h;

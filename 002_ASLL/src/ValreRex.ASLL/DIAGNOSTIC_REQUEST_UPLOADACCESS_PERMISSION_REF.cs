@@ -54,7 +54,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(" xsi:type=\"DIAGNOSTIC-REQUEST-UPLOADACCESS-PERMISSION-REF\"");
 
             sbXml.Append(" DEST=\"");
-            sbXml.AppendConst(((int)m_DEST < 1) ? T_t3.c_DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUMNamesXmlReplacementsTable[(int)m_DEST] : "");
+            sbXml.AppendConst(((int)m_DEST < 1) ? LabelTables.c_DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUMNamesXmlReplacementsTable[(int)m_DEST] : "");
             sbXml.Append('"');
 
             if (m_S != null)
@@ -139,7 +139,7 @@ namespace ValreRex.ASLL
                             {
                                 throw new XmlScanException(Error.DuplicateAttribute, s.attrName, s.ElemNameStackPosition);
                             }
-                            retVal.m_DEST = (DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM)s.procEnum(T_t3.c_DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUMNamesXmlReplacementsTable);
+                            retVal.m_DEST = (DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM)s.procEnum(LabelTables.c_DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUMNamesXmlReplacementsTable);
                             DEST = true;
 
                         } else

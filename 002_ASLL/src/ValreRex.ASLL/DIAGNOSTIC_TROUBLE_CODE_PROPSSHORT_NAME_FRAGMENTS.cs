@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;
-using ValreRex.Xml.Dialects.Fv7_MCD3_ASLL;
+using ValreRex.Xml.Dialects.FMCD3_ASLL;
 #pragma warning restore CS0168 // The variable 'e' is declared but never used
 #pragma warning restore CS0219 // This variable is assigned but its value is never used
 #pragma warning disable CS1587 // XML comment is not placed on a valid language element

@@ -1,5 +1,5 @@
 using ValreRex.Xml.Dialects.F3635;
-using static ValreRex.Xml.Dialects.F3635.T_tb3;
+using static ValreRex.Xml.Dialects.F3635.LabelTables;
 #region Using Directives
 
 using System;

@@ -1,6 +1,6 @@
 using XmlMstReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5552;
-using static ValreRex.Xml.Dialects.F5552.T_rd4;
+using static ValreRex.Xml.Dialects.F5552.LabelTables;
 using XmlToException = global::ValreRex.Xml.Dialects.F5553.XmlToException;
 namespace ValreRex.ASLL
 {

@@ -37,7 +37,7 @@ namespace ValreRex.ASLL
 				sbXml.Append(" xsi:type=\"END-TO-END-TRANSFORMATION-COM-SPEC-PROPSE-2-E-PROFILE-COMPATIBILITY-PROPS-REF\"");
 			sbXml.Append(" DEST=\"");
 			if((int)m_DEST < 1) 
-				sbXml.AppendEnum(S4Tables.E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM_Strings[(int)m_DEST]);
+				sbXml.AppendEnum(LabelTables.E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM_Strings[(int)m_DEST]);
 			sbXml.Append('"');
 			if(m_S != null) { sbXml.Append(" S=\"");	sbXml.AppendEscaped(m_S); sbXml.Append('"');}
 			if(m_T != null) { sbXml.Append(" T=\"");	sbXml.AppendEscaped(m_T); sbXml.Append('"');}
@@ -81,7 +81,7 @@ namespace ValreRex.ASLL
 				{
 					xs.nXmlScanIndex += 5;
 					if(b_DEST) { throw new XmlScanException(Error.OnlyOneItemOf, xs.sObjName, xs.nErrorIndex); }
-					tmp.m_DEST = (E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM)xs.XmlToEnum(S4Tables.E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM_Strings); 
+					tmp.m_DEST = (E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM)xs.XmlToEnum(LabelTables.E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM_Strings); 
 					b_DEST = true;
 					continue;
 				}

@@ -48,7 +48,7 @@ namespace ValreRex.ASLL {
 
             sbXml.Append(" DEST=\"");
             if(m_DEST <= (RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM)1) {
-                sbXml.Append(T_t3.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES[(int)m_DEST]);
+                sbXml.Append(LabelTables.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES[(int)m_DEST]);
             }
             sbXml.Append('"');
             if (m_S != null) {
@@ -114,7 +114,7 @@ namespace ValreRex.ASLL {
                     if (bDESTdone) {
                         throw new XmlScanException(Error.XmlAttrRedefinition,s.curAttName,s.XmlData);
                     }
-                    self.m_DEST = (RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM) s.ScanAttributeValueEnum(T_t3.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES);
+                    self.m_DEST = (RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM) s.ScanAttributeValueEnum(LabelTables.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES);
                     bDESTdone=true;
                 }
                 else {

@@ -43,7 +43,7 @@ namespace ValreRex.ASLL
                 sbXml.Append(" xsi:type=\"FM-FEATURE-MAP-ELEMENTPOST-BUILD-VARIANT-CRITERION-VALUE-SET-REFSPOST-BUILD-VARIANT-CRITERION-VALUE-SET-REF\"");
             sbXml.Append(" DEST=\"");
             if ((int)m_DEST < 1)
-                sbXml.AppendEnumName(S4Tables.g_skmPOST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM[(int)m_DEST]);
+                sbXml.AppendEnumName(LabelTables.g_skmPOST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM[(int)m_DEST]);
             sbXml.Append('\"');
             if (m_S != null)
             {
@@ -113,7 +113,7 @@ namespace ValreRex.ASLL
                     s.m_iScannerPosition += 5;		// 5 == length("DEST=")
                     if (bDEST)
                         throw new XmlScanException(Error.Document, "DEST", s.m_sXmlInput);
-                    oElementPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF.m_DEST = (POST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM)s.ScanEnum(S4Tables.g_skmPOST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM);
+                    oElementPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF.m_DEST = (POST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM)s.ScanEnum(LabelTables.g_skmPOST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM);
                     bDEST = true;
                 }
                 else

@@ -1,5 +1,5 @@
 using ValreRex.Xml.Dialects.F2596;
-using static ValreRex.Xml.Dialects.F2596.T_rd4;
+using static ValreRex.Xml.Dialects.F2596.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 #pragma warning disable CS0649

@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3524; using static ValreRex.Xml.Dialects.F3524.T_s6;
+using ValreRex.Xml.Dialects.F3524; using static ValreRex.Xml.Dialects.F3524.LabelTables;
 namespace ValreRex.ASLL {
   using System;
   using ValreRex.Xml.Helper;

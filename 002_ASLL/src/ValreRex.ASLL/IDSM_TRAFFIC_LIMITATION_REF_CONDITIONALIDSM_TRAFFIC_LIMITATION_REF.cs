@@ -1,6 +1,6 @@
 using XmlArrayScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3731;
-using static ValreRex.Xml.Dialects.F3731.T_rd4;
+using static ValreRex.Xml.Dialects.F3731.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 

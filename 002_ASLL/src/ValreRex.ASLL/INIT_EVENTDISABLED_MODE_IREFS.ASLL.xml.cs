@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.Ftb2_ScanTools;
+using ValreRex.Xml.Dialects.FScanTools;
 
 using d.h;
 

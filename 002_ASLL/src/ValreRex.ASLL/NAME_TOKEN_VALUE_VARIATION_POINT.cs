@@ -107,7 +107,7 @@ namespace ValreRex.ASLL
             {
                 sbXml.Write(" BINDING-TIME=\"");
                 if((int)m_BINDING_TIME < 4)
-                    sbXml.Write(T_t3.BINDING_TIME_ENUM__SIMPLEMembers[(int)m_BINDING_TIME]);                sbXml.Write('\"');
+                    sbXml.Write(LabelTables.BINDING_TIME_ENUM__SIMPLEMembers[(int)m_BINDING_TIME]);                sbXml.Write('\"');
             }
             if(m_BLUEPRINT_VALUE  != null)
             {
@@ -207,7 +207,7 @@ namespace ValreRex.ASLL
                             s.iRead += 13;
                             if(bBINDING_TIME)
                                 throw new XmlScanException(Error.ElementMultipleOccurence, "BINDING-TIME", s.iLine);
-                            c.m_BINDING_TIME = (BINDING_TIME_ENUM__SIMPLE)s.ScanEnumeration(T_t3.BINDING_TIME_ENUM__SIMPLEMembers);
+                            c.m_BINDING_TIME = (BINDING_TIME_ENUM__SIMPLE)s.ScanEnumeration(LabelTables.BINDING_TIME_ENUM__SIMPLEMembers);
                             c.m_BINDING_TIMESpecified = true;
                             bBINDING_TIME = true;
                         }

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1354; using static ValreRex.Xml.Dialects.F1354.T_s6;
+using ValreRex.Xml.Dialects.F1354; using static ValreRex.Xml.Dialects.F1354.LabelTables;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F513;
-using static ValreRex.Xml.Dialects.F513.T_rd4;
+using static ValreRex.Xml.Dialects.F513.LabelTables;
 using System.Runtime.ConstrainedExecution;
 using System;
 using ValreRex.Xml.Helper;

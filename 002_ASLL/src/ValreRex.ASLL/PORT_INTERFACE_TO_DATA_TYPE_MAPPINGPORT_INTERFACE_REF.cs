@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2815;
-using static ValreRex.Xml.Dialects.F2815.EnumTables_s1;
+using static ValreRex.Xml.Dialects.F2815.LabelTables;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4882;
-using static ValreRex.Xml.Dialects.F4882.T_rd4;
+using static ValreRex.Xml.Dialects.F4882.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlEnumerable = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5391; using static ValreRex.Xml.Dialects.F5391.T_s6;
+using ValreRex.Xml.Dialects.F5391; using static ValreRex.Xml.Dialects.F5391.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 

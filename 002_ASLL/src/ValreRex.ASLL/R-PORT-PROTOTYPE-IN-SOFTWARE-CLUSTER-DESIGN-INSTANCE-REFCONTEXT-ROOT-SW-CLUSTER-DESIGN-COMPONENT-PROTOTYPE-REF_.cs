@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
         {
             global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 
-            T_u5.ToXmlStart(sbXml, sTag, sType);
+            LabelTables.ToXmlStart(sbXml, sTag, sType);
 
             {
                 sbXml.Append(" DEST=\"");

@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2286;
-using static ValreRex.Xml.Dialects.F2286.EnumTables_s1;
+using static ValreRex.Xml.Dialects.F2286.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ValreRex.Xml.Dialects.F1482;
-using static ValreRex.Xml.Dialects.F1482.T_rd4;
+using static ValreRex.Xml.Dialects.F1482.LabelTables;
 using System.Xml;
 
 namespace ValreRex

@@ -1,6 +1,6 @@
 using FixedSet = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F196;
-using static ValreRex.Xml.Dialects.F196.T_rd4;
+using static ValreRex.Xml.Dialects.F196.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

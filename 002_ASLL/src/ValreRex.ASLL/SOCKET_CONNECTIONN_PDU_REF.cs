@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3540;
-using static ValreRex.Xml.Dialects.F3540.D_rd3_fn;
+using static ValreRex.Xml.Dialects.F3540.DialectFunctions;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3541;
-using static ValreRex.Xml.Dialects.F3541.D_rd3_fn;
+using static ValreRex.Xml.Dialects.F3541.DialectFunctions;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ValreRex.Xml.Dialects.F4265;
-using static ValreRex.Xml.Dialects.F4265.T_rd4;
+using static ValreRex.Xml.Dialects.F4265.LabelTables;
 using hlp= ValreRex.Xml.Helper;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;

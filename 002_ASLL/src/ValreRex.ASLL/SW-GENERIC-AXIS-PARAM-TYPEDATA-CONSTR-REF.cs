@@ -40,7 +40,7 @@ namespace ValreRex.ASLL {
             }
             sbXml.Append(" DEST=\"");
             if((int)m_DEST < 1) {
-                sbXml.Append(T_t3.s_aDATA_CONSTR__SUBTYPES_ENUM_Key[(int)m_DEST]);
+                sbXml.Append(LabelTables.s_aDATA_CONSTR__SUBTYPES_ENUM_Key[(int)m_DEST]);
             }
             sbXml.Append('"');
 
@@ -105,7 +105,7 @@ namespace ValreRex.ASLL {
                     if (bDest == true) {
                         throw new XmlScanException(Error.MultiplicityError6, "DEST", s.iLextPos);
                     } else {
-                        o.m_DEST = (DATA_CONSTR__SUBTYPES_ENUM)s.ScanEnum( T_t3.s_aDATA_CONSTR__SUBTYPES_ENUM_Key );
+                        o.m_DEST = (DATA_CONSTR__SUBTYPES_ENUM)s.ScanEnum( LabelTables.s_aDATA_CONSTR__SUBTYPES_ENUM_Key );
                         bDest = true;
                     }
                 } else {

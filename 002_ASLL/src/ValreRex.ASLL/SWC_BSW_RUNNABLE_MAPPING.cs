@@ -238,7 +238,7 @@ namespace ValreRex.ASLL
 				sbXml.Append(" xsi:type=\"SWC-BSW-SYNCHRONIZED-MODE-GROUP-PROTOTYPEBSW-MODE-GROUP-REF\"");
 			sbXml.Append(" DEST=\"");
 			if (m_DEST < (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)1)
-				sbXml.AppendValue(T_u5.aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM[(int)m_DEST]);
+				sbXml.AppendValue(LabelTables.aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM[(int)m_DEST]);
 			sbXml.Append('\"');
 			if (m_S != null) { sbXml.Append(" S=\""); sbXml.AppendEscaped(m_S); sbXml.Append('\"'); }
 			if (m_T != null) { sbXml.Append(" T=\""); sbXml.AppendEscaped(m_T); sbXml.Append('\"'); }
@@ -282,7 +282,7 @@ namespace ValreRex.ASLL
 					if (bitsAttributes.IsSet(0))
 						throw new XmlScanException(Error.XML_ATTRIBUTE_SET, s.strAttrScan, s.strFileName);
 
-					pObj.m_DEST	    = (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)s.ScanEnum(T_u5.aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM);
+					pObj.m_DEST	    = (MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM)s.ScanEnum(LabelTables.aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM);
 					bitsAttributes.Set(0);
 				}
 				else

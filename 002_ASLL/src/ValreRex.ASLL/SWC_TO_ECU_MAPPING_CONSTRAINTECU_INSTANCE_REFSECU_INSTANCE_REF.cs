@@ -56,9 +56,9 @@ namespace ValreRex.ASLL
 		    
 		    // Element is mandatory for attributes
 		    sbXml.Append(" DEST=\"");
-		    if ((int)m_DEST < T_t3.ECU_INSTANCE__SUBTYPES_ENUM_DEST_s.Length)
+		    if ((int)m_DEST < LabelTables.ECU_INSTANCE__SUBTYPES_ENUM_DEST_s.Length)
 		    {
-		        sbXml.Append(T_t3.ECU_INSTANCE__SUBTYPES_ENUM_DEST_s[(int)m_DEST]);
+		        sbXml.Append(LabelTables.ECU_INSTANCE__SUBTYPES_ENUM_DEST_s[(int)m_DEST]);
 		    }
 		    sbXml.Append('"');
 		    
@@ -66,7 +66,7 @@ namespace ValreRex.ASLL
 		    if (m_S != null)
 		    {
 		        sbXml.Append(" S=\"");
-	            T_t3.ToStringEsc(sbXml, m_S);
+	            LabelTables.ToStringEsc(sbXml, m_S);
 	            sbXml.Append('"');
 		    }
 		    
@@ -75,7 +75,7 @@ namespace ValreRex.ASLL
 		    if (m_T != null)
 		    {
 		        sbXml.Append(" T=\"");
-	            T_t3.ToStringEsc(sbXml, m_T);
+	            LabelTables.ToStringEsc(sbXml, m_T);
 	            sbXml.Append('"');
 		    }
 		    
@@ -84,7 +84,7 @@ namespace ValreRex.ASLL
 		    if (m_BASE != null)
 		    {
 		        sbXml.Append(" BASE=\"");
-	            T_t3.ToStringEsc(sbXml, m_BASE);
+	            LabelTables.ToStringEsc(sbXml, m_BASE);
 	            sbXml.Append('"');
 		    }
 		    
@@ -93,7 +93,7 @@ namespace ValreRex.ASLL
 		    if (m_BLUEPRINT_VALUE != null)
 		    {
 		        sbXml.Append(" BLUEPRINT-VALUE=\"");
-	            T_t3.ToStringEsc(sbXml, m_BLUEPRINT_VALUE);
+	            LabelTables.ToStringEsc(sbXml, m_BLUEPRINT_VALUE);
 	            sbXml.Append('"');
 		    }
 		    
@@ -102,7 +102,7 @@ namespace ValreRex.ASLL
 		    if (m_INDEX != null)
 		    {
 		        sbXml.Append(" INDEX=\"");
-	            T_t3.ToStringEsc(sbXml, m_INDEX);
+	            LabelTables.ToStringEsc(sbXml, m_INDEX);
 	            sbXml.Append('"');
 		    }
 		    
@@ -111,7 +111,7 @@ namespace ValreRex.ASLL
             
             if (Value != null)
             {
-            	T_t3.ToStringEsc(sbXml, Value);
+            	LabelTables.ToStringEsc(sbXml, Value);
             }
 		    
 		    
@@ -155,7 +155,7 @@ namespace ValreRex.ASLL
                     {
                         throw new XmlScanException(Error.MULTIPLE_XML_ATTR_TAG, "DEST", S.Pos);
                     }
-                    Obj.m_DEST = (ECU_INSTANCE__SUBTYPES_ENUM)S.ScanEnum(T_t3.ECU_INSTANCE__SUBTYPES_ENUM_DEST_s);
+                    Obj.m_DEST = (ECU_INSTANCE__SUBTYPES_ENUM)S.ScanEnum(LabelTables.ECU_INSTANCE__SUBTYPES_ENUM_DEST_s);
                     bDEST = true;
                     continue;
                 }

@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F2165;
-using static ValreRex.Xml.Dialects.F2165.EnumTables_s1;
+using static ValreRex.Xml.Dialects.F2165.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -26,13 +26,13 @@ namespace ValreRex.ASLL
 			sbXml.Append('<',sTag);
 			if(sType!="SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPINGPROCESS-REF") sbXml.Append(" xsi:type=\"SERVICE-INSTANCE-TO-PORT-PROTOTYPE-MAPPINGPROCESS-REF\"");
 			sbXml.Append(" DEST=\"");if((int)m_DEST!=-1)sbXml.Append(PROCESS__SUBTYPES_ENUM_List.g_LocalNames[(int)m_DEST]);sbXml.Append('"');
-			if(m_S!=null){sbXml.Append(" S=\"");T_t3.xS(sbXml, m_S); sbXml.Append('"');}
-			if(m_T!=null){sbXml.Append(" T=\"");T_t3.xS(sbXml, m_T); sbXml.Append('"');}
-			if(m_BASE!=null){sbXml.Append(" BASE=\"");T_t3.xS(sbXml, m_BASE); sbXml.Append('"');}
-			if(m_BLUEPRINT_VALUE!=null){sbXml.Append(" BLUEPRINT-VALUE=\"");T_t3.xS(sbXml, m_BLUEPRINT_VALUE); sbXml.Append('"');}
-			if(m_INDEX!=null){sbXml.Append(" INDEX=\"");T_t3.xS(sbXml, m_INDEX); sbXml.Append('"');}
+			if(m_S!=null){sbXml.Append(" S=\"");LabelTables.xS(sbXml, m_S); sbXml.Append('"');}
+			if(m_T!=null){sbXml.Append(" T=\"");LabelTables.xS(sbXml, m_T); sbXml.Append('"');}
+			if(m_BASE!=null){sbXml.Append(" BASE=\"");LabelTables.xS(sbXml, m_BASE); sbXml.Append('"');}
+			if(m_BLUEPRINT_VALUE!=null){sbXml.Append(" BLUEPRINT-VALUE=\"");LabelTables.xS(sbXml, m_BLUEPRINT_VALUE); sbXml.Append('"');}
+			if(m_INDEX!=null){sbXml.Append(" INDEX=\"");LabelTables.xS(sbXml, m_INDEX); sbXml.Append('"');}
 			sbXml.Append(">");
-			if(m_Value!=null)T_t3.xS(sbXml, m_Value);
+			if(m_Value!=null)LabelTables.xS(sbXml, m_Value);
 			sbXml.Append("</",sTag,">");
 		}
 		#endregion

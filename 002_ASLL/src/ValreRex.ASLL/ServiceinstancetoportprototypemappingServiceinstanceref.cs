@@ -1,5 +1,5 @@
 using ValreRex.Xml.Dialects.F5595;
-using static ValreRex.Xml.Dialects.F5595.T_t4;
+using static ValreRex.Xml.Dialects.F5595.LabelTables;
 namespace ValreRex.ASLL
 {
 	using Xml = ValreRex.Xml.Helper;

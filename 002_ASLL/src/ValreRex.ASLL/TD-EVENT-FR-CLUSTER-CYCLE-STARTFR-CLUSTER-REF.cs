@@ -1,6 +1,6 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F1824;
-using static ValreRex.Xml.Dialects.F1824.T_rd4;
+using static ValreRex.Xml.Dialects.F1824.LabelTables;
 using System.Xml;
 using static global::Native.XmlStreamScanner;
 using System.Diagnostics.CodeAnalysis;

@@ -1,6 +1,6 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F3449;
-using static ValreRex.Xml.Dialects.F3449.T_rd4;
+using static ValreRex.Xml.Dialects.F3449.LabelTables;
 namespace ValreRex.ASLL
 {
 

@@ -1,6 +1,6 @@
 using XmlDeserializeHandler = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4889;
-using static ValreRex.Xml.Dialects.F4889.T_rd4;
+using static ValreRex.Xml.Dialects.F4889.LabelTables;
 using System;
 using System.IO;
 using System.Text;

@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
         sbXml.Append(" xsi:type=\"TD-EVENT-OPERATIONOPERATION-REF\"");
       sbXml.Append(" DEST=\"");
       if ((int) this.m_DEST < 1)
-        sbXml.AppendName(T_t3.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_Strings[(int) this.m_DEST]);
+        sbXml.AppendName(LabelTables.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_Strings[(int) this.m_DEST]);
       sbXml.Append('"');
       if (this.m_S != (string) null)
       {
@@ -108,7 +108,7 @@ namespace ValreRex.ASLL
           s.i += 5U;
           if (flag1)
             throw new XmlScanException(Error.TagAlreadyUsed, "DEST", s.sErr);
-          eventOperationoperationRef.m_DEST = (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM) s.FindIndex(T_t3.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_Strings);
+          eventOperationoperationRef.m_DEST = (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM) s.FindIndex(LabelTables.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_Strings);
           flag1 = true;
         }
         else

@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F4841;
-using static ValreRex.Xml.Dialects.F4841.T_rd4;
+using static ValreRex.Xml.Dialects.F4841.LabelTables;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using ValreRex.Xml.Dialects.F3750;
-using static ValreRex.Xml.Dialects.F3750.EnumTables_s1;
+using static ValreRex.Xml.Dialects.F3750.LabelTables;
 using System;
 
 namespace ValreRex.ASLL

@@ -31,7 +31,7 @@ namespace ValreRex.ASLL
             sbXml._('<'); sbXml._(sTag); if (sType != "USER-DEFINED-METHOD-DEPLOYMENTMETHOD-REF") sbXml._(" xsi:type=\"USER-DEFINED-METHOD-DEPLOYMENTMETHOD-REF\"");
             // m_DEST
             sbXml._(" DEST=\"");
-            if ((int)m_DEST < 1) sbXml.AppendEnumText(S4Tables.c_ENUM_CLIENT_SERVER_OPERATION__SUBTYPES[(int)m_DEST]);
+            if ((int)m_DEST < 1) sbXml.AppendEnumText(LabelTables.c_ENUM_CLIENT_SERVER_OPERATION__SUBTYPES[(int)m_DEST]);
             sbXml._('"');
             // m_S
             if (null != m_S)
@@ -105,7 +105,7 @@ namespace ValreRex.ASLL
                 {
                     s.i += 5;
                     if (b_DEST) throw new XmlScanException(Error.ELEMENT_DUPLICATE, s.sTag, s.sCurrentLine);
-                    pOut.m_DEST = (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM)s.ScanAttributeEnum(S4Tables.c_ENUM_CLIENT_SERVER_OPERATION__SUBTYPES);
+                    pOut.m_DEST = (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM)s.ScanAttributeEnum(LabelTables.c_ENUM_CLIENT_SERVER_OPERATION__SUBTYPES);
                     b_DEST = true;
                     continue;
                 }

@@ -18,9 +18,9 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            lock (T_t3.g_lock)
+            lock (LabelTables.g_lock)
             {
-                T_t3.IniGlobalDicInvTo();
+                LabelTables.IniGlobalDicInvTo();
             }
             WriteXmlContent(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
@@ -46,7 +46,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" DEST=\"");
             if ((int)m_DEST < 0x01)
             {
-                sbXml.AppendRaw(T_t3.g_EnumDic['e'][(int)m_DEST]);
+                sbXml.AppendRaw(LabelTables.g_EnumDic['e'][(int)m_DEST]);
             }
             sbXml.Append('"');
             if (m_S != null)
@@ -90,9 +90,9 @@ namespace ValreRex.ASLL
 
         public static VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF FromXml(string sXml)
         {
-            lock (T_t3.g_lock)
+            lock (LabelTables.g_lock)
             {
-                T_t3.IniGlobalDicInvTo();
+                LabelTables.IniGlobalDicInvTo();
             }
             using (XmlReader s = new XmlReader(sXml, "CONTEXT-COMPONENT-REF", false))
             {
@@ -122,7 +122,7 @@ namespace ValreRex.ASLL
                 {
                     s.m_offset += 5;
                     if (bCheck_DEST) throw new XmlScanException(ValreRex.Xml.Helper.Error.ErrDup, "DEST", s.m_InputString);
-                    result.m_DEST = (SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM)s.ScanEnum(T_t3.g_EnumDic['e']);
+                    result.m_DEST = (SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM)s.ScanEnum(LabelTables.g_EnumDic['e']);
                     bCheck_DEST = true;
                     continue;
                 }
@@ -225,9 +225,9 @@ namespace ValreRex.ASLL
 
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)
         {
-            lock (T_t3.g_lock)
+            lock (LabelTables.g_lock)
             {
-                T_t3.IniGlobalDicInvTo();
+                LabelTables.IniGlobalDicInvTo();
             }
             WriteXmlContent(sbXml, sTag, sType);
             sbXml.Append('\r', '\n');
@@ -253,7 +253,7 @@ namespace ValreRex.ASLL
             sbXml.Append(" DEST=\"");
             if ((int)m_DEST < 0x06)
             {
-                sbXml.AppendRaw(T_t3.g_EnumDic['q'][(int)m_DEST]);
+                sbXml.AppendRaw(LabelTables.g_EnumDic['q'][(int)m_DEST]);
             }
             sbXml.Append('"');
             if (m_S != null)
@@ -297,9 +297,9 @@ namespace ValreRex.ASLL
 
         public static VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF FromXml(string sXml)
         {
-            lock (T_t3.g_lock)
+            lock (LabelTables.g_lock)
             {
-                T_t3.IniGlobalDicInvTo();
+                LabelTables.IniGlobalDicInvTo();
             }
             using (XmlReader s = new XmlReader(sXml, "CONTEXT-PORT-PROTOTYPE-REF", false))
             {
@@ -329,7 +329,7 @@ namespace ValreRex.ASLL
                 {
                     s.m_offset += 5;
                     if (bCheck_DEST) throw new XmlScanException(ValreRex.Xml.Helper.Error.ErrDup, "DEST", s.m_InputString);
-                    result.m_DEST = (PORT_PROTOTYPE__SUBTYPES_ENUM)s.ScanEnum(T_t3.g_EnumDic['q']);
+                    result.m_DEST = (PORT_PROTOTYPE__SUBTYPES_ENUM)s.ScanEnum(LabelTables.g_EnumDic['q']);
                     bCheck_DEST = true;
                     continue;
                 }

@@ -42,36 +42,36 @@ namespace ValreRex.ASLL
             if (m_S != null)
             {
                 sbXml.Append(" S=\"");
-                sbXml.Append(T_t3.Sec(m_S));
+                sbXml.Append(LabelTables.Sec(m_S));
                 sbXml.Append('\"');
             }
             if (m_T != null)
             {
                 sbXml.Append(" T=\"");
-                sbXml.Append(T_t3.Sec(m_T));
+                sbXml.Append(LabelTables.Sec(m_T));
                 sbXml.Append('\"');
             }
             if (m_BASE != null)
             {
                 sbXml.Append(" BASE=\"");
-                sbXml.Append(T_t3.Sec(m_BASE));
+                sbXml.Append(LabelTables.Sec(m_BASE));
                 sbXml.Append('\"');
             }
             if (m_BLUEPRINT_VALUE != null)
             {
                 sbXml.Append(" BLUEPRINT-VALUE=\"");
-                sbXml.Append(T_t3.Sec(m_BLUEPRINT_VALUE));
+                sbXml.Append(LabelTables.Sec(m_BLUEPRINT_VALUE));
                 sbXml.Append('\"');
             }
             if (m_INDEX != null)
             {
                 sbXml.Append(" INDEX=\"");
-                sbXml.Append(T_t3.Sec(m_INDEX));
+                sbXml.Append(LabelTables.Sec(m_INDEX));
                 sbXml.Append('\"');
             }
             sbXml.Append('>');
             if (m_Value != null)
-                sbXml.Append(T_t3.Sec(m_Value));
+                sbXml.Append(LabelTables.Sec(m_Value));
             sbXml.Append("</", sTag);
             sbXml.Append('>');
         }

@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Dialects.F5052;
-using static ValreRex.Xml.Dialects.F5052.T_t4;
+using static ValreRex.Xml.Dialects.F5052.LabelTables;
 
 using System;
 using System.Text;

@@ -962,7 +962,7 @@ namespace ValreRex.Xml.Dialects.F804 { internal static unsafe partial class Dial
 } } }
 
 // 002_ASLL/src/PHMcheckpoint.cs
-namespace ValreRex.Xml.Dialects.F3369 { internal static unsafe class D_rd2 { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.F3369 { internal static unsafe class DialectStatics { extension(global::Native.XmlStreamScanner s) {
       internal int PeekInt(long o) => *(int*)(s.CharBuffer + s.ReadPosition + o);
       internal short PeekShort(long o) => *(short*)(s.CharBuffer + s.ReadPosition + o);
       internal char PeekChar(long o) => (char)s.CharBuffer[s.ReadPosition + o];
@@ -1637,7 +1637,7 @@ namespace ValreRex.Xml.Dialects.F5465 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/SourceCode/ValreRex.ASLL/BSW_MODULE_TIMING.cs: XMLCAST<T>(address) views the buffer at a byte address as T*
-namespace ValreRex.Xml.Dialects.F3662 { internal static unsafe class D_rd2 {
+namespace ValreRex.Xml.Dialects.F3662 { internal static unsafe class DialectStatics {
       internal static T* XMLCAST<T>(global::System.UIntPtr p) where T : unmanaged => (T*)p.ToPointer();
   extension(global::Native.XmlStreamScanner s) {
       internal bool HasMinLength(int o) => s.IsTagEnd((uint)o);
@@ -1646,7 +1646,7 @@ namespace ValreRex.Xml.Dialects.F3662 { internal static unsafe class D_rd2 {
 
 // 002_ASLL/src/ASLL/A-SEED/Packages/RPT_CONTAINER.cs: Match(text, mode) compares text at the read position: mode 0 as it stands,
 // 1 an attribute name with its '=', 2 a start or end tag without its closing '>'
-namespace ValreRex.Xml.Dialects.F459 { internal static unsafe class D_rd2 {
+namespace ValreRex.Xml.Dialects.F459 { internal static unsafe class DialectStatics {
       internal const int scmADMIN_DATA_E = 2, scmADMIN_DATA_HGT = 2, scmANNOTATIONS_E = 2, scmANNOTATIONS_HGT = 2, scmBY_PASS_POINT_IREFS_E = 2, scmBY_PASS_POINT_IREFS_HGT = 2, scmCATEGORY_E = 2, scmCATEGORY_HGT = 2, scmDESC_E = 2, scmDESC_HGT = 2, scmEXPLICIT_RPT_PROFILE_SELECTION_REFS_E = 2, scmEXPLICIT_RPT_PROFILE_SELECTION_REFS_HGT = 2, scmGT = 0, scmINTRODUCTION_E = 2, scmINTRODUCTION_HGT = 2, scmLONG_NAME_E = 2, scmLONG_NAME_HGT = 2, scmRPT_CONTAINERS_E = 2, scmRPT_CONTAINERS_HGT = 2, scmRPT_EXECUTABLE_ENTITY_PROPERTIES_E = 2, scmRPT_EXECUTABLE_ENTITY_PROPERTIES_HGT = 2, scmRPT_HOOKS_E = 2, scmRPT_HOOKS_HGT = 2, scmRPT_IMPL_POLICY_E = 2, scmRPT_IMPL_POLICY_HGT = 2, scmRPT_SW_PROTOTYPING_ACCESS_E = 2, scmRPT_SW_PROTOTYPING_ACCESS_HGT = 2, scmS = 1, scmSHORT_NAME_E = 2, scmSHORT_NAME_FRAGMENTS_E = 2, scmSHORT_NAME_FRAGMENTS_HGT = 2, scmSHORT_NAME_HGT = 2, scmSLGT = 0, scmT = 1, scmU = 1, scmVARIATION_POINT_E = 2, scmVARIATION_POINT_HGT = 2;
   extension(global::Native.XmlStreamScanner s) {
       internal bool Match(string t, int mode) { if (mode == 1) t += "="; else if (mode == 2) t = t.Substring(0, t.Length - 1); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
@@ -2176,7 +2176,7 @@ namespace ValreRex.Xml.Dialects.F2125 { internal static unsafe partial class Dia
       internal char* m_chars => (char*)s.CharBuffer;
   }
 }
-  internal static unsafe class D_rd3_fn { internal static int CompareCharPointers(char* p, string t, uint n) { for (int k = 0; k < n; k++) { if (p[k] != t[k]) return p[k] - t[k]; } return 0; } } }
+  internal static unsafe class DialectFunctions { internal static int CompareCharPointers(char* p, string t, uint n) { for (int k = 0; k < n; k++) { if (p[k] != t[k]) return p[k] - t[k]; } return 0; } } }
 namespace ValreRex.Xml.Dialects.F2159 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort UnsafeGetUShort(long i) => s.CharBuffer[i];
@@ -2427,14 +2427,14 @@ namespace ValreRex.Xml.Dialects.F3540 { internal static unsafe partial class Dia
       internal uint PeekUInt32() => *(uint*)(s.CharBuffer + s.ReadPosition);
   }
 }
-  internal static unsafe class D_rd3_fn { internal static bool eq(char* p, int o, params char[] c) { for (int k = 0; k < c.Length; k++) { if (p[o + k] != c[k]) return false; } return true; } } }
+  internal static unsafe class DialectFunctions { internal static bool eq(char* p, int o, params char[] c) { for (int k = 0; k < c.Length; k++) { if (p[o + k] != c[k]) return false; } return true; } } }
 namespace ValreRex.Xml.Dialects.F3541 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal char* Current() => (char*)s.CharBuffer + s.ReadPosition;
   }
 }
-  internal static unsafe class D_rd3_fn { internal static bool eq(char* p, int o, params char[] c) { for (int k = 0; k < c.Length; k++) { if (p[o + k] != c[k]) return false; } return true; } } }
+  internal static unsafe class DialectFunctions { internal static bool eq(char* p, int o, params char[] c) { for (int k = 0; k < c.Length; k++) { if (p[o + k] != c[k]) return false; } return true; } } }
 namespace ValreRex.Xml.Dialects.F3589 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
@@ -5033,7 +5033,7 @@ namespace ValreRex.Xml.Dialects.F4206
 namespace ValreRex.Xml.Dialects.F2815
 {
     /// <summary>PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF.cs: XML names of PORT_INTERFACE__SUBTYPES_ENUM (index = enum value).</summary>
-    internal static class EnumTables_s1
+    internal static class LabelTables
     {
         internal static readonly string[] Enum_DEST = { "ABSTRACT-RAW-DATA-STREAM-INTERFACE", "ABSTRACT-SYNCHRONIZED-TIME-BASE-INTERFACE", "CLIENT-SERVER-INTERFACE", "COMPOSITE-INTERFACE", "CRYPTO-CERTIFICATE-INTERFACE", "CRYPTO-INTERFACE", "CRYPTO-KEY-SLOT-INTERFACE", "CRYPTO-PROVIDER-INTERFACE", "CRYPTO-TRUST-MASTER-INTERFACE", "DATA-INTERFACE", "DIAGNOSTIC-ABSTRACT-DATA-IDENTIFIER-INTERFACE", "DIAGNOSTIC-ABSTRACT-ROUTINE-INTERFACE", "DIAGNOSTIC-CONDITION-INTERFACE", "DIAGNOSTIC-DATA-ELEMENT-INTERFACE", "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE", "DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE", "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE", "DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE", "DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE", "DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE", "DIAGNOSTIC-DOWNLOAD-INTERFACE", "DIAGNOSTIC-DTC-INFORMATION-INTERFACE", "DIAGNOSTIC-ECU-RESET-INTERFACE", "DIAGNOSTIC-EVENT-INTERFACE", "DIAGNOSTIC-GENERIC-UDS-INTERFACE", "DIAGNOSTIC-INDICATOR-INTERFACE", "DIAGNOSTIC-MONITOR-INTERFACE", "DIAGNOSTIC-OPERATION-CYCLE-INTERFACE", "DIAGNOSTIC-PORT-INTERFACE", "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE", "DIAGNOSTIC-ROUTINE-INTERFACE", "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE", "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE", "DIAGNOSTIC-UPLOAD-INTERFACE", "MODE-SWITCH-INTERFACE", "NV-DATA-INTERFACE", "PARAMETER-INTERFACE", "PERSISTENCY-FILE-STORAGE-INTERFACE", "PERSISTENCY-INTERFACE", "PERSISTENCY-KEY-VALUE-STORAGE-INTERFACE", "PHM-ABSTRACT-RECOVERY-NOTIFICATION-INTERFACE", "PHM-HEALTH-CHANNEL-INTERFACE", "PHM-HEALTH-CHANNEL-RECOVERY-NOTIFICATION-INTERFACE", "PHM-RECOVERY-ACTION-INTERFACE", "PHM-SUPERVISED-ENTITY-INTERFACE", "PHM-SUPERVISION-RECOVERY-NOTIFICATION-INTERFACE", "PLATFORM-HEALTH-MANAGEMENT-INTERFACE", "PORT-INTERFACE", "RAW-DATA-STREAM-CLIENT-INTERFACE", "RAW-DATA-STREAM-SERVER-INTERFACE", "REST-SERVICE-INTERFACE", "SECURITY-EVENT-REPORT-INTERFACE", "SENDER-RECEIVER-INTERFACE", "SERVICE-INTERFACE", "SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACE", "SYNCHRONIZED-TIME-BASE-PROVIDER-INTERFACE", "TRIGGER-INTERFACE" };
     }
@@ -5042,7 +5042,7 @@ namespace ValreRex.Xml.Dialects.F2815
 namespace ValreRex.Xml.Dialects.F2165
 {
     /// <summary>ASLL_SW_AXIS_INDIVIDUALDATA_CONSTR_REF.cs: XML names of DATA_CONSTR__SUBTYPES_ENUM (index = enum value).</summary>
-    internal static class EnumTables_s1
+    internal static class LabelTables
     {
         internal static readonly string[] DATA_CONSTR__SUBTYPES_ENUM_Types = { "DATA-CONSTR" };
     }
@@ -5051,7 +5051,7 @@ namespace ValreRex.Xml.Dialects.F2165
 namespace ValreRex.Xml.Dialects.F4511
 {
     /// <summary>DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF.cs: XML names of ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM (index = enum value).</summary>
-    internal static class EnumTables_s1
+    internal static class LabelTables
     {
         internal static readonly string[] ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM_ASCII = { "ROOT-SW-COMPOSITION-PROTOTYPE" };
     }
@@ -5060,7 +5060,7 @@ namespace ValreRex.Xml.Dialects.F4511
 namespace ValreRex.Xml.Dialects.F4403
 {
     /// <summary>DELEGATION-SW-CONNECTOROUTER-PORT-REF.cs: XML names of PORT_PROTOTYPE__SUBTYPES_ENUM (index = enum value).</summary>
-    internal static class EnumTables_s1
+    internal static class LabelTables
     {
         internal static readonly string[] PORT_PROTOTYPE__SUBTYPES_ENUM__all = { "ABSTRACT-PROVIDED-PORT-PROTOTYPE", "ABSTRACT-REQUIRED-PORT-PROTOTYPE", "P-PORT-PROTOTYPE", "PORT-PROTOTYPE", "PR-PORT-PROTOTYPE", "R-PORT-PROTOTYPE" };
     }
@@ -5069,7 +5069,7 @@ namespace ValreRex.Xml.Dialects.F4403
 namespace ValreRex.Xml.Dialects.F3750
 {
     /// <summary>TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF.cs: XML names of TIME_BASE_RESOURCE__SUBTYPES_ENUM (index = enum value).</summary>
-    internal static class EnumTables_s1
+    internal static class LabelTables
     {
         internal static readonly string[] TIME_BASE_RESOURCE__SUBTYPES_ENUM_List = { "SYNCHRONIZED-TIME-BASE-CONSUMER", "SYNCHRONIZED-TIME-BASE-PROVIDER", "TIME-BASE-RESOURCE" };
     }
@@ -5078,7 +5078,7 @@ namespace ValreRex.Xml.Dialects.F3750
 namespace ValreRex.Xml.Dialects.F2286
 {
     /// <summary>REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF_Type.cs: XML names of R_PORT_PROTOTYPE__SUBTYPES_ENUM (index = enum value).</summary>
-    internal static class EnumTables_s1
+    internal static class LabelTables
     {
         internal static readonly string[] REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF__DEST__Array = { "R-PORT-PROTOTYPE" };
     }
@@ -5326,7 +5326,7 @@ namespace ValreRex.Xml.Dialects.F2295
 // SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE (AUTOSAR SecurityEventReportingModeEnum), in the enum's order
 namespace ValreRex.Xml.Dialects.F2876
 {
-    internal static class Labels_s3
+    internal static class LabelTables
     {
         internal static readonly string[] ASLL__SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE = { "BRIEF", "BRIEF-BYPASSING-FILTERS", "DETAILED", "DETAILED-BYPASSING-FILTERS", "OFF" };
     }
@@ -5334,16 +5334,16 @@ namespace ValreRex.Xml.Dialects.F2876
 
 // DEST label tables (index = enum value) that single left-out reference classes read and write under names
 // that have no home; each lives in its file's own dialect namespace, and the file's two uses are pointed at it.
-namespace ValreRex.Xml.Dialects.F667 { internal static class S4Tables {
+namespace ValreRex.Xml.Dialects.F667 { internal static class LabelTables {
       internal static readonly string[] c_ENUM_CLIENT_SERVER_OPERATION__SUBTYPES = { "CLIENT-SERVER-OPERATION" }; // CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
 } }
-namespace ValreRex.Xml.Dialects.F3388 { internal static class S4Tables {
+namespace ValreRex.Xml.Dialects.F3388 { internal static class LabelTables {
       internal static readonly string[] E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM_Strings = { "E-2-E-PROFILE-COMPATIBILITY-PROPS" }; // E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM
 } }
-namespace ValreRex.Xml.Dialects.F2678 { internal static class S4Tables {
+namespace ValreRex.Xml.Dialects.F2678 { internal static class LabelTables {
       internal static readonly string[] DIAGNOSTIC_EVENT__SUBTYPES_ENUM_strings = { "DIAGNOSTIC-EVENT" }; // DIAGNOSTIC_EVENT__SUBTYPES_ENUM
 } }
-namespace ValreRex.Xml.Dialects.F4798 { internal static class S4Tables {
+namespace ValreRex.Xml.Dialects.F4798 { internal static class LabelTables {
       internal static readonly string[] g_skmPOST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM = { "POST-BUILD-VARIANT-CRITERION-VALUE-SET" }; // POST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM
 } }
 
@@ -5441,27 +5441,27 @@ namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe partial class Dia
 // Enum label tables that files read and write under their own bare names (index = enum value), as in EnumNames.g.cs.
 
 // 002_ASLL/src/ASLL.3.cs
-namespace ValreRex.Xml.Dialects.F340 { internal static class T_s6 {
+namespace ValreRex.Xml.Dialects.F340 { internal static class LabelTables {
         internal static readonly string[] AP_APPLICATION_ERROR__SUBTYPES_ENUM_STRINGS = { "AP-APPLICATION-ERROR" }; // AP_APPLICATION_ERROR__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ASLL/OFFSET_TIMING_CONSTRAINTTARGET_REF.cs
-namespace ValreRex.Xml.Dialects.F1354 { internal static class T_s6 {
+namespace ValreRex.Xml.Dialects.F1354 { internal static class LabelTables {
         internal static readonly string[] TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM_STR = { "TD-EVENT-BSW", "TD-EVENT-BSW-INTERNAL-BEHAVIOR", "TD-EVENT-BSW-MODE-DECLARATION", "TD-EVENT-BSW-MODULE", "TD-EVENT-COM", "TD-EVENT-COMPLEX", "TD-EVENT-CYCLE-START", "TD-EVENT-FR-CLUSTER-CYCLE-START", "TD-EVENT-FRAME", "TD-EVENT-FRAME-ETHERNET", "TD-EVENT-I-PDU", "TD-EVENT-I-SIGNAL", "TD-EVENT-MODE-DECLARATION", "TD-EVENT-OPERATION", "TD-EVENT-SERVICE-INSTANCE", "TD-EVENT-SERVICE-INSTANCE-DISCOVERY", "TD-EVENT-SERVICE-INSTANCE-EVENT", "TD-EVENT-SERVICE-INSTANCE-FIELD", "TD-EVENT-SERVICE-INSTANCE-METHOD", "TD-EVENT-SWC", "TD-EVENT-SWC-INTERNAL-BEHAVIOR", "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE", "TD-EVENT-TRIGGER", "TD-EVENT-TT-CAN-CYCLE-START", "TD-EVENT-VARIABLE-DATA-PROTOTYPE", "TD-EVENT-VFB", "TD-EVENT-VFB-PORT", "TD-EVENT-VFB-REFERENCE", "TIMING-DESCRIPTION-EVENT" }; // TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/A_Informal/ASLL_Review/DIAGNOSTIC_REQUEST/DIAGNOSTIC_REQUEST_ROUTINE_RESULTS/DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF.cs
-namespace ValreRex.Xml.Dialects.F2218 { internal static class T_s6 {
+namespace ValreRex.Xml.Dialects.F2218 { internal static class LabelTables {
         internal static readonly string[] DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENames = { "DIAGNOSTIC-ACCESS-PERMISSION" }; // DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/SIGNALS/ValreRex.ASLL/I-SIGNAL-GROUPI-SIGNAL-REFSI-SIGNAL-REF.cs
-namespace ValreRex.Xml.Dialects.F3524 { internal static class T_s6 {
+namespace ValreRex.Xml.Dialects.F3524 { internal static class LabelTables {
         internal static readonly string[] _arrI_SIGNAL__SUBTYPES_ENUM = { "I-SIGNAL" }; // I_SIGNAL__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/p/ASLL/Autogenerated/ASLL_ARRef_P-PORT-IN-COMPOSITION-INSTANCE-REFTARGET-P-PORT-REF.cs
-namespace ValreRex.Xml.Dialects.F5391 { internal static class T_s6 {
+namespace ValreRex.Xml.Dialects.F5391 { internal static class LabelTables {
         internal static readonly string[] ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM_Strings = { "ABSTRACT-PROVIDED-PORT-PROTOTYPE", "P-PORT-PROTOTYPE", "PR-PORT-PROTOTYPE" }; // ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM
 } }
 
@@ -6091,7 +6091,7 @@ namespace ValreRex.Xml.Dialects.F2715 { internal static partial class DialectSup
 } } }
 
 // ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF.cs: XML names of RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F2803 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F2803 { internal static class LabelTables {
       internal static readonly string[] RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES = { "RAW-DATA-STREAM-GRANT-DESIGN" };
 } }
 
@@ -6101,7 +6101,7 @@ namespace ValreRex.Xml.Dialects.F3243 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MinCharsLeft { set => s.EnsureChars(value); }
   } }
-  internal static class T_t3 {
+  internal static class LabelTables {
       internal static readonly string[] c_DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUMNamesXmlReplacementsTable = { "DIAGNOSTIC-ACCESS-PERMISSION" };
   }
 }
@@ -6135,12 +6135,12 @@ namespace ValreRex.Xml.Dialects.F1199 { internal static class Debug {
 } }
 
 // ASLL/SW-GENERIC-AXIS-PARAM-TYPEDATA-CONSTR-REF.cs: XML names of DATA_CONSTR__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F1570 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F1570 { internal static class LabelTables {
       internal static readonly string[] s_aDATA_CONSTR__SUBTYPES_ENUM_Key = { "DATA-CONSTR" };
 } }
 
 // Workspace/ASLL/ASLL/TD_EVENT_OPERATIONOPERATION_REF.cs: XML names of CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
-namespace ValreRex.Xml.Dialects.F4665 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F4665 { internal static class LabelTables {
       internal static readonly string[] CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_Strings = { "CLIENT-SERVER-OPERATION" };
 } }
 
@@ -6150,19 +6150,19 @@ namespace ValreRex.Xml.Dialects.F5203 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
   } }
-  internal static class T_t3 {
+  internal static class LabelTables {
       internal static readonly string[] COUPLING_ELEMENT_ENUM__ENCODED = { "HUB", "ROUTER", "SWITCH" };
   }
 }
 
 // nAFDX_WELTEVIK/WELTEVIK.cs: DEST names of its two reference classes (index = enum value)
-namespace ValreRex.Xml.Dialects.F5349 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F5349 { internal static class LabelTables {
       internal static readonly string[] ms_DEST_SWC_SERVICE_DEPENDENC = { "SWC-SERVICE-DEPENDENCY" }; // SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM
       internal static readonly string[] ms_DEST_DIAGNOSTIC_FUNCTION = { "DIAGNOSTIC-FUNCTION-IDENTIFIER" }; // DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM
 } }
 
 // XmlAsllLib/DATA_RECEIVED_EVENTSTART_ON_EVENT_REF.cs: XML names of RUNNABLE_ENTITY__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F4770 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F4770 { internal static class LabelTables {
       internal static readonly string[] cS = { "RUNNABLE-ENTITY" };
 } }
 
@@ -6173,13 +6173,13 @@ namespace ValreRex.Xml.Dialects.F5207 {
       internal void Accommodate(long n) => s.EnsureChars((int)n);
       internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
   } }
-  internal static class T_t3 {
+  internal static class LabelTables {
       internal static readonly string[] CRYPTO_CERTIFICATE_FORMAT_ENUM__ENCODED = { "CVC", "X-509" };
   }
 }
 
 // ASLL/Gen-02.a/WORST_CASE_STACK_USAGEHW_ELEMENT_REF.cs: an attribute value with the XML special characters escaped
-namespace ValreRex.Xml.Dialects.F1200 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F1200 { internal static class LabelTables {
       internal static string Sec(string value) => global::System.Security.SecurityElement.Escape(value);
 } }
 
@@ -6208,19 +6208,19 @@ namespace ValreRex.Xml.Dialects.F3134 {
 }
 
 // ValreRex_ASLL/ACL_OBJECT_SETCOLLECTION_REF.cs: writes an attribute value with the XML special characters escaped
-namespace ValreRex.Xml.Dialects.F4569 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F4569 { internal static class LabelTables {
       internal static void EncodeToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
 } }
 
 // source_code/.../ServiceinstancetoportprototypemappingProcessrefUnion.cs: writes a value with the XML special
 // characters escaped
-namespace ValreRex.Xml.Dialects.F5594 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F5594 { internal static class LabelTables {
       internal static void xS(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
 } }
 
 // ASLL/GeneratedClasses/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs: do the chars at p spell the given characters
 // (an attribute name with its '=', or the tag end)
-namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class T_t3 {
+namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class LabelTables {
       private static bool NoDiff(char* p, byte[] c) { for (int k = 0; k < c.Length; k++) if (p[k] != (char)c[k]) return false; return true; }
       internal static bool NoDiff2(char* p, params byte[] c) => NoDiff(p, c);
       internal static bool NoDiff5(char* p, params byte[] c) => NoDiff(p, c);
@@ -6254,7 +6254,7 @@ namespace ValreRex.Xml.Dialects.F915 {
       internal string S { get => x.Text; set => x.Text = value; }
     }
   }
-  internal static class T_t3 {
+  internal static class LabelTables {
       internal static readonly string[] BINDING_TIME_ENUM__SIMPLEMembers = { "CODE-GENERATION-TIME", "LINK-TIME", "PRE-COMPILE-TIME", "SYSTEM-DESIGN-TIME" };
   }
 }
@@ -6282,7 +6282,7 @@ namespace ValreRex.Xml.Dialects.F2872 { internal static unsafe class pFastStr {
 
 // C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs: writes a value with the XML special
 // characters escaped; XML names of ECU_INSTANCE__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F2460 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F2460 { internal static class LabelTables {
       internal static void ToStringEsc(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
       internal static readonly string[] ECU_INSTANCE__SUBTYPES_ENUM_DEST_s = { "ECU-INSTANCE" };
 } }
@@ -6306,7 +6306,7 @@ namespace ValreRex.Xml.Dialects.F1889 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FromXmlNameFast(string[] labels) => s.ReadAttributeEnumIndex(labels);
   } }
-  internal static class T_t3 {
+  internal static class LabelTables {
       internal static readonly string[] asECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM = { "ECUC-MODULE-CONFIGURATION-VALUES" };
   }
 }
@@ -6317,7 +6317,7 @@ namespace ValreRex.Xml.Dialects.F327 {
       internal static string s_EndLine => "\r\n";
       internal static int s_EndLineLen => 2;
   } }
-  internal static class T_t3 {
+  internal static class LabelTables {
       internal static readonly string[] v_CONSTANT_SPECIFICATION__SUBTYPES_ENUM = { "CONSTANT-SPECIFICATION" };
   }
 }
@@ -6325,7 +6325,7 @@ namespace ValreRex.Xml.Dialects.F327 {
 // ASLL/ASLL.12.cs: the DEST label tables of its two reference classes by key ('e' SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM,
 // 'q' PORT_PROTOTYPE__SUBTYPES_ENUM); IniGlobalDicInvTo opens the public ToXml / FromXml entries under g_lock (the
 // place of the licence guard)
-namespace ValreRex.Xml.Dialects.F537 { internal static class T_t3 {
+namespace ValreRex.Xml.Dialects.F537 { internal static class LabelTables {
       internal static readonly object g_lock = new object();
       internal static readonly global::System.Collections.Generic.Dictionary<char, string[]> g_EnumDic = new global::System.Collections.Generic.Dictionary<char, string[]>
       {
@@ -6378,7 +6378,7 @@ namespace ValreRex.Xml.Dialects.F1856 {
               throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.InvalidETagFormat, s.LineNumber);
       }
   } }
-  internal static class T_t3 {
+  internal static class LabelTables {
       private const string XmlType = "R-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF";
       internal static void ToXmlStart(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
@@ -6556,7 +6556,7 @@ namespace ValreRex.Xml.Dialects.F4872
 // the content read as a text enum
 namespace ValreRex.Xml.Dialects.F5205
 {
-    internal static class T_t4
+    internal static class LabelTables
     {
         internal static readonly string[] COUPLING_PORT_ROLE_ENUM__ENCODED = { "HOST-PORT", "STANDARD-PORT", "UP-LINK-PORT" };
     }
@@ -6602,7 +6602,7 @@ namespace ValreRex.Xml.Dialects.F2474
 // 002_ASLL/src/ValreRex_ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF.cs: attribute values written escaped (using static)
 namespace ValreRex.Xml.Dialects.F4570
 {
-    internal static class T_t4
+    internal static class LabelTables
     {
         internal static void EncodeToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string s) => sbXml.WriteEscaped(s);
     }
@@ -6612,7 +6612,7 @@ namespace ValreRex.Xml.Dialects.F4570
 // attribute values and text written escaped (using static)
 namespace ValreRex.Xml.Dialects.F5595
 {
-    internal static class T_t4
+    internal static class LabelTables
     {
         internal static void xS(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string s) => sbXml.WriteEscaped(s);
     }
@@ -6676,7 +6676,7 @@ namespace ValreRex.Xml.Dialects.F2081
 // 002_ASLL/src/calvilin/ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_FIRST-APPLICATION-ERROR-REF.cs: DEST labels (using static)
 namespace ValreRex.Xml.Dialects.F5052
 {
-    internal static class T_t4 { internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = global::ValreRex.ASLL.BsbwXmlReflection.g_aEnumDescrFor_APPLICATION_ERROR__SUBTYPES; }
+    internal static class LabelTables { internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = global::ValreRex.ASLL.BsbwXmlReflection.g_aEnumDescrFor_APPLICATION_ERROR__SUBTYPES; }
 }
 
 // 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-PRESENTATION-ENUM.cs: a column count the file advances at a consumed '>'
@@ -6689,7 +6689,7 @@ namespace ValreRex.Xml.Dialects.F3429 { internal static unsafe partial class Dia
 // public entries (using static)
 namespace ValreRex.Xml.Dialects.F2209
 {
-    internal static class T_t4
+    internal static class LabelTables
     {
         [global::System.ThreadStatic] static global::System.Collections.Generic.Stack<object> s_logContext;
         internal static global::System.Collections.Generic.Stack<object> __logContext => s_logContext ??= new global::System.Collections.Generic.Stack<object>();
@@ -6872,7 +6872,7 @@ namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe partial class Dia
 // Scanner dialect members of single files (added to the blocks of Dialects.g.cs; same namespaces).
 
 // 002_ASLL/src/ASLL.22.cs (obfuscated names on the 013 scanner; the file had no dialect block)
-namespace ValreRex.Xml.Dialects.Ftb2_ASLL22 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.FASLL22 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal ushort* __nc02178d24f5ed778c06f45b1 => s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -6894,7 +6894,7 @@ namespace ValreRex.Xml.Dialects.Ftb2_ASLL22 { internal static unsafe partial cla
 
 // 002_ASLL/src/ASLL/INIT_EVENTDISABLED_MODE_IREFS.ASLL.xml.cs, INIT_EVENTACTIVATION_REASON_REPRESENTATION_REF.ASLL.xml.cs:
 // their read methods take no scanner: ScanTools holds the scanner of the running read (per thread) and names its parts.
-namespace ValreRex.Xml.Dialects.Ftb2_ScanTools
+namespace ValreRex.Xml.Dialects.FScanTools
 {
     internal static unsafe class ScanTools
     {
@@ -7114,7 +7114,7 @@ namespace ValreRex.Xml.Dialects.F4028 { internal static partial class DialectSup
 } } }
 
 // 002_ASLL/src/__R9.49.0-N103_A_Asll2_Model.1/Asll/CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE.cs (the file had no dialect block)
-namespace ValreRex.Xml.Dialects.Ftb2_CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.FCRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint _p_ScanLength { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
       internal int m_nXmlDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -7293,7 +7293,7 @@ namespace ValreRex.Xml.Dialects.F3635
         }
     }
 
-    internal static class T_tb3
+    internal static class LabelTables
     {
         internal static readonly string[] DIAGNOSTIC_TROUBLE_CODE_UDS__SUBTYPES_ENUM_Labels = global::ValreRex.ASLL.EnumNames.DIAGNOSTIC_TROUBLE_CODE_UDS__SUBTYPES_ENUM_Values;
     }
@@ -7508,7 +7508,7 @@ namespace ValreRex.Xml.Dialects.F882
         internal static bool m_Startup { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; } }
     }
 
-    internal static class T_tb3
+    internal static class LabelTables
     {
         internal static readonly string[] m_SYSTEM_SIGNAL_GROUP__SUBTYPES_TxTable = { "SYSTEM-SIGNAL-GROUP" }; // SYSTEM_SIGNAL_GROUP__SUBTYPES_ENUM
     }
@@ -7947,7 +7947,7 @@ namespace ValreRex.Xml.Dialects.F1855 {
               throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.InvalidETagFormat, s.LineNumber);
       }
   } }
-  internal static class T_u5 {
+  internal static class LabelTables {
       private const string XmlType = "R-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REFCONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF";
       internal static void ToXmlStart(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag, string sType)
       {
@@ -7964,7 +7964,7 @@ namespace ValreRex.Xml.Dialects.F2956 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumEncodedString(string[] l) => s.ReadAttributeEnumIndex(l);
   } }
-  internal static class T_u5 { internal static readonly string[] COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES = { "COM-OFFER-SERVICE-GRANT-DESIGN" }; }
+  internal static class LabelTables { internal static readonly string[] COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES = { "COM-OFFER-SERVICE-GRANT-DESIGN" }; }
 }
 
 // ValreRex.PARCore.5.0/ASLL/AUTOSAR-LIF/STD/C/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs: Scan(labels) reads DEST
@@ -7979,14 +7979,14 @@ namespace ValreRex.Xml.Dialects.F5206 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
   } }
-  internal static class T_u5 {
+  internal static class LabelTables {
       internal static readonly string[] CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM__ENCODED = { "ECC", "RSA" };
   }
 }
 
 // MELRETOR.1/CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING.cs (using static): the sizes its writer reserves room for: the
 // markup around a tag or an attribute ("<", "</", ">", quotes, "=", CR LF) and the xsi:nil attribute
-namespace ValreRex.Xml.Dialects.F3220 { internal static class T_u5 {
+namespace ValreRex.Xml.Dialects.F3220 { internal static class LabelTables {
       internal const int MINIMAL_XML_OVERHEAD = 8;
       internal const string XSI_NIL = " xsi:nil=\"true\"";
 } }
@@ -7997,13 +7997,13 @@ namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe partial class Dia
 } } }
 
 // Aswr/Kernel/ARClass.cs: the XML names of MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM (DEST, index = enum value)
-namespace ValreRex.Xml.Dialects.F2259 { internal static class T_u5 {
+namespace ValreRex.Xml.Dialects.F2259 { internal static class LabelTables {
       internal static readonly string[] aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM = { "MODE-DECLARATION-GROUP-PROTOTYPE" };
 } }
 
 // ZALNORIA/DSpec/DATA_TYPE_MAPPING_SET.cs: the debug argument checks of its entries: an object argument is given; a string
 // argument has at least nMinLength chars (a minimum of 0 also lets null pass; the character-class letters are not checked)
-namespace ValreRex.Xml.Dialects.F4834 { internal static class T_u5 {
+namespace ValreRex.Xml.Dialects.F4834 { internal static class LabelTables {
       internal static bool StringValidate(object value, string sName, string sMethod) => value != null;
       internal static bool StringValidate(string value, int nMinLength, string sClasses, string sName, string sMethod)
           => nMinLength == 0 || (value != null && value.Length >= nMinLength);
@@ -8016,7 +8016,7 @@ namespace ValreRex.Xml.Dialects.F3870 { internal static class WriterSupplement {
 
 // source/Generated/Src/ASLL_2_ASR421/d_obj_iface.cs (using static): the XML names of DIAGNOSTIC_EVENT__SUBTYPES_ENUM (DEST,
 // index = enum value) it writes and reads; XmlEncoder.Encode writes an attribute value with the XML special chars escaped
-namespace ValreRex.Xml.Dialects.F5531 { internal static class T_u5 {
+namespace ValreRex.Xml.Dialects.F5531 { internal static class LabelTables {
       internal static readonly string[] DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ToS = { "DIAGNOSTIC-EVENT" };
       internal static readonly string[] DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ss = DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ToS;
       internal static class XmlEncoder
@@ -8032,7 +8032,7 @@ namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class Dia
 } } }
 
 // BBX/BBX.cs: the XML names of BUILD_ACTION__SUBTYPES_ENUM (DEST, index = enum value)
-namespace ValreRex.Xml.Dialects.F2297 { internal static class T_u5 {
+namespace ValreRex.Xml.Dialects.F2297 { internal static class LabelTables {
       internal static readonly string[] BUILD_ACTION__SUBTYPES = { "BUILD-ACTION" };
 } }
 
@@ -8479,7 +8479,7 @@ namespace ValreRex.Xml.Dialects.F2924
 // Scanner dialect members of single files (their own names mapped onto the 013 scanner's roles).
 
 // 002_ASLL/src/MCD3/ASLL.cs (DIAGNOSTIC-TROUBLE-CODE-PROPS SHORT-NAME-FRAGMENTS and AGING-REF): it named the scanner ValreRex.ASLL.Parsing.Scanner and had no dialect line
-namespace ValreRex.Xml.Dialects.Fv7_MCD3_ASLL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.FMCD3_ASLL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStr => (char*)s.CharBuffer;
       internal int m_nXmlParentClassDepth { get => s.TagDepth; set => s.TagDepth = value; }

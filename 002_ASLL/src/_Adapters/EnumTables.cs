@@ -1,83 +1,83 @@
 // Enum label tables that files of 002 read and write under their own bare names (index = enum value), generated from the enum declarations.
 
 // 002_ASLL/src/ARGEN/ASLL/Models/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F196 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F196 { internal static class LabelTables {
         internal static readonly string[] mp_pValueMaps = { "SYSTEM-SIGNAL-GROUP" }; // SYSTEM_SIGNAL_GROUP__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ARXML/XML/ASLL.cs
-namespace ValreRex.Xml.Dialects.F264 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F264 { internal static class LabelTables {
         internal static readonly string[] LIN_SLAVE__SUBTYPES_ENUM_STRINGS = { "LIN-SLAVE" }; // LIN_SLAVE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ASLL/ARPackage3.8.cs
-namespace ValreRex.Xml.Dialects.F513 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F513 { internal static class LabelTables {
         internal static readonly string[] CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_STR = { "CLIENT-SERVER-OPERATION" }; // CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
         internal static readonly string[] PORT_PROTOTYPE__SUBTYPES_ENUM_STR = { "ABSTRACT-PROVIDED-PORT-PROTOTYPE", "ABSTRACT-REQUIRED-PORT-PROTOTYPE", "P-PORT-PROTOTYPE", "PORT-PROTOTYPE", "PR-PORT-PROTOTYPE", "R-PORT-PROTOTYPE" }; // PORT_PROTOTYPE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ASLL/RUNTIME-ADDRESS-CONFIGURATION-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1482 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F1482 { internal static class LabelTables {
         internal static readonly string[] CRuntimeAddressConfiguration = { "IN-RAM", "IN-ROM" }; // RUNTIME_ADDRESS_CONFIGURATION_ENUM__SIMPLE
 } }
 
 // 002_ASLL/src/ASLL/asrc_inc/TD-EVENT-FR-CLUSTER-CYCLE-STARTFR-CLUSTER-REF.cs
-namespace ValreRex.Xml.Dialects.F1824 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F1824 { internal static class LabelTables {
         internal static readonly string[] FLEXRAY_CLUSTER__SUBTYPES_ENUM_Literals = { "FLEXRAY-CLUSTER" }; // FLEXRAY_CLUSTER__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/Code/ASLL/ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF.cs
-namespace ValreRex.Xml.Dialects.F2543 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F2543 { internal static class LabelTables {
         internal static readonly string[] _mDest = { "DIAGNOSTIC-TROUBLE-CODE-UDS" }; // DIAGNOSTIC_TROUBLE_CODE_UDS__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/Core_Layer/Model/Xml/Gateway.cs
-namespace ValreRex.Xml.Dialects.F2596 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F2596 { internal static class LabelTables {
         internal static readonly string[] Map_ENUM_TO_REF = { "ECU-INSTANCE" }; // ECU_INSTANCE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/Generated/COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF.cs
-namespace ValreRex.Xml.Dialects.F2983 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F2983 { internal static class LabelTables {
         internal static readonly string[] ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM_ENUMERATIONS = { "ABSTRACT-IAM-REMOTE-SUBJECT", "IP-IAM-REMOTE-SUBJECT", "IP-SEC-IAM-REMOTE-SUBJECT", "TLS-IAM-REMOTE-SUBJECT" }; // ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/R49e_6/ASLL_49_to_50/ASLL.49.cs
-namespace ValreRex.Xml.Dialects.F3449 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F3449 { internal static class LabelTables {
         internal static readonly string[] LA_DEST = { "TD-EVENT-BSW", "TD-EVENT-BSW-INTERNAL-BEHAVIOR", "TD-EVENT-BSW-MODE-DECLARATION", "TD-EVENT-BSW-MODULE", "TD-EVENT-COM", "TD-EVENT-COMPLEX", "TD-EVENT-CYCLE-START", "TD-EVENT-FR-CLUSTER-CYCLE-START", "TD-EVENT-FRAME", "TD-EVENT-FRAME-ETHERNET", "TD-EVENT-I-PDU", "TD-EVENT-I-SIGNAL", "TD-EVENT-MODE-DECLARATION", "TD-EVENT-OPERATION", "TD-EVENT-SERVICE-INSTANCE", "TD-EVENT-SERVICE-INSTANCE-DISCOVERY", "TD-EVENT-SERVICE-INSTANCE-EVENT", "TD-EVENT-SERVICE-INSTANCE-FIELD", "TD-EVENT-SERVICE-INSTANCE-METHOD", "TD-EVENT-SWC", "TD-EVENT-SWC-INTERNAL-BEHAVIOR", "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE", "TD-EVENT-TRIGGER", "TD-EVENT-TT-CAN-CYCLE-START", "TD-EVENT-VARIABLE-DATA-PROTOTYPE", "TD-EVENT-VFB", "TD-EVENT-VFB-PORT", "TD-EVENT-VFB-REFERENCE", "TIMING-DESCRIPTION-EVENT", "TIMING-DESCRIPTION-EVENT-CHAIN", "TIMING-DESCRIPTION" }; // TIMING_DESCRIPTION__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
-namespace ValreRex.Xml.Dialects.F3731 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F3731 { internal static class LabelTables {
         internal static readonly string[] IDSM_TRAFFIC_LIMITATION__SUBTYPES_ENUM__Xml = { "IDSM-TRAFFIC-LIMITATION" }; // IDSM_TRAFFIC_LIMITATION__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.PARCore.5.0/ASLL/AUTOSAR-LIF/STD/C/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs
-namespace ValreRex.Xml.Dialects.F4265 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F4265 { internal static class LabelTables {
         internal static readonly string[] CPP_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM_ValueTxt = { "CPP-IMPLEMENTATION-DATA-TYPE", "CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE", "STD-CPP-IMPLEMENTATION-DATA-TYPE" }; // CPP_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/_/ASLL/6B253D68.cs
-namespace ValreRex.Xml.Dialects.F4841 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F4841 { internal static class LabelTables {
         internal static readonly string[] m_DEST_xmlstrings = { "ECU-INSTANCE" }; // ECU_INSTANCE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/_NETFramework_Version_v4.7.2/ASLL/GenRefsModeInSystemInstance.cs
-namespace ValreRex.Xml.Dialects.F4882 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F4882 { internal static class LabelTables {
         internal static readonly string[] MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM_values = { "MODE-DECLARATION-GROUP-PROTOTYPE" }; // MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM
         internal static readonly string[] MODE_DECLARATION__SUBTYPES_ENUM_values = { "MODE-DECLARATION" }; // MODE_DECLARATION__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/_ValreRex/ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F4889 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F4889 { internal static class LabelTables {
         internal static readonly string[] sTIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM = { "TD-EVENT-BSW", "TD-EVENT-BSW-INTERNAL-BEHAVIOR", "TD-EVENT-BSW-MODE-DECLARATION", "TD-EVENT-BSW-MODULE", "TD-EVENT-COM", "TD-EVENT-COMPLEX", "TD-EVENT-CYCLE-START", "TD-EVENT-FR-CLUSTER-CYCLE-START", "TD-EVENT-FRAME", "TD-EVENT-FRAME-ETHERNET", "TD-EVENT-I-PDU", "TD-EVENT-I-SIGNAL", "TD-EVENT-MODE-DECLARATION", "TD-EVENT-OPERATION", "TD-EVENT-SERVICE-INSTANCE", "TD-EVENT-SERVICE-INSTANCE-DISCOVERY", "TD-EVENT-SERVICE-INSTANCE-EVENT", "TD-EVENT-SERVICE-INSTANCE-FIELD", "TD-EVENT-SERVICE-INSTANCE-METHOD", "TD-EVENT-SWC", "TD-EVENT-SWC-INTERNAL-BEHAVIOR", "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE", "TD-EVENT-TRIGGER", "TD-EVENT-TT-CAN-CYCLE-START", "TD-EVENT-VARIABLE-DATA-PROTOTYPE", "TD-EVENT-VFB", "TD-EVENT-VFB-PORT", "TD-EVENT-VFB-REFERENCE", "TIMING-DESCRIPTION-EVENT" }; // TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5204 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F5204 { internal static class LabelTables {
         internal static readonly string[] COUPLING_PORT_RATE_POLICY_ACTION_ENUM__ENCODED = { "BLOCK-SOURCE", "DROP-FRAME" }; // COUPLING_PORT_RATE_POLICY_ACTION_ENUM__SIMPLE
 } }
 
 // 002_ASLL/src/source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefInteger.cs
-namespace ValreRex.Xml.Dialects.F5552 { internal static class T_rd4 {
+namespace ValreRex.Xml.Dialects.F5552 { internal static class LabelTables {
         internal static readonly string[] TRACEABLE__SUBTYPES_List = { "AGE-CONSTRAINT", "ARBITRARY-EVENT-TRIGGERING", "BURST-PATTERN-EVENT-TRIGGERING", "CONCRETE-PATTERN-EVENT-TRIGGERING", "EVENT-TRIGGERING-CONSTRAINT", "EXECUTION-ORDER-CONSTRAINT", "EXECUTION-TIME-CONSTRAINT", "LATENCY-TIMING-CONSTRAINT", "OFFSET-TIMING-CONSTRAINT", "PERIODIC-EVENT-TRIGGERING", "SPORADIC-EVENT-TRIGGERING", "STRUCTURED-REQ", "SYNCHRONIZATION-POINT-CONSTRAINT", "SYNCHRONIZATION-TIMING-CONSTRAINT", "TRACEABLE", "TRACEABLE-TABLE", "TRACEABLE-TEXT", "TIMING-CONSTRAINT" }; // TRACEABLE__SUBTYPES_ENUM
 } }
