@@ -2,7 +2,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    /// <summary>INTERPOLATION-ROUTINES of an INTERPOLATION-ROUTINE-MAPPING: the list of its INTERPOLATION-ROUTINE elements (the class's members stand in Base01.WAD/Source/ValreRex.ASLL/Public.cs).</summary>
+    /// <summary>INTERPOLATION-ROUTINES of an INTERPOLATION-ROUTINE-MAPPING: the list of its INTERPOLATION-ROUTINE elements (the class's members stand in ValreRex.ASLL/INTERPOLATION_ROUTINE_MAPPINGINTERPOLATION_ROUTINES.Members.cs).</summary>
     public partial class INTERPOLATION_ROUTINE_MAPPINGINTERPOLATION_ROUTINES
     {
         public void ToXml(XmlStreamWriter sbXml, string sTag)

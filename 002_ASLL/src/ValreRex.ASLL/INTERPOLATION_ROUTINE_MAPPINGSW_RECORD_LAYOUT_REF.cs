@@ -3,7 +3,7 @@ using XmlScanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL
 {
-    /// <summary>SW-RECORD-LAYOUT-REF of an INTERPOLATION-ROUTINE-MAPPING: reference to a SW-RECORD-LAYOUT (DEST and Value stand in Base01.WAD/Source/ValreRex.ASLL/Public.cs).</summary>
+    /// <summary>SW-RECORD-LAYOUT-REF of an INTERPOLATION-ROUTINE-MAPPING: reference to a SW-RECORD-LAYOUT (DEST and Value stand in ValreRex.ASLL/INTERPOLATION_ROUTINE_MAPPINGINTERPOLATION_ROUTINES.Members.cs).</summary>
     public partial class INTERPOLATION_ROUTINE_MAPPINGSW_RECORD_LAYOUT_REF
     {
         public override void ToXml(XmlStreamWriter sbXml, string sTag, string sType)

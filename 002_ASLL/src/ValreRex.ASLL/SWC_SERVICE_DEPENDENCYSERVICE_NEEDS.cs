@@ -2,7 +2,7 @@ using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
 {
-    /// <summary>SERVICE-NEEDS of a SWC-SERVICE-DEPENDENCY, read half: the one service needs (BSW-MGR-NEEDS ... WARNING-INDICATOR-REQUESTED-BIT-NEEDS) the dependency stands for, as its write half in SERVICE-NEEDS_-_Copy__2_.cs writes them.</summary>
+    /// <summary>SERVICE-NEEDS of a SWC-SERVICE-DEPENDENCY, read half: the one service needs (BSW-MGR-NEEDS ... WARNING-INDICATOR-REQUESTED-BIT-NEEDS) the dependency stands for, as its write half in SWC_SERVICE_DEPENDENCYSERVICE_NEEDS.Xml.cs writes them.</summary>
     public partial class SWC_SERVICE_DEPENDENCYSERVICE_NEEDS
     {
         /// <summary>the tags of the service needs a SERVICE-NEEDS (or a BSW-MODULE-DEPENDENCY's SERVICE-ITEMS) holds.</summary>

@@ -1,4 +1,4 @@
-// Character constants of the XML markup that ASLL.40.cs compares the scanner's buffer against (Def.C_OPEN is '<', ...).
+// Character constants of the XML markup that ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS.cs compares the scanner's buffer against (Def.C_OPEN is '<', ...).
 namespace ValreRex.Xml.Helper
 {
     internal static class Def

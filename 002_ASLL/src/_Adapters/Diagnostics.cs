@@ -1,6 +1,6 @@
 // The diagnostics names (under #if DEBUG / #if TRACE) of single files.
 
-// ASLL/ASLL/ToXml|FromXml/TD_EVENT_I_PDU.cs: Debug.Assert(ToolboxOOP.bInitDone) opens ToXml / FromXml: the toolbox is
+// ValreRex.ASLL/TD_EVENT_I_PDU.cs and TD_EVENT_I_PDU.Write.cs: Debug.Assert(ToolboxOOP.bInitDone) opens ToXml / FromXml: the toolbox is
 // set up once ASRoot.SetLicenseKey accepted a licence (the licence guard, as AutosarStartup.m_Startup in Dialects.Supplement.cs)
 namespace ValreRex.Toolbox
 {
@@ -18,7 +18,7 @@ namespace ValreRex.ASLL
         internal static void TraceVerbose(string sMessage) { global::System.Diagnostics.Trace.WriteLine(sMessage); }
     }
 
-    // ASLL/Artifacts/IPV_6_NDP_PROPS.cs: undef() opens ToXml and verify() FromXml, the entry check its siblings make
+    // ValreRex.ASLL/IPV_6_NDP_PROPS.cs: undef() opens ToXml and verify() FromXml, the entry check its siblings make
     // (Debug.Assert(ToolboxOOP.bInitDone)): the licence guard
     public partial class IPV_6_NDP_PROPS
     {
@@ -27,7 +27,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// ASLL/DIAGNOSTIC_EXTENDED_DATA_RECORD.cs: _Trace.Source.ViSubLevel(n) keeps the trace indent level in iOldLevel and goes
+// ValreRex.ASLL/DIAGNOSTIC_EXTENDED_DATA_RECORD.cs: _Trace.Source.ViSubLevel(n) keeps the trace indent level in iOldLevel and goes
 // n levels deeper; ToXml puts the old level back when it leaves
 namespace ValreRex.Xml.Dialects.F982
 {
@@ -44,7 +44,7 @@ namespace ValreRex.Xml.Dialects.F982
     }
 }
 
-// Jira_Sample/TestTransformer_Env/ASLL.cs: using(new TraceScope("XML-Serialize::...")) around ToXml / FromXml
+// ValreRex.ASLL/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACE.cs: using(new TraceScope("XML-Serialize::...")) around ToXml / FromXml
 namespace ValreRex.Xml.Dialects.F3144
 {
     internal sealed class TraceScope : global::System.IDisposable

@@ -1,7 +1,7 @@
 // Scanner members of the list files' dialects that Dialects.g.cs does not map, each onto Native.XmlStreamScanner's own
 // members (positions and offsets count UTF-16 chars, as everywhere in that scanner).
 
-// 002_ASLL/src/LABELED-LIST.cs
+// 002_ASLL/src/ValreRex.ASLL/LABELED-LIST.cs
 namespace ValreRex.Xml.Dialects.F3150
 {
     internal static unsafe partial class DialectSupplement
@@ -24,7 +24,7 @@ namespace ValreRex.Xml.Dialects.F3150
     }
 }
 
-// 002_ASLL/src/ASLL/ML_Generated/LABELED_ITEM.cs
+// 002_ASLL/src/ValreRex.ASLL/LABELED_ITEM.cs
 namespace ValreRex.Xml.Dialects.F1309
 {
     internal static unsafe partial class DialectSupplement
@@ -41,7 +41,7 @@ namespace ValreRex.Xml.Dialects.F1309
     }
 }
 
-// 002_ASLL/src/ASLL/TRACEABLE_TEXT.cs
+// 002_ASLL/src/ValreRex.ASLL/TRACEABLE_TEXT.cs
 namespace ValreRex.Xml.Dialects.F1673
 {
     internal static unsafe partial class DialectSupplement
@@ -126,7 +126,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// 002_ASLL/src/ValreRex/ASLL/STRUCTURED_REQ.cs
+// 002_ASLL/src/ValreRex.ASLL/STRUCTURED_REQ.cs
 namespace ValreRex.Xml.Dialects.F4454
 {
     internal static unsafe partial class DialectSupplement
@@ -167,7 +167,7 @@ namespace ValreRex.Xml.Helper
     }
 }
 
-// 002_ASLL/src/Import/STRUCTURED-REQTRACE-REFSTRACE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/STRUCTURED-REQTRACE-REFSTRACE-REF.cs
 namespace ValreRex.Xml.Dialects.F3121
 {
     internal static unsafe partial class DialectSupplement
@@ -214,7 +214,7 @@ namespace ValreRex.Xml.Dialects.F4209
     }
 }
 
-// 002_ASLL/src/ASLL/DEF_LIST.cs
+// 002_ASLL/src/ValreRex.ASLL/DEF_LIST.cs
 namespace ValreRex.Xml.Dialects.F924
 {
     internal static unsafe partial class DialectSupplement
@@ -231,7 +231,7 @@ namespace ValreRex.Xml.Dialects.F924
     }
 }
 
-// 002_ASLL/src/ASLL/ML-FIGURE.cs
+// 002_ASLL/src/ValreRex.ASLL/ML-FIGURE.cs
 namespace ValreRex.Xml.Dialects.F1308
 {
     internal static unsafe partial class DialectSupplement
@@ -243,7 +243,7 @@ namespace ValreRex.Xml.Dialects.F1308
     }
 }
 
-// 002_ASLL/src/ASLL/XFILE.cs
+// 002_ASLL/src/ValreRex.ASLL/XFILE.cs
 namespace ValreRex.Xml.Dialects.F1756
 {
     internal static unsafe partial class DialectSupplement
@@ -255,7 +255,7 @@ namespace ValreRex.Xml.Dialects.F1756
     }
 }
 
-// 002_ASLL/src/PublicationXML_2.46.0/WELTEVIK/LIST.cs
+// 002_ASLL/src/ValreRex.ASLL/LIST.cs
 namespace ValreRex.Xml.Dialects.F3437
 {
     internal static unsafe partial class DialectSupplement
@@ -273,7 +273,7 @@ namespace ValreRex.Xml.Dialects.F3437
     }
 }
 
-// 002_ASLL/src/XmlReader.d/cs/MSR_QUERY_ARG.cs
+// 002_ASLL/src/ValreRex.ASLL/MSR_QUERY_ARG.cs
 namespace ValreRex.Xml.Dialects.F4808
 {
     internal static unsafe partial class DialectSupplement
@@ -285,7 +285,7 @@ namespace ValreRex.Xml.Dialects.F4808
     }
 }
 
-// 002_ASLL/src/XmlReader.d/cs/SDGSDX_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SDGSDX_REF.cs
 namespace ValreRex.Xml.Dialects.F4810
 {
     internal static unsafe partial class DialectSupplement
@@ -297,7 +297,7 @@ namespace ValreRex.Xml.Dialects.F4810
     }
 }
 
-// 002_ASLL/src/m/ASLL/SDG_CAPTION.cs
+// 002_ASLL/src/ValreRex.ASLL/SDG_CAPTION.cs
 namespace ValreRex.Xml.Dialects.F5331
 {
     internal static unsafe partial class DialectSupplement
@@ -309,7 +309,7 @@ namespace ValreRex.Xml.Dialects.F5331
     }
 }
 
-// 002_ASLL/src/GRAPHIC.cs
+// 002_ASLL/src/ValreRex.ASLL/GRAPHIC.cs
 namespace ValreRex.Xml.Dialects.F2940
 {
     internal static unsafe partial class DialectSupplement
@@ -321,7 +321,7 @@ namespace ValreRex.Xml.Dialects.F2940
     }
 }
 
-// 002_ASLL/src/ralbetor/ASLL/GRAPHICREVISION-LABELS.cs (a file without a generated dialect block)
+// 002_ASLL/src/ValreRex.ASLL/GRAPHICREVISION-LABELS.cs (a file without a generated dialect block)
 namespace ValreRex.Xml.Dialects.P_lists_GRAPHICREVISION_LABELS
 {
     internal static unsafe partial class DialectSupplement

@@ -2,7 +2,7 @@
 // SL-PARAGRAPH, SL-OVERVIEW-PARAGRAPH, SINGLE-LANGUAGE-LONG-NAME, MULTI-LANGUAGE-PARAGRAPH, XDOC, INDENT-SAMPLE, URL)
 // that their blocks in Dialects.g.cs lack: each maps the file's own name onto the role it plays in Native.XmlStreamScanner.
 
-// 002_ASLL/src/ASLL/L-PARAGRAPH.cs
+// 002_ASLL/src/ValreRex.ASLL/L-PARAGRAPH.cs
 namespace ValreRex.Xml.Dialects.F1270 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void EnsureReserve(long n) => s.EnsureChars((int)n);
@@ -22,22 +22,22 @@ namespace ValreRex.Xml.Dialects.F1270 { internal static unsafe partial class Dia
   }
 } }
 
-// 002_ASLL/src/ASLL-Lib/ARObjects/Other/SUBSCRIPT.cs
+// 002_ASLL/src/ValreRex.ASLL/SUBSCRIPT.cs
 namespace ValreRex.Xml.Dialects.F306 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Xmlx { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/ASLL-Lib/ARObjects/Other/SUPSCRIPT.cs
+// 002_ASLL/src/ValreRex.ASLL/SUPSCRIPT.cs
 namespace ValreRex.Xml.Dialects.F307 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Xmlx { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/ASLL-Lib/ARObjects/Other/TT.cs
+// 002_ASLL/src/ValreRex.ASLL/TT.cs
 namespace ValreRex.Xml.Dialects.F308 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Xmlx { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/MelreVex/obj/AslScheme-Cs/L_VERBATIM.cs
+// 002_ASLL/src/ValreRex.ASLL/L_VERBATIM.cs
 namespace ValreRex.Xml.Dialects.F3253 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
@@ -49,7 +49,7 @@ namespace ValreRex.Xml.Dialects.F3253 { internal static unsafe partial class Dia
   }
 } }
 
-// 002_ASLL/src/XCL/src/Generated/ASL/L_OVERVIEW_PARAGRAPH.cs
+// 002_ASLL/src/ValreRex.ASLL/L_OVERVIEW_PARAGRAPH.cs
 namespace ValreRex.Xml.Dialects.F4674 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
@@ -59,7 +59,7 @@ namespace ValreRex.Xml.Dialects.F4674 { internal static unsafe partial class Dia
   }
 } }
 
-// 002_ASLL/src/d32/obj/SL_PARAGRAPH.cs
+// 002_ASLL/src/ValreRex.ASLL/SL_PARAGRAPH.cs
 namespace ValreRex.Xml.Dialects.F5196 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
@@ -69,7 +69,7 @@ namespace ValreRex.Xml.Dialects.F5196 { internal static unsafe partial class Dia
   }
 } }
 
-// 002_ASLL/src/Gen/ASLL/SL_OVERVIEW_PARAGRAPH.cs
+// 002_ASLL/src/ValreRex.ASLL/SL_OVERVIEW_PARAGRAPH.cs
 namespace ValreRex.Xml.Dialects.F2954 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ReadXString() => s.ReadXmlString();
@@ -79,7 +79,7 @@ namespace ValreRex.Xml.Dialects.F2954 { internal static unsafe partial class Dia
   }
 } }
 
-// 002_ASLL/src/Soft/Implement.Physical.Autosar-4.3.1.lib/ARObjectsLegacy/SINGLE_LANGUAGE_LONG_NAME.cs
+// 002_ASLL/src/ValreRex.ASLL/SINGLE_LANGUAGE_LONG_NAME.cs
 namespace ValreRex.Xml.Dialects.F3652 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
@@ -89,13 +89,13 @@ namespace ValreRex.Xml.Dialects.F3652 { internal static unsafe partial class Dia
   }
 } }
 
-// 002_ASLL/src/drawings/MULTI_LANGUAGE_PARAGRAPH.cs
+// 002_ASLL/src/ValreRex.ASLL/MULTI_LANGUAGE_PARAGRAPH.cs
 namespace ValreRex.Xml.Dialects.F5239 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       /// <summary>Whether values are checked against their patterns when set.</summary>
       internal static bool CheckPattern => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
-// 002_ASLL/src/_obj/Debug/Generated/ASLL.Model/XDOC.cs
+// 002_ASLL/src/ValreRex.ASLL/XDOC.cs
 namespace ValreRex.Xml.Dialects.F4964 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportCurrentAttribute() => s.ExpectEqualSign();
 } } }
@@ -106,7 +106,7 @@ namespace ValreRex.Xml.Dialects.F4112 { internal static unsafe partial class Dia
       internal void UnknownChild() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/URL.cs
+// 002_ASLL/src/ValreRex.ASLL/URL.cs
 namespace ValreRex.Xml.Dialects.F4471 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }

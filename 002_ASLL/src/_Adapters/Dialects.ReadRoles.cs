@@ -2,605 +2,605 @@
 // not name: each one is mapped onto the role its callers use it in (the read template: attribute loop, tag close,
 // text content, end tag), per file, in the file's own dialect namespace.
 
-// 002_ASLL/src/0.2.0/ASLL_EXECUTION_TIME_CONSTRAINT.cs
+// 002_ASLL/src/ValreRex.ASLL/EXECUTION_TIME_CONSTRAINT.cs
 namespace ValreRex.Xml.Dialects.F2 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNextAutosarBrace() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/003_Code/002_Applications/Plugins/ASLL/DoIpRoutingActivationConfirmationNeeds.cs
+// 002_ASLL/src/ValreRex.ASLL/DoIpRoutingActivationConfirmationNeeds.cs
 namespace ValreRex.Xml.Dialects.F6 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/009-ASSR4.2.2/src/ASLL_dllex.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_BSW_MAPPINGSWC_BEHAVIOR_REF.cs
 namespace ValreRex.Xml.Dialects.F7 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool HasElementContent() => s.SkipAttributesUntilTagEnd();
       internal int ndepth { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/00_SourceCode/ASLL/XML/DEF_TLS_DEPLOYMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F10 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseForEndChar() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/01.Implementation/00.Classes/SOMEIP_TP_CONNECTIONTRANSPORT_PDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TP_CONNECTIONTRANSPORT_PDU_REF.cs
 namespace ValreRex.Xml.Dialects.F11 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ParseValueEnd() => s.ReadString();
 } } }
 
-// 002_ASLL/src/01_Libraries/ASLL/AR/PR_PORT_PROTOTYPEPROVIDED_COM_SPECS.cs
+// 002_ASLL/src/ValreRex.ASLL/PR_PORT_PROTOTYPEPROVIDED_COM_SPECS.cs
 namespace ValreRex.Xml.Dialects.F12 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_IgnoreWhitespaces() => s.PopTag();
       internal void m_ThrowMissingEndTagException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/03_xml/ASLL/ARObjects/BSW_SERVICE_DEPENDENCY.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_SERVICE_DEPENDENCY.cs
 namespace ValreRex.Xml.Dialects.F14 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownAttributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/1-Kvaser_DbToolsSuite/Source/ASLL/WIP/04_Referenz/Types.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F21 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindRightTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/135_PIP_ASLL_SystemDescription/src/asn1csharp/PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F32 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanSimpleType() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/1541/ASLL_automated.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F33 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NormalizeStreamPositionAfterElement() => s.ReadEndTagClose();
       internal int ParseStringEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool ScanGTM1() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/1_2_3/DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMENODE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMENODE_REF.cs
 namespace ValreRex.Xml.Dialects.F41 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetStringUntilStartTag() => s.ReadOptionalText();
       internal void SkipTagWithNameAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/1_2_3/DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFSSPN_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFSSPN_REF.cs
 namespace ValreRex.Xml.Dialects.F42 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetStringUntilStartTag() => s.ReadOptionalText();
       internal void SkipTagWithNameAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/2011/I/GeneratedFiles/DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F52 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanDIAGNOSTIC_FIM_EVENT_GROUP__SUBTYPES_ENUM(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool TryFindClose() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/221222_ASLL/Generated/OBD_RATIO_SERVICE_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_RATIO_SERVICE_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F56 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/23-11-23/1d4930fb-8179-09aa-07d7-6167000117f8/master/VCM/SLAVE/source/ASLL_52.0.0.0/ASLL_ARFragments.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F57 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool LegacyScanEndEmptyElementTag() => s.SkipAttributesUntilTagEnd();
       internal void ScanAnyAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/2_BusItems/SOMEIP_TP_CONFIGCOMMUNICATION-CLUSTER-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TP_CONFIGCOMMUNICATION-CLUSTER-REF.cs
 namespace ValreRex.Xml.Dialects.F66 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IonSkipBeginAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/3-GENERATED/InternXML/FM_FEATURE_SELECTIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_SELECTIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F71 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanElementStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/3_-_ASLL/DIAGNOSTIC-ROUTINE-CONTROLROUTINE-CONTROL-CLASS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ROUTINE-CONTROLROUTINE-CONTROL-CLASS-REF.cs
 namespace ValreRex.Xml.Dialects.F79 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/3_-_ASLL/DIAGNOSTIC-ROUTINE-CONTROLROUTINE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ROUTINE-CONTROLROUTINE-REF.cs
 namespace ValreRex.Xml.Dialects.F80 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/42_Libs_NoSource/ASLL/SOCKET_ADDRESSALLOWED_TCP_OPTIONS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET_ADDRESSALLOWED_TCP_OPTIONS_REF.cs
 namespace ValreRex.Xml.Dialects.F87 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValueUntilEndTag() => s.ReadString();
       internal void SkipBeyondAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/42_Libs_NoSource/ASLL/SOCKET_ADDRESSCONNECTOR_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET_ADDRESSCONNECTOR_REF.cs
 namespace ValreRex.Xml.Dialects.F88 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValueUntilEndTag() => s.ReadString();
       internal void SkipBeyondAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/4cf281cd1c192730f1fc941bccbedb76dfbdbde469199ac933efb1999322a4e6.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTRIBUTION_SETELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F89 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAvailability(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/5/DevTools5.0/ASLL-jab/UDP_NM_NETWORK_CONFIGURATION.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_NM_NETWORK_CONFIGURATION.cs
 namespace ValreRex.Xml.Dialects.F90 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowExpectedAttributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/6.1.0/FormalModel/DIAGNOSTIC-SERVICE-TABLE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SERVICE-TABLE.cs
 namespace ValreRex.Xml.Dialects.F96 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownArrt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/6240_WELTEVIK_SWPKG/AR/WELTEVIK/SOFTWARE_PACKAGE_STEPPROCESS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_PACKAGE_STEPPROCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F97 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int _ReadAttributeValueToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/6_New_/ASLL/DIAGNOSTIC-CONNECTED-INDICATOR-BEHAVIOR-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-CONNECTED-INDICATOR-BEHAVIOR-ENUM.cs
 namespace ValreRex.Xml.Dialects.F100 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PassUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/6_New_/ASLL/DIAGNOSTIC-DATA-CAPTURE-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DATA-CAPTURE-ENUM.cs
 namespace ValreRex.Xml.Dialects.F101 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PassUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/6_New_/ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM.cs
 namespace ValreRex.Xml.Dialects.F102 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PassUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/6_New_/ASLL/DIAGNOSTIC-DENOMINATOR-CONDITION-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DENOMINATOR-CONDITION-ENUM.cs
 namespace ValreRex.Xml.Dialects.F103 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PassUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/7-ASLL/BACKGROUND-EVENTACTIVATION-REASON-REPRESENTATION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BACKGROUND-EVENTACTIVATION-REASON-REPRESENTATION-REF.cs
 namespace ValreRex.Xml.Dialects.F104 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EnumAttribut(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void UnknownAttribut() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/7-ASLL/BACKGROUND-EVENTDISABLED-MODE-IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/BACKGROUND-EVENTDISABLED-MODE-IREFS.cs
 namespace ValreRex.Xml.Dialects.F105 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagUnerwartet() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/910/IN/ASLL/QUEUED-RECEIVER-COM-SPEC.cs
+// 002_ASLL/src/ValreRex.ASLL/QUEUED-RECEIVER-COM-SPEC.cs
 namespace ValreRex.Xml.Dialects.F107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal void SkipToTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/930_Covering_Tools/ValreRex.Tools.AutoSAR/OBJECTS/400STATE_DEPENDENT_STARTUP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/STATE_DEPENDENT_STARTUP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F108 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownAttrValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/9d4172eefe5d5fcd10a6dff3fbb2010fde4c136a19574b3014f0fe5f9ffc5936.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTRIBUTION_SETSERVICE_TABLES.cs
 namespace ValreRex.Xml.Dialects.F110 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAvailability(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/A-AUTOSAR/ASLL/P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F111 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckDelimiterAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/A-AUTOSAR/ASLL/P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F112 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckDelimiterAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/A/IAM_MODULE_INSTANTIATION.IO.cs
+// 002_ASLL/src/ValreRex.ASLL/IAM_MODULE_INSTANTIATION.IO.cs
 namespace ValreRex.Xml.Dialects.F119 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpectEndtag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ScanExpectGt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ACCESS-PERMISSION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F127 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int dash2camel(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void sp_LocalName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ACCESS_COUNT_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/ACCESS_COUNT_SET.cs
 namespace ValreRex.Xml.Dialects.F128 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool scEndOfTagStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ACL-PERMISSION/ACL_PERMISSIONACL_OBJECT_REFSACL_OBJECT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ACL_PERMISSIONACL_OBJECT_REFSACL_OBJECT_REF.cs
 namespace ValreRex.Xml.Dialects.F131 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrIdentifierExpectedError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.cs
+// 002_ASLL/src/ValreRex.ASLL/ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.cs
 namespace ValreRex.Xml.Dialects.F134 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/AML_ASLL/AML_ASLL/parsing/A_INITIAL_MODE_01.parameter_in_atomic_swc_type_instance_ref.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFPORT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F145 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ANALYZED_EXECUTION_TIMEEXCLUSIVE_AREA_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ANALYZED_EXECUTION_TIMEEXCLUSIVE_AREA_REF.cs
 namespace ValreRex.Xml.Dialects.F146 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ANALYZED_EXECUTION_TIMESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ANALYZED_EXECUTION_TIMESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F147 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUntilGt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F152 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAtribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AR/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSECURITY_LEVEL_REF.cs
 namespace ValreRex.Xml.Dialects.F157 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanStringUntilLt() => s.ReadOptionalText();
       internal int ToEnumValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/AR/HW_PIN_GROUP_CONTENT.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_PIN_GROUP_CONTENT.cs
 namespace ValreRex.Xml.Dialects.F158 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AR/HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF.cs
 namespace ValreRex.Xml.Dialects.F159 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AR/MODEL/DEFDESTINATION_URI_REFSDESTINATION_URI_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF.cs
 namespace ValreRex.Xml.Dialects.F160 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int SearchEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERPOLATION_ROUTINE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FewScanAttributeValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERPOLATION_ROUTINE_MAPPING_SETINTERPOLATION_ROUTINE_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F165 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
-// 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F166 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
-// 002_ASLL/src/AR20_SW_Definitions/ASLL/ASLL.Rd2.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_PIN_GROUPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F167 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanElementClose() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/AR422/BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF.cs
 namespace ValreRex.Xml.Dialects.F169 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AR50_310/ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F170 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARAL/2_AbstractPlatform/SOFTWARE_CLUSTER.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER.cs
 namespace ValreRex.Xml.Dialects.F175 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Forward() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARAProject/src/ebnf/ASLL/BluePrints/RAW_DATA_STREAM_CLIENT_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/RAW_DATA_STREAM_CLIENT_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F176 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeOtherThanCheck() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARArrayAccess/FRAME-MAPPINGTARGET-FRAME-REF.am.cs
+// 002_ASLL/src/ValreRex.ASLL/FRAME-MAPPINGTARGET-FRAME-REF.am.cs
 namespace ValreRex.Xml.Dialects.F181 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadTextUpToElementEnd() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ARBaseAndAttributeClasses.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURED_I_PDUFRESHNESS_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F187 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ResyncAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARBus/Data/TD/TD_EVENT_TO_MODE_MAPPING/TD_EVENT_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF.cs
 namespace ValreRex.Xml.Dialects.F188 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextAttr() => s.ExpectEqualSign();
       internal string ScanValueStr() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ARBus/Data/TD/TD_EVENT_TO_MODE_MAPPING/TD_EVENT_MODE_DECLARATIONREF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONPORT_REF.cs
 namespace ValreRex.Xml.Dialects.F189 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextAttr() => s.ExpectEqualSign();
       internal string ScanValueStr() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ARCHITECTURE/SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F190 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ARLL/DIAGNOSTIC-REQUEST-UPLOAD-CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_UPLOAD_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F198 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorGreaterThan() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ARObject.2.cs
+// 002_ASLL/src/ValreRex.ASLL/TIME_RANGE_TYPETOLERANCE.cs
 namespace ValreRex.Xml.Dialects.F203 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ElementScanExceptionThrow() => s.ReadEndTagClose();
       internal bool ScanTagEndAfterAttributes() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ARObject.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F204 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttUnknow() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARObjectBase.2.cs
+// 002_ASLL/src/ValreRex.ASLL/REFERENCE_CONDITION.cs
 namespace ValreRex.Xml.Dialects.F206 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AttributeEndScan() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ARObjectTypes/DHCP-SERVER-CONFIGURATION.cs
+// 002_ASLL/src/ValreRex.ASLL/DHCP-SERVER-CONFIGURATION.cs
 namespace ValreRex.Xml.Dialects.F207 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopNonMatchingTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ARObjects/SoftwareComponentTemplate/SwComponentPrototype/P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F211 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __ScanEndTagClose() => s.ReadEndTagClose();
       internal void __ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARRef/BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F216 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnum_by_EnumNameSeparateValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipUnknownTagname() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARRefs.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF.cs
 namespace ValreRex.Xml.Dialects.F221 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MatchEnumString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ARServices_Autosar49/ASLL/Generated/QUEUED_SENDER_COM_SPEC_S.cs
+// 002_ASLL/src/ValreRex.ASLL/QUEUED_SENDER_COM_SPEC_S.cs
 namespace ValreRex.Xml.Dialects.F223 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureCharsScanned(long n) => s.EnsureChars((int)n);
       internal void SkipTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARVariantsUnion.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CONNECTIONMULTICAST_REF.cs
 namespace ValreRex.Xml.Dialects.F225 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeNameAndEquals() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARXML/ASLL/BSW_VARIABLE_ACCESS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_VARIABLE_ACCESS.cs
 namespace ValreRex.Xml.Dialects.F241 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ARXML/ASLL_Cls.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_REC_RECORD_ELEMENT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F248 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElementPath => s.TagStack;
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ARXML/BSW_MODULE_CLIENT_SERVER_ENTRY.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_CLIENT_SERVER_ENTRY.cs
 namespace ValreRex.Xml.Dialects.F249 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ARXML/DIAGNOSTIC-MEMORY-DESTINATION-PORT-MAPPINGPROCESS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-MEMORY-DESTINATION-PORT-MAPPINGPROCESS-REF.cs
 namespace ValreRex.Xml.Dialects.F257 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ARXML/TypedRefs/AR446_3/SENDER_RECEIVER_TO_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_TO_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF.cs
 namespace ValreRex.Xml.Dialects.F260 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUndefinedAttribute() => s.ExpectEqualSign();
       internal string scanContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ARXML/ValreRex_ARXML_AUTOSAR/Repository/ASLL/P-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REFTARGET-P-PORT-PROTOTYPE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REFTARGET-P-PORT-PROTOTYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F261 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort Mem16(long i) => s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/ARXML/Version_49/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F262 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumToken(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ARXML/_Generated__ValreRex_2_ASLL/WAIT_POINTTRIGGER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/WAIT_POINTTRIGGER_REF.cs
 namespace ValreRex.Xml.Dialects.F265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadTextContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ARXML_3.6.1/SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F271 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForwardToEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ARXML_Library/Internal/0_complete/vads/DIAGNOSTIC_SERVICE_DATA_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SERVICE_DATA_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F274 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetSCPos() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AS4.0.3/GeneratedScriptsASLL/HSN-PARAMETER/Parameter/PARAMETER-PROVIDE-COM-SPEC.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER-PROVIDE-COM-SPEC.cs
 namespace ValreRex.Xml.Dialects.F282 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAndEnumValueGetIndex(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASAM/ASLL/S2000/RAW_DATA_STREAM_DEPLOYMENTRAW_DATA_STREAM_INTERFACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/RAW_DATA_STREAM_DEPLOYMENTRAW_DATA_STREAM_INTERFACE_REF.cs
 namespace ValreRex.Xml.Dialects.F283 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void mSkipAttr() => s.ExpectEqualSign();
       internal int miAttrEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASE.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_CALLED_ENTITY_Lists.cs
 namespace ValreRex.Xml.Dialects.F285 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanBeginTagEndTagContent() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL-49/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs
 namespace ValreRex.Xml.Dialects.F291 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
       internal bool ScanBeginEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL-CS/ASLL.BSW_MODULE_TIMINGBEHAVIOR_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMINGBEHAVIOR_REF.cs
 namespace ValreRex.Xml.Dialects.F298 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPastAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL-CSharp/DIAGNOSTIC_COMMON_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_COMMON_PROPS.cs
 namespace ValreRex.Xml.Dialects.F300 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTagEndAfterAttributes() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL-MultiTypeCombines-2/Read/RAW-DATA-STREAM-DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/RAW-DATA-STREAM-DEPLOYMENT.cs
 namespace ValreRex.Xml.Dialects.F310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndAndReadEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL-V49.2.1-0.0.1/DELEGATION_SW_CONNECTORMAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DELEGATION_SW_CONNECTORMAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F315 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlScanUnhandledAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.1.xcpOnCAN.2.RenveVel.0.CANDB++/ASAP2/ValreRex.ASLL/XCP_PDUSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/XCP_PDUSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F319 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FromXmlErrorAttributeMissing() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.10.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F320 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool FindStartTagEnd() => s.SkipAttributesUntilTagEnd();
       internal int GetENUM(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanUnsupportedStartTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.16.cs
+// 002_ASLL/src/ValreRex.ASLL/COLLECTIONSOURCE_ELEMENT_REFSSOURCE_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F326 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SkipSFindEndTagClosure() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.17.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSTANT_REFERENCECONSTANT_REF.cs
 namespace ValreRex.Xml.Dialects.F327 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NotifyCurrentWay(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal char Scan16(long o) => (char)s.CharBuffer[s.ReadPosition + o];
       internal uint Scan32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
-// 002_ASLL/src/ASLL.2.cs
+// 002_ASLL/src/ValreRex.ASLL/ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F330 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NonClosedOpenTagError() => s.SkipAttributesUntilTagEnd();
       internal int OpenXmlAttributeContext(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL.25.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_IDENTIFIER_SET_Lists.cs
 namespace ValreRex.Xml.Dialects.F335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SSAttrName() => s.ExpectEqualSign();
       internal int cnv(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL.26.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_GENERIC_UDS_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F336 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnexpectedAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.27.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROL_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F337 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnrecognized() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.3.cs
+// 002_ASLL/src/ValreRex.ASLL/AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F340 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEmptyTagShortClose() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.30.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_FILE_TRANSFERREQUEST_FILE_TRANSFER_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F341 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlAttribut() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.31.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_UPLOAD.cs
 namespace ValreRex.Xml.Dialects.F342 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleMissingNextGt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.33.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SERVICE_GENERIC_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F344 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedGreaterThanEndTag() => s.ReadEndTagClose();
       internal int ScanAttributeEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipSpacesOrAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.35.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F346 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseFailed() => s.ReadEndTagClose();
       internal bool ScanBeyondString() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.40.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F352 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int AttEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool FReadSingleCloseTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.41.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_PARAMETER_DERIVATION_FORMULA.cs
 namespace ValreRex.Xml.Dialects.F353 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanMixedTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.44.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_PROTECTION_I_SIGNAL_I_PDU.cs
 namespace ValreRex.Xml.Dialects.F356 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndOfElemTag() => s.SkipAttributesUntilTagEnd();
       internal void ThrowOutOfSyncException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL.46.cs
+// 002_ASLL/src/ValreRex.ASLL/I_PV_6_EXT_HEADER_FILTER_SET.cs
 namespace ValreRex.Xml.Dialects.F358 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowBadAttributeName() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.47.cs
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNALINIT_VALUE.cs
 namespace ValreRex.Xml.Dialects.F359 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTag62() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.48.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_SIGNATURE_SUPPORT_APKEY_SLOT_REF.cs
 namespace ValreRex.Xml.Dialects.F360 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownProperty() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.5.cs
+// 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_RESOURCE_DEFINITION_Lists.cs
 namespace ValreRex.Xml.Dialects.F362 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NotBooleanOrEndTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.50.cs
+// 002_ASLL/src/ValreRex.ASLL/IP_SEC_IAM_REMOTE_SUBJECT.cs
 namespace ValreRex.Xml.Dialects.F363 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownXmlAttribute() => s.ExpectEqualSign();
       internal void XScanEndElementError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.51.cs
+// 002_ASLL/src/ValreRex.ASLL/LIFE_CYCLE_STATE.cs
 namespace ValreRex.Xml.Dialects.F364 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skiptag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.52.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_EVENT_TRIGGERED_FRAMELIN_UNCONDITIONAL_FRAME_REFSLIN_UNCONDITIONAL_FRAME_REF.cs
 namespace ValreRex.Xml.Dialects.F365 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckFillBufferUnknownAttribute() => s.ExpectEqualSign();
       internal string GetElementValue() => s.ReadOptionalText();
@@ -608,7 +608,7 @@ namespace ValreRex.Xml.Dialects.F365 { internal static unsafe partial class Dial
       internal void ScanPastGt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.59.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DATA_ELEMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F372 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanAndTranslateString() => s.ReadString();
       internal bool ScanProcessingInstructionEnd() => s.SkipAttributesUntilTagEnd();
@@ -616,1284 +616,1284 @@ namespace ValreRex.Xml.Dialects.F372 { internal static unsafe partial class Dial
       internal void ScanUnexpectedAttributeException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.6.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F373 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
       internal bool ScanEndOfAttributest() => s.SkipAttributesUntilTagEnd();
       internal int ScanTablePos(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL.60.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F374 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.63.cs
+// 002_ASLL/src/ValreRex.ASLL/PROCESSSECURITY_EVENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F377 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.66.cs
+// 002_ASLL/src/ValreRex.ASLL/RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPINGRECOVERY_NOTIFICATION_REF.cs
 namespace ValreRex.Xml.Dialects.F380 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint uRow => s.LineNumber;
 } } }
 
-// 002_ASLL/src/ASLL.68.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_HTTP_PORT_PROTOTYPE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F382 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToNextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.70.cs
+// 002_ASLL/src/ValreRex.ASLL/RULE_BASED_VALUE_SPECIFICATION_Classes.cs
 namespace ValreRex.Xml.Dialects.F385 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CloseStartTagAfterAttributes() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.75.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_MAPPING_SET.cs
 namespace ValreRex.Xml.Dialects.F390 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipsEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.76.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F391 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GoToNextAttribute() => s.ExpectEqualSign();
       internal void ScanCloseOpenElement() => s.ReadEndTagClose();
       internal bool TestEndElement() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.79.cs
+// 002_ASLL/src/ValreRex.ASLL/TOPIC_OR_MSR_QUERY.cs
 namespace ValreRex.Xml.Dialects.F394 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __ScanEndTagRare() => s.ReadEndTagClose();
       internal bool __ScanNoAttributesRare() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.80.cs
+// 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_TECHNOLOGYSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F396 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CurrentTagIsEmpty(long o) => s.IsTagEnd((uint)o);
       internal ushort SignatureAsUInt16(long o = 0) => s.CharBuffer[s.ReadPosition + o];
       internal uint SignatureAsUInt32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
-// 002_ASLL/src/ASLL.83.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_ACCESS_IN_ECU_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F399 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TrySkipAttributesToEndOfElement() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.85.cs
+// 002_ASLL/src/ValreRex.ASLL/HANDLE_OUT_OF_RANGE_STATUS_ENUM.cs
 namespace ValreRex.Xml.Dialects.F401 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int e(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL.AUTOSAR4.X/BSW_MODE_MANAGER_ERROR_EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F406 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumValueBinarySearch(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanUnknownAttributeOrTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.AUTOSAR4.X/BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS.cs
 namespace ValreRex.Xml.Dialects.F407 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectTagEnding() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.AUTOSAR4.X/BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS.cs
 namespace ValreRex.Xml.Dialects.F408 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectTagEnding() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.Base/SWC_SERVICE_DEPENDENCY_IN_SERVICE_INSTANCE_PROVIDER_SW_COMPONENT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F410 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetInnerXml() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL.Base/SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF.cs
 namespace ValreRex.Xml.Dialects.F411 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetInnerXml() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL.CodeGenerationTools/make/SourceFiles/ECUC_INSTANCE_REFERENCE_DEF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEF.cs
 namespace ValreRex.Xml.Dialects.F412 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
       internal void ScanGreaterThanSignAsEndOfTagElement() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.Generated/variation2_code/CP_SOFTWARE_CLUSTER_MAPPING_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_MAPPING_SET.cs
 namespace ValreRex.Xml.Dialects.F417 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.NET/Serializer/CUSTOM/Attrs.cs
+// 002_ASLL/src/ValreRex.ASLL/EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS.cs
 namespace ValreRex.Xml.Dialects.F421 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeNamespace() => s.ExpectEqualSign();
       internal bool ScanAttributesAndElementEndEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL.Object/DataT/RAW-DATA-STREAM-GRANT-DESIGN.cs
+// 002_ASLL/src/ValreRex.ASLL/RAW-DATA-STREAM-GRANT-DESIGN.cs
 namespace ValreRex.Xml.Dialects.F422 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectingEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.Runtime/ValreRex.ASLL.DIAGNOSTIC_START_ROUTINEREQUESTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_START_ROUTINEREQUESTS.cs
 namespace ValreRex.Xml.Dialects.F426 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanBoxEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.Runtime/ValreRex.ASLL.DIAGNOSTIC_START_ROUTINESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_START_ROUTINESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F427 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanBoxEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.TLV.DATA.ID.DEFINITION/TLV_DATA_ID_DEFINITIONTLV_RECORD_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLV_DATA_ID_DEFINITIONTLV_RECORD_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F428 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int _FindEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void _HandleUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.TLV.DATA.ID.DEFINITION/TLV_DATA_ID_DEFINITIONTLV_SUB_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLV_DATA_ID_DEFINITIONTLV_SUB_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int _FindEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void _HandleUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/01_Forms/cARObjetSF_Xml/RTP_TP.cs
+// 002_ASLL/src/ValreRex.ASLL/RTP_TP.cs
 namespace ValreRex.Xml.Dialects.F433 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadUnknownAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/01_Forms/cARObjetSF_Xml/RULE-ARGUMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/RULE-ARGUMENTS.cs
 namespace ValreRex.Xml.Dialects.F434 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadUnknownAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/02_DATA_OBJECT/999_COMMON_STRUCTURE/DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFSTRANSFORMER_CHAIN_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFSTRANSFORMER_CHAIN_REF.cs
 namespace ValreRex.Xml.Dialects.F437 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/12.1.0/Xml/OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F438 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportBadClosingTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/1FDO/1FDO.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_LOGIC_TESTER_ADDRESS_PROPS.cs
 namespace ValreRex.Xml.Dialects.F440 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/3.0-49.0/LIFE_CYCLE_INFO.cs
+// 002_ASLL/src/ValreRex.ASLL/LIFE_CYCLE_INFO.cs
 namespace ValreRex.Xml.Dialects.F443 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnexpectedAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/49.0.0/CRYPTO-KEY-SLOT-ALLOWED-MODIFICATION.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO-KEY-SLOT-ALLOWED-MODIFICATION.cs
 namespace ValreRex.Xml.Dialects.F449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownElementException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/49.0.0/PERSISTENCY-FILE-STORAGE-INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY-FILE-STORAGE-INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F450 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_SkipCurrentBlock_() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/49.0.0/PERSISTENCY-FILE-STORAGE-INTERFACEREDUNDANCY-HANDLINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY-FILE-STORAGE-INTERFACEREDUNDANCY-HANDLINGS.cs
 namespace ValreRex.Xml.Dialects.F451 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Advance_ToBlockStart() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/76_SDEV/01_ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F458 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAlienAttribut() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/A/COUPLING-ELEMENTECU-INSTANCE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING-ELEMENTECU-INSTANCE-REF.cs
 namespace ValreRex.Xml.Dialects.F461 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ACCESS_CONTROL_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/ACCESS_CONTROL_ENUM.cs
 namespace ValreRex.Xml.Dialects.F462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedChain() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REF/ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REF.cs
 namespace ValreRex.Xml.Dialects.F464 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string _ScanPCData() => s.ReadOptionalText();
       internal void _SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AGE_CONSTRAINTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/AGE_CONSTRAINTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F467 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/AGE_CONSTRAINTTRACE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/AGE_CONSTRAINTTRACE_REFS.cs
 namespace ValreRex.Xml.Dialects.F468 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/AGGREGATION_CONDITIONAGGREGATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/AGGREGATION_CONDITIONAGGREGATION_REF.cs
 namespace ValreRex.Xml.Dialects.F470 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ALIAS_NAME_ASSIGNMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/ALIAS_NAME_ASSIGNMENT.cs
 namespace ValreRex.Xml.Dialects.F471 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/API/Autosar_v2.5.0/TermAxisArray.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_CALPRM_AXIS.cs
 namespace ValreRex.Xml.Dialects.F473 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/APPLICATION-ARRAY-DATA-TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION-ARRAY-DATA-TYPE.cs
 namespace ValreRex.Xml.Dialects.F474 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnidentifiedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/APPLICATION-PRIMITIVE-DATA-TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION-PRIMITIVE-DATA-TYPE.cs
 namespace ValreRex.Xml.Dialects.F475 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EleEndError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/APS/ASLL/CommunicationCluster/ConfigParameter/Collections/SecurityMappingConfigParameters/SecurityEventMappingProcessContext/Attributes/ProcessRef.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_MAPPINGPROCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F484 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort GetAtUnsafe(uint i) => s.CharBuffer[i];
       internal void ScanForAttributesCommonAttributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/APS/ASLL/CommunicationCluster/ConfigParameter/Collections/SecurityMappingConfigParameters/SecurityEventMappingProcessContext/Containers/ShortNameFragments.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F485 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort GetAtUnsafe(long i) => s.CharBuffer[i];
       internal void MoveCurPositionAfterCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/APSOMEIPTRANSFORMATIONPROPSSHORT_NAME_FRAGMENTSBin.cs
+// 002_ASLL/src/ValreRex.ASLL/APSOMEIPTRANSFORMATIONPROPSSHORT_NAME_FRAGMENTSBin.cs
 namespace ValreRex.Xml.Dialects.F486 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GenerateUnexpectedTagException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/AR42_DataDependency.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEPENDENCY.cs
 namespace ValreRex.Xml.Dialects.F489 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrIgnore() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AR42_SwDataDependencyArgs.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F490 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrIgnore() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AR4_E_PersistencyredundancyHandlingScopeEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GarbageEnc() => s.ExpectEqualSign();
       internal int GetEnumItem(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/AR4_E_PgwideEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/PGWIDE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F492 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GarbageEnc() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AR4_E_PncGatewayTypeEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/PNC_GATEWAY_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GarbageEnc() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AR4_S_PositiveInteger.cs
+// 002_ASLL/src/ValreRex.ASLL/POSITIVE_INTEGER.cs
 namespace ValreRex.Xml.Dialects.F494 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GarbageEnc() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AR4_S_PositiveUnlimitedInteger.cs
+// 002_ASLL/src/ValreRex.ASLL/POSITIVE_UNLIMITED_INTEGER.cs
 namespace ValreRex.Xml.Dialects.F495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GarbageEnc() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ARBITRARY_EVENT_TRIGGERING.cs
+// 002_ASLL/src/ValreRex.ASLL/ARBITRARY_EVENT_TRIGGERING.cs
 namespace ValreRex.Xml.Dialects.F497 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreWhitespaceUntilChar() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ARBITRARY_EVENT_TRIGGERINGEVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ARBITRARY_EVENT_TRIGGERINGEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F498 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadContentToEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/ARBITRARY_EVENT_TRIGGERINGTIMING_CONDITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ARBITRARY_EVENT_TRIGGERINGTIMING_CONDITION_REF.cs
 namespace ValreRex.Xml.Dialects.F499 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadContentToEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/ARELEMENT/IDENT/IDENTIFIABLE/MARKED/SPECIFICATION-ELEMENT/COMMON-ELEMENT/REQUIREMENT-ELEMENT/DIAG-REQUIREMENT/DIAGNOSTIC-EVENT-INFO-NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-EVENT-INFO-NEEDS.cs
 namespace ValreRex.Xml.Dialects.F502 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUnescaped() => s.ReadAttributeString();
       internal void ScanWhitespaceAndClosingBracket() => s.ReadEndTagClose();
       internal void SkipWsmString() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ARObject/DiagnosticComComponent/DIAGNOSTIC_ENABLE_CONDITION.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENABLE_CONDITION.cs
 namespace ValreRex.Xml.Dialects.F506 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseAttribute() => s.ExpectEqualSign();
       internal bool ScanEndElement() => s.SkipAttributesUntilTagEnd();
       internal void SkipEndElement() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ARObjectBase.2.cs
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_PROPS.cs
 namespace ValreRex.Xml.Dialects.F507 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanComment_or_PD() => s.ExpectEqualSign();
       internal void ThrowMatchNameFailed(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/ARObjects/ARRAY_VALUE_SPECIFICATION.cs
+// 002_ASLL/src/ValreRex.ASLL/ARRAY_VALUE_SPECIFICATION.cs
 namespace ValreRex.Xml.Dialects.F510 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorExpectEndTagClosingAngle() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ARObjects/ASSEMBLY-SW-CONNECTOR-SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ASSEMBLY-SW-CONNECTOR-SHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F511 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorExpectEndTagClosingAngle() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ARPackage3.8.cs
+// 002_ASLL/src/ValreRex.ASLL/OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttrErr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ARRefBase.cs
+// 002_ASLL/src/ValreRex.ASLL/R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F514 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int LookupAttributeValue_IMPl(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanComment_or_PD() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ARXML/4.3.1/BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F517 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
       internal uint i(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal char sh(long o) => (char)s.CharBuffer[s.ReadPosition + o];
 } } }
 
-// 002_ASLL/src/ASLL/ARXML/4.3.1/BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F518 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedElementEndTag() => s.ReadEndTagClose();
       internal void ScanEndTagNotFound(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/ARXML/VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F519 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipNameAndOrAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ARXMLCAN_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
 namespace ValreRex.Xml.Dialects.F520 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int m_ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/ARXMLDOM/DiagnosticSessionShortNameFragments.cs
+// 002_ASLL/src/ValreRex.ASLL/DiagnosticSessionShortNameFragments.cs
 namespace ValreRex.Xml.Dialects.F522 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagInvalid(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.1.6.AIX/AUXILIARY-FIELDS.cs
+// 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_ITEMAUXILIARY_FIELDS.cs
 namespace ValreRex.Xml.Dialects.F534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FromXmlTagEndError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.10.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_VARIABLE_REF_PROXY.cs
 namespace ValreRex.Xml.Dialects.F535 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEmptyElementUntilTagClose() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.11.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULA.cs
 namespace ValreRex.Xml.Dialects.F536 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.2.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F538 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AttrListEndFound() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.5.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REF_GROUPNESTED_ELEMENT_REFSNESTED_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F541 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.6.cs
+// 002_ASLL/src/ValreRex.ASLL/I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F542 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagStackPop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.ARRef.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGDIAGNOSTIC_DATA_IDENTIFIER_REF.cs
 namespace ValreRex.Xml.Dialects.F546 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeExt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/TRACEABLE_TABLETRACE_REFSTRACE_REF.cs
 namespace ValreRex.Xml.Dialects.F548 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool _FinishTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/ASLL/SW_RECORD_LAYOUT_V.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_RECORD_LAYOUT_V.cs
 namespace ValreRex.Xml.Dialects.F558 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FLUSH_ATTRIB() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/Autosar.XML40.PDT1.0.8.8.Generated.AR4000.OOP.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REF_GROUPLET_INTERVAL_REFSLET_INTERVAL_REF.cs
 namespace ValreRex.Xml.Dialects.F563 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadContainerStartEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/BSWCOMPOSITIONTIMING/BSW_COMPOSITION_TIMINGTIMING_REQUIREMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_COMPOSITION_TIMINGTIMING_REQUIREMENTS.cs
 namespace ValreRex.Xml.Dialects.F565 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BookPtr(long n) => s.EnsureChars((int)n);
       internal bool ScanTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS.cs
 namespace ValreRex.Xml.Dialects.F566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPossibleTagLeftOvers() => s.ReadEndTagClose();
       internal int ptrCurUCTag { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOR_EXCLUSIVE_AREAS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOR_EXCLUSIVE_AREAS.cs
 namespace ValreRex.Xml.Dialects.F567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPossibleTagLeftOvers() => s.ReadEndTagClose();
       internal int ptrCurUCTag { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOR_STATIC_MEMORYS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOR_STATIC_MEMORYS.cs
 namespace ValreRex.Xml.Dialects.F568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPossibleTagLeftOvers() => s.ReadEndTagClose();
       internal int ptrCurUCTag { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/COMPU_NOMINATOR_DENOMINATOR.XmlHelper.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPU_NOMINATOR_DENOMINATOR.XmlHelper.cs
 namespace ValreRex.Xml.Dialects.F577 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/COMPU_RATIONAL_COEFFS.XmlHelper.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPU_RATIONAL_COEFFS.XmlHelper.cs
 namespace ValreRex.Xml.Dialects.F578 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/COMPU_SCALE_NESTED_SEQ.XmlHelper.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPU_SCALE_NESTED_SEQ.XmlHelper.cs
 namespace ValreRex.Xml.Dialects.F579 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGECU_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGECU_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F583 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadAttrib() => s.ExpectEqualSign();
       internal string DataUntilStartTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F584 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/File1.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F598 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxErr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/FromXml/TD_EVENT_I_PDU.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_I_PDU.cs
 namespace ValreRex.Xml.Dialects.F601 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/Generated/DATA-PROTOTYPE-IN-PORT-INTERFACE-REFDATA-PROTOTYPE-IREF_NESTED_SEQ/TARGET-DATA-PROTOTYPE-IN-CS-REF/DATA-PROTOTYPE-IN-PORT-INTERFACE-REFDATA-PROTOTYPE-IREF_NESTED_SEQTARGET-DATA-PROTOTYPE-IN-CS-REF_Xml.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA-PROTOTYPE-IN-PORT-INTERFACE-REFDATA-PROTOTYPE-IREF_NESTED_SEQTARGET-DATA-PROTOTYPE-IN-CS-REF_Xml.cs
 namespace ValreRex.Xml.Dialects.F604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindEqual() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/HW_Element.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_Element.cs
 namespace ValreRex.Xml.Dialects.F607 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RejectIfNotGreaterThan() => s.ReadEndTagClose();
       internal void RejectIfNotXmlQualifiedName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/MODETRANSITIONEXITEDMODEREF.cs
+// 002_ASLL/src/ValreRex.ASLL/MODETRANSITIONEXITEDMODEREF.cs
 namespace ValreRex.Xml.Dialects.F610 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Unknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/Model/NETWORK_ENDPOINT.cs
+// 002_ASLL/src/ValreRex.ASLL/NETWORK_ENDPOINT.cs
 namespace ValreRex.Xml.Dialects.F611 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedXmlEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void UnknownXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/PERSISTENCY-FILE-STORAGE.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_FILE_STORAGESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F614 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SwScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/SEC-OC-COM-PROPS-FOR-MULTICAST-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSEC_OC_COM_PROPS_FOR_MULTICAST_REFSSEC_OC_COM_PROPS_FOR_MULTICAST_REF.cs
 namespace ValreRex.Xml.Dialects.F620 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownXmlConstructs() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/SECURITY-EVENT-CONTEXT-DATA.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-CONTEXT-DATA.cs
 namespace ValreRex.Xml.Dialects.F621 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanElementEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/SECURITY-EVENT-CONTEXT-MAPPING-APPLICATIONFILTER-CHAINS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-CONTEXT-MAPPING-APPLICATIONFILTER-CHAINS.cs
 namespace ValreRex.Xml.Dialects.F622 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanElementEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/SECURITY-EVENT-CONTEXT-MAPPING-APPLICATIONSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-CONTEXT-MAPPING-APPLICATIONSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F623 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanElementEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/SOMEIP_PROVIDED_EVENT_GROUPSD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_PROVIDED_EVENT_GROUPSD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF.cs
 namespace ValreRex.Xml.Dialects.F624 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreAttribut() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/SWC-TO-SWC-SIGNAL.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC-TO-SWC-SIGNAL.cs
 namespace ValreRex.Xml.Dialects.F625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ByPassGarbage() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/VARIABLE_ACCESS_IN_ECU_INSTANCE_REFTARGET_VARIABLE_ACCESS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_ACCESS_IN_ECU_INSTANCE_REFTARGET_VARIABLE_ACCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F630 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/VLAN_MEMBERSHIPVLAN-REF.Class.cs
+// 002_ASLL/src/ValreRex.ASLL/VLAN_MEMBERSHIPVLAN-REF.Class.cs
 namespace ValreRex.Xml.Dialects.F631 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndTag() => s.ExpectEqualSign();
       internal int ScanValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/_ASLLXML/SYNCHRONIZED_TIME_BASE_CONSUMERNETWORK_TIME_CONSUMER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZED_TIME_BASE_CONSUMERNETWORK_TIME_CONSUMER_REF.cs
 namespace ValreRex.Xml.Dialects.F633 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanRestLeftWhenSingleTagClosureOrEndOfEndTag() => s.ReadOptionalText();
       internal void ScanUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL1.NAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F635 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanGreaterThanSkipUnused() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVE/USER_DEFINED_GLOBAL_TIME_SLAVE.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F636 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Z() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF.cs
 namespace ValreRex.Xml.Dialects.F637 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string M() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/ASLLBase.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS.cs
 namespace ValreRex.Xml.Dialects.F638 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLLCSharpGen/PDU_ACTIVATION_ROUTING_GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_ACTIVATION_ROUTING_GROUP.cs
 namespace ValreRex.Xml.Dialects.F639 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GenerateUnexpectedAttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLLGenCode/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipCharEx() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/ASLLXML/SYSTEM_SIGNAL_GROUPSYSTEM_SIGNAL_REFSSYSTEM_SIGNAL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_SIGNAL_GROUPSYSTEM_SIGNAL_REFSSYSTEM_SIGNAL_REF.cs
 namespace ValreRex.Xml.Dialects.F645 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanXMLEndText() => s.ReadString();
       internal void XmlMissEndTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_26/ARObjects/BUILD_ENGINEERING_OBJECT.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ENGINEERING_OBJECT.cs
 namespace ValreRex.Xml.Dialects.F646 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal void ScanEndTagClose() => s.ReadEndTagClose();
       internal void UnexpectedEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_CLI/r_443_CONSISTENCY_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F648 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowMismatchTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_CLI/r_443_CONSISTENCY_NEEDS1.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSISTENCY_NEEDS_BLUEPRINT_SETCONSISTENCY_NEEDSS.cs
 namespace ValreRex.Xml.Dialects.F649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowMismatchTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_COLLECTIONS/COLLECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/COLLECTION.cs
 namespace ValreRex.Xml.Dialects.F650 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndtagOrSubtag() => s.ExpectEqualSign();
       internal void ThrowErrorEndtagNotExpected(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_Diagnostic.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SUPPORT_INFO_BYTE.cs
 namespace ValreRex.Xml.Dialects.F654 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ListEndTag() => s.SkipAttributesUntilTagEnd();
       internal void Unexpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_Generated/XmlBuilders.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES_NESTED_SEQMC_DATA_INSTANCE_VAR_REF.cs
 namespace ValreRex.Xml.Dialects.F656 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool BypassEndTag() => s.SkipAttributesUntilTagEnd();
       internal void IgnoreXmlAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_ModeDeclarationGroupPrototype.cs
+// 002_ASLL/src/ValreRex.ASLL/R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F657 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipStartTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_PortDefinedArgumentValue.cs
+// 002_ASLL/src/ValreRex.ASLL/R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F660 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipStartTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_vs2022/USER_DEFINED_METHOD_DEPLOYMENTMETHOD_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_METHOD_DEPLOYMENTMETHOD_REF.cs
 namespace ValreRex.Xml.Dialects.F667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetStartEndTagText() => s.ReadString();
       internal void ScanAttributeUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ASLT/TTCAN-CLUSTER-CONDITIONALPHYSICAL-CHANNELS.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN-CLUSTER-CONDITIONALPHYSICAL-CHANNELS.cs
 namespace ValreRex.Xml.Dialects.F671 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntil(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/ASRoot/OOPFromASSubTypes/COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F673 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOGENERATED-ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGOPERATION_CYCLE_REF.cs
 namespace ValreRex.Xml.Dialects.F678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GenericAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR/DO-IP-GID-SYNCHRONIZATION-NEEDS-PREGEN.cs
+// 002_ASLL/src/ValreRex.ASLL/DO-IP-GID-SYNCHRONIZATION-NEEDS-PREGEN.cs
 namespace ValreRex.Xml.Dialects.F683 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndScanNodeName() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSARXMLSchema49_Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_ETH_MASTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F691 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetXmlEnumValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanContent() => s.ReadOptionalText();
       internal bool ScanSTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_ASLL_DISCOVERY_TECHNOLOGY.cs
+// 002_ASLL/src/ValreRex.ASLL/DISCOVERY_TECHNOLOGY.cs
 namespace ValreRex.Xml.Dialects.F692 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
       internal void Unexpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_ASLL_DLT_ARGUMENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_ARGUMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F693 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_DATA_TYPE_REF_CONDITIONALAUTOSAR_DATA_TYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/AUTOSAR_DATA_TYPE_REF_CONDITIONALAUTOSAR_DATA_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F695 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string strCaptureEnd() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_MM.AtpStructureElements.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROL_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F697 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanDef(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ThrowInvalidXmlException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_MM.PrimitiveTypes.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROL_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F698 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_RTE_PluginProps.cs
+// 002_ASLL/src/ValreRex.ASLL/RTE_PLUGIN_PROPS.cs
 namespace ValreRex.Xml.Dialects.F699 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectingAnyStartOfAV() => s.ExpectEqualSign();
       internal void ExpectingEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_RTP_TPTCP_UDP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/RTP_TPTCP_UDP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectingEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/AdaptiveSystemLifecycleLibrary/BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F703 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipCurrentAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AdaptiveSystemLifecycleLibrary/BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F704 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipCurrentAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ApplicationObjects/FLEXRAY_FRAME_TRIGGERING.RefTypes.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_FRAME_TRIGGERING.RefTypes.cs
 namespace ValreRex.Xml.Dialects.F710 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanOverEndOfStartTag() => s.SkipAttributesUntilTagEnd();
       internal bool ScanOverEndOfValueStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ApplicationVALUE_SPECIFICATION.cs
+// 002_ASLL/src/ValreRex.ASLL/ApplicationVALUE_SPECIFICATION.cs
 namespace ValreRex.Xml.Dialects.F711 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanOpenNewTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ArRefs.Auto.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF.cs
 namespace ValreRex.Xml.Dialects.F712 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int _ReadQuotedEnumValueA(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/ArRefs202102.Auto.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFSREQUIRED_AR_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F713 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int _ReadQuotedEnumValueA(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/Artifacts/IPV_6_NDP_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/IPV_6_NDP_PROPS.cs
 namespace ValreRex.Xml.Dialects.F714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __seekCloseTagAndContinue() => s.ReadEndTagClose();
       internal void __skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Asam/FIBEX/SubTypesMetadata4/PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF.cs
 namespace ValreRex.Xml.Dialects.F715 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumZ(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipAtt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Auto-Generated/DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F716 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckXmlSpace() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Auto/CSE_CODE_TYPE_STRING.cs
+// 002_ASLL/src/ValreRex.ASLL/CSE_CODE_TYPE_STRING.cs
 namespace ValreRex.Xml.Dialects.F717 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_SkipToTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Auto/CYCLE_REPETITION_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/CYCLE_REPETITION_TYPE.cs
 namespace ValreRex.Xml.Dialects.F718 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_SkipToTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Auto/DATA_EXCHANGE_POINT_KIND.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_EXCHANGE_POINT_KIND.cs
 namespace ValreRex.Xml.Dialects.F719 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_SkipToTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Auto/DATA_FILTER_TYPE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_FILTER_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F720 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_SkipToTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Auto/DATA_ID_MODE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_ID_MODE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F721 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_SkipToTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Autogenerated_ECUC_CLASSES/ECUC_FLOAT_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_FLOAT_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F724 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanRemainderOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Autogenerated_ECUC_CLASSES/ECUC_FLOAT_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_FLOAT_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F725 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanRemainderOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Autogenerated_ECUC_CLASSES/ECUC_FLOAT_PARAM_DEFVALUE_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_FLOAT_PARAM_DEFVALUE_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F726 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanRemainderOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/BINARY_MANIFEST_ITEMVALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_ITEMVALUE.cs
 namespace ValreRex.Xml.Dialects.F737 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/BSW-INTERNAL-TRIGGER-OCCURRED-EVENT_STREAMING.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-INTERNAL-TRIGGER-OCCURRED-EVENT_STREAMING.cs
 namespace ValreRex.Xml.Dialects.F740 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/BSW-INTERRUPT-ENTITYIMPLEMENTED-ENTRY-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-INTERRUPT-ENTITYIMPLEMENTED-ENTRY-REF.cs
 namespace ValreRex.Xml.Dialects.F741 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindTag_MoveToEndOfElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/BSW-INTERRUPT-ENTITYISSUED-TRIGGERS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-INTERRUPT-ENTITYISSUED-TRIGGERS.cs
 namespace ValreRex.Xml.Dialects.F742 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_EndTagNotCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT.cs
 namespace ValreRex.Xml.Dialects.F745 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF.cs
 namespace ValreRex.Xml.Dialects.F748 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanFREETEXT() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/BUILD_ACTION.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION.cs
 namespace ValreRex.Xml.Dialects.F769 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Base/ACL_OBJECT_SETOBJECT_REFSOBJECT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ACL_OBJECT_SETOBJECT_REFSOBJECT_REF.cs
 namespace ValreRex.Xml.Dialects.F772 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanClosingTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/BinaryManifestRequireResource.cs
+// 002_ASLL/src/ValreRex.ASLL/BinaryManifestRequireResource.cs
 namespace ValreRex.Xml.Dialects.F774 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF.cs
 namespace ValreRex.Xml.Dialects.F776 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int InEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanAttributeAndDiscard() => s.ExpectEqualSign();
       internal string ScanTagAttributeAndContentChunk() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/CAN_CLUSTER.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_CLUSTER.cs
 namespace ValreRex.Xml.Dialects.F780 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS.cs
 namespace ValreRex.Xml.Dialects.F781 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportInvalidEndTag() => s.ReadEndTagClose();
       internal void ThrowEnsureFailedException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F782 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportInvalidEndTag() => s.ReadEndTagClose();
       internal void ThrowEnsureFailedException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/CLIENT-SERVER-TO-SIGNAL-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-TO-SIGNAL-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F791 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeNameError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/COM-PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_COM_PROPS.cs
 namespace ValreRex.Xml.Dialects.F796 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __IgnoreAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/COMMONSTRUCTURE.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF.cs
 namespace ValreRex.Xml.Dialects.F797 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string RelaxedConsumeWhiteSpaces() => s.ReadString();
       internal void RescanForValidXmlSymbol() => s.ExpectEqualSign();
       internal string TryScanSimpleContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE.cs
 namespace ValreRex.Xml.Dialects.F798 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowXmlScanExceptionClosingTagExpected() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/COMPOSITION_SW_COMPONENT_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPE.cs
 namespace ValreRex.Xml.Dialects.F804 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddTagLevel(string sTag) => s.PushTag(sTag);
       internal void SyntaxError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/COUPLING-PORT-SCHEDULER/PREDECESSOR-REFSPREDECESSOR-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_SCHEDULERPREDECESSOR_REFSPREDECESSOR_REF.cs
 namespace ValreRex.Xml.Dialects.F819 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT.cs
 namespace ValreRex.Xml.Dialects.F828 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/CP_SOFTWARE_CLUSTERSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F831 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/CRYPTO-CERTIFICATE.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO-CERTIFICATE.cs
 namespace ValreRex.Xml.Dialects.F840 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/CRYPTO-KEY-SLOT-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO-KEY-SLOT-INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F841 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextAttributeOrElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/CRYPTO-MODULE-INSTANTIATION_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_MODULE_INSTANTIATIONCRYPTO_PROVIDERS.cs
 namespace ValreRex.Xml.Dialects.F844 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureWithinRange() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/CRYPTO_SERVICE_PRIMITIVE.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_SERVICE_PRIMITIVE.cs
 namespace ValreRex.Xml.Dialects.F852 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeContent() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Cdd/DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF.cs
 namespace ValreRex.Xml.Dialects.F857 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ConvertSmallStringToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/Classes/ApplSwCompLib/TimingDescrReqEventChains.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F864 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Context => s.LineNumber;
       internal void attributeExceptionChecker() => s.ExpectEqualSign();
       internal int transformToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/Classes/ApplSwCompLib/TimingDescrReqEvents.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_DESCRIPTION_EVENT_CHAINRESPONSE_REF.cs
 namespace ValreRex.Xml.Dialects.F865 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Context => s.LineNumber;
       internal void attributeExceptionChecker() => s.ExpectEqualSign();
       internal int transformToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/Classes/DIAGNOSTIC-DTC-INFORMATION-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DTC-INFORMATION-INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F868 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TryReadAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Classes/ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF.cs
 namespace ValreRex.Xml.Dialects.F871 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnkAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Classes/P_PORT_PROTOTYPE/P_PORT_PROTOTYPEPROVIDED_COM_SPECS.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_PROTOTYPEPROVIDED_COM_SPECS.cs
 namespace ValreRex.Xml.Dialects.F874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void resolveEndTag() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/Classes/REQUIRED-USER-DEFINED-SERVICE-INSTANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/REQUIRED-USER-DEFINED-SERVICE-INSTANCE.cs
 namespace ValreRex.Xml.Dialects.F875 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanChar() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Classes/Ref/COM_METHOD_GRANTDESIGN_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_METHOD_GRANTDESIGN_REF.cs
 namespace ValreRex.Xml.Dialects.F876 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Classes/Ref/COM_METHOD_GRANTSERVICE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_METHOD_GRANTSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F877 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseSUBTYPES(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void UnknownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Classes_PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF.cs
 namespace ValreRex.Xml.Dialects.F883 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Scan_PCF_TAG_string() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL/Classes_PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PHYSICAL_DIMENSION_MAPPINGSECOND_PHYSICAL_DIMENSION_REF.cs
 namespace ValreRex.Xml.Dialects.F884 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Scan_PCF_TAG_string() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL/CommunicationSpecification/HTTP_TP.cs
+// 002_ASLL/src/ValreRex.ASLL/HTTP_TP.cs
 namespace ValreRex.Xml.Dialects.F889 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnsupportedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ConnectionManagement/LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF.cs
 namespace ValreRex.Xml.Dialects.F896 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValueStart() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/Containers/GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF.cs
 namespace ValreRex.Xml.Dialects.F898 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToNextAttributeOrTagEnd() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/CreatedObjectClasses/ASLL_ASLL_5.0_R21/QUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS_Class_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/QUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS_Class_ASLL.cs
 namespace ValreRex.Xml.Dialects.F901 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GotoEndTag() => s.ReadEndTagClose();
       internal bool ScanToEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/CreatedObjectClasses/ASLL_ASLL_5.0_R21/QUEUED_SENDER_COM_SPECDATA_ELEMENT_REF_Class_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/QUEUED_SENDER_COM_SPECDATA_ELEMENT_REF_Class_ASLL.cs
 namespace ValreRex.Xml.Dialects.F902 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanToEndTag() => s.SkipAttributesUntilTagEnd();
       internal void ScanToEqual() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DATA-PROTOTYPE-IN-CLIENT-SERVER-INTERFACE-INSTANCE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA-PROTOTYPE-IN-CLIENT-SERVER-INTERFACE-INSTANCE-REF.cs
 namespace ValreRex.Xml.Dialects.F904 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan3EndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DATA_TYPE_POLICY/E_2_E_PROFILE_CONFIGURATION_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/E_2_E_PROFILE_CONFIGURATION_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F913 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowExpectedTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DATA_WRITE_COMPLETED_EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_WRITE_COMPLETED_EVENT.cs
 namespace ValreRex.Xml.Dialects.F914 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DCC/ASLL/NAME_TOKEN_VALUE_VARIATION_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/NAME_TOKEN_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F915 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNonElement() => s.ExpectEqualSign();
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/ASLL/DDSEvent.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_EVENT_QOS_PROPSEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F917 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Fail__TriggerBreakpoint() => s.ExpectEqualSign();
       internal string FinishCata() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/DDSEventQosProps.cs
+// 002_ASLL/src/ValreRex.ASLL/DDSEventQosProps.cs
 namespace ValreRex.Xml.Dialects.F918 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Fail__TriggerBreakpoint() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DECL/SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F923 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EnumVal(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/DIAG-EVENT-DEBOUNCE-TIME-BASED.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAG-EVENT-DEBOUNCE-TIME-BASED.cs
 namespace ValreRex.Xml.Dialects.F928 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-AGING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-AGING.cs
 namespace ValreRex.Xml.Dialects.F929 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-CONNECTED-INDICATORHEALING_CYCLE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-CONNECTED-INDICATORHEALING_CYCLE_REF.cs
 namespace ValreRex.Xml.Dialects.F930 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTagEndText() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs
 namespace ValreRex.Xml.Dialects.F932 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F933 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NotifyUnknownAttribute() => s.ExpectEqualSign();
       internal void UnexpectedAttribute() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-ECU-RESET-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ECU-RESET-INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F934 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagCloseFailed() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-INDICATOR-NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-INDICATOR-NEEDS.cs
 namespace ValreRex.Xml.Dialects.F940 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-REQUEST-DOWNLOADREQUEST-DOWNLOAD-CLASS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-REQUEST-DOWNLOADREQUEST-DOWNLOAD-CLASS-REF.cs
 namespace ValreRex.Xml.Dialects.F945 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumSubtypes(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanStaticToken() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUSREQUEST-EMISSION-RELATED-DTC-CLASS-PERMANENT-STATUS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-PERMANENT-STATUSREQUEST-EMISSION-RELATED-DTC-CLASS-PERMANENT-STATUS-REF.cs
 namespace ValreRex.Xml.Dialects.F946 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int StringToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F950 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-STATUS-BIT-HANDLING-TEST-FAILED-SINCE-LAST-CLEAR-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-STATUS-BIT-HANDLING-TEST-FAILED-SINCE-LAST-CLEAR-ENUM.cs
 namespace ValreRex.Xml.Dialects.F951 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FromEnumString(string[] l) => s.ReadEnumIndex(l);
       internal void SkipUnknownSubtag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F952 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMinInputRemains(long n) => s.EnsureChars((int)n);
       internal bool IsTagComplete(long o) => s.IsTagEnd((uint)o);
       internal uint Peek32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-STORE-EVENT-SUPPORT-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-STORE-EVENT-SUPPORT-ENUM.cs
 namespace ValreRex.Xml.Dialects.F953 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FromEnumString(string[] l) => s.ReadEnumIndex(l);
       internal void SkipUnknownSubtag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-TEST-RESULT-UPDATE-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-TEST-RESULT-UPDATE-ENUM.cs
 namespace ValreRex.Xml.Dialects.F954 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FromEnumString(string[] l) => s.ReadEnumIndex(l);
       internal void SkipUnknownSubtag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-TROUBLE-CODE-J-1939-DTC-KIND-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-TROUBLE-CODE-J-1939-DTC-KIND-ENUM.cs
 namespace ValreRex.Xml.Dialects.F956 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FromEnumString(string[] l) => s.ReadEnumIndex(l);
       internal void SkipUnknownSubtag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC/Materialization/DIAGNOSTIC_TROUBLE_CODE_UDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_UDS.cs
 namespace ValreRex.Xml.Dialects.F958 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectTagEnd() => s.ReadEndTagClose();
       internal void UnrecognizedToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F967 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER.cs
 namespace ValreRex.Xml.Dialects.F968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportEndTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal string[] StackIdentifiers => s.TagStack;
       internal int StackPointer { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_ECU_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ECU_PROPS.cs
 namespace ValreRex.Xml.Dialects.F969 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
       internal void SkipUntilTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_ECU_RESETSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ECU_RESETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F972 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_ENV_CONDITION_FORMULAPARTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENV_CONDITION_FORMULAPARTS.cs
 namespace ValreRex.Xml.Dialects.F975 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AllowEndTag(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE.cs
 namespace ValreRex.Xml.Dialects.F976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Peek(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_EVENT_MANAGER_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_MANAGER_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F977 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PathEntryAdd(string sTag) => s.PushTag(sTag);
       internal void ScanErrorEndTagNotClosed() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F978 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InvalidAttribute() => s.ExpectEqualSign();
       internal int ScanQStringToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_FUNCTION_INHIBIT_SOURCE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F984 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EnumerationIn(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool ScanGreaterThan() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_INDICATOR.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR.cs
 namespace ValreRex.Xml.Dialects.F985 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeSpace() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_INDICATOR_PORT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR_PORT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F986 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void List() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_IO_CONTROL_CLASS/DIAGNOSTIC_IO_CONTROL_CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROL_CLASS.cs
 namespace ValreRex.Xml.Dialects.F988 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MissingAnyEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF.cs
 namespace ValreRex.Xml.Dialects.F995 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetCharDataValue() => s.ReadOptionalText();
       internal int GetEnumAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ProcessCharData() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDREAD_DATA_CLASS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDREAD_DATA_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F996 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetCharDataValue() => s.ReadOptionalText();
       internal int GetEnumAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ProcessCharData() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F999 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownTagError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS.cs
 namespace ValreRex.Xml.Dialects.F1001 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _ScanWs() => s.ReadEndTagClose();
       internal void _SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_REQUEST_UPLOADREQUEST_UPLOAD_CLASS_REF.oop.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_UPLOADREQUEST_UPLOAD_CLASS_REF.oop.cs
 namespace ValreRex.Xml.Dialects.F1004 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string scancontentstring() => s.ReadOptionalText();
       internal int scanenum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void skipunknownattrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_SESSION.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SESSION.cs
 namespace ValreRex.Xml.Dialects.F1007 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS.cs
 namespace ValreRex.Xml.Dialects.F1008 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal void ThrowEndTagMissing(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_STORAGE_CONDITIONSHORT_NAME_FRAGMENTS_Type.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_STORAGE_CONDITIONSHORT_NAME_FRAGMENTS_Type.cs
 namespace ValreRex.Xml.Dialects.F1009 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowOnInvalidChar() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_TEST_RESULTMONITORED_IDENTIFIER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TEST_RESULTMONITORED_IDENTIFIER_REF.cs
 namespace ValreRex.Xml.Dialects.F1012 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iScanErrorPos => s.LineNumber;
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F1014 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureInputLen(long n) => s.EnsureChars((int)n);
       internal bool MayReadPos_ByteCount(long o) => s.IsTagEnd((uint)o);
       internal void UnexpectedInput() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_VALUE_NEEDS.priv.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_VALUE_NEEDS.priv.cs
 namespace ValreRex.Xml.Dialects.F1015 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanGenericAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DLT/USER/DLT_USER_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_USER_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1017 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort GetUInt16(long o) => s.CharBuffer[s.ReadPosition + o];
       internal uint GetUInt32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
@@ -1901,69 +1901,69 @@ namespace ValreRex.Xml.Dialects.F1017 { internal static unsafe partial class Dia
       internal bool IsTagNameTerminated(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/DLT_LOG_CHANNEL_DESIGN.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGN.cs
 namespace ValreRex.Xml.Dialects.F1018 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DLT_LOG_CHANNEL_DESIGNENDPOINT_CONFIGURATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGNENDPOINT_CONFIGURATION_REF.cs
 namespace ValreRex.Xml.Dialects.F1019 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanIntoEnumTable(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkippingUntilWhiteSpace() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DO-IP-ACTIVATION-LINE-NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO-IP-ACTIVATION-LINE-NEEDS.cs
 namespace ValreRex.Xml.Dialects.F1020 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw_Unknown_Attribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DO-IP-LOGIC-TARGET-ADDRESS-PROPS.gen.cs
+// 002_ASLL/src/ValreRex.ASLL/DO-IP-LOGIC-TARGET-ADDRESS-PROPS.gen.cs
 namespace ValreRex.Xml.Dialects.F1021 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipStringTerminated() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DO-IP-TP-CONFIGCOMMUNICATION_CLUSTER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DO-IP-TP-CONFIGCOMMUNICATION_CLUSTER_REF.cs
 namespace ValreRex.Xml.Dialects.F1024 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanContentString() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS/DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1027 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTagParameters() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1030 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GoToNextCharOfEndXmlTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DataModel/GEN_J_1939_TP_PGTP_SDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGTP_SDU_REF.cs
 namespace ValreRex.Xml.Dialects.F1037 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _SkipTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Definition/DIAGCONN/DIAGNOSTIC_CONNECTION_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONNECTION_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F1039 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Parse_EndOfTag_Error() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Derived/DIAGNOSTIC_READ_DTC_INFORMATION_CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_DTC_INFORMATION_CLASS.cs
 namespace ValreRex.Xml.Dialects.F1041 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ___UnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DiagnosticMasterToSlaveEventMappingSet.cs
+// 002_ASLL/src/ValreRex.ASLL/DiagnosticMasterToSlaveEventMappingSet.cs
 namespace ValreRex.Xml.Dialects.F1049 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUpToRightArrow() => s.ReadEndTagClose();
       internal void SkipUnknownXml() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DomainPart/CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F1051 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownNode() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/DomainTypes.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F1052 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Lookup(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanAllContent() => s.ReadOptionalText();
@@ -1971,79 +1971,79 @@ namespace ValreRex.Xml.Dialects.F1052 { internal static unsafe partial class Dia
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Dto/RECOVERY_NOTIFICATION.cs
+// 002_ASLL/src/ValreRex.ASLL/RECOVERY_NOTIFICATION.cs
 namespace ValreRex.Xml.Dialects.F1053 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlBeginTagEnd_Error() => s.ReadEndTagClose();
       internal void ScanXmlIgnoreUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/E-2-E_PROFILE_CONFIGURATIONE-2-E_PROFILE_COMPATIBILITY_PROPS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/E-2-E_PROFILE_CONFIGURATIONE-2-E_PROFILE_COMPATIBILITY_PROPS-REF.cs
 namespace ValreRex.Xml.Dialects.F1054 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ExtractEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanTailData() => s.ReadString();
       internal void SkipToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/E-2-E_PROFILE_CONFIGURATIONSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/E-2-E_PROFILE_CONFIGURATIONSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1055 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_CHOICE_REFERENCE_DEF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CHOICE_REFERENCE_DEF.cs
 namespace ValreRex.Xml.Dialects.F1062 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipParserChoice() => s.ExpectEqualSign();
       internal void SkipToClosingBrace() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_CHOICE_REFERENCE_DEFDESTINATION_REFSDESTINATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CHOICE_REFERENCE_DEFDESTINATION_REFSDESTINATION_REF.cs
 namespace ValreRex.Xml.Dialects.F1064 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipMarkupChars() => s.ExpectEqualSign();
       internal int XmlEnumVal16(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_DEFINITION_COLLECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_DEFINITION_COLLECTION.cs
 namespace ValreRex.Xml.Dialects.F1067 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlScanErr_RootEndTagInvalid() => s.ReadEndTagClose();
       internal void XmlSkipAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_DESTINATION_URI_POLICYCONTAINERS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_DESTINATION_URI_POLICYCONTAINERS.cs
 namespace ValreRex.Xml.Dialects.F1071 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectCasedETag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_FUNCTION_NAME_DEF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_FUNCTION_NAME_DEF.cs
 namespace ValreRex.Xml.Dialects.F1073 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElementPath => s.TagStack;
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_INTEGER_PARAM_DEFECUC_VALIDATION_CONDS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_INTEGER_PARAM_DEFECUC_VALIDATION_CONDS.cs
 namespace ValreRex.Xml.Dialects.F1076 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F1077 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_PARAM_CONF_CONTAINER_DEF_SUB_CONTAINERS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_PARAM_CONF_CONTAINER_DEF_SUB_CONTAINERS.cs
 namespace ValreRex.Xml.Dialects.F1084 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void end_close_tag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ECU_INSTANCETCP_IP_ICMP_PROPS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_INSTANCETCP_IP_ICMP_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F1088 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownOption() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/END-TO-END-PROTECTION-I-SIGNAL-I-PDU.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F1091 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ENUMERATIONS/PACKAGE_ACCESS_PERMISSION.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ACCESS_PERMISSIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1093 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AbortWithMissingCloseAngleBracket() => s.ReadEndTagClose();
       internal void ReadUnknownAttribute() => s.ExpectEqualSign();
@@ -2051,94 +2051,94 @@ namespace ValreRex.Xml.Dialects.F1093 { internal static unsafe partial class Dia
       internal bool ScanXElementEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F1098 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrAtt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F1107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCpContentRemainder() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F1109 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Encoder/MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1130 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleEndTagNameEndNotTerminated() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Ethernet/Switch/RPT-CONTAINERSHORT-NAME-FRAGMENTSProps.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT-CONTAINERSHORT-NAME-FRAGMENTSProps.cs
 namespace ValreRex.Xml.Dialects.F1131 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MoveToContent() => s.SkipAttributesUntilTagEnd();
       internal void NextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Ethernet_Raw_Data_Stream_Mapping.cs
+// 002_ASLL/src/ValreRex.ASLL/Ethernet_Raw_Data_Stream_Mapping.cs
 namespace ValreRex.Xml.Dialects.F1132 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorWrongAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Exchange/IVS/IOL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF.cs
 namespace ValreRex.Xml.Dialects.F1133 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadContents() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/ExecutableEntity/EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF.cs
 namespace ValreRex.Xml.Dialects.F1134 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetElementString() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/ExecutableEntity/EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REFS.cs
 namespace ValreRex.Xml.Dialects.F1135 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorEndMissing(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void PopElement() => s.PopTag();
       internal void ScanRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ExecutableEntity/EOC_EXECUTABLE_ENTITY_REFSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1136 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorEndMissing(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void PopElement() => s.PopTag();
       internal void ScanRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Execution-Order-Constraint/EXECUTION_ORDER_CONSTRAINTBASE_COMPOSITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/EXECUTION_ORDER_CONSTRAINTBASE_COMPOSITION_REF.cs
 namespace ValreRex.Xml.Dialects.F1137 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetBuffer0String() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/FIELD_MAPPING.Module.cs
+// 002_ASLL/src/ValreRex.ASLL/FIELD_MAPPING.Module.cs
 namespace ValreRex.Xml.Dialects.F1149 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorMissingCloseAngledBracket() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/FIELD_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/FIELD_MAPPINGSETTER_OPERATION_REF.cs
 namespace ValreRex.Xml.Dialects.F1150 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeName() => s.ExpectEqualSign();
       internal int Search(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/FIELD_SENDER_COM_SPECDATA_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FIELD_SENDER_COM_SPECDATA_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F1152 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ExScanCharacterDataOrMixed() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/FLEXRAY-AR-TP-CHANNEL.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-CHANNEL.cs
 namespace ValreRex.Xml.Dialects.F1153 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportError(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF.cs
 namespace ValreRex.Xml.Dialects.F1166 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowIfNotWS() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/FM-FEATURE-RELATION.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATURE-RELATION.cs
 namespace ValreRex.Xml.Dialects.F1170 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ScanDiscardAttribute() => s.ExpectEqualSign();
@@ -2146,87 +2146,87 @@ namespace ValreRex.Xml.Dialects.F1170 { internal static unsafe partial class Dia
       internal string[] elemNames => s.TagStack;
 } } }
 
-// 002_ASLL/src/ASLL/FM_FEATURE_SELECTION_STATE.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_SELECTION_STATE.cs
 namespace ValreRex.Xml.Dialects.F1175 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipToTagEnd() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/FRAME_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/FRAME_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1176 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipToTagEnd() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/FR_AR_TP_ACK_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/FR_AR_TP_ACK_TYPE.cs
 namespace ValreRex.Xml.Dialects.F1177 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipToTagEnd() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Full/SM_DIAGNOSTIC_INST_FCN_GROUP-2025-07-18.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1185 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanGreaterThanAndText() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/GLOBAL-TIME-CAN-MASTERCOMMUNICATION-CONNECTOR-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL-TIME-CAN-MASTERCOMMUNICATION-CONNECTOR-REF.cs
 namespace ValreRex.Xml.Dialects.F1189 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadRawTextUntilLtSlash() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/GLOBAL_TIME_COUPLING_PORT_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_COUPLING_PORT_PROPS.cs
 namespace ValreRex.Xml.Dialects.F1191 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNlsDefaults() => s.ExpectEqualSign();
       internal string ScanQuotedQName() => s.ReadAttributeString();
       internal void ScanTerminate() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/GLOBAL_TIME_CRC_SUPPORT_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_CRC_SUPPORT_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1192 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipToTagEnd() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF.cs
 namespace ValreRex.Xml.Dialects.F1193 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNlsDefaults() => s.ExpectEqualSign();
       internal string ScanQName() => s.ReadOptionalText();
       internal string ScanQuotedQName() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL/GLOBAL_TIME_DOMAINSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1194 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTerminate() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/GLOBAL_TIME_DOMAIN_OFFSET_TIME_DOMAIN_REF/GLOBAL_TIME_DOMAINOFFSET_TIME_DOMAIN_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINOFFSET_TIME_DOMAIN_REF.cs
 namespace ValreRex.Xml.Dialects.F1195 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/GLOBAL_TIME_DOMAIN_PDU_TRIGGERINGS/GLOBAL_TIME_DOMAINPDU_TRIGGERINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINPDU_TRIGGERINGS.cs
 namespace ValreRex.Xml.Dialects.F1196 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowTagExpected(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/Gen-02.a/WORST_CASE_STACK_USAGEHW_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/WORST_CASE_STACK_USAGEHW_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F1200 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/GenCode/AUTOSAR_SymbolicNamesIntegResolution.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1201 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MovePastLeftAngle() => s.SkipAttributesUntilTagEnd();
       internal int ParseEnumAttribValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/GenGenerateASLFromARXML/EXTERNAL-TRIGGERING-POINT-IDENTS_SHORT-NAME-FRAGMENTSFromXml.cs
+// 002_ASLL/src/ValreRex.ASLL/EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1202 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HiddenScanStartTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Generated_Files/FLAT-MAP.cs
+// 002_ASLL/src/ValreRex.ASLL/FLAT-MAP.cs
 namespace ValreRex.Xml.Dialects.F1212 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MarkerTerminatedImproperlyException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Generated_Source_Files/COUPLING_PORT_SCHEDULER.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_SCHEDULER.cs
 namespace ValreRex.Xml.Dialects.F1213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] ElementPath => s.TagStack;
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2234,930 +2234,930 @@ namespace ValreRex.Xml.Dialects.F1213 { internal static unsafe partial class Dia
       internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/HW-PIN.cs
+// 002_ASLL/src/ValreRex.ASLL/HW-PIN.cs
 namespace ValreRex.Xml.Dialects.F1218 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/HW_ATTRIBUTE_DEF.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_ATTRIBUTE_DEF.cs
 namespace ValreRex.Xml.Dialects.F1219 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowExceptionOnUnexpectedTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/HW_PINHW_CATEGORY_REFSHW_CATEGORY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_PINHW_CATEGORY_REFSHW_CATEGORY_REF.cs
 namespace ValreRex.Xml.Dialects.F1222 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttr_s_eEqual_s_aAttrValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF.cs
 namespace ValreRex.Xml.Dialects.F1229 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/IM.cs
+// 002_ASLL/src/ValreRex.ASLL/ROUGH_ESTIMATE_OF_EXECUTION_TIMEINCLUDED_LIBRARY_REFS.cs
 namespace ValreRex.Xml.Dialects.F1232 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENTSUB_ELEMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENTSUB_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F1233 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExceptLastPushedTag(string sTag) => s.PushTag(sTag);
       internal void Exception() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENT_SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENT_SHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1234 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExceptLastPushedTag(string sTag) => s.PushTag(sTag);
       internal void Exception() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/IMPLEMENTATION_DATA_TYPE_SUB_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_DATA_TYPE_SUB_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F1238 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnexpectedEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/INDEXED-ARRAY-ELEMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/INDEXED-ARRAY-ELEMENT.cs
 namespace ValreRex.Xml.Dialects.F1239 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipBlanksCommentsAndUnknownTags() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/INTERNAL_TRIGGERING_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERNAL_TRIGGERING_POINT.cs
 namespace ValreRex.Xml.Dialects.F1245 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void mScanClosingTag() => s.ReadEndTagClose();
       internal void mScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/IPV_6_FRAGMENTATION_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/IPV_6_FRAGMENTATION_PROPS.cs
 namespace ValreRex.Xml.Dialects.F1251 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadChar2() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/I_PDU_TIMING.cs
+// 002_ASLL/src/ValreRex.ASLL/I_PDU_TIMING.cs
 namespace ValreRex.Xml.Dialects.F1254 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FoundBadElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs
 namespace ValreRex.Xml.Dialects.F1256 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GoToNextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Impl/AUTOSAR/OBJECT/SENDER_ANNOTATION.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_ANNOTATION.cs
 namespace ValreRex.Xml.Dialects.F1257 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag2() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Impl/NM_INSTANTIATION.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_INSTANTIATION.cs
 namespace ValreRex.Xml.Dialects.F1258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetUInt16(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/J_1939_NM_NODE.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_NM_NODE.cs
 namespace ValreRex.Xml.Dialects.F1264 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanElementToBelackHole() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F1265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOrSkipNextAttrError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/J_1939_TP_CONNECTIONTP_SDU_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_CONNECTIONTP_SDU_REFS.cs
 namespace ValreRex.Xml.Dialects.F1266 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopTagName() => s.PopTag();
       internal void PushTagName(string sTag) => s.PushTag(sTag);
       internal bool SkipSingleTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/LIFE_CYCLE_STATE_DEFINITION_GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/LIFE_CYCLE_STATE_DEFINITION_GROUP.cs
 namespace ValreRex.Xml.Dialects.F1273 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/LL-XmlSupport/Data_Transformation_SetsMore.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1288 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanOrbitToElement() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/M2TypeALIAS-NAME-SETALIAS-NAMES.cs
+// 002_ASLL/src/ValreRex.ASLL/ALIAS_NAME_SETALIAS_NAMES.cs
 namespace ValreRex.Xml.Dialects.F1292 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAsLeadingEndTagForObjectThatDoNotImplementException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/MAC_MULTICAST_GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/MAC_MULTICAST_GROUP.cs
 namespace ValreRex.Xml.Dialects.F1295 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForEndTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/MC_DATA_INSTANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/MC_DATA_INSTANCE.cs
 namespace ValreRex.Xml.Dialects.F1298 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error2() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F1300 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/MC_SW_EMULATION_METHOD_SUPPORT.cs
+// 002_ASLL/src/ValreRex.ASLL/MC_SW_EMULATION_METHOD_SUPPORT.cs
 namespace ValreRex.Xml.Dialects.F1301 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportCouldNotFind() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/MODE_IN_BSW_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_IN_BSW_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F1312 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownOrWrongAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F1316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanSelection(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void Skip1() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/MODE_SWITCH_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F1318 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void End_STag() => s.ReadEndTagClose();
       internal void Take() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Manually/SECURE-COM-PROPS-SET.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE_COM_PROPS_SETSECURE_COM_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F1322 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagValue() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Model/BSW-MODULE-ENTRY.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_ENTRYSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1328 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _ScanGreater() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Model/Checked/SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONALSOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONALSOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF.cs
 namespace ValreRex.Xml.Dialects.F1331 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int LookAheadAttrEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/NEW/PREDEFINED-VARIANT.cs
+// 002_ASLL/src/ValreRex.ASLL/PREDEFINED_VARIANTINCLUDED_VARIANT_REFS.cs
 namespace ValreRex.Xml.Dialects.F1336 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DecScanStackPtr() => s.PopTag();
       internal void IncScanW(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
-// 002_ASLL/src/ASLL/O/HW_ELEMENTHW_CATEGORY_REFSHW_CATEGORY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_ELEMENTHW_CATEGORY_REFSHW_CATEGORY_REF.cs
 namespace ValreRex.Xml.Dialects.F1347 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanToEndTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/OBD_RATIO_SERVICE_NEEDSUSED_FID_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_RATIO_SERVICE_NEEDSUSED_FID_REF.cs
 namespace ValreRex.Xml.Dialects.F1348 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadObjectIndex(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ReadText_CData() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/OBD_RATIO_SERVICE_NEEDSUSED_SECONDARY_FID_REFSUSED_SECONDARY_FID_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_RATIO_SERVICE_NEEDSUSED_SECONDARY_FID_REFSUSED_SECONDARY_FID_REF.cs
 namespace ValreRex.Xml.Dialects.F1349 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadObjectIndex(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ReadText_CData() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/OFFSET-TIMING-CONSTRAINTTRACE-REFSTRACE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OFFSET-TIMING-CONSTRAINTTRACE-REFSTRACE-REF.cs
 namespace ValreRex.Xml.Dialects.F1353 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeIgnored() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/OPERATION_LIST.cs
+// 002_ASLL/src/ValreRex.ASLL/ETH_TP_CONFIGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1359 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __GtAssert() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/OTHER/IMPLEMENTATION-DATA-TYPE-ELEMENT-IN-SYSTEM-REFBASE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENT-IN-SYSTEM-REFBASE-REF.cs
 namespace ValreRex.Xml.Dialects.F1361 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/OTHER/IMPLEMENTATION-DATA-TYPE-ELEMENT-IN-SYSTEM-REFCONTEXT-SWC-PROTOTYPE-REFSCONTEXT-SWC-PROTOTYPE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENT-IN-SYSTEM-REFCONTEXT-SWC-PROTOTYPE-REFSCONTEXT-SWC-PROTOTYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F1362 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/P-PORT-IN-COMPOSITION-INSTANCE-REFCONTEXT-COMPONENT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P-PORT-IN-COMPOSITION-INSTANCE-REFCONTEXT-COMPONENT-REF.cs
 namespace ValreRex.Xml.Dialects.F1377 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextUptoStartOrEndTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/PACKAGING/CONSISTENCY-CHECK/SOFTWARE-CLUSTER-DESIGN-REQUIREMENTS/SOFTWARE-CLUSTER-DESIGNREQUIRED-PACKAGE-ELEMENT-REFSREQUIRED-PACKAGE-ELEMENT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE-CLUSTER-DESIGNREQUIRED-PACKAGE-ELEMENT-REFSREQUIRED-PACKAGE-ELEMENT-REF.cs
 namespace ValreRex.Xml.Dialects.F1379 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumValueFromHash(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void UnsupportedAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F1387 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error_expecting_element_closetag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1388 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error_expecting_element_closetag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void leave_element() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/PER_INSTANCE_METHODS/PERIODIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PERIODIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1390 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipCloseAngleBracketSW() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/PER_INSTANCE_METHODS/PER_INSTANCE_MEMORY_SIZE.cs
+// 002_ASLL/src/ValreRex.ASLL/PER_INSTANCE_MEMORY_SIZE.cs
 namespace ValreRex.Xml.Dialects.F1391 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipCloseAngleBracketSW() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/PNC_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/PNC_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F1400 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlExpectedTagEnd() => s.ReadEndTagClose();
       internal void XmlUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/PR-PORT-PROTOTYPE_corrected.cs
+// 002_ASLL/src/ValreRex.ASLL/PR-PORT-PROTOTYPE_corrected.cs
 namespace ValreRex.Xml.Dialects.F1403 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrName() => s.ExpectEqualSign();
       internal void SkipToElementEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/PRM-CHAR-NUMERICAL-CONTENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PRM-CHAR-NUMERICAL-CONTENTS.cs
 namespace ValreRex.Xml.Dialects.F1408 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEatupCheckEndOfStartTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/PRM-CHAR-TEXTUAL-CONTENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PRM-CHAR-TEXTUAL-CONTENTS.cs
 namespace ValreRex.Xml.Dialects.F1409 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEatupCheckEndOfStartTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/PROCESS_DESIGNEXECUTABLE-REF.CS.GENERATED.cs
+// 002_ASLL/src/ValreRex.ASLL/PROCESS_DESIGNEXECUTABLE-REF.CS.GENERATED.cs
 namespace ValreRex.Xml.Dialects.F1418 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanStrTillLt() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F1420 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanRemainingAttrEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF.cs
 namespace ValreRex.Xml.Dialects.F1422 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipBalanceTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/P_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS.cs
 namespace ValreRex.Xml.Dialects.F1423 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsRemGT(long o) => s.IsTagEnd((uint)o);
       internal void ScanMetaEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/P_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS.cs
 namespace ValreRex.Xml.Dialects.F1424 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsRemGT(long o) => s.IsTagEnd((uint)o);
       internal void ScanMetaEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F1426 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumMember(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/R4.7.2/Base/Common/ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF.cs
 namespace ValreRex.Xml.Dialects.F1432 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanArgument() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/RAPID-PROTOTYPING-SCENARIO.cs
+// 002_ASLL/src/ValreRex.ASLL/RAPID-PROTOTYPING-SCENARIO.cs
 namespace ValreRex.Xml.Dialects.F1434 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPING_PROCESS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/RECOVERY_NOTIFICATION_TO_P_PORT_PROTOTYPE_MAPPING_PROCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F1443 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindAttrValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void IgnoreAttrValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/REDSLG_202401/ARXML45/4.5/DIAGNOSTIC-DOWNLOAD-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1445 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/REQUIRED_SOMEIP_SERVICE_INSTANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/REQUIRED_SOMEIP_SERVICE_INSTANCE.cs
 namespace ValreRex.Xml.Dialects.F1454 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTagForward() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/REST_ENDPOINT_DELETEARGUMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_DELETEARGUMENTS.cs
 namespace ValreRex.Xml.Dialects.F1459 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanError(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ScanTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/REST_ENDPOINT_DELETEBLUEPRINT-POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_DELETEBLUEPRINT-POLICYS.cs
 namespace ValreRex.Xml.Dialects.F1460 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagFetchCheck() => s.PopTag();
       internal void ScanError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/REST_NUMBER_PROPERTY_DEF.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_NUMBER_PROPERTY_DEF.cs
 namespace ValreRex.Xml.Dialects.F1463 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndOfNodeTag() => s.ReadEndTagClose();
       internal void ScanUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/RG.cs
+// 002_ASLL/src/ValreRex.ASLL/ROUGH_ESTIMATE_OF_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS.cs
 namespace ValreRex.Xml.Dialects.F1466 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/RM_INCOMING_REQUEST_SERVICE_NEEDS_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1467 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToClosingBracket() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1470 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportError_ExpectedEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/RPT_SW_PROTOTYPING_ACCESS.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_SW_PROTOTYPING_ACCESS.cs
 namespace ValreRex.Xml.Dialects.F1473 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void VerifyClassEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/RTE-API-RETURN-VALUE-PROVISION-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/RTE-API-RETURN-VALUE-PROVISION-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1474 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanSimpleType__(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF.cs
 namespace ValreRex.Xml.Dialects.F1475 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ExtractText() => s.ReadOptionalText();
       internal int TextMatchedAt(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/RUN-MODE.cs
+// 002_ASLL/src/ValreRex.ASLL/RUN-MODE.cs
 namespace ValreRex.Xml.Dialects.F1478 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanSimpleType__(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/RUNTIME-ADDRESS-CONFIGURATION-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNTIME-ADDRESS-CONFIGURATION-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1482 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanSimpleType__(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1483 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanSimpleType__(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1485 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanSimpleType__(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/SDG_PRIMITIVE_ATTRIBUTE.cs
+// 002_ASLL/src/ValreRex.ASLL/SDG_PRIMITIVE_ATTRIBUTE.cs
 namespace ValreRex.Xml.Dialects.F1491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanIgnoreAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SDG_REFERENCEDEST_SDG_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SDG_REFERENCEDEST_SDG_REF.cs
 namespace ValreRex.Xml.Dialects.F1493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetSubSource() => s.ReadOptionalText();
       internal void ScanAttributBlock() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SECURE-COM-PROPS-SET.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE-COM-PROPS-SET.cs
 namespace ValreRex.Xml.Dialects.F1498 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void OpenScope(string sTag) => s.PushTag(sTag);
       internal void SkipUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SECURED_I_PDU.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURED_I_PDU.cs
 namespace ValreRex.Xml.Dialects.F1500 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTo_Gt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SECURE_COMMUNICATION_AUTHENTICATION_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE_COMMUNICATION_AUTHENTICATION_PROPS.cs
 namespace ValreRex.Xml.Dialects.F1501 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal void EndTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_FILTER_CHAINSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1506 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowXmlParserException_NoTagClosure_NoAttribute() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SEC_OC_SECURE_COM_PROPSJOB_REQUIREMENTS.cs
 namespace ValreRex.Xml.Dialects.F1512 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrStartTagOrEmptyTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrStartTagOrEmptyTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SERVICE-INSTANCE-REF/CLIENT-SERVER-TO-SIGNAL-GROUP-MAPPINGSERVICE-INSTANCE-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-TO-SIGNAL-GROUP-MAPPINGSERVICE-INSTANCE-REFS.cs
 namespace ValreRex.Xml.Dialects.F1519 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowNotClosed(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/SERVICE_PROXY_SW_COMPONENT_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_PROXY_SW_COMPONENT_TYPE.cs
 namespace ValreRex.Xml.Dialects.F1521 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanInvalidAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SHORT_NAME_FRAGMENT_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_NUMBER_PROPERTY_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1524 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToRightAngleBracket() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SHOW_RESOURCE_TYPE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SHOW_RESOURCE_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1525 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GotoEndOfAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SHOW_SEE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SHOW_SEE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1526 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GotoEndOfAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SIGNAL-SERVICE-TRANSLATION-PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL-SERVICE-TRANSLATION-PROPS.cs
 namespace ValreRex.Xml.Dialects.F1527 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPartEndTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SIGNAL_FAN_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_FAN_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1529 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GotoEndOfAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1530 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GotoEndOfAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs
 namespace ValreRex.Xml.Dialects.F1531 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorUnexpectedXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SOFTWARE-PACKAGE-STEPPRE-ACTIVATE-REFSPRE-ACTIVATE-REF_.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE-PACKAGE-STEPPRE-ACTIVATE-REFSPRE-ACTIVATE-REF_.cs
 namespace ValreRex.Xml.Dialects.F1538 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SOMEIP-TRANSFORMATION-DESCRIPTION.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP-TRANSFORMATION-DESCRIPTION.cs
 namespace ValreRex.Xml.Dialects.F1547 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RemainingDocumentTypeDeclaration() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SOMEIP_FIELD_DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1549 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowOnExpectedEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ThrowOnUnknownAttribute() => s.ExpectEqualSign();
       internal bool TryCloseStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/SOMEIP_METHOD_DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_METHOD_DEPLOYMENT.cs
 namespace ValreRex.Xml.Dialects.F1550 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorWhileScanning(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void incr(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
-// 002_ASLL/src/ASLL/SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F1555 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SOMEIP_TP_CONNECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TP_CONNECTION.cs
 namespace ValreRex.Xml.Dialects.F1557 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ElementDepth { get => s.TagDepth; set => s.TagDepth = value; }
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1559 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SO_AD_CONNECTOR_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/SO_AD_CONNECTOR_TYPE.cs
 namespace ValreRex.Xml.Dialects.F1560 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GotoEndOfAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/STHH1_T9CB_Core_50Jan2013_2021/ASLL/XSend.H.IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES.cs
+// 002_ASLL/src/ValreRex.ASLL/IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES.cs
 namespace ValreRex.Xml.Dialects.F1566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPrologToEndDelegate() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SUB_ELEMENT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/SUB_ELEMENT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F1568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool __IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void __ScanToNextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1569 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool __IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/SWC-BSW-MAPPINGSYNCHRONIZED-TRIGGERS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC-BSW-MAPPINGSYNCHRONIZED-TRIGGERS.cs
 namespace ValreRex.Xml.Dialects.F1571 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MismatchTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/SWC/SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F1575 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int getAttrEnumValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/SWC_MODE_SWITCH_EVENT.ACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_MODE_SWITCH_EVENT.ACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F1579 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int nScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/SWC_TO_ECU_MAPPINGPROCESSING_UNIT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_TO_ECU_MAPPINGPROCESSING_UNIT_REF.cs
 namespace ValreRex.Xml.Dialects.F1583 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanElementContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/SW_BASE_TYPE_NESTED_SEQ.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_BASE_TYPE_NESTED_SEQ.cs
 namespace ValreRex.Xml.Dialects.F1585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_Err_Missing_GT() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SW_COMPONENT_PROTOTYPE_ASSIGNMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_COMPONENT_PROTOTYPE_ASSIGNMENT.cs
 namespace ValreRex.Xml.Dialects.F1589 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForEndTag() => s.ReadEndTagClose();
       internal void UnexpectedAttributeFound() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SW_DATA_DEF_PROPSSW_DATA_DEF_PROPS_VARIANTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEF_PROPSSW_DATA_DEF_PROPS_VARIANTS.cs
 namespace ValreRex.Xml.Dialects.F1591 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SW_RECORD_LAYOUT_GROUP_CONTENT.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_RECORD_LAYOUT_GROUP_CONTENT.cs
 namespace ValreRex.Xml.Dialects.F1600 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SYNCHRONIZATION_POINT_CONSTRAINT.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZATION_POINT_CONSTRAINT.cs
 namespace ValreRex.Xml.Dialects.F1603 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipEndTagLong() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACE_.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACE_.cs
 namespace ValreRex.Xml.Dialects.F1610 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal void ReportEndTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFS.__1.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFSINTERPOLATION_ROUTINE_MAPPING_SET_REF.cs
 namespace ValreRex.Xml.Dialects.F1614 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanRemainingContent() => s.ReadString();
       internal void ScanRubbish5() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1617 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownTagException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Schema/File_info_comment.cs
+// 002_ASLL/src/ValreRex.ASLL/File_info_comment.cs
 namespace ValreRex.Xml.Dialects.F1619 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopStack() => s.PopTag();
       internal void PushStack(string sTag) => s.PushTag(sTag);
       internal bool ScanForwardSingle() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/Schema/FireAndForget_MappingShortName_Fragments.cs
+// 002_ASLL/src/ValreRex.ASLL/FireAndForget_MappingShortName_Fragments.cs
 namespace ValreRex.Xml.Dialects.F1620 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopStack() => s.PopTag();
       internal void PushStack(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/Scripts/STRUCT/LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1623 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ensureXmlStreamCapacity(long n) => s.EnsureChars((int)n);
       internal void skipAngleBracketEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Sequence-Counter-Mapping.cs
+// 002_ASLL/src/ValreRex.ASLL/Sequence-Counter-Mapping.cs
 namespace ValreRex.Xml.Dialects.F1624 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanInternedString() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL/Sequence-Counter-Mappingsystem-Signal-Ref.cs
+// 002_ASLL/src/ValreRex.ASLL/Sequence-Counter-Mappingsystem-Signal-Ref.cs
 namespace ValreRex.Xml.Dialects.F1625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanInternedString() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL/ServiceInterfaceEventMappingtargetEventRef.cs
+// 002_ASLL/src/ValreRex.ASLL/ServiceInterfaceEventMappingtargetEventRef.cs
 namespace ValreRex.Xml.Dialects.F1630 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InvalidXmlParsing() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Socket_Connection_IPduIdentifier.cs
+// 002_ASLL/src/ValreRex.ASLL/Socket_Connection_IPduIdentifier.cs
 namespace ValreRex.Xml.Dialects.F1631 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Restart() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SourceFiles/SOCKET-CONNECTION-BUNDLE.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET-CONNECTION-BUNDLE.cs
 namespace ValreRex.Xml.Dialects.F1632 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReCheckTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SpecificAssemblies/TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REF.cs
 namespace ValreRex.Xml.Dialects.F1636 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void M_scanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Specification/SPECIFICATION_DOCUMENTShared2.cs
+// 002_ASLL/src/ValreRex.ASLL/SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F1639 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CASEX(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ERROR() => s.ExpectEqualSign();
       internal string ScanTextX() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/Standard/COMPU-GENERIC-MATH.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPU-GENERIC-MATH.cs
 namespace ValreRex.Xml.Dialects.F1641 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttribute_() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/TCP-TP.cs
+// 002_ASLL/src/ValreRex.ASLL/TCP-TP.cs
 namespace ValreRex.Xml.Dialects.F1648 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/TD_EVENT_BSW_MODE_DECLARATION.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_BSW_MODE_DECLARATION.cs
 namespace ValreRex.Xml.Dialects.F1652 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/TD_EVENT_FRAME_ETHERNET.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FRAME_ETHERNET.cs
 namespace ValreRex.Xml.Dialects.F1654 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorEnd(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/TD_EVENT_I_SIGNALSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_I_SIGNALSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1659 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SaveTag(string sTag) => s.PushTag(sTag);
       internal int m_nSaveTag { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ASLL/TD_EVENT_SERVICE_INSTANCE_DISCOVERY.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_DISCOVERY.cs
 namespace ValreRex.Xml.Dialects.F1661 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCheckEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/TEXT_TABLE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/TEXT_TABLE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F1663 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_SkipBetweenTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/TLS-CRYPTO-CIPHER-SUITES.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_SERVICE_MAPPINGTLS_CIPHER_SUITES.cs
 namespace ValreRex.Xml.Dialects.F1667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GreaterThanMissing() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/TRACEABLE_TABLE.cs
+// 002_ASLL/src/ValreRex.ASLL/TRACEABLE_TABLE.cs
 namespace ValreRex.Xml.Dialects.F1672 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetPerfectHash(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipAtr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/TRIGGER_IN_SYSTEM_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_IN_SYSTEM_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F1676 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectError() => s.ReadEndTagClose();
       internal void ScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/Technology/Autosar/V4.2.2/NV_DATA_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F1678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeForNamespace() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/TransportProtocolsFlexray/FLEXRAY_TP_PDU_POOLN_PDU_REFSN_PDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_PDU_POOLN_PDU_REFSN_PDU_REF.cs
 namespace ValreRex.Xml.Dialects.F1689 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_Attr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/UIF-ASLL/SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIGMETHOD-RETURN-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIGMETHOD-RETURN-REF.cs
 namespace ValreRex.Xml.Dialects.F1695 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureEnoughData(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL/UNASSIGN_FRAME_IDASSIGNED_LIN_SLAVE_CONFIG_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/UNASSIGN_FRAME_IDASSIGNED_LIN_SLAVE_CONFIG_REF.cs
 namespace ValreRex.Xml.Dialects.F1698 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/UNASSIGN_FRAME_IDUNASSIGNED_FRAME_TRIGGERING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/UNASSIGN_FRAME_IDUNASSIGNED_FRAME_TRIGGERING_REF.cs
 namespace ValreRex.Xml.Dialects.F1699 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/UNIT/ORM.cs
+// 002_ASLL/src/ValreRex.ASLL/UNIT.cs
 namespace ValreRex.Xml.Dialects.F1700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAtt() => s.ExpectEqualSign();
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/UNKNOWN/PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGDLT_LOG_CHANNEL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGDLT_LOG_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F1701 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownSnError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/URI_STRING.cs
+// 002_ASLL/src/ValreRex.ASLL/URI_STRING.cs
 namespace ValreRex.Xml.Dialects.F1703 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlSkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS.HandCoded.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS.HandCoded.cs
 namespace ValreRex.Xml.Dialects.F1711 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipOverUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/UnitTests/MAPPINGRESOURCE_ESTIMATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_MAPPINGRESOURCE_ESTIMATIONS.cs
 namespace ValreRex.Xml.Dialects.F1713 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOptionalEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/UnitTests/SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F1714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOptionalEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/VALIGN_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/VALIGN_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1726 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlSkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/VALREREX_ASLL_1796.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F1727 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssertEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/VALREREX_ASLL_9eba.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_MAPPINGSW_IMPL_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F1728 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssertEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/VALREREX_ASLL_c783.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_MAPPINGSW_CLUSTER_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F1729 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssertEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/VARIABLE_ACCESS_SCOPE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_ACCESS_SCOPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1732 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlSkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/VEHICLE_DRIVER_NOTIFICATION_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/VEHICLE_DRIVER_NOTIFICATION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1733 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlSkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/V_2_X_SUPPORT_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/V_2_X_SUPPORT_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1738 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlSkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ValreRex.ASLL.ASSIGN-NADASSIGNED-CONTROLLER-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ASSIGN_NADASSIGNED_CONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F1741 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ValreRex.ASLL.ASSIGN-NADASSIGNED-LIN-SLAVE-CONFIG-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ASSIGN_NADASSIGNED_LIN_SLAVE_CONFIG_REF.cs
 namespace ValreRex.Xml.Dialects.F1742 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ValreRex.ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F1744 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlAttribut() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/ValreRex54/m4i_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F1749 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Na() => s.ExpectEqualSign();
       internal int _nE1Enum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/ValreRex62/m4i_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFOSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1750 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Se(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/WARNING_INDICATOR_REQUESTED_BIT_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/WARNING_INDICATOR_REQUESTED_BIT_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F1755 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindNextEndOfAttribute() => s.ExpectEqualSign();
       internal void ScanEndTagFinish() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/XSD/ASLL_COMMON_OPERATION_IN_SYSTEM_INSTANCE_REFS_Classes.cs
+// 002_ASLL/src/ValreRex.ASLL/OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F1759 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Att() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/XSD_Items/FLEXRAY-TP-CONNECTION-CONTROLSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-TP-CONNECTION-CONTROLSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1761 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throwemptytag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/Xml.2.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1762 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForEndOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Xml.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1763 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/XmlComplexClasses/DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF.cs
 namespace ValreRex.Xml.Dialects.F1783 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int az(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/_AUTOSAR-Types/RPT_EXECUTION_CONTEXT.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTION_CONTEXT.cs
 namespace ValreRex.Xml.Dialects.F1796 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorInAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/_CORE/DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F1797 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/__/ABSTRACT_MARKUP.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_EVENT_GRANT_DESIGNREMOTE_SUBJECT_REF.cs
 namespace ValreRex.Xml.Dialects.F1801 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumJarg(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/__n344c34acce1dab2905660731.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGDIAGNOSTIC_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F1807 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreNsaLoop() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/__ne46fe90ce8cb487c1e2b8e50.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MEMORY_IDENTIFIERACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F1808 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan_Enum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/_g/J_1939_NM_ECU.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_NM_ECU.cs
 namespace ValreRex.Xml.Dialects.F1814 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipSingleAttribute() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/_g/J_1939_NM_NODECONTROLLER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_NM_NODECONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F1815 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipSingleAttribute() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/_master/HEAP_USAGES_type.cs
+// 002_ASLL/src/ValreRex.ASLL/RESOURCE_CONSUMPTIONHEAP_USAGES.cs
 namespace ValreRex.Xml.Dialects.F1821 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AtEnd(long o) => s.IsTagEnd((uint)o);
       internal void CountAndStopAtEnd(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL/_master/MEMORY_SECTIONS_type.cs
+// 002_ASLL/src/ValreRex.ASLL/RESOURCE_CONSUMPTIONMEMORY_SECTIONS.cs
 namespace ValreRex.Xml.Dialects.F1822 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AtEnd(long o) => s.IsTagEnd((uint)o);
       internal void CountAndStopAtEnd(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL/_master/SECTION_NAME_PREFIXS_type.cs
+// 002_ASLL/src/ValreRex.ASLL/RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS.cs
 namespace ValreRex.Xml.Dialects.F1823 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AtEnd(long o) => s.IsTagEnd((uint)o);
       internal void CountAndStopAtEnd(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL/ast/PARAMETER-SW-COMPONENT-TYPE.xml.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER-SW-COMPONENT-TYPE.xml.cs
 namespace ValreRex.Xml.Dialects.F1825 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleAttrError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/autogen/ARObject/ECUC_STRING_PARAM_DEF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_STRING_PARAM_DEF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F1826 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/autogen/BSW_IMPLEMENTATION.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATION.cs
 namespace ValreRex.Xml.Dialects.F1827 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void NameLength(long n) => s.EnsureChars((int)n);
@@ -3166,266 +3166,266 @@ namespace ValreRex.Xml.Dialects.F1827 { internal static unsafe partial class Dia
       internal void SkipAtt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/autogen/IPV_6_DHCP_SERVER_CONFIGURATION.cs
+// 002_ASLL/src/ValreRex.ASLL/IPV_6_DHCP_SERVER_CONFIGURATION.cs
 namespace ValreRex.Xml.Dialects.F1831 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/autosar_4.7.x/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF.cs
 namespace ValreRex.Xml.Dialects.F1836 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanChoice(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipXsiType() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/bin/Debug/net47/Release/output/SOMEIP-EVENT-GROUPEVENT-REFSEVENT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP-EVENT-GROUPEVENT-REFSEVENT-REF.cs
 namespace ValreRex.Xml.Dialects.F1838 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorExpectedEndTag() => s.ReadEndTagClose();
       internal bool ExpectForwardData() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/boiler/model/_AUTOSAR/PARAMETER_SW_COMPONENT_TYPEDATA-TYPE-MAPPING-REFSDATA-TYPE-MAPPING-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEDATA-TYPE-MAPPING-REFSDATA-TYPE-MAPPING-REF.cs
 namespace ValreRex.Xml.Dialects.F1840 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumAttrValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanOpenTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/boiler/model/_AUTOSAR/PARAMETER_SW_COMPONENT_TYPEDATA-TYPE-MAPPING-REFSDATA-TYPE-MAPPING-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEDATA-TYPE-MAPPING-REFSDATA-TYPE-MAPPING-REFS.cs
 namespace ValreRex.Xml.Dialects.F1841 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanRemainingNestingSiblings() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/boiler/model/_AUTOSAR/PARAMETER_SW_COMPONENT_TYPEINSTANTIATION-DATA-DEF-PROPSS.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEINSTANTIATION-DATA-DEF-PROPSS.cs
 namespace ValreRex.Xml.Dialects.F1842 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanRemainingNestingSiblings() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/clsBUILD_ACTION_MANIFESTSTART_ACTION_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_MANIFESTSTART_ACTION_REFSSTART_ACTION_REF.cs
 namespace ValreRex.Xml.Dialects.F1844 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadElementStartEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/g/oFTrCUEGfrKdGXuDc.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_PID_SERVICE_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F1852 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipATag0() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/gen/DIAGNOSTIC_ENV_MODE_CONDITIONMODE_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENV_MODE_CONDITIONMODE_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F1854 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string FindTextRest() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/gen/Src/ARRefBase_derived_classes/R-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REFCONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF_.cs
+// 002_ASLL/src/ValreRex.ASLL/R-PORT-PROTOTYPE-IN-SOFTWARE-CLUSTER-DESIGN-INSTANCE-REFCONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF_.cs
 namespace ValreRex.Xml.Dialects.F1855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int SearchStringInList(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/generated/1.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_FIND_SERVICE_GRANT.cs
 namespace ValreRex.Xml.Dialects.F1859 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExceptionElementName(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/generated/AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F1860 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToNextAttributeOrEndOfTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/generated/BSW-SERVICE-DEPENDENCY-IDENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-SERVICE-DEPENDENCY-IDENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1864 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedCharInTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/generated/BSWIMPLEMENTATION_V.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F1865 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanNonTagChars() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/generated/Class/DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F1867 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CkEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/generated/DDS_PROVIDED_SERVICE_INSTANCESECURE_COM_CONFIGS.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_PROVIDED_SERVICE_INSTANCESECURE_COM_CONFIGS.cs
 namespace ValreRex.Xml.Dialects.F1869 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndElement() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/generated/INTERPOLATION_ROUTINE_MAPPING_SET_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFS.cs
 namespace ValreRex.Xml.Dialects.F1876 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/generated/J_1939_SHARED_ADDRESS_CLUSTERS.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEMJ_1939_SHARED_ADDRESS_CLUSTERS.cs
 namespace ValreRex.Xml.Dialects.F1877 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/generated/MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEMMAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F1878 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/generated/SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTER.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTER.cs
 namespace ValreRex.Xml.Dialects.F1885 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DiscardAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/generated/Secure_Com_Module/SECURITY-EVENT-ONE-EVERY-N-FILTERSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-ONE-EVERY-N-FILTERSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1887 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SeekCloseAngleBorT() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/generated/XML.BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFSRECOMMENDED_CONFIGURATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFSRECOMMENDED_CONFIGURATION_REF.cs
 namespace ValreRex.Xml.Dialects.F1889 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetInnerText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/generated/xsd/__generated_xsd_v1.57/_c_/code/ROLE_BASED_DATA_ASSIGNMENT/USED_PIM_REF/ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF.cs
 namespace ValreRex.Xml.Dialects.F1890 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanString_V() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/ghb/_ba/ETHERNET_CLUSTER.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_CLUSTER.cs
 namespace ValreRex.Xml.Dialects.F1891 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureAttributeSkipped() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/implementations/FIELD.cs
+// 002_ASLL/src/ValreRex.ASLL/FIELD.cs
 namespace ValreRex.Xml.Dialects.F1892 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Return() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/mPSK_IDENTITY_TO_KEY_SLOT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/PSK_IDENTITY_TO_KEY_SLOT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F1898 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/machine.cs
+// 002_ASLL/src/ValreRex.ASLL/machine.cs
 namespace ValreRex.Xml.Dialects.F1899 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FailExpectedAttribute() => s.ExpectEqualSign();
       internal void FailExpectedCloseTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/numerical_value_specification.cs
+// 002_ASLL/src/ValreRex.ASLL/numerical_value_specification.cs
 namespace ValreRex.Xml.Dialects.F1900 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrUnexpectedTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/sender-receiver-to-signal-group-mapping_event-group-refs.cs
+// 002_ASLL/src/ValreRex.ASLL/sender-receiver-to-signal-group-mapping_event-group-refs.cs
 namespace ValreRex.Xml.Dialects.F1908 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
       internal int m_nTop { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ASLL/sender-receiver-to-signal-group-mapping_event-group-refs_event-group-ref.cs
+// 002_ASLL/src/ValreRex.ASLL/sender-receiver-to-signal-group-mapping_event-group-refs_event-group-ref.cs
 namespace ValreRex.Xml.Dialects.F1909 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/source/ARObjects/61_TIMING-CONDITION-FORMULATIMING_CONDITION_FORMULA/Scanner/TIMING-CONDITION-FORMULA_Scanner.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING-CONDITION-FORMULA_Scanner.cs
 namespace ValreRex.Xml.Dialects.F1910 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnhandledAttribute() => s.ExpectEqualSign();
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/ASLL/source/ASLL_AUTOSAR_43_BswMT_HEALTH_CHANNEL_SUPERVISIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/HEALTH_CHANNEL_SUPERVISIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1914 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextMaybe2() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/source/ASLL_AUTOSAR_43_BswMT_HEALTH_CHANNEL_SUPERVISIONSUPERVISION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/HEALTH_CHANNEL_SUPERVISIONSUPERVISION_REF.cs
 namespace ValreRex.Xml.Dialects.F1915 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetReferenceValue() => s.ReadString();
       internal void XmlCullAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/source/SW_COMPONENT_TYPE_GROUP/PARAMETER_SW_COMPONENT_TYPE/PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS.cs
 namespace ValreRex.Xml.Dialects.F1917 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool HandleEndOfComplexStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/source/UDP_NM_CLUSTER_COUPLING.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_NM_CLUSTER_COUPLING.cs
 namespace ValreRex.Xml.Dialects.F1918 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/source/ValreRex/ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAME.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAME.cs
 namespace ValreRex.Xml.Dialects.F1919 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedSpaceOrAttribute() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/src/ASLL/Autogenerated/AUTOSAR_BDG_Architecture_Element_BaseTYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/MC_SW_EMULATION_METHOD_SUPPORTBASE_REFERENCE_REF.cs
 namespace ValreRex.Xml.Dialects.F1922 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorUnexpectedChar() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/src/ASLL/HEALTH_CHANNEL_EXTERNAL_STATUSNOTIFIED_STATUSS.cs
+// 002_ASLL/src/ValreRex.ASLL/HEALTH_CHANNEL_EXTERNAL_STATUSNOTIFIED_STATUSS.cs
 namespace ValreRex.Xml.Dialects.F1925 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_scanEndEmptyTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/src/ASLL/HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/HEALTH_CHANNEL_EXTERNAL_STATUSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1927 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_scanEndEmptyTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/src/BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1928 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipWhiteSpaceAndForward() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/src/BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS.cs
 namespace ValreRex.Xml.Dialects.F1929 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipWhiteSpaceAndForward() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/src/BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFSTRACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFSTRACE_REF.cs
 namespace ValreRex.Xml.Dialects.F1930 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeFailed() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/src/COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS.cs
 namespace ValreRex.Xml.Dialects.F1931 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipWhiteSpacesEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/src/COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1932 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipWhiteSpacesEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/src/DEV-1.2.0/CRYPTO_SERVICE_MAPPING.read.cs
+// 002_ASLL/src/ValreRex.ASLL/SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF.cs
 namespace ValreRex.Xml.Dialects.F1934 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanXmlStringContent() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/src/DEV-1.2.0/SEC_OC_CRYPTO_SERVICE_MAPPING/CRYPTO_SERVICE_QUEUE_REF.Ds.read.cs
+// 002_ASLL/src/ValreRex.ASLL/SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_QUEUE_REF.cs
 namespace ValreRex.Xml.Dialects.F1935 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanXmlStringContent() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/src/ValreRex_ASLL.NOSQL.Runtime/Core/Common/AR_refs/FLEXRAY_NM_NODECONTROLLER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_NODECONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F1948 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValue() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL/src/ValreRex_ASLL.NOSQL.Runtime/Core/Common/AR_refs/FLEXRAY_NM_NODEMACHINE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_NODEMACHINE_REF.cs
 namespace ValreRex.Xml.Dialects.F1949 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValue() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL/src/WORST-CASE-HEAP-USAGE.cs
+// 002_ASLL/src/ValreRex.ASLL/WORST-CASE-HEAP-USAGE.cs
 namespace ValreRex.Xml.Dialects.F1950 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorHelp(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/topology_TP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/ETH_TP_CONFIGTP_CONNECTIONS.cs
 namespace ValreRex.Xml.Dialects.F1957 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __GtAssert() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL2019/ExtendedARObjectsXML.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F1968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
       internal bool ScanTag() => s.SkipAttributesUntilTagEnd();
@@ -3434,27 +3434,27 @@ namespace ValreRex.Xml.Dialects.F1968 { internal static unsafe partial class Dia
       internal uint XmlSource => s.LineNumber;
 } } }
 
-// 002_ASLL/src/ASLL2_0_0/SWC_IMPLEMENTATION_BUILD_ACTION_MANIFESTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_IMPLEMENTATION_BUILD_ACTION_MANIFESTS.cs
 namespace ValreRex.Xml.Dialects.F1970 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowInvalidTagException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL2_0_0/SWC_IMPLEMENTATION_CODE_DESCRIPTORS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_IMPLEMENTATION_CODE_DESCRIPTORS.cs
 namespace ValreRex.Xml.Dialects.F1971 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowInvalidTagException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL2_0_0/SWC_IMPLEMENTATION_COMPILERS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_IMPLEMENTATION_COMPILERS.cs
 namespace ValreRex.Xml.Dialects.F1972 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowInvalidTagException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL2_0_0/SWC_IMPLEMENTATION_SHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_IMPLEMENTATION_SHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1973 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowInvalidTagException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL30X_1_0/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_DELETE.cs
 namespace ValreRex.Xml.Dialects.F1976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort Cp16Offset(long o) => s.CharBuffer[s.ReadPosition + o];
       internal uint Cp32Offset(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
@@ -3463,70 +3463,70 @@ namespace ValreRex.Xml.Dialects.F1976 { internal static unsafe partial class Dia
       internal bool ScanTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL48/ETHERNET_COMMUNICATION_CONNECTORNETWORK_ENDPOINT_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_COMMUNICATION_CONNECTORNETWORK_ENDPOINT_REFSNETWORK_ENDPOINT_REF.Xml.cs
 namespace ValreRex.Xml.Dialects.F1978 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string BackHalfScanEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL49.I-SIGNAL-TRIGGERINGI-SIGNAL-PORT-REFSI-SIGNAL-PORT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFSI_SIGNAL_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F1983 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL49/ARRefs.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F1985 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL49/ARRefs/SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF.cs
 namespace ValreRex.Xml.Dialects.F1986 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadValEnum__(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL49/MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY.cs
 namespace ValreRex.Xml.Dialects.F1987 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL49_2_0_0_proj/PortGen/AUTOSAR_XSD_CS49_2_0_0/AUTOSAR_XSD/XML_Helpers/APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF_R.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F1992 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanA0() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLLBuilders/src/SYNCHRONIZATION_TIMING_CONSTRAINT.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1998 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLLDll/DIAGNOSTIC-SECURITY-ACCESS-CLASS/DIAGNOSTIC-SECURITY-ACCESS-CLASSAccessPermissionRef.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SECURITY-ACCESS-CLASSAccessPermissionRef.cs
 namespace ValreRex.Xml.Dialects.F1999 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Get_Enum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipAllAttributesNotTested() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLLENA/auto_generated_classes/ucm_stepshort_name_fragments.cs
+// 002_ASLL/src/ValreRex.ASLL/ucm_stepshort_name_fragments.cs
 namespace ValreRex.Xml.Dialects.F2001 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _AutoScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLLENA/auto_generated_classes/ucm_stepsoftware_package_steps.cs
+// 002_ASLL/src/ValreRex.ASLL/ucm_stepsoftware_package_steps.cs
 namespace ValreRex.Xml.Dialects.F2002 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _AutoScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF.cs
 namespace ValreRex.Xml.Dialects.F2014 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndOfPlainTag() => s.SkipAttributesUntilTagEnd();
       internal string ScanXmlCData() => s.ReadString();
       internal string ScanXmlContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL_08/ASLL_DATA_TYPE_MAPPING_SET_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF.cs
 namespace ValreRex.Xml.Dialects.F2015 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool vfr_ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL_3_AR4193_49_0_0/ASLL/ResourceGroup/SHORT-NAME-FRAGMENTS/clsSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/RESOURCE_GROUPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2022 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddParsingTag(string sTag) => s.PushTag(sTag);
       internal void RemoveParsingTagLast() => s.PopTag();
@@ -3534,36 +3534,36 @@ namespace ValreRex.Xml.Dialects.F2022 { internal static unsafe partial class Dia
       internal void __IncrementUnderParsing() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/ASLL_Abstraction_Layer/Generated/ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.g.cs
+// 002_ASLL/src/ValreRex.ASLL/ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.g.cs
 namespace ValreRex.Xml.Dialects.F2029 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Mark(long n) => s.EnsureChars((int)n);
       internal void ScanAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_BSW-SCHEDULABLE-ENTITYSCHEDULER-NAME-PREFIX-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF.cs
 namespace ValreRex.Xml.Dialects.F2031 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanStringLiteral() => s.ReadOptionalText();
       internal string ScanStringLiteralTail() => s.ReadString();
       internal void ScanUnknownAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_BUILD_ACTION_MANIFEST.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_MANIFEST.cs
 namespace ValreRex.Xml.Dialects.F2032 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEatNodeIfSafe() => s.ExpectEqualSign();
       internal void ScanEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_Bizarre/DO_IP_TP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_TP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F2033 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanBadAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_C-Sharp/ARComponents/TD_EVENT_TRIGGER.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_TRIGGER.cs
 namespace ValreRex.Xml.Dialects.F2034 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToRt2() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_C_/LLPJ1939/SPNMAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2039 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeXsiType() => s.ExpectEqualSign();
       internal bool ScanEmptyElementEndAfterAttributes() => s.SkipAttributesUntilTagEnd();
@@ -3571,382 +3571,382 @@ namespace ValreRex.Xml.Dialects.F2039 { internal static unsafe partial class Dia
       internal string Scan_PCDATA_RawValueParser() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL_Classes_Generated/EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2044 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeDummyValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_Code/Generated/FlexRayNmCluster.cs
+// 002_ASLL/src/ValreRex.ASLL/FlexRayNmCluster.cs
 namespace ValreRex.Xml.Dialects.F2046 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSkipUnknownXmlNode() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_CodeBase/CodeBase.cs
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_GROUPTRANSFORMATION_I_SIGNAL_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F2047 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GetHi() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL_Compiler/49.0.0/ASLL_49_CSharp/CONCRETE_PATTERN_EVENT_TRIGGERING.cs
+// 002_ASLL/src/ValreRex.ASLL/CONCRETE_PATTERN_EVENT_TRIGGERING.cs
 namespace ValreRex.Xml.Dialects.F2049 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanWarningUnknownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_Custom/CRYPTO_MODULE_INSTANTIATION.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2050 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowTagOpeningNotClosed() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_DIAGNOSTIC_ENABLE_CONDITION_GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENABLE_CONDITION_GROUP.cs
 namespace ValreRex.Xml.Dialects.F2051 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToAndCheckNextGreaterChar() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_DLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER.cs
 namespace ValreRex.Xml.Dialects.F2052 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanDiscard() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_DLT-LOG-CHANNELTX-PDU-TRIGGERING-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNELTX_PDU_TRIGGERING_REF.cs
 namespace ValreRex.Xml.Dialects.F2053 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributesSkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_DT/EXTERNAL_TRIGGER_OCCURRED_EVENT/ACTIVATION-REASON-REPRESENTATION-REF/EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2054 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void vScanErrorUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_DiagnosticRequest_VehicleInfoOldTypes.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2057 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetOffsetFromConstCode(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool ParseTagClose() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL_Export/C_/VARIATION-POINT-PROXYPOST-BUILD-VALUE-ACCESS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIATION-POINT-PROXYPOST-BUILD-VALUE-ACCESS-REF.cs
 namespace ValreRex.Xml.Dialects.F2058 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAnyContent() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_FEATURE_REF_h_cs.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RELATIONFEATURE_REFSFEATURE_REF.cs
 namespace ValreRex.Xml.Dialects.F2060 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanContentStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL_Final/ARXml/ARClass/FIELD-IN-EXECUTABLE-INSTANCE-REFCONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FIELD-IN-EXECUTABLE-INSTANCE-REFCONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F2061 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetStringUpToEndTag() => s.ReadString();
       internal void ScanFree() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_Final/ARXml/ARClass/FIELD-IN-EXECUTABLE-INSTANCE-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FIELD-IN-EXECUTABLE-INSTANCE-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F2062 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetStringUpToEndTag() => s.ReadString();
       internal void ScanFree() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_GENERATED/Service_Interfaces/Crypto_Service_Mapping/SEC_OC_CRYPTO_SERVICE_MAPPINGAUTHENTICATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SEC_OC_CRYPTO_SERVICE_MAPPINGAUTHENTICATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2067 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrFail() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_HANDLE_TERMINATION_AND_RESTART_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/HANDLE_TERMINATION_AND_RESTART_ENUM.cs
 namespace ValreRex.Xml.Dialects.F2071 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int e(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL_Library/Assembly/ASLL/ARArrayElementMapping.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F2082 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FailUnexpectedTokenGiven_ThisClosingKnownTagFast(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void StackPopFast() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL_MACHINE.cs
+// 002_ASLL/src/ValreRex.ASLL/MACHINESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2086 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_MODEL_4.11.0/generated/CX_EVENT_TRIGGERING_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF.cs
 namespace ValreRex.Xml.Dialects.F2087 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MatchAndSkip(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SyncScanner() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_Models_XML_ASLL2_5_2_compiled/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SESSION_CONTROL_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2088 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool scanEndTagSlashGT() => s.SkipAttributesUntilTagEnd();
       internal int scanHeadStrings(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void skipTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_PDF2XML/Classes/A_BASE_TYPE/I_SIGNAL_TRIGGERING.cs
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_TRIGGERING.cs
 namespace ValreRex.Xml.Dialects.F2089 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownProperty() => s.ExpectEqualSign();
       internal void ReadClosureAfterChildren() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_Parser/ASLL_1.cs
+// 002_ASLL/src/ValreRex.ASLL/SDG_TAILORINGSDG_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F2092 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextUnknow() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_SOURCE.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F2100 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ConsumeEndLAST() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL_Sample/ASLL/AR-PACKAGE/WARNING-INDICATOR-REQUESTED-BIT-NEEDSAUDIENCES.cs
+// 002_ASLL/src/ValreRex.ASLL/WARNING-INDICATOR-REQUESTED-BIT-NEEDSAUDIENCES.cs
 namespace ValreRex.Xml.Dialects.F2102 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagText() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_Sample/ASLL/AR-PACKAGE/WARNING-INDICATOR-REQUESTED-BIT-NEEDSSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/WARNING-INDICATOR-REQUESTED-BIT-NEEDSSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2103 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagText() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_SchemaClasses.cs
+// 002_ASLL/src/ValreRex.ASLL/DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2104 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCloseTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL_Split/Model/USER_DEFINED_COMMUNICATION_CONTROLLER.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_COMMUNICATION_CONTROLLER.cs
 namespace ValreRex.Xml.Dialects.F2111 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error_ScanClosingBracket() => s.ReadEndTagClose();
       internal void Error_UnexpectedClosingTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL_Transform/END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_IDS.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_IDS.cs
 namespace ValreRex.Xml.Dialects.F2112 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTagRest() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_Transform/END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F2113 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTagRest() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_Transform/END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF.cs
 namespace ValreRex.Xml.Dialects.F2114 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadValue() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL_V4.9.0.0/Signal_Layer_Data_Classes/IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F2115 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int XmlScanEnumPair(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void XmlSkipAttributeSeekTagEnd() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_V49/DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT.cs
 namespace ValreRex.Xml.Dialects.F2117 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_V49/SWC_EXCLUSIVE_AREA.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF.cs
 namespace ValreRex.Xml.Dialects.F2119 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MoveAlign() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_V49/SWC_EXCLUSIVE_AREA_POLICY.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_EXCLUSIVE_AREA_POLICY.cs
 namespace ValreRex.Xml.Dialects.F2120 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MoveAlign() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_V49_BugFix/Generated/XmlData.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_ACTIVATION_ROUTING_GROUPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2121 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndName(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal bool ExpectEndTag2() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL_V49_Publish/ASLL/classes/PATCH.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAME.cs
 namespace ValreRex.Xml.Dialects.F2122 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GetIgnoredAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_V4_4_0/HARDWARE_TEST_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/HARDWARE_TEST_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F2124 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MoveOn() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_VS_Project/ALIAS-NAME-SETS.cs
+// 002_ASLL/src/ValreRex.ASLL/ALIAS_NAME_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2125 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowException_ExpectedTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_XSD/CRYPTO-SERVICE-NEEDSSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO-SERVICE-NEEDSSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2126 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetLockedElem(string sTag) => s.PushTag(sTag);
       internal int nLock { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ASLL_XmlHelper/src/BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF.Xml.xmlgen.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF.Xml.xmlgen.cs
 namespace ValreRex.Xml.Dialects.F2128 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int LookupAtt(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ToNSString() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL__.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TRANSFER_EXIT_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2129 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DoesBreakXml() => s.ReadEndTagClose();
       internal bool ScanBeforeOpenCloseTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL_autosar_bsw_main/ASLL/Rec_ANNDataElementRef.cs
+// 002_ASLL/src/ValreRex.ASLL/RECEIVER_ANNOTATIONDATA_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2131 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string BackslashCollateChecker() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL_cs/DIAGNOSTIC-STORAGE-CONDITION-GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-STORAGE-CONDITION-GROUP.cs
 namespace ValreRex.Xml.Dialects.F2133 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_generated.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2138 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SkipIsNotEmptyTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL_v49.0.0.0.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFSTEAR_DOWN_ACTION_REF.cs
 namespace ValreRex.Xml.Dialects.F2141 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanDebugAndThrowUnexpectedAttrib() => s.ExpectEqualSign();
       internal bool WaitForAttribEndText() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLLobject/DO_IP_GID_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_GID_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F2146 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASL_Classes/LIN_PHYSICAL_CHANNEL.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_PHYSICAL_CHANNEL.cs
 namespace ValreRex.Xml.Dialects.F2149 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASPICE/ASLL/Src/I_SIGNAL_I_PDU_GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS.cs
 namespace ValreRex.Xml.Dialects.F2150 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndAngleBracketError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASSIGN_FRAME_ID_RANGEASSIGNED_CONTROLLER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ASSIGN_FRAME_ID_RANGEASSIGNED_CONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F2156 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASSIGN_FRAME_ID_RANGEASSIGNED_LIN_SLAVE_CONFIG_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ASSIGN_FRAME_ID_RANGEASSIGNED_LIN_SLAVE_CONFIG_REF.cs
 namespace ValreRex.Xml.Dialects.F2157 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF.cs
 namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GetAttrib() => s.ExpectEqualSign();
       internal string GetToken() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs
 namespace ValreRex.Xml.Dialects.F2159 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GetAttrib() => s.ExpectEqualSign();
       internal string GetToken() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/AUTOSAR-LCNC.Library/ASLL/PERSISTENCY_FILE.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_FILE.cs
 namespace ValreRex.Xml.Dialects.F2167 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FillBufferAndScanEndTag() => s.ReadEndTagClose();
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F2172 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareDepthTag(long o) => s.IsTagEnd((uint)o);
       internal uint ReadUIntAscii(long o = 0) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
-// 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2173 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint ReadUInt(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal ulong ReadULong(long o = 0) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
       internal int ReadXsOrQuotedEnumUInt32(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2174 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareDepthTag(long o) => s.IsTagEnd((uint)o);
       internal uint ReadUIntAscii(long o = 0) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
-// 002_ASLL/src/AUTOSAR/Defs/FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn.cs
 namespace ValreRex.Xml.Dialects.F2176 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __m_ScanAndSkipAttribute() => s.ExpectEqualSign();
       internal string __m_ScanTextAndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/AUTOSAR/Defs/FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF_nn.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF_nn.cs
 namespace ValreRex.Xml.Dialects.F2177 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __m_ScanAndSkipAttribute() => s.ExpectEqualSign();
       internal string __m_ScanTextAndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/AUTOSAR/SRC/Docs2ASLL/ValreRex.ASLL.SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET.cs
 namespace ValreRex.Xml.Dialects.F2179 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MissingClose_() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/AUTOSAR/TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE+Op.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE+Op.cs
 namespace ValreRex.Xml.Dialects.F2180 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowAttrExpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AUTOSARGen/COMPOSITION_SW_COMPONENT_TYPECOMPONENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPECOMPONENTS.cs
 namespace ValreRex.Xml.Dialects.F2182 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void LineColSkipLeft() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/AUTOSARGen/COMPOSITION_SW_COMPONENT_TYPECONNECTORS.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPECONNECTORS.cs
 namespace ValreRex.Xml.Dialects.F2183 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void LineColSkipLeft() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/AUTOSARLibraryLogic/GENERATED_SourceFiles/ASLL_SW_RECORD_LAYOUT_V_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_RECORD_LAYOUT_VBASE_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F2184 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAnyAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AUTOSARLibraryLogic/GENERATED_SourceFiles/ASLL_SW_RECORD_LAYOUT_V_REFS_5A2F51BCF46591FDDEDD1AF002BE5EDC.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_RECORD_LAYOUT_VSW_GENERIC_AXIS_PARAM_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F2185 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAnyAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AUTOSAR_4-3-0/SYSTEM_TIMING.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_TIMING.cs
 namespace ValreRex.Xml.Dialects.F2192 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AUTOSAR_4-9-0_CV/RECORD-VALUE-SPECIFICATION/RECORD-VALUE-SPECIFICATION-FIELDSType.cs
+// 002_ASLL/src/ValreRex.ASLL/RECORD-VALUE-SPECIFICATION-FIELDSType.cs
 namespace ValreRex.Xml.Dialects.F2194 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/AUTOSAR_4.5.0_ASLL/Generated/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF.xml.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF.xml.cs
 namespace ValreRex.Xml.Dialects.F2200 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AUTOSAR_49.0.0.0/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGREQUESTER_REFSREQUESTER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGREQUESTER_REFSREQUESTER_REF.cs
 namespace ValreRex.Xml.Dialects.F2203 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string EatRemainingValue() => s.ReadString();
       internal void SkipUknownAttributeAndMoveNext() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/A_Informal/ASLL_Review/DIAGNOSTIC_REQUEST/DIAGNOSTIC_REQUEST_ROUTINE_RESULTS/DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2218 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AddOns/XmlToolbox/ASLL/Tester/ASLL_Tester/ARATPBluePrintSubs/ARATPBluePrintSubs/VFB_TIMING.cs
+// 002_ASLL/src/ValreRex.ASLL/VFB_TIMING.cs
 namespace ValreRex.Xml.Dialects.F2225 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipOnlyCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/AldaLin/ASLL_Implementation.cs
+// 002_ASLL/src/ValreRex.ASLL/QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS.cs
 namespace ValreRex.Xml.Dialects.F2226 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanStrings(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool ScanToCloseTag_Flag() => s.SkipAttributesUntilTagEnd();
@@ -3954,167 +3954,167 @@ namespace ValreRex.Xml.Dialects.F2226 { internal static unsafe partial class Dia
       internal void SkipToEndElement() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/An_interfaces/DIAGNOSTIC_DOWNLOAD_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DOWNLOAD_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F2228 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowEndSymbolMissingFor_XML(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ThrowMandatoryElementMissing(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ApplicationDataTypes/ApplicationDataTypes/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF.cs
 namespace ValreRex.Xml.Dialects.F2232 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipSubelement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ApplicationSpecificLibrary145/V1.4.5/DO_IP_TP_CONFIGTP_CONNECTIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_TP_CONFIGTP_CONNECTIONS.cs
 namespace ValreRex.Xml.Dialects.F2234 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilWs() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Arxml_Codegen/WELTEVIK/Data_Dump_Entrybyte_values.cs
+// 002_ASLL/src/ValreRex.ASLL/Data_Dump_Entrybyte_values.cs
 namespace ValreRex.Xml.Dialects.F2243 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlScsXCheck_() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Aslll/BLOCK-STATE.cs
+// 002_ASLL/src/ValreRex.ASLL/BLOCK-STATE.cs
 namespace ValreRex.Xml.Dialects.F2248 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanErrorCharNotFound() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Aslll/querylib.ea/ASll_Class/DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONALDIAGNOSTIC_COMMON_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONALDIAGNOSTIC_COMMON_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2249 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlnsAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Aslsl.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool HasMoreTextContent() => s.SkipAttributesUntilTagEnd();
       internal void NotAnAttribute() => s.ExpectEqualSign();
       internal void ThrowEmptyElementNotSupported() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Assemblies/ASLL/Generated/DIAGNOSTIC-JUMP-TO-BOOT-LOADER-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-JUMP-TO-BOOT-LOADER-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2251 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CheckContentEnum(string[] l) => s.ReadEnumIndex(l);
       internal void StepOverUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Assemblies/ASLL/Generated/DIAGNOSTIC-LOGICAL-OPERATOR-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-LOGICAL-OPERATOR-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2252 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CheckContentEnum(string[] l) => s.ReadEnumIndex(l);
       internal void StepOverUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Assemblies/ASLL/Generated/DIAGNOSTIC-MEMORY-ENTRY-STORAGE-TRIGGER-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-MEMORY-ENTRY-STORAGE-TRIGGER-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2253 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CheckContentEnum(string[] l) => s.ReadEnumIndex(l);
       internal void StepOverUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Assemblies/ASLL/Generated/DIAGNOSTIC-MONITOR-UPDATE-KIND-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-MONITOR-UPDATE-KIND-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2254 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CheckContentEnum(string[] l) => s.ReadEnumIndex(l);
       internal void StepOverUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Assemblies/ASLL/Generated/DIAGNOSTIC-OBD-SUPPORT-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-OBD-SUPPORT-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2255 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StepOverUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Aswr/Kernel/ARClass.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_BSW_RUNNABLE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F2259 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetStringFromCopy() => s.ReadString();
 } } }
 
-// 002_ASLL/src/Autogenerated/ASLL/DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F2264 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/Autogenerated/File1/Elements/FLEXRAY_TP_NODE.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_NODE.cs
 namespace ValreRex.Xml.Dialects.F2265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectClosingTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void PopName() => s.PopTag();
 } } }
 
-// 002_ASLL/src/Autogenerated/SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFSCONTAINED_AR_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2266 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Ignore() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Autogenerated/SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F2267 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Automation_Support_LL_Description_-_Schema_R20-11_-__2020_Apr_23_-_DRAFT_-_Teltara_Group-v4.9.0/src/VDL/DIAGNOSTIC-IO-CONTROL/GEN_DIAGNOSTIC-IO-CONTROLACCESS-PERMISSION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2270 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void KillUnsupportedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Automation_Support_LL_Description_-_Schema_R20-11_-__2020_Apr_23_-_DRAFT_-_Teltara_Group-v4.9.0/src/VDL/DIAGNOSTIC-IO-CONTROL/GEN_DIAGNOSTIC-IO-CONTROLCONTROL-ENABLE-MASK-BITS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS.cs
 namespace ValreRex.Xml.Dialects.F2271 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTagToEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Automation_Support_LL_Description_-_Schema_R20-11_-__2020_Apr_23_-_DRAFT_-_Teltara_Group-v4.9.0/src/VDL/DIAGNOSTIC-IO-CONTROL/GEN_DIAGNOSTIC-IO-CONTROL_SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2272 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTagToEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Automotive/ETHERNET_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F2274 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowErrorUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Autosar-4.5.0/06_SystemTemplate/Sysc.cs
+// 002_ASLL/src/ValreRex.ASLL/TIME_VALUE_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F2277 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseError() => s.ExpectEqualSign();
       internal global::ValreRex.Xml.Helper.XString XmlScanText() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/Autosar.ASLL/__ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
+// 002_ASLL/src/ValreRex.ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
 namespace ValreRex.Xml.Dialects.F2282 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CommentsSkip() => s.SkipWhitespaceAndComments();
       internal void IsCheckTagEnd(string sTag) { s.EnsureChars(sTag.Length + 3); if (!s.HoldsTextAt("</" + sTag)) s.ThrowEndTagMismatch(sTag); s.ReadPosition += (uint)sTag.Length + 2; }
 } } }
 
-// 002_ASLL/src/Autosar4.0/ASLL/Generated/OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2283 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastAttributeUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Autosar421/Models/ASLL/ARRefType/REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF_Type.cs
+// 002_ASLL/src/ValreRex.ASLL/REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF_Type.cs
 namespace ValreRex.Xml.Dialects.F2286 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Autosar421/Models/ASLL/ARRefType/REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF_Type.cs
+// 002_ASLL/src/ValreRex.ASLL/REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF_Type.cs
 namespace ValreRex.Xml.Dialects.F2287 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Autosar_Longversion/GeneratorCS/Src/ValreRex.Autosar4x.AUTOSAR/ARRef.ECU_TIMINGECU_CONFIGURATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_TIMINGECU_CONFIGURATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2292 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Discard() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Autosar_XML/ECUC-MODULE-DEF/ECUC-MODULE-DEFECUC-VALIDATION-CONDS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC-MODULE-DEFECUC-VALIDATION-CONDS.cs
 namespace ValreRex.Xml.Dialects.F2293 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Aviation_Industry/1000/ASLL/ASLL_Core/Runtime/RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF.cs
 namespace ValreRex.Xml.Dialects.F2295 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int SelectAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/B/AbstractSyntaxLibrary/Legacy/EOC_EXECUTABLE_ENTITY_REF_GROUPTRIGGERING_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REF_GROUPTRIGGERING_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2296 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanElementValue() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/BL_RootClasses/ASLL/clsSTRUCTURE/Main+clsSTRUCTURE_MBR_ARRAY_EXECUTABLE.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REF_GROUPSUCCESSOR_REFSSUCCESSOR_REF.cs
 namespace ValreRex.Xml.Dialects.F2301 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int AttEnumValueScan(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanAttrNameAndEq() => s.ExpectEqualSign();
@@ -4122,606 +4122,606 @@ namespace ValreRex.Xml.Dialects.F2301 { internal static unsafe partial class Dia
       internal string ScanValue2EndTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/BM_ASLL/CONSTANT_SPECIFICATION_MAPPINGAPPL_CONSTANT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSTANT_SPECIFICATION_MAPPINGAPPL_CONSTANT_REF.cs
 namespace ValreRex.Xml.Dialects.F2304 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DetectAttributeXmlSyntaxFailure() => s.ExpectEqualSign();
       internal int ResolveEnumIdentifierHashed(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/BM_ASLL/CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF.cs
 namespace ValreRex.Xml.Dialects.F2305 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DetectAttributeXmlSyntaxFailure() => s.ExpectEqualSign();
       internal int ResolveEnumIdentifierHashed(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/BRILEVAN/Data/TempVisiT/Interface/V7.0.0/SchemaClasses/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2308 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindEnumValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string GatherCDATAAfter() => s.ReadString();
       internal void ParseTroubleInAttrList() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/BSW_MODULE_DESCRIPTION_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_DESCRIPTION_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F2318 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EliminateUnknownElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/BSW_MODULE_DESCRIPTION_REF_CONDITIONALBSW_MODULE_DESCRIPTION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_DESCRIPTION_REF_CONDITIONALBSW_MODULE_DESCRIPTION_REF.cs
 namespace ValreRex.Xml.Dialects.F2319 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EliminateUnknownElement() => s.ExpectEqualSign();
       internal string ScanStringEndTagLessAndInc() => s.ReadString();
       internal string ScanStringIncludingSpecialChars() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Base/ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF.cs
 namespace ValreRex.Xml.Dialects.F2324 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownXml() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Base/ASLL/ValreRex.ASLL/SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONALSUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_U.cs
+// 002_ASLL/src/ValreRex.ASLL/SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONALSUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_U.cs
 namespace ValreRex.Xml.Dialects.F2326 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool _ScanEndOfElement() => s.SkipAttributesUntilTagEnd();
       internal int _ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void _ScanSkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Base/ASLL/ValreRex.ASLL/SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL_U.cs
+// 002_ASLL/src/ValreRex.ASLL/SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL_U.cs
 namespace ValreRex.Xml.Dialects.F2327 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool _ScanEndOfElement() => s.SkipAttributesUntilTagEnd();
       internal void _ScanSkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Base/BswModuleEntitys/BSW_VARIABLE_ACCESS_CONTEXT_LIMITATION_REFS_CONTEXT_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_VARIABLE_ACCESS_CONTEXT_LIMITATION_REFS_CONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2330 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int s2enum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Base/CONTAINER_I_PDU/CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFS/CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFSCONTAINED_PDU_TRIGGERING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFSCONTAINED_PDU_TRIGGERING_REF.cs
 namespace ValreRex.Xml.Dialects.F2332 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportUnrecognizedXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/BaseTypesComplexTypes/ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F2336 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextEnd() => s.ReadString();
 } } }
 
-// 002_ASLL/src/BaseVariantCreator/ASLL/Generated/DIAGNOSTIC_ENV_CONDITION_FORMULA.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENV_CONDITION_FORMULA.cs
 namespace ValreRex.Xml.Dialects.F2338 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportUnexpectedArg() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Blueprint/ASLL/ProcessClasses/PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGPROCESS_DESIGN_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGPROCESS_DESIGN_REF.cs
 namespace ValreRex.Xml.Dialects.F2344 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ToNexgtTagOrSkipElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Blueprint/DataElements/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F2345 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
       internal void ThrowInvalidTagEnding() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Bridelix_Style_Sheets_ASLL/COMPONENT_SEPARATION/COMPONENT_SEPARATION.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPONENT_SEPARATION.cs
 namespace ValreRex.Xml.Dialects.F2351 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __AssertValidCurrentByte() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Bsw/ASLL/ARContainer/CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSECU_SCOPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSECU_SCOPE_REF.cs
 namespace ValreRex.Xml.Dialects.F2357 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Bsw/GeneratedCode/ASLL/FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2360 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindTagCloseBracket() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Bsw/Software/BSW_IMPLEMENTATIONPRECONFIGURED_CONFIGURATION_REFSPRECONFIGURED_CONFIGURATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATIONPRECONFIGURED_CONFIGURATION_REFSPRECONFIGURED_CONFIGURATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2363 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int _ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void _ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/BswM/public/Runtime/ASLL.2.0.0.0/Bsw/AUTOSAR/SWC_Template/SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2366 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCDATA() => s.ReadString();
 } } }
 
-// 002_ASLL/src/Bus-Mirroring/82/BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPINGSOURCE_LIN_PID_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPINGSOURCE_LIN_PID_REF.cs
 namespace ValreRex.Xml.Dialects.F2368 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Bus-Mirroring/83/BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F2369 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_ITEM.cs
 namespace ValreRex.Xml.Dialects.F2370 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowClosingTagDifferent(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/C/LibSignalApi/ValreRex.ASLL/ValreRex.ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_PEDIGREESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2373 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTagValueChk() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/C/SERVICE-PROVIDER-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE-PROVIDER-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2374 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSWITCH() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C/SERVICE-VERSION-ACCEPTANCE-KIND-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE-VERSION-ACCEPTANCE-KIND-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2375 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindString(string[] l) => s.ReadEnumIndex(l);
       internal void ScanSWITCH() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C/SEVERITY-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SEVERITY-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2376 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSWITCH() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C/SHOW-CONTENT-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SHOW-CONTENT-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2377 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSWITCH() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C/SHOW-RESOURCE-ALIAS-NAME-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SHOW-RESOURCE-ALIAS-NAME-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2378 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSWITCH() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C/TIMING_EVENT_/ActivationReason/BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2379 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Char32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal ulong Char64(long o) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
       internal void UnexpectedAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C/TIMING_EVENT_/ActivationReason/BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2380 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CanStartTag(long o) => s.IsTagEnd((uint)o);
       internal uint Char32(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
-// 002_ASLL/src/C/cs/ASLL/Communication_Misc.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_CERTIFICATE_REF.cs
 namespace ValreRex.Xml.Dialects.F2383 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUtf8WsNotBefore() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/C/cs/ASLL/Communication_Misc_LC____3B1D.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF.cs
 namespace ValreRex.Xml.Dialects.F2384 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUtf8WsNotBefore() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/C2X/ASLL/IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFSLOCAL_IP_SEC_RULE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFSLOCAL_IP_SEC_RULE_REF.cs
 namespace ValreRex.Xml.Dialects.F2388 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/CALVARA/ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F2390 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValue() => s.ReadString();
 } } }
 
-// 002_ASLL/src/CALVARA/ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F2391 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValue() => s.ReadString();
 } } }
 
-// 002_ASLL/src/CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS.cs
 namespace ValreRex.Xml.Dialects.F2406 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadEndOpenTagEx() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F2407 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindNCharsThenUint16(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/CAN_PHYSICAL_CHANNELPDU_TRIGGERINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_PHYSICAL_CHANNELPDU_TRIGGERINGS.cs
 namespace ValreRex.Xml.Dialects.F2408 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadEndOpenTagEx() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CANoeModule/OBJComponents/Common/_ARBaseObject.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_GENERIC_AXIS_PARAM.cs
 namespace ValreRex.Xml.Dialects.F2409 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CDIAGNOSTIC_CONTROL_DTC_SETTINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTROL_DTC_SETTINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2419 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int en(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool ne() => s.SkipAttributesUntilTagEnd();
       internal void om() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/CLASS_CONTENT/CONDITIONALATTRIBUTE-TAILORINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLASS_CONTENT_CONDITIONALATTRIBUTE_TAILORINGS.cs
 namespace ValreRex.Xml.Dialects.F2423 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CLASS_CONTENT/CONDITIONALCONSTRAINT-TAILORINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS.cs
 namespace ValreRex.Xml.Dialects.F2424 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CLASS_CONTENT/CONDITIONALSDG-TAILORINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLASS_CONTENT_CONDITIONALSDG_TAILORINGS.cs
 namespace ValreRex.Xml.Dialects.F2425 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CLIENT_SERVER_OPERATION_MAPPINGSECOND_OPERATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_OPERATION_MAPPINGSECOND_OPERATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2431 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string XmlScanCdata() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/COM_FIELD_GRANT.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_FIELD_GRANT.cs
 namespace ValreRex.Xml.Dialects.F2437 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GarbageTag() => s.ExpectEqualSign();
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CS49/POSITIVE_INTEGER_VALUE_VARIATION_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/POSITIVE_INTEGER_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F2448 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ParseStringContent() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/CSharpXml/Result/ASLL/DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP.cs
 namespace ValreRex.Xml.Dialects.F2450 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForTagScanError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CYVODOR_SignalDefinition_And_Linking_Language/Definitions/Code/CYVODOR/ETHERNET_FRAME_TRIGGERINGFRAME_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_FRAME_TRIGGERINGFRAME_REF.cs
 namespace ValreRex.Xml.Dialects.F2453 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/C_/ARXML/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF.cs
 namespace ValreRex.Xml.Dialects.F2455 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanXmlEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipOther() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C_/ASLL.OBD_CONTROL_SERVICE_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_CONTROL_SERVICE_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F2457 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindBeginningOfAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C_/ASLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_PORT_ANNOTATIONPARAMETER_REF.cs
 namespace ValreRex.Xml.Dialects.F2458 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanTokenInt(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/C_/ASLL/DLT_LOG_CHANNELRX_PDU_TRIGGERING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNELRX_PDU_TRIGGERING_REF.cs
 namespace ValreRex.Xml.Dialects.F2466 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int TakeEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/C_/ASLL/DLT_LOG_CHANNELSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNELSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F2467 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int TakeEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/C_/ASLL/ECUC_CONDITION_FORMULA.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CONDITION_FORMULA.cs
 namespace ValreRex.Xml.Dialects.F2468 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanPureText() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/C_/ASLL/generated/fieldtypetref.cs
+// 002_ASLL/src/ValreRex.ASLL/fieldtypetref.cs
 namespace ValreRex.Xml.Dialects.F2474 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scanAttrSpace() => s.ExpectEqualSign();
       internal string scanEndInlineStrAttribute() => s.ReadString();
 } } }
 
-// 002_ASLL/src/C_/AUTOSAR/BSW_CALLED_ENTITYSW_ADDR_METHOD_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_CALLED_ENTITYSW_ADDR_METHOD_REF.cs
 namespace ValreRex.Xml.Dialects.F2483 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownAttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C_/Auto/AUTOSAR-4-0-4-3/OO/Classes/SM-ECUC-SYM-VALUES/SW_CALPRM_REF_PROXY.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_CALPRM_REF_PROXY.cs
 namespace ValreRex.Xml.Dialects.F2484 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DiscardAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C_/DevTools/Caps/Mappings/PDU_MAPPING_DEFAULT_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_MAPPING_DEFAULT_VALUE.cs
 namespace ValreRex.Xml.Dialects.F2489 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C_/ValreRex/Standards/ASLL/Diagnostic/ASLL_DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F2497 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUpToGT_ErrorOnLT_LT() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/C_/src/CLIENT_SERVER_APPLICATION_ERROR_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_APPLICATION_ERROR_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F2499 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GetGarbage() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C__ASLL_Library_src/Ret_Code_Due_To_AP1283955.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F2501 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadElementText() => s.ReadOptionalText();
       internal string ReadTextRemainder() => s.ReadString();
 } } }
 
-// 002_ASLL/src/C__Libraries/AUTOSAR.net/src/ARLight/2.0/ARPackage/SwBaseTypes/SwBaseTypes.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F2502 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Calrarix/DIAGNOSTIC_RESPONSE_ON_EVENTRESPONSE_ON_EVENT_CLASS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTRESPONSE_ON_EVENT_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F2503 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan_Enumeration(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string Scan_RemainingContent() => s.ReadString();
 } } }
 
-// 002_ASLL/src/CalroNex/ASLL/49.0/SW-COMPONENT-PROTOTYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/SW-COMPONENT-PROTOTYPE.cs
 namespace ValreRex.Xml.Dialects.F2504 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __Advance() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Calvara.VersionEclipse/Net.Standard/HMI/PHM_RECOVERY_ACTION_INTERFACESHORT_NAME_FRAGMENTS_PHM_RECOVERY_ACTION_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_RECOVERY_ACTION_INTERFACESHORT_NAME_FRAGMENTS_PHM_RECOVERY_ACTION_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F2508 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StackTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void UnstackTag() => s.PopTag();
 } } }
 
-// 002_ASLL/src/Capabilities/AUTOSAR/ASLL_D_Data_Model_for_Timing_Extensions/TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2510 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUpToBeginTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/CarPlay/ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2512 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int readEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/CiXml_ASLL/BaseXML_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTIONINPUT_DATAS.cs
 namespace ValreRex.Xml.Dialects.F2517 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTagWithContent() => s.SkipAttributesUntilTagEnd();
       internal int ScanEnumPrefixedValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Classes/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.cs
 namespace ValreRex.Xml.Dialects.F2528 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanPredefinedStr(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Classes/LAYER_COMPOSITION_REF_CONDITIONS/PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2531 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownAttributeValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Classes/LAYER_COMPOSITION_REF_CONDITIONS/PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF.cs
 namespace ValreRex.Xml.Dialects.F2532 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanTokenValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanUnknownAttributeValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Classes/STD_CPP_IMPLEMENTATION_DATA_TYPE/STD_CPP_IMPLEMENTATION_DATA_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/STD_CPP_IMPLEMENTATION_DATA_TYPE.cs
 namespace ValreRex.Xml.Dialects.F2534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InvalidAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Classes_ARXML/2__Others/System/CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF.cs
 namespace ValreRex.Xml.Dialects.F2537 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreUserValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Client/siTour1/Contour2/Core/IDSM_Generic/ValreRex.ASLL.Cs/IDSM_RATE_LIMITATION.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_RATE_LIMITATION.cs
 namespace ValreRex.Xml.Dialects.F2538 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagTail() => s.ReadEndTagClose();
       internal void ScanErrorAux() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Code-Generator-Java/ASLL/data/cs/ASLL_SenderReceiverCompositeElementToSignalMappingService_Instance_Refs.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F2539 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan_Enum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void Scan_NoN_O_O() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Code/06_Toolset_ASLL/BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF.cs
 namespace ValreRex.Xml.Dialects.F2540 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Search() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Code/ASLL/Element/PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPINGPROCESS_REF.xmlhelper.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPINGPROCESS_REF.xmlhelper.cs
 namespace ValreRex.Xml.Dialects.F2544 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void E_Xml_AttributeNotExpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Code/ASLL/IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2546 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void xpath_ScanEndTag_RemainingPart() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Code/ASLL/TLS-CRYPTO-CIPHER-SUITEKEY-EXCHANGE-REFSKEY-EXCHANGE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS-CRYPTO-CIPHER-SUITEKEY-EXCHANGE-REFSKEY-EXCHANGE-REF.cs
 namespace ValreRex.Xml.Dialects.F2547 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetXmlEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipUnknown_XmlTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Code/BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS.cs
 namespace ValreRex.Xml.Dialects.F2550 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseEndOfTagSlash() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Code/BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2551 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindInEnumTable(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ParseGenericAtt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Code/BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2552 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseEndOfTagSlash() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Code/Base/CS/ASLLBaseDataTypeMappingSet.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F2553 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndOfChildTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Code/Classes/ARElementsSw/AR4x/+NoOverwrite/NM_NETWORK_HANDLEVLAN_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_NETWORK_HANDLEVLAN_REFS.cs
 namespace ValreRex.Xml.Dialects.F2557 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GetAttributesAndVerifyEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Code/Classes/ARElementsSw/AR4x/+NoOverwrite/NM_NETWORK_HANDLEVLAN_REFSVLAN_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_NETWORK_HANDLEVLAN_REFSVLAN_REF.cs
 namespace ValreRex.Xml.Dialects.F2558 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int StringSearch(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Code/EcuConfigurations.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_REQUEST_CONFIGURATION.cs
 namespace ValreRex.Xml.Dialects.F2560 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanContentOfFullElementTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/CodeGen/ASLL.VFB_TIMING.cs
+// 002_ASLL/src/ValreRex.ASLL/VFB_TIMINGTIMING_DESCRIPTIONS.cs
 namespace ValreRex.Xml.Dialects.F2567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SpareSpace(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/CodeGen/PROCESS_CodeGen_.cs
+// 002_ASLL/src/ValreRex.ASLL/PROCESS_CodeGen_.cs
 namespace ValreRex.Xml.Dialects.F2571 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetUnexpectedTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CodeGen/ValreRex.ASLL/UDP_NM_CLUSTER.xml.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_NM_CLUSTER.xml.cs
 namespace ValreRex.Xml.Dialects.F2572 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectTagEndRecover() => s.ReadEndTagClose();
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Common/LsdnIplStructs.cs
+// 002_ASLL/src/ValreRex.ASLL/IPV_4_PROPS.cs
 namespace ValreRex.Xml.Dialects.F2581 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTagGreater() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Common/code.generated/VALUE-GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/VALUE-GROUP.cs
 namespace ValreRex.Xml.Dialects.F2582 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureGt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Common/code.generated/VALUE-LIST.cs
+// 002_ASLL/src/ValreRex.ASLL/VALUE-LIST.cs
 namespace ValreRex.Xml.Dialects.F2583 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureGt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Common_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2587 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int D { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/Communication/PHM/SecuredMessage/END_TO_END_PROTECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_PROTECTION.cs
 namespace ValreRex.Xml.Dialects.F2588 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowExpectingEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CommunicationMedium.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2589 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Context/04.CodeGeneration/GeneratedCode/DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2590 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUntilStartCount1() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Core/_Core/Classes.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_EVENT_GROUPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2594 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool FindGTSL() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Core/tcl/TD_EVENT_SERVICE_INSTANCE_METHOD.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_METHOD.cs
 namespace ValreRex.Xml.Dialects.F2595 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadPastUnknOrIgnAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Core_Layer/Model/Xml/Gateway.cs
+// 002_ASLL/src/ValreRex.ASLL/GATEWAYSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2596 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorInEndTag() => s.ReadEndTagClose();
       internal void Garbage() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/CsAslCommonModel/Xml/ShortNameSerializer.Readers.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_DATA_TYPESUB_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F2600 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MoveBeyondXmlEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Cs_Base/Formats/AUTOSAR4/ASLL/NM_CONFIGNM_CLUSTER_COUPLINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_CONFIGNM_CLUSTER_COUPLINGS.cs
 namespace ValreRex.Xml.Dialects.F2601 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSomeTags() => s.PopTag();
 } } }
 
-// 002_ASLL/src/DALDARA/Pelrebex/ValreRex2/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2606 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToNextTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DALDELIO.NET/ValreRex/ASLL/Classes.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF.cs
 namespace ValreRex.Xml.Dialects.F2607 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EnumConstIndex(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/DATA-RECEIVED-EVENT/ACTIVATION-REASON-REPRESENTATION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2609 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadPrefixedEnumString(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanSkip1() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DATA-SEND-COMPLETED-EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA-SEND-COMPLETED-EVENT.cs
 namespace ValreRex.Xml.Dialects.F2611 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAfterXmlEndTagAndSkipWhiteSpace() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DATAMODEL/20_Pkg/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
 namespace ValreRex.Xml.Dialects.F2615 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DATAMODEL/ASLL_tls49/TLS_DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_DEPLOYMENT.cs
 namespace ValreRex.Xml.Dialects.F2619 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForwUnknownAttr() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DATAMODEL/SystemDescriptionExtracts/CanNmNode.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_NM_ECU.cs
 namespace ValreRex.Xml.Dialects.F2621 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AdvanceOverUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DATAMODEL/SystemDescriptionExtracts/CanNmNodeCommunicationControlerRef.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_NM_NODECONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F2622 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AdvanceOverUnknownAttribute() => s.ExpectEqualSign();
       internal int AttemptEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/DATAMODEL/TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFS.cs
 namespace ValreRex.Xml.Dialects.F2624 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxExit(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/DATAMODEL/TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFSKEY_EXCHANGE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFSKEY_EXCHANGE_REF.cs
 namespace ValreRex.Xml.Dialects.F2625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DATAMODEL/TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2626 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxExit(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/DATATYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_PROTOTYPE_REF_CONDITIONALPORT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F2627 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetCDATA() => s.ReadString();
 } } }
 
-// 002_ASLL/src/DATATYPES/SYSTEM-MAPPING/SIGNAL_PATH_CONSTRAINTS/SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS.Xml.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS.Xml.cs
 namespace ValreRex.Xml.Dialects.F2629 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void aPopXPath() => s.PopTag();
       internal void aPushXPath(string sTag) => s.PushTag(sTag);
@@ -4729,380 +4729,380 @@ namespace ValreRex.Xml.Dialects.F2629 { internal static unsafe partial class Dia
       internal void vEnsureScan(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/DATA_WRITE_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_WRITE_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2636 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CvtToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/DATA_WRITE_COMPLETED_EVENTDISABLED_MODE_IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_WRITE_COMPLETED_EVENTDISABLED_MODE_IREFS.cs
 namespace ValreRex.Xml.Dialects.F2637 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTagCompleteUnsafe(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/DATA_WRITE_COMPLETED_EVENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_WRITE_COMPLETED_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2638 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTagCompleteUnsafe(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/DBtoARXML/ClientServerOperation.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2639 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndOrText() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/DDS_PROVIDED_SERVICE_INSTANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_PROVIDED_SERVICE_INSTANCE.cs
 namespace ValreRex.Xml.Dialects.F2643 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeAny() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DECFG/OpenSource/PNC_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PNC_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F2646 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadValue() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/DEPLOY/SOURCES/ASLL/PORT_PROTOTYPE_BLUEPRINTINIT_VALUES.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_PROTOTYPE_BLUEPRINTINIT_VALUES.cs
 namespace ValreRex.Xml.Dialects.F2649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributesCloseScan() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DEPLOY/SOURCES/ASLL/PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF.cs
 namespace ValreRex.Xml.Dialects.F2650 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int UnFastEncodeEnumValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/DEVEL/ASLL/AUTOSAR_4.7.0_Processed/SIGNAL-I-PDU-COUNTER.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL-I-PDU-COUNTER.cs
 namespace ValreRex.Xml.Dialects.F2651 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DEVEL/VTBuild/TMP/ValreRex.VTBuild.Generated.DiagnosticComponentNeedsPackage.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_COMPONENT_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2652 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipWhitespaceToEndTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DEVEL/ValreRex/Tests/Support/Test_ASLL.generated/DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2653 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_SkipUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DEVTOOLS_2020_49/ASLL/ASLL_SOMEIP_EVENT_DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_EVENT_DEPLOYMENT.cs
 namespace ValreRex.Xml.Dialects.F2655 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DEVTOOLS_PACKAGE/SRC/ASLL_Ref_PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F2656 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUndefinedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DEVTOOLS_PACKAGE/SRC/ASLL_Seq_PDU_TRIGGERINGTRIGGER_I_PDU_SEND_CONDITIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_TRIGGERINGTRIGGER_I_PDU_SEND_CONDITIONS.cs
 namespace ValreRex.Xml.Dialects.F2657 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NameErrorI(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/DEV_b_ASLL/ValreRex_ASLL_49/LIN_EVENT_TRIGGERED_FRAME.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_EVENT_TRIGGERED_FRAME.cs
 namespace ValreRex.Xml.Dialects.F2658 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanErr() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-BLUEPRINT-POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-BLUEPRINT-POLICYS.cs
 namespace ValreRex.Xml.Dialects.F2661 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopNestContext() => s.PopTag();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-SHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2662 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopNestContext() => s.PopTag();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC-SECURITY-ACCESS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SECURITY-ACCESS.cs
 namespace ValreRex.Xml.Dialects.F2664 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EatAttribute() => s.ExpectEqualSign();
       internal void ErrorMalformed() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC-SESSION-CONTROLSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SESSION-CONTROLSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2666 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ElementClosingTagError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC/CONNECTIONRESPONSE/DCR/DIAGNOSTIC_CONNECTIONRESPONSE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONNECTIONRESPONSE_REF.cs
 namespace ValreRex.Xml.Dialects.F2667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeAndDiscard() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC/DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2668 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int m_EnumInt(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F2675 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPopScanTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2676 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPopScanTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT_Class.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT_Class.cs
 namespace ValreRex.Xml.Dialects.F2679 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanRestOfEndTagAssumed() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_INFO_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INFO_TYPE.cs
 namespace ValreRex.Xml.Dialects.F2680 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_MEASUREMENT_IDENTIFIER.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MEASUREMENT_IDENTIFIER.cs
 namespace ValreRex.Xml.Dialects.F2683 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY.cs
 namespace ValreRex.Xml.Dialects.F2684 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2688 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HasMoreData(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2689 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumerationLiteralIndex(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipTagAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_REQUEST_VEHICLE_INFOREQUEST_VEHICLE_INFORMATION_CLASS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_VEHICLE_INFOREQUEST_VEHICLE_INFORMATION_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F2691 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int DoParseEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_SESSION_CONTROLACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SESSION_CONTROLACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2692 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAtt() => s.ExpectEqualSign();
       internal int Symb(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F2694 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanModelValue() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/DOCUMENTATION_CONTEXT__d7bd128d7abcd5150f1a9d19807390c66ab45ecd__ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanABNF() => s.ExpectEqualSign();
       internal bool ScanIsEmptyElementEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/DORVATOR-9_--_NOT_RELEASED/ASLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_ITEM_DEFINITIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2702 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DRAVONO.Test/file.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2706 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DaVinciASLLAUTOSAR5/AUTOSAR_CAN_PHYSICAL_CHANNEL.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_PHYSICAL_CHANNEL.cs
 namespace ValreRex.Xml.Dialects.F2708 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __errorClosingTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void __scanAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Dalvitix_C_.NET/ASLL/Bus_Autosar4.3.0/MacMulticastConfiguration.cs
+// 002_ASLL/src/ValreRex.ASLL/MacMulticastConfiguration.cs
 namespace ValreRex.Xml.Dialects.F2713 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanSubstituteGroup() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Data/ARObjectBase.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MODULE_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void xThrowExptOpenTagB() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Data/ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F2715 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Data/ASLL/UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY.cs
+// 002_ASLL/src/ValreRex.ASLL/UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY.cs
 namespace ValreRex.Xml.Dialects.F2716 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Data/DataModel_src/ASLL/AUTOSARIUMPRASLL/ShortNameFragment.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IUMPRSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2719 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagIllegalCharacter() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Data/DataModel_src/ASLL/AUTOSARIUMPRASLL/ShortNameFragmentEventRef.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IUMPREVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2720 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanIllegalAttribute() => s.ExpectEqualSign();
       internal string ScanTextContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Data/ECUC/ECUC_QUERY_EXPRESSION.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_QUERY_EXPRESSION.cs
 namespace ValreRex.Xml.Dialects.F2721 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanStringContentWs() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/Data/ECUC_MODULE_DEF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MODULE_DEFBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F2723 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipSpacesComments() => s.PopTag();
       internal void xScanEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/Data/ValreRex.ASLL/CAN-FRAME-TRIGGERINGABSOLUTELY-SCHEDULED-TIMINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN-FRAME-TRIGGERINGABSOLUTELY-SCHEDULED-TIMINGS.cs
 namespace ValreRex.Xml.Dialects.F2726 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FetchAllEndTags() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Data/ValreRex.ASLL/CAN-FRAME-TRIGGERINGFRAME-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN-FRAME-TRIGGERINGFRAME-REF.cs
 namespace ValreRex.Xml.Dialects.F2727 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string getEnumerationString() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/Data/ValreRex.ASLL/CAN-FRAME-TRIGGERINGPDU-TRIGGERINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN-FRAME-TRIGGERINGPDU-TRIGGERINGS.cs
 namespace ValreRex.Xml.Dialects.F2728 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FetchAllEndTags() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DataAccess/OriginalPackages/42/36/34236f976aa59919fb0ce9e70eac0a9f61e9.cs
+// 002_ASLL/src/ValreRex.ASLL/TCP_IP_ICMPV_6_PROPS.cs
 namespace ValreRex.Xml.Dialects.F2729 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnexpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DataDictionary/ObjectOrientedFidex/ASLL/CSharpSource/ASLL_SHORT_NAME_FRAGMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/PRIMITIVE_ATTRIBUTE_TAILORINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2731 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlAttributesTillEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DataDictionary/ObjectOrientedFidex/ASLL/CSharpSource/PRIMITIVE_ATTRIBUTE_TAILORINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/PRIMITIVE_ATTRIBUTE_TAILORINGSUB_ATTRIBUTE_TAILORINGS.cs
 namespace ValreRex.Xml.Dialects.F2732 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlAttributesTillEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DataModel_ASLL/SourceFiles/RPT_EXECUTABLE_ENTITY_EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITY_EVENT.cs
 namespace ValreRex.Xml.Dialects.F2733 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DataModelling/ASLL/LIN_CLUSTER.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_CLUSTER.cs
 namespace ValreRex.Xml.Dialects.F2734 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Decoder.ValreRex.ASLL/src/mvr/CLS_16_EL_23_CN_ExternalReplacementReference.cs
+// 002_ASLL/src/ValreRex.ASLL/QUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.Helpers.cs
 namespace ValreRex.Xml.Dialects.F2745 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Decoder.ValreRex.ASLL/src/pvu/CLS_244D_4_CN_TransformationComSpecProps.cs
+// 002_ASLL/src/ValreRex.ASLL/QUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS.Read.cs
 namespace ValreRex.Xml.Dialects.F2746 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanLastEndTagUntilCloseChar() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Design/ASLL/COM_OFFER_SERVICE_GRANT_DESIGN.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_OFFER_SERVICE_GRANT_DESIGN.cs
 namespace ValreRex.Xml.Dialects.F2751 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExtraAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Design/Code/BAS/ValreRex.ASLL/Release_5.1.5_20221031_Modular/CAN-COMMUNICATION-CONNECTOR.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN-COMMUNICATION-CONNECTOR.cs
 namespace ValreRex.Xml.Dialects.F2752 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
 } } }
 
-// 002_ASLL/src/Desktop/ASLL/ASLL/Generated/XXXXXXXXXXXScalingDataByIdentifier.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2754 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetAttributeIndex(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool SequenceStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Desktop/ASLL/Main/ASLL_DIAGNOSTIC_EVENT_PORT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_PORT_MAPPINGBSW_SERVICE_DEPENDENCY_REF.cs
 namespace ValreRex.Xml.Dialects.F2755 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int DecodeEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ProcessUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DevToolsKernel/NM_ECU.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_ECU.cs
 namespace ValreRex.Xml.Dialects.F2761 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnkAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Development/ASLL/J_1939_DCM_DM_19_SUPPORT.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_DCM_DM_19_SUPPORT.cs
 namespace ValreRex.Xml.Dialects.F2767 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag2() => s.ReadEndTagClose();
       internal void ScanPastAttribute() => s.ExpectEqualSign();
       internal bool ScanStartTagLen(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/DiagServicesLib.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_CONTROL_SERVICE_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2768 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadIsSimpleEndTagStart(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ReadSimpleEndTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DiagWithASAM/ASLL/Generated/DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2769 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadXsPredef_Dgi_44(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/DiagnosticConnection/ValreRex.ASLL/1_0/AUTOSAR_4_0_3_DataTypes.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_MESSAGE_COLLECTION_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2772 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ECU-EXTRACT/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF.cs
 namespace ValreRex.Xml.Dialects.F2781 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Scan_Attr_EndEmptyElement() => s.SkipAttributesUntilTagEnd();
       internal void XmlSkipUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ECUC-DEFINITION-COLLECTION/ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F2782 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MalFormed(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ScanWhiteCharactersOrComments() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ECUC-DEFINITION-COLLECTION/ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2783 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MalFormed(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void StackPop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ECUC_DESTINATION_URI_DEF_SETBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_DESTINATION_URI_DEF_SETBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F2785 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error_ScanEndTagComplainsAgainst(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ECUC_DESTINATION_URI_DEF_SETSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_DESTINATION_URI_DEF_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2786 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error_ScanEndTagComplainsAgainst(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void Stack_Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2789 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EnsureSpaceNoError(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ECU_INSTANCE/DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS.cs
 namespace ValreRex.Xml.Dialects.F2792 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ECU_INSTANCE/DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2794 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ECU_SIMULATION_CODE/CED/SER_RESET/Config/Source/DIAGNOSTIC_UPLOAD_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F2795 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CurrentlyScannedPath { get => s.TagDepth; set => s.TagDepth = value; }
       internal void ReportScanError(string sTag) => s.ThrowEndTagMismatch(sTag);
@@ -5110,288 +5110,288 @@ namespace ValreRex.Xml.Dialects.F2795 { internal static unsafe partial class Dia
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ELBEVEL-ASLL/BSW-DATA-RECEIVED-EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-DATA-RECEIVED-EVENT.cs
 namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ESX4X/d.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2800 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ESX4X/d1.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2801 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetElementCountFlag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ETH-T-SYN-CRC-FLAGS.cs
+// 002_ASLL/src/ValreRex.ASLL/ETH-T-SYN-CRC-FLAGS.cs
 namespace ValreRex.Xml.Dialects.F2802 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ETH_IP_PROPSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ETH_IP_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2806 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndOfStartTagNotFound() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Elmerex_Service_Tool/DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2829 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseEnumF(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ElreLia/85/TRUSTED_PLATFORM_EXECUTABLE_LAUNCH_BEHAVIOR_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/TRUSTED_PLATFORM_EXECUTABLE_LAUNCH_BEHAVIOR_ENUM.cs
 namespace ValreRex.Xml.Dialects.F2831 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanConAccessAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ElreLia/85/TTCAN_Trigger_Type.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_Trigger_Type.cs
 namespace ValreRex.Xml.Dialects.F2832 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanConAccessAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ElreLia/85/UDP_Checksum_Calculation_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_Checksum_Calculation_ENUM.cs
 namespace ValreRex.Xml.Dialects.F2833 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanConAccessAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ElreLia/85/UDP_Collection_Trigger_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_Collection_Trigger_ENUM.cs
 namespace ValreRex.Xml.Dialects.F2834 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanConAccessAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ElreLia/85/Unlimited_Integer.cs
+// 002_ASLL/src/ValreRex.ASLL/Unlimited_Integer.cs
 namespace ValreRex.Xml.Dialects.F2835 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanConAccessAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Elvevik/ASLL/NETWORK-TARGET-ADDRESS-TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/NETWORK-TARGET-ADDRESS-TYPE.cs
 namespace ValreRex.Xml.Dialects.F2836 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Elvevik/ASLL/NM-COORDINATOR-ROLE-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/NM-COORDINATOR-ROLE-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2837 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Elvevik/ASLL/NORMALIZED-INSTRUCTION.cs
+// 002_ASLL/src/ValreRex.ASLL/NORMALIZED-INSTRUCTION.cs
 namespace ValreRex.Xml.Dialects.F2838 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Elvevik/ASLL/NOTE-TYPE-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/NOTE-TYPE-ENUM.cs
 namespace ValreRex.Xml.Dialects.F2839 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Elvevik/ASLL/NUMERICAL-VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/NUMERICAL-VALUE.cs
 namespace ValreRex.Xml.Dialects.F2840 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Enconding/A3I/A3I/TTCAN_COMMUNICATION_CONTROLLER.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_COMMUNICATION_CONTROLLER.cs
 namespace ValreRex.Xml.Dialects.F2841 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void xpProtestEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_ExclusiveArea.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS.cs
 namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleGenericElementException() => s.ReadEndTagClose();
       internal bool IsMatch(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_ExclusiveAreaNestingOrder.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS.cs
 namespace ValreRex.Xml.Dialects.F2844 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleGenericElementException() => s.ReadEndTagClose();
       internal bool IsMatch(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_StaticMemory.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS.cs
 namespace ValreRex.Xml.Dialects.F2845 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleGenericElementException() => s.ReadEndTagClose();
       internal bool IsMatch(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/EntitiesVerticalAutomotive/Source/ASLL/autogen/BSW-MODE-SWITCHED-ACK-EVENTMODE-GROUP-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-MODE-SWITCHED-ACK-EVENTMODE-GROUP-REF.cs
 namespace ValreRex.Xml.Dialects.F2846 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Index(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipUnknownElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/EntitiesVerticalAutomotive/Source/ASLL/autogen/BSW-MODE-SWITCHED-ACK-EVENTSTARTS-ON-EVENT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-MODE-SWITCHED-ACK-EVENTSTARTS-ON-EVENT-REF.cs
 namespace ValreRex.Xml.Dialects.F2847 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Evlelix/ASLL/INTERFACE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERFACE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F2851 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreParameter() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Extracts/DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2859 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindIchNextAttribute() => s.ExpectEqualSign();
       internal int FindLiteralIndex(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/F0560_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_ELEMENT_REF_CONDITIONALHW_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2861 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeSkip() => s.ExpectEqualSign();
       internal string ScanToSpaceOrSlashOrCloseInline() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/F1080_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_ELEMENT_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F2862 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeSkip() => s.ExpectEqualSign();
       internal string ScanToSpaceOrSlashOrCloseInline() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/FG_CSharp_OOP_V49_UTF8/SyntaxTree/D.CS.XSD/InstanceBlockBaseClasses/VERBATIM_STRING_PLAIN.cs
+// 002_ASLL/src/ValreRex.ASLL/VERBATIM_STRING_PLAIN.cs
 namespace ValreRex.Xml.Dialects.F2869 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GetXmlnsAttribVal() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/FG_CSharp_OOP_V49_UTF8/SyntaxTree/D.CS.XSD/InstanceBlockBaseClasses/VIEW_TOKENS.cs
+// 002_ASLL/src/ValreRex.ASLL/VIEW_TOKENS.cs
 namespace ValreRex.Xml.Dialects.F2870 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GetXmlnsAttribVal() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/FG_CSharp_OOP_V49_UTF8/SyntaxTree/D.CS.XSD/InstanceBlockBaseClasses/XML_SPACE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/XML_SPACE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F2871 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GetXmlnsAttribVal() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/FIBEX41/Autosar/FIBEX/ASLL/SOFTWARE-CLUSTER-DESIGN.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2872 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipBlanksAndAssertEndTagClosed() => s.ReadEndTagClose();
       internal bool SkipBlanksAndCheckIfNextTagFound() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/FIM/ASLL/DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFSGROUPED_ALIAS_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2873 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EnumValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/FLEXRAY-AR-TP-NODECONNECTOR-REFSCONNECTOR-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-NODECONNECTOR-REFSCONNECTOR-REF.cs
 namespace ValreRex.Xml.Dialects.F2884 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int assignEnumString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/FLEXRAY-TP-CONNECTIONDIRECT-TP-SDU-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-TP-CONNECTIONDIRECT-TP-SDU-REF.cs
 namespace ValreRex.Xml.Dialects.F2889 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumItemIndex(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string GetText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/FLEXRAY-TP-CONNECTIONMULTICAST-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-TP-CONNECTIONMULTICAST-REF.cs
 namespace ValreRex.Xml.Dialects.F2890 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumItemIndex(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string GetText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/FM-FEATUREATTRIBUTE-DEFS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATUREATTRIBUTE-DEFS.cs
 namespace ValreRex.Xml.Dialects.F2899 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DropTagFromDefaultizedTagStack() => s.PopTag();
       internal void MsgUnexpectedTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/FM-FEATUREDECOMPOSITIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATUREDECOMPOSITIONS.cs
 namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DropTagFromDefaultizedTagStack() => s.PopTag();
       internal void MsgUnexpectedTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/FM-FEATURERELATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATURERELATIONS.cs
 namespace ValreRex.Xml.Dialects.F2901 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DropTagFromDefaultizedTagStack() => s.PopTag();
       internal void MsgUnexpectedTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/FM-FEATURERESTRICTIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATURERESTRICTIONS.cs
 namespace ValreRex.Xml.Dialects.F2902 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DropTagFromDefaultizedTagStack() => s.PopTag();
       internal void MsgUnexpectedTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/FUNCTION_GROUP_SETFUNCTION_GROUPSTag.cs
+// 002_ASLL/src/ValreRex.ASLL/FUNCTION_GROUP_SETFUNCTION_GROUPSTag.cs
 namespace ValreRex.Xml.Dialects.F2905 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AbortScannedTagNotFound(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/Fabrication/MelviVan.LIN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F2907 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Factory/Castings/COMPU.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPU.cs
 namespace ValreRex.Xml.Dialects.F2909 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MATCH(long c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
-// 002_ASLL/src/FendeVo/PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2912 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StackTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Fibex4/CANx4/ValreRex.ASLL/CLASS/DO_IP_POWER_MODE_STATUS_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_POWER_MODE_STATUS_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F2913 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _UnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Future/Xml/ASLL/STARTUP-CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/STARTUP-CONFIG.cs
 namespace ValreRex.Xml.Dialects.F2926 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __ExpectTagClose() => s.ReadEndTagClose();
       internal int __ScanEnumAttr(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool __ScanToTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/GENERATED_CODE/ASLL_Partial/DAO-MESSAGES.cs
+// 002_ASLL/src/ValreRex.ASLL/META_DATA_ITEM_SETDATA_ELEMENT_REFSDATA_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2929 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanComplexStartTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/GENERIC_TP.cs
+// 002_ASLL/src/ValreRex.ASLL/GENERIC_TP.cs
 namespace ValreRex.Xml.Dialects.F2934 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __ScanAfterEmptyElementTag() => s.ReadEndTagClose();
       internal void __ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/GLOBAL_SUPERVISIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_SUPERVISIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2938 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __ScanAfterEmptyElementTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/GLOBAL_TIME_ETH_MASTER.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_ETH_MASTER.cs
 namespace ValreRex.Xml.Dialects.F2939 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/GS/SpecificModels/ASLL/Common/Base/NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2941 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReserveToken(long n) => s.EnsureChars((int)n);
       internal void Skip(long n = 1) => s.ReadPosition += (uint)n;
       internal void TagSkip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/GS/SpecificModels/ASLL/Common/CommConnector/NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS.cs
+// 002_ASLL/src/ValreRex.ASLL/NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReserveToken(long n) => s.EnsureChars((int)n);
       internal void ScanWhiteSpaceToOrSkipTillEndOfData() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/Garnotor/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_RULE_BASED_VALUE_SPECIFICATIONSW_AXIS_CONTS.cs
 namespace ValreRex.Xml.Dialects.F2950 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Gen/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_J_1939.cs
 namespace ValreRex.Xml.Dialects.F2951 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PostEndTag() => s.ReadEndTagClose();
       internal void PostTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Gen/ASLL/DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGALIAS_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGALIAS_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2953 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadEnumUnquotedAC(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ReadValueString() => s.ReadOptionalText();
@@ -5399,146 +5399,146 @@ namespace ValreRex.Xml.Dialects.F2953 { internal static unsafe partial class Dia
       internal void SkipUnknownParameter() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Gen/COM_OFFER_SERVICE_GRANT.ShortNameFragments.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_OFFER_SERVICE_GRANT.ShortNameFragments.cs
 namespace ValreRex.Xml.Dialects.F2957 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanWhitespaceEndTag() => s.ReadEndTagClose();
       internal void Scan_TagError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/GenTool/ASLL/ASLL_V2.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_RECEIVE_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2960 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool FindBool() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Generated-Sources/com/vector/asll/22_4_0/SW-SERVICE-ARGSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SW-SERVICE-ARGSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2962 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseEndTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F2963 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumerationValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Generated/ASLL/ASLL/BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Generated/ASLL_MSR_QUERY_CHAPTER.cs
+// 002_ASLL/src/ValreRex.ASLL/MSR_QUERY_CHAPTER.cs
 namespace ValreRex.Xml.Dialects.F2978 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Generated/A_Elements__2.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_ECUSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2979 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAllAttributes() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Generated/DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F2986 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnkAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Generated/DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONALDIAGNOSTIC-FREEZE-FRAME-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONALDIAGNOSTIC-FREEZE-FRAME-REF.cs
 namespace ValreRex.Xml.Dialects.F2987 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnkAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Generated/Datagroups/CAN_NM_CLUSTERNM_NODES.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_NM_CLUSTERNM_NODES.cs
 namespace ValreRex.Xml.Dialects.F2990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMinimumBufferSize() => s.SkipWhitespaceAndComments();
       internal bool HasEnoughChars(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/Generated/Entities/DIAGNOSTIC_J_1939_SPN_MAPPINGSPN_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_SPN_MAPPINGSPN_REF.cs
 namespace ValreRex.Xml.Dialects.F2995 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ExtractContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Generated/Entities/DIAGNOSTIC_J_1939_SPN_MAPPINGSYSTEM_SIGNAL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_SPN_MAPPINGSYSTEM_SIGNAL_REF.cs
 namespace ValreRex.Xml.Dialects.F2996 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ExtractContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Generated/FlexRayType3.ASLL/FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
 namespace ValreRex.Xml.Dialects.F2997 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IndexOfAttributeName() => s.ExpectEqualSign();
       internal string XmlTagContentDecode() => s.ReadString();
 } } }
 
-// 002_ASLL/src/Generated/FlexRayType3.ASLL/FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2998 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagHit() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Generated/SPORADIC-EVENT-TRIGGERINGEVENT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SPORADIC-EVENT-TRIGGERINGEVENT-REF.cs
 namespace ValreRex.Xml.Dialects.F3013 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanToken(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Generated/TIME-SYNC-MODULE-INSTANTIATION.cs
+// 002_ASLL/src/ValreRex.ASLL/TIME-SYNC-MODULE-INSTANTIATION.cs
 namespace ValreRex.Xml.Dialects.F3015 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Generated/V-Classic/Schema-49/Src/ASLL/ECUC_REFERENCE_DEFECUC_VALIDATION_CONDS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_REFERENCE_DEFECUC_VALIDATION_CONDS.cs
 namespace ValreRex.Xml.Dialects.F3020 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SearchEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Generated/V-Classic/Schema-49/Src/ASLL/ECUC_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F3021 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SearchEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Generated/Xml/TMS2CS/Base/ASLL/TMS2CS_ASLL/SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3028 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int IndexExpected_LL_Sur(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Generated/obj/Release/RefGenerator/CryptoNeedToPortPrototypeMapping.cruncher.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3035 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanContentStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Generated/source/ASLL/LIFE_CYCLE_INFO_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/LIFE_CYCLE_INFO_SET.cs
 namespace ValreRex.Xml.Dialects.F3036 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag2() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/GeneratedCode/ASLL/Memory/MEMORY_SECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/MEMORY_SECTION.cs
 namespace ValreRex.Xml.Dialects.F3042 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreUnknownAttVal() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/GeneratedFiles/SERVICE-DEPLOYMENT-REF_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_FIELD_GRANTSERVICE_DEPLOYMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3045 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumEx(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Generated_Files/ASLL/Classes/Item/SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSERVICE_INSTANCE_TO_SIGNAL_MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSERVICE_INSTANCE_TO_SIGNAL_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F3048 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RequiredEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Generated_Files/ASLL/Classes/Item/SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3049 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RequiredEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Generated_XmlObjects.cs
+// 002_ASLL/src/ValreRex.ASLL/AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F3055 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int QuotedIntEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Generation/Source/ARPackageY/SWDESCRIPTION_SWEL/Namespace_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/Namespace_ASLL.cs
 namespace ValreRex.Xml.Dialects.F3056 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void match() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Generation_4.54.0_FIX/ASLL.Serialize.cs
+// 002_ASLL/src/ValreRex.ASLL/OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3057 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumFromList(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void PutErrorClosingChar() => s.ReadEndTagClose();
@@ -5546,89 +5546,89 @@ namespace ValreRex.Xml.Dialects.F3057 { internal static unsafe partial class Dia
       internal int ptrTagStackIndex { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/Go.SAP.Autosar/ValreRex.ASLL/V7-Classic/FUNCTION-INHIBITION-AVAILABILITY-NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/FUNCTION-INHIBITION-AVAILABILITY-NEEDS.cs
 namespace ValreRex.Xml.Dialects.F3059 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowEndTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/HEAD/UIF-ASLL/SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIGSETTER-CALL-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIGSETTER-CALL-REF.cs
 namespace ValreRex.Xml.Dialects.F3061 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureEnoughData(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/HW_CATEGORY.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_CATEGORY.cs
 namespace ValreRex.Xml.Dialects.F3063 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElementPath => s.TagStack;
       internal void Error(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/HW_PIN_GROUP_CONNECTOR/HW_PIN_GROUP_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFSHW_PIN_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F3065 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanInvalidAtt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Header/ASLL.xsd.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3072 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Headers/NONQUEUED_RECEIVER_COM_SPEC.cs
+// 002_ASLL/src/ValreRex.ASLL/NONQUEUED_RECEIVER_COM_SPEC.cs
 namespace ValreRex.Xml.Dialects.F3073 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/I-SIGNAL-MAPPINGSOURCE-SIGNAL-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/I-SIGNAL-MAPPINGSOURCE-SIGNAL-REF.cs
 namespace ValreRex.Xml.Dialects.F3080 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/I-SIGNAL-MAPPINGTARGET-SIGNAL-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/I-SIGNAL-MAPPINGTARGET-SIGNAL-REF.cs
 namespace ValreRex.Xml.Dialects.F3081 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/IDSM_MODULE_INSTANTIATION.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_MODULE_INSTANTIATION.cs
 namespace ValreRex.Xml.Dialects.F3082 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/IEEE_1722_TP_ETHERNET_FRAME.cs
+// 002_ASLL/src/ValreRex.ASLL/IEEE_1722_TP_ETHERNET_FRAME.cs
 namespace ValreRex.Xml.Dialects.F3085 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MalformedXml() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/INFORM.cs
+// 002_ASLL/src/ValreRex.ASLL/FIRE_AND_FORGET_MAPPINGTRIGGER_REF.cs
 namespace ValreRex.Xml.Dialects.F3090 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOTHAtt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/IP-IAM-REMOTE-SUBJECT.cs
+// 002_ASLL/src/ValreRex.ASLL/IP-IAM-REMOTE-SUBJECT.cs
 namespace ValreRex.Xml.Dialects.F3096 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpectedTag() => s.ReadEndTagClose();
       internal void ThrowUnexpectedTagException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ISO_22900-3-2267-WELTEVIK-OD-2020-09/WELTEVIK.cs
+// 002_ASLL/src/ValreRex.ASLL/MEASURED_HEAP_USAGESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3101 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EnumScan(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanXmlName() => s.ExpectEqualSign();
       internal bool SkipAttributesAndTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/IXVIVANTestInterface/400/GEN/d_diagmapping2/DIAGNOSTIC_SERVICE_DATA_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF.Class.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SERVICE_DATA_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF.Class.cs
 namespace ValreRex.Xml.Dialects.F3104 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeDummy() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGDIRECT_PDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGDIRECT_PDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3106 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint PeekUInt32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal ulong PeekUInt64(long o = 0) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGSDU_REFS.cs
 namespace ValreRex.Xml.Dialects.F3107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Ascend() => s.PopTag();
       internal void Descend(string sTag) => s.PushTag(sTag);
@@ -5636,7 +5636,7 @@ namespace ValreRex.Xml.Dialects.F3107 { internal static unsafe partial class Dia
       internal ulong PeekUInt64(long o = 0) => *(ulong*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
-// 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFSSDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGSDU_REFSSDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3108 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort PeekUInt16(long o = 0) => s.CharBuffer[s.ReadPosition + o];
       internal uint PeekUInt32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
@@ -5645,111 +5645,111 @@ namespace ValreRex.Xml.Dialects.F3108 { internal static unsafe partial class Dia
       internal void Skip(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
-// 002_ASLL/src/Id/Data/ARAdml/ASLL/Data/RPT_SUPPORT_DATA.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_SUPPORT_DATA.cs
 namespace ValreRex.Xml.Dialects.F3113 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SearchTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/IdsM/EVENT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/EVENT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F3114 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Implementations/_Interfaces/ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3118 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int JumpTo_ValueWithQuotes_Of_StringConvertedEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Interfaces/ValreRex/ASLL/DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF.cs
 namespace ValreRex.Xml.Dialects.F3122 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Internal/ValreRex._LIN-MASTER-CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_MASTER_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3124 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportBadAttributeOrEnd() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/IxleDor/_GENERATED/Mr_Brivelor_-_SDC/TRIGGER_INTERFACE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F3125 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MoveToEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/J-1939-TP-NODE.S.V.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_NODESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3128 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/J2602-2-V4-3-0/base/ValreRex.ASLL/NM_PDU_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_PDU_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3131 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void OpenTag(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/JALRAVIO/ASLL/VALREREX/DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF.V.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF.V.cs
 namespace ValreRex.Xml.Dialects.F3133 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/JALTEVIO-2/2-Source/ASLL/GENERAL_PARAMETER.cs
+// 002_ASLL/src/ValreRex.ASLL/GENERAL_PARAMETER.cs
 namespace ValreRex.Xml.Dialects.F3135 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAtts() => s.ExpectEqualSign();
       internal void SkipLoc(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/J_Ar_Pub/IRD/AUTOSAR_CP_4.5.0/Autosar_Software_Layer_Library/ARXMLLibrary/generated/ASLL_AUTOSAR_00049.cs
+// 002_ASLL/src/ValreRex.ASLL/EVENT_HANDLERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3139 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanCloseElementChar() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Java_ASLLV40/Impl/ValreRex.ASLL/BSW_MODULE_TIMINGTIMING_DESCRIPTIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMINGTIMING_DESCRIPTIONS.cs
 namespace ValreRex.Xml.Dialects.F3140 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PushScan(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/Java_based_classes/toolbox/BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3142 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Find(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Jobs/_Customers/HIL/2023_12_07_AR_WELTEVIK-ExtremeCAN-Attributes/AbstractArxml/WELTEVIK/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3145 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOtherAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Jobs/_Customers/HIL/2023_12_07_AR_WELTEVIK-ExtremeCAN-Attributes/AbstractArxml/WELTEVIK/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF.cs
 namespace ValreRex.Xml.Dialects.F3146 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MatchItem(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanOtherAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Jobs/cs/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF.cs
 namespace ValreRex.Xml.Dialects.F3147 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreAttrValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/LCASCode/PDU_TO_FRAME_MAPPING/PDU_TO_FRAME_MAPPINGPDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_TO_FRAME_MAPPINGPDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3152 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnexpectedElementOrAttribut() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/LIB_Root/AR40/CONTRIBUTION.Supporting/VEHICLE-DRIVER-NOTIFICATION.cs
+// 002_ASLL/src/ValreRex.ASLL/VEHICLE-DRIVER-NOTIFICATION.cs
 namespace ValreRex.Xml.Dialects.F3153 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForward() => s.ReadEndTagClose();
       internal void ThrowAttributeException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/LIB_Root/AR40/CONTRIBUTION.Supporting/VEHICLE-PACKAGEDRIVER-NOTIFICATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/VEHICLE-PACKAGEDRIVER-NOTIFICATIONS.cs
 namespace ValreRex.Xml.Dialects.F3154 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForward() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/LIB_Root/AR40/CONTRIBUTION.Supporting/VEHICLE-PACKAGESHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/VEHICLE-PACKAGESHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3155 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForward() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/LIN-SPORADIC-FRAME.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN-SPORADIC-FRAME.cs
 namespace ValreRex.Xml.Dialects.F3160 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagNameMissing(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
@@ -5758,728 +5758,728 @@ namespace ValreRex.Xml.Dialects.F3160 { internal static unsafe partial class Dia
       internal string[] tags => s.TagStack;
 } } }
 
-// 002_ASLL/src/L_COMPILER/l_compiler/48.0.0.0/cs/XML/ECUC_MODULE_CONFIGURATION_VALUES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MODULE_CONFIGURATION_VALUESMODULE_DESCRIPTION_REF.cs
 namespace ValreRex.Xml.Dialects.F3172 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanANYELEMENT() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Language/vendor/ASLL/PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F3174 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ForwardUntilEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Language/vendor/ASLL/PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3175 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ForwardUntilEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/LedSignHelper_2.08/DiagXmlLib/DIAGNOSTIC_ECU_RESET_CLASSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ECU_RESET_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F3183 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOtherAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Legacy/ASLL.Base/_generated_cs/ROLE_BASED_MC_DATA_ASSIGNMENTMC_DATA_INSTANCE_REFS/ROLE_BASED_MC_DATA_ASSIGNMENTMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ROLE_BASED_MC_DATA_ASSIGNMENTMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F3186 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScantextUpTilClosingTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/Legacy/VirtualSmartCarLibrary/ASLL/LIN_MASTER.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_MASTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3188 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOptionalEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/LibSources/Development-AnalysisSystem/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS.cs
 namespace ValreRex.Xml.Dialects.F3189 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip_ClosingBracket() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Lib_CS/ASLL/REST_HTTP_PORT_PROTOTYPE_MAPPINGHOST_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_HTTP_PORT_PROTOTYPE_MAPPINGHOST_REF.cs
 namespace ValreRex.Xml.Dialects.F3190 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanContentStringAndCDataEnd() => s.ReadOptionalText();
       internal void ScanIgnoredAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Lib_CS/ASLL/REST_HTTP_PORT_PROTOTYPE_MAPPINGPROCESS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_HTTP_PORT_PROTOTYPE_MAPPINGPROCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F3191 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanContentStringAndCDataEnd() => s.ReadOptionalText();
       internal void ScanIgnoredAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Library/Source/Diagnostics/DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM/DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3194 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportScanError() => s.ExpectEqualSign();
       internal int ScanSimple(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Library/Source/Diagnostics/DEPENDENCY_USAGE_ENUM/DEPENDENCY_USAGE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DEPENDENCY_USAGE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3195 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Library/Source/Diagnostics/DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM/DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3196 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportScanError() => s.ExpectEqualSign();
       internal int ScanSimple(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Library/Source/Diagnostics/DIAG_PDU_TYPE/DIAG_PDU_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAG_PDU_TYPE.cs
 namespace ValreRex.Xml.Dialects.F3197 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Library/Source/Diagnostics/DIAG_REQUIREMENT_ID_STRING/DIAG_REQUIREMENT_ID_STRING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAG_REQUIREMENT_ID_STRING.cs
 namespace ValreRex.Xml.Dialects.F3198 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Logic/Elements/KEYWORD_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/KEYWORD_SET.cs
 namespace ValreRex.Xml.Dialects.F3203 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip_AnyUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARObjectBase.cs
+// 002_ASLL/src/ValreRex.ASLL/FIBEX_ELEMENT_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3204 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlScanSpaceOver() => s.ReadEndTagClose();
       internal void XmlScanToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARRefBase.cs
+// 002_ASLL/src/ValreRex.ASLL/FIBEX_ELEMENT_REF_CONDITIONALFIBEX_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string XmlScanText() => s.ReadOptionalText();
       internal void XmlScanToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/M-COP/ASLL/PHM_HEALTH_CHANNEL_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_HEALTH_CHANNEL_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F3206 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag_FallbackTagsEvaluate() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MDF/FIBEX/DIAGNOSTIC-STOP-ROUTINE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-STOP-ROUTINE.cs
 namespace ValreRex.Xml.Dialects.F3211 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MEASURED_STACK_USAGEEXECUTABLE_ENTITY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MEASURED_STACK_USAGEEXECUTABLE_ENTITY_REF.cs
 namespace ValreRex.Xml.Dialects.F3214 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToNextAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/MELDEVIO/ASLL/File/KEYWORD_SETKEYWORDS.cs
+// 002_ASLL/src/ValreRex.ASLL/KEYWORD_SETKEYWORDS.cs
 namespace ValreRex.Xml.Dialects.F3219 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndtagAndAttributes() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MEMORY-DESTINATION-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFS.cs
 namespace ValreRex.Xml.Dialects.F3221 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Err_MissingEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MFT_parsing/MFTLibrary/AUTOSARTypes/SWC_SERVICE_DEPENDENCYASSIGNED_DATAS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_SERVICE_DEPENDENCYASSIGNED_DATAS.cs
 namespace ValreRex.Xml.Dialects.F3222 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SearchEndTagNotFoundError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MFT_parsing/MFTLibrary/AUTOSARTypes/SWC_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES.cs
 namespace ValreRex.Xml.Dialects.F3223 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SearchEndTagNotFoundError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MFT_parsing/MFTLibrary/AUTOSARTypes/SWC_SERVICE_DEPENDENCYSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_SERVICE_DEPENDENCYSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3224 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SearchEndTagNotFoundError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MICROSAR4.30/Generation_Tool/ASLL/V49/ASLL_ECUC_MODULE_CONFIGURATION_VALUESSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MODULE_CONFIGURATION_VALUESSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3225 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Ensure_MinLen(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/MSR/AR4/BSW/ASLL/GLOBAL_TIME_CRC_VALIDATION_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_CRC_VALIDATION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3235 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/MSR/AR4/BSW/ASLL/GRAPHIC_FIT_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/GRAPHIC_FIT_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3236 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/MSR/AR4/BSW/ASLL/GRAPHIC_NOTATION_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/GRAPHIC_NOTATION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3237 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/MSR/AR4/BSW/ASLL/HANDLE_INVALID_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/HANDLE_INVALID_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3238 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/MSR/AR4/BSW/ASLL/HANDLE_OUT_OF_RANGE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/HANDLE_OUT_OF_RANGE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3239 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Machine_Generated_Code/ASLL49/clsASLL_DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F3243 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int procEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void procSkipUnknownAttribs() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Machine_Generated_Code/ASLL49/clsASLL_DIAGNOSTIC_REQUEST_UPLOADSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_UPLOADSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3244 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void procEmptyErrorECF(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void procEndTagRest() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Main/ASLL_assembly/ARObjects/EOC_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3245 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnused_Attr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Main/java/ValreRex/ASLL/MACHINEMODULE_INSTANTIATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/MACHINEMODULE_INSTANTIATIONS.cs
 namespace ValreRex.Xml.Dialects.F3246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void EnterTag(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/Melranex/ASLL/ETHERNET-COMMUNICATION-CONTROLLER.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET-COMMUNICATION-CONTROLLER.cs
 namespace ValreRex.Xml.Dialects.F3252 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void I_SkipAttribute() => s.ExpectEqualSign();
       internal void Skip2EndOfCurrentTerminal() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MermaidBuilder/stdCPP_IMPLEMENTATION_DATA_TYPENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/stdCPP_IMPLEMENTATION_DATA_TYPENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F3255 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MermaidBuilder/stdCPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/stdCPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F3256 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MermaidBuilder/stdCPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/stdCPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS.cs
 namespace ValreRex.Xml.Dialects.F3257 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MethodPatterns/New_DLT_MESSAGEDLT_ARGUMENTS_FromXml.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_MESSAGEDLT_ARGUMENTS.cs
 namespace ValreRex.Xml.Dialects.F3258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MethodPatterns/New_DLT_MESSAGESHORT_NAME_FRAGMENTS_FromXml.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_MESSAGESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3259 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/MicrosoftAutosar/OOP/03_17_0/IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3260 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAndResolveEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanIgnoreAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Misc/ASLL/RUNNABLE_ENTITY.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY.cs
 namespace ValreRex.Xml.Dialects.F3264 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Model/ASC.SECURITY_EVENT_DEFINITIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_DEFINITIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3269 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlTagEndNoNs() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Model/MODEL/SO_AD_ROUTING_GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/SO_AD_ROUTING_GROUP.cs
 namespace ValreRex.Xml.Dialects.F3274 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipErrorAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Model/Package/ASLL/AutosarCpp/XML/DLT_LOG_CHANNEL_DLT_LOG_CHANNEL_DESIGN_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DLT_LOG_CHANNEL_DESIGN_REF.cs
 namespace ValreRex.Xml.Dialects.F3275 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanBaseRefType() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/Model/XML_SeriART_Quick/DEFINITELY_MICROSAR_DEFTYPE_SW_BASE_TYPE1.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_BASE_TYPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3277 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseExpectedException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Model/XML_SeriART_Quick/DEFINITELY_MICROSAR_DEFTYPE_SW_BASE_TYPE2.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_BASE_TYPEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F3278 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseExpectedException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Model/_51_User_se/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF.cs
 namespace ValreRex.Xml.Dialects.F3280 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindObjectValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ModelBuilderLibrary/SOMEIP-SERVICE-INTERFACE-DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP-SERVICE-INTERFACE-DEPLOYMENT.cs
 namespace ValreRex.Xml.Dialects.F3281 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FailScanner() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ModelCode/TextModell/ECU-MAPPING/HW-PORT-MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_MAPPINGHW_PORT_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F3282 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Model_DevTools/SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F3285 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexputededSymbolException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Models/Autosar/AR-PACKAGE/ARRef.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFSAPPLICATION_PARTITION_REF.cs
 namespace ValreRex.Xml.Dialects.F3286 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanIllegalAttr() => s.ExpectEqualSign();
       internal void ScanTagStart() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Models/Autosar/ARPackageRef.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3287 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagStart() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Models/MODE_ERROR_BEHAVIOR.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_ERROR_BEHAVIOR.cs
 namespace ValreRex.Xml.Dialects.F3290 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownParameter() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Models/MODE_ERROR_BEHAVIORDEFAULT_MODE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_ERROR_BEHAVIORDEFAULT_MODE_REF.cs
 namespace ValreRex.Xml.Dialects.F3291 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownParameter() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Models/api/NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS.cs
 namespace ValreRex.Xml.Dialects.F3294 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorWrongEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Models/api/NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3296 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorWrongEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Moderne/ASLL/DATA_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGDATA_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3297 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeAssignment() => s.ReadEndTagClose();
       internal string ScanPredecessor() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Moderne/ASLL/SHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3298 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/NET/V49/src/generate_reflection/XmlHelper/TLS-IAM-REMOTE-SUBJECTACCEPTED-REMOTE-CERTIFICATE-REFSHelper.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_IAM_REMOTE_SUBJECTACCEPTED_REMOTE_CERTIFICATE_REFSACCEPTED_REMOTE_CERTIFICATE_REF.cs
 namespace ValreRex.Xml.Dialects.F3302 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ConvertEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/NORROLIO-Core/ASAMClasses/EVENT_MAPPINGEVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/EVENT_MAPPINGEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3307 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValue() => s.ReadOptionalText();
       internal void SkipAttrWord() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F3308 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ChunkScan() => s.PopTag();
 } } }
 
-// 002_ASLL/src/Neues_Projekt5/V20/Src/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF.cs
 namespace ValreRex.Xml.Dialects.F3318 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Neues_Projekt5/V20/Src/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS.cs
 namespace ValreRex.Xml.Dialects.F3319 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag1() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/NewASLL/XmlFiles/jms/PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F3321 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Scan1AttributesEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ODX/src/MODE_SWITCH_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_POINT.cs
 namespace ValreRex.Xml.Dialects.F3330 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ODXDevToolSuite/ASLLTools/ASLL_ECU_ABSTRACTION_SW_COMPONENT_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_ABSTRACTION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
 namespace ValreRex.Xml.Dialects.F3331 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlClosingTagXXXXMultiByte() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ONLINE/XML-Convert/TABLE.cs
+// 002_ASLL/src/ValreRex.ASLL/TABLE.cs
 namespace ValreRex.Xml.Dialects.F3332 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _PeekNextAttribute() => s.ExpectEqualSign();
       internal void _ScanGT_Exception() => s.ReadEndTagClose();
       internal int iEnumNumerus(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/OSCModel/Generated/ASLL.PARAMETER_REQUIRE_COM_SPEC.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_REQUIRE_COM_SPEC.cs
 namespace ValreRex.Xml.Dialects.F3339 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/OSCModel/Generated/ASLL.PARAMETER_REQUIRE_COM_SPECPARAMETER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_REQUIRE_COM_SPECPARAMETER_REF.cs
 namespace ValreRex.Xml.Dialects.F3340 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanMatch(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/OSLL/FILE-STORAGE/FILE-STORAGE.ARXML.0007.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3341 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndOfStartTagORAttribFull() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Obvilix.AUTOSAR4.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS.cs
 namespace ValreRex.Xml.Dialects.F3343 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAfterEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Obvilix.AUTOSAR4.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F3344 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/PATS/ASLL/ASLL_CLASSES/CLASSES/SOFTWARE_CLUSTERCONTAINED_PROCESS_REFSCONTAINED_PROCESS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTERCONTAINED_PROCESS_REFSCONTAINED_PROCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F3353 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/PC/StructuredData/Generated/ARComposition.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3355 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ParseEndTag() => s.SkipAttributesUntilTagEnd();
       internal void ParseUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/PERSISTENCY_REDUNDANCY_HASH.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_REDUNDANCY_HASH.cs
 namespace ValreRex.Xml.Dialects.F3365 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowCheckEndTagNoEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/PHMcheckpoint.cs
+// 002_ASLL/src/ValreRex.ASLL/PHMcheckpoint.cs
 namespace ValreRex.Xml.Dialects.F3369 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsName1st(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/POCOClasses/Diagnostic.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3370 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanCloseTag() => s.SkipAttributesUntilTagEnd();
       internal int ScanEnumBinSearch(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/PORT_API_OPTION.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_API_OPTION.cs
 namespace ValreRex.Xml.Dialects.F3372 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_EndOfClosingTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/PRIMITIVE-ATTRIBUTE-CONDITION.cs
+// 002_ASLL/src/ValreRex.ASLL/PRIMITIVE-ATTRIBUTE-CONDITION.cs
 namespace ValreRex.Xml.Dialects.F3376 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanGreaterThanFail() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/PROCESS-TO-MACHINE-MAPPINGSHALL-NOT-RUN-ON-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/PROCESS-TO-MACHINE-MAPPINGSHALL-NOT-RUN-ON-REFS.cs
 namespace ValreRex.Xml.Dialects.F3377 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/PROCESS-TO-MACHINE-MAPPINGSHALL-RUN-ON-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/PROCESS-TO-MACHINE-MAPPINGSHALL-RUN-ON-REFS.cs
 namespace ValreRex.Xml.Dialects.F3378 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/PROCESS-TO-MACHINE-MAPPINGSHALL-RUN-ON-REFSSHALL-RUN-ON-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROCESS-TO-MACHINE-MAPPINGSHALL-RUN-ON-REFSSHALL-RUN-ON-REF.cs
 namespace ValreRex.Xml.Dialects.F3379 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string HandleChar() => s.ReadString();
       internal int SearchEnumName(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F3383 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F3384 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3385 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/PUBLIC/ASLL/Autosar/END_TO_END_TRANSFORMATION_COM_SPEC_PROPSE_2_E_PROFILE_COMPATIBILITY_PROPS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_TRANSFORMATION_COM_SPEC_PROPSE_2_E_PROFILE_COMPATIBILITY_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F3388 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToEndOfAttribute() => s.ExpectEqualSign();
       internal int XmlToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Packages/ASLL/ASLL/DIAGNOSTIC-ENABLE-CONDITION-NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ENABLE-CONDITION-NEEDS.cs
 namespace ValreRex.Xml.Dialects.F3393 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Packages/_dn_package_asll/Components/Foundation/I._dn_package_asll-Implementation.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONALDIAGNOSTIC_STORAGE_CONDITION_REF.cs
 namespace ValreRex.Xml.Dialects.F3402 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FixedStringDecode(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Parser/DIAGNOSTIC_DATA_IDENTIFIER_SET_REF_CONDITIONALDIAGNOSTIC_DATA_IDENTIFIER_SET_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_IDENTIFIER_SET_REF_CONDITIONALDIAGNOSTIC_DATA_IDENTIFIER_SET_REF.cs
 namespace ValreRex.Xml.Dialects.F3405 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanQuotedEnumString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Part1/ARXML_ASLL/xsd_autogenerated_code/FIBEX_Datatypes.cs
+// 002_ASLL/src/ValreRex.ASLL/ORDERED_MASTERTIME_SYNC_SERVER_REF.cs
 namespace ValreRex.Xml.Dialects.F3406 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int LookupValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanUnkownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Platform/_Data/ABShared/Tool/BsmdDecoding/IMS_ARXML_Types.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL_MAPPING_IPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3411 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportExpectedTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/Portable/ASL/SPDiagnosticCanFunctional/DIAGNOSTIC_J_1939_SPN_C.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_SPN_C.cs
 namespace ValreRex.Xml.Dialects.F3412 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanWarning() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Pridetix/Xml/J_1939_SHARED_ADDRESS_CLUSTER.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_SHARED_ADDRESS_CLUSTER.cs
 namespace ValreRex.Xml.Dialects.F3417 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __Forward() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Project/BSW_DIRECT_CALL_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DIRECT_CALL_POINT.cs
 namespace ValreRex.Xml.Dialects.F3425 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssignAttributeMatch() => s.ExpectEqualSign();
       internal void CloseTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/Project/Classes/XML/ASLL/Autosararpackages.cs
+// 002_ASLL/src/ValreRex.ASLL/Autosararpackages.cs
 namespace ValreRex.Xml.Dialects.F3426 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AutoExitTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DISCOVERY-TECHNOLOGY-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DISCOVERY-TECHNOLOGY-ENUM.cs
 namespace ValreRex.Xml.Dialects.F3427 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanLookupStandard(string[] l) => s.ReadEnumIndex(l);
       internal void UnexpectedChar() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-FORMAT-STRING.cs
+// 002_ASLL/src/ValreRex.ASLL/DISPLAY-FORMAT-STRING.cs
 namespace ValreRex.Xml.Dialects.F3428 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedChar() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-PRESENTATION-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DISPLAY-PRESENTATION-ENUM.cs
 namespace ValreRex.Xml.Dialects.F3429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanLookupStandard(string[] l) => s.ReadEnumIndex(l);
       internal void UnexpectedChar() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DO-IP-ENTITY-ROLE-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DO-IP-ENTITY-ROLE-ENUM.cs
 namespace ValreRex.Xml.Dialects.F3430 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanLookupStandard(string[] l) => s.ReadEnumIndex(l);
       internal void UnexpectedChar() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DTC-FORMAT-TYPE-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DTC-FORMAT-TYPE-ENUM.cs
 namespace ValreRex.Xml.Dialects.F3431 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanLookupStandard(string[] l) => s.ReadEnumIndex(l);
       internal void UnexpectedChar() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/PublicationXML_2.46.0/WELTEVIK/LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3438 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StackPop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/Pure.SOFTWARE_CLUSTER_DEPENDENCY_COMPARE_CONDITIONSOFTWARE_CLUSTER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DEPENDENCY_COMPARE_CONDITIONSOFTWARE_CLUSTER_REF.cs
 namespace ValreRex.Xml.Dialects.F3439 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/R13/686817/686546_XML/ARXMLV_49/Core/VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS.cs
 namespace ValreRex.Xml.Dialects.F3445 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanClosingBracket() => s.SkipAttributesUntilTagEnd();
       internal void SkipAnyAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/R40-7/R2.0.1_ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F3447 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MapEnumValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void Skip_anyAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/R40-7/R2.0.1_ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS.cs
 namespace ValreRex.Xml.Dialects.F3448 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpectCharGT() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/R49e_6/ASLL_49_to_50/ASLL.49.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGTIMING_DESCRIPTION_REF.cs
 namespace ValreRex.Xml.Dialects.F3449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string scanTextEnd() => s.ReadString();
 } } }
 
-// 002_ASLL/src/RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F3455 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CallParseError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3456 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CallParseError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3458 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BitsBitsBitsScanForEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ROLE_BASED_RESOURCE_DEPENDENCY.cs
+// 002_ASLL/src/ValreRex.ASLL/ROLE_BASED_RESOURCE_DEPENDENCY.cs
 namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
-// 002_ASLL/src/ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF.cs
 namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string DiscardWhiteSpacesGetTillNonWhiteSpacesAndCopy() => s.ReadOptionalText();
       internal int ScanEnumerationString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE.cs
 namespace ValreRex.Xml.Dialects.F3464 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void JunkAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ROOT-SW-COMPOSITION-PROTOTYPECALIBRATION-PARAMETER-VALUE-SET-REFSCALIBRATION-PARAMETER-VALUE-SET-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ROOT-SW-COMPOSITION-PROTOTYPECALIBRATION-PARAMETER-VALUE-SET-REFSCALIBRATION-PARAMETER-VALUE-SET-REF.cs
 namespace ValreRex.Xml.Dialects.F3465 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Find(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/RTE/ASLL/ASLL_unified/ValreRex/ASLL/SEARCH_INTENTION_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SEARCH_INTENTION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3468 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastGarbageAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/RTE/ASLL/ASLL_unified/ValreRex/ASLL/SECTION_INITIALIZATION_POLICY_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/SECTION_INITIALIZATION_POLICY_TYPE.cs
 namespace ValreRex.Xml.Dialects.F3469 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastGarbageAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/RTE/ASLL/ASLL_unified/ValreRex/ASLL/SECURED_PDU_HEADER_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURED_PDU_HEADER_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3470 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastGarbageAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/RTE/ASLL/ASLL_unified/ValreRex/ASLL/SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3471 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastGarbageAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/RTE/ASLL/ASLL_unified/ValreRex/ASLL/SEC_OC_JOB_SEMANTIC_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SEC_OC_JOB_SEMANTIC_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3472 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastGarbageAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/S1000P_WELTEVIK_021_000_00/Generated/OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F3495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ReadEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/S1000P_WELTEVIK_021_000_00/Generated/OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFROOT_ARGUMENT_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F3496 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/SDG_AGGREGATION_WITH_VARIATIONSUB_SDG_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SDG_AGGREGATION_WITH_VARIATIONSUB_SDG_REF.cs
 namespace ValreRex.Xml.Dialects.F3500 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SECURITY_EVENT_STATE_FILTER.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_STATE_FILTER.cs
 namespace ValreRex.Xml.Dialects.F3512 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowScanEndTagException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SELTARIX/Inspector/IDS/ID_2428/IDS_DESIGN.cs
+// 002_ASLL/src/ValreRex.ASLL/IDS_DESIGN.cs
 namespace ValreRex.Xml.Dialects.F3513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Err() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SENSOR_ACTUATOR_SW_COMPONENT_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/SENSOR_ACTUATOR_SW_COMPONENT_TYPE.cs
 namespace ValreRex.Xml.Dialects.F3517 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Position => s.LineNumber;
       internal void skip_node() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SHORT_NAME_FRAGMENTSTag.cs
+// 002_ASLL/src/ValreRex.ASLL/FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3522 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AbortScannedTagNotFound(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F3526 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGCALL_SIGNAL_TRIGGERING_REF.cs
 namespace ValreRex.Xml.Dialects.F3529 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCData() => s.ReadString();
 } } }
 
-// 002_ASLL/src/SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3530 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAndScanStartTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SLLlanguageSupport/ASLL/LIN_MASTER_CONDITIONALLIN_SLAVES.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_MASTER_CONDITIONALLIN_SLAVES.cs
 namespace ValreRex.Xml.Dialects.F3536 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
       internal uint PeekUint(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
-// 002_ASLL/src/SNAPSHOT-RECORD-CONTENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_PROPSSNAPSHOT_RECORD_CONTENTS.cs
 namespace ValreRex.Xml.Dialects.F3537 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Err_MissingEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SOFTWARE-CLUSTERCLAIMED-FUNCTION-GROUP-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE-CLUSTERCLAIMED-FUNCTION-GROUP-REFS.cs
 namespace ValreRex.Xml.Dialects.F3542 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleMissingEndTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SOFTWARE-CLUSTERCLAIMED-FUNCTION-GROUP-REFSCLAIMED-FUNCTION-GROUP-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE-CLUSTERCLAIMED-FUNCTION-GROUP-REFSCLAIMED-FUNCTION-GROUP-REF.cs
 namespace ValreRex.Xml.Dialects.F3543 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleMissingAttributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOFTWARE-CLUSTERSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE-CLUSTERSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3544 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleMissingEndTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFSCONTAINED_PACKAGE_ELEMENT_REF.Xml.cs
 namespace ValreRex.Xml.Dialects.F3545 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EnumFrom(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFSCONTAINED_PACKAGE_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFSCONTAINED_PACKAGE_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3546 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ConsumeTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SOFTWARE_CLUSTER_DEPENDENCY_FORMULAPARTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DEPENDENCY_FORMULAPARTS.cs
 namespace ValreRex.Xml.Dialects.F3549 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanIntermAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_CONTRIBUTION_REFSDIAGNOSTIC_CONTRIBUTION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_CONTRIBUTION_REFSDIAGNOSTIC_CONTRIBUTION_REF.cs
 namespace ValreRex.Xml.Dialects.F3550 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _XmlScanTag() => s.ReadEndTagClose();
       internal string _XmlScanTagValue() => s.ReadString();
@@ -6488,271 +6488,271 @@ namespace ValreRex.Xml.Dialects.F3550 { internal static unsafe partial class Dia
       internal void __XmlUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOFTWARE_PACKAGE_ACTIVATION_ACTION_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_PACKAGE_ACTIVATION_ACTION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3553 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MissingClosingTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOFTWARE_PACKAGE_STORING_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_PACKAGE_STORING_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3554 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MissingClosingTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOLDAFEN/V2/CSharp/BUILD-ACTION-INVOCATOR.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD-ACTION-INVOCATOR.cs
 namespace ValreRex.Xml.Dialects.F3555 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleWhitespace() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SOLDAFEN/V2/CSharp/BUILD-ACTION-INVOCATORSDGS.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD-ACTION-INVOCATORSDGS.cs
 namespace ValreRex.Xml.Dialects.F3556 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleWhitespace() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SOLDAFEN/V2/CSharp/BUILD-ACTION-IO-ELEMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_IO_ELEMENTSDGS.cs
 namespace ValreRex.Xml.Dialects.F3557 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleWhitespace() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SOLMEREN/ASLL/DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS.cs
 namespace ValreRex.Xml.Dialects.F3558 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ShowCloseTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SOLMEREN/ASLL/DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3559 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ShowCloseTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SOLNOVAN/ASLL/DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFSDO_IP_TARGET_ADDRESS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFSDO_IP_TARGET_ADDRESS_REF.cs
 namespace ValreRex.Xml.Dialects.F3561 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumInt32(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/SOLRIVIK/ASLL/CONSTANT-SPECIFICATION.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSTANT-SPECIFICATION.cs
 namespace ValreRex.Xml.Dialects.F3562 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOMEIP-TP-CONNECTIONTP-CHANNEL-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP-TP-CONNECTIONTP-CHANNEL-REF.cs
 namespace ValreRex.Xml.Dialects.F3563 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOMEIP-TP-CONNECTIONTP-SDU-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP-TP-CONNECTIONTP-SDU-REF.cs
 namespace ValreRex.Xml.Dialects.F3564 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOMEIP_FIELD_DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_FIELD_DEPLOYMENT.cs
 namespace ValreRex.Xml.Dialects.F3565 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipNotAttributeName_() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOMEIP_MESSAGE_TYPE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_MESSAGE_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MissingClosingTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOMEIP_SERVICE_VERSION.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_VERSION.cs
 namespace ValreRex.Xml.Dialects.F3567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreAttributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3569 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MissingClosingTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SPECIFICATION-SCOPE.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/SPECIFICATION-SCOPE.Generated.cs
 namespace ValreRex.Xml.Dialects.F3570 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownTagError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SPORADIC_EVENT_TRIGGERING.cs
+// 002_ASLL/src/ValreRex.ASLL/SPORADIC_EVENT_TRIGGERING.cs
 namespace ValreRex.Xml.Dialects.F3573 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanBadAttr() => s.ExpectEqualSign();
       internal void SkipToClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SW-AXIS-INDIVIDUALCOMPU_METHOD_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW-AXIS-INDIVIDUALCOMPU_METHOD_REF.cs
 namespace ValreRex.Xml.Dialects.F3582 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ConstIndex(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/SWC-TO-SWC-OPERATION-ARGUMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC-TO-SWC-OPERATION-ARGUMENTS.cs
 namespace ValreRex.Xml.Dialects.F3584 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void errorScanExpectEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SWC-TO-SWC-OPERATION-ARGUMENTSOPERATION-IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC-TO-SWC-OPERATION-ARGUMENTSOPERATION-IREFS.cs
 namespace ValreRex.Xml.Dialects.F3585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void errorScanExpectEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SWC-TO-SWC-SIGNALDATA-ELEMENT-IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC-TO-SWC-SIGNALDATA-ELEMENT-IREFS.cs
 namespace ValreRex.Xml.Dialects.F3586 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void errorScanExpectEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SWC_IMPLEMENTATIONPER_INSTANCE_MEMORY_SIZES.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_IMPLEMENTATIONPER_INSTANCE_MEMORY_SIZES.cs
 namespace ValreRex.Xml.Dialects.F3587 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowClosingTagExpected(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F3588 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetParsedText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF.cs
 namespace ValreRex.Xml.Dialects.F3589 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetParsedText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/SW_DATA_DEF_PROPS_CONDITIONALCOMPU_METHOD_REF/SW_DATA_DEF_PROPS_CONDITIONALCOMPU_METHOD_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEF_PROPS_CONDITIONALCOMPU_METHOD_REF.cs
 namespace ValreRex.Xml.Dialects.F3592 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EatUnknownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SW_DATA_DEF_PROPS_CONDITIONALDATA_CONSTR_REF/SW_DATA_DEF_PROPS_CONDITIONALDATA_CONSTR_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEF_PROPS_CONDITIONALDATA_CONSTR_REF.cs
 namespace ValreRex.Xml.Dialects.F3593 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EatUnknownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SYLELIX/Assignable/ASLL/ECUC-PARAM-CONF-CONTAINER-DEFDESTINATION-URI-REFSDESTINATION-URI-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC-PARAM-CONF-CONTAINER-DEFDESTINATION-URI-REFSDESTINATION-URI-REF.cs
 namespace ValreRex.Xml.Dialects.F3597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int cCurScanSimpleTypeOpt(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string cReadCharData() => s.ReadOptionalText();
       internal void cScanUnknownXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFSTARGET_EEC_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EEC_REFSTARGET_EEC_REF.cs
 namespace ValreRex.Xml.Dialects.F3602 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttribute_XmlIdString_FromMap(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanTillTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF.cs
 namespace ValreRex.Xml.Dialects.F3604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipErrors() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Schema/ASLL/CODING/TD_HEADER_ID_RANGE.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_HEADER_ID_RANGE.cs
 namespace ValreRex.Xml.Dialects.F3611 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Schemas/AUTOSARSchema_49.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_COMMUNICATION_CONNECTOR.cs
 namespace ValreRex.Xml.Dialects.F3616 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __SkipError() => s.ExpectEqualSign();
       internal void __SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Schemes/CS/NV-REQUIRE-COM-SPEC.cs
+// 002_ASLL/src/ValreRex.ASLL/NV-REQUIRE-COM-SPEC.cs
 namespace ValreRex.Xml.Dialects.F3618 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanNextValueForEnumClassic(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Schnittstellen/ASLL/ASLL_classes.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_COORDINATORNM_NODE_REFSNM_NODE_REF.cs
 namespace ValreRex.Xml.Dialects.F3619 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTagEndAndIsOpen() => s.SkipAttributesUntilTagEnd();
       internal void SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SeatingProject/ASLL/VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F3627 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeStopScan() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SecurityEventContextProperties.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_CONTEXT_PROPS.cs
 namespace ValreRex.Xml.Dialects.F3630 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InnerNodePopElement() => s.PopTag();
       internal void InnerNodePushElement(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/Serializer/ASLL/DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF.cs
 namespace ValreRex.Xml.Dialects.F3635 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlScanHelperCheckInputlength(long n) => s.EnsureChars((int)n);
       internal int XmlScanHelperEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Service/SW_AXIS_INDIVIDUAL.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_AXIS_INDIVIDUAL.cs
 namespace ValreRex.Xml.Dialects.F3640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ServiceBroker/5e5f1e555cd7.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_PID_SERVICE_NEEDSAUDIENCES.cs
 namespace ValreRex.Xml.Dialects.F3641 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTagRest_() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ServiceBroker/66f648fa951d.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_PID_SERVICE_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3642 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTagRest_() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Services/ASLL/SERVICE-INTERFACE-METHOD-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE-INTERFACE-METHOD-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F3644 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SharedBase/Std/CLASS-CONTENT-CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/CLASS-CONTENT-CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3647 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopElement() => s.PopTag();
       internal void ScanEndTagCharMismatch() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SharedSourcesGit/MainGroup/ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
-// 002_ASLL/src/SinusoidModules/ASLL/DIAGNOSTIC_ACCESS_PERMISSION.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ACCESS_PERMISSION.cs
 namespace ValreRex.Xml.Dialects.F3651 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void continueScanAttributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SoftundMdl/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3653 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanGreater() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Soltabex/ASLL2.4.0/USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS.cs
 namespace ValreRex.Xml.Dialects.F3656 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownXml() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SolveNex/files/AUTOSARTypes-49/SECURED_I_PDUAUTHENTICATION_PROPS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURED_I_PDUAUTHENTICATION_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F3658 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanZeroTerminatedStringIndex(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Source_C_/ASLL/PARAMETER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F3665 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadContentUntilNextTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Source_C_/ASLL/PARAMETER_IN_ATOMIC_SWC_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F3666 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadContentUntilNextTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Source_provided/Generated_C_/ASLL/BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F3667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToRightAngleError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Source_provided/Generated_C_/ASLL/BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3668 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToRightAngleError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Sources/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS.cs
 namespace ValreRex.Xml.Dialects.F3669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnwantedAttr() => s.ExpectEqualSign();
       internal void ScanUnwantedElement(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/Sources/ASLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F3670 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -6760,85 +6760,85 @@ namespace ValreRex.Xml.Dialects.F3670 { internal static unsafe partial class Dia
       internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Sources/ASLL/ASLLModel.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_GENERIC_UDS_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F3671 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilGreaterEqualThan() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Sources/ASLL/DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_OBD_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_OBD_REF.cs
 namespace ValreRex.Xml.Dialects.F3674 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int AS(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Sources/ASLL/ETH_TP_CONNECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/ETH_TP_CONNECTION.cs
 namespace ValreRex.Xml.Dialects.F3675 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndNoAttributes() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Sources/ASLL/VFB_TIMINGCOMPONENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VFB_TIMINGCOMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3676 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string P_FindClosingTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/Sources/ASLL_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF_O.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F3678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumII(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Sources/AutomotiveSwLevelLibrary/BSW-MODE-MANAGER-ERROR-EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-MODE-MANAGER-ERROR-EVENT.cs
 namespace ValreRex.Xml.Dialects.F3682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddXmlStackElement(string sTag) => s.PushTag(sTag);
       internal void SkipTilTagOrEndOfTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Sources/CSharp/PHYS_CONSTRS.cs
+// 002_ASLL/src/ValreRex.ASLL/PHYS_CONSTRS.cs
 namespace ValreRex.Xml.Dialects.F3683 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal void SkipToTagClose() => s.ReadEndTagClose();
       internal void ThrowEndTagExpected(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/Sources/Cs/TLV_DATA_ID_DEFINITION.cs
+// 002_ASLL/src/ValreRex.ASLL/TLV_DATA_ID_DEFINITION.cs
 namespace ValreRex.Xml.Dialects.F3684 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpectedWordFailed(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ScanWordFor(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/Sources/ECU_INSTANCETP_ADDRESS_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_INSTANCETP_ADDRESS_REFS.cs
 namespace ValreRex.Xml.Dialects.F3685 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCharError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Sources/_Classes/ASLL/_DIAGNOSTIC_ACCESS_PERMISSIONENVIRONMENTAL_CONDITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/_DIAGNOSTIC_ACCESS_PERMISSIONENVIRONMENTAL_CONDITION_REF.cs
 namespace ValreRex.Xml.Dialects.F3691 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Sources/_Classes/ASLL/_DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/_DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF.cs
 namespace ValreRex.Xml.Dialects.F3692 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Special/WELTEVIK/ANALYZED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ANALYZED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF.cs
 namespace ValreRex.Xml.Dialects.F3695 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetValueUTF8() => s.ReadString();
       internal void SkipCurrentAttr() => s.ExpectEqualSign();
       internal string SubstringUTF8() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Special/WELTEVIK/ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3696 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetValueUTF8() => s.ReadString();
       internal void SkipCurrentAttr() => s.ExpectEqualSign();
       internal string SubstringUTF8() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/StructuredData/XMLHelperClasses/Generated/DiagnosticInhibitSourceEventMapping.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3706 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanContentTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Sw/ASLL/Source/ASLL/ASLL_ModuleInternalDefinitions.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERRUPT_ENTITYCALLED_ENTRYS.cs
 namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AdvancePtrIgnoreCRLF(long n) => s.ReadPosition += (uint)n;
       internal void DecreaseIndention() => s.PopTag();
@@ -6846,47 +6846,47 @@ namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe partial class Dia
       internal void GotoLessThanIgnoreCRLFBlanks() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/System/BSW-INTERNAL-TRIGGER-OCCURRED-EVENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3720 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownAttribute() => s.ExpectEqualSign();
       internal int ParseEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/System/INTERFACE_MAPPINGS.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F3721 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetScopeStamp(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/System/ValreRex/ASLL/CLIENT_ID_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_ID_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F3724 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadEndTag() => s.ReadString();
       internal void SkipName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SystemDescription/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS.cs
 namespace ValreRex.Xml.Dialects.F3725 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckTextTagEnd() => s.SkipAttributesUntilTagEnd();
       internal string ScanTextNodeToStr() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Systems/AUTOSAR_4-2-1/ASLL/SYSTEM_TIMINGTIMING_REQUIREMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_TIMINGTIMING_REQUIREMENTS.cs
 namespace ValreRex.Xml.Dialects.F3727 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckPos(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/TALNOFEN/ASLL/R_PORT_PROTOTYPEREQUIRED_COM_SPECS.cs
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPEREQUIRED_COM_SPECS.cs
 namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorRequiredTag_(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3730 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PeekOffset(long o) => (char)s.CharBuffer[s.ReadPosition + o];
       internal uint PeekUInt(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void ScanWhiteSpaceAndParams() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long PeekLong(long o) => *(long*)(s.CharBuffer + s.ReadPosition + o);
       internal uint PeekUInt(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
@@ -6894,39 +6894,39 @@ namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe partial class Dia
       internal void ScanWhiteSpaceAndParams() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TCP-IP-ICMPV-4-PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/TCP-IP-ICMPV-4-PROPS.cs
 namespace ValreRex.Xml.Dialects.F3732 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleScanError(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal char PeekChar(long o = 0) => (char)s.CharBuffer[s.ReadPosition + o];
 } } }
 
-// 002_ASLL/src/TC_2018/MC/MC_SW_EMULATION_METHOD_SUPPORTREFERENCE_TABLE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MC_SW_EMULATION_METHOD_SUPPORTREFERENCE_TABLE_REF.cs
 namespace ValreRex.Xml.Dialects.F3733 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TD_EVENT_I_SIGNALI_SIGNAL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_I_SIGNALI_SIGNAL_REF.cs
 namespace ValreRex.Xml.Dialects.F3737 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TD_EVENT_I_SIGNALPHYSICAL_CHANNEL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_I_SIGNALPHYSICAL_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F3738 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TD_EVENT_MODE_DECLARATION_TYPE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATION_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3739 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int __scanSimpleValue(string[] l) => s.ReadEnumIndex(l);
       internal void __skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TD_EVENT_OPERATION_TYPE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OPERATION_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3740 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TD_EVENT_SERVICE_INSTANCE_DISCOVERYSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_DISCOVERYSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F3741 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadCommonAttribute() => s.ExpectEqualSign();
       internal bool ReadEndOfValueTag() => s.SkipAttributesUntilTagEnd();
@@ -6934,399 +6934,399 @@ namespace ValreRex.Xml.Dialects.F3741 { internal static unsafe partial class Dia
       internal int ReadSReference(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/TD_EVENT_SERVICE_INSTANCE_DISCOVERYSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_DISCOVERYSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3742 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadEndOfTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/TD_EVENT_SERVICE_INSTANCE_DISCOVERY_TYPE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_DISCOVERY_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3743 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int __scanSimpleValue(string[] l) => s.ReadEnumIndex(l);
       internal void __skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TD_EVENT_SERVICE_INSTANCE_EVENT_TYPE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_EVENT_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3744 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int __scanSimpleValue(string[] l) => s.ReadEnumIndex(l);
       internal void __skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_FIELD_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F3745 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int __scanSimpleValue(string[] l) => s.ReadEnumIndex(l);
       internal void __skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF.cs
 namespace ValreRex.Xml.Dialects.F3748 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttvalueEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/TIME_BASE_RESOURCE_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/TIME_BASE_RESOURCE_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3749 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CreateUnknownAttributeException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF.cs
 namespace ValreRex.Xml.Dialects.F3750 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CreateUnknownAttributeException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TIMING-DESCRIPTION-EVENT-CHAIN.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING-DESCRIPTION-EVENT-CHAIN.cs
 namespace ValreRex.Xml.Dialects.F3751 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknowSkip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TIMING_CONDITION_FORMULATIMING_ARGUMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_CONDITION_FORMULATIMING_ARGUMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3753 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReserveNextRead(long n) => s.EnsureChars((int)n);
       internal void ScanElement() => s.ExpectEqualSign();
       internal int ScanEnumElement(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/TIMING_CONDITION_FORMULATIMING_CONDITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_CONDITION_FORMULATIMING_CONDITION_REF.cs
 namespace ValreRex.Xml.Dialects.F3754 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReserveNextRead(long n) => s.EnsureChars((int)n);
       internal void ScanElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TLS_IAM_REMOTE_SUBJECT.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_IAM_REMOTE_SUBJECT.cs
 namespace ValreRex.Xml.Dialects.F3755 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanJunkAttributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TSL/ASLL/BSW_CALLED_ENTITY.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_CALLED_ENTITY.cs
 namespace ValreRex.Xml.Dialects.F3757 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExitTag() => s.PopTag();
 } } }
 
-// 002_ASLL/src/Teldenex.EVSARO.CA4.160-00413-021-RelA.Lib/ValreRex.ASLL_025.cs
+// 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_PROVIDE_RESOURCE.cs
 namespace ValreRex.Xml.Dialects.F3765 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureTokenSpace(long n) { s.SkipWhitespaceAndComments(); s.EnsureChars((int)n); }
 } } }
 
-// 002_ASLL/src/ThirdParty/ASLL/GENERAL_PURPOSE_CONNECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/GENERAL_PURPOSE_CONNECTION.cs
 namespace ValreRex.Xml.Dialects.F3770 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ZBS_RemoveExtraAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Toolbox/BUILD/InternalSource/ValreRex/ASLL/CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF.cs
 namespace ValreRex.Xml.Dialects.F3773 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowInvalidAttributeException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Toolbox/ValreRex.ASLL/Elements/CLIENT_SERVER_INTERFACE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_INTERFACE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F3778 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToNextAttr() => s.ExpectEqualSign();
       internal void SkipCurrPosForward(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/Tools/ASLL/COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F3785 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Tools/ASLLGenerator/ASLL/TTCAN_CLUSTER_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_CLUSTER_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3787 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseError_ElmntMissing() => s.ReadEndTagClose();
       internal void ScanAttrSkip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Tools/ValreRex.ASLL/AsllPR_PORT_PROTOTYPEMapping.cs
+// 002_ASLL/src/ValreRex.ASLL/PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3789 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorRecoveryTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/TorvaNor/a-sll2Source/Model44/Gesamt_Specialization/DIAGNOSTICSERVICETABLEREFCONDITIONALDIAGNOSTICSERVICETABLEREFtoType.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTICSERVICETABLEREFCONDITIONALDIAGNOSTICSERVICETABLEREFtoType.cs
 namespace ValreRex.Xml.Dialects.F3793 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string BufferedText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/TorvaNor/a-sll2Source/Model44/Gesamt_Specialization/DIAGNOSTICSERVICETABLEREFCONDITIONALtoType.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTICSERVICETABLEREFCONDITIONALtoType.cs
 namespace ValreRex.Xml.Dialects.F3794 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/TrafficABSC.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_TRAFFIC_LIMITATION.cs
 namespace ValreRex.Xml.Dialects.F3798 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlGetNextTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Treffpunkt/ASLL/DIAGNOSTIC_PARAMETER_SUPPORT_INFO.h.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_PARAMETER_SUPPORT_INFO.h.cs
 namespace ValreRex.Xml.Dialects.F3800 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BypassUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Treffpunkt/ASLL/DIAGNOSTIC_PERIODIC_RATE.h.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_PERIODIC_RATE.h.cs
 namespace ValreRex.Xml.Dialects.F3801 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BypassUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TypeDefs.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CHOICE_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3805 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ToBodyStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/U8.7/source/assemblies/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSUMED_SERVICE_INSTANCE_REF_CONDITIONALCONSUMED_SERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F3808 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowTagNotClosed() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/UCM_DESCRIPTIONUCM_MODULE_INSTANTIATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/UCM_DESCRIPTIONUCM_MODULE_INSTANTIATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3809 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Forwards() => s.ExpectEqualSign();
       internal int ScanToken(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/UNASSIGN-FRAME-ID.cs
+// 002_ASLL/src/ValreRex.ASLL/UNASSIGN-FRAME-ID.cs
 namespace ValreRex.Xml.Dialects.F3811 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnrecognizedAttribute() => s.ReadEndTagClose();
       internal void UnrecognizedTagsScanEndCurrentTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/UP_NM_LWB_FA2/ASLL/CAN_NM_NODERX_NM_PDU_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_NM_NODERX_NM_PDU_REFS.cs
 namespace ValreRex.Xml.Dialects.F3813 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagGreaterThanMissing() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/UP_NM_LWB_FA2/ASLL/CAN_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3814 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetContent() => s.ReadOptionalText();
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/UnitTests/ASLL_2_1_0/BSW_COMPOSITION_TIMINGIMPLEMENTATION_REFSIMPLEMENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_COMPOSITION_TIMINGIMPLEMENTATION_REFSIMPLEMENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3820 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanContentString() => s.ReadString();
       internal string ScanStringNoEndTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/UnitTests/Cpo/ASLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_DESCRIPTIONREQUIRED_DATAS.cs
 namespace ValreRex.Xml.Dialects.F3821 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindStartTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Untitled_Session.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_TO_APPLICATION_PARTITION_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F3822 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ToGtError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/UserData/CSharp/Headers/obj/asll19/3.0.0-803d15d5ea7d1bed2c38582ced5f36d25d077527/XmlContext/ROLE_BASED_MC_DATA_ASSIGNMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/ROLE_BASED_MC_DATA_ASSIGNMENT.cs
 namespace ValreRex.Xml.Dialects.F3823 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownTagException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/UserDocumentation/pre-generated/ExtensionBlock.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER.cs
 namespace ValreRex.Xml.Dialects.F3824 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Utility/XmlHelper/XML/TIMING_CONDITION.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_CONDITION.cs
 namespace ValreRex.Xml.Dialects.F3825 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForEndTagOrImplicitClosing() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/V/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.cs
 namespace ValreRex.Xml.Dialects.F3827 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNonVALREREXXmlEntities() => s.ExpectEqualSign();
       internal bool ScanRestOfEmptyOrFullEndTag() => s.SkipAttributesUntilTagEnd();
       internal void ScanRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/V071/ASLL/Toolbox.Gen/CONSUMED_SERVICE_INSTANCE_ext.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFSROUTING_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F3828 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool FirstChildElementIsEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/V2/ASLL/Classes/AUTOSAR/VARIABLE-DATA-PROTOTYPE-IN-COMPOSITION-INSTANCE-REFTARGET-VARIABLE-DATA-PROTOTYPE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE-DATA-PROTOTYPE-IN-COMPOSITION-INSTANCE-REFTARGET-VARIABLE-DATA-PROTOTYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F3834 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipIt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/V3.1.0/ASLL_V3A-X_CSharp_v49/ASLL/src/OBD/NM_NETWORKHANDLE.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_NETWORK_HANDLESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3835 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanValueStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/V4.x.x/ARPackage/Communication/Flexray/ArTpConfig/AbtractChannel/FlexrayArTpChannel/FlexrayArTpChannelElements/FlexrayArTpChannelFlowControlPduRef.cs
+// 002_ASLL/src/ValreRex.ASLL/FlexrayArTpChannelFlowControlPduRef.cs
 namespace ValreRex.Xml.Dialects.F3838 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributesToCache() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/V4.x.x/ARPackage/Communication/Flexray/ArTpConfig/AbtractChannel/FlexrayArTpChannel/FlexrayArTpChannelElements/FlexrayArTpChannelNPduRefs.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CHANNELN_PDU_REFSN_PDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3839 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributesToCache() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/V8_Model_ASLL/Lib/Classes/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.cs
 namespace ValreRex.Xml.Dialects.F3844 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int TryReadAttribute_Enum_Names(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/VALREREX.TOOLBOX.ASLL/ValreRex.ASLL/PNC-MAPPINGWAKEUP-FRAME-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/PNC-MAPPINGWAKEUP-FRAME-REFS.cs
 namespace ValreRex.Xml.Dialects.F3849 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SkipToChildren() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/VALREREX_SUITE/Src/iExpose/iExpose/ARXML/ASLL/END_TO_END_TRANSFORMATION_I_SIGNAL_PROPSEND_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_TRANSFORMATION_I_SIGNAL_PROPSEND_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS.cs
 namespace ValreRex.Xml.Dialects.F3851 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTagPrivate() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/VAR-IMPL/BSW-PER-INSTANCE-MEMORY-POLICY.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-PER-INSTANCE-MEMORY-POLICY.cs
 namespace ValreRex.Xml.Dialects.F3852 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InvalidAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.gen.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.gen.cs
 namespace ValreRex.Xml.Dialects.F3854 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanMember(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipMember() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF.gen.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF.gen.cs
 namespace ValreRex.Xml.Dialects.F3855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanMember(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipMember() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/VEHICLE_ROLLOUT_STEP.ShortNameFragments.cs
+// 002_ASLL/src/ValreRex.ASLL/VEHICLE_ROLLOUT_STEP.ShortNameFragments.cs
 namespace ValreRex.Xml.Dialects.F3858 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/VEHICLE_ROLLOUT_STEP.UCM_PROCESSINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/VEHICLE_ROLLOUT_STEP.UCM_PROCESSINGS.cs
 namespace ValreRex.Xml.Dialects.F3859 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/VELVALIA/Parsers/ASLL/TP_ADDRESS_Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/TP_ADDRESS_Generated.cs
 namespace ValreRex.Xml.Dialects.F3860 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipWhitespaceAndExpectEndToken() => s.ReadEndTagClose();
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3863 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FinalizeScanAttribute() => s.ExpectEqualSign();
       internal string GetValueString() => s.ReadString();
 } } }
 
-// 002_ASLL/src/Valid_ECUC_Blueprints/ASLL_P01-2_ExternalSecOcComponents_v1.0.0.arxml15/ASLL_P01_2_ExternalSecOcComponents_classes_generated_from_ASPathLib.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3868 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadTextContent() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/VallaVia/XSD/XSD_DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF_c.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF.cs
 namespace ValreRex.Xml.Dialects.F3870 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExAttribute() => s.ExpectEqualSign();
       internal string ScanValueOnly() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ValreRex-ARAL/ValreRex.ASLL/ARElement/sWCBSW/SWC_BSW_MAPPINGRUNNABLE_MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_BSW_MAPPINGRUNNABLE_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F3873 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void zPopPath() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ValreRex-ASLL.Dev/src/Items/Layers/SECURITY_EVENT_DEFINITION/SECURITY_EVENT_DEFINITION.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_DEFINITION.cs
 namespace ValreRex.Xml.Dialects.F3874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void OpenTagUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex-ASLL/ASLL/diagnostic-routine.cs
+// 002_ASLL/src/ValreRex.ASLL/diagnostic-routine.cs
 namespace ValreRex.Xml.Dialects.F3875 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownAttrSkipValue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex-Autosar-ASLL/ASLL/ASLL_CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3877 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTagBeginEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex-Xml/NETFrameworkASLL/FORBIDDEN_SIGNAL_PATHPHYSICAL_CHANNEL_REFSPHYSICAL_CHANNEL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FORBIDDEN_SIGNAL_PATHPHYSICAL_CHANNEL_REFSPHYSICAL_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F3882 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NotExpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL-42.0.0/ValreRex.ASLL-42.0.0/CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F3887 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlScanAttributeAndSkipBlanks() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.2.cs
+// 002_ASLL/src/ValreRex.ASLL/DEPENDENCY_ON_ARTIFACTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3892 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanWrongEnd_() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.3.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_INSTANCE.cs
 namespace ValreRex.Xml.Dialects.F3894 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RecoverAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.49.0/CouplingPortConnection_top.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_CONNECTIONNODE_PORTS.cs
 namespace ValreRex.Xml.Dialects.F3897 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _FailOnIllegalEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.5.cs
+// 002_ASLL/src/ValreRex.ASLL/SimpleTypes_ECUC-ENVIRONMENT.cs
 namespace ValreRex.Xml.Dialects.F3898 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int __ScanSimple(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.App/UDP_NM_NODE.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_NM_NODE.cs
 namespace ValreRex.Xml.Dialects.F3902 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadAttributeText() => s.ExpectEqualSign();
       internal void Throw_UnknownChar() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.CSharp/ECUC_CHOICE_CONTAINER_DEF/GEN/ECUC_CHOICE_CONTAINER_DEFCHOICES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CHOICE_CONTAINER_DEFCHOICES.cs
 namespace ValreRex.Xml.Dialects.F3907 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StopAndThrow(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void skipTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.Classes/DIAGNOSTIC-CONTROL-DTC-SETTINGDTC-SETTING-CLASS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-CONTROL-DTC-SETTINGDTC-SETTING-CLASS-REF.cs
 namespace ValreRex.Xml.Dialects.F3908 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastGarbage() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.Common/Generated/InlineArrayFileExtern.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTIONPREDECESSOR_ACTION_REFSPREDECESSOR_ACTION_REF.cs
 namespace ValreRex.Xml.Dialects.F3909 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SkipEmptyElementEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.Data/BAS_Elements.cs
+// 002_ASLL/src/ValreRex.ASLL/BAS_Elements.cs
 namespace ValreRex.Xml.Dialects.F3911 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.DllCS/ASLL/SECURE_COMMUNICATION_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE_COMMUNICATION_PROPS.cs
 namespace ValreRex.Xml.Dialects.F3912 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorExpectedTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal string[] m_aScanStack => s.TagStack;
       internal int m_iStackPos { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.Generated/ValreRex.Xsd.gen.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFSI_PDU_IDENTIFIER_UDP_REF.cs
 namespace ValreRex.Xml.Dialects.F3914 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknown() => s.ExpectEqualSign();
       internal string ScanVMI() => s.ReadOptionalText();
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.IXRILIO/ASLL/ETH_TCP_IP_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/ETH_TCP_IP_PROPS.cs
 namespace ValreRex.Xml.Dialects.F3916 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.Rte/69_BswInterruptEntityMangedModeGroups.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERRUPT_ENTITYMANAGED_MODE_GROUPS.cs
 namespace ValreRex.Xml.Dialects.F3929 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeUnknown() => s.ExpectEqualSign();
       internal void SkipEndTag() => s.ReadEndTagClose();
       internal int __AttributeEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.XmlSer.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_CLIENT_SERVER_ENTRYSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3934 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AtEndTagBeginning() => s.SkipAttributesUntilTagEnd();
       internal void ParentElementScanned() => s.PopTag();
@@ -7335,18 +7335,18 @@ namespace ValreRex.Xml.Dialects.F3934 { internal static unsafe partial class Dia
       internal void SkipOverUnknownProperty() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3935 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownXmlAttributeOrEndTag() => s.ExpectEqualSign();
       internal bool TryScanToChildContent() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/2.0.0.0/SW_BIT_REPRESENTATION.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_BIT_REPRESENTATION.cs
 namespace ValreRex.Xml.Dialects.F3940 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreOrMwXmlTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/2.0.0.0/SW_CALPRM_AXISBASE_TYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_CALPRM_AXISBASE_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F3941 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetMixedThisField() => s.ReadOptionalText();
       internal void IgnoreOrMwXmlTag() => s.ExpectEqualSign();
@@ -7360,12 +7360,12 @@ namespace ValreRex.Xml.Dialects.F3947 { internal static unsafe partial class Dia
       internal void SkipToTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/AR-CLASSES/XML-CLASSES/CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT.cs
 namespace ValreRex.Xml.Dialects.F3949 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void attributeIgnore() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/AR44-I-Foundation/MEMORY_SECTION_LOCATION.cs
+// 002_ASLL/src/ValreRex.ASLL/MEMORY_SECTION_LOCATION.cs
 namespace ValreRex.Xml.Dialects.F3950 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RPop() => s.PopTag();
       internal void RPush(string sTag) => s.PushTag(sTag);
@@ -7373,7 +7373,7 @@ namespace ValreRex.Xml.Dialects.F3950 { internal static unsafe partial class Dia
       internal uint sXml => s.LineNumber;
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/AR44-I-Foundation/META_DATA_ITEM.cs
+// 002_ASLL/src/ValreRex.ASLL/META_DATA_ITEM.cs
 namespace ValreRex.Xml.Dialects.F3951 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RPop() => s.PopTag();
       internal void RPush(string sTag) => s.PushTag(sTag);
@@ -7381,81 +7381,81 @@ namespace ValreRex.Xml.Dialects.F3951 { internal static unsafe partial class Dia
       internal uint sXml => s.LineNumber;
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ARObject/DataType/DIAGNOSTICOCCURRENCECOUNTERPROCESSINGENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTICOCCURRENCECOUNTERPROCESSINGENUM.cs
 namespace ValreRex.Xml.Dialects.F3954 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int LookUpValue(string[] l) => s.ReadEnumIndex(l);
       internal void UnexpectedXmlTAG() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ARObject/DataType/DIAGNOSTICOPERATIONCYCLETYPEENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTICOPERATIONCYCLETYPEENUM.cs
 namespace ValreRex.Xml.Dialects.F3955 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int LookUpValue(string[] l) => s.ReadEnumIndex(l);
       internal void UnexpectedXmlTAG() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ARObject/DataType/DIAGNOSTICPERIODICRATECATEGORYENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTICPERIODICRATECATEGORYENUM.cs
 namespace ValreRex.Xml.Dialects.F3956 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int LookUpValue(string[] l) => s.ReadEnumIndex(l);
       internal void UnexpectedXmlTAG() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ARObject/DataType/DIAGNOSTICPROCESSINGSTYLEENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTICPROCESSINGSTYLEENUM.cs
 namespace ValreRex.Xml.Dialects.F3957 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int LookUpValue(string[] l) => s.ReadEnumIndex(l);
       internal void UnexpectedXmlTAG() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ARObject/DataType/DIAGNOSTICRECORDTRIGGERENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTICRECORDTRIGGERENUM.cs
 namespace ValreRex.Xml.Dialects.F3958 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedXmlTAG() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/AR_4.9.0/Classes/Global.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ERROR_MAPPINGSYSTEM_SIGNAL_REF.cs
 namespace ValreRex.Xml.Dialects.F3960 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool GotoNextChild() => s.SkipAttributesUntilTagEnd();
       internal void RaiseErrorEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/DLT_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F3967 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool STag() => s.SkipAttributesUntilTagEnd();
       internal void badAtt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/ECUC_REFERENCE_VALUEDEFINITION_REF.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_REFERENCE_VALUEDEFINITION_REF.Generated.cs
 namespace ValreRex.Xml.Dialects.F3968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumBinaryIL(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipUnscannedTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/ECUC_REFERENCE_VALUEVALUE_REF.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_REFERENCE_VALUEVALUE_REF.Generated.cs
 namespace ValreRex.Xml.Dialects.F3969 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnscannedTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/EOC_EVENT_REFBSW_MODULE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EVENT_REFBSW_MODULE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F3970 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __SequenceFailHandle() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/EOC_EVENT_REFEVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EVENT_REFEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3971 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __SequenceFailHandle() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/Elements/Communication/GLOBAL-TIME-DOMAIN/GLOBAL_TIME_DOMAIN.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAIN.cs
 namespace ValreRex.Xml.Dialects.F3972 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal void EndTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/VIEW_MAP.geh.cs
+// 002_ASLL/src/ValreRex.ASLL/VIEW_MAPSECOND_ELEMENT_REFSSECOND_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUntilTag() => s.ReadOptionalText();
       internal void UnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL_DIAGNOSTIC-PARAMETER.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_PARAMETERDATA_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F3985 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EndTagEx() => s.SkipAttributesUntilTagEnd();
       internal void ExtraAttribute() => s.ExpectEqualSign();
@@ -7467,7 +7467,7 @@ namespace ValreRex.Xml.Dialects.F3990 { internal static unsafe partial class Dia
       internal void __UnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ActiveElements/TD_EVENT_FR_CLUSTER_CYCLE_START.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FR_CLUSTER_CYCLE_START.cs
 namespace ValreRex.Xml.Dialects.F3993 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
@@ -7488,7 +7488,7 @@ namespace ValreRex.Xml.Dialects.F4003 { internal static unsafe partial class Dia
       internal string ScanTextPrefix() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Biz/Impl/DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F4015 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyncScan() => s.ExpectEqualSign();
 } } }
@@ -7503,34 +7503,34 @@ namespace ValreRex.Xml.Dialects.F4029 { internal static unsafe partial class Dia
       internal void SkipRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/CP/CP/CPDO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF.cs
 namespace ValreRex.Xml.Dialects.F4030 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedKeyword() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/CP/CP/CPDO_IP_INTERFACEDO_IP_ROUTING_ACTIVATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_INTERFACEDO_IP_ROUTING_ACTIVATIONS.cs
 namespace ValreRex.Xml.Dialects.F4031 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanRightAngleWithNoError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/CP/CP/CPDO_IP_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4032 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanRightAngleWithNoError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Classes/ASLL/HW-ATTRIBUTE-DEF/HW-ATTRIBUTE-DEF.UNIT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/HW-ATTRIBUTE-DEF.UNIT_REF.cs
 namespace ValreRex.Xml.Dialects.F4042 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanFragmentFollowingChar(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanFragmentPurgingWSIfFollowedByUnexpectedTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Classes/ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS.cs
 namespace ValreRex.Xml.Dialects.F4043 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportUnorderedElement(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void TagStackPop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Classes/ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F4044 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportUnorderedElement(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void TagStackPop() => s.PopTag();
@@ -7587,23 +7587,23 @@ namespace ValreRex.Xml.Dialects.F4072 { internal static unsafe partial class Dia
       internal void ScanEndOpenTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/DataModel/DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F4074 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadCData() => s.ReadString();
       internal int ReadEnumStr(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Definition/base_A_ASLL/LIN_SLAVE_CONFIG_IDENT.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_SLAVE_CONFIG_IDENT.cs
 namespace ValreRex.Xml.Dialects.F4075 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilZeroWhitespaceScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Definition/base_A_ASLL/LIN_SLAVE_CONFIG_IDENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_SLAVE_CONFIG_IDENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4076 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilZeroWhitespaceScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Definition/base_A_ASLL/LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4077 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilZeroWhitespaceScanEndTag() => s.ReadEndTagClose();
 } } }
@@ -7625,40 +7625,40 @@ namespace ValreRex.Xml.Dialects.F4089 { internal static unsafe partial class Dia
       internal int ScanStringToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/E__AUTOSAR/DTDS/DiagnosticExtractTemplate/FibexCore/CommonStructure/Diagnostic/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF_PROT.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF_PROT.cs
 namespace ValreRex.Xml.Dialects.F4090 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void INTERNAL_PARSING_ERROR1() => s.ExpectEqualSign();
       internal int ParseEnumAttributeValue2(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/E__AUTOSAR/DTDS/DiagnosticExtractTemplate/FibexCore/CommonStructure/Diagnostic/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCESHORT_NAME_FRAGMENTS_PROT.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCESHORT_NAME_FRAGMENTS_PROT.cs
 namespace ValreRex.Xml.Dialects.F4091 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopElementName() => s.PopTag();
       internal void PushElementName(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/GENERATED_CLASS_13845.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUS_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4095 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool HandleSpecialCharacters() => s.SkipAttributesUntilTagEnd();
       internal void NotInSequence() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Generated/PNC_MAPPING_IDENT.cs
+// 002_ASLL/src/ValreRex.ASLL/PNC_MAPPING_IDENT.cs
 namespace ValreRex.Xml.Dialects.F4098 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTemplate_Tag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Generated/PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4099 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Generated/TTCAN_ABSOLUTELY_SCHEDULED_TIMING.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_ABSOLUTELY_SCHEDULED_TIMING.cs
 namespace ValreRex.Xml.Dialects.F4101 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowWrongAttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Generated/Types/DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F4103 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint _p_iParsePos => s.LineNumber;
       internal int getEnumeration(string[] l) => s.ReadAttributeEnumIndex(l);
@@ -7666,17 +7666,17 @@ namespace ValreRex.Xml.Dialects.F4103 { internal static unsafe partial class Dia
       internal void skipToStartChar() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Generated/_cs/V49.0.0/MODELLING/PERSISTENCY_FILE_STORAGE.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_FILE_STORAGE.cs
 namespace ValreRex.Xml.Dialects.F4105 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/HeadersZ/COM_EVENT_GRANTDESIGN_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_EVENT_GRANTDESIGN_REF.cs
 namespace ValreRex.Xml.Dialects.F4106 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/HeadersZ/COM_EVENT_GRANTSERVICE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_EVENT_GRANTSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F4107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ExpectChoice(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void IgnoreUnexpectedAttribute() => s.ExpectEqualSign();
@@ -7687,7 +7687,7 @@ namespace ValreRex.Xml.Dialects.F4116 { internal static unsafe partial class Dia
       internal void ErrScanEndHVK() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Impl_01.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF.cs
 namespace ValreRex.Xml.Dialects.F4118 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextRest() => s.ReadString();
 } } }
@@ -7707,7 +7707,7 @@ namespace ValreRex.Xml.Dialects.F4125 { internal static unsafe partial class Dia
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Models/DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFSECU_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFSECU_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F4130 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttError() => s.ExpectEqualSign();
 } } }
@@ -7717,7 +7717,7 @@ namespace ValreRex.Xml.Dialects.F4138 { internal static unsafe partial class Dia
       internal void ThrowExpectedKnownAttributeOrDone() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/PORT_INTERFACE_BLUEPRINT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_INTERFACE_BLUEPRINT_MAPPINGPORT_INTERFACE_BLUEPRINT_REF.cs
 namespace ValreRex.Xml.Dialects.F4140 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetValue() => s.ReadOptionalText();
 } } }
@@ -7728,17 +7728,17 @@ namespace ValreRex.Xml.Dialects.F4143 { internal static unsafe partial class Dia
       internal void SkipProperty() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Parameter/PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4147 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _ScanForAppend() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Primitives/Object/HTTP_ACCEPT_ENCODING.cs
+// 002_ASLL/src/ValreRex.ASLL/HTTP_ACCEPT_ENCODING.cs
 namespace ValreRex.Xml.Dialects.F4148 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/REFERENCE-BASE/REFERENCE-BASE-PACKAGE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/REFERENCE-BASE-PACKAGE-REF.cs
 namespace ValreRex.Xml.Dialects.F4151 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __skip_attribute() => s.ExpectEqualSign();
 } } }
@@ -7758,12 +7758,12 @@ namespace ValreRex.Xml.Dialects.F4161 { internal static unsafe partial class Dia
       internal void UnexpectedAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/SHORT_NAME_FRAGMENT_11CompuMethodNeedsSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DTC_STATUS_CHANGE_NOTIFICATION_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4162 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagMissing() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTERDESIGN_REFSDESIGN_REF.cs
 namespace ValreRex.Xml.Dialects.F4163 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadEOpeningTag() => s.SkipAttributesUntilTagEnd();
 } } }
@@ -7794,7 +7794,7 @@ namespace ValreRex.Xml.Dialects.F4180 { internal static unsafe partial class Dia
       internal void FindEndOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/TTCAN-PHYSICAL-CHANNELMANAGED-PHYSICAL-CHANNEL-REFS2Internal.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F4181 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnknownContent() => s.ExpectEqualSign();
 } } }
@@ -7815,250 +7815,250 @@ namespace ValreRex.Xml.Dialects.F4187 { internal static unsafe partial class Dia
       internal string ReadAttrString() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_COMMUNICATION_CONNECTOR/ECU_COMM_PORT_INSTANCES.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES.Xml.cs
 namespace ValreRex.Xml.Dialects.F4188 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DoUnknownContents(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ExitScope() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.47/BSW_TIMING_EVENTSTARTS_ON_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTSTARTS_ON_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4195 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ConstInt(uint i) => *(int*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR_PORT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4196 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndOrRest() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL/DDS_REQUIRED_SERVICE_INSTANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_REQUIRED_SERVICE_INSTANCE.cs
 namespace ValreRex.Xml.Dialects.F4198 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CompleteEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL/Hardware/HW.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_CATEGORYHW_ATTRIBUTE_DEFS.cs
 namespace ValreRex.Xml.Dialects.F4199 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void LevelPop() => s.PopTag();
       internal void LevelPush(string sTag) => s.PushTag(sTag);
       internal void ReportEndTagRequestFailed() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/XML/API/Public/Application/scaner/app_array_elementindex_data_type_ref.cs.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF.Read.cs
 namespace ValreRex.Xml.Dialects.F4210 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string CheckEnd() => s.ReadString();
       internal void SkipScanAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/_-v49--/default/COMPOSITE_RULE_BASED_VALUE_SPECIFICATION.1.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITE_RULE_BASED_VALUE_SPECIFICATION.1.cs
 namespace ValreRex.Xml.Dialects.F4217 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _ScanErrorGT() => s.ReadEndTagClose();
       internal void _SkipSpaces() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/_-v49--/default/COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING/SHORT_NAME_FRAGMENTS.1.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4218 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _ScanErrorGT() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/classesDIAGNOSTIC-FREEZE-FRAMESH.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4222 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndOfBeginTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/gen/DIAGNOSTICALERTEVENT4_DATANeedsDOCUMENTATION_CONTEXT.cs
+// 002_ASLL/src/ValreRex.ASLL/DOCUMENTATION_CONTEXT.cs
 namespace ValreRex.Xml.Dialects.F4226 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagMissing() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/issue.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F4227 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FastForwardUntilAfterLastEndTag() => s.ReadEndTagClose();
       internal void SkipUntilAfterNextSpace() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/src/diagnostic_com_control/DIAGNOSTIC-COM-CONTROLACCESS-PERMISSION-REF/DIAGNOSTIC-COM-CONTROLACCESS-PERMISSION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-COM-CONTROLACCESS-PERMISSION-REF.cs
 namespace ValreRex.Xml.Dialects.F4230 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseAttribEnumSimple(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL_v2/CLIENT_SERVER_OPERATION_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_OPERATION_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF.cs
 namespace ValreRex.Xml.Dialects.F4244 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string XmlScanCdata() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex.AUTOSAR/ValreRex.AUTOSAR.Base/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F4246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipOtherAttributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.Automotive.ARXML.SOMEIP/_V011000/SO-AD-CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/SO-AD-CONFIG.cs
 namespace ValreRex.Xml.Dialects.F4249 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void xh_SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.Automotive.Standards/ASLL/ECU_COMM_PORT_INSTANCES.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES.cs
 namespace ValreRex.Xml.Dialects.F4251 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PlaceProcessMark() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ValreRex.Autosar.ARPackage.Collection/ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4252 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSkipTag() => s.ExpectEqualSign();
       internal bool ScanTagEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.DaVinci.ExtendedDataTypeDataTypeFormulasLib/lib_ExtendedDataTypeDataTypeFormulasLib/Class1.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_ECUBUS_SPECIFIC_NM_ECU.cs
 namespace ValreRex.Xml.Dialects.F4254 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Read() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.Dev/Jupyter/AutosarSoftwareLinkageLibrary/ASLL.Code/CODECODE_FRAGMENTS/ASLL.CODEARTIFACT_DESCRIPTORS.cs
+// 002_ASLL/src/ValreRex.ASLL/CODEARTIFACT_DESCRIPTORS.cs
 namespace ValreRex.Xml.Dialects.F4255 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorEndTagExpected(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex.Dev/Jupyter/AutosarSoftwareLinkageLibrary/ASLL.Code/CODECODE_FRAGMENTS/ASLL.CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF.cs
 namespace ValreRex.Xml.Dialects.F4256 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownAttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.Dev/Jupyter/AutosarSoftwareLinkageLibrary/ASLL.Code/CODECODE_FRAGMENTS/ASLL.CODESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CODESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4257 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorEndTagExpected(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex.Galmeno.V3/root/Asll/ASLLpartials/15_element_reference.partial.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4259 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_fnHandleUnknownAttribute() => s.ExpectEqualSign();
       internal int m_fnUnquoteConstantValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex.Galmeno.V3/root/bit/Asll/ASLLpartials/10_element_definition.partial.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4260 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_fnClosingParenthesisExpected() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.LanteRel/1_24898/DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F4262 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DEBUG_POP_EMC_XML_TAG() => s.PopTag();
       internal void DEBUG_PUSH_EMC_XML_TAG(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex.Models.ARPackage.Generated/CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE.cs
 namespace ValreRex.Xml.Dialects.F4264 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanInvalidEndTagPart2() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.PARCore.5.0/ASLL/AUTOSAR-LIF/STD/C/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs
 namespace ValreRex.Xml.Dialects.F4265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValueWithMarkup() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex.SAL/ValreRex.ASLL/TRIGGER_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F4267 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleEndTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex.SAL/ValreRex.ASLL/TRIGGER_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4268 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleEndTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex.Semanticweb.ASAM.SL/SoftwareLibrary.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4269 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nSearchNodeLevel { get => (uint)s.TagDepth; set => s.TagDepth = (int)value; }
 } } }
 
-// 002_ASLL/src/ValreRex.Toolbox/Tool.Library/ValreRex.ASLL/ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF.cs
+// 002_ASLL/src/ValreRex.ASLL/ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF.cs
 namespace ValreRex.Xml.Dialects.F4280 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadXmlEnumVal(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex.Toolbox/autosar-library-logic/src/ValreRex.ASLL/Classes/SOCKET-ADDRESS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET-ADDRESS.cs
 namespace ValreRex.Xml.Dialects.F4281 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex.WELTEVIK/ValreRex.WELTEVIK.DIAGNOSTIC-OPERATION-CYCLESHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4285 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool FindGreater() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.Xml.Helper/Source/Generated/XmlText_AutosarFR4.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF.cs
 namespace ValreRex.Xml.Dialects.F4287 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanStringContent() => s.ReadString();
       internal void SkipNonelement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/AR/DataModel/AR001_ARXML_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4288 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUntilStartTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/AR2/DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_UDS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPINGTROUBLE_CODE_UDS_REF.cs
 namespace ValreRex.Xml.Dialects.F4289 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int XsdEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ARArchive/SW_DATA_DEF_PROPS_CONDITIONALIMPLEMENTATION_DATA_TYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEF_PROPS_CONDITIONALIMPLEMENTATION_DATA_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4291 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CmpLookup(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL.NM_PDU.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_PDU.cs
 namespace ValreRex.Xml.Dialects.F4294 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowEndTagXmlScanException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL.Runtime/SOCKET-CONNECTIONALLOWED-I-PV-6-EXT-HEADERS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET-CONNECTIONALLOWED-I-PV-6-EXT-HEADERS-REF.cs
 namespace ValreRex.Xml.Dialects.F4295 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int LookupEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void TryIgnoreUnknownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL.Runtime/SOCKET-CONNECTIONALLOWED-TCP-OPTIONS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET-CONNECTIONALLOWED-TCP-OPTIONS-REF.cs
 namespace ValreRex.Xml.Dialects.F4296 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TryIgnoreUnknownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/3/UdpAsllDefs.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_NM_NODENM_IF_ECU_REF.cs
 namespace ValreRex.Xml.Dialects.F4304 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DoNotFullyUnderstand() => s.ExpectEqualSign();
       internal string GetStringBetweenEntity() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/30_ValreRex.ASLL.DIAGNOSTIC_COMMUNICATION_CONTROL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_STORAGE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4305 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void reportBadCharFound() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/6_ServiceInterfaces/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF.cs
 namespace ValreRex.Xml.Dialects.F4306 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanLookupEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/6_ServiceInterfaces/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF.cs
 namespace ValreRex.Xml.Dialects.F4307 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanLookupEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/APL/V31/PARAMETER_ACCESS.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_ACCESS.cs
 namespace ValreRex.Xml.Dialects.F4309 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NotClosedError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/ARAXIS/ARMsg/ARPS/StaticSegment/ClientServerInterface/ClientServerOperation/CLIENT-SERVER-OPERATION-MAPPING/CLIENT-SERVER-OPERATION-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-OPERATION-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4311 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownXsiAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/ASLL-03.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_INSTANCE_PROPS.cs
 namespace ValreRex.Xml.Dialects.F4314 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsEqualtag(uint v) => *(uint*)(s.CharBuffer + s.ReadPosition) == v;
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/ASLL/Elements/xsDocument/ApplicationLayerCore/MultipleAlInstanceManagement/UDP_NmNodePeer.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_NM_NODECONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F4318 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Get32Bits(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal long Get64Bits(long o) => *(long*)(s.CharBuffer + s.ReadPosition + o);
@@ -8066,12 +8066,12 @@ namespace ValreRex.Xml.Dialects.F4318 { internal static unsafe partial class Dia
       internal void ScanSkip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/ASLL_Filter.cs
+// 002_ASLL/src/ValreRex.ASLL/TCP_OPTION_FILTER_LISTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4319 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowBracketException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/ArElement.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_EVENT.cs
 namespace ValreRex.Xml.Dialects.F4323 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ScanEndTagClose() => s.ReadEndTagClose();
@@ -8079,504 +8079,504 @@ namespace ValreRex.Xml.Dialects.F4323 { internal static unsafe partial class Dia
       internal string[] tagStack => s.TagStack;
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF.cs
 namespace ValreRex.Xml.Dialects.F4326 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void _ExceptionUnexpectedAttributeKey() => s.ReadEndTagClose();
       internal int _FromString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/BSW_BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F4330 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlAttribGuess() => s.ExpectEqualSign();
       internal int ScanXmlEnumDescription(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4331 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/BSW_DATA_SEND_POLICY.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DATA_SEND_POLICY.cs
 namespace ValreRex.Xml.Dialects.F4332 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/BSW_TIMING_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F4342 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/CAN-COMMUNICATION-CONNECTOR.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4345 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void exception_attribute() => s.ExpectEqualSign();
       internal bool jump_scan_end_tag() => s.SkipAttributesUntilTagEnd();
       internal int parse_assign_choice(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/CLIENT_ID_DEFINITION_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_ID_DEFINITION_SET.cs
 namespace ValreRex.Xml.Dialects.F4347 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/COM_FIND_SERVICE_GRANT_DESIGNSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_FIND_SERVICE_GRANT_DESIGNSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4349 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/COM_METHOD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_METHOD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF.cs
 namespace ValreRex.Xml.Dialects.F4351 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __ScanIllegalAttributeName() => s.ExpectEqualSign();
       internal int __ScanIndexEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/CONDITIONAL_CHANGE_NADASSIGNED_CONTROLLER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CONDITIONAL_CHANGE_NADASSIGNED_CONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F4353 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __SkipAtt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/Code/generated/_GENERATED_-_WORST_CASE_HEAP_USAGEHW_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/WORST_CASE_HEAP_USAGEHW_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4360 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AutoSkipIgnored() => s.ExpectEqualSign();
       internal string FromEOS() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DATA-PROTOTYPE-IN-CLIENT-SERVER-INTERFACE-INSTANCE-REFCONTEXT-DATA-PROTOTYPE-IN-CS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA-PROTOTYPE-IN-CLIENT-SERVER-INTERFACE-INSTANCE-REFCONTEXT-DATA-PROTOTYPE-IN-CS-REF.cs
 namespace ValreRex.Xml.Dialects.F4363 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeOrSubelement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DATA-PROTOTYPE-IN-CLIENT-SERVER-INTERFACE-INSTANCE-REFROOT-DATA-PROTOTYPE-IN-CS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA-PROTOTYPE-IN-CLIENT-SERVER-INTERFACE-INSTANCE-REFROOT-DATA-PROTOTYPE-IN-CS-REF.cs
 namespace ValreRex.Xml.Dialects.F4364 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeOrSubelement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DATA-PROTOTYPE-IN-SERVICE-INTERFACE-INSTANCE-REF-61TARGET-DATA-PROTOTYPE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4365 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanFromDict(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DATA_DUMP_ENTRY.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_DUMP_ENTRY.cs
 namespace ValreRex.Xml.Dialects.F4367 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowScanException_EndOfElement(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DEPENDENCY_ON_ARTIFACT.cs
+// 002_ASLL/src/ValreRex.ASLL/DEPENDENCY_ON_ARTIFACT.cs
 namespace ValreRex.Xml.Dialects.F4368 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void error_unexpected_element() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC-J-1939-SW-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-J-1939-SW-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4369 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SECURITY-EVENT-REPORTING-MODE-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4370 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnhandledXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS.ACCESS-PERMISSION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS.ACCESS-PERMISSION-REF.cs
 namespace ValreRex.Xml.Dialects.F4371 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FetchEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void Unknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs
 namespace ValreRex.Xml.Dialects.F4374 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_EVENT_NEEDSINHIBITING_FID_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_NEEDSINHIBITING_FID_REF.cs
 namespace ValreRex.Xml.Dialects.F4378 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckByteLen(long n) => s.EnsureChars((int)n);
       internal int GetEnumAttr(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string GetPreStringContentAppend() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_EVENT_NEEDSINHIBITING_SECONDARY_FID_REFSINHIBITING_SECONDARY_FID_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_NEEDSINHIBITING_SECONDARY_FID_REFSINHIBITING_SECONDARY_FID_REF.cs
 namespace ValreRex.Xml.Dialects.F4379 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckByteLen(long n) => s.EnsureChars((int)n);
       internal int GetEnumAttr(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string GetPreStringContentAppend() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4380 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToNextAttrNameCharOrTagEnd() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAMES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFSSPN_REF.cs
 namespace ValreRex.Xml.Dialects.F4381 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanContainerEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4382 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopTagScanned() => s.PopTag();
       internal void PushTagScanned(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F4383 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadEnumAttrValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipNoiseOrUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DataModel/FLEXRAY_AR_TP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F4387 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorExpectedCharE() => s.ReadEndTagClose();
       internal uint sXml => s.LineNumber;
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF.ll.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF.ll.cs
 namespace ValreRex.Xml.Dialects.F4392 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int SubtypeInt(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/Exts/ARXml/u/USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F4396 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetMapEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanAttrVoid() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs
 namespace ValreRex.Xml.Dialects.F4398 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IllegalAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF.cs
 namespace ValreRex.Xml.Dialects.F4399 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IllegalAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/GENERATED/DELEGATION-SW-CONNECTOROUTER-PORT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DELEGATION-SW-CONNECTOROUTER-PORT-REF.cs
 namespace ValreRex.Xml.Dialects.F4403 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValue() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/HW-ATTRIBUTE-VALUEHW-ATTRIBUTE-DEF-REF.auto.cs
+// 002_ASLL/src/ValreRex.ASLL/HW-ATTRIBUTE-VALUEHW-ATTRIBUTE-DEF-REF.auto.cs
 namespace ValreRex.Xml.Dialects.F4404 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int PreScanEatEnumWhileAlpha(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/KEYWORD.cs
+// 002_ASLL/src/ValreRex.ASLL/KEYWORD.cs
 namespace ValreRex.Xml.Dialects.F4413 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
       internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/MODE_ACCESS_POINT_IDENT.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_ACCESS_POINT_IDENT.cs
 namespace ValreRex.Xml.Dialects.F4419 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MissingTagEnd() => s.ReadEndTagClose();
       internal void ScanAttributeValueDeclaration() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/NM_COORDINATOR.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_COORDINATOR.cs
 namespace ValreRex.Xml.Dialects.F4425 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/OBD_RATIO_SERVICE_NEEDSRATE_BASED_MONITORED_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_RATIO_SERVICE_NEEDSRATE_BASED_MONITORED_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4430 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadFromList(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanUnknownAttribN() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_P_PORT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_P_PORT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4435 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAtribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFTARGET_METHOD_REF.cs
 namespace ValreRex.Xml.Dialects.F4436 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAtribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/S/SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F4441 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckElementNameSX(long o) => s.IsTagEnd((uint)o);
       internal void CheckLengthX(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/S/SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFSTARGET_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFSTARGET_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4442 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeX() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/SENDER_REC_ARRAY_ELEMENT_MAPPING_.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4445 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint UIntAt(long i) => *(uint*)(s.CharBuffer + i);
       internal int enum_from_val(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool scan_head_end() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/SERVICE_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F4448 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF.cs
 namespace ValreRex.Xml.Dialects.F4449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindFollowOfAttribut() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/SWC_BSW_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_SENDER_COM_SPECMODE_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F4455 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumAsInt(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipNextToken() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZED-TIME-BASE-CONSUMER-INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F4463 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagEndError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REF.ROOT-VARIABLE-DATA-PROTOTYPE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE-IN-ATOMIC-SWC-TYPE-INSTANCE-REF.ROOT-VARIABLE-DATA-PROTOTYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F4476 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ConvertStringToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/Version49/GeneratedCode/ClassesSrc/DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4478 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagI() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/Version49/GeneratedCode/ClassesSrc/DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATAACCESS-PERMISSION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATAACCESS-PERMISSION-REF.cs
 namespace ValreRex.Xml.Dialects.F4479 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumI(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/XML/_GEN/DEADLINE_SUPERVISIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DEADLINE_SUPERVISIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4481 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureBytesCanBeScanned(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/XmlBindings/END_TO_END_PROTECTION_SETEND_TO_END_PROTECTIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_PROTECTION_SETEND_TO_END_PROTECTIONS.cs
 namespace ValreRex.Xml.Dialects.F4484 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownClosingTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/_GEN_EOC_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EVENT_REFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4486 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanAttributesNamespace() => s.SkipAttributesUntilTagEnd();
       internal int ScanIntEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/__Xml/AR/SW_TEXT_PROPSBASE_TYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_TEXT_PROPSBASE_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4488 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanContent() => s.ReadOptionalText();
       internal string ScanEndtagContent() => s.ReadString();
       internal void SkipInvalid() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/_generated/DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIERDATA-IDENTIFIER-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIERDATA-IDENTIFIER-REF.cs
 namespace ValreRex.Xml.Dialects.F4492 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
       internal string ScanValue() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/_generated/DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIERREAD-SCALING-DATA-CLASS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIERREAD-SCALING-DATA-CLASS-REF.cs
 namespace ValreRex.Xml.Dialects.F4493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
       internal string ScanValue() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/cDIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F4495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumValueEqQuotes(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanValueCharRef() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/cs/src/ARSchema.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS.cs
 namespace ValreRex.Xml.Dialects.F4498 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CloseContentStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL_C_/EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS.cs
 namespace ValreRex.Xml.Dialects.F4504 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int XmlScanValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F4506 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL_DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4507 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL_XSD/TLS_CRYPTO_CIPHER_SUITE.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITE.cs
 namespace ValreRex.Xml.Dialects.F4508 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DoError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ArObjs/DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF.cs
 namespace ValreRex.Xml.Dialects.F4510 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __Abort() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ArObjs/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF.cs
 namespace ValreRex.Xml.Dialects.F4511 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __Abort() => s.ExpectEqualSign();
       internal int __ScanEnum_Ascii(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/AutosarAPIs/ASLL/SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFSUNICAST_SECURE_COM_PROPS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFSUNICAST_SECURE_COM_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F4513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttribExpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/Core/Scripts/DIAGNOSTIC-READ-DATA-BY-IDENTIFIER.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-READ-DATA-BY-IDENTIFIER.cs
 namespace ValreRex.Xml.Dialects.F4520 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/Data/ARCommToolbox/ASLL/TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF.cs
 namespace ValreRex.Xml.Dialects.F4522 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadEnumAttr(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ReadUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/Generated/ASLL/ARRefProperties.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_SLAVE_CONFIGLIN_SLAVE_ECU_REF.cs
 namespace ValreRex.Xml.Dialects.F4523 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetTextUntilEndTag() => s.ReadString();
       internal void ScanNextValidWordAndSetPosition() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/KSDII/ASLL/ASLL_36509412_SOVD_IP_v1.0.2/BlueprintAutosarPlusPlus/DO_IP_ROUTING_ACTIVATION.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_ROUTING_ACTIVATION.cs
 namespace ValreRex.Xml.Dialects.F4525 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowMissGreaterThan() => s.ReadEndTagClose();
       internal void ThrowRequireAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/SoftwareComponentCockpit/ValreRex.ASLL/PR-PORT-PROTOTYPEPROVIDED-REQUIRED-INTERFACE-TREF.cs
+// 002_ASLL/src/ValreRex.ASLL/PR-PORT-PROTOTYPEPROVIDED-REQUIRED-INTERFACE-TREF.cs
 namespace ValreRex.Xml.Dialects.F4534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEntry() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/ValreRex.ASLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALDATA_PROTOTYPE_TRANSFORMATION_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F4543 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GobbleAttribu() => s.ExpectEqualSign();
       internal bool ScanEndTagOpt() => s.SkipAttributesUntilTagEnd();
       internal void ScanTail() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ValreRex.ASLL/TD_EVENT_VARIABLE_DATA_PROTOTYPEDATA_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_VARIABLE_DATA_PROTOTYPEDATA_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4547 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndOfTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex/ValreRex.ASLL/TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_VARIABLE_DATA_PROTOTYPEPORT_REF.cs
 namespace ValreRex.Xml.Dialects.F4548 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndOfTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex/ValreRex.ASLL/ValreRex.ASLL.Designtime/ValreRex.ASLL/ValreRex.ASLL.LIN_COMMUNICATION_CONNECTOR.cs
+// 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.LIN_COMMUNICATION_CONNECTOR.cs
 namespace ValreRex.Xml.Dialects.F4549 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopCheckName() => s.PopTag();
       internal void PushCheckName(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex/ValreRex.ASLL/src/ASLL/SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F4550 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreAttributeOrWildcard() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex/source/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4563 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetCallerID(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/ValreRexAslL/ARRefs.Gen.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_DOWNLOADMEMORY_RANGE_REFSMEMORY_RANGE_REF.cs
 namespace ValreRex.Xml.Dialects.F4565 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseLookup(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex_ASL/STD_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/STD_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F4567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SaveTag(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex_ASL/STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RestoreTag() => s.PopTag();
       internal void SaveTag(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/ValreRex_ASLL/ARXML/ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF.cs
 namespace ValreRex.Xml.Dialects.F4572 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopAttributeFailed() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex_ASLL/DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGDIAGNOSTIC_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGDIAGNOSTIC_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4574 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpectedAttribute() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex_ASLL/DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4575 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex_ASLL/HTTP_ACCEPT_ENCODING.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4579 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreBlankAttrAndForwardToEndOfCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex_ASLL/clsREST_ProtocolConfiguration.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_ENUMERATOR_DEF.cs
 namespace ValreRex.Xml.Dialects.F4581 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreBlankAttrAndForwardToEndOfCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F4589 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanTokenUntilLess(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM.cs
 namespace ValreRex.Xml.Dialects.F4590 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanTokenUntilLess(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM.cs
 namespace ValreRex.Xml.Dialects.F4591 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanTokenUntilLess(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex_Toolbox/ASLL/src/FM_FEATURE_MODEL.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_MODEL.cs
 namespace ValreRex.Xml.Dialects.F4593 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void MissingCharInStartTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreVia/ASLL/ECUC_CONTAINER_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CONTAINER_VALUE.cs
 namespace ValreRex.Xml.Dialects.F4597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddTag(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/Vector/ARXML/Types/5.0.0/GEN/USER_DEFINED_FIELD_DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4598 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextAttribute() => s.ExpectEqualSign();
       internal bool NextBrokenTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Vector/ASLL/FMFEATURESELECTIONSETINCLUDE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/FMFEATURESELECTIONSETINCLUDE_REFS.cs
 namespace ValreRex.Xml.Dialects.F4599 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedCloseBracketError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Vector/ASLL/FMFEATURESELECTIONSETINCLUDE_REFSINCLUDE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FMFEATURESELECTIONSETINCLUDE_REFSINCLUDE_REF.cs
 namespace ValreRex.Xml.Dialects.F4600 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseAttributeDirect__enum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Vector/ASLL/FMFEATURESELECTIONSETSELECTIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/FMFEATURESELECTIONSETSELECTIONS.cs
 namespace ValreRex.Xml.Dialects.F4601 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedCloseBracketError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Version_1.00.0005_du_20.02.18/ValreRex_Library/Source/AUTOMOTIVE_SOFTWARE/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/EXECUTABLE_TIMINGEXECUTABLE_REFSEXECUTABLE_REF.cs
 namespace ValreRex.Xml.Dialects.F4606 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool checkLength_Ok(long o) => s.IsTagEnd((uint)o);
       internal void errorInput() => s.ExpectEqualSign();
@@ -8585,504 +8585,504 @@ namespace ValreRex.Xml.Dialects.F4606 { internal static unsafe partial class Dia
       internal bool scanEndTagStruct_f() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/WDLL/generated/ASLL/DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4610 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowClosingBracketMissing() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/WELTEVIK.2.cs
+// 002_ASLL/src/ValreRex.ASLL/LIMIT_VALUE.cs
 namespace ValreRex.Xml.Dialects.F4611 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTag() => s.SkipAttributesUntilTagEnd();
       internal void ScanToQuote() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/WELTEVIK.Definition/ARXML/TimingTemplate.xml.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_TIMINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4612 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/WELTEVIK/Diagnostic.ParameterCaptureFkt.readData.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F4621 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanRawString() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/WELTEVIK/GEN_BSW/APPLICATION_ENDPOINT.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINT_REF_CONDITIONALAPPLICATION_ENDPOINT_REF.cs
 namespace ValreRex.Xml.Dialects.F4623 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/WELTEVIK/GEN_BSW/APPLICATION_ENDPOINT_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINT_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F4624 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipAttribute() => s.ExpectEqualSign();
       internal void skipToEndOfElement() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/WELTEVIK/Generated/ARElementRefs.cs
+// 002_ASLL/src/ValreRex.ASLL/OFFSET_TIMING_CONSTRAINTTIMING_CONDITION_REF.cs
 namespace ValreRex.Xml.Dialects.F4625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/WELTEVIK/SOCKET-CONNECTIONREMOTE-PORT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET-CONNECTIONREMOTE-PORT-REF.cs
 namespace ValreRex.Xml.Dialects.F4630 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/WELTEVIK/WELTEVIK.cs
+// 002_ASLL/src/ValreRex.ASLL/BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF.cs
 namespace ValreRex.Xml.Dialects.F4632 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CloseElementStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/WELTEVIK/XML/Ref/VARIABLE-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPONENT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPONENT-REF.cs
 namespace ValreRex.Xml.Dialects.F4635 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IllegalAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/WELTEVIK/XML/Ref/VARIABLE-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPOSITION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE-DATA-PROTOTYPE-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPOSITION-REF.cs
 namespace ValreRex.Xml.Dialects.F4636 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IllegalAttribute() => s.ExpectEqualSign();
       internal int MapStringValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/WELTEVIK_COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORTMAC_MULTICAST_ADDRESS_REFSMAC_MULTICAST_ADDRESS_REF.cs
 namespace ValreRex.Xml.Dialects.F4641 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/WELTEVIK_SharedAddressCluster.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_SHARED_ADDRESS_CLUSTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4643 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ___sbXml_ScanOptionalEmptyTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/WIP/BSW_MODULE_ENTRY.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_ENTRY.cs
 namespace ValreRex.Xml.Dialects.F4648 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToNextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Web/ASLL/ASLL_DIAGNOSTICCONTROLDTCSETTINGCLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4653 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NeededAttribMissing(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal bool ScanEndOfTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/WithAUTOSARPF/AP1903/AP1903.x89.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_SET_REFSPOSSIBLE_AP_ERROR_SET_REF.cs
 namespace ValreRex.Xml.Dialects.F4659 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumOrNumber(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool ScanEndOfEmptyElement() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/WorkArea/EM_Gen/VI18371_ASAM_Action_List_Library/Common3AR48_IIoPoLi/BSW_Common_Data_Types/DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F4660 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnhandledAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/WorkArea/EM_Gen/VI18371_ASAM_Action_List_Library/Common3AR48_IIoPoLi/BSW_Common_Data_Types/DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONALDIAGNOSTIC_OPERATION_CYCLE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONALDIAGNOSTIC_OPERATION_CYCLE_REF.cs
 namespace ValreRex.Xml.Dialects.F4661 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseEnumAttrValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanUnhandledAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Workspace/ASLL/ASLL/CsTools/BswEntityRef.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_BSW_RUNNABLE_MAPPINGBSW_ENTITY_REF.cs
 namespace ValreRex.Xml.Dialects.F4663 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToNextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Workspace/ASLL/ASLL/CsTools/SwcBswRunnableMaPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_BSW_RUNNABLE_MAPPINGSWC_RUNNABLE_REF.cs
 namespace ValreRex.Xml.Dialects.F4664 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToNextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Workspace/ASLL/ASLL/TD_EVENT_OPERATIONOPERATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OPERATIONOPERATION_REF.cs
 namespace ValreRex.Xml.Dialects.F4665 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssertAttribute() => s.ExpectEqualSign();
       internal int FindIndex(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Workspace/ASLL/J_1939_DCM_I_PDUSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_DCM_I_PDUSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4666 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanWaitXmlEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/WorkspaceRules/ValreRex/ASLL/BULK_NV_DATA_DESCRIPTOR.cs
+// 002_ASLL/src/ValreRex.ASLL/BULK_NV_DATA_DESCRIPTOR.cs
 namespace ValreRex.Xml.Dialects.F4667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAtt() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Wrappers/ASLL/ArxmlRootTPCONNECTIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TP_CONFIGTP_CONNECTIONS.cs
 namespace ValreRex.Xml.Dialects.F4669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMandatoryData(long n) => s.EnsureChars((int)n);
       internal bool GoBehindNextTagEnd(long k) { if (k == 0) return s.SkipAttributesUntilTagEnd(); s.ReadEndTagClose(); return true; }
       internal bool SeekTagClose(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/X/SDG_CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/SDG_CLASS.cs
 namespace ValreRex.Xml.Dialects.F4670 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ue() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XAR4.9.0/ASLL_49.0.0.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGNSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4673 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IsUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XDocumentAsllCs/ASLL/ETHERNET-CLUSTER-CONDITIONAL/ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS.FromXml.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS.FromXml.cs
 namespace ValreRex.Xml.Dialects.F4676 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool LookForBuffer(long o) => s.IsTagEnd((uint)o);
       internal void PopStack() => s.PopTag();
       internal void PushStack(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/XE/ASLL/PROCESS_TO_MACHINE_MAPPINGNON_OS_MODULE_INSTANTIATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROCESS_TO_MACHINE_MAPPINGNON_OS_MODULE_INSTANTIATION_REF.cs
 namespace ValreRex.Xml.Dialects.F4678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetSubtype(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/XML-DevTool_49.0.0/Arxml/ASLL/DIAGNOSTIC_READ_MEMORY_BY_ADDRESS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_MEMORY_BY_ADDRESS.cs
 namespace ValreRex.Xml.Dialects.F4687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XML-Serializer/SW-RECORD-LAYOUT-GROUPSW-GENERIC-AXIS-PARAM-TYPE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW-RECORD-LAYOUT-GROUPSW-GENERIC-AXIS-PARAM-TYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F4691 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int CheckedNext(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XML-Serializer/SW-RECORD-LAYOUT-GROUPSW-RECORD-LAYOUT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW-RECORD-LAYOUT-GROUPSW-RECORD-LAYOUT-REF.cs
 namespace ValreRex.Xml.Dialects.F4692 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XML-TOOLS/AR-XMLReplacer/ASLL/ASLL-Application_Records.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ASSOC_MAP_ELEMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4693 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
       internal bool ScanFindEndOfStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/XML/ASAM/WELTEVIK/MC_GROUPSUB_GROUP_REFS/MC_GROUPSUB_GROUP_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/MC_GROUPSUB_GROUP_REFS.cs
 namespace ValreRex.Xml.Dialects.F4694 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnkownEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XML/ASAM/WELTEVIK/MC_GROUPSUB_GROUP_REFS/MC_GROUPSUB_GROUP_REFSSUB_GROUP_REF/MC_GROUPSUB_GROUP_REFSSUB_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MC_GROUPSUB_GROUP_REFSSUB_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F4695 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XML/ASLL.AUTOSAR_4-0-3.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_NM_CLUSTERNM_NODES.cs
 namespace ValreRex.Xml.Dialects.F4696 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeNameValue() => s.ExpectEqualSign();
       internal bool ScanToElemEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/XML/ASLL/CLIENT_SERVER_RECORD_ELEMENT_MAPPINGIMPLEMENTATION_RECORD_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_RECORD_ELEMENT_MAPPINGIMPLEMENTATION_RECORD_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4698 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumAttr(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/XML/ASLL/REQUIRED_SOMEIP_SERVICE_INSTANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS.cs
 namespace ValreRex.Xml.Dialects.F4701 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanElementStartEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/XML/ASLL/SOFTWARE_PACKAGES.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4702 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowException_IllegalAttrName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XML/Autosar/COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERRUPT_ENTITYACCESSED_MODE_GROUPS.cs
 namespace ValreRex.Xml.Dialects.F4704 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XML/CS/DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F4705 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssertTagEndChar() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XML/PDUC_USER_DEFINED.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_I_PDU.cs
 namespace ValreRex.Xml.Dialects.F4715 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XML/Source/ASLL/FRAME_PORTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FRAME_PORTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4718 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetCharUtf16(long o) => (char)s.CharBuffer[s.ReadPosition + o];
       internal void ParseEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/XML/VARIABLE-IN-COMPONENT-INSTANCE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE-IN-COMPONENT-INSTANCE-REF.cs
 namespace ValreRex.Xml.Dialects.F4724 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SendWarningWrongEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/XML/XSD/WELTEVIK-FIBEX49x-XSD/WELTEVIK_fibex4_2.4_adjusted/WELTEVIK_fibex4_2.4_adjusted/X_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS.cs
 namespace ValreRex.Xml.Dialects.F4729 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndAfterClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XML/XSD/WELTEVIK-FIBEX49x-XSD/WELTEVIK_fibex4_2.4_adjusted/WELTEVIK_fibex4_2.4_adjusted/X_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F4730 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAnyAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XML/doc/ASLL/IMPLEMENTATION_DATA_TYPE_ELEMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_DATA_TYPE_ELEMENT.cs
 namespace ValreRex.Xml.Dialects.F4732 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastSpace() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XML2ARXX.SharpAL/ASLLv491/BSW_ASYNCHRONOUS_SERVER_CALL_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_POINT.cs
 namespace ValreRex.Xml.Dialects.F4733 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedAttributeErrorHtmlEntity() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XMLFSI_AUTOSAR_4.6.0/cs-api/I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F4737 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttInvalidNameError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XMLFiles/ValreRex.ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4739 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanRightAngleIfEmptyTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/XMLProjects/ASLL/DEF_G/HW_ATTRIBUTE_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_ATTRIBUTE_VALUE.cs
 namespace ValreRex.Xml.Dialects.F4742 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownProperty() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XMLSchema_ARAPI600/PR-PORT-PROTOTYPE/REQUIRED-COM-SPECS.cs
+// 002_ASLL/src/ValreRex.ASLL/PR_PORT_PROTOTYPEREQUIRED_COM_SPECS.cs
 namespace ValreRex.Xml.Dialects.F4746 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanWhitespacesAndComments() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/XMLSerialiser/Schema/Diagnostic_Data_Identifier_Interface.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_IDENTIFIER_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4747 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowExpectedClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XMLSignatur.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF.cs
 namespace ValreRex.Xml.Dialects.F4748 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CloseStartTagText() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/XmlApi3.0/Services/Generated/ASLL/ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCE.cs
 namespace ValreRex.Xml.Dialects.F4769 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Check_EndA() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XmlClass/ASLL/DDS_REQUIRED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_REQUIRED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4774 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetXmlAttributeCode(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/XmlCode/ASLL/PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REF.cs
 namespace ValreRex.Xml.Dialects.F4775 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlAnyAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlCode/ASLL/PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4776 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanXmlAnyAttribute() => s.ExpectEqualSign();
       internal int ScanXmlEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/XmlContainers/ASLL/Container/R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F4777 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect_Attribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlContainers/ASLL/Container/R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4778 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect_Attribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlExports/2013.1/RPT_COMMON_ENTITYRPT_EXECUTABLE_ENTITY_EVENTRPT_EXECUTABLE_ENTITY_EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITY_EVENTMC_DATA_ASSIGNMENTS.cs
 namespace ValreRex.Xml.Dialects.F4783 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTagEndBeforeText() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/XmlHelper/ASLL/FILE4.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAG_EVENT_DEBOUNCE_TIME_BASEDSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4785 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XmlHelper/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4786 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValueStart() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/XmlHelper/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4787 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValueStart() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/XmlHelper/Entities/SYNCHRONOUS_SERVER_CALL_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONOUS_SERVER_CALL_POINT.cs
 namespace ValreRex.Xml.Dialects.F4788 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTagError() => s.ReadEndTagClose();
       internal void SkipNextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlHelper/REFERENCE_VALUE_SPECIFICATIONREFERENCE_VALUE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/REFERENCE_VALUE_SPECIFICATIONREFERENCE_VALUE_REF.cs
 namespace ValreRex.Xml.Dialects.F4789 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadToNextTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/XmlHelper/____/ARRef/__.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF.cs
 namespace ValreRex.Xml.Dialects.F4790 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void traverseunknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlHelper29/ASLL/AclScopeEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/AclScopeEnum.cs
 namespace ValreRex.Xml.Dialects.F4791 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlHelper29/ASLL/AdditionalBindingTimeEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/AdditionalBindingTimeEnum.cs
 namespace ValreRex.Xml.Dialects.F4792 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlHelper29/ASLL/AddressType.cs
+// 002_ASLL/src/ValreRex.ASLL/AddressType.cs
 namespace ValreRex.Xml.Dialects.F4793 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlHelper29/ASLL/AlignEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/AlignEnum.cs
 namespace ValreRex.Xml.Dialects.F4794 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlHelper29/ASLL/AlignmentType.cs
+// 002_ASLL/src/ValreRex.ASLL/AlignmentType.cs
 namespace ValreRex.Xml.Dialects.F4795 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlHelper347/ARXML/SOFTWARE_PACKAGE_STORINGTRANSFER_REFS.Xml.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_PACKAGE_STORINGTRANSFER_REFS.Xml.cs
 namespace ValreRex.Xml.Dialects.F4796 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanContainerTagClose() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/XmlHelperCS/ASLL/FM_FEATURE_MAP_ELEMENTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_MAP_ELEMENTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF.cs
 namespace ValreRex.Xml.Dialects.F4798 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlInt/LIFE-CYCLE-INFO-SET-DEFAULT-LC-STATE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/LIFE-CYCLE-INFO-SET-DEFAULT-LC-STATE-REF.cs
 namespace ValreRex.Xml.Dialects.F4802 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlProduced/_source_cs/APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS.XmlIO.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS.XmlIO.cs
 namespace ValreRex.Xml.Dialects.F4806 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagFoundError(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void PopElement() => s.PopTag();
 } } }
 
-// 002_ASLL/src/XmlProduced/_source_cs/APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS.XmlIO.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_RECORD_DATA_TYPESHORT_NAME_FRAGMENTS.XmlIO.cs
 namespace ValreRex.Xml.Dialects.F4807 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagFoundError(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void PopElement() => s.PopTag();
       internal void UnexpectedEndTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XmlSchema/VALREREX/ASLL/APPLICATION_RECORD_ELEMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_RECORD_ELEMENT.cs
 namespace ValreRex.Xml.Dialects.F4814 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skip_Attribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlSerialize_C_Sharp/TRIGGER_INTERFACE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_INTERFACE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4817 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportEndTagMismatch(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/XmlSerializer.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4818 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XmlStreamWriterDev/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/FLAT_MAPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4824 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanForEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XmlVisualSolution.RootTestProject/04_NewCodeForFix/__nDatamodel_Classes/TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING-SET.cs
+// 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4828 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSEC-OC-JOB-REQUIREMENT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/_SEC_OC_JOB_MAPPINGSEC-OC-JOB-REQUIREMENT-REF.cs
 namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanPCData() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/_SEC_OC_JOB_MAPPINGSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4830 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ArrPop() => s.PopTag();
       internal void ArrPush(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/XxxXML/ASLL49.Codegen.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS.cs
 namespace ValreRex.Xml.Dialects.F4831 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool _SkipEndTag() => s.SkipAttributesUntilTagEnd();
       internal void _Unexpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ZALNORIA/DSpec/DATA_TYPE_MAPPING_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_TYPE_MAPPING_SET.cs
 namespace ValreRex.Xml.Dialects.F4834 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanErrorEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/Zenmerex-SW/ASLL/DDS_SERVICE_INTERFACE_DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INTERFACE_DEPLOYMENT.cs
 namespace ValreRex.Xml.Dialects.F4838 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_/ASLL/6B253D68.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_TT_CAN_CYCLE_STARTECU_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F4841 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadTag() => s.ExpectEqualSign();
       internal int VarEnumList(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/_/ASLL/Types/TD_EVENT_OPERATION.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OPERATION.cs
 namespace ValreRex.Xml.Dialects.F4842 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_ASLL-Serialize__COM-FIND-SERVICE-GRANT_DESC-SBINXDERAPGLDBHHISEHACHT_-7_0_3_.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_FIND_SERVICE_GRANTDESIGN_REF.cs
 namespace ValreRex.Xml.Dialects.F4848 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetAGAValueSIgnoreCaseEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ThrowMissingAttrException(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/_AUTOSAR_BSW_FOUNDATION_DATA_MODEL_FOUNDATION_/Visual_Studio/AUTOSAR/AUTOSAR/REF/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4857 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __InitPos(long n) => s.EnsureChars((int)n);
       internal void msGCInvalidTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_C_/ASLL_Part_49.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONALDIAGNOSTIC_ENABLE_CONDITION_REF.cs
 namespace ValreRex.Xml.Dialects.F4863 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ConvertToIndex(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/_Comments/USE-INSTEAD-REF_FromXml.cs
+// 002_ASLL/src/ValreRex.ASLL/LIFE_CYCLE_INFOUSE_INSTEAD_REFSUSE_INSTEAD_REF.Read.cs
 namespace ValreRex.Xml.Dialects.F4867 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagOrSkipUnknown() => s.ExpectEqualSign();
       internal string ScanFullString() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/_Compilation/Autosar/BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F4870 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/_DevTools/XML/AutosarML/ASLL/Layer_3_Classes/BSW_MODULE_DESCRIPTION.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_DESCRIPTION.cs
 namespace ValreRex.Xml.Dialects.F4871 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_EXCLUDE_6567_6752/VALREREX/_ASLL/_Generated/ASLL.Package.PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF.cs
 namespace ValreRex.Xml.Dialects.F4873 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string FinishOrScanInlinedText() => s.ReadString();
       internal void ScanAttributeQuantification() => s.ExpectEqualSign();
@@ -9090,142 +9090,142 @@ namespace ValreRex.Xml.Dialects.F4873 { internal static unsafe partial class Dia
       internal int ScanIndexOfValueInStringArray(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/_Elsavia/ASLL/ASLL.SECURE_COMMUNICATION_AUTHENTICATION_PROPS.SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PopSaveEndTag() => s.PopTag();
       internal void PushSaveEndTag(string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/_Generated/ASLL/85_B_CLASSES/CL_B_SCALE_CONSTR.cs
+// 002_ASLL/src/ValreRex.ASLL/SCALE_CONSTR.cs
 namespace ValreRex.Xml.Dialects.F4876 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowExpectedTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/_Generated_Toolbox-Lib_/ASLL/TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4878 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void LevelDec() => s.PopTag();
 } } }
 
-// 002_ASLL/src/_System/XMLObjects/P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4886 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanToNextOpeningBracket() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/_System/XMLObjects/P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_P_PORT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_P_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F4887 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EnumSearch(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanToNextOpeningBracket() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/_ValreRex.ASLL/49/END_TO_END_DESCRIPTION.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_DESCRIPTION.cs
 namespace ValreRex.Xml.Dialects.F4888 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FailedOnPath() => s.ExpectEqualSign();
       internal void ScanError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/_ValreRex/ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4889 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAndSkipObject() => s.ExpectEqualSign();
       internal int ScanENUM(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/_ValreRex/ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF.cs
 namespace ValreRex.Xml.Dialects.F4890 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAndSkipObject() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/__1f__/TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F4895 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrNameException() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/__1f__/TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4896 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagCharException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/__2cb3f80555828b47fb075b83/__5e5b2f538ac10e6b6cd698d8.cs
+// 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF.cs
 namespace ValreRex.Xml.Dialects.F4897 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int UcsGetEnumDelimited2(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void UcsSkipUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/__AR_1.1/__REF/FLEXRAY-FRAME-TRIGGERINGFRAME-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-FRAME-TRIGGERINGFRAME-REF.cs
 namespace ValreRex.Xml.Dialects.F4900 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SKIP_ONE_ATTRIBUTE() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/__ASLL_.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS.cs
 namespace ValreRex.Xml.Dialects.F4901 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanIllegalXmlTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/__AUTOSAR/ASLL/SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSSERVICE_ELEMENT_MAPPING_REFSSERVICE_ELEMENT_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSSERVICE_ELEMENT_MAPPING_REFSSERVICE_ELEMENT_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F4905 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumAttribut(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/__intern/ValreRex.ASLL/ValreRexDevTools/ARefs3.cs
+// 002_ASLL/src/ValreRex.ASLL/LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFSINITIAL_CHECKPOINT_REF.cs
 namespace ValreRex.Xml.Dialects.F4924 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int SimpleValueToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void UnexpectWhat() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/__n26d9b668f76dd08ba432ccec/g.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF.cs
 namespace ValreRex.Xml.Dialects.F4927 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadTagEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/__n69b1226007a695c9030012a3/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F4930 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipSingleAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_bin/ASLL/AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF.cs
 namespace ValreRex.Xml.Dialects.F4935 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Read_XmlDataStart() => s.ReadOptionalText();
       internal void SkipUnkn() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_bin/ASLL/RPT_EXECUTABLE_ENTITY.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITY.cs
 namespace ValreRex.Xml.Dialects.F4936 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowAttributeExpectErr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_bin/Debug/Dynamic_SOdX_xB_EE_WELTEVIK-49.0.0.0/WELTEVIK.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4939 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrUnexpectedEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void errEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/_bin/Debug/netstandard2.0/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4941 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadAllLeftMarkup() => s.ReadString();
       internal bool ScanPostTag() => s.SkipAttributesUntilTagEnd();
       internal void ScanUnknow() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_bin/Release/LocalDLC/ASLL/DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONALDIAGNOSTIC_TROUBLE_CODE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONALDIAGNOSTIC_TROUBLE_CODE_REF.cs
 namespace ValreRex.Xml.Dialects.F4943 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string strScanText() => s.ReadString();
 } } }
 
-// 002_ASLL/src/_current/WELTEVIK_REFERENCE_CONDITIONREFERENCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/REFERENCE_CONDITIONREFERENCE_REF.cs
 namespace ValreRex.Xml.Dialects.F4949 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Lookahead() => s.ReadString();
 } } }
 
-// 002_ASLL/src/_designbase/ASLL/END_TO_END_TRANSFORMATION_COM_SPEC_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/END_TO_END_TRANSFORMATION_COM_SPEC_PROPS.cs
 namespace ValreRex.Xml.Dialects.F4950 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnexpected_tagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/_dotnet/Elektrik/_SYMENEX/ValreRexAutomationSchemaLibrary/CommandLineTool/ASLL/DIAGNOSTIC-OPERATION-CYCLE-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F4951 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndBracket() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/_lansaLor_DATA_/ASLL/DIAGNOSTIC_DATA_TRANSFER.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_TRANSFER.cs
 namespace ValreRex.Xml.Dialects.F4955 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElementPath => s.TagStack;
@@ -9233,83 +9233,83 @@ namespace ValreRex.Xml.Dialects.F4955 { internal static unsafe partial class Dia
       internal void ThrowMissingEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/_obj/Debug/net472/ASLL/ROW.cs
+// 002_ASLL/src/ValreRex.ASLL/ROW.cs
 namespace ValreRex.Xml.Dialects.F4967 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __ScanAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_obj/Release/PKTVERS_PDF_SPEC_ECU-GROUPINFO-GUI-SPEC_VERS_1_9_0_FORMAT-ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F4969 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/_obj/Release/net472/PARAMETER_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4971 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IllegalToken() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/_obj/UmbrellaTest/net472/Instance/CLIENT-SERVER-OPERATIONPOSSIBLE-ERROR-REFSPOSSIBLE-ERROR-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-OPERATIONPOSSIBLE-ERROR-REFSPOSSIBLE-ERROR-REF.cs
 namespace ValreRex.Xml.Dialects.F4974 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FireEvent() => s.ExpectEqualSign();
       internal string ScanCurrentEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/_obj/XmlHelper/DATA_TRANSFORMATION_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_TRANSFORMATION_SET.cs
 namespace ValreRex.Xml.Dialects.F4975 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeValueWithIgnore() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_obj/_ASLL_docs/11_COM-OFFER-SERVICE-GRANT.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_OFFER_SERVICE_GRANT.cs
 namespace ValreRex.Xml.Dialects.F4976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownMember() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/_telvedex/asll/DIAGNOSTIC-COM-CONTROL-CLASS.asll.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFSALL_CHANNELS_REF.cs
 namespace ValreRex.Xml.Dialects.F4982 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetTextValue() => s.ReadString();
       internal bool NonstdVerifyNoEmptyTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/_tmp/SYNCHRONOUS_SERVER_CALL_POINT___.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4983 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string NxtChildContentString() => s.ReadOptionalText();
       internal bool NxtScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal int Optimized_ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/agt4/gen/ASLL/ip_sec_rule.cs
+// 002_ASLL/src/ValreRex.ASLL/ip_sec_rule.cs
 namespace ValreRex.Xml.Dialects.F4989 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ak/AR4/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElementStack => s.TagStack;
 } } }
 
-// 002_ASLL/src/apache/src/ValreRex.ASLL/BlueprintMappings/BlueprintMappingsHelper.cs
+// 002_ASLL/src/ValreRex.ASLL/BLUEPRINT_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4991 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleXmlErrorVerbatim() => s.ReadEndTagClose();
       internal void SyntaxErrorExceptionVerbatim(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/appsrc/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SWC_INTERNAL_BEHAVIORVARIABLE_ACCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F4997 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/arxml-labs/com/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_EVENT_GRANTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5004 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EndEmptyTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/asll-lib-net/Schema/DATA-CONSTR.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA-CONSTR.cs
 namespace ValreRex.Xml.Dialects.F5007 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndOfXmlTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/asll_common/V49/ARRef_DynamicClasses.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF.cs
 namespace ValreRex.Xml.Dialects.F5009 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Ensure_MinLen(long n) => s.EnsureChars((int)n);
       internal void HandleOffendingAttribute() => s.ExpectEqualSign();
@@ -9317,197 +9317,197 @@ namespace ValreRex.Xml.Dialects.F5009 { internal static unsafe partial class Dia
       internal string ptrBtw_iPosAndOpenTagBracket() => s.ReadString();
 } } }
 
-// 002_ASLL/src/aslldotnet.cs/vin/GLOBAL_TIME_DOMAINGLOBAL_TIME_MASTERS.Deserialize.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINGLOBAL_TIME_MASTERS.Deserialize.cs
 namespace ValreRex.Xml.Dialects.F5011 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void m_Eat1Ws() => s.PopTag();
 } } }
 
-// 002_ASLL/src/aslldraft4.dorratec.asll/ASLLSource/APPLICATION_ASSOC_MAP_DATA_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ASSOC_MAP_DATA_TYPE.cs
 namespace ValreRex.Xml.Dialects.F5012 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindNext() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/avl/DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5029 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EnumOptionRead(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/b72a9fccf2c0a911c40635dc3a30b27224c8e550/Sources/PCL/MSR/ASLL/AsLL.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_DERIVATION_SPECIFICATIONECUC_QUERYS.cs
 namespace ValreRex.Xml.Dialects.F5033 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StepNextAttribute() => s.ExpectEqualSign();
       internal bool UntilStartTagEndClosedTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/b924-asll-interface/ASLL/ASLLv49.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5034 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int XMLReadEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void XMLUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/bc29918dae2182a07fe66ddf6a3145a781eae080/XMLElements/ECUC_TEXTUAL_PARAM_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_TEXTUAL_PARAM_VALUE.cs
 namespace ValreRex.Xml.Dialects.F5035 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Unexpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/bcl/ASLL/DIAGNOSTIC-J-1939-NODE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-J-1939-NODE.cs
 namespace ValreRex.Xml.Dialects.F5036 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/bm2.3/_GEN/ETH-IP-PROPS-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_COMMUNICATION_CONNECTORETH_IP_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F5040 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNextAttributeEqual() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/bsw_config/Base/Dev_Base/UTILITY/ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F5042 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
       internal void ThrowEndtagError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/bsw_module_dependency/bsw_module_dependency-REQUIRED-ENTRYS.cs
+// 002_ASLL/src/ValreRex.ASLL/bsw_module_dependency-REQUIRED-ENTRYS.cs
 namespace ValreRex.Xml.Dialects.F5043 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PrintDataIsNotLikelyToBeEnrichedMarkupErrorMessage() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/bsw_module_dependency/bsw_module_dependency-SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/bsw_module_dependency-SHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5044 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PrintDataIsNotLikelyToBeEnrichedMarkupErrorMessage() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/bsw_module_dependency/bsw_module_dependency-TARGET-MODULE-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/bsw_module_dependency-TARGET-MODULE-REFS.cs
 namespace ValreRex.Xml.Dialects.F5045 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PrintDataIsNotLikelyToBeEnrichedMarkupErrorMessage() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/c.e.qc.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5048 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnknownAttribute() => s.ExpectEqualSign();
       internal bool TryScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/calmedor/generated/Entities/IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F5050 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlScanContentEnd_S() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/calvilin/ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_FIRST-APPLICATION-ERROR-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_FIRST-APPLICATION-ERROR-REF.cs
 namespace ValreRex.Xml.Dialects.F5052 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAtts() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/calvilin/ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_SECOND-APPLICATION-ERROR-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_SECOND-APPLICATION-ERROR-REF.cs
 namespace ValreRex.Xml.Dialects.F5053 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAtts() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/capllib/FileFormats/ASLL/DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F5054 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipFwdEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/com.github.GalroVan/ASLL/v0004/DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF.cs
 namespace ValreRex.Xml.Dialects.F5059 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/com.valrerex.asll.v4_3_1.base/ARElement/IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5061 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanToOpening() => s.ReadString();
 } } }
 
-// 002_ASLL/src/com/SystemInstance/PortGroupInSystemInstanceRef.cs
+// 002_ASLL/src/ValreRex.ASLL/PortGroupInSystemInstanceRef.cs
 namespace ValreRex.Xml.Dialects.F5068 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToEndAngleBracket() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/com_valrerex_ASLL/ASLL.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_IMPL_POLICY.cs
 namespace ValreRex.Xml.Dialects.F5073 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTagRPT_IMPL_POLICY() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/config/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFSROUTING_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F5079 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool FastScanTo_() => s.SkipAttributesUntilTagEnd();
       internal void SkipTo_() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/controlofonboarddevice.dataaccesslayer/DIAGNOSTIC_ACCESS_PERMISSIONstuff.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5083 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AdvanceToTagEnd() => s.SkipAttributesUntilTagEnd();
       internal int SearchAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/cs/ASLL.sig.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_SIGNAL.cs
 namespace ValreRex.Xml.Dialects.F5085 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnExpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/cs/LOGICAL-SUPERVISIONTRANSITION-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/LOGICAL-SUPERVISIONTRANSITION-REFS.cs
 namespace ValreRex.Xml.Dialects.F5101 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectString(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void PopParent() => s.PopTag();
       internal void ScanAfterAttributesChar() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/cs/RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS.cs
 namespace ValreRex.Xml.Dialects.F5104 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAllXmlTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/cs/RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF.cs
 namespace ValreRex.Xml.Dialects.F5105 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetAttrEnumValueMap(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/cs/ValreRex.ASLL/UCM_STEP.cs
+// 002_ASLL/src/ValreRex.ASLL/UCM_STEP.cs
 namespace ValreRex.Xml.Dialects.F5111 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_The_Attributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/cs/n/o/hw/c6.cs
+// 002_ASLL/src/ValreRex.ASLL/SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF.cs
 namespace ValreRex.Xml.Dialects.F5118 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AfterLastAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/csharp/ASLL/PERSISTENCY-KEY-VALUE-STORAGE-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY-KEY-VALUE-STORAGE-INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F5128 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipNotAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/csharp/ASLL/Structures/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5129 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadContent() => s.ReadString();
 } } }
 
-// 002_ASLL/src/csharp/ASLL/Structures/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F5130 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadContent() => s.ReadString();
 } } }
 
-// 002_ASLL/src/d-nextgen/ASLL/ASLLTypes/DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS.cs
 namespace ValreRex.Xml.Dialects.F5143 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeScanError() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d.2.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF.cs
 namespace ValreRex.Xml.Dialects.F5144 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d.c_sharp/csMODE_DECLARATION.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_DECLARATION.cs
 namespace ValreRex.Xml.Dialects.F5146 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndMissing() => s.ReadEndTagClose();
       internal void ScanAttributeUnsupported() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d.h.2.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVER_COM_SPECSETTER_REF.cs
 namespace ValreRex.Xml.Dialects.F5149 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool scanTagClose() => s.SkipAttributesUntilTagEnd();
       internal void skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d.h.oop.2.cs
+// 002_ASLL/src/ValreRex.ASLL/SUPERVISION_CHECKPOINT.cs
 namespace ValreRex.Xml.Dialects.F5153 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __CheckBufferSize(long n) => s.EnsureChars((int)n);
       internal bool __HasBufferCapacity(long o) => s.IsTagEnd((uint)o);
@@ -9517,258 +9517,258 @@ namespace ValreRex.Xml.Dialects.F5153 { internal static unsafe partial class Dia
       internal uint __ReadUInt32Unsafe(long o) => *(uint*)((byte*)(s.CharBuffer + s.ReadPosition) + o);
 } } }
 
-// 002_ASLL/src/d.h/Generated/ASLL/ASLL_1.cs
+// 002_ASLL/src/ValreRex.ASLL/FIELD_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5157 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NeedNameEnd() => s.SkipAttributesUntilTagEnd();
       internal void StepOver() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d/ASLL/TD_EVENT_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int getEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/d/ASLL/TD_EVENT_MODE_DECLARATIONMODE_DECLARATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONMODE_DECLARATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5165 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int getEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/d/DEM/generated/ValreRex.ASLL.Clients.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_INTERFACEOPERATIONS.cs
 namespace ValreRex.Xml.Dialects.F5166 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckGT() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/d/DEV/Xmls2ASLL/Schema/CONSTRAINT_TAILORING.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSTRAINT_TAILORING.cs
 namespace ValreRex.Xml.Dialects.F5167 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownRootAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d/E/GENIVI/6-SDK/Autosar_autosarll/src/DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F5168 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag(string sTag) => s.ReadEndTag(sTag);
 } } }
 
-// 002_ASLL/src/d/E/GENIVI/6-SDK/Autosar_autosarll/src/DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_OPERATION_CYCLE_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5169 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag(string sTag) => s.ReadEndTag(sTag);
 } } }
 
-// 002_ASLL/src/d/h/2025/49/ValreRex/ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5177 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrErrLoop() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d/h/g/n/a/1a_c.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F5179 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumConstValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/d/h/oop.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF.cs
 namespace ValreRex.Xml.Dialects.F5181 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipContent() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d/h/oop/__n27e57941036901c1dd22e0d4.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_EVENT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F5189 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BypassUnknownNode() => s.ExpectEqualSign();
       internal void MissingEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/d/oop.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_REDUNDANCY_M_OUT_OF_N.cs
 namespace ValreRex.Xml.Dialects.F5191 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SkipOptional() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/d2ff1b2b-3a39-4c46-92b5-04d59bb56e19ASLL/ISO_14230_Data_ListST.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF.cs
 namespace ValreRex.Xml.Dialects.F5195 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanTextUntilNewSubTagOfSelf() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/d8_codegen/ValreRex/ASLL/CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F5198 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InvalidTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/d8_codegen/ValreRex/ASLL/CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONALCONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONALCONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F5199 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumVal(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void Invalid() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d_C________Programmierung_ASLL________ARXML___db_EVALUATED-VARIANT-SETEVALUATED-VARIANT-REFSEVALUATED-VARIANT-REF_c.cs
+// 002_ASLL/src/ValreRex.ASLL/EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFSEVALUATED_VARIANT_REF.cs
 namespace ValreRex.Xml.Dialects.F5202 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadTrimUnicodeString() => s.ReadOptionalText();
       internal void ScanOverVal() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_ELEMENT_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_ELEMENT_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5203 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CutOneElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5204 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CutOneElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_ROLE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_ROLE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CutOneElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5206 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CutOneElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5207 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CutOneElement() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/dataset/common/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Memory16(string[] l) => s.ReadAttributeEnumIndex(l);
       internal int Memory32(string[] l) => s.ReadAttributeEnumIndex(l);
       internal int ParseValueOfType(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/dataset/common/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5209 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort Memory16(long i) => s.CharBuffer[i];
       internal uint Memory32(long i) => *(uint*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/dataset/mscd/System_Memory_Usage.cs
+// 002_ASLL/src/ValreRex.ASLL/System_Memory_Usage.cs
 namespace ValreRex.Xml.Dialects.F5210 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnscannedPartOfTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/dds/DDS_EVENT_DEPLOYMENTEVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_EVENT_DEPLOYMENTEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5214 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CallToTryElement() => s.ExpectEqualSign();
       internal string GetText() => s.ReadString();
 } } }
 
-// 002_ASLL/src/de.vertriebt.cdd.a.asll/ValreRex.Schema.ASLL/AR/SW/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F5217 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int AcceptFlagAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string GetXmlTextLevelRepresentation() => s.ReadOptionalText();
       internal void SkipIOwnTheResponsibility() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/debut/ASLL/P_PORT_PROTOTYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_PROTOTYPE.cs
 namespace ValreRex.Xml.Dialects.F5219 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Forward() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/dev/Projects/ASLL/ASLL_AUTO.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_REC_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5224 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndEmptyComplexTag() => s.SkipAttributesUntilTagEnd();
       internal int ScanEnumCodeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/dev/ValreRex.ASLL/ValreRex.ASLL/R_PORT_PROTOTYPEAUTOSAR_Class_Implementations.cs
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPEAUTOSAR_Class_Implementations.cs
 namespace ValreRex.Xml.Dialects.F5226 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipModeOn() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/dll/ASLL/DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS.cs
 namespace ValreRex.Xml.Dialects.F5228 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownAttributes() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/dll/ApplicationLayerLogicalDefinition.cs
+// 002_ASLL/src/ValreRex.ASLL/R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F5229 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AttributesFinishedTagEnd() => s.SkipAttributesUntilTagEnd();
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/doc/ASLL/ASLL/RUNTIME_ERROR.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNTIME_ERROR.cs
 namespace ValreRex.Xml.Dialects.F5230 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowUnclosed() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/dorsavel/ASLL/Xml.Helper.Uuml.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF.cs
 namespace ValreRex.Xml.Dialects.F5233 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanValueIndexOf(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string SkipWhitespacesAndScanValueTo() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/dsl/generated/src/ITEM_LABEL_POS_ENUM.partial.cs
+// 002_ASLL/src/ValreRex.ASLL/ITEM_LABEL_POS_ENUM.partial.cs
 namespace ValreRex.Xml.Dialects.F5240 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/dsl/generated/src/KEEP_WITH_PREVIOUS_ENUM.partial.cs
+// 002_ASLL/src/ValreRex.ASLL/KEEP_WITH_PREVIOUS_ENUM.partial.cs
 namespace ValreRex.Xml.Dialects.F5241 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/dsl/generated/src/KEY_USAGE_RESTRICTION_ENUM.partial.cs
+// 002_ASLL/src/ValreRex.ASLL/KEY_USAGE_RESTRICTION_ENUM.partial.cs
 namespace ValreRex.Xml.Dialects.F5242 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/dsl/generated/src/LATENCY_CONSTRAINT_TYPE_ENUM.partial.cs
+// 002_ASLL/src/ValreRex.ASLL/LATENCY_CONSTRAINT_TYPE_ENUM.partial.cs
 namespace ValreRex.Xml.Dialects.F5243 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/dsl/generated/src/LIN_CHECKSUM_TYPE.partial.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_CHECKSUM_TYPE.partial.cs
 namespace ValreRex.Xml.Dialects.F5244 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/end2end/post-dll/ASLL/MappingHelpers/USER_DEFINED_GLOBAL_TIME_MASTER.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_GLOBAL_TIME_MASTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/evbevik/tools/valrerex/CppTemplates/Datamodel1813/ToolsCs/ASLL.Binding/Frames/WITH_FEATURES-COMPONENT/TD_EVENT_VFB_REFERENCE.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_VFB_REFERENCE.cs
 namespace ValreRex.Xml.Dialects.F5248 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnterXmlScope(string sTag) => s.PushTag(sTag);
       internal void LeaveXmlScope() => s.PopTag();
       internal void SkipName() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/external/DIAGNOSTIC_EVENT_MANAGER_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_MANAGER_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5253 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindCloseBracket_Fast() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/f.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTERLICENSE_REFS.cs
 namespace ValreRex.Xml.Dialects.F5257 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int DoScanValue(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanCloseTag_AfterSlash() => s.ReadEndTagClose();
       internal bool ScanOpenTag_AfterAttribute() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/f4_ASLL_LIB/TlsCryptoCipherSuite_Auth.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITEAUTHENTICATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanXmlToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/fenrira/ASLL/CONSTANT-SPECIFICATION-MAPPING-SET.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSTANT-SPECIFICATION-MAPPING-SET.cs
 namespace ValreRex.Xml.Dialects.F5260 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndOfEndTag() => s.ReadEndTagClose();
       internal void GenericAttribute() => s.ExpectEqualSign();
       internal string GenericAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/fip.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERWRITE_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F5269 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MatchEnumString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/flOwIYgw3SqexJNLjRNI/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED.cs
 namespace ValreRex.Xml.Dialects.F5272 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeError() => s.ExpectEqualSign();
       internal void EndError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Forward() => s.ReadPosition++;
       internal char GetChar(long o = 0) => (char)s.CharBuffer[s.ReadPosition + o];
@@ -9777,7 +9777,7 @@ namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe partial class Dia
       internal void ReadEndTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5276 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Forward() => s.ReadEndTagClose();
       internal int FromAttrValue(string[] l) => s.ReadAttributeEnumIndex(l);
@@ -9785,192 +9785,192 @@ namespace ValreRex.Xml.Dialects.F5276 { internal static unsafe partial class Dia
       internal void ThrowCheckNotOccur(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/galtaDor/ASLL/PORT_PROTOTYPE_BLUEPRINT.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_PROTOTYPE_BLUEPRINT.cs
 namespace ValreRex.Xml.Dialects.F5277 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __Error_EndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/garrilin/valreRex/ValreRex.ASLL/_misc/Misc_Decompressed/BSW-INTERRUPT-ENTITYEXCLUSIVE-AREA-NESTING-ORDER-REFSEXCLUSIVE-AREA-NESTING-ORDER-REF.cs.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-INTERRUPT-ENTITYEXCLUSIVE-AREA-NESTING-ORDER-REFSEXCLUSIVE-AREA-NESTING-ORDER-REF.cs.cs
 namespace ValreRex.Xml.Dialects.F5282 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Decode(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/gen-arxml-cs/InnerDataPrototypeGroupInCompositionInstanceRefTargetDataPrototypeGroupRef.cs
+// 002_ASLL/src/ValreRex.ASLL/InnerDataPrototypeGroupInCompositionInstanceRefTargetDataPrototypeGroupRef.cs
 namespace ValreRex.Xml.Dialects.F5283 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScipStrayTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/gen-arxml-cs/InnerDataPrototypeGroupInCompositionInstanceRefcontextSwComponentPrototypeRef.cs
+// 002_ASLL/src/ValreRex.ASLL/InnerDataPrototypeGroupInCompositionInstanceRefcontextSwComponentPrototypeRef.cs
 namespace ValreRex.Xml.Dialects.F5284 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScipStrayTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/gen.csharp/SWC_TO_IMPL_MAPPING.h.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_TO_IMPL_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5285 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XQ_Fail() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/git/ValreRex.ASLL/asll.Core/FEATURE-MODEL.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_MODELSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5287 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadEndText() => s.ReadString();
 } } }
 
-// 002_ASLL/src/home/Libraries/Build/ASLL/ASLL_Source/DIAGNOSTIC-MEASUREMENT-IDENTIFIER.SHORT-NAME-FRAGMENTS.V_49.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-MEASUREMENT-IDENTIFIER.SHORT-NAME-FRAGMENTS.V_49.cs
 namespace ValreRex.Xml.Dialects.F5289 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void el() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/iReqT.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5292 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanAttributesAndBeginTagEndWithContent() => s.SkipAttributesUntilTagEnd();
       internal void ScanAttributesAndEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/iod.cs/c/85/80/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/BOOLEAN_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F5302 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadElementTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/jasl/Source/ANY/SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REFFromXml.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REFFromXml.cs
 namespace ValreRex.Xml.Dialects.F5310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumObTypeAttributeWrap(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanElementTextTail() => s.ReadString();
 } } }
 
-// 002_ASLL/src/javatocsharp.output/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING/TLV_DATA_ID_DEFINITION_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFS.cs
 namespace ValreRex.Xml.Dialects.F5313 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSkipToEndTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/l.c.cxl.Drraq.atzn.jpxqs.inetfmSzmtj.f.aq/c.px.yRtcvPfbjbbaqnh.SbhQoxgxobqzxizi.i.n.Kit/d/m/ASLL/UDP_NM_ECU.xml.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_NM_ECU.xml.cs
 namespace ValreRex.Xml.Dialects.F5315 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/lanmevio/ValreRex/ASLL/BUILD_ACTION_ENVIRONMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_ENVIRONMENT.cs
 namespace ValreRex.Xml.Dialects.F5318 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/lib/asll/FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F5323 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScannedBackwardsAndThrowError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/libs/ARsr/A-r_s_r635/gen/c12499/Classes.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNELSUB_NODE_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F5330 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
       internal string ScanRawText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/mdml5.0/ASLL/ABSTRACT_CLASS_TAILORING.cs
+// 002_ASLL/src/ValreRex.ASLL/ABSTRACT_CLASS_TAILORING.cs
 namespace ValreRex.Xml.Dialects.F5335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error_NoEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/metadata/TIMING_EXTENSION_RESOURCE.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_EXTENSION_RESOURCE.cs
 namespace ValreRex.Xml.Dialects.F5336 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownParameters() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/mimeto-2.0.0/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/MULTIDIMENSIONAL_TIME.cs
 namespace ValreRex.Xml.Dialects.F5337 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ExpectEndTagBegin() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/mip_package-main/ValreRex.ASLL/ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF.cs
 namespace ValreRex.Xml.Dialects.F5340 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanProcessor() => s.ReadOptionalText();
       internal int ScanVariant(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/modules/ASLL/PERSISTENCY-FILE-STORAGE-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY-FILE-STORAGE-INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F5344 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipLeadingBlanks() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/net.ValreRex.ASLL/AUTOSAR414_TD_EVENT_MODE_DECLARATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5350 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadEnumAttr(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool ScanTagClose() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/norranix_asll_v49_C_/TIMING_MODE_INSTANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_MODE_INSTANCE.cs
 namespace ValreRex.Xml.Dialects.F5356 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipGreaterThan() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/nugets/ValreRex.ASLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_ELEMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5359 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagInBlock() => s.ReadEndTagClose();
       internal bool ScanOverAttributes() => s.SkipAttributesUntilTagEnd();
       internal void ScanToFollowingAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/os/ASLL/Autogenerated/ASLL_ARRef_P-PORT-IN-COMPOSITION-INSTANCE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_IN_COMPOSITION_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F5360 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnexpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/output/ASLL/ref/PROVIDED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-P-PORT-PROTOTYPE-MAPPINGPROVIDED-SERVICE-INSTANCE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED-SERVICE-INSTANCE-TO-SW-CLUSTER-DESIGN-P-PORT-PROTOTYPE-MAPPINGPROVIDED-SERVICE-INSTANCE-REF.cs
 namespace ValreRex.Xml.Dialects.F5368 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanStringToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanStringToString() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/output/C-Sharp/ARObject/LIN_TP_CONNECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_TP_CONNECTION.cs
 namespace ValreRex.Xml.Dialects.F5373 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPathPop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/output/TD_EVENT_OPERATIONPORT_PROTOTYPE_BLUEPRINT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OPERATIONPORT_PROTOTYPE_BLUEPRINT_REF.cs
 namespace ValreRex.Xml.Dialects.F5375 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AutoSkipUnknownData() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/output/TD_EVENT_OPERATIONPORT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OPERATIONPORT_REF.cs
 namespace ValreRex.Xml.Dialects.F5376 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AutoSkipUnknownData() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/output/USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTRANSFORMER_REF.cs
 namespace ValreRex.Xml.Dialects.F5381 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/output/chapter_11_data_types/7_data_type/3_argument-data-prototypetype-tref_type_7164efceb4a97.cs
+// 002_ASLL/src/ValreRex.ASLL/ARGUMENT_DATA_PROTOTYPETYPE_TREF.cs
 namespace ValreRex.Xml.Dialects.F5388 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ErrorAttrib() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/output/f268b6b23647a5b15e7c1169b796046b/ASLL/ASLL_2b3d54236fc9a4d4625fa1e7f2448e16.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGMEMORY_DESTINATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5389 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int EF(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void Z() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/output/f268b6b23647a5b15e7c1169b796046b/ASLL/ASLL_d263d16307120c167cbdf0ff826f953b.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5390 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool D(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/p/ASLL/Autogenerated/ASLL_ARRef_P-PORT-IN-COMPOSITION-INSTANCE-REFTARGET-P-PORT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_P_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F5391 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnexpected() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/p/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGCOMMUNICATION-RESOURCE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGCOMMUNICATION-RESOURCE-REF.cs
 namespace ValreRex.Xml.Dialects.F5392 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCData() => s.ReadString();
 } } }
 
-// 002_ASLL/src/p/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CnsU(long o) => s.IsTagEnd((uint)o);
       internal bool ScanU() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/pdx_stub/WELTEVIK1-Stub.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_CLUSTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int @__n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
       internal bool @__nb20b79d72fb45f4d02c9b038() => s.SkipAttributesUntilTagEnd();
@@ -9979,7 +9979,7 @@ namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe partial class Dia
       internal void @__nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/pdx_stub/WELTEVIK2-Stub.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS.cs
 namespace ValreRex.Xml.Dialects.F5395 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int @__n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
       internal bool @__nb20b79d72fb45f4d02c9b038() => s.SkipAttributesUntilTagEnd();
@@ -9988,58 +9988,58 @@ namespace ValreRex.Xml.Dialects.F5395 { internal static unsafe partial class Dia
       internal void @__nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/platforms/ASLL/DETERMINISTIC_CLIENT.cs
+// 002_ASLL/src/ValreRex.ASLL/DETERMINISTIC_CLIENT.cs
 namespace ValreRex.Xml.Dialects.F5396 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip_Attribut() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/prj/ASLL/49.0.0.0/XmlFragments/XFraDiagnosticFunctionIdentifiers.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5401 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTextStartTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/problems/SDGS_b030/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/EVALUATED_VARIANT_SET.cs
 namespace ValreRex.Xml.Dialects.F5402 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint sXml => s.LineNumber;
 } } }
 
-// 002_ASLL/src/product/ASLL/ACDM/FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS.cs
 namespace ValreRex.Xml.Dialects.F5403 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/raldaZa.TK.45/raldaZa.ASLL/FLAT_INSTANCE_DESCRIPTOR.cs
+// 002_ASLL/src/ValreRex.ASLL/FLAT_INSTANCE_DESCRIPTOR.cs
 namespace ValreRex.Xml.Dialects.F5417 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StuffAfterLastValue() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/repos/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/ACL_OBJECT_SET_Lists.cs
 namespace ValreRex.Xml.Dialects.F5424 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SelectBeginOfElementEndOrEmpty() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/rust/ASR/ASR.Schema4_3_1/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF.cs
 namespace ValreRex.Xml.Dialects.F5437 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPastAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/share/dirs/private-package-cache/ASLL/ARObject.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2.cs
 namespace ValreRex.Xml.Dialects.F5444 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/share/dirs/private-package-cache/ASLL/TEMPLATE-ST-INSTANCES.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F5446 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadEnumAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/sharp/DYNAMIC_PART_ALTERNATIVE.cs
+// 002_ASLL/src/ValreRex.ASLL/DYNAMIC_PART_ALTERNATIVE.cs
 namespace ValreRex.Xml.Dialects.F5447 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipIdentifier() => s.ExpectEqualSign();
       internal uint lin => s.LineNumber;
 } } }
 
-// 002_ASLL/src/software/ASLL.CSharp.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_AXIS_GENERICSW_AXIS_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ExtractStringEx() => s.ReadAttributeString();
       internal int GetUInt16(string[] l) => s.ReadAttributeEnumIndex(l);
@@ -10050,149 +10050,149 @@ namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe partial class Dia
       internal void SkipUnknowsTagOrAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/software/ASLL_.NET/AUTOSAR_4.0/GalmenoITASLL/ASLL/DataTypes.Report.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5450 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRemainingTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/solvivo/ASLLBoot/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F5455 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAfterScanningAttributes() => s.SkipAttributesUntilTagEnd();
       internal int Enumeration1(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/source/5520_Post_B_0/ASLL_4800_out.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5457 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndOfSimpleStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/source/ANY/SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml.cs
 namespace ValreRex.Xml.Dialects.F5460 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownOrMissingElement(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/source/ARLib/GLOBAL_TIME_FR_MASTER.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_FR_MASTER.cs
 namespace ValreRex.Xml.Dialects.F5461 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void unknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/ARXML/ASLL.V4.0.0/org/autosar/abstractstructure/ASLL.CS/VARIATION_RESTRICTION_WITH_SEVERITY.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIATION_RESTRICTION_WITH_SEVERITY.cs
 namespace ValreRex.Xml.Dialects.F5463 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FCAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/ASLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/VALUE_RESTRICTION_WITH_SEVERITY.cs
 namespace ValreRex.Xml.Dialects.F5474 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MoveToEndOfTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/source/ASLL/Autogenerated/DIAGNOSTIC-J-1939-SPNSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-J-1939-SPNSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5475 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ElementNameListAdd(string sTag) => s.PushTag(sTag);
       internal void ElementNameListRemove() => s.PopTag();
 } } }
 
-// 002_ASLL/src/source/ASLL/DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F5481 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToAfterEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASLL/DataTypes/COMPU_SCALE.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPU_SCALES.cs
 namespace ValreRex.Xml.Dialects.F5483 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASLL/DataTypes/CONCRETE-CLASS-TAILORING.cs
+// 002_ASLL/src/ValreRex.ASLL/CONCRETE_CLASS_TAILORINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5484 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRestOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASLL/MSR_QUERY_RESULT.cs
+// 002_ASLL/src/ValreRex.ASLL/MSR_QUERY_RESULT_CHAPTER.cs
 namespace ValreRex.Xml.Dialects.F5490 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/ASLL/MSR_QUERY_RESULT_TOPIC_1.cs
+// 002_ASLL/src/ValreRex.ASLL/MSR_QUERY_RESULT_TOPIC_1.cs
 namespace ValreRex.Xml.Dialects.F5491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/ASLL/PHYSICAL_DIMENSION_MAPPING_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/PHYSICAL_DIMENSION_MAPPING_SET.cs
 namespace ValreRex.Xml.Dialects.F5492 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FailEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASLL/REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F5493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void VerifyAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/ASLL/RESOURCE-CONSUMPTION/ACCESS-COUNT-SETS.cs
+// 002_ASLL/src/ValreRex.ASLL/RESOURCE_CONSUMPTIONACCESS_COUNT_SETS.cs
 namespace ValreRex.Xml.Dialects.F5494 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ResetToEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/source/ASLL/RESOURCE-CONSUMPTION/SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ResetToEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/source/ASLL/TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5496 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsDelim(long o) => s.IsTagEnd((uint)o);
       internal void ScanClosingChevronOrThrow() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASLL/TTCAN_COMMUNICATION_CONTROLLERTTCAN_COMMUNICATION_CONTROLLER_VARIANTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_COMMUNICATION_CONTROLLERTTCAN_COMMUNICATION_CONTROLLER_VARIANTS.cs
 namespace ValreRex.Xml.Dialects.F5497 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsDelim(long o) => s.IsTagEnd((uint)o);
       internal void ScanClosingChevronOrThrow() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASLL/generated/POST_BUILD_VARIANT_CRITERION.cs
+// 002_ASLL/src/ValreRex.ASLL/POST_BUILD_VARIANT_CRITERION.cs
 namespace ValreRex.Xml.Dialects.F5503 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPostWS() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASLL_DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5504 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/ASLL_DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5505 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseAndTranslateEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void UnknownXmlAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/A_34BUpgrades/DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F5510 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUntilEndOfClosingTag() => s.ReadEndTagClose();
       internal uint m_sSrc => s.LineNumber;
 } } }
 
-// 002_ASLL/src/source/CATSDK/AUTOSAR.ASLL/PHM_HEALTH_CHANNEL_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_HEALTH_CHANNEL_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F5512 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindForwardGtToken() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/CATSDK/AUTOSAR.ASLL/PHM_HEALTH_CHANNEL_INTERFACESTATUSS.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_HEALTH_CHANNEL_INTERFACESTATUSS.cs
 namespace ValreRex.Xml.Dialects.F5513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FindForwardGtToken() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/DocumentationWorks_Generator/ASLL.CS/ASLL_BaselineStandardRevision.cs
+// 002_ASLL/src/ValreRex.ASLL/BASELINESTANDARD_REVISIONS.cs
 namespace ValreRex.Xml.Dialects.F5522 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanBeyondValueTag() => s.SkipAttributesUntilTagEnd();
       internal void ThrowMissingEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ETHERNET-RAW-DATA-STREAM-MAPPINGDEPLOYMENT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET-RAW-DATA-STREAM-MAPPINGDEPLOYMENT-REF.cs
 namespace ValreRex.Xml.Dialects.F5527 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int __nextEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/source/Generated/Src/ASLL_2_ASR421/d_obj_iface.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureData(long n) => s.EnsureChars((int)n);
       internal ushort Peek(long o) => s.CharBuffer[s.ReadPosition + o];
@@ -10202,166 +10202,166 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe partial class Dia
       internal uint m_sXml => s.LineNumber;
 } } }
 
-// 002_ASLL/src/source/GeneratedFromXSD/DO-IP-TP-CONNECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/DO-IP-TP-CONNECTION.cs
 namespace ValreRex.Xml.Dialects.F5534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownData() => s.ExpectEqualSign();
       internal void SyntaxError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/source/GeneratedFromXSD/DOCUMENT_ELEMENT_SCOPESHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DOCUMENT_ELEMENT_SCOPESHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5535 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxError(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/source/Longterm_v2.0.0_unsigned/ASLL/IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFSREPORTABLE_SECURITY_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFSREPORTABLE_SECURITY_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5541 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetXmlElementValuePart() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/source/MEASURED_STACK_USAGE.cs
+// 002_ASLL/src/ValreRex.ASLL/MEASURED_STACK_USAGE.cs
 namespace ValreRex.Xml.Dialects.F5542 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/V5/CS/Core/References/CLIENT_COM_SPECGETTER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_COM_SPECGETTER_REF.cs
 namespace ValreRex.Xml.Dialects.F5554 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/V5/CS/Core/References/CLIENT_COM_SPECOPERATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_COM_SPECOPERATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5555 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/ValreRex.ASLL.script/STRONG_REVISION_LABEL_STRING.cs
+// 002_ASLL/src/ValreRex.ASLL/STRONG_REVISION_LABEL_STRING.cs
 namespace ValreRex.Xml.Dialects.F5558 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTrimmedCData() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/source/ValreRex.ASLL/generatedcs/ECUC_INTEGER_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_INTEGER_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F5563 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToXmlGt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ValreRex.ASLL/generatedcs/ECUC_INTEGER_PARAM_DEFVALUE_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_INTEGER_PARAM_DEFVALUE_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F5564 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipToXmlGt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ValreRex.ASLL_1bf70bdc/DO_IP_ENTITY.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_ENTITY.cs
 namespace ValreRex.Xml.Dialects.F5565 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/ValreRex.ASLL_f6734121/DO_IP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F5566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/asymf.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFSTLV_DATA_ID_0_REF.cs
 namespace ValreRex.Xml.Dialects.F5574 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanContainerStartEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/source/c_/J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS.cs
 namespace ValreRex.Xml.Dialects.F5576 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipOverOpaqueString() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/dreamObject11_Subset_of_AUTOSAR_Schema_in_C__/ASLL/ROUGH_ESTIMATE_STACK_USAGE.cs
+// 002_ASLL/src/ValreRex.ASLL/ROUGH_ESTIMATE_STACK_USAGE.cs
 namespace ValreRex.Xml.Dialects.F5583 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AbortTagScan() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/src/TDs/TD_EVENT_SERVICE_INSTANCE_FIELDSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_FIELDSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F5587 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnbekanntesAttribut() => s.ExpectEqualSign();
       internal int mSubtypsFunktor(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/source/vit/AslPack/Elements/Physical/Classes/DIAGNOSTIC_READ_MEMORY_BY_ADDRESSREAD_CLASS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_MEMORY_BY_ADDRESSREAD_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F5589 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/xml.cs
+// 002_ASLL/src/ValreRex.ASLL/LOGICAL_SUPERVISION.cs
 namespace ValreRex.Xml.Dialects.F5592 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadForUnknownChar() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source_code/ASLL/Service_instance_to_port_prototype_mapping/ServiceinstancetoportprototypemappingProcessrefUnion.cs
+// 002_ASLL/src/ValreRex.ASLL/ServiceinstancetoportprototypemappingProcessrefUnion.cs
 namespace ValreRex.Xml.Dialects.F5594 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumAttrIdx(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipUnexpectedAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source_code/ASLL/Service_instance_to_port_prototype_mapping/ServiceinstancetoportprototypemappingServiceinstanceref.cs
+// 002_ASLL/src/ValreRex.ASLL/ServiceinstancetoportprototypemappingServiceinstanceref.cs
 namespace ValreRex.Xml.Dialects.F5595 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetEnumAttrIdx(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipUnexpectedAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/src/main/csharp/ASLL/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F5599 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssertAtLeast(long n) => s.EnsureChars((int)n);
       internal int Lookup(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/src/main/csharp/ASLL/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F5600 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssertAtLeast(long n) => s.EnsureChars((int)n);
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/srcASLL/Chap7Policy.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF.cs
 namespace ValreRex.Xml.Dialects.F5601 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/src_Universal/GLOBAL-TIME-GATEWAY__HOST-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL-TIME-GATEWAY__HOST-REF.cs
 namespace ValreRex.Xml.Dialects.F5602 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckAttributeFailed() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/src_generated/MODE_DRIVEN_TRANSMISSION_MODE_CONDITION.0.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_DRIVEN_TRANSMISSION_MODE_CONDITION.0.cs
 namespace ValreRex.Xml.Dialects.F5605 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
       internal void UnrecognisedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/src_generated/MODE_DRIVEN_TRANSMISSION_MODE_CONDITION.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_DRIVEN_TRANSMISSION_MODE_CONDITIONMODE_DECLARATION_REFSMODE_DECLARATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5606 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnrecognisedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/src_generated/MODE_DRIVEN_TRANSMISSION_MODE_CONDITIONMODE_DECLARATION_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_DRIVEN_TRANSMISSION_MODE_CONDITIONMODE_DECLARATION_REFS.cs
 namespace ValreRex.Xml.Dialects.F5607 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/svlXml_ASLL_49.0.0/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_SERVICE_INSTANCE_REF_CONDITIONALPROVIDED_SERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F5610 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Pick(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void SkipUnknownATTRIBUTE() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/syntax_highlighter/ValreRex_ASLL_3_1_RESOURCE_NEEDS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFSRESOURCE_NEEDS_REF.cs
 namespace ValreRex.Xml.Dialects.F5617 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/syritec/ASLL_CRYPTO_PROVIDER_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_PROVIDER_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F5619 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/talranor/oop/ASLL/PERMISSIBLE_SIGNAL_PATH.cs
+// 002_ASLL/src/ValreRex.ASLL/PERMISSIBLE_SIGNAL_PATH.cs
 namespace ValreRex.Xml.Dialects.F5620 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTagClose_() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/target/_gen/DIAGNOSTIC-ENV-BSW-MODE-ELEMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ENV-BSW-MODE-ELEMENT.cs
 namespace ValreRex.Xml.Dialects.F5626 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanForStartTagClosingBracket() => s.SkipAttributesUntilTagEnd();
       internal void ThrowXmlExceptionIfBadNamedChild(string sTag) => s.ThrowEndTagMismatch(sTag);
@@ -10369,134 +10369,134 @@ namespace ValreRex.Xml.Dialects.F5626 { internal static unsafe partial class Dia
       internal void open_tags_SafeRemove() => s.PopTag();
 } } }
 
-// 002_ASLL/src/tmp/ASLL/DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5632 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanForTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/traces/49/ASLL/ImplementationBehaviorRef.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATIONBEHAVIOR_REF.cs
 namespace ValreRex.Xml.Dialects.F5637 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FlushDontUnderstoodTagname() => s.ExpectEqualSign();
       internal uint Uints(uint i) => *(uint*)(s.CharBuffer + i);
       internal ushort Ushorts(uint i) => s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/traces/49/ASLL/ImplementationSwcBswMappingRef.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATIONSWC_BSW_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FlushDontUnderstoodTagname() => s.ExpectEqualSign();
       internal uint Uints(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort Ushorts(long i) => s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/transformation/torberio_structure/ASLL/COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORT_GROUPS.cs
 namespace ValreRex.Xml.Dialects.F5639 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void KnownAttributesExpected() => s.ExpectEqualSign();
       internal bool _FromXmlScanEmptyElementTagAttr() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/typelibrary/diagnostics/asll/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F5640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/v49.1.0/ServiceInterfaceElementSecureComConfig.XmlHelper.cs
+// 002_ASLL/src/ValreRex.ASLL/ServiceInterfaceElementSecureComConfig.XmlHelper.cs
 namespace ValreRex.Xml.Dialects.F5642 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanValue() => s.ReadString();
 } } }
 
-// 002_ASLL/src/v49/ASLL/GLOBAL-TIME-ETH-SLAVE.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_ETH_SLAVESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5643 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadStringDummy() => s.ExpectEqualSign();
       internal void SOP1EndTagEx() => s.ReadEndTagClose();
       internal bool ScanTEND() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/valbelor/h12/trigger_mappingfirst_trigger_ref.cs
+// 002_ASLL/src/ValreRex.ASLL/trigger_mappingfirst_trigger_ref.cs
 namespace ValreRex.Xml.Dialects.F5648 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScipNextAtom() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/valbelor/h12/trigger_mappingsecond_trigger_ref.cs
+// 002_ASLL/src/ValreRex.ASLL/trigger_mappingsecond_trigger_ref.cs
 namespace ValreRex.Xml.Dialects.F5649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScipNextAtom() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/valrerex-toolbox-addins/AUTOSAR/ASLL/ASLL/ARPackage.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS.cs
 namespace ValreRex.Xml.Dialects.F5653 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool HandleGreaterThanFailureGarbage() => s.SkipAttributesUntilTagEnd();
       internal void ParseError(string sTag) => s.ThrowEndTagMismatch(sTag);
       internal void ReadAttributeGarbage() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/valrerex.autoasll.ldl/Output/Generated_Code/ASLL_Generated_Code/ASLL_Generated_Code/Diag/DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F5657 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseEnumValueXmlLevel_0(string[] l) => s.ReadAttributeEnumIndex(l);
       internal string ScanFirstNodeValue(long n) => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/valrerex.autoasll.ldl/Output/Generated_Code/ASLL_Generated_Code/ASLL_Generated_Code/Diag/DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlLevelUp() => s.PopTag();
 } } }
 
-// 002_ASLL/src/valrerex_asll-art/src/ValreRex.ASLL/ARRefs/BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS.cs
 namespace ValreRex.Xml.Dialects.F5659 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndOfEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/valrerex_asll-art/src/ValreRex.ASLL/ARRefs/BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5660 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ReadEnumAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/vcf/RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF.cs
 namespace ValreRex.Xml.Dialects.F5662 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PseudoScanForGenericOrAdditionalAttributes() => s.ExpectEqualSign();
       internal string ScanMoreText() => s.ReadString();
 } } }
 
-// 002_ASLL/src/vcf/RAPID_PROTOTYPING_SCENARIORPT_CONTAINERS.cs
+// 002_ASLL/src/ValreRex.ASLL/RAPID_PROTOTYPING_SCENARIORPT_CONTAINERS.cs
 namespace ValreRex.Xml.Dialects.F5663 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_CloseTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/vcf/RAPID_PROTOTYPING_SCENARIORPT_PROFILES.cs
+// 002_ASLL/src/ValreRex.ASLL/RAPID_PROTOTYPING_SCENARIORPT_PROFILES.cs
 namespace ValreRex.Xml.Dialects.F5664 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_CloseTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/velnevo-stock/LL/asll/ValreRex.ASLL.REST.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5668 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseParseErrorInvalidEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/vendor/ASLL/NV_BLOCK_DESCRIPTOR.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_DESCRIPTOR.cs
 namespace ValreRex.Xml.Dialects.F5669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssertWhiteSpace() => s.ExpectEqualSign();
       internal void ThrowMissingEndElement(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/vendor/ar-oop/ARXMLReader.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_ARGUMENT.cs
 namespace ValreRex.Xml.Dialects.F5671 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagEndScanEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/vm19_runtime_tests/AslPages/TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5674 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool RemainingFrom(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/xmlcs/ASLL_49.0.0.0/TTY_600894/ASLL/TCP_IP/IPV_4_FRAGMENTATION_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/IPV_4_FRAGMENTATION_PROPS.cs
 namespace ValreRex.Xml.Dialects.F5685 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipLowercaseAttributes() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/xsd1/ASAdaptiveApplicationSWComponentTypeextraMethods.cs
+// 002_ASLL/src/ValreRex.ASLL/ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F5695 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanUnsignedIntegerEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/zAUTOSAR/Element/ArExeRootElement_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5696 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleUnknownAttribute() => s.ExpectEqualSign();
       internal bool ScanEndOrBeginEndTag() => s.SkipAttributesUntilTagEnd();
@@ -10504,7 +10504,7 @@ namespace ValreRex.Xml.Dialects.F5696 { internal static unsafe partial class Dia
       internal string ScanTagContentWithoutLength() => s.ReadString();
 } } }
 
-// 002_ASLL/src/zalnodex/ValreRex.Assemblagegenerator/X/FLOAT-VALUE-VARIATION-POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/FLOAT-VALUE-VARIATION-POINT.cs
 namespace ValreRex.Xml.Dialects.F5698 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Except() => s.ExpectEqualSign();
 } } }

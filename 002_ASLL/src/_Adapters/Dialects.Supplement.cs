@@ -118,17 +118,17 @@ namespace ValreRex.Xml.Dialects { internal static unsafe class BufferMatch { ext
       internal bool HoldsTextAt(string t, long o = 0) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/Schemas/AUTOSARSchema_49.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_COMMUNICATION_CONNECTOR.cs
 namespace ValreRex.Xml.Dialects.F3616 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* pShData => (byte*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/ASLL/LIN_TP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_TP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F1284 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* ScanPtr => (byte*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/VFB_TIMING.cs
+// 002_ASLL/src/ValreRex.ASLL/VFB_TIMINGTIMING_GUARANTEES.cs
 namespace ValreRex.Xml.Dialects.F3861 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal ushort GetUShortBitsFromChars(long i) => s.CharBuffer[i];
@@ -136,13 +136,13 @@ namespace ValreRex.Xml.Dialects.F3861 { internal static unsafe partial class Dia
       internal ulong GetULongBitsFromChars(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/ASLL/autogen/BSW_IMPLEMENTATION.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATION.cs
 namespace ValreRex.Xml.Dialects.F1827 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CharAtIs(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
       internal void CheckForTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Teldenex.EVSARO.CA4.160-00413-021-RelA.Lib/ValreRex.ASLL_025.cs
+// 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_PROVIDE_RESOURCE.cs
 namespace ValreRex.Xml.Dialects.F3765 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_NextCharOfXmlString => s.ReadPosition;
       internal bool MatchChar(char c) => s.CharBuffer[s.ReadPosition] == c;
@@ -151,12 +151,12 @@ namespace ValreRex.Xml.Dialects.F3765 { internal static unsafe partial class Dia
       internal void PushErrorInformationScope(string sTag, uint iPos) => s.PushTag(sTag);
       internal void PopErrorInformationScope() => s.PopTag();
 } } }
-// 002_ASLL/src/WELTEVIK/Class1.cs
+// 002_ASLL/src/ValreRex.ASLL/VIEW_MAP_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/ELBEVEL-ASLL/BSW-DATA-RECEIVED-EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW-DATA-RECEIVED-EVENT.cs
 namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string sCurrScan => ((char)s.CharBuffer[s.ReadPosition]).ToString();
       internal void Check(string t) { if (!s.HoldsTextAt(t)) s.ThrowEndTagMismatch(t.TrimStart('<', '/')); }
@@ -165,13 +165,13 @@ namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe partial class Dia
       internal global::ValreRex.Xml.Helper.XmlScanException CreateException(global::ValreRex.Xml.Helper.Error e, string sName) => new global::ValreRex.Xml.Helper.XmlScanException(e, sName, s.LineNumber);
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE.cs
 namespace ValreRex.Xml.Dialects.F976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal bool MemCmp(long i, string t, int n) { for (int k = 0; k < n; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
-// 002_ASLL/src/C_/ASLLv490/ABSTRACT_CLASS-TAILORINGCLASS_CONTENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ABSTRACT_CLASS-TAILORINGCLASS_CONTENTS.cs
 namespace ValreRex.Xml.Dialects.F2479 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* ptrBuf => (char*)s.CharBuffer;
       internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
@@ -185,7 +185,7 @@ namespace ValreRex.Xml.Dialects.F2479 { internal static unsafe partial class Dia
       internal bool DetectEndTagEx(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/Main/java/ValreRex/ASLL/MACHINEMODULE_INSTANTIATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/MACHINEMODULE_INSTANTIATIONS.cs
 namespace ValreRex.Xml.Dialects.F3246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EndTag() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool EndTag(string t) => s.HoldsTextAt("</" + t);
@@ -193,7 +193,7 @@ namespace ValreRex.Xml.Dialects.F3246 { internal static unsafe partial class Dia
       internal global::ValreRex.Xml.Helper.XmlScanException BadChoice(global::ValreRex.Xml.Helper.Error e, string sName) => new global::ValreRex.Xml.Helper.XmlScanException(e, sName, s.LineNumber);
 } } }
 
-// 002_ASLL/src/C/TIMING_EVENT_/ActivationReason/BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2380 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Char(long o = 0) => (char)s.CharBuffer[s.ReadPosition + o];
 } extension(global::Native.XmlStreamScanner) {
@@ -210,7 +210,7 @@ namespace ValreRex.Xml.Dialects.F2380 { internal static unsafe partial class Dia
       internal static ulong T => 'T';
 } } }
 
-// 002_ASLL/src/ValreRex/TC_Policy.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F4537 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort GetUShort(long i) => s.CharBuffer[i];
       internal uint GetUInt(long i) => *(uint*)(s.CharBuffer + i);
@@ -218,7 +218,7 @@ namespace ValreRex.Xml.Dialects.F4537 { internal static unsafe partial class Dia
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/2_AUTOSAR_4-2-2-stable/BSW/ASLL/USER_DEFINED_EVENT_DEPLOYMENT.Xml.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_EVENT_DEPLOYMENT.Xml.cs
 namespace ValreRex.Xml.Dialects.F65 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TrySkipName() { string t = s.LastAttributeName + "="; if (!s.HoldsTextAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal bool TrySkipChar(char c) { if (s.CharBuffer[s.ReadPosition] != c) return false; s.ReadPosition++; return true; }
@@ -227,30 +227,30 @@ namespace ValreRex.Xml.Dialects.F65 { internal static unsafe partial class Diale
       internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
-// 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3730 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
-// 002_ASLL/src/Bravifen/ASLL/Library/Class_Elements/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE_Libs.cs
+// 002_ASLL/src/ValreRex.ASLL/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2350 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ulong pchCurr { get => s.ReadPosition; set => s.ReadPosition = (uint)value; }
       internal ushort* pchBegin => s.CharBuffer;
 } } }
 
-// 002_ASLL/src/3_Toolset_Development/Toolbox.ASLL/src/ASLL/f/___dfeedb.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F82 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint cxml_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/3_Toolset_Development/Toolbox.ASLL/src/ASLL/f/___487.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F81 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint cxml_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/C/TIMING_EVENT_/ActivationReason/BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2379 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static ulong A => 'A';
       internal static ulong B => 'B';
@@ -267,119 +267,119 @@ namespace ValreRex.Xml.Dialects.F2379 { internal static unsafe partial class Dia
       internal static ulong V => 'V';
 } } }
 
-// 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENV_DATAS.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACENV_DATAS.cs
 namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iSrcStreamPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void StopOnError(int iError, string sCurrent, string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iSrcStreamPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void StopOnError(int iError, string sCurrent, string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2173 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadTrimStringChars() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/ASLT/TTCAN-CLUSTER-CONDITIONALPHYSICAL-CHANNELS.cs
+// 002_ASLL/src/ValreRex.ASLL/TTCAN-CLUSTER-CONDITIONALPHYSICAL-CHANNELS.cs
 namespace ValreRex.Xml.Dialects.F671 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char IsAhead() => (char)s.CharBuffer[s.ReadPosition];
       internal void SkipUntilAfter(char c) => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CodeGen/ETH_T_SYN_SUB_TLV_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/ETH_T_SYN_SUB_TLV_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F2569 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IF(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
       internal bool ScanEndSlashTag() => s.IF('>') || s.IF('/', '>');
       internal bool ScanEndTag() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
 } } }
 
-// 002_ASLL/src/mimeto-2.0.0/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/MULTIDIMENSIONAL_TIME.cs
 namespace ValreRex.Xml.Dialects.F5337 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* p => (char*)s.CharBuffer;
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5276 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsMatchTagOfWord(long o, string t) => s.HoldsTextAt(t, o);
       internal bool IsMatchCharOfTag(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
-// 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGSDU_REFS.cs
 namespace ValreRex.Xml.Dialects.F3107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssureFree(long n) => s.EnsureChars((int)n);
       internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5206 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/INTERFACE_MAPPING_SETINTERFACE_MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERFACE_MAPPING_SETINTERFACE_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F3093 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* EntryPtr => (byte*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY.cs
 namespace ValreRex.Xml.Dialects.F2684 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void End() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Autosar.ASLL/__ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
+// 002_ASLL/src/ValreRex.ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
 namespace ValreRex.Xml.Dialects.F2282 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNextTag(string sTag) { s.EnsureChars(sTag.Length + 2); if (s.CharBuffer[s.ReadPosition] != '<' || !s.HoldsTextAt(sTag, 1) || !s.IsTagEnd((uint)sTag.Length + 1)) return false; s.ReadPosition += (uint)sTag.Length + 1; return true; }
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR/SECURITY-EVENT-CONTEXT-PROPSCONTEXT-DATAS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-CONTEXT-PROPSCONTEXT-DATAS.cs
 namespace ValreRex.Xml.Dialects.F687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
       internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/ASLL/ExecutableEntity/EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF.cs
 namespace ValreRex.Xml.Dialects.F1134 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
 } } }
 
-// 002_ASLL/src/svxml/03-Classes/DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5613 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
 } } }
 
-// 002_ASLL/src/WELTEVIK/Diagnostic.ParameterCaptureFkt.readData.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F4621 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
 } } }
 
-// 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERPOLATION_ROUTINE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING.noxml.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING.noxml.cs
 namespace ValreRex.Xml.Dialects.F2682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLLBase.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS.cs
 namespace ValreRex.Xml.Dialects.F638 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Generated/SOMEIP_TP_CHANNEL.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TP_CHANNEL.cs
 namespace ValreRex.Xml.Dialects.F3012 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/FM-FEATURERESTRICTIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATURERESTRICTIONS.cs
 namespace ValreRex.Xml.Dialects.F2902 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort GET(long i) => s.CharBuffer[i];
       internal ushort* XmlScannerBuffer => s.CharBuffer;
@@ -387,54 +387,54 @@ namespace ValreRex.Xml.Dialects.F2902 { internal static unsafe partial class Dia
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SYRERIO/Toolbox/ASCET/ASCET/ASLL/DIAGNOSTIC-FUNCTION-INHIBIT-SOURCE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-FUNCTION-INHIBIT-SOURCE.cs
 namespace ValreRex.Xml.Dialects.F3607 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowException(global::ValreRex.Xml.Helper.Error e, string sName) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, sName, s.LineNumber);
 } } }
 
-// 002_ASLL/src/agt4/gen/ASLL/ip_sec_rule.cs
+// 002_ASLL/src/ValreRex.ASLL/ip_sec_rule.cs
 namespace ValreRex.Xml.Dialects.F4989 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void ExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/AUTOSAR/Defs/FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF_nn.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF_nn.cs
 namespace ValreRex.Xml.Dialects.F2177 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __m_ScanBlanks() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/00_SourceCode/ASLL/XML/DEF_TLS_DEPLOYMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F10 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareFastLower(long i, char c) => s.CharBuffer[i] == c;
       internal bool CompareFastUpper(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
       internal bool CompareFastLowerSafe(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
-// 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARRefBase.cs
+// 002_ASLL/src/ValreRex.ASLL/FIBEX_ELEMENT_REF_CONDITIONALFIBEX_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F3205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CurrentChar => (char)s.CharBuffer[s.ReadPosition];
       internal char* Array => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_FILE/SECTION/ECUPROJECT/SHORT_NAME_FRAGMENTS/PERSISTENCY_FILESHORT_NAME_FRAGMENTSFromXml.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_FILESHORT_NAME_FRAGMENTSFromXml.cs
 namespace ValreRex.Xml.Dialects.F4136 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32(char* p, uint i) => *(uint*)(p + i);
       internal ulong GetU64(char* p, uint i) => *(ulong*)(p + i);
 } } }
 
-// 002_ASLL/src/CodeGeneration/ASLL/Crypto_service_queueSHORT_NAME_FRAGMENTSClass.cs
+// 002_ASLL/src/ValreRex.ASLL/Crypto_service_queueSHORT_NAME_FRAGMENTSClass.cs
 namespace ValreRex.Xml.Dialects.F2574 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint ToUInt32(object o, long i) { ushort* p = s.CharBuffer + s.ReadPosition + i; return (uint)((byte)p[0] | (byte)p[1] << 8 | (byte)p[2] << 16 | (byte)p[3] << 24); }
       internal bool CompareChar(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
-// 002_ASLL/src/TCP-IP-ICMPV-4-PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/TCP-IP-ICMPV-4-PROPS.cs
 namespace ValreRex.Xml.Dialects.F3732 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqualsPeek(string t) => s.HoldsTextAt(t);
 } } }
 
-// 002_ASLL/src/AUTOGEN/ARXML/ASLL_SW_AXIS_INDIVIDUALDATA_CONSTR_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_AXIS_INDIVIDUALDATA_CONSTR_REF.cs
 namespace ValreRex.Xml.Dialects.F2165 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool StringEquals(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
@@ -444,68 +444,68 @@ namespace ValreRex.Xml.Dialects.F4059 { internal static unsafe partial class Dia
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DevTools/XmlHelper/___adaptiveswcinternalbehavior.arxml.cs
+// 002_ASLL/src/ValreRex.ASLL/ADAPTIVE_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2760 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XML/VARIABLE-IN-COMPONENT-INSTANCE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE-IN-COMPONENT-INSTANCE-REF.cs
 namespace ValreRex.Xml.Dialects.F4724 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/RPT_EXECUTABLE_ENTITY_PROPERTIES.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITY_PROPERTIES.cs
 namespace ValreRex.Xml.Dialects.F1471 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureStreamSize() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/ValreRex_ASL/STD_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/STD_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F4567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckRemaining() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/ASLL_Split/Model/USER_DEFINED_COMMUNICATION_CONTROLLER.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_COMMUNICATION_CONTROLLER.cs
 namespace ValreRex.Xml.Dialects.F2111 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DecTagDepth() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ValreVia/ASLL/ECUC_CONTAINER_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CONTAINER_VALUE.cs
 namespace ValreRex.Xml.Dialects.F4597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RemoveTag() => s.PopTag();
 } } }
 
-// 002_ASLL/src/XmlHelper29/ASLL/AclScopeEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/AclScopeEnum.cs
 namespace ValreRex.Xml.Dialects.F4791 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/corpus/ASLL/GLOBAL_SUPERVISION_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_SUPERVISION_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F5084 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AppendXmlStack(string t) => s.PushTag(t);
 } } }
 
-// 002_ASLL/src/_Generated/ASLL/85_B_CLASSES/CL_B_SCALE_CONSTR.cs
+// 002_ASLL/src/ValreRex.ASLL/SCALE_CONSTR.cs
 namespace ValreRex.Xml.Dialects.F4876 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/output/chapter_11_data_types/7_data_type/0_data_type_b95f05939f845.cs
+// 002_ASLL/src/ValreRex.ASLL/ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5387 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/1541/ASLL_automated.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F33 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanQuotedStringDirect() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL.61.cs
+// 002_ASLL/src/ValreRex.ASLL/PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_Lists.cs
 namespace ValreRex.Xml.Dialects.F375 { internal static partial class DialectSupplement { extension(long a) {
       internal long Xor(long b) => a ^ b;
 } } }
 
-// 002_ASLL/src/target/_gen/DIAGNOSTIC-ENV-BSW-MODE-ELEMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ENV-BSW-MODE-ELEMENT.cs
 namespace ValreRex.Xml.Dialects.F5626 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureScannerCapacityAtCurrentScanPos() => s.EnsureChars(128);
 } } }
@@ -516,218 +516,218 @@ namespace ValreRex.Xml.Dialects.F4174 { internal static unsafe partial class Dia
       internal void ScanCAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XML-Serializer/SW-RECORD-LAYOUT-GROUPSW-GENERIC-AXIS-PARAM-TYPE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW-RECORD-LAYOUT-GROUPSW-GENERIC-AXIS-PARAM-TYPE-REF.cs
 namespace ValreRex.Xml.Dialects.F4691 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* SafeLatin1Buf => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/ARXML/Code/CryptoKeySlotInterfaceReader/src/ASLL/CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureSafeAccess(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/VALREREX_GENERATED/ValreRex.ASLL/_Actuators__Motion_Primitives.cs
+// 002_ASLL/src/ValreRex.ASLL/_Actuators__Motion_Primitives.cs
 namespace ValreRex.Xml.Dialects.F3850 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip2(out object o) { o = null; s.ExpectEqualSign(); }
 } extension(global::Native.XmlStreamScanner sc) {
       internal char[] s => sc.ReadOptionalText()?.ToCharArray() ?? new char[0];
 } } }
 
-// 002_ASLL/src/xsd/ASLL-3.0.10/ASLL/LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF.cs
 namespace ValreRex.Xml.Dialects.F5687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string FindAttribContent() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL/ASLLGenCode/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char FastPeek() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/ApplicationSpecificLibrary145/V1.4.5/DO_IP_TP_CONFIGTP_CONNECTIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_TP_CONFIGTP_CONNECTIONS.cs
 namespace ValreRex.Xml.Dialects.F2234 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char cPeek() => (char)s.CharBuffer[s.ReadPosition];
       internal void cRead() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/ARGEN/ASLL/Models/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGTYPE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGTYPE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F197 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTo_(char c, bool bStartTag) { if (bStartTag) return s.SkipAttributesUntilTagEnd(); s.ReadEndTagClose(); return true; }
 } } }
 
-// 002_ASLL/src/XML/Source/ASLL/FRAME_PORTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FRAME_PORTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4718 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetCurUtf16() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/CLIENT-SERVER-INTERFACE-MAPPING_ERROR-MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-INTERFACE-MAPPING_ERROR-MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F575 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/CALLED-ENTRYS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS.cs
 namespace ValreRex.Xml.Dialects.F778 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ValreRex.ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F1744 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/PROCESS_EXECUTION_ERROR.cs
+// 002_ASLL/src/ValreRex.ASLL/PROCESS_EXECUTION_ERROR.cs
 namespace ValreRex.Xml.Dialects.F1419 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1472 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureStreamSize() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL1.NAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F635 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnusedEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS.cs
 namespace ValreRex.Xml.Dialects.F1008 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipToTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Data/SecurityEventMapping.cs
+// 002_ASLL/src/ValreRex.ASLL/SecurityEventMapping.cs
 namespace ValreRex.Xml.Dialects.F1035 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/ASLL/CRYPTO-SERVICE-KEY/SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F847 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckRemainingBytes(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1485 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ValreRex.ASLL/INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F1746 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string __ScanString() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENTSUB_ELEMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENTSUB_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F1233 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int uiCurLevel { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ASLL/TLS-CRYPTO-CIPHER-SUITES.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_SERVICE_MAPPINGTLS_CIPHER_SUITES.cs
 namespace ValreRex.Xml.Dialects.F1667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/ASLL/FM-FEATURE-MAP-CONDITIONSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATURE-MAP-CONDITIONSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1169 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementScanPosition() => s.ReadPosition++;
       internal bool Scan_Constituent(uint uiConstituentLength) => s.IsTagEnd(uiConstituentLength);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOR_EXCLUSIVE_AREAS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOR_EXCLUSIVE_AREAS.cs
 namespace ValreRex.Xml.Dialects.F567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] sUCTag => s.TagStack;
 } } }
 
-// 002_ASLL/src/ASLL/Specification/SPECIFICATION_DOCUMENTShared5.cs
+// 002_ASLL/src/ValreRex.ASLL/SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES.cs
 namespace ValreRex.Xml.Dialects.F1640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Recover() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/GeneratedClasses/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs
 namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
 
-// 002_ASLL/src/ASLL.11.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF.cs
 namespace ValreRex.Xml.Dialects.F321 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanZeroTerminatedToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/9d4172eefe5d5fcd10a6dff3fbb2010fde4c136a19574b3014f0fe5f9ffc5936.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTRIBUTION_SETSERVICE_TABLES.cs
 namespace ValreRex.Xml.Dialects.F110 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowNotEnoughChars(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL-49/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs
 namespace ValreRex.Xml.Dialects.F291 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/machine.cs
+// 002_ASLL/src/ValreRex.ASLL/machine.cs
 namespace ValreRex.Xml.Dialects.F1899 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL_FEATURE_REF_h_cs.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RELATIONFEATURE_REFSFEATURE_REF.cs
 namespace ValreRex.Xml.Dialects.F2060 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/AUTOSAR_4.5.0_ASLL/Generated/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.xml.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.xml.cs
 namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/BSW_MODE_SWITCHED_ACK_EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_SWITCHED_ACK_EVENT.cs
 namespace ValreRex.Xml.Dialects.F2316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/CodeGen_ASLL/Generated/ASLL_FLEXRAY_TP_FLEXRAY_TP_CONFIGTP_NODES.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONFIGTP_NODES.cs
 namespace ValreRex.Xml.Dialects.F2573 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/DATA-RECEIVED-EVENT/ACTIVATION-REASON-REPRESENTATION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2609 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Elements/SI2MachineFrags/USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2828 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Header/ASLL.xsd.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3072 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Models/Autosar/AR-PACKAGE/ARRef.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFSAPPLICATION_PARTITION_REF.cs
 namespace ValreRex.Xml.Dialects.F3286 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Toolbox/BUILD/InternalSource/ValreRex/ASLL/CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3775 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.gen.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.gen.cs
 namespace ValreRex.Xml.Dialects.F3854 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.Generated/ValreRex.Xsd.gen.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFSI_PDU_IDENTIFIER_UDP_REF.cs
 namespace ValreRex.Xml.Dialects.F3914 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ATOMIC_SW_COMPONENT_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3986 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ATOMIC_SW_COMPONENT_TYPE1.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F3987 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
@@ -737,7 +737,7 @@ namespace ValreRex.Xml.Dialects.F4001 { internal static unsafe partial class Dia
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Classes/SOCKET-CONNECTION-BUNDLESERVER-PORT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET-CONNECTION-BUNDLESERVER-PORT-REF.cs
 namespace ValreRex.Xml.Dialects.F4046 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
@@ -747,43 +747,43 @@ namespace ValreRex.Xml.Dialects.F4089 { internal static unsafe partial class Dia
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/J_1939_TP_CONFIGTP_CONNECTIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_CONFIGTP_CONNECTIONS.cs
 namespace ValreRex.Xml.Dialects.F4411 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex_Communication/Protocol.SAE.J1939/J_1939_TP_CONNECTIONRECEIVER-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_CONNECTIONRECEIVER-REFS.cs
 namespace ValreRex.Xml.Dialects.F4585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/cdd2781a-2996-4386-bb22-cbdbd0c444cf/src/ValreRex/ASLL/BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5056 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/CLASS_CONTENT/CONDITIONALCONSTRAINT-TAILORINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS.cs
 namespace ValreRex.Xml.Dialects.F2424 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void IncrementPointer() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-BLUEPRINT-POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-BLUEPRINT-POLICYS.cs
 namespace ValreRex.Xml.Dialects.F2661 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PushNestContext(int n, string t) => s.PushTag(t);
 } } }
 
-// 002_ASLL/src/Prgs/VS_2019/ASLL_49.9.0.0/Classes/Autogenerated/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3416 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CEquals(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
-// 002_ASLL/src/Generated/FlexRayType3.ASLL/FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
 namespace ValreRex.Xml.Dialects.F2997 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pn => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/CS49/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: the tag path as an object of its own
+// 002_ASLL/src/ValreRex.ASLL/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: the tag path as an object of its own
 namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal TagPath Path => new TagPath(s);
 } }
@@ -796,112 +796,112 @@ namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class Dia
     }
 }
 
-// 002_ASLL/src/Autosar_XML/ECUC-MODULE-DEF/ECUC-MODULE-DEFECUC-VALIDATION-CONDS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC-MODULE-DEFECUC-VALIDATION-CONDS.cs
 namespace ValreRex.Xml.Dialects.F2293 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pszXml => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/CARBON/CARBON/CSP/Code/ASLL/RUNNABLE_ENTITYINTERNAL-TRIGGERING-POINTS.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYINTERNAL-TRIGGERING-POINTS.cs
 namespace ValreRex.Xml.Dialects.F2410 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/C_/DevTools/Caps/Mappings/PDU_MAPPING_DEFAULT_VALUEDEFAULT_VALUE_ELEMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_MAPPING_DEFAULT_VALUEDEFAULT_VALUE_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F2490 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DraroZa/AUTOSAR/4_x_0_0/ASLL/__generated__/_FIRST_TRIGGER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F2779 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownOrSuperfluousAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ECU_SIMULATION_CODE/CED/SER_RESET/Config/Source/DIAGNOSTIC_UPLOAD_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F2795 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckTagCharacters(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/SW-AXIS-INDIVIDUALCOMPU_METHOD_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW-AXIS-INDIVIDUALCOMPU_METHOD_REF.cs
 namespace ValreRex.Xml.Dialects.F3582 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipIgnoredAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SYLELIX/Assignable/ASLL/ECUC-PARAM-CONF-CONTAINER-DEFMULTIPLICITY-CONFIG-CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC-PARAM-CONF-CONTAINER-DEFMULTIPLICITY-CONFIG-CLASSES.cs
 namespace ValreRex.Xml.Dialects.F3598 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void cCheckXmlTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.Semanticweb.ASAM.SL/SoftwareLibrary.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4269 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Raise_Invalid_End_Char_Exception() => s.ReadEndTagClose();
       internal string[] m_StringTable => s.TagStack;
 } } }
 
-// 002_ASLL/src/C_/ASLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_PORT_ANNOTATIONPARAMETER_REF.cs
 namespace ValreRex.Xml.Dialects.F2458 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
-// 002_ASLL/src/DraroZa/AUTOSAR/4_x_0_0/ASLL/__generated__/_DEST-TRIGGER__SUBTYPES_ENUM_Value.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_PORT_ANNOTATIONTRIGGER_REF.cs
 namespace ValreRex.Xml.Dialects.F2778 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownOrSuperfluousAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SHORT_NAME_FRAGMENTSTag.cs
+// 002_ASLL/src/ValreRex.ASLL/FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3522 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char ParseChar() => (char)s.CharBuffer[s.ReadPosition++];
       internal void AbortScanExpectedChar(char c) => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/AR4_E_PgwideEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/PGWIDE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F492 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
       internal uint GetPoi() => s.LineNumber;
       internal bool SameEnc(int c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
-// 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_key_exchange_refsKEY_EXCHANGE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS.cs
 namespace ValreRex.Xml.Dialects.F2599 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
       internal bool IsEqual(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
-// 002_ASLL/src/ASLL/LL-XmlSupport/Data_Transformation_SetsMore.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1288 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw(string XmlElemName) => s.ThrowEndTagMismatch(XmlElemName);
 } } }
 
-// 002_ASLL/src/sw_cs/SE/SEASLL/CLIENT-SERVER-INTERFACEBLUEPRINT-POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-INTERFACEBLUEPRINT-POLICYS.cs
 namespace ValreRex.Xml.Dialects.F5614 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsKeyWordComplete(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/source/ASLL/UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5498 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/ASLL/FIBEX/DataRelationships/GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS.cs
 namespace ValreRex.Xml.Dialects.F1144 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/221222_ASLL/Generated/OBD_RATIO_SERVICE_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_RATIO_SERVICE_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F56 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ARXML/ASLL_Cls.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_REC_RECORD_ELEMENT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F248 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ak/AR4/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/_Generated_Toolbox-Lib_/ASLL/TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF.cs
 namespace ValreRex.Xml.Dialects.F4877 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrUnknown() => s.ExpectEqualSign();
 } } }
@@ -912,7 +912,7 @@ namespace ValreRex.ASLL
 
     internal static class PRODUCTION_VIOLATION
     {
-        // checks the end tag "</sTag" at the read position of ValreRex.ASLL_025.cs's scanner
+        // checks the end tag "</sTag" at the read position of BINARY_MANIFEST_PROVIDE_RESOURCE.cs's scanner
         internal static unsafe void RFromXml(global::Native.XmlStreamScanner s, string sTag)
         {
             if (!s.MatchString("</" + sTag, sTag.Length + 2))
@@ -926,23 +926,23 @@ namespace ValreRex.ASLL
 // (the read position, the char buffer, the chars at the read position, tag stack, end tag checks), per file, in
 // the file's own dialect namespace.
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_EVENT_MANAGER_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_MANAGER_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F977 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* At => (char*)s.CharBuffer + s.ReadPosition;
       internal void PathEntryRemove() => s.PopTag();
 } } }
 
-// 002_ASLL/src/vm19_runtime_tests/AslPages/TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5674 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort S(long o) => *(ushort*)((char*)s.CharBuffer + s.ReadPosition + o);
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR/SECURITY-EVENT-CONTEXT-PROPSSECURITY-EVENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-CONTEXT-PROPSSECURITY-EVENTS.cs
 namespace ValreRex.Xml.Dialects.F688 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/_bin/ASLL/RPT_EXECUTABLE_ENTITY.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITY.cs
 namespace ValreRex.Xml.Dialects.F4936 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pMarkup => (char*)s.CharBuffer;
@@ -953,7 +953,7 @@ namespace ValreRex.Xml.Dialects.F4936 {
   }
 }
 
-// 002_ASLL/src/ASLL/COMPOSITION_SW_COMPONENT_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPE.cs
 namespace ValreRex.Xml.Dialects.F804 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MaxAhead() => 0x100;
       internal uint Row() => s.LineNumber;
@@ -961,7 +961,7 @@ namespace ValreRex.Xml.Dialects.F804 { internal static unsafe partial class Dial
       internal void SetTagLevel() => s.PopTag();
 } } }
 
-// 002_ASLL/src/PHMcheckpoint.cs
+// 002_ASLL/src/ValreRex.ASLL/PHMcheckpoint.cs
 namespace ValreRex.Xml.Dialects.F3369 { internal static unsafe class DialectStatics { extension(global::Native.XmlStreamScanner s) {
       internal int PeekInt(long o) => *(int*)(s.CharBuffer + s.ReadPosition + o);
       internal short PeekShort(long o) => *(short*)(s.CharBuffer + s.ReadPosition + o);
@@ -970,28 +970,28 @@ namespace ValreRex.Xml.Dialects.F3369 { internal static unsafe class DialectStat
   internal static void WHITESPACE(global::Native.XmlStreamScanner s) => s.SkipWhitespaceAndComments();
 } }
 
-// 002_ASLL/src/ASLL/Classes/Generated/ECUC_ENUMERATION_PARAM_DEF.cs: with a (uint) offset the same name asks for the tag end
+// 002_ASLL/src/ValreRex.ASLL/ECUC_ENUMERATION_PARAM_DEF.cs: with a (uint) offset the same name asks for the tag end
 namespace ValreRex.Xml.Dialects.F873 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckLocalBuffer(uint o) => s.IsTagEnd(o);
 } } }
 
-// 002_ASLL/src/Classes/STD_CPP_IMPLEMENTATION_DATA_TYPE/STD_CPP_IMPLEMENTATION_DATA_TYPE.cs: with a uint offset the same name asks for the tag end
+// 002_ASLL/src/ValreRex.ASLL/STD_CPP_IMPLEMENTATION_DATA_TYPE.cs: with a uint offset the same name asks for the tag end
 namespace ValreRex.Xml.Dialects.F2534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AtLeast(uint o) => s.IsTagEnd(o);
 } } }
 
-// 002_ASLL/src/ASLL/ETH_GLOBAL_TIME_MANAGED_COUPLING_PORTCOUPLING_PORT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ETH_GLOBAL_TIME_MANAGED_COUPLING_PORTCOUPLING_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F1110 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* gch => (byte*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/SharedBase/Std/CLASS-CONTENT-CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/CLASS-CONTENT-CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3647 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string NextChars => new string((char*)s.CharBuffer, (int)s.ReadPosition, 2);
       internal bool CompareNA(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASLL/Global-Time-Gateway/GLOBAL_TIME_GATEWAY.cs: `current` is the scanner's cursor, the scanner itself
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_GATEWAY.cs: `current` is the scanner's cursor, the scanner itself
 namespace ValreRex.Xml.Dialects.F1214 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::Native.XmlStreamScanner current => s;
       internal uint GetPosition => s.ReadPosition;
@@ -1001,7 +1001,7 @@ namespace ValreRex.Xml.Dialects.F1214 { internal static unsafe partial class Dia
       internal void ClassicSkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ARServices_Autosar49/ASLL/Generated/QUEUED_SENDER_COM_SPEC_S.cs (per-tag names generated by a script)
+// 002_ASLL/src/ValreRex.ASLL/QUEUED_SENDER_COM_SPEC_S.cs (per-tag names generated by a script)
 namespace ValreRex.Xml.Dialects.F223 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool At(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal bool IsTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
@@ -1047,7 +1047,7 @@ namespace ValreRex.Xml.Dialects.F223 { internal static unsafe partial class Dial
       internal bool IsTag_Element_USES_END_TO_END_PROTECTION() => s.At("<USES-END-TO-END-PROTECTION");
 } } }
 
-// 002_ASLL/src/C_/ASLLv490/ABSOLUTE_TOLERANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/ABSOLUTE_TOLERANCE.cs
 namespace ValreRex.Xml.Dialects.F2478 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
       internal void AssureBufferLength(long n) => s.EnsureChars((int)n);
@@ -1065,28 +1065,28 @@ namespace ValreRex.Xml.Dialects.F2478 { internal static unsafe partial class Dia
       internal void MissingRB() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Generated/source/ASLL/LIFE_CYCLE_INFO_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/LIFE_CYCLE_INFO_SET.cs
 namespace ValreRex.Xml.Dialects.F3036 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_sXmlScan => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/source/5520_Post_B_0/ASLL_4800_out.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5457 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/XSD_ObjectModel/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/WORST_CASE_STACK_USAGE.cs
 namespace ValreRex.Xml.Dialects.F4758 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/WARNING_INDICATOR_REQUESTED_BIT_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/WARNING_INDICATOR_REQUESTED_BIT_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F1755 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int m_iNode { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] m_asNodes => s.TagStack;
 } } }
 
-// 002_ASLL/src/source/ASLL-7.9.28/src/IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF.cs: cN is the char N/4 places after the read position
+// 002_ASLL/src/ValreRex.ASLL/IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF.cs: cN is the char N/4 places after the read position
 namespace ValreRex.Xml.Dialects.F5468 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
       internal ushort c0 => s.CharBuffer[s.ReadPosition + 0];
@@ -1107,19 +1107,19 @@ namespace ValreRex.Xml.Dialects.F5468 { internal static unsafe partial class Dia
       internal ushort c60 => s.CharBuffer[s.ReadPosition + 15];
 } } }
 
-// 002_ASLL/src/ASLL/src/ValreRex_ASLL.NOSQL.Runtime/Core/Common/AR_refs/FLEXRAY_NM_NODECONTROLLER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_NODECONTROLLER_REF.cs
 namespace ValreRex.Xml.Dialects.F1948 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Inp => (char*)s.CharBuffer;
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF.cs
 namespace ValreRex.Xml.Dialects.F637 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool c(int ch) => s.CharBuffer[s.ReadPosition] == ch;
       internal void _() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSEC-OC-JOB-REQUIREMENT-REF.cs: EqBlobN(o, t) compares the N chars of t at the read position + o
+// 002_ASLL/src/ValreRex.ASLL/_SEC_OC_JOB_MAPPINGSEC-OC-JOB-REQUIREMENT-REF.cs: EqBlobN(o, t) compares the N chars of t at the read position + o
 namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqBlob2(long o, string t) { for (int i = 0; i < 2; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
       internal bool EqBlob5(long o, string t) { for (int i = 0; i < 5; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
@@ -1127,12 +1127,12 @@ namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe partial class Dia
       internal bool EqBlob16(long o, string t) { for (int i = 0; i < 16; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/XmlsRoot/SEC_OC_JOB_MAPPING/_SEC_OC_JOB_MAPPINGSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/_SEC_OC_JOB_MAPPINGSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4830 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqBlob20(long o, string t) { for (int i = 0; i < 20; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF.cs: reads at an absolute char index
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF.cs: reads at an absolute char index
 namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char UnsafeGetChar(uint i) => (char)s.CharBuffer[i];
       internal ushort UnsafeGetUShort(uint i) => s.CharBuffer[i];
@@ -1140,7 +1140,7 @@ namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe partial class Dia
       internal int IndexOf(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/source/NET/Base/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE/DIAGNOSTIC-SECURITY-LEVEL-INTERFACE-CLASS/DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTS.CS: `cl` is the scanner's tag stack
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTS.cs: `cl` is the scanner's tag stack
 namespace ValreRex.Xml.Dialects.F5544 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::Native.XmlStreamScanner cl => s;
       internal void Push(string t) => s.PushTag(t);
@@ -1149,51 +1149,51 @@ namespace ValreRex.Xml.Dialects.F5544 { internal static unsafe partial class Dia
       internal char* sXml => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/ASLL/AR_TP_NODETP_ADDRESS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_NODETP_ADDRESS_REF.cs
 namespace ValreRex.Xml.Dialects.F527 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Equal(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASLL/ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMapping.cs
+// 002_ASLL/src/ValreRex.ASLL/ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMapping.cs
 namespace ValreRex.Xml.Dialects.F1429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanErrorEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ast/PARAMETER-SW-COMPONENT-TYPE.xml.cs: setting the look-ahead asks for that many chars
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER-SW-COMPONENT-TYPE.xml.cs: setting the look-ahead asks for that many chars
 namespace ValreRex.Xml.Dialects.F1825 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int iAhead { set => s.EnsureChars(value); }
 } } }
 
-// 002_ASLL/src/ValreRex.Autosar.ARPackage.Collection/ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs: loads at an absolute char index
+// 002_ASLL/src/ValreRex.ASLL/ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs: loads at an absolute char index
 namespace ValreRex.Xml.Dialects.F4252 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long L64(uint i) => *(long*)(s.CharBuffer + i);
       internal int L32(uint i) => *(int*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/CalsaNia/ASLL/DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS.cs
 namespace ValreRex.Xml.Dialects.F2506 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/DATATYPES/SYSTEM-MAPPING/SIGNAL_PATH_CONSTRAINTS/SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS.Xml.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS.Xml.cs
 namespace ValreRex.Xml.Dialects.F2629 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iCP { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal bool bCheck(params char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASLL/Derived/DIAGNOSTIC_READ_DTC_INFORMATION_CLASS.cs: with the tag the end tag is wrong, without it the '>' is missing
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_DTC_INFORMATION_CLASS.cs: with the tag the end tag is wrong, without it the '>' is missing
 namespace ValreRex.Xml.Dialects.F1041 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ___ExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal void ___ExpectedEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/csharp/ECUC_MULTILINE_STRING_PARAM_DEF.cs: CompareAt answers 0 when the text stands at the index
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS.cs: CompareAt answers 0 when the text stands at the index
 namespace ValreRex.Xml.Dialects.F5134 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort CharAt(uint i) => s.CharBuffer[i];
       internal int CompareAt(uint i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return s.CharBuffer[i + k] - t[k]; return 0; }
 } } }
 
-// 002_ASLL/src/pdx_stub/WELTEVIK1-Stub.cs (obfuscated names, roles as the file uses them)
+// 002_ASLL/src/ValreRex.ASLL/J_1939_CLUSTERSHORT_NAME_FRAGMENTS.cs (obfuscated names, roles as the file uses them)
 namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] @__n47583fe7b7ca5a7c666238e6 => s.TagStack;
       internal void @__n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
@@ -1202,37 +1202,37 @@ namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe partial class Dia
       internal uint @__nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/Core/Generated/TransformationTechnology.cs: iPL is the end of the filled chars
+// 002_ASLL/src/ValreRex.ASLL/TransformationTechnology.cs: iPL is the end of the filled chars
 namespace ValreRex.Xml.Dialects.F2593 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iPL => s.FilledLength;
 } } }
 
-// 002_ASLL/src/ASLL2.0/BSW/BSW_COMPOSITION_TIMING.cs.cs: after a start tag '>' or "/>", after an end tag '>'
+// 002_ASLL/src/ValreRex.ASLL/BSW_COMPOSITION_TIMINGTIMING_GUARANTEES.cs: after a start tag '>' or "/>", after an end tag '>'
 namespace ValreRex.Xml.Dialects.F1966 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool DiscardToEndOf(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/XmlHelper29/ASLL/AdditionalBindingTimeEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/AdditionalBindingTimeEnum.cs
 namespace ValreRex.Xml.Dialects.F4792 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/WorkspaceRules/ValreRex/ASLL/BULK_NV_DATA_DESCRIPTOR.cs
+// 002_ASLL/src/ValreRex.ASLL/BULK_NV_DATA_DESCRIPTOR.cs
 namespace ValreRex.Xml.Dialects.F4667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/1921___M_P_12_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_FIELD_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F39 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipThisEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SECURE-COM-PROPS-SET.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE-COM-PROPS-SET.cs
 namespace ValreRex.Xml.Dialects.F1498 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CloseScope() => s.PopTag();
 } } }
 
-// 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_ExclusiveArea.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS.cs
 namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
       internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
@@ -1240,32 +1240,32 @@ namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe partial class Dia
       internal bool IsMatch(long n, string t) => s.CharBuffer[s.ReadPosition] == '<' && s.CharBuffer[s.ReadPosition + 1] == '/' && s.IsNameAt(n - t.Length, t);
 } } }
 
-// 002_ASLL/src/output/chapter_11_data_types/7_data_type/3_argument-data-prototypetype-tref_type_7164efceb4a97.cs
+// 002_ASLL/src/ValreRex.ASLL/ARGUMENT_DATA_PROTOTYPETYPE_TREF.cs
 namespace ValreRex.Xml.Dialects.F5388 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/source/c_/J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS.cs
 namespace ValreRex.Xml.Dialects.F5576 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNonStringEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/API/Autosar_v2.5.0/TermAxisArray.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/SW_CALPRM_AXIS.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F473 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/AUTOSARLibraryLogic/GENERATED_SourceFiles/ASLL_SW_RECORD_LAYOUT_V_REFS.cs: the exception to throw, at the current line
+// 002_ASLL/src/ValreRex.ASLL/SW_RECORD_LAYOUT_VBASE_TYPE_REF.cs: the exception to throw, at the current line
 namespace ValreRex.Xml.Dialects.F2184 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException XmlScanException(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
-// 002_ASLL/src/applications/ASLL/01.0-src/ARObjects/ECUC-NUMERICAL-PARAM-VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC-NUMERICAL-PARAM-VALUE.cs
 namespace ValreRex.Xml.Dialects.F4996 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ARXML/ARXML50.0.2/000_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF.cs
 namespace ValreRex.Xml.Dialects.F232 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InitGetAttributes() => s.SkipWhitespaceAndComments();
       internal void ThrowCloseTagException() => s.ReadEndTagClose();
@@ -1276,41 +1276,41 @@ namespace ValreRex.Xml.Dialects.F4125 { internal static unsafe partial class Dia
       internal void ExpectChar(char c) => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/Generated/ASLL/ARRefProperties.cs: Equal steps past the attribute name it finds (called Equals, which object.Equals hid)
+// 002_ASLL/src/ValreRex.ASLL/LIN_SLAVE_CONFIGLIN_SLAVE_ECU_REF.cs: Equal steps past the attribute name it finds (called Equals, which object.Equals hid)
 namespace ValreRex.Xml.Dialects.F4523 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Equal(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void CharIncrement() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR/BSW_SCHEDULABLE_ENTITYCALL_POINTS.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYCALL_POINTS.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadTagEndExt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CLASS_CONTENT/CONDITIONALSDG-TAILORINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLASS_CONTENT_CONDITIONALSDG_TAILORINGS.cs
 namespace ValreRex.Xml.Dialects.F2425 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void IncrementPointer() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/FLEXRAY_TP_CONFIG.cs: the exception to throw
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONFIG.cs: the exception to throw
 namespace ValreRex.Xml.Dialects.F2896 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException @__nb0936babec5008dc5a65a5ff(global::ValreRex.Xml.Helper.Error e, string t, uint nLine) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, nLine);
 } } }
 
-// 002_ASLL/src/Libraries/ASLL/CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS.cs: Scan(n) makes n chars ready and gives the n - 1 at the read position
+// 002_ASLL/src/ValreRex.ASLL/CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS.cs: Scan(n) makes n chars ready and gives the n - 1 at the read position
 namespace ValreRex.Xml.Dialects.F3192 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestPrefix(string t, long o) => s.IsTagEnd((uint)o);
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/_ASLL-Serialize__COM-FIND-SERVICE-GRANT-7_0_3_.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4847 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* csStr => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/TALNOFEN/ASLL/R_PORT_PROTOTYPEREQUIRED_COM_SPECS.cs: EqualStartTag_ finds "<tag" ending there, ScanStartTag_ steps past it;
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPEREQUIRED_COM_SPECS.cs: EqualStartTag_ finds "<tag" ending there, ScanStartTag_ steps past it;
 // EqualEndTag_ takes a whole "</tag>", ScanEndTag_ one with blanks before its '>'
 namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag_() => s.SkipAttributesUntilTagEnd();
@@ -1319,52 +1319,52 @@ namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe partial class Dia
       internal bool EqualEndTag_(string t) { if (!s.EqualAt("</" + t + ">")) return false; s.ReadPosition += (uint)t.Length + 3; return true; }
 } } }
 
-// 002_ASLL/src/IEEE_1722_TP_ETHERNET_FRAME.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/IEEE_1722_TP_ETHERNET_FRAME.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F3085 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.77.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_MODE_SWITCH_EVENT.cs
 namespace ValreRex.Xml.Dialects.F392 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Classes/V49/AutosarClasses.cs: the error context is the current line
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF.cs: the error context is the current line
 namespace ValreRex.Xml.Dialects.F882 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetFilename() => s.LineNumber;
 } } }
 
-// 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARObjectBase.cs
+// 002_ASLL/src/ValreRex.ASLL/FIBEX_ELEMENT_REF_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3204 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CurrentChar => (char)s.CharBuffer[s.ReadPosition];
       internal char* Array => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/ValreRex.LanteRel/1_24898/DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES.cs: loads at an absolute char index
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES.cs: loads at an absolute char index
 namespace ValreRex.Xml.Dialects.F4262 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char acGet(uint i) => (char)s.CharBuffer[i];
       internal long iGet64(uint i) => *(long*)(s.CharBuffer + i);
       internal int iGet(uint i) => *(int*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/ASLL/civip6m4152614108f1485fbf3fe585704f2e.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS.cs
 namespace ValreRex.Xml.Dialects.F1843 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char R(uint i) => (char)s.CharBuffer[i];
       internal bool SkipDotsTo(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/MDT/ARXML/Modules/TailoringMetamodel/Classes/_20-11/AggregationEntities.cs
+// 002_ASLL/src/ValreRex.ASLL/AGGREGATION_TAILORINGTYPE_TAILORINGS.cs
 namespace ValreRex.Xml.Dialects.F3212 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void pszExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal char wChar(uint i) => (char)s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/AUTOGEN/ARXML/ASLL_SW_AXIS_INDIVIDUALUNIT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_AXIS_INDIVIDUALUNIT_REF.cs
 namespace ValreRex.Xml.Dialects.F2166 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool StringEquals(uint i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
-// 002_ASLL/src/Norm_ASLL/49.0.0/SenderReceiverToSignalGroupMapping.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/SenderReceiverToSignalGroupMapping.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F3322 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
@@ -1374,22 +1374,22 @@ namespace ValreRex.Xml.Dialects.F4143 { internal static unsafe partial class Dia
       internal bool VCompare(params char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/traces/49/ASLL/ImplementationBehaviorRef.cs: loads at an absolute char index
+// 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATIONBEHAVIOR_REF.cs: loads at an absolute char index
 namespace ValreRex.Xml.Dialects.F5637 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long Longs(uint i) => *(long*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.47/BSW_TIMING_EVENTSTARTS_ON_EVENT_REF.cs: loads at an absolute char index
+// 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTSTARTS_ON_EVENT_REF.cs: loads at an absolute char index
 namespace ValreRex.Xml.Dialects.F4195 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long ConstLong(uint i) => *(long*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/ARXML/_Generated__ValreRex_2_ASLL/WAIT_POINTTRIGGER_REF.cs: load at an absolute char index
+// 002_ASLL/src/ValreRex.ASLL/WAIT_POINTTRIGGER_REF.cs: load at an absolute char index
 namespace ValreRex.Xml.Dialects.F265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ulong ullGetLongAt(uint i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/ASLL/COUPLING-PORT-DETAILS/ETHERNET-PRIORITY-REGENERATIONS.cs: ui64[i] / ui32[i] read four / two chars from char index i
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS.cs: ui64[i] / ui32[i] read four / two chars from char index i
 namespace ValreRex.Xml.Dialects.F817 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Chars32 ui32 => new Chars32(s.CharBuffer);
@@ -1400,171 +1400,171 @@ namespace ValreRex.Xml.Dialects.F817 {
   internal readonly unsafe struct Chars32 { readonly ushort* p; internal Chars32(ushort* p) { this.p = p; } internal uint this[uint i] => *(uint*)(p + i); }
 }
 
-// 002_ASLL/src/11_XML_ARXML_4-x-x-x/ASLL_ARXML_4-x-x-x/C_/Atp/TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPINGTIME-BASE-RESOURCE-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPINGTIME-BASE-RESOURCE-REF.cs
 namespace ValreRex.Xml.Dialects.F28 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetCscEnum(string[] l, char q) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL-ValreRex.NETV__1/SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.cs: with -1 only the blanks before the next tag are skipped
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.cs: with -1 only the blanks before the next tag are skipped
 namespace ValreRex.Xml.Dialects.F316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StackScanPreExpandToCheckAvailableSize(int n) { if (n < 0) s.SkipWhitespaceAndComments(); else s.EnsureChars(n); }
 } } }
 
-// 002_ASLL/src/ASLL.5.cs
+// 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_RESOURCE_DEFINITION_Lists.cs
 namespace ValreRex.Xml.Dialects.F362 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] xmltags => s.TagStack;
 } } }
 
-// 002_ASLL/src/ASLL/AR4_E_PncGatewayTypeEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/PNC_GATEWAY_TYPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(int n) => s.EnsureChars(n);
       internal bool SameEnc(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal uint GetPoi() => s.LineNumber;
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOR_STATIC_MEMORYS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOR_STATIC_MEMORYS.cs
 namespace ValreRex.Xml.Dialects.F568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] sUCTag => s.TagStack;
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_26/ARObjects/BUILD_ENGINEERING_OBJECT.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ENGINEERING_OBJECT.cs
 namespace ValreRex.Xml.Dialects.F646 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsTagNameEnd(uint o) => s.IsTagEnd(o);
 } } }
 
-// 002_ASLL/src/ASLL/ASRoot/OOPFromASSubTypes/COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS.cs
 namespace ValreRex.Xml.Dialects.F672 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyncEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Extra/CONSISTENCY-NEEDSDPG_REQUIRES_COHERENCYS.cs: TestUnsafeTag finds "<tag" ending there, TestUnsafeTago "</tag", each after making n chars ready
+// 002_ASLL/src/ValreRex.ASLL/CONSISTENCY-NEEDSDPG_REQUIRES_COHERENCYS.cs: TestUnsafeTag finds "<tag" ending there, TestUnsafeTago "</tag", each after making n chars ready
 namespace ValreRex.Xml.Dialects.F1139 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestUnsafeTag(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.CharBuffer[s.ReadPosition] == '<' && s.IsTagEnd((uint)t.Length + 1); }
       internal bool TestUnsafeTago(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return s.CharBuffer[s.ReadPosition] == '<' && s.CharBuffer[s.ReadPosition + 1] == '/'; }
 } } }
 
-// 002_ASLL/src/ASLL/FM-FEATURE-RELATION.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATURE-RELATION.cs
 namespace ValreRex.Xml.Dialects.F1170 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal bool HasExactlyText(uint o) => s.IsTagEnd(o);
 } } }
 
-// 002_ASLL/src/ASLL/RTE-API-RETURN-VALUE-PROVISION-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/RTE-API-RETURN-VALUE-PROVISION-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1474 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/SOMEIP_TP_CONNECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TP_CONNECTION.cs
 namespace ValreRex.Xml.Dialects.F1557 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] ElementPath => s.TagStack;
       internal bool IsNameEnd(uint o) => s.IsTagEnd(o);
 } } }
 
-// 002_ASLL/src/ASLL/SW_RECORD_LAYOUT_GROUP_CONTENT.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_RECORD_LAYOUT_GROUP_CONTENT.cs
 namespace ValreRex.Xml.Dialects.F1600 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int iFsmStateTrace { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/ASLL/Xml.2.cs: compares at a byte offset into the char buffer
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS.cs: compares at a byte offset into the char buffer
 namespace ValreRex.Xml.Dialects.F1762 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool lpLengthBoundStringCompare(uint b, string t, int n) { for (int i = 0; i < n; i++) if (s.CharBuffer[b / 2 + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASLL/sender-receiver-to-signal-group-mapping_event-group-refs.cs
+// 002_ASLL/src/ValreRex.ASLL/sender-receiver-to-signal-group-mapping_event-group-refs.cs
 namespace ValreRex.Xml.Dialects.F1908 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void pushchild(int i, string t) => s.PushTag(t);
       internal void error(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
-// 002_ASLL/src/ASLL/sender-receiver-to-signal-group-mapping_event-group-refs_event-group-ref.cs: the text up to the end tag
+// 002_ASLL/src/ValreRex.ASLL/sender-receiver-to-signal-group-mapping_event-group-refs_event-group-ref.cs: the text up to the end tag
 namespace ValreRex.Xml.Dialects.F1909 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string m_sTextAll => s.ReadString();
 } } }
 
-// 002_ASLL/src/CARBON/CARBON/CSP/Code/ASLL/RUNNABLE_ENTITYMODE-ACCESS-POINTS.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYMODE-ACCESS-POINTS.cs
 namespace ValreRex.Xml.Dialects.F2411 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F2460 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextCh() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/C_/ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFSCOM_MANAGEMENT_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFSCOM_MANAGEMENT_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F2462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportUnrecognizedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/C_/IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F2493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharArrayMatch(char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/CodeGen/ValreRex.ASLL/UDP_NM_CLUSTER.xml.cs
+// 002_ASLL/src/ValreRex.ASLL/UDP_NM_CLUSTER.xml.cs
 namespace ValreRex.Xml.Dialects.F2572 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpect_(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanEscapedString() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Dev_Tools/ThirdParty/ASLL/ASLL_v080/ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS.cs
 namespace ValreRex.Xml.Dialects.F2762 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckAndScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/HelpHandling/_DEVKIT/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_UNCONDITIONAL_FRAME.cs
 namespace ValreRex.Xml.Dialects.F3074 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagErr(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/INIT_EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/INIT_EVENT.cs
 namespace ValreRex.Xml.Dialects.F3091 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRubbish(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE.cs: called where the children begin: the blanks before them
+// 002_ASLL/src/ValreRex.ASLL/NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE.cs: called where the children begin: the blanks before them
 namespace ValreRex.Xml.Dialects.F3310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CooperativeThreadBlockingTest() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/R13/686817/686546_XML/ARXMLV_49/Core/VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS.cs
 namespace ValreRex.Xml.Dialects.F3445 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CanGet(uint head) => s.IsTagEnd(head);
 } } }
 
-// 002_ASLL/src/RenneLio/49/src/6_CAN_COMMUNICATION_CONTROLLER_CONDITIONAL.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_COMMUNICATION_CONTROLLER_CONDITIONAL.cs
 namespace ValreRex.Xml.Dialects.F3486 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadAttributeCheck() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/SHORT_NAME_FRAGMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/UCM_DESCRIPTIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3520 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint nLen => s.FilledLength;
 } } }
 
-// 002_ASLL/src/TIME_BASE_RESOURCE_REF_CONDITIONAL.cs: CharInfo[c] is 0 for the chars that end a tag name
+// 002_ASLL/src/ValreRex.ASLL/TIME_BASE_RESOURCE_REF_CONDITIONAL.cs: CharInfo[c] is 0 for the chars that end a tag name
 namespace ValreRex.Xml.Dialects.F3749 { internal static unsafe partial class DialectSupplement {
       internal static readonly byte[] TagNameChars = TagNameCharTable();
       static byte[] TagNameCharTable() { var t = new byte[0x10000]; for (int i = 0; i < t.Length; i++) t[i] = 1; foreach (var c in ">/ \t\r\n") t[c] = 0; return t; } extension(global::Native.XmlStreamScanner s) {
       internal byte[] CharInfo => DialectSupplement.TagNameChars;
 } } }
 
-// 002_ASLL/src/V8_Model_ASLL/Lib/Classes/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.cs
 namespace ValreRex.Xml.Dialects.F3844 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EatLeadingSpace() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/Elements/Communication/GLOBAL-TIME-DOMAIN/GLOBAL_TIME_DOMAIN.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAIN.cs
 namespace ValreRex.Xml.Dialects.F3972 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(uint o) => s.IsTagEnd(o);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/AUTOSAR_Toolbox/XML_Parsing_Generated/BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF.cs
 namespace ValreRex.Xml.Dialects.F3991 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOthersInTag() => s.ExpectEqualSign();
 } } }
@@ -1574,69 +1574,69 @@ namespace ValreRex.Xml.Dialects.F4038 { internal static unsafe partial class Dia
       internal void ScanStartTagEnd2() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/E__AUTOSAR/DTDS/DiagnosticExtractTemplate/FibexCore/CommonStructure/Diagnostic/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF_PROT.cs: the element text
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF_PROT.cs: the element text
 namespace ValreRex.Xml.Dialects.F4090 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ParseValueImpl() { string a = s.ReadOptionalText(); return a + s.ReadString(); }
 } } }
 
-// 002_ASLL/src/Vendors/ValreRex-Group/_can/ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F4603 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DebugAssertValidIndexAndLength(int n) => s.EnsureChars(n);
       internal bool ScanTagCloseAndOpenSafe(int o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/XML-Serializer/SW-RECORD-LAYOUT-GROUPSW-RECORD-LAYOUT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW-RECORD-LAYOUT-GROUPSW-RECORD-LAYOUT-REF.cs
 namespace ValreRex.Xml.Dialects.F4692 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* SafeLatin1Buf => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/XMLFSI_AUTOSAR_4.6.0/cs-api/I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F4737 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PeekFirstElement() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/__2cb3f80555828b47fb075b83/__5e5b2f538ac10e6b6cd698d8.cs
+// 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF.cs
 namespace ValreRex.Xml.Dialects.F4897 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string UcsXmlDecode2(object o) => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/_tmp/SYNCHRONOUS_SERVER_CALL_POINT___.cs
+// 002_ASLL/src/ValreRex.ASLL/SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4983 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/autosar-data-types/modeswitch.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_SENDER_COM_SPEC.cs
 namespace ValreRex.Xml.Dialects.F5024 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TraceUnknownText(string t) => global::System.Diagnostics.Debug.WriteLine(t + " " + s.LastAttributeName);
 } } }
 
-// 002_ASLL/src/bsw_config/Base/Dev_Base/UTILITY/ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F5042 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string PosString() => "line " + s.LineNumber;
       internal void SkipPI() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/com.valrerex.asll.v4_3_1.base/ARElement/IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5061 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanIsTag(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5207 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
 } } }
 
-// 002_ASLL/src/rtiddssecurity/vendor/x86_64Windows10VisualStudio_2022/ndds_asll_event_qos_props.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_REQUIRED_SERVICE_INSTANCEEVENT_QOS_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F5435 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadOpeningTagUp() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASDOM/ASLL/REST_ARRAY_PROPERTY_DEF-SHORT_NAME_FRAGMENTS.Xml.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_ARRAY_PROPERTY_DEF-SHORT_NAME_FRAGMENTS.Xml.cs
 namespace ValreRex.Xml.Dialects.F5465 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GC() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/SourceCode/ValreRex.ASLL/BSW_MODULE_TIMING.cs: XMLCAST<T>(address) views the buffer at a byte address as T*
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMING.cs: XMLCAST<T>(address) views the buffer at a byte address as T*
 namespace ValreRex.Xml.Dialects.F3662 { internal static unsafe class DialectStatics {
       internal static T* XMLCAST<T>(global::System.UIntPtr p) where T : unmanaged => (T*)p.ToPointer();
   extension(global::Native.XmlStreamScanner s) {
@@ -1644,7 +1644,7 @@ namespace ValreRex.Xml.Dialects.F3662 { internal static unsafe class DialectStat
       internal void _ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/A-SEED/Packages/RPT_CONTAINER.cs: Match(text, mode) compares text at the read position: mode 0 as it stands,
+// 002_ASLL/src/ValreRex.ASLL/RPT_CONTAINER.cs: Match(text, mode) compares text at the read position: mode 0 as it stands,
 // 1 an attribute name with its '=', 2 a start or end tag without its closing '>'
 namespace ValreRex.Xml.Dialects.F459 { internal static unsafe class DialectStatics {
       internal const int scmADMIN_DATA_E = 2, scmADMIN_DATA_HGT = 2, scmANNOTATIONS_E = 2, scmANNOTATIONS_HGT = 2, scmBY_PASS_POINT_IREFS_E = 2, scmBY_PASS_POINT_IREFS_HGT = 2, scmCATEGORY_E = 2, scmCATEGORY_HGT = 2, scmDESC_E = 2, scmDESC_HGT = 2, scmEXPLICIT_RPT_PROFILE_SELECTION_REFS_E = 2, scmEXPLICIT_RPT_PROFILE_SELECTION_REFS_HGT = 2, scmGT = 0, scmINTRODUCTION_E = 2, scmINTRODUCTION_HGT = 2, scmLONG_NAME_E = 2, scmLONG_NAME_HGT = 2, scmRPT_CONTAINERS_E = 2, scmRPT_CONTAINERS_HGT = 2, scmRPT_EXECUTABLE_ENTITY_PROPERTIES_E = 2, scmRPT_EXECUTABLE_ENTITY_PROPERTIES_HGT = 2, scmRPT_HOOKS_E = 2, scmRPT_HOOKS_HGT = 2, scmRPT_IMPL_POLICY_E = 2, scmRPT_IMPL_POLICY_HGT = 2, scmRPT_SW_PROTOTYPING_ACCESS_E = 2, scmRPT_SW_PROTOTYPING_ACCESS_HGT = 2, scmS = 1, scmSHORT_NAME_E = 2, scmSHORT_NAME_FRAGMENTS_E = 2, scmSHORT_NAME_FRAGMENTS_HGT = 2, scmSHORT_NAME_HGT = 2, scmSLGT = 0, scmT = 1, scmU = 1, scmVARIATION_POINT_E = 2, scmVARIATION_POINT_HGT = 2;
@@ -1654,7 +1654,7 @@ namespace ValreRex.Xml.Dialects.F459 { internal static unsafe class DialectStati
       internal string sC { get => s.LastAttributeName; set => s.LastAttributeName = value; }
 } } }
 
-// 002_ASLL/src/ASLL/SD_CLIENT_CONFIGCAPABILITY_RECORDS.cs: CH_EQU___ / CH_NOTEQU_____ compare a tag written with its '>' up to that '>',
+// 002_ASLL/src/ValreRex.ASLL/SD_CLIENT_CONFIGCAPABILITY_RECORDS.cs: CH_EQU___ / CH_NOTEQU_____ compare a tag written with its '>' up to that '>',
 // adv() then steps past what was compared; CH_EQU_EndTag2 asks for the '>'
 namespace ValreRex.Xml.Dialects.F1495 { internal static unsafe partial class DialectSupplement {
       [global::System.ThreadStatic] static int _nCompared;
@@ -1665,52 +1665,52 @@ namespace ValreRex.Xml.Dialects.F1495 { internal static unsafe partial class Dia
       internal void adv() => s.ReadPosition += (uint)_nCompared;
 } } }
 
-// 002_ASLL/src/mip_package-main/ValreRex.ASLL/ACL_OBJECT_SETENGINEERING_OBJECTS.cs: is the end tag of t next?
+// 002_ASLL/src/ValreRex.ASLL/ACL_OBJECT_SETENGINEERING_OBJECTS.cs: is the end tag of t next?
 namespace ValreRex.Xml.Dialects.F5339 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag(string t) { if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/output/ASLLSupport/ENDTOENDPROTECTIONSHORTNAMEFRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ENDTOENDPROTECTIONSHORTNAMEFRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5372 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/__intern/ValreRex.ASLL/ValreRexDevTools/ARefs3.cs
+// 002_ASLL/src/ValreRex.ASLL/LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFSINITIAL_CHECKPOINT_REF.cs
 namespace ValreRex.Xml.Dialects.F4924 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Tag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/_/ASLL/65256891.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_TT_CAN_CYCLE_STARTSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F4840 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XMLFiles/ValreRex.ASLL.cs: with a label list the attribute is an enum
+// 002_ASLL/src/ValreRex.ASLL/GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS.cs: with a label list the attribute is an enum
 namespace ValreRex.Xml.Dialects.F4739 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ExtractAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/XML/_GEN/DDS_SERVICE_VERSION.cs: without an offset: the '>' or "/>" closing the start tag
+// 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_VERSION.cs: without an offset: the '>' or "/>" closing the start tag
 namespace ValreRex.Xml.Dialects.F4480 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestScanForward2Chars() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/J_1939_TP_CONFIGTP_NODES.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_CONFIGTP_NODES.cs
 namespace ValreRex.Xml.Dialects.F4412 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/COUPLING-PORT-SHAPER.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F4355 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTag_Error() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4333 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Ethernet_Communication_Controller__/ETHERNET_COMMUNICATION_CONTROLLER/ETHERNET-COMMUNICATION-CONTROLLER-VARIANTS.cs:
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_COMMUNICATION_CONTROLLERETHERNET_COMMUNICATION_CONTROLLER_VARIANTS.cs:
 // xPos is the char buffer, indexed by char and handing out its memory handle
 namespace ValreRex.Xml.Dialects.F2848 {
   internal readonly unsafe struct CharsAt {
@@ -1721,111 +1721,111 @@ namespace ValreRex.Xml.Dialects.F2848 {
   }
 }
 
-// 002_ASLL/src/source/ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEShortNameFragments_sd.cs: scnStartEnd is the scanner's start/end state
+// 002_ASLL/src/ValreRex.ASLL/ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEShortNameFragments_sd.cs: scnStartEnd is the scanner's start/end state
 namespace ValreRex.Xml.Dialects.F5459 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iProgressPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int iScanPos { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] asScanTrail => s.TagStack;
 } } }
 
-// 002_ASLL/src/Classes_1_0/ASLL/I_SIGNAL_I_PDU_REF_CONDITIONAL.g.cs: "NAME".U64Cmp(buffer, index) is 0 when NAME stands at the index
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_I_PDU_REF_CONDITIONAL.g.cs: "NAME".U64Cmp(buffer, index) is 0 when NAME stands at the index
 namespace ValreRex.Xml.Dialects.F2536 { internal static unsafe partial class DialectSupplement { extension(string t) {
       internal long U64Cmp(char* b, uint i) { for (int k = 0; k < t.Length; k++) if (b[i + k] != t[k]) return 1; return 0; }
 } } }
 
-// 002_ASLL/src/velnevo-stock/LL/asll/ValreRex.ASLL.REST.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5668 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* F => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/tmp/ASLL/DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS.cs: the scanner throws on every error, so it is never left in one
+// 002_ASLL/src/ValreRex.ASLL/DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS.cs: the scanner throws on every error, so it is never left in one
 namespace ValreRex.Xml.Dialects.F5632 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool bInError => false;
 } } }
 
-// 002_ASLL/src/source/GeneratedFromXSD/DOCUMENT_ELEMENT_SCOPESHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DOCUMENT_ELEMENT_SCOPESHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5535 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharCi(char c) => char.ToUpperInvariant((char)s.CharBuffer[s.ReadPosition]) == char.ToUpperInvariant(c);
 } } }
 
-// 002_ASLL/src/ValreRex_ASL/STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs: without a count the blanks are skipped
+// 002_ASLL/src/ValreRex.ASLL/STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs: without a count the blanks are skipped
 namespace ValreRex.Xml.Dialects.F4568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckRemaining() => s.SkipWhitespaceAndComments();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/QUADANO/ValreRex/ASLL/IP_IAM_AUTHENTIC_CONNECTION_PROPS.cs: CheckEndTag(o) asks for the end of the tag name at o
+// 002_ASLL/src/ValreRex.ASLL/IP_IAM_AUTHENTIC_CONNECTION_PROPS.cs: CheckEndTag(o) asks for the end of the tag name at o
 namespace ValreRex.Xml.Dialects.F3440 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckEndTag(ushort o) => s.IsTagEnd(o);
 } } }
 
-// 002_ASLL/src/120_Encryption_Compression/ASLL/Serialize_FunctionDataRefSet.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F29 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/120_Encryption_Compression/ASLL/Serialize_FunctionDataRefSetVariants.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/MC_FUNCTION_DATA_REF_SET.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F30 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowScanException() => s.ReadEndTagClose();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.60.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F374 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/CLIENT-SERVER-INTERFACE-MAPPING_OPERATION-MAPPINGS.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-INTERFACE-MAPPING_OPERATION-MAPPINGS.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F576 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/SWC-TO-SWC-SIGNAL.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/SWC-TO-SWC-SIGNAL.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DATA-ACCESS.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYDATA_RECEIVE_POINTS.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F903 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
 namespace ValreRex.Xml.Dialects.F2690 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.25.cs: without a tag the '>' or "/>" closing the start tag
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_IDENTIFIER_SET_Lists.cs: without a tag the '>' or "/>" closing the start tag
 namespace ValreRex.Xml.Dialects.F335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ARClasses/FIRE_AND_FORGET_MAPPING.cs: without a tag the '>' or "/>" closing the start tag
+// 002_ASLL/src/ValreRex.ASLL/FIRE_AND_FORGET_MAPPING.cs: without a tag the '>' or "/>" closing the start tag
 namespace ValreRex.Xml.Dialects.F500 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/LATENCY_TIMING_CONSTRAINTTRACE_REFS.cs: without a tag the '>' or "/>" closing the start tag
+// 002_ASLL/src/ValreRex.ASLL/LATENCY_TIMING_CONSTRAINTTRACE_REFS.cs: without a tag the '>' or "/>" closing the start tag
 namespace ValreRex.Xml.Dialects.F1272 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/170_General-Purpose/GENERAL_PURPOSE_I_PDU/GENERAL_PURPOSE_I_PDU.cs: skips an unknown attribute
+// 002_ASLL/src/ValreRex.ASLL/GENERAL_PURPOSE_I_PDU.cs: skips an unknown attribute
 namespace ValreRex.Xml.Dialects.F439 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanText() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/Generated/Out/ASLL49/src/COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF.cs: the leading part of the element text
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF.cs: the leading part of the element text
 namespace ValreRex.Xml.Dialects.F3004 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF.gen.cs: the leading part of the element text
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF.gen.cs: the leading part of the element text
 namespace ValreRex.Xml.Dialects.F3855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.Rte/69_BswInterruptEntityMangedModeGroups.cs: the leading part of the element text
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERRUPT_ENTITYMANAGED_MODE_GROUPS.cs: the leading part of the element text
 namespace ValreRex.Xml.Dialects.F3929 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
@@ -1836,37 +1836,37 @@ namespace ValreRex.Xml.Dialects.F4056 { internal static unsafe partial class Dia
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC-SESSION-CONTROLSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SESSION-CONTROLSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2666 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/Moderne/ASLL/SHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3298 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/EvriTec/ASLL-V1.1.0.49_Src/ASLL-V1.1.0.49/ValreRex/ASLL/RPT_COMPONENT.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_COMPONENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2853 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Schnittstellen/ASLL/ASLL_classes.cs: the rest of the element text
+// 002_ASLL/src/ValreRex.ASLL/NM_COORDINATORNM_NODE_REFSNM_NODE_REF.cs: the rest of the element text
 namespace ValreRex.Xml.Dialects.F3619 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.LIB/SERVICE-SW-COMPONENT-TYPE/SERVICE-SW-COMPONENT-TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
 namespace ValreRex.Xml.Dialects.F3917 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/AR_4.9.0/Classes/Global.cs: with a uint offset the same name asks for the tag end
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ERROR_MAPPINGSYSTEM_SIGNAL_REF.cs: with a uint offset the same name asks for the tag end
 namespace ValreRex.Xml.Dialects.F3960 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckFor(uint o) => s.IsTagEnd(o);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL.BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF.cs
 namespace ValreRex.Xml.Dialects.F3963 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
@@ -2706,59 +2706,59 @@ namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe partial class Dia
 
 // Dialect members the generated blocks lacked: per file, mapped onto Native.XmlStreamScanner (013).
 
-// 002_ASLL/src/flOwIYgw3SqexJNLjRNI/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED.cs
 namespace ValreRex.Xml.Dialects.F5272 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uScanPosition { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/norranix_asll_v49_C_/TIMING_MODE_INSTANCE.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_MODE_INSTANCE.cs
 namespace ValreRex.Xml.Dialects.F5356 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint uPositionFirst { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F952 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs
 namespace ValreRex.Xml.Dialects.F4374 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetChar(long i) => (char)s.CharBuffer[i];
       internal uint GetWord(long i) => *(uint*)(s.CharBuffer + i);
       internal ulong GetDWord(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/Factory/Castings/COMPU.cs
+// 002_ASLL/src/ValreRex.ASLL/COMPU.cs
 namespace ValreRex.Xml.Dialects.F2909 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e, string t = null) => throw (t == null ? new global::ValreRex.Xml.Helper.XmlScanException(e, s.LineNumber) : new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber));
       internal void Pop() => s.PopTag();
       internal bool SkipAttributeAssignment(string a) { s.SkipWhitespaceAndComments(); s.EnsureChars(a.Length + 2); s.LastAttributeName = a; for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; if (s.CharBuffer[s.ReadPosition + a.Length] != (ushort)'=') return false; s.ReadPosition += (uint)a.Length + 1; return true; }
 } } }
 
-// 002_ASLL/src/d.h.oop.2.cs
+// 002_ASLL/src/ValreRex.ASLL/SUPERVISION_CHECKPOINT.cs
 namespace ValreRex.Xml.Dialects.F5153 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __GetErrPos() => s.LineNumber;
 } } }
 
-// 002_ASLL/src/ASLL/FLEXRAY-AR-TP-CHANNEL.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-CHANNEL.cs
 namespace ValreRex.Xml.Dialects.F1153 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
-// 002_ASLL/src/ONLINE/XML-Convert/TABLE.cs
+// 002_ASLL/src/ValreRex.ASLL/TABLE.cs
 namespace ValreRex.Xml.Dialects.F3332 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint uiGetChar2(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort uiGetChar(long i) => s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/ASLL/ValreRex.ASLL.3.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1740 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetI64(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetR5(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/ASLL/Service/Service/SERVICE-SW-COMPONENT-TYPEBLUEPRINT-POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE-SW-COMPONENT-TYPEBLUEPRINT-POLICYS.cs
 namespace ValreRex.Xml.Dialects.F1628 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long __UInt64(long i) => *(long*)(s.CharBuffer + i);
       internal uint __UInt32(long i) => *(uint*)(s.CharBuffer + i);
@@ -2767,31 +2767,31 @@ namespace ValreRex.Xml.Dialects.F1628 { internal static unsafe partial class Dia
       internal string PeakText(int n) => new string((char*)s.CharBuffer, (int)s.ReadPosition, (int)System.Math.Min((uint)n, s.FilledLength - s.ReadPosition));
 } } }
 
-// 002_ASLL/src/csharp/Base/ASLL/TD_EVENT_I_SIGNAL.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_I_SIGNAL.cs
 namespace ValreRex.Xml.Dialects.F5131 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string __strFileName => s.FileName;
 } } }
 
-// 002_ASLL/src/ASLL/CP_SOFTWARE_CLUSTER.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER.cs
 namespace ValreRex.Xml.Dialects.F830 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsChars(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
       internal bool IsChar(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
       internal void ThrowEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/NetworkRecipe/NetworkRecipeConfiguration/src/SWC_TIMING.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_TIMING.cs
 namespace ValreRex.Xml.Dialects.F3316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void popTag() => s.PopTag();
       internal void xmlError(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
-// 002_ASLL/src/AUTOSAR/SRC/Docs2ASLL/ValreRex.ASLL.SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET.cs
 namespace ValreRex.Xml.Dialects.F2179 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpandBuffer(uint n) => s.EnsureChars((int)n);
       internal string getaSScanStack() => string.Join("/", s.TagStack, 0, s.TagDepth + 1);
 } } }
 
-// 002_ASLL/src/Dokumentation/ValreRex.e.ASLL/CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2776 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char cSch => (char)s.CharBuffer[s.ReadPosition];
       internal char cSch1 => (char)s.CharBuffer[s.ReadPosition + 1];
@@ -2816,23 +2816,23 @@ namespace ValreRex.Xml.Dialects.F2776 { internal static unsafe partial class Dia
       internal char cSch20 => (char)s.CharBuffer[s.ReadPosition + 20];
 } } }
 
-// 002_ASLL/src/ASLL/ASLL9/USER_DEFINED_GLOBAL_TIME_SLAVE/USER_DEFINED_GLOBAL_TIME_SLAVE.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F636 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool c(long o, long ch) => s.CharBuffer[s.ReadPosition + o] == ch;
       internal bool Q() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS.cs
 namespace ValreRex.Xml.Dialects.F1001 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pMemChars => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs
 namespace ValreRex.Xml.Dialects.F152 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long* pLong1 => (long*)(s.CharBuffer + s.ReadPosition + 1);
 } } }
 
-// 002_ASLL/src/XmlBase/ASLL_ElementClasses/HARDWARE_TEST_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/HARDWARE_TEST_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4772 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* ccRaw => (char*)s.CharBuffer;
       internal static long LOAD_QWORD_AT(char* p, long i) => *(long*)(p + i);
@@ -2840,18 +2840,18 @@ namespace ValreRex.Xml.Dialects.F4772 { internal static unsafe partial class Dia
       internal static ushort LOAD_WORD_AT(char* p, long i) => *(ushort*)(p + i);
 } } }
 
-// 002_ASLL/src/Sources/Cs/TLV_DATA_ID_DEFINITION.cs
+// 002_ASLL/src/ValreRex.ASLL/TLV_DATA_ID_DEFINITION.cs
 namespace ValreRex.Xml.Dialects.F3684 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagOfEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGDIRECT_PDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGDIRECT_PDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3106 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssureFree(long n) => s.EnsureChars((int)n);
       internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/Sw/ASLL/Source/ASLL/ASLL_ModuleInternalDefinitions.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERRUPT_ENTITYCALLED_ENTRYS.cs
 namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AdvancePtr(long n = 1) => s.ReadPosition += (uint)n;
       internal char PeekBackIgnoreCRLF() => (char)s.CharBuffer[s.ReadPosition];
@@ -2860,19 +2860,19 @@ namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe partial class Dia
       internal bool ElementTable(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/AR19-11/ASLL/INTERPOLATION_ROUTINE_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F166 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/System/INTERFACE_MAPPINGS.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F3721 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMinLen5() => s.SkipWhitespaceAndComments();
       internal int nScopeLevel { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5204 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
@@ -2884,22 +2884,22 @@ namespace ValreRex.Xml.Dialects.F4135 { internal static unsafe partial class Dia
       internal bool AheadAreEqual(long i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ExternalGEN/src/ASLL/Generated/CRYPTO_CERTIFICATE_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_CERTIFICATE_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F2858 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedGT() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3094 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* EntryPtr => (byte*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs: mixed text read as XString, its text under Value
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs: mixed text read as XString, its text under Value
 namespace ValreRex.Xml.Dialects.F932 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string Value { get => x.Text; set => x.Text = value; }
 } } }
 
-// 002_ASLL/src/Common_ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2587 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort E => s.CharBuffer[s.ReadPosition];
       internal uint T0 => *(uint*)(s.CharBuffer + s.ReadPosition + 0);
@@ -2918,7 +2918,7 @@ namespace ValreRex.Xml.Dialects.F2587 { internal static unsafe partial class Dia
       internal char T20c => (char)s.CharBuffer[s.ReadPosition + 20];
 } } }
 
-// 002_ASLL/src/AR/HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF.cs
 namespace ValreRex.Xml.Dialects.F159 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
       internal bool Match(params ushort[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
@@ -2930,7 +2930,7 @@ namespace ValreRex.Xml.Dialects.F4122 { internal static unsafe partial class Dia
       internal void UnknownCloseElement(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/Ref/ALIAS_NAME_ASSIGNMENTIDENTIFIABLE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ALIAS_NAME_ASSIGNMENTIDENTIFIABLE_REF.cs
 namespace ValreRex.Xml.Dialects.F3475 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
@@ -2940,200 +2940,200 @@ namespace ValreRex.Xml.Dialects.F4083 { internal static unsafe partial class Dia
       internal void Error() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/EvriTec/ASLL-V1.1.0.49_Src/ASLL-V1.1.0.49/ValreRex/ASLL/RPT_COMPONENT3.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_COMPONENTRPT_EXECUTABLE_ENTITYS.cs
 namespace ValreRex.Xml.Dialects.F2855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/source/LdrForgeSupport/AltCfgLayout/Ecu_ProgrammingClass.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F5539 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanXmlData() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL-src/AUTOSAR_ASLL_Classes_TRANSMISSION_MODE_TIMING.cs
+// 002_ASLL/src/ValreRex.ASLL/TRANSMISSION_MODE_TIMING.cs
 namespace ValreRex.Xml.Dialects.F3891 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ThirdParty/ASLL/GENERAL_PURPOSE_CONNECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/GENERAL_PURPOSE_CONNECTION.cs
 namespace ValreRex.Xml.Dialects.F3770 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ZBS_Peek_bRae() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/Serialization-Technologyshort-Name-Fragments.cs
+// 002_ASLL/src/ValreRex.ASLL/Serialization-Technologyshort-Name-Fragments.cs
 namespace ValreRex.Xml.Dialects.F1627 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DATA-SEND-POINTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYDATA_SEND_POINTS.cs
 namespace ValreRex.Xml.Dialects.F907 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASLL/ECUC_FLOAT_PARAM_DEF.ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5488 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/BSW-PDF/RTE/SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F2310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Here/BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F3076 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/V3_CLASSES/CSHARP/ASLL_FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING_CS.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING.cs
 namespace ValreRex.Xml.Dialects.F3837 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/end2end/post-dll/ASLL/MappingHelpers/USER_DEFINED_GLOBAL_TIME_MASTER.cs
+// 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_GLOBAL_TIME_MASTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Valid_ECUC_Blueprints/ASLL_P01-2_ExternalSecOcComponents_v1.0.0.arxml15/ASLL_P01_2_ExternalSecOcComponents_classes_generated_from_ASPathLib.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3868 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/SOLNOVAN/ASLL/DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS.cs
 namespace ValreRex.Xml.Dialects.F3560 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void OnXmlTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/OOP/MODE_TRANSITIONSHORT_NAME_FRAGMENTS._.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_TRANSITIONSHORT_NAME_FRAGMENTS._.cs
 namespace ValreRex.Xml.Dialects.F3335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanendElement(bool b) => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/gen/UCM_DESCRIPTION.cs
+// 002_ASLL/src/ValreRex.ASLL/UCM_DESCRIPTION.cs
 namespace ValreRex.Xml.Dialects.F1858 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SearchTagToTitle(uint o) => s.IsTagEnd(o);
 } } }
 
-// 002_ASLL/src/DCM/Src/iso22900/TCP_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/TCP_PROPS.cs
 namespace ValreRex.Xml.Dialects.F2641 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool RequireEndTag(uint o) => s.IsTagEnd(o);
 } } }
 
-// 002_ASLL/src/ASLL/DO_IP_INSTANTIATION.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_INSTANTIATION.cs
 namespace ValreRex.Xml.Dialects.F1028 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ExpectStartTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/APPLICATION_ARRAY_ELEMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ARRAY_ELEMENT.cs
 namespace ValreRex.Xml.Dialects.F4310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckOpenTagOnly(long o) => s.IsTagEnd((uint)o);
       internal void SkipInvalidEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/ASLL/ARATPBluePrint.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPE.cs
 namespace ValreRex.Xml.Dialects.F496 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SkipRawWs(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_FUNCTION_NAME_DEF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_FUNCTION_NAME_DEF.cs
 namespace ValreRex.Xml.Dialects.F1073 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Generated_Source_Files/COUPLING_PORT_SCHEDULER.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_SCHEDULER.cs
 namespace ValreRex.Xml.Dialects.F1213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/Sources/ASLL/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F3670 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/AGE_CONSTRAINT.cs
+// 002_ASLL/src/ValreRex.ASLL/AGE_CONSTRAINT.cs
 namespace ValreRex.Xml.Dialects.F136 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/Design/ASLL/COM_OFFER_SERVICE_GRANT_DESIGN.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_OFFER_SERVICE_GRANT_DESIGN.cs
 namespace ValreRex.Xml.Dialects.F2751 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/XmlCpp/IDS_MGR_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/IDS_MGR_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F4779 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Advance() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL_CodeBase/CodeBase.cs
+// 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_GROUPTRANSFORMATION_I_SIGNAL_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F2047 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CreateNodeAsXmlPointerFrom(bool b) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/FM-FEATURE-TREE/FM_FEATURE_SELECTION_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_SELECTION_SET.cs
 namespace ValreRex.Xml.Dialects.F2898 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/SW_AXIS_GROUPED.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_AXIS_GROUPED.cs
 namespace ValreRex.Xml.Dialects.F1584 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_pBuffer => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/Generated/Prelinked/FromXmlWithAII/DIAGNOSTIC-CLEAR-CONDITION-NEEDSAUDIENCES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-CLEAR-CONDITION-NEEDSAUDIENCES.cs
 namespace ValreRex.Xml.Dialects.F3005 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTillEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/06_Src/ASLL/LIN_TP_CONFIGTP_NODES.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN_TP_CONFIGTP_NODES.cs
 namespace ValreRex.Xml.Dialects.F18 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipDownClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ARLib/GLOBAL_TIME_FR_MASTER.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_FR_MASTER.cs
 namespace ValreRex.Xml.Dialects.F5461 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void badClose(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/ASLL/V49_0_0_0/ASLL/DIAGNOSTIC-DATA-IDENTIFIER.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1725 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/OBD_RATIO_SERVICE_NEEDSRATE_BASED_MONITORED_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OBD_RATIO_SERVICE_NEEDSRATE_BASED_MONITORED_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F4430 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCharData() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/ECUC_REFERENCE_VALUEDEFINITION_REF.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_REFERENCE_VALUEDEFINITION_REF.Generated.cs
 namespace ValreRex.Xml.Dialects.F3968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/E_ENUM_FONT.cs
+// 002_ASLL/src/ValreRex.ASLL/E_ENUM_FONT.cs
 namespace ValreRex.Xml.Dialects.F1120 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_CONFIGURATION_CLASS_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_CONFIGURATION_CLASS_ENUM.cs
 namespace ValreRex.Xml.Dialects.F1066 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/Extra/CONSISTENCY-NEEDSREG_REQUIRES_STABILITYS.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSISTENCY-NEEDSREG_REQUIRES_STABILITYS.cs
 namespace ValreRex.Xml.Dialects.F1141 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestUnsafeTag(string t, int n) { s.EnsureChars(n); if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length + 1); }
       internal bool TestUnsafeTago(string t, int n) { s.EnsureChars(n); if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/Parametrierdatei_SchemaCS/SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3403 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint ParsedSize => s.FilledLength;
 } } }
 
-// 002_ASLL/src/ASLL/Artifacts/IPV_6_NDP_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/IPV_6_NDP_PROPS.cs
 namespace ValreRex.Xml.Dialects.F714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException Exception(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
@@ -3143,23 +3143,23 @@ namespace ValreRex.Xml.Dialects.F4006 { internal static unsafe partial class Dia
       internal char* In => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/Factory/WELTEVIK.10.00/Stuecklisten_Strukturen/DIAGNOSTIC_START_ROUTINERESPONSES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_START_ROUTINERESPONSES.cs
 namespace ValreRex.Xml.Dialects.F2910 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Compare(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length); }
       internal void Assert(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length - 1; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) s.ThrowEndTagMismatch(t.Substring(2, t.Length - 3)); }
 } } }
 
-// 002_ASLL/src/_bin/Debug/Dynamic_SOdX_xB_EE_WELTEVIK-49.0.0.0/WELTEVIK.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4939 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] arrTagStackSBC => s.TagStack;
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL_C_/EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS.cs
 namespace ValreRex.Xml.Dialects.F4504 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool XmlScanTagStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/XML/ASAM/WELTEVIK/MC_GROUPSUB_GROUP_REFS/MC_GROUPSUB_GROUP_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/MC_GROUPSUB_GROUP_REFS.cs
 namespace ValreRex.Xml.Dialects.F4694 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal TagStackOom oom => new TagStackOom(s);
 } } }
@@ -3168,67 +3168,67 @@ namespace ValreRex.Xml.Dialects.F4694 { internal readonly struct TagStackOom { r
       internal void Pop() => s.PopTag();
 } }
 
-// 002_ASLL/src/ASLL/ASLL.6.cs
+// 002_ASLL/src/ValreRex.ASLL/I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F542 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagStackPush() => s.TagDepth++;
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.Assets/Meta/AutoSAR_4_2_2/Asll_4.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3904 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/proj343/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.CRYPTO_SERVICE_KEY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.CRYPTO_SERVICE_KEY_REF.cs
 namespace ValreRex.Xml.Dialects.F5406 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scan_white_spaces() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/CLIENT_SERVER_ARRAY_TYPE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_ARRAY_TYPE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F2428 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FailUnexpectedAttribute() => s.ExpectEqualSign();
       internal void EndScanTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ARXML/Code/CryptoKeySlotInterfaceReader/src/ASLL/CRYPTO_KEY_SLOT_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_KEY_SLOT_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F251 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureSafeAccess(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/Vendors/ValreRex-Group/_can/ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F4605 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DebugAssertValidIndexAndLength(long n) => s.EnsureChars((int)n);
       internal bool ScanTagCloseAndOpenSafe(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/Schema/StuctureAssembly/BUS_MIRROR_CAN_ID_RANGE_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CAN_ID_RANGE_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F1621 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanErrorEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/BSW_DATA_SEND_POLICY.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DATA_SEND_POLICY.cs
 namespace ValreRex.Xml.Dialects.F4332 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_DESTINATION_URI_POLICYCONTAINERS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_DESTINATION_URI_POLICYCONTAINERS.cs
 namespace ValreRex.Xml.Dialects.F1071 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsTagStart2(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length + 1); }
       internal bool IsTagEnd2(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
       internal string getDocumentText() => s.FileName;
 } } }
 
-// 002_ASLL/src/CodeGen/ETH_TCP_IP_ICMP_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/ETH_TCP_IP_ICMP_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() { if (s.CharBuffer[s.ReadPosition] != (ushort)'>') return false; s.ReadPosition++; return true; }
       internal bool IF(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/DCM/DCM_Implementation/MELLETOR-EcuM-Support/ASLL/ASLL/SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS.cs
 namespace ValreRex.Xml.Dialects.F2640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/_AUTOSAR_BSW_FOUNDATION_DATA_MODEL_FOUNDATION_/Visual_Studio/AUTOSAR/AUTOSAR/REF/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4857 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char msGCGetChar() => (char)s.CharBuffer[s.ReadPosition];
       internal char msGCGetCharInString() => (char)s.CharBuffer[s.ReadPosition];
@@ -3236,73 +3236,73 @@ namespace ValreRex.Xml.Dialects.F4857 { internal static unsafe partial class Dia
       internal void msGCNextPosCheckThis() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/XML/NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORSXML.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORSXML.cs
 namespace ValreRex.Xml.Dialects.F4713 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Gen_Format/ASLL/SW_SYSTEMCONSTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_SYSTEMCONSTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2961 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckCharacters(long n, bool b) => s.IsTagEnd((uint)n);
       internal void XmlCheckMemory(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/valrerex-toolbox-addins/AUTOSAR/ASLL/ASLL/ARPackage.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS.cs
 namespace ValreRex.Xml.Dialects.F5653 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string XmlizeReadAtributesValue() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/ASLL_.2.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE_COMMUNICATION_PROPS_SET.cs
 namespace ValreRex.Xml.Dialects.F2013 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint nLinePos => s.LineNumber;
 } } }
 
-// 002_ASLL/src/nAFDX_WELTEVIK/WELTEVIK.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REF.cs
 namespace ValreRex.Xml.Dialects.F5349 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndDefault() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/ASLL/SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION.cs
+// 002_ASLL/src/ValreRex.ASLL/SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION.cs
 namespace ValreRex.Xml.Dialects.F1492 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DemandScanError(string t) => s.ThrowEndTagMismatch(t);
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/AsllLib/Software_Component/ErrorEventShortNameFragments.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagChar() => s.ReadEndTagClose();
       internal bool ExpectElementEnd() => s.SkipAttributesUntilTagEnd();
       internal string Scan_End_SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF() => s.ReadString();
 } } }
 
-// 002_ASLL/src/TALVOZA/ValreRex/ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
-// 002_ASLL/src/ASLL/Model/diagnostic/DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS.cs
 namespace ValreRex.Xml.Dialects.F1333 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RequestCapacity(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/V8_Source/Packages/ASLL/ASLL/ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS.Autogen.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS.Autogen.cs
 namespace ValreRex.Xml.Dialects.F3845 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal ulong UInt64At(long i) => *(ulong*)(s.CharBuffer + i);
       internal uint UInt32At(long i) => *(uint*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/DATAMODEL/20_Pkg/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
 namespace ValreRex.Xml.Dialects.F2615 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_X => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/d/ASLL/TD_EVENT_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string scanStringT3() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/XAR4.9.0/ASLL_49.0.0.cs
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGNSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4673 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextChar(char c) => s.SkipAttributesUntilTagEnd();
       internal bool NextChar(char c, long o) => s.IsTagEnd((uint)o);
@@ -3311,73 +3311,73 @@ namespace ValreRex.Xml.Dialects.F4673 { internal static unsafe partial class Dia
       internal string ReadToIncluding(char c) => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/SW_BASE_TYPE_NESTED_SEQ.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_BASE_TYPE_NESTED_SEQ.cs
 namespace ValreRex.Xml.Dialects.F1585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareString(char* p, string t, int n) { for (int i = 0; i < n; i++) if (p[i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASLL_V4_4_0/HARDWARE_TEST_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/HARDWARE_TEST_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F2124 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InNotScan() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Classes/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.cs
 namespace ValreRex.Xml.Dialects.F2528 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanErrorPos => (int)s.LineNumber;
 } } }
 
-// 002_ASLL/src/ASLL/supervision/sv-supervisionReferences/CHECKPOINT-TRANSITIONTARGET-REF.cs: the buffer is read as an array of one-char structs (->m_Char)
+// 002_ASLL/src/ValreRex.ASLL/CHECKPOINT-TRANSITIONTARGET-REF.cs: the buffer is read as an array of one-char structs (->m_Char)
 namespace ValreRex.Xml.Dialects.F1954 { internal struct XChar { internal char m_Char; } }
 
-// 002_ASLL/src/SharedSourcesGit/MainGroup/ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ulong U64(uint i) => *(ulong*)(s.CharBuffer + i);
       internal uint U32(uint i) => *(uint*)(s.CharBuffer + i);
       internal ushort U16(uint i) => s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/XmlHelper29/ASLL/AlignEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/AlignEnum.cs
 namespace ValreRex.Xml.Dialects.F4794 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/ASLL-03.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_INSTANCE_PROPS.cs
 namespace ValreRex.Xml.Dialects.F4314 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/AR4_S_PositiveUnlimitedInteger.cs
+// 002_ASLL/src/ValreRex.ASLL/POSITIVE_UNLIMITED_INTEGER.cs
 namespace ValreRex.Xml.Dialects.F495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SameEnc(long c, long o) => s.CharBuffer[s.ReadPosition + o] == c;
       internal bool SameEnc(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal uint GetPoi() => s.LineNumber;
 } } }
 
-// 002_ASLL/src/ASLL/ARXML/4.3.1/BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F518 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint i(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal ushort sh(long o) => s.CharBuffer[s.ReadPosition + o];
       internal void AdvancePos() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/ASLL-V49.2.1-0.0.1/DELEGATION_SW_CONNECTORMAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DELEGATION_SW_CONNECTORMAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F315 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ClrSet() => s.LastAttributeName = null;
 } } }
 
-// 002_ASLL/src/ASLL/INTERNAL-CONSTRS_59_00_SCALE-CONSTRS.cs
+// 002_ASLL/src/ValreRex.ASLL/INTERNAL_CONSTRSSCALE_CONSTRS.cs
 namespace ValreRex.Xml.Dialects.F1244 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort UShortAt(long i) => s.CharBuffer[i];
       internal uint UIntAt(long i) => *(uint*)(s.CharBuffer + i);
       internal ulong ULongAt(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/003_Code/002_Applications/Plugins/ASLL/DoIpRoutingActivationConfirmationNeeds.cs
+// 002_ASLL/src/ValreRex.ASLL/DoIpRoutingActivationConfirmationNeeds.cs
 namespace ValreRex.Xml.Dialects.F6 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F1315 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Int64At Int64_Value => new Int64At(s.CharBuffer);
       internal Int32At Int32_Value => new Int32At(s.CharBuffer);
@@ -3388,7 +3388,7 @@ internal readonly unsafe struct Int64At { readonly ushort* p; internal Int64At(u
 internal readonly unsafe struct Int32At { readonly ushort* p; internal Int32At(ushort* p) { this.p = p; } internal int this[long i] => *(int*)(p + i); }
 }
 
-// 002_ASLL/src/FM-FEATUREDECOMPOSITIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATUREDECOMPOSITIONS.cs
 namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* XmlScannerBuffer => (char*)s.CharBuffer;
       internal ushort GET(uint i) => s.CharBuffer[i];
@@ -3396,62 +3396,62 @@ namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe partial class Dia
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ApplicationDataTypes/ApplicationDataTypes/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF.cs
 namespace ValreRex.Xml.Dialects.F2232 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowScanException(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
-// 002_ASLL/src/ASLL/CommunicationSpecification/HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F890 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/OPERATION-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPONENT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OPERATION-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPONENT-REF.cs
 namespace ValreRex.Xml.Dialects.F1357 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int AttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/SECURITY-EVENT-DEFINITION-REF-CONDITIONALSECURITY-EVENT-DEFINITION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-DEFINITION-REF-CONDITIONALSECURITY-EVENT-DEFINITION-REF.cs
 namespace ValreRex.Xml.Dialects.F1504 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/autosar_4.7.x/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF.cs
 namespace ValreRex.Xml.Dialects.F1836 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanSimpleTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/A_21.11/Generated/NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
 namespace ValreRex.Xml.Dialects.F2214 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckNsTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/Automation_Support_LL_Description_-_Schema_R20-11_-__2020_Apr_23_-_DRAFT_-_Teltara_Group-v4.9.0/src/VDL/DIAGNOSTIC-IO-CONTROL/GEN_DIAGNOSTIC-IO-CONTROLACCESS-PERMISSION-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2270 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ExtensionCode() => s.ReadString();
 } } }
 
-// 002_ASLL/src/BswM/public/Runtime/ASLL.2.0.0.0/Bsw/AUTOSAR/SWC_Template/SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2366 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadString();
 } } }
 
-// 002_ASLL/src/CARBON/CARBON/CSP/Code/ASLL/RUNNABLE_ENTITYPARAMETER-ACCESSS.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYPARAMETER-ACCESSS.cs
 namespace ValreRex.Xml.Dialects.F2413 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/C_/ASLL/generated/fieldshortnamefragments.cs
+// 002_ASLL/src/ValreRex.ASLL/fieldshortnamefragments.cs
 namespace ValreRex.Xml.Dialects.F2473 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scanEndTagProblem() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/L_COMPILER/l_compiler/48.0.0.0/cs/XML/ECUC_MODULE_CONFIGURATION_VALUES.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MODULE_CONFIGURATION_VALUESMODULE_DESCRIPTION_REF.cs
 namespace ValreRex.Xml.Dialects.F3172 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF.cs
 namespace ValreRex.Xml.Dialects.F3527 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanWhitespaceEq(char c) => s.SkipAttributesUntilTagEnd();
 } } }
@@ -3461,34 +3461,34 @@ namespace ValreRex.Xml.Dialects.F4003 { internal static unsafe partial class Dia
       internal int ScanAttrib(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/6_ServiceInterfaces/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF.cs
 namespace ValreRex.Xml.Dialects.F4306 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlString() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/output/ASLLSupport/ENDTOENDPROTECTIONENDTOENDPROTECTION_I_SIGNAL_I_PDUS.cs
+// 002_ASLL/src/ValreRex.ASLL/ENDTOENDPROTECTIONENDTOENDPROTECTION_I_SIGNAL_I_PDUS.cs
 namespace ValreRex.Xml.Dialects.F5371 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/v49/DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE-SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE-SHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5645 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanOverEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ARRefBase.cs
+// 002_ASLL/src/ValreRex.ASLL/R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F514 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string FetchValue() => s.ReadOptionalText();
       internal string FetchValueTail() => s.ReadString();
 } } }
 
-// 002_ASLL/src/Sources/ASLL_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF_O.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF.cs
 namespace ValreRex.Xml.Dialects.F3678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementStepSize(long n) => s.EnsureChars((int)n);
       internal void SkipAnyUnknownTag() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/TestNS/DIAGNOSTIC_EVENT_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F3768 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndTag() => s.ReadEndTagClose();
       internal void ScanToEndTagWithPrecedingWhitespace() => s.ReadEndTagClose();
@@ -3504,47 +3504,47 @@ namespace ValreRex.Xml.Dialects.F2511 { internal static unsafe partial class Dia
       internal bool EqualsAt(char* p, uint i) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
 } } }
 
-// 002_ASLL/src/L_COMPILER/l_compiler/48.0.0.0/cs/XML/ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS.cs
 namespace ValreRex.Xml.Dialects.F3173 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EnsureCharacters(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/RUNTIME-ADDRESS-CONFIGURATION-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNTIME-ADDRESS-CONFIGURATION-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1482 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/source/ValreRex.ASLL_f6734121/DO_IP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F5566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleGtFound() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ARGEN/ASLL/Models/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF.cs
 namespace ValreRex.Xml.Dialects.F196 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTo_(char c, bool b) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Data/ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F2715 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanTextOrCData() => s.ReadXmlString();
 } } }
 
-// 002_ASLL/src/QUATAVEL/ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F3442 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanAndResetText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Core_Layer/Model/Xml/Gateway.cs
+// 002_ASLL/src/ValreRex.ASLL/GATEWAYSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2596 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/dataset_jarvis/src_adaptive_identifiable_classes/jarvis_base_class/PDUR_I_PDU_GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/PDUR_I_PDU_GROUP.cs
 namespace ValreRex.Xml.Dialects.F5211 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Engine/XmlHandling/Gen/ASLL/SWC_InternalBehavior_StaticMemory.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS.cs
 namespace ValreRex.Xml.Dialects.F2845 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
       internal bool IsNameAt(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
@@ -3557,79 +3557,79 @@ namespace ValreRex.Xml.Dialects.F4072 { internal static unsafe partial class Dia
       internal bool CheckTagMatch(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/source/arxml_scanneCv3.0/_NV_BLOCK_DATA_MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/_NV_BLOCK_DATA_MAPPING.cs
 namespace ValreRex.Xml.Dialects.F5573 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __R() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/d2ff1b2b-3a39-4c46-92b5-04d59bb56e19ASLL/ISO_14230_Data_ListST.cs: _sXml is indexed by char position and handed to XmlScanException as the error context (the line)
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF.cs: _sXml is indexed by char position and handed to XmlScanException as the error context (the line)
 namespace ValreRex.Xml.Dialects.F5195 { internal readonly unsafe struct XmlTextAt { readonly ushort* p; readonly uint line; internal XmlTextAt(ushort* p, uint line) { this.p = p; this.line = line; }
       internal char this[int i] => (char)p[i];
       public static implicit operator uint(XmlTextAt x) => x.line;
 } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_RTP_TPTCP_UDP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/RTP_TPTCP_UDP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ASCCMP(string t, long o) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_RTP_TPTCP_UDP_CONFIG.cs: s.tA is the tag area (Tag_ depth, Stack) and, handed to XmlScanException, the line
+// 002_ASLL/src/ValreRex.ASLL/RTP_TPTCP_UDP_CONFIG.cs: s.tA is the tag area (Tag_ depth, Stack) and, handed to XmlScanException, the line
 namespace ValreRex.Xml.Dialects.F700 { internal sealed class TagArea { readonly global::Native.XmlStreamScanner s; internal TagArea(global::Native.XmlStreamScanner s) { this.s = s; }
       internal int Tag_ { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] Stack => s.TagStack;
       public static implicit operator uint(TagArea a) => a.s.LineNumber;
 } }
 
-// 002_ASLL/src/ASLL_V49_VS/ASLL_V49_VS/DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2.cs
 namespace ValreRex.Xml.Dialects.F2123 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool cmpXxl(long i, int n, string t) { for (int k = 0; k < n; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/VALREREX.ASLL_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF.cs
 namespace ValreRex.Xml.Dialects.F4193 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal UInt32AtChar pU32Base => new UInt32AtChar(s.CharBuffer);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/VALREREX.ASLL_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF.cs: pU32Base[i] reads two chars at char index i
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF.cs: pU32Base[i] reads two chars at char index i
 namespace ValreRex.Xml.Dialects.F4193 { internal readonly unsafe struct UInt32AtChar { readonly ushort* p; internal UInt32AtChar(ushort* p) { this.p = p; } internal uint this[long i] => *(uint*)(p + i); } }
 
-// 002_ASLL/src/source/GeneratedFromXSD/DO-IP-TP-CONNECTION.cs
+// 002_ASLL/src/ValreRex.ASLL/DO-IP-TP-CONNECTION.cs
 namespace ValreRex.Xml.Dialects.F5534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharCi(char c) => char.ToUpperInvariant((char)s.CharBuffer[s.ReadPosition]) == char.ToUpperInvariant(c);
 } } }
 
-// 002_ASLL/src/Basic/ASLL/CLIENT-SERVER-ANNOTATION.cs: PlatformDependent.IsChar / IsStringUnsafe compare the buffer at a char index
+// 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-ANNOTATION.cs: PlatformDependent.IsChar / IsStringUnsafe compare the buffer at a char index
 namespace ValreRex.Xml.Dialects.F2339 { internal static unsafe class PlatformDependent {
       internal static bool IsChar(char* p, long i, char c) => p[i] == c;
       internal static bool IsStringUnsafe(char* p, long i, string t) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
 } }
 
 // Per-file helper names the files use and no file declares (in the file's own dialect namespace, seen through its using):
-// 002_ASLL/src/de.vertriebt.cdd.a.asll/ValreRex.Schema.ASLL/AR/SW/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F5217 { internal static class StringEscapeExtensions { internal const int LONGEST_ESCAPE_LENGTH = 6; } }
-// 002_ASLL/src/DATAMODEL/20_Pkg/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
 namespace ValreRex.Xml.Dialects.F2615 { internal static class SeMetaData { internal const char cCR = '\r', cLF = '\n', cBra = '<', cKet = '>'; } }
-// 002_ASLL/src/ASLL/INDEXED-ARRAY-ELEMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/INDEXED-ARRAY-ELEMENT.cs
 namespace ValreRex.Xml.Dialects.F1239 { internal static class ConvertText { internal static string EncodeXml(string s) => System.Security.SecurityElement.Escape(s); } }
-// 002_ASLL/src/SoftundMdl/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3653 { internal static class CharConst { internal const char GREATER = '>', LESS = '<'; } }
 
-// 002_ASLL/src/source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefInteger.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF.cs
 namespace ValreRex.Xml.Dialects.F5552 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindFirstCstListIndex(string[] l, bool b) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Result/R-MODE-IN-ATOMIC-SWC-INSTANCE-REFCONTEXT-PORT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/R-MODE-IN-ATOMIC-SWC-INSTANCE-REFCONTEXT-PORT-REF.cs
 namespace ValreRex.Xml.Dialects.F4157 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipExpectedChars() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/source/Classic_Platform/Communication/ASLL_DataStructures/CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F5515 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/HW_PIN_GROUP_CONNECTOR/HW_PIN_GROUP_REFS.cs: m_pBuffer is read as the char buffer (+ offset, [index]) and handed to XmlScanException as the error context (the line)
+// 002_ASLL/src/ValreRex.ASLL/HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFSHW_PIN_GROUP_REF.cs: m_pBuffer is read as the char buffer (+ offset, [index]) and handed to XmlScanException as the error context (the line)
 namespace ValreRex.Xml.Dialects.F3065 { internal readonly unsafe struct CharsAndLine { readonly ushort* p; readonly uint line; internal CharsAndLine(ushort* p, uint line) { this.p = p; this.line = line; }
       internal char this[long i] => (char)p[i];
       public static char* operator +(CharsAndLine b, long i) => (char*)b.p + i;
@@ -3689,34 +3689,34 @@ namespace ValreRex.Xml.Dialects { internal sealed class TagStackView {
       public static implicit operator uint(TagStackView t) => t.s.LineNumber;
 } }
 
-// 002_ASLL/src/APL/Src/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F149 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
 } } }
 
-// 002_ASLL/src/ASLL/SWC-BSW-MAPPINGSYNCHRONIZED-TRIGGERS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC-BSW-MAPPINGSYNCHRONIZED-TRIGGERS.cs
 namespace ValreRex.Xml.Dialects.F1571 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
       internal bool ScanToAndSkip(char c) => s.SkipAttributesUntilTagEnd();
       internal void CloseTag() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL_Abstraction_Layer/Generated/ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.g.cs
+// 002_ASLL/src/ValreRex.ASLL/ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.g.cs
 namespace ValreRex.Xml.Dialects.F2029 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
 } } }
 
-// 002_ASLL/src/svxml/03-Classes/DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF.cs
 namespace ValreRex.Xml.Dialects.F5612 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
 } } }
 
-// 002_ASLL/src/ASLL/SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
 } } }
 
-// 002_ASLL/src/C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS.cs
 namespace ValreRex.Xml.Dialects.F2459 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal void NextCh() => s.ReadPosition++;
@@ -3728,25 +3728,25 @@ namespace ValreRex.Xml.Dialects.F4142 { internal static unsafe partial class Dia
       internal bool VCompare(params char[] t) => BufferText.Eq(s, 0, new string(t));
 } } }
 
-// 002_ASLL/src/XML/NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORSXML.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORSXML.cs
 namespace ValreRex.Xml.Dialects.F4714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/_ASLL_TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F4855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal bool SubstringEqualsUnsafe(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
-// 002_ASLL/src/_ASLL_TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4856 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal bool SubstringEqualsUnsafe(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
-// 002_ASLL/src/_obj/Release/Xml/COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4970 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal ulong CmpUInt64(long i, ulong v) => *(ulong*)(s.CharBuffer + i) ^ v;
@@ -3754,47 +3754,47 @@ namespace ValreRex.Xml.Dialects.F4970 { internal static unsafe partial class Dia
       internal uint CmpUInt16(long i, uint v) => s.CharBuffer[i] ^ v;
 } } }
 
-// 002_ASLL/src/f4_ASLL_LIB/TlsCryptoCipherSuite_Auth.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITEAUTHENTICATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
 } } }
 
-// 002_ASLL/src/XDocumentAsllCs/ASLL/ETHERNET-CLUSTER-CONDITIONAL/ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS.FromXml.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS.FromXml.cs
 namespace ValreRex.Xml.Dialects.F4676 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DataModel/FLEXRAY_AR_TP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F4387 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/Systems/AUTOSAR_4-2-1/ASLL/SYSTEM_TIMINGTIMING_REQUIREMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_TIMINGTIMING_REQUIREMENTS.cs
 namespace ValreRex.Xml.Dialects.F3727 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetInt(long i) => *(long*)(s.CharBuffer + i);
       internal void SkipChar() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/Core/tcl/TD_EVENT_SERVICE_INSTANCE_METHOD.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_METHOD.cs
 namespace ValreRex.Xml.Dialects.F2595 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long Get64BitWordMEX(long i) => *(long*)(s.CharBuffer + i);
       internal uint Get32BitWordMEX(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort Get16BitWordMEX(long i) => s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/ASLL2019/ExtendedARObjectsXML.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F1968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Pointer { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal ushort* XmlInput => s.CharBuffer;
       internal void Allocate(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS.cs
 namespace ValreRex.Xml.Dialects.F1014 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PassBlanks() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/ASLL30X_1_0/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_DELETE.cs
 namespace ValreRex.Xml.Dialects.F1976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort Cp16 => s.CharBuffer[s.ReadPosition];
       internal uint Cp32 => *(uint*)(s.CharBuffer + s.ReadPosition);
@@ -3807,20 +3807,20 @@ namespace ValreRex.Xml.Dialects.F4085 { internal static unsafe partial class Dia
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/Impl/NM_INSTANTIATION.cs
+// 002_ASLL/src/ValreRex.ASLL/NM_INSTANTIATION.cs
 namespace ValreRex.Xml.Dialects.F1258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetInt64(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/vendor/ASLL/NV_BLOCK_DESCRIPTOR.cs
+// 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_DESCRIPTOR.cs
 namespace ValreRex.Xml.Dialects.F5669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextEqStartElement(string t) => BufferText.Eq(s, 0, "<" + t);
       internal bool NextEqEndElement(string t) => BufferText.Eq(s, 0, "</" + t);
 } } }
 
-// 002_ASLL/src/ASLL/SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsAs(string a) { if (!BufferText.Eq(s, 0, a + "=")) return false; s.ReadPosition += (uint)a.Length + 1; return true; }
       internal bool IsClose() => s.CharBuffer[s.ReadPosition] == '>';
@@ -3830,7 +3830,7 @@ namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe partial class Dia
       internal void RevertAfterMarkAndParseError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/Generated/Src/ASLL_2_ASR421/d_obj_iface.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStart => (char*)s.CharBuffer;
@@ -3840,7 +3840,7 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe partial class Dia
       internal string ScanEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/Gen/VARIABLE-DATA-PROTOTYPEINIT-VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE-DATA-PROTOTYPEINIT-VALUE.cs
 namespace ValreRex.Xml.Dialects.F2958 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal MatchElements m_MatchElements => new MatchElements(s);
       internal uint XFile() => s.LineNumber;
@@ -3849,13 +3849,13 @@ namespace ValreRex.Xml.Dialects.F2958 { internal static unsafe partial class Dia
   internal sealed class MatchElements { readonly global::Native.XmlStreamScanner s; internal MatchElements(global::Native.XmlStreamScanner s) { this.s = s; } internal int m_iMatchElement { get => s.TagDepth; set => s.TagDepth = value; } internal string[] m_Element => s.TagStack; }
 }
 
-// 002_ASLL/src/json_root/out/vc/RESOURCE_GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/RESOURCE_GROUP.cs
 namespace ValreRex.Xml.Dialects.F5314 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetLong(long i) => *(long*)(s.CharBuffer + i);
       internal void SkipSpacesToGt() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/source/ASLL-7.9.28/src/IP_SEC_RULEREMOTE_CERTIFICATE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/IP_SEC_RULEREMOTE_CERTIFICATE_REFS.cs
 namespace ValreRex.Xml.Dialects.F5466 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort c0 => s.CharBuffer[s.ReadPosition + 0];
       internal ushort c4 => s.CharBuffer[s.ReadPosition + 1];
@@ -3883,31 +3883,31 @@ namespace ValreRex.Xml.Dialects.F5466 { internal static unsafe partial class Dia
       internal ushort c92 => s.CharBuffer[s.ReadPosition + 23];
 } } }
 
-// 002_ASLL/src/ValreRex.Toolbox/autosar-library-logic/src/ValreRex.ASLL/Classes/SOCKET-ADDRESS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET-ADDRESS.cs
 namespace ValreRex.Xml.Dialects.F4281 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ValreRex-Autosar-ASLL/ASLL/ASLL_CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3877 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetUChar(long i) => (char)s.CharBuffer[i];
       internal uint GetUInt(long i) => *(uint*)(s.CharBuffer + i);
       internal ulong GetULong(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/Diag_ASLL/SMS_Diagnostic/DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F2771 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/15_ValreRex.ASLL_1/END_2_END_METHOD_PROTECTION_PROPS.cs
+// 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPS.cs
 namespace ValreRex.Xml.Dialects.F34 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddLevel(string t) => s.PushTag(t);
       internal void RemoveLevel() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL_Bizarre/DO_IP_TP_CONFIG.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_TP_CONFIG.cs
 namespace ValreRex.Xml.Dialects.F2033 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanBadXmlEmptyTag() => s.ReadEndTagClose();
       internal global::ValreRex.Xml.Helper.XmlScanException ScanExc(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
@@ -3915,18 +3915,18 @@ namespace ValreRex.Xml.Dialects.F2033 { internal static unsafe partial class Dia
       internal void RetrievePath() => s.PopTag();
 } } }
 
-// 002_ASLL/src/Sources/ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS.cs
 namespace ValreRex.Xml.Dialects.F3669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IwStr(string t, long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL.31.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_UPLOAD.cs
 namespace ValreRex.Xml.Dialects.F342 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nLevelXml { get => (uint)s.TagDepth; set => s.TagDepth = (int)value; }
       internal string[] m_mapLevelToStrtag => s.TagStack;
 } } }
 
-// 002_ASLL/src/ASLL_v49.0.0.0/SOMEIP_TRANSFORMATION_I_SIGNAL_PROPSSOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_TRANSFORMATION_I_SIGNAL_PROPSSOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS.cs
 namespace ValreRex.Xml.Dialects.F2142 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CTag => (char)s.CharBuffer[s.ReadPosition];
       internal char CTag1 => (char)s.CharBuffer[s.ReadPosition + 1];
@@ -3957,7 +3957,7 @@ namespace ValreRex.Xml.Dialects.F2142 { internal static unsafe partial class Dia
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/DALDELIO.NET/ValreRex/ASLL/Classes.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF.cs
 namespace ValreRex.Xml.Dialects.F2607 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetText() => s.ReadString();
 } } }
@@ -3968,26 +3968,26 @@ namespace ValreRex.Xml.Dialects.F4152 { internal static unsafe partial class Dia
       internal void POP_TAG() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_INDICATOR.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR.cs
 namespace ValreRex.Xml.Dialects.F985 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SaveStackPos() => s.SkipWhitespaceAndComments();
       internal void EnQueue(string t) => s.PushTag(t);
 } } }
 
-// 002_ASLL/src/ASLL/COUPLING-PORT-DETAILS/COUPLING-PORT-STRUCTURAL-ELEMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F816 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner sc) {
       internal BufferUInts ui32 => new BufferUInts(sc.CharBuffer);
       internal BufferChars s => new BufferChars(sc.CharBuffer);
       internal void EndTag(string t) => sc.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/Generated/Datagroups/CAN_NM_CLUSTERNM_NODES.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN_NM_CLUSTERNM_NODES.cs
 namespace ValreRex.Xml.Dialects.F2990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char c0 => (char)s.CharBuffer[s.ReadPosition];
       internal char c1 => (char)s.CharBuffer[s.ReadPosition + 1];
 } } }
 
-// 002_ASLL/src/ROLE_BASED_RESOURCE_DEPENDENCY.cs
+// 002_ASLL/src/ValreRex.ASLL/ROLE_BASED_RESOURCE_DEPENDENCY.cs
 namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GuaranteeSpace(long n) => s.EnsureChars((int)n);
       internal bool IsNextCharEqualTo(char a) => s.CharBuffer[s.ReadPosition] == a;
@@ -3995,39 +3995,39 @@ namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class Dia
       internal bool IsNextCharEqualTo(char a, char b, char c) => s.CharBuffer[s.ReadPosition] == a || (s.CharBuffer[s.ReadPosition] == b && s.CharBuffer[s.ReadPosition + 1] == c);
 } } }
 
-// 002_ASLL/src/Code/ARXmlSerializer/PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF.cs
 namespace ValreRex.Xml.Dialects.F2541 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* m_pCur => s.CharBuffer;
 } } }
 
-// 002_ASLL/src/XmlSerializer.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4818 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long Read(long i) => *(long*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.ARGUMENT-DATA-PROTOTYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/ARGUMENT_DATA_PROTOTYPE.cs
 namespace ValreRex.Xml.Dialects.F3899 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Ensure(ulong o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/src_base/ValreRex/ASLL/DIAGNOSTIC_MONITOR_INTERFACE.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MONITOR_INTERFACE.cs
 namespace ValreRex.Xml.Dialects.F5604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF.cs
 namespace ValreRex.Xml.Dialects.F1469 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferUInts InputUInt => new BufferUInts(s.CharBuffer);
       internal BufferULongs InputLong => new BufferULongs(s.CharBuffer);
       internal void Scan<T>() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/ASLL/SERIALIZATION_TECHNOLOGY.cs
+// 002_ASLL/src/ValreRex.ASLL/SERIALIZATION_TECHNOLOGY.cs
 namespace ValreRex.Xml.Dialects.F1518 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanError(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
-// 002_ASLL/src/GS/SpecificModels/ASLL/Common/CommConnector/NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS.cs
+// 002_ASLL/src/ValreRex.ASLL/NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS.cs
 namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TagIsStartTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool TagIsEndTag() => s.CharBuffer[s.ReadPosition] == '>';
@@ -4036,60 +4036,60 @@ namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe partial class Dia
       internal void ScanToEndTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XML/ASLL/FIELD_SENDER_COM_SPECINIT_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/FIELD_SENDER_COM_SPECINIT_VALUE.cs
 namespace ValreRex.Xml.Dialects.F4700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/XmlHelper29/ASLL/AlignmentType.cs
+// 002_ASLL/src/ValreRex.ASLL/AlignmentType.cs
 namespace ValreRex.Xml.Dialects.F4795 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/ARRefs/BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF.cs
 namespace ValreRex.Xml.Dialects.F222 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
       internal void SkipUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL/NEW/POST-BUILD-VARIANT-CRITERION-VALUE-SET-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF.cs
 namespace ValreRex.Xml.Dialects.F1335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
       internal bool Scan(params char[] t) => BufferText.Eq(s, 0, new string(t));
       internal void SkipCh() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/Assets/ASLL/INVERT_CONDITIONCONDITION.cs
+// 002_ASLL/src/ValreRex.ASLL/INVERT_CONDITIONCONDITION.cs
 namespace ValreRex.Xml.Dialects.F2257 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Gt() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/CLIENT_ID_DEFINITION_SET.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_ID_DEFINITION_SET.cs
 namespace ValreRex.Xml.Dialects.F4347 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadXmlClosingTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/FM_FEATURE_RESTRICTION.cs
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RESTRICTION.cs
 namespace ValreRex.Xml.Dialects.F1174 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/TCP_OPTION_FILTER_LIST.cs
+// 002_ASLL/src/ValreRex.ASLL/TCP_OPTION_FILTER_LIST.cs
 namespace ValreRex.Xml.Dialects.F1649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONDITION_INTERFACES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONDITION_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4067 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/UserDocumentation/pre-generated/ExtensionBlock.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER.cs
 namespace ValreRex.Xml.Dialects.F3824 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowInvalid(string faultyTagName) => s.ThrowEndTagMismatch(faultyTagName);
 } } }
 
-// 002_ASLL/src/FM-FEATURERELATIONS.cs
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATURERELATIONS.cs
 namespace ValreRex.Xml.Dialects.F2901 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetPuffer(long n) => s.EnsureChars((int)n);
       internal ushort* XmlScannerBuffer => s.CharBuffer;
@@ -4097,38 +4097,38 @@ namespace ValreRex.Xml.Dialects.F2901 { internal static unsafe partial class Dia
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/d/ASLL/TD_EVENT_MODE_DECLARATIONMODE_DECLARATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONMODE_DECLARATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5165 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string scanStringT3() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/PDXIFACE_TOP/TELDELIX/ASLL/SEC_OC_DEPLOYMENT.cs
+// 002_ASLL/src/ValreRex.ASLL/SEC_OC_DEPLOYMENT.cs
 namespace ValreRex.Xml.Dialects.F4528 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool C(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.12.cs
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
 namespace ValreRex.Xml.Dialects.F537 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char charAt(long i) => (char)s.CharBuffer[i];
 } } }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_ROLE_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_ROLE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F5205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/function/System/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsMatchTagOfDword(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
-// 002_ASLL/src/source/includes/generated/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F5585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ipeGetNextStartOrEndTag() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/XML/ASLL/SOFTWARE_PACKAGES.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4702 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowException_UnclosedElement(string t) => s.ThrowEndTagMismatch(t);
       internal void ThrowException_UnclosedStartTag() => s.ReadEndTagClose();
@@ -4137,17 +4137,17 @@ namespace ValreRex.Xml.Dialects.F4702 { internal static unsafe partial class Dia
       internal bool SubstringEqualsUnsafe(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/AUTOSAR_ClassicPlatform_2019/ECUC_SYMBOLIC_NAME_REFERENCE_DEF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
 namespace ValreRex.Xml.Dialects.F3989 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureBytesLeft(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/output/chapter_11_data_types/7_data_type/0_data_type_263dc8fcff253.cs
+// 002_ASLL/src/ValreRex.ASLL/ARGUMENT_DATA_PROTOTYPETYPE_BLUEPRINTS.cs
 namespace ValreRex.Xml.Dialects.F5386 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/Code/06_Toolset_ASLL/BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF.cs
 namespace ValreRex.Xml.Dialects.F2540 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal SearchState stSearch => new SearchState(s);
 } }
@@ -4155,109 +4155,109 @@ namespace ValreRex.Xml.Dialects.F2540 { internal static unsafe partial class Dia
   internal sealed class SearchState { readonly global::Native.XmlStreamScanner s; internal SearchState(global::Native.XmlStreamScanner s) { this.s = s; } internal string sTypeFound { get => s.LastAttributeName; set => s.LastAttributeName = value; } }
 }
 
-// 002_ASLL/src/ACL_OPERATIONBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/ACL_OPERATIONBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F133 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ALIAS_NAME_ASSIGNMENTFLAT_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ALIAS_NAME_ASSIGNMENTFLAT_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F144 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL.38.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFS.cs
 namespace ValreRex.Xml.Dialects.F349 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Sequence-Counter-Mapping.cs
+// 002_ASLL/src/ValreRex.ASLL/Sequence-Counter-Mapping.cs
 namespace ValreRex.Xml.Dialects.F1624 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/Specification/SPECIFICATION_DOCUMENTShared1.cs
+// 002_ASLL/src/ValreRex.ASLL/SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1638 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Recover() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_DiagnosticRequest_VehicleInfoOldTypes.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2057 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Escape() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Autosar4.0/ASLL/Generated/OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2283 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Extracts/DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2860 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/SRC-ASLL/ASLL/Generated/DIAGNOSTIC-FIM-ALIAS-EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_ALIAS_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3574 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Toolbox/BUILD/InternalSource/ValreRex/ASLL/CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS.cs
+// 002_ASLL/src/ValreRex.ASLL/CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS.cs
 namespace ValreRex.Xml.Dialects.F3774 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/ASLL/ECUC_REFERENCE_VALUEVALUE_REF.Generated.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_REFERENCE_VALUEVALUE_REF.Generated.cs
 namespace ValreRex.Xml.Dialects.F3969 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/BUS_MIRROR_CHANNEL_MAPPING_TYPES.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4344 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowEndTag() => s.ReadEndTagClose();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/SW_AXIS_TYPE.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_AXIS_TYPE.cs
 namespace ValreRex.Xml.Dialects.F4462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxScanError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/XmlExports/2013.1/RPT_COMMON_ENTITYRPT_EXECUTABLE_ENTITY_EVENTRPT_EXECUTABLE_ENTITY_EVENT.cs
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITY_EVENTMC_DATA_ASSIGNMENTS.cs
 namespace ValreRex.Xml.Dialects.F4783 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/cdd2781a-2996-4386-bb22-cbdbd0c444cf/src/ValreRex/ASLL/BSW_DATA_RECEIVED_EVENTDATA_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_DATA_RECEIVED_EVENTDATA_REF.cs
 namespace ValreRex.Xml.Dialects.F5055 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/Component/BSW_INTERNAL_TRIGGERING_POINT/SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F893 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.cs
 namespace ValreRex.Xml.Dialects.F1074 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/BSW-PDF/RTE/SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F2311 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/VallaVia/XSD/XSD_DIAGNOSTIC_J_1939_FREEZE_FRAME_c.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAMESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3871 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndDependent() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.LIB/SERVICE-SW-COMPONENT-TYPE/SERVICE-SW-COMPONENT-TYPEPORTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE-SW-COMPONENT-TYPEPORTS.cs
 namespace ValreRex.Xml.Dialects.F3919 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/software/ASLL.CSharp.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_AXIS_GENERICSW_AXIS_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
@@ -4265,139 +4265,139 @@ namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe partial class Dia
       internal ulong GetUInt64(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/source/Longterm_v2.0.0_unsigned/ASLL/IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS.cs
 namespace ValreRex.Xml.Dialects.F5540 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1075 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/I_1939_TP_GenericProtocol/CI/J_1939_TP_PGSDU_REFSSDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGSDU_REFSSDU_REF.cs
 namespace ValreRex.Xml.Dialects.F3108 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssureFree(long n) => s.EnsureChars((int)n);
       internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/Design/Code/BAS/ValreRex.ASLL/Release_5.1.5_20221031_Modular/CAN-COMMUNICATION-CONNECTOR.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN-COMMUNICATION-CONNECTOR.cs
 namespace ValreRex.Xml.Dialects.F2752 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool __nc8d19c0233e2ff22d8e08c18(uint o) => s.IsTagEnd(o);
       internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
       internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/PORTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEPORTS.cs
 namespace ValreRex.Xml.Dialects.F1401 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/CONSISTENCY_NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS.cs
 namespace ValreRex.Xml.Dialects.F810 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/SW_COMPONENT_DOCUMENTATION.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
 namespace ValreRex.Xml.Dialects.F1588 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/MODE_IN_BSW_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MODE_IN_BSW_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F1312 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeGuard() => s.SkipWhitespaceAndComments();
       internal void AssertNotEof() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefList.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS.cs
 namespace ValreRex.Xml.Dialects.F5553 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Next4BytesToUint() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal void Pop() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLLDll/DIAGNOSTIC-SECURITY-ACCESS-CLASS/DIAGNOSTIC-SECURITY-ACCESS-CLASSShortnameFragments.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SECURITY-ACCESS-CLASSShortnameFragments.cs
 namespace ValreRex.Xml.Dialects.F2000 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CapacityCheck() => s.SkipWhitespaceAndComments();
       internal void RecoverTo(char c) => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLLDll/DIAGNOSTIC-SECURITY-ACCESS-CLASS/DIAGNOSTIC-SECURITY-ACCESS-CLASSAccessPermissionRef.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SECURITY-ACCESS-CLASSAccessPermissionRef.cs
 namespace ValreRex.Xml.Dialects.F1999 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CapacityCheck() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS.cs
 namespace ValreRex.Xml.Dialects.F4506 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxError(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/XmlHelper/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4786 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Move2XmlValue() { s.SkipWhitespaceAndComments(); return true; }
 } } }
 
-// 002_ASLL/src/proj343/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.SHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.SHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5407 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scan_white_spaces() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/source_code/generated/APPLICATION-ASSOC-MAP-ELEMENT-VALUE-SPECIFICATION.VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION-ASSOC-MAP-ELEMENT-VALUE-SPECIFICATION.VALUE.cs
 namespace ValreRex.Xml.Dialects.F5597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/AUTOSAR/Defs/FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn.cs
 namespace ValreRex.Xml.Dialects.F2176 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __m_ScanBlanks() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/Web-API-client/gen/REST-ENDPOINT-GETARGUMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/REST-ENDPOINT-GETARGUMENTS.cs
 namespace ValreRex.Xml.Dialects.F4652 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanToBeforeChar(char c) => s.SkipAttributesUntilTagEnd();
       internal void ScanToAfterChar(char c) => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL_cs/DIAGNOSTIC-STORAGE-CONDITION-GROUP.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-STORAGE-CONDITION-GROUP.cs
 namespace ValreRex.Xml.Dialects.F2133 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool _ScanRequiredIdentity(long o) => s.IsTagEnd((uint)o);
       internal void _ScanUnknownNode(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/AUTOSAR_4-9-0_CV/RECORD-VALUE-SPECIFICATION/RECORD-VALUE-SPECIFICATION-FIELDSType.cs
+// 002_ASLL/src/ValreRex.ASLL/RECORD-VALUE-SPECIFICATION-FIELDSType.cs
 namespace ValreRex.Xml.Dialects.F2194 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AllocLength(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/NET_Full/source/ArXml/PARAMETER_REQUIRE_COM_SPECINIT_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/PARAMETER_REQUIRE_COM_SPECINIT_VALUE.cs
 namespace ValreRex.Xml.Dialects.F3304 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool is_delim(long o) => s.IsTagEnd((uint)o);
       internal void scan_tag_name_mismatch(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/_Generated_Toolbox-Lib_/ASLL/TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4878 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void LevelInc() => s.TagDepth++;
       internal void SupplyLevel(string t) => s.TagStack[s.TagDepth] = t;
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/DATA_DUMP_ENTRY.cs
+// 002_ASLL/src/ValreRex.ASLL/DATA_DUMP_ENTRY.cs
 namespace ValreRex.Xml.Dialects.F4367 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool HAS(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
-// 002_ASLL/src/GS/SpecificModels/ASLL/Common/Base/NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2941 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TagIsStartTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool TagIsEmptyTagEnd() => BufferText.Eq(s, 0, "/>");
 } } }
 
-// 002_ASLL/src/Layer2/PERSISTENCY_KEY_VALUE_PAIR/SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_PAIRSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* _pCurrent => s.CharBuffer;
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/ArElement.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_EVENT.cs
 namespace ValreRex.Xml.Dialects.F4323 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
@@ -4407,81 +4407,81 @@ namespace ValreRex.Xml.Dialects.F3947 { internal static unsafe partial class Dia
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/xml_garsadex/src/ASL_AUTOSAR_4_1_2/__DIAGNOSTIC-EVENT-TO-DEBOUNCE-ALGORITHM-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void JustScanEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal void __PopTag() => s.PopTag();
 } } }
 
-// 002_ASLL/src/ASLL/BUILD_ACTION.cs
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION.cs
 namespace ValreRex.Xml.Dialects.F769 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanIgnoreElement(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 002_ASLL/src/ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1483 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/AUTOSAR_ECUC_ASAMSYM_TIMING.cs
+// 002_ASLL/src/ValreRex.ASLL/ECU_TIMINGTIMING_GUARANTEES.cs
 namespace ValreRex.Xml.Dialects.F696 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowMissingTagClose() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/Grundsteuer_Hebesatz-Analyse_Deutschland/OTS220Parser/ASLL/SwProps/IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3060 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPastGT() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/LIN-SPORADIC-FRAME.cs
+// 002_ASLL/src/ValreRex.ASLL/LIN-SPORADIC-FRAME.cs
 namespace ValreRex.Xml.Dialects.F3160 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MayContinue(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/Trunk/Dev/Xdoc2Source/working/Output/ASLL/DIAGNOSTIC-MEMORY-DESTINATION-PRIMARYSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-MEMORY-DESTINATION-PRIMARYSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3803 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportCloseTagScanError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/6_ServiceInterfaces/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF.cs
 namespace ValreRex.Xml.Dialects.F4307 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlString() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/lib_sw/Source/ASLL/SW_AXIS_CONTUNIT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SW_AXIS_CONTUNIT_REF.cs
 namespace ValreRex.Xml.Dialects.F5329 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastAttr() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/d/h/2025/49/ValreRex/ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F5177 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextStart() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/R40-7/R2.0.1_ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS.cs
 namespace ValreRex.Xml.Dialects.F3448 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __iEnd => s.FilledLength;
 } } }
 
-// 002_ASLL/src/4cf281cd1c192730f1fc941bccbedb76dfbdbde469199ac933efb1999322a4e6.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTRIBUTION_SETELEMENTS.cs
 namespace ValreRex.Xml.Dialects.F89 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowNotEnoughChars(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/_Elsavia/ASLL/ASLL.SECURE_COMMUNICATION_AUTHENTICATION_PROPS.SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MoveAfterEqualDetectTag() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
       internal bool CompareOrSkip(string t, int n) { if (!BufferText.Eq(s, 0, t.Substring(0, n)) || !s.IsTagEnd((uint)n)) return false; s.ReadPosition += (uint)n; return true; }
       internal void MoveAfterCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/generated_cs/DIAGNOSTIC_STOP_ROUTINERESPONSES.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_STOP_ROUTINERESPONSES.cs
 namespace ValreRex.Xml.Dialects.F5286 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Read(char c) => s.SkipAttributesUntilTagEnd();
       internal void ReadUntilChar(char c) => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/valrerex.autoasll.ldl/Output/Generated_Code/ASLL_Generated_Code/ASLL_Generated_Code/Diag/DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iStringLen => s.FilledLength;
       internal void ScanEndTag_G1_U2() => s.ReadEndTagClose();
@@ -4489,7 +4489,7 @@ namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe partial class Dia
       internal void SkipSeparators() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/Selrozo_SP2_SchrittB/ASLL_-___anarixun_sllvbv_llvsv/ASLL/ASLL.Parser.Complete.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3631 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char currentUChar => (char)s.CharBuffer[s.ReadPosition];
       internal bool StartsWithStartTagXml(string t) => BufferText.Eq(s, 0, "<" + t);
@@ -4497,7 +4497,7 @@ namespace ValreRex.Xml.Dialects.F3631 { internal static unsafe partial class Dia
       internal void ThrowExpectEndOfStartTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/_generated/BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS.cs
+// 002_ASLL/src/ValreRex.ASLL/BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS.cs
 namespace ValreRex.Xml.Dialects.F1817 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal long BigWordAt(long i) => *(long*)(s.CharBuffer + i);
@@ -4505,57 +4505,57 @@ namespace ValreRex.Xml.Dialects.F1817 { internal static unsafe partial class Dia
       internal short WordAt(long i) => *(short*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Parameter/PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F4147 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } }
   // the char buffer read as 16-, 32- and 64-bit words at a char index
   internal readonly unsafe struct BufferWords { readonly ushort* p; internal BufferWords(ushort* p) { this.p = p; } internal BufferChars AsUInt16 => new BufferChars(p); internal BufferUInts AsUInt32 => new BufferUInts(p); internal BufferULongs AsUInt64 => new BufferULongs(p); }
 }
 
-// 002_ASLL/src/source/ASLL/RESOURCE-CONSUMPTION/ACCESS-COUNT-SETS.cs
+// 002_ASLL/src/ValreRex.ASLL/RESOURCE_CONSUMPTIONACCESS_COUNT_SETS.cs
 namespace ValreRex.Xml.Dialects.F5494 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
-// 002_ASLL/src/2019.08/ValreRex.ASLL.Designs.Unified/Fibex/Fibex4MultiPlatformTransport/COM_EVENT_GRANT_DESIGN.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_EVENT_GRANT_DESIGN.cs
 namespace ValreRex.Xml.Dialects.F53 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
-// 002_ASLL/src/content/Package/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F5082 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
-// 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_extensionsEXTENSION.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFSKEY_EXCHANGE_REF.cs
 namespace ValreRex.Xml.Dialects.F2598 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsEqual(long i, string t) => BufferText.Eq(s, i - s.ReadPosition, t);
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
       internal int ScanAttributeString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/Cryptology/Cryptology_ar_model_instantiation_crypto_certificates_algo_x_y_cert/ASLL_ar_model_per_ar_class_v_crypto_certificate_VxXXX_instance_algorithm_refsALGORITHM_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsEqual(long i, string t) => BufferText.Eq(s, i - s.ReadPosition, t);
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
 } } }
 
-// 002_ASLL/src/_obj/Debug/CRYPTO_TRUST_MASTER_INTERFACENAMESPACES.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_TRUST_MASTER_INTERFACENAMESPACES.cs
 namespace ValreRex.Xml.Dialects.F4959 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndElementTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/AR4_E_PersistencyredundancyHandlingScopeEnum.cs
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM.cs
 namespace ValreRex.Xml.Dialects.F491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
       internal bool SameEnc(string t) => BufferText.Eq(s, 0, t);
       internal uint GetPoi() => s.LineNumber;
 } } }
 
-// 002_ASLL/src/SYLELIX/Assignable/ASLL/ECUC-PARAM-CONF-CONTAINER-DEFDESTINATION-URI-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC-PARAM-CONF-CONTAINER-DEFDESTINATION-URI-REFS.cs
 namespace ValreRex.Xml.Dialects.F3596 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void cCheckXmlTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/_obj/Debug/ASLL/IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F4958 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanChar(char c) => s.SkipAttributesUntilTagEnd();
 } } }
@@ -4565,255 +4565,255 @@ namespace ValreRex.Xml.Dialects.F4958 { internal static unsafe partial class Dia
 // (tag close, end tag close, text content, enum text, position/buffer aliases, character compares at the
 // read position), per file, in the file's own dialect namespace.
 
-// 002_ASLL/src/ASLL/REPORT-BEHAVIOR-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/REPORT-BEHAVIOR-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1451 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/REQUEST-METHOD-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/REQUEST-METHOD-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1452 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/REQUEST-TYPE-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/REQUEST-TYPE-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1453 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/RESOLUTION-POLICY-ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/RESOLUTION-POLICY-ENUM.cs
 namespace ValreRex.Xml.Dialects.F1455 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ASLL/RESUME-POSITION.cs
+// 002_ASLL/src/ValreRex.ASLL/RESUME-POSITION.cs
 namespace ValreRex.Xml.Dialects.F1465 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
-// 002_ASLL/src/ARXML/ASLL.2/ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F233 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTag2() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/ASLLXML/SYSTEM_SIGNAL_GROUPGEN.cs
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM_SIGNAL_GROUPSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F644 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlMissChar(char c) => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndScanTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/CarPlay/ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scanGTException() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/C_/DevTools/Caps/Mappings/PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/C_/DevTools/Caps/Mappings/PDU_MAPPING_DEFAULT_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/PDU_MAPPING_DEFAULT_VALUE.cs
 namespace ValreRex.Xml.Dialects.F2489 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/FLEXRAY-AR-TP-NODECONNECTOR-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-NODECONNECTOR-REFS.cs
 namespace ValreRex.Xml.Dialects.F2883 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipBetweenTagProlog() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/FLEXRAY-AR-TP-NODESHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-NODESHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2885 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipBetweenTagProlog() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/J_1939_TP_CONNECTIONTP_SDU_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_TP_CONNECTIONTP_SDU_REFS.cs
 namespace ValreRex.Xml.Dialects.F1266 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipDoubleTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL.87.cs
+// 002_ASLL/src/ValreRex.ASLL/SimpleTypes_SYNCHRONIZATION-TD_EVENT.cs
 namespace ValreRex.Xml.Dialects.F403 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetOpenTagText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/V49/_GC/TIMING_CONDITION_FORMULATIMING_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_CONDITION_FORMULATIMING_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F1723 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/V49/_GC/TIMING_CONDITION_FORMULATIMING_MODE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TIMING_CONDITION_FORMULATIMING_MODE_REF.cs
 namespace ValreRex.Xml.Dialects.F1724 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/I_PDU_MAPPINGSOURCE_I_PDU_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/I_PDU_MAPPINGSOURCE_I_PDU_REF.cs
 namespace ValreRex.Xml.Dialects.F1253 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanContentToEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/VLAN_MEMBERSHIPVLAN-REF.Class.cs
+// 002_ASLL/src/ValreRex.ASLL/VLAN_MEMBERSHIPVLAN-REF.Class.cs
 namespace ValreRex.Xml.Dialects.F631 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextToEndTag() => s.ReadString();
 } } }
 
-// 002_ASLL/src/ASLL/MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F1300 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetCharacterData() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
 namespace ValreRex.Xml.Dialects.F1107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCpContentUntilTag() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL49/ARRefs/SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF.cs
 namespace ValreRex.Xml.Dialects.F1986 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetTextBeforeChild() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Base/BswModuleEntitys/BSW_VARIABLE_ACCESS_ACCESSED_VARIABLE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_VARIABLE_ACCESS_ACCESSED_VARIABLE_REF.cs
 namespace ValreRex.Xml.Dialects.F2329 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadUntil2ndStage() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Base/BswModuleEntitys/BSW_VARIABLE_ACCESS_CONTEXT_LIMITATION_REFS_CONTEXT_LIMITATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_VARIABLE_ACCESS_CONTEXT_LIMITATION_REFS_CONTEXT_LIMITATION_REF.cs
 namespace ValreRex.Xml.Dialects.F2330 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadUntil2ndStage() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/FLEXRAY-AR-TP-NODECONNECTOR-REFSCONNECTOR-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-NODECONNECTOR-REFSCONNECTOR-REF.cs
 namespace ValreRex.Xml.Dialects.F2884 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string getCurentElementArray() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Data/ValreRex.ASLL/CAN-FRAME-TRIGGERINGFRAME-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/CAN-FRAME-TRIGGERINGFRAME-REF.cs
 namespace ValreRex.Xml.Dialects.F2727 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string getSurounding() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ARStruct/ValreRex.ASLL.3.bswmAssignments/Diagnostic/DIAGNOSTIC-SERVICE-SW-MAPPING.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SERVICE_SW_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF.cs
 namespace ValreRex.Xml.Dialects.F224 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Get_string() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/CarPlay/ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2512 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string readText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF.cs
 namespace ValreRex.Xml.Dialects.F978 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUpTo(char c) => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS.cs
 namespace ValreRex.Xml.Dialects.F581 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Peek() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/ASLL/ASLLGenCode/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F641 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char FastPeek() => (char)s.CharBuffer[s.ReadPosition];
       internal void FastRead() => s.ReadPosition++;
 } } }
 
-// 002_ASLL/src/ASLL_XSD/CRYPTO-SERVICE-NEEDSSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO-SERVICE-NEEDSSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2126 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PEEK => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/DOCUMENTATION_CONTEXT__d7bd128d7abcd5150f1a9d19807390c66ab45ecd__ASLL.cs
+// 002_ASLL/src/ValreRex.ASLL/DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanIsChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
-// 002_ASLL/src/ASLL/BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF.cs
 namespace ValreRex.Xml.Dialects.F746 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTo1(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/WriteAsllFactory.cs
+// 002_ASLL/src/ValreRex.ASLL/DCM_I_PDUSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F632 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextNameCharEquals3(char a, char b, int c) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Code-Generator-Java/ASLL/data/cs/ASLL_SenderReceiverCompositeElementToSignalMappingService_Instance_Refs.cs
+// 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
 namespace ValreRex.Xml.Dialects.F2539 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Test_2_CHAR(char a, char b) => s.SkipAttributesUntilTagEnd();
       internal uint nMaxScan => s.FilledLength;
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-SHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2662 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PushNestContext(int n, string sTag) => s.PushTag(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENT_SHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENT_SHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1234 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int uiCurLevel { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/Autosar_XML/ECUC-MODULE-DEF/ECUC-MODULE-DEFRELATED-TRACE-ITEM-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC-MODULE-DEFRELATED-TRACE-ITEM-REF.cs
 namespace ValreRex.Xml.Dialects.F2294 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pszXml => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/Aslsl.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* m_pCh => s.CharBuffer;
 } } }
 
-// 002_ASLL/src/DEFENCE_MAPPING_bin/In/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS.cs
 namespace ValreRex.Xml.Dialects.F2647 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/DEFENCE_MAPPING_bin/In/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF.cs
 namespace ValreRex.Xml.Dialects.F2648 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/ASLL/AGE_CONSTRAINTTRACE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/AGE_CONSTRAINTTRACE_REFS.cs
 namespace ValreRex.Xml.Dialects.F468 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Start { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/ASLL/AGE_CONSTRAINTTRACE_REFSTRACE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/AGE_CONSTRAINTTRACE_REFSTRACE_REF.cs
 namespace ValreRex.Xml.Dialects.F469 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Start { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF.cs
 namespace ValreRex.Xml.Dialects.F2687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Compare(params char[] c) { for (int i = 0; i < c.Length; i++) { int d = s.CharBuffer[s.ReadPosition + i] - c[i]; if (d != 0) return d; } return 0; }
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2688 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Compare(params char[] c) { for (int i = 0; i < c.Length; i++) { int d = s.CharBuffer[s.ReadPosition + i] - c[i]; if (d != 0) return d; } return 0; }
 } } }
 
-// 002_ASLL/src/32_000-Architecture/COMPONENTS/ASLL/DataTypes/END2ENDEVENTPROTECTIONPROPSE2EPROFILECONFIGURATIONREF.cs
+// 002_ASLL/src/ValreRex.ASLL/END2ENDEVENTPROTECTIONPROPSE2EPROFILECONFIGURATIONREF.cs
 namespace ValreRex.Xml.Dialects.F76 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CharAreEqualAtOffset(long o, params char[] c) { for (int i = 0; i < c.Length; i++) if (s.CharBuffer[o + i] != c[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/32_000-Architecture/COMPONENTS/ASLL/DataTypes/END2ENDEVENTPROTECTIONPROPSEVENTREF.cs
+// 002_ASLL/src/ValreRex.ASLL/END2ENDEVENTPROTECTIONPROPSEVENTREF.cs
 namespace ValreRex.Xml.Dialects.F77 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CharAreEqualAtOffset(long o, params char[] c) { for (int i = 0; i < c.Length; i++) if (s.CharBuffer[o + i] != c[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASLL/TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF.cs
 namespace ValreRex.Xml.Dialects.F1668 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Match4(long o, string t) { for (int i = 0; i < 4; i++) if (s.CharBuffer[o + i] != t[i]) return false; return true; }
       internal bool Match8(long o, string t) { for (int i = 0; i < 8; i++) if (s.CharBuffer[o + i] != t[i]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASLL/_generated/BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F1818 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal short WordAt(long i) => *(short*)(s.CharBuffer + i);
@@ -4821,82 +4821,82 @@ namespace ValreRex.Xml.Dialects.F1818 { internal static unsafe partial class Dia
       internal long BigWordAt(long i) => *(long*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/Generated/FlexRayType3.ASLL/FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F2998 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pn => (char*)s.CharBuffer;
 } } }
 
-// 002_ASLL/src/Generated/Prelinked/FromXmlWithAII/DIAGNOSTIC-CLEAR-CONDITION-NEEDSSHORT-NAME-FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-CLEAR-CONDITION-NEEDSSHORT-NAME-FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F3006 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTillEndTag() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/avl/DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF.cs
 namespace ValreRex.Xml.Dialects.F5029 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ContentText_xsdString() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/b924-asll-interface/ASLL/ASLLv49.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5034 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndSimpleTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/cs/LOGICAL-SUPERVISIONTRANSITION-REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/LOGICAL-SUPERVISIONTRANSITION-REFS.cs
 namespace ValreRex.Xml.Dialects.F5101 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int nStack { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 002_ASLL/src/evsazo/1357352568144331305/LIB/J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementCapacity(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS.cs
 namespace ValreRex.Xml.Dialects.F580 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Peek() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// 002_ASLL/src/ASLL/COM_METHOD_GRANT.cs
+// 002_ASLL/src/ValreRex.ASLL/COM_METHOD_GRANT.cs
 namespace ValreRex.Xml.Dialects.F808 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
-// 002_ASLL/src/ASLL/DO-IP-ACTIVATION-LINE-NEEDS.cs
+// 002_ASLL/src/ValreRex.ASLL/DO-IP-ACTIVATION-LINE-NEEDS.cs
 namespace ValreRex.Xml.Dialects.F1020 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw_ScanXmlWhitespaceCloseTag_Exception() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/bc29918dae2182a07fe66ddf6a3145a781eae080/XMLElements/ECUC_TEXTUAL_PARAM_VALUE.cs
+// 002_ASLL/src/ValreRex.ASLL/ECUC_TEXTUAL_PARAM_VALUE.cs
 namespace ValreRex.Xml.Dialects.F5035 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TrimAtSignificant() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/ASLL/ASLL/BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS.cs
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS.cs
 namespace ValreRex.Xml.Dialects.F566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] sUCTag => s.TagStack;
 } } }
 
-// 002_ASLL/src/ASLL/COMMONSTRUCTURE.cs
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF.cs
 namespace ValreRex.Xml.Dialects.F797 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw_MissingMandatoryAttributes(string sTag) => throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.MissingAttributeInClass, sTag, s.LineNumber);
 } } }
 
-// 002_ASLL/src/AU.ASLL/dotNET/CLASS_AR_SCHEMA/P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF.cs
 namespace ValreRex.Xml.Dialects.F2164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string TheRest() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Arxml_Codegen/WELTEVIK/Data_Dump_Entryassigned_lin_slave_config_ref.cs
+// 002_ASLL/src/ValreRex.ASLL/Data_Dump_Entryassigned_lin_slave_config_ref.cs
 namespace ValreRex.Xml.Dialects.F2242 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint pszCur { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/Arxml_Codegen/WELTEVIK/Data_Dump_Entrybyte_values.cs
+// 002_ASLL/src/ValreRex.ASLL/Data_Dump_Entrybyte_values.cs
 namespace ValreRex.Xml.Dialects.F2243 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint pszCur { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
-// 002_ASLL/src/d/h/oop.cs
+// 002_ASLL/src/ValreRex.ASLL/SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF.cs
 namespace ValreRex.Xml.Dialects.F5181 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* xContent => (char*)s.CharBuffer;
 } } }
@@ -4904,7 +4904,7 @@ namespace ValreRex.Xml.Dialects.F5181 { internal static unsafe partial class Dia
 // Names that single files use under their own dialect namespaces.
 namespace ValreRex.Xml.Dialects.F525
 {
-    /// <summary>The XML-string check that ECUC_DEFINITION.cs asserts under the name XmlHelper.</summary>
+    /// <summary>The XML-string check that ECUC_DEFINITION_COLLECTIONMODULE_REFSMODULE_REF.cs asserts under the name XmlHelper.</summary>
     internal static class XmlHelper
     {
         internal static bool IsValidXmlString(string value)
@@ -4933,7 +4933,7 @@ namespace ValreRex.Xml.Dialects.F1830
 namespace ValreRex.Xml.Dialects.F1742
 {
     /// <summary>XML names of LIN_SLAVE_CONFIG_IDENT__SUBTYPES_ENUM (index = enum value), for the alias c of
-    /// ValreRex.ASLL.ASSIGN-NADASSIGNED-LIN-SLAVE-CONFIG-REF.cs.</summary>
+    /// ASSIGN_NADASSIGNED_LIN_SLAVE_CONFIG_REF.cs.</summary>
     internal static class LinSlaveConfigIdentNames
     {
         internal static readonly string[] cs_aStringValues = { "LIN-SLAVE-CONFIG-IDENT" };
@@ -4991,7 +4991,7 @@ namespace ValreRex.Xml.Dialects.F5434
     {
         extension(global::Native.XmlStreamScanner s)
         {
-            /// <summary>ndds_asll_blacklisted_versions.cs: the '>' of an end tag after optional white space.</summary>
+            /// <summary>DDS_REQUIRED_SERVICE_INSTANCEBLACKLISTED_VERSIONS.cs: the '>' of an end tag after optional white space.</summary>
             internal void ReadOpeningTagUp() => s.ReadEndTagClose();
         }
     }
@@ -5023,7 +5023,7 @@ namespace ValreRex.Xml.Dialects.F2212
 
 namespace ValreRex.Xml.Dialects.F4206
 {
-    /// <summary>MODE_DECLARATION_GROUP__TREFS.cs: XML names of MODE_DECLARATION_GROUP__SUBTYPES_ENUM (index = enum value).</summary>
+    /// <summary>MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF.cs: XML names of MODE_DECLARATION_GROUP__SUBTYPES_ENUM (index = enum value).</summary>
     internal static class XmlHelper
     {
         internal static readonly string[] MODE_DECLARATION_GROUP__SUBTYPES_ENUM = { "MODE-DECLARATION-GROUP" };
@@ -5041,7 +5041,7 @@ namespace ValreRex.Xml.Dialects.F2815
 
 namespace ValreRex.Xml.Dialects.F2165
 {
-    /// <summary>ASLL_SW_AXIS_INDIVIDUALDATA_CONSTR_REF.cs: XML names of DATA_CONSTR__SUBTYPES_ENUM (index = enum value).</summary>
+    /// <summary>SW_AXIS_INDIVIDUALDATA_CONSTR_REF.cs: XML names of DATA_CONSTR__SUBTYPES_ENUM (index = enum value).</summary>
     internal static class LabelTables
     {
         internal static readonly string[] DATA_CONSTR__SUBTYPES_ENUM_Types = { "DATA-CONSTR" };
@@ -5134,22 +5134,22 @@ namespace ValreRex.Xml.Dialects.F3361
     }
 }
 
-// 002_ASLL/src/ASLL/XSD_Items/FLEXRAY-TP-CONNECTION-CONTROLSHORT-NAME-FRAGMENTS.cs: the end tag's name matched but no '>' follows
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY-TP-CONNECTION-CONTROLSHORT-NAME-FRAGMENTS.cs: the end tag's name matched but no '>' follows
 namespace ValreRex.Xml.Dialects.F1761 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowMissingEndTag() => s.ThrowEndTagMismatch(s.TagDepth >= 0 ? s.TagStack[s.TagDepth] : null);
 } } }
 
-// 002_ASLL/src/CANCS_ASLL/13_23_UnsignedTypes_ASLL/CAN_TP_CHANNEL.cs: an unknown attribute (name="value") is skipped
+// 002_ASLL/src/ValreRex.ASLL/CAN_TP_CHANNEL.cs: an unknown attribute (name="value") is skipped
 namespace ValreRex.Xml.Dialects.F2402 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL.cs: leading white space of the text (null when none), then the text by ScanEntityRef
+// 002_ASLL/src/ValreRex.ASLL/COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS.cs: leading white space of the text (null when none), then the text by ScanEntityRef
 namespace ValreRex.Xml.Dialects.F3935 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Model/Package/ASLL/AutosarCpp/XML/DLT_LOG_CHANNEL_SHORT_NAME_FRAGMENTS.cs: s.cmp1[k] is true when the
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_SHORT_NAME_FRAGMENTS.cs: s.cmp1[k] is true when the
 // character at buffer position k ends a tag name (the scanner's IsTagEnd test, at an absolute position)
 namespace ValreRex.Xml.Dialects.F3276
 {
@@ -5164,22 +5164,22 @@ namespace ValreRex.Xml.Dialects.F3276
     } }
 }
 
-// 002_ASLL/src/ASLL-Toolbox/ValreRex.ASLL/ValreRex.ASLL.Generated.cs: white space before the next attribute
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPING.cs: white space before the next attribute
 namespace ValreRex.Xml.Dialects.F313 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InitNextAttribute() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/WithAUTOSARPF/AP1903/AP1903.x89.cs: leading white space of the value, then ScanElementValueRemainder
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_SET_REFSPOSSIBLE_AP_ERROR_SET_REF.cs: leading white space of the value, then ScanElementValueRemainder
 namespace ValreRex.Xml.Dialects.F4659 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanElementValue() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ASLL/AR4_S_PositiveUnlimitedInteger.cs: make n characters available
+// 002_ASLL/src/ValreRex.ASLL/POSITIVE_UNLIMITED_INTEGER.cs: make n characters available
 namespace ValreRex.Xml.Dialects.F495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL/src/ValreRex_ASLL.NOSQL.Runtime/Core/Common/AR_refs/FLEXRAY_NM_NODEMACHINE_REF.cs: DEST="..." as an enum index
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_NODEMACHINE_REF.cs: DEST="..." as an enum index
 namespace ValreRex.Xml.Dialects.F1949 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
@@ -5189,13 +5189,13 @@ namespace ValreRex.Xml.Dialects.F4065 { internal static unsafe partial class Dia
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/SolveNex/files/AUTOSARTypes-49/SECURED_I_PDUAUTHENTICATION_PROPS_REF.cs reads s.Error only inside
+// 002_ASLL/src/ValreRex.ASLL/SECURED_I_PDUAUTHENTICATION_PROPS_REF.cs reads s.Error only inside
 // Contract.Ensures (compiled out): the scanner keeps no error state (it throws), so it is always "no error"
 namespace ValreRex.Xml.Dialects.F3658 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.Error Error => global::ValreRex.Xml.Helper.Error.NoError;
 } } }
 
-// 002_ASLL/src/ASLL/ASLL_Generated/XmlBuilders.cs: the XML names of MC_DATA_INSTANCE__SUBTYPES_ENUM (index = enum value)
+// 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES_NESTED_SEQMC_DATA_INSTANCE_VAR_REF.cs: the XML names of MC_DATA_INSTANCE__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F656
 {
     internal static class MC_DATA_INSTANCE__SUBTYPES_ENUM_Table
@@ -5205,7 +5205,7 @@ namespace ValreRex.Xml.Dialects.F656
     }
 }
 
-// 002_ASLL/src/FM-FEATUREDECOMPOSITIONS.cs (inside a Debug.Assert): the name of the method's class
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATUREDECOMPOSITIONS.cs (inside a Debug.Assert): the name of the method's class
 namespace ValreRex.Xml.Dialects.F2900
 {
     internal static class ReflectTools
@@ -5214,7 +5214,7 @@ namespace ValreRex.Xml.Dialects.F2900
     }
 }
 
-// 002_ASLL/src/ValreRex/Standards/AUTOSAR/4.3.0/PortInterface/RUNNABLE-ENTITY-GROUP.cs: the licence guard at its entries
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE-ENTITY-GROUP.cs: the licence guard at its entries
 namespace ValreRex.Xml.Dialects.F4535
 {
     internal static class Trace
@@ -5226,7 +5226,7 @@ namespace ValreRex.Xml.Dialects.F4535
 // File-local names that single files read through a `using` alias (DEST label tables), each declared in
 // the file's own dialect namespace so that no other file sees them.
 
-// 002_ASLL/src/Predefined_ASLL/PhysicalChannel.cs (alias c: c.e.er, PHYSICAL_CHANNEL__SUBTYPES_ENUM)
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_I_PDUPHYSICAL_CHANNEL_REF.cs (alias c: c.e.er, PHYSICAL_CHANNEL__SUBTYPES_ENUM)
 namespace ValreRex.Xml.Dialects.F3415
 {
     internal static class Const
@@ -5238,7 +5238,7 @@ namespace ValreRex.Xml.Dialects.F3415
     }
 }
 
-// 002_ASLL/src/ValreRex.ASLL/ARClass/ASLL.DIAGNOSTIC_DATA_CHANGE_TRIGGERDATA_IDENTIFIER_REF.cs (alias c: c.e.iq, DIAGNOSTIC_DATA_IDENTIFIER__SUBTYPES_ENUM)
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_CHANGE_TRIGGERDATA_IDENTIFIER_REF.cs (alias c: c.e.iq, DIAGNOSTIC_DATA_IDENTIFIER__SUBTYPES_ENUM)
 namespace ValreRex.Xml.Dialects.F3953
 {
     internal static class __n2c5a77d92f138e2d3c717d16
@@ -5250,7 +5250,7 @@ namespace ValreRex.Xml.Dialects.F3953
     }
 }
 
-// 002_ASLL/src/ValreRex/ASLL/cDIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF.cs (alias c: c.e.le, DIAGNOSTIC_TROUBLE_CODE_PROPS__SUBTYPES_ENUM)
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF.cs (alias c: c.e.le, DIAGNOSTIC_TROUBLE_CODE_PROPS__SUBTYPES_ENUM)
 namespace ValreRex.Xml.Dialects.F4495
 {
     internal static class Common
@@ -5262,7 +5262,7 @@ namespace ValreRex.Xml.Dialects.F4495
     }
 }
 
-// 002_ASLL/src/ASLL49/SENDER_REC_RECORD_TYPE_MAPPING.cs: EqHelper.IsEqual(p, "<TAG") - the chars at p are the string's chars
+// 002_ASLL/src/ValreRex.ASLL/SENDER_REC_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS.cs: EqHelper.IsEqual(p, "<TAG") - the chars at p are the string's chars
 namespace ValreRex.Xml.Dialects.F1989
 {
     internal static unsafe class EqHelper
@@ -5276,7 +5276,7 @@ namespace ValreRex.Xml.Dialects.F1989
     }
 }
 
-// 002_ASLL/src/TestNS/DIAGNOSTIC_EVENT_INTERFACENAMESPACES.cs: Common.MemCmp(buffer, offset, "<TAG", n) == 0 when the n chars
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_INTERFACENAMESPACES.cs: Common.MemCmp(buffer, offset, "<TAG", n) == 0 when the n chars
 // at buffer + offset are the string's first n chars (memcmp order otherwise)
 namespace ValreRex.Xml.Dialects.F3768
 {
@@ -5295,7 +5295,7 @@ namespace ValreRex.Xml.Dialects.F3768
     }
 }
 
-// 002_ASLL/src/Capabilities/AUTOSAR/ASLL_A_Foundation/TIMING_EVENTSHORT_NAME_FRAGMENTS.cs: ("<TAG").EqualsAt(buffer, offset)
+// 002_ASLL/src/ValreRex.ASLL/TIMING_EVENTSHORT_NAME_FRAGMENTS.cs: ("<TAG").EqualsAt(buffer, offset)
 namespace ValreRex.Xml.Dialects.F2509
 {
     internal static unsafe class StringAt
@@ -5310,7 +5310,7 @@ namespace ValreRex.Xml.Dialects.F2509
     }
 }
 
-// 002_ASLL/src/Aviation_Industry/1000/ASLL/ASLL_Core/Runtime/RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF.cs: the DEST labels
+// 002_ASLL/src/ValreRex.ASLL/RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF.cs: the DEST labels
 // of RAW_DATA_STREAM_CLIENT_INTERFACE__SUBTYPES_ENUM (GetName to write, GetTable to read)
 namespace ValreRex.Xml.Dialects.F2295
 {
@@ -5322,7 +5322,7 @@ namespace ValreRex.Xml.Dialects.F2295
     }
 }
 
-// 002_ASLL/src/FISupport/Types/simple/ENUM/SECURITY_EVENT_REPORTING_MODE_ENUM.cs: the text values of
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_REPORTING_MODE_ENUM.cs: the text values of
 // SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE (AUTOSAR SecurityEventReportingModeEnum), in the enum's order
 namespace ValreRex.Xml.Dialects.F2876
 {
@@ -5350,17 +5350,17 @@ namespace ValreRex.Xml.Dialects.F4798 { internal static class LabelTables {
 // Scanner members that single files of 002 use under their own names and that their dialect
 // blocks lack: each mapped onto the 013 scanner's own members, per file, in the file's own dialect namespace.
 
-// 002_ASLL/src/source/ValreRex.ASLL_1bf70bdc/DO_IP_ENTITY.cs: after an end tag's name, when no '>' follows at once
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_ENTITY.cs: after an end tag's name, when no '>' follows at once
 namespace ValreRex.Xml.Dialects.F5565 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleGtFound() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Result/R-MODE-GROUP-IN-ATOMIC-SWC-INSTANCE-REF.cs: skip one unknown attribute
+// 002_ASLL/src/ValreRex.ASLL/R-MODE-GROUP-IN-ATOMIC-SWC-INSTANCE-REF.cs: skip one unknown attribute
 namespace ValreRex.Xml.Dialects.F4156 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipExpectedChars() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ValreRex-ASLL.Dev/src/Items/Layers/SECURITY_EVENT_DEFINITION/SECURITY_EVENT_DEFINITION.cs:
+// 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_DEFINITION.cs:
 // after "<tag" matched: does the tag name end at offset o
 namespace ValreRex.Xml.Dialects.F3874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool OpenTag(long o) => s.IsTagEnd((uint)o);
@@ -5371,12 +5371,12 @@ namespace ValreRex.Xml.Dialects.F4022 { internal static unsafe partial class Dia
       internal void Attribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/POCOClasses/Diagnostic.cs: skip one unknown attribute (the scanner is named sbXml there)
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS.cs: skip one unknown attribute (the scanner is named sbXml there)
 namespace ValreRex.Xml.Dialects.F3370 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/DATAMODEL/TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFSKEY_EXCHANGE_REF.cs: ScanValue() reads text,
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFSKEY_EXCHANGE_REF.cs: ScanValue() reads text,
 // ScanValue(labels) reads an enum attribute value
 namespace ValreRex.Xml.Dialects.F2625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanValue(string[] l) => s.ReadAttributeEnumIndex(l);
@@ -5387,17 +5387,17 @@ namespace ValreRex.Xml.Dialects.F604 { internal static unsafe partial class Dial
       internal int ScanEnumStringConst(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/FISupport/Types/simple/ENUM/SEND_INDICATION_ENUM.cs: the XML names of SEND_INDICATION_ENUM__SIMPLE, in enum order
+// 002_ASLL/src/ValreRex.ASLL/SEND_INDICATION_ENUM.cs: the XML names of SEND_INDICATION_ENUM__SIMPLE, in enum order
 namespace ValreRex.Xml.Dialects.F2878 { internal static class S5EnumTables {
       internal static readonly string[] ASLL__SEND_INDICATION_ENUM__SIMPLE = { "ANY-SEND-OPERATION", "NONE" };
 } }
 
-// 002_ASLL/src/ASLL-49/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs: skip blanks/comments before a tag or attribute
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs: skip blanks/comments before a tag or attribute
 namespace ValreRex.Xml.Dialects.F291 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanProlog() => s.SkipWhitespaceAndComments();
 } } }
 
-// 002_ASLL/src/ASLL/Extra/CONSISTENCY-NEEDSREG_DOES_NOT_REQUIRE_STABILITYS.cs: TestUnsafeTag(name, n): "<name" and a tag end
+// 002_ASLL/src/ValreRex.ASLL/CONSISTENCY-NEEDSREG_DOES_NOT_REQUIRE_STABILITYS.cs: TestUnsafeTag(name, n): "<name" and a tag end
 // at the read position (n chars made available); TestUnsafeTago(name, n): "</name" at the read position
 namespace ValreRex.Xml.Dialects.F1140 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestUnsafeTag(string t, long n)
@@ -5416,63 +5416,63 @@ namespace ValreRex.Xml.Dialects.F1140 { internal static unsafe partial class Dia
       }
 } } }
 
-// 002_ASLL/src/ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs: the XML names of RX_ACCEPT_CONTAINED_I_PDU_ENUM__SIMPLE, in enum order
+// 002_ASLL/src/ValreRex.ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs: the XML names of RX_ACCEPT_CONTAINED_I_PDU_ENUM__SIMPLE, in enum order
 namespace ValreRex.Xml.Dialects.F1483 { internal static class S5EnumTables {
       internal static readonly string[] CRxAcceptContainedIPdu = { "ACCEPT-ALL", "ACCEPT-CONFIGURED" };
 } }
 
 // Dialect members of single files (scanner roles under the files' own names).
 
-// 002_ASLL/src/ASLL/Auto/CSE_CODE_TYPE_STRING.cs: the element text as a number
+// 002_ASLL/src/ValreRex.ASLL/CSE_CODE_TYPE_STRING.cs: the element text as a number
 namespace ValreRex.Xml.Dialects.F717 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_u32Data() => s.ReadUInt32();
 } } }
 
-// 002_ASLL/src/ASLL/autogen/ECUC_FOREIGN_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES.cs: the tag check of its Debug.Assert
+// 002_ASLL/src/ValreRex.ASLL/ECUC_FOREIGN_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES.cs: the tag check of its Debug.Assert
 namespace ValreRex.Xml.Dialects.F1829 { internal static class XmlHelper {
       internal static bool ValidXmlTag(string sTag) => !string.IsNullOrEmpty(sTag);
 } }
 
-// 002_ASLL/src/AUTOSAR_4.5.0_ASLL/Generated/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.xml.cs: the rest of an end tag after its name
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.xml.cs: the rest of an end tag after its name
 namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag__2() => s.ReadEndTagClose();
 } } }
 
 // Enum label tables that files read and write under their own bare names (index = enum value), as in EnumNames.g.cs.
 
-// 002_ASLL/src/ASLL.3.cs
+// 002_ASLL/src/ValreRex.ASLL/AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F340 { internal static class LabelTables {
         internal static readonly string[] AP_APPLICATION_ERROR__SUBTYPES_ENUM_STRINGS = { "AP-APPLICATION-ERROR" }; // AP_APPLICATION_ERROR__SUBTYPES_ENUM
 } }
 
-// 002_ASLL/src/ASLL/OFFSET_TIMING_CONSTRAINTTARGET_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/OFFSET_TIMING_CONSTRAINTTARGET_REF.cs
 namespace ValreRex.Xml.Dialects.F1354 { internal static class LabelTables {
         internal static readonly string[] TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM_STR = { "TD-EVENT-BSW", "TD-EVENT-BSW-INTERNAL-BEHAVIOR", "TD-EVENT-BSW-MODE-DECLARATION", "TD-EVENT-BSW-MODULE", "TD-EVENT-COM", "TD-EVENT-COMPLEX", "TD-EVENT-CYCLE-START", "TD-EVENT-FR-CLUSTER-CYCLE-START", "TD-EVENT-FRAME", "TD-EVENT-FRAME-ETHERNET", "TD-EVENT-I-PDU", "TD-EVENT-I-SIGNAL", "TD-EVENT-MODE-DECLARATION", "TD-EVENT-OPERATION", "TD-EVENT-SERVICE-INSTANCE", "TD-EVENT-SERVICE-INSTANCE-DISCOVERY", "TD-EVENT-SERVICE-INSTANCE-EVENT", "TD-EVENT-SERVICE-INSTANCE-FIELD", "TD-EVENT-SERVICE-INSTANCE-METHOD", "TD-EVENT-SWC", "TD-EVENT-SWC-INTERNAL-BEHAVIOR", "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE", "TD-EVENT-TRIGGER", "TD-EVENT-TT-CAN-CYCLE-START", "TD-EVENT-VARIABLE-DATA-PROTOTYPE", "TD-EVENT-VFB", "TD-EVENT-VFB-PORT", "TD-EVENT-VFB-REFERENCE", "TIMING-DESCRIPTION-EVENT" }; // TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM
 } }
 
-// 002_ASLL/src/A_Informal/ASLL_Review/DIAGNOSTIC_REQUEST/DIAGNOSTIC_REQUEST_ROUTINE_RESULTS/DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF.cs
 namespace ValreRex.Xml.Dialects.F2218 { internal static class LabelTables {
         internal static readonly string[] DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENames = { "DIAGNOSTIC-ACCESS-PERMISSION" }; // DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM
 } }
 
-// 002_ASLL/src/SIGNALS/ValreRex.ASLL/I-SIGNAL-GROUPI-SIGNAL-REFSI-SIGNAL-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/I-SIGNAL-GROUPI-SIGNAL-REFSI-SIGNAL-REF.cs
 namespace ValreRex.Xml.Dialects.F3524 { internal static class LabelTables {
         internal static readonly string[] _arrI_SIGNAL__SUBTYPES_ENUM = { "I-SIGNAL" }; // I_SIGNAL__SUBTYPES_ENUM
 } }
 
-// 002_ASLL/src/p/ASLL/Autogenerated/ASLL_ARRef_P-PORT-IN-COMPOSITION-INSTANCE-REFTARGET-P-PORT-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/P_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_P_PORT_REF.cs
 namespace ValreRex.Xml.Dialects.F5391 { internal static class LabelTables {
         internal static readonly string[] ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM_Strings = { "ABSTRACT-PROVIDED-PORT-PROTOTYPE", "P-PORT-PROTOTYPE", "PR-PORT-PROTOTYPE" }; // ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM
 } }
 
-// 002_ASLL/src/ValreRex/ASLL/30_ValreRex.ASLL.DIAGNOSTIC_COMMUNICATION_CONTROL.cs: the attributes up to the end of the start tag (true: content follows)
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_STORAGE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS.cs: the attributes up to the end of the start tag (true: content follows)
 namespace ValreRex.Xml.Dialects.F4305 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanToEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // Dialect members and file-local names of single files (each in the file's own namespace).
 
-// ASLL/ASLL1.NAMESPACES.cs compares the buffer's character with XmlTag.GreaterThan ('>' closes the start tag)
+// ValreRex.ASLL/DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES.cs compares the buffer's character with XmlTag.GreaterThan ('>' closes the start tag)
 namespace ValreRex.Xml.Dialects.F635
 {
     internal static class XmlTag
@@ -5481,7 +5481,7 @@ namespace ValreRex.Xml.Dialects.F635
     }
 }
 
-// ASLL/CommunicationSpecification/HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS.cs: `_ = new StackInfo();` opens the public
+// ValreRex.ASLL/HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS.cs: `_ = new StackInfo();` opens the public
 // entries: the licence guard
 namespace ValreRex.Xml.Dialects.F890
 {
@@ -5491,7 +5491,7 @@ namespace ValreRex.Xml.Dialects.F890
     }
 }
 
-// CS49/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: XmlSettings.Init() opens the public entries: the licence guard
+// ValreRex.ASLL/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: XmlSettings.Init() opens the public entries: the licence guard
 namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class DialectSupplement {
     extension(global::ValreRex.Xml.Helper.XmlSettings)
     {
@@ -5499,13 +5499,13 @@ namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class Dia
     }
 } }
 
-// DEVEL/VTBuild/TMP/ValreRex.VTBuild.Generated.DiagnosticComponentNeedsPackage.cs: a tag compare may read up to
+// ValreRex.ASLL/DIAGNOSTIC_COMPONENT_NEEDSSHORT_NAME_FRAGMENTS.cs: a tag compare may read up to
 // m_ModelLimit, the end of the filled characters
 namespace ValreRex.Xml.Dialects.F2652 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_ModelLimit => (char*)s.CharBuffer + s.FilledLength;
 } } }
 
-// Service/SW_AXIS_INDIVIDUAL.cs: DebugCheck.True(condition, name) asserts an argument in debug builds
+// ValreRex.ASLL/SW_AXIS_INDIVIDUAL.cs: DebugCheck.True(condition, name) asserts an argument in debug builds
 namespace ValreRex.Xml.Dialects.F3640
 {
     internal static class DebugCheck
@@ -5514,7 +5514,7 @@ namespace ValreRex.Xml.Dialects.F3640
     }
 }
 
-// ValreRex.ASLL.49.0/CouplingPortConnection_top.cs: `_.IsTypeOf = type;` opens the public entries: the licence guard,
+// ValreRex.ASLL/COUPLING_PORT_CONNECTIONNODE_PORTS.cs: `_.IsTypeOf = type;` opens the public entries: the licence guard,
 // and the type that was entered
 namespace ValreRex.Xml.Dialects.F3897
 {
@@ -5529,7 +5529,7 @@ namespace ValreRex.Xml.Dialects.F3897
     }
 }
 
-// ValreRex.Semanticweb.ASAM.SL/SoftwareLibrary.cs: the character that closes a tag
+// ValreRex.ASLL/DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS.cs: the character that closes a tag
 namespace ValreRex.Xml.Dialects.F4269
 {
     internal static class XmlStreamReader
@@ -5538,12 +5538,12 @@ namespace ValreRex.Xml.Dialects.F4269
     }
 }
 
-// csharp/ValreRex/ASLL/CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES.cs: the character at the read position
+// ValreRex.ASLL/CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES.cs: the character at the read position
 namespace ValreRex.Xml.Dialects.F5137 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Current => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
-// source/GeneratedFromXSD/DO-IP-TP-CONNECTION.cs: D_oop.IsNotNull(arg) opens the public entries: the licence guard,
+// ValreRex.ASLL/DO-IP-TP-CONNECTION.cs: D_oop.IsNotNull(arg) opens the public entries: the licence guard,
 // then the argument must be given
 namespace ValreRex.Xml.Dialects.F5534
 {
@@ -5557,13 +5557,13 @@ namespace ValreRex.Xml.Dialects.F5534
     }
 }
 
-// XmlSchema-WELTEVIK/CONTROLLED-FID-REF/FUNCTION-INHIBITION-AVAILABILITY-NEEDSCONTROLLED-FID-REF.cs: DEST="..." read as
+// ValreRex.ASLL/FUNCTION-INHIBITION-AVAILABILITY-NEEDSCONTROLLED-FID-REF.cs: DEST="..." read as
 // the index of its value in the name table
 namespace ValreRex.Xml.Dialects.F4811 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int IndexOf(string[] labels) => s.ReadAttributeEnumIndex(labels);
 } } }
 
-// ASLL/DIAGNOSTIC-AGING.cs: the text with the XML special characters written as entity references
+// ValreRex.ASLL/DIAGNOSTIC-AGING.cs: the text with the XML special characters written as entity references
 namespace ValreRex.Xml.Dialects.F929
 {
     internal static class EscapedStringExtension
@@ -5588,7 +5588,7 @@ namespace ValreRex.Xml.Dialects.F929
     }
 }
 
-// ASLL/MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.cs: XmlValidator.IsNotNull(arg, name): the argument must be given
+// ValreRex.ASLL/MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.cs: XmlValidator.IsNotNull(arg, name): the argument must be given
 namespace ValreRex.Xml.Dialects.F1314
 {
     internal static class XmlValidator
@@ -5600,7 +5600,7 @@ namespace ValreRex.Xml.Dialects.F1314
     }
 }
 
-// ASLL/civip6m4152614108f1485fbf3fe585704f2e.cs: Tools.DevTools.DefaultExceptionHandler(e) reports an exception
+// ValreRex.ASLL/GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS.cs: Tools.DevTools.DefaultExceptionHandler(e) reports an exception
 // before the caller rethrows it
 namespace ValreRex.Xml.Dialects.F1843
 {
@@ -5621,7 +5621,7 @@ namespace ValreRex.Xml.Dialects.F3526 { internal static unsafe partial class Dia
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
-// XE/ASLL/PROCESS_TO_MACHINE_MAPPINGNON_OS_MODULE_INSTANTIATION_REF.cs: the argument must be given
+// ValreRex.ASLL/PROCESS_TO_MACHINE_MAPPINGNON_OS_MODULE_INSTANTIATION_REF.cs: the argument must be given
 namespace ValreRex.Xml.Dialects.F4678
 {
     internal static class Ensure
@@ -5633,7 +5633,7 @@ namespace ValreRex.Xml.Dialects.F4678
     }
 }
 
-// cs/RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS.cs: DevToolsPlus.Xml.EnterMethod(...) opens the public entries
+// ValreRex.ASLL/RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS.cs: DevToolsPlus.Xml.EnterMethod(...) opens the public entries
 // (the licence guard), ExitMethod() closes them; both trace the call in debug builds
 namespace ValreRex.Xml.Dialects.F5104
 {
@@ -5651,7 +5651,7 @@ namespace ValreRex.Xml.Dialects.F5104
     }
 }
 
-// ValreRex.ASLL/Classes/ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs: after an end tag's name something other
+// ValreRex.ASLL/ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs: after an end tag's name something other
 // than '>' follows: white space up to the '>' is read, else the scanner reports the malformed end tag
 namespace ValreRex.Xml.Dialects.F4044
 {
@@ -5661,7 +5661,7 @@ namespace ValreRex.Xml.Dialects.F4044
     } }
 }
 
-// ARBus/Data/TD/TD_EVENT_TO_MODE_MAPPING/TD_EVENT_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF.cs: `TraceObject o =
+// ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF.cs: `TraceObject o =
 // TraceObject.Create();` opens the public entries: the licence guard
 namespace ValreRex.Xml.Dialects.F188
 {
@@ -5692,51 +5692,51 @@ namespace ValreRex.Xml.Dialects.F2660
 // Dialect members and per-file names of single files. Each block serves the one file named
 // above it; the guard spellings forward to the one licence guard, VToolbox.require.
 
-// 002_ASLL/src/ASLL/ALIAS_NAME_ASSIGNMENT.cs: SCHEMA_VERSION.lVersionMinor = n opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/ALIAS_NAME_ASSIGNMENT.cs: SCHEMA_VERSION.lVersionMinor = n opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F471 { internal static class SCHEMA_VERSION {
       static long s_lVersionMinor;
       internal static long lVersionMinor { get => s_lVersionMinor; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_lVersionMinor = value; } }
 } }
 
-// 002_ASLL/src/AR50_310/ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF.cs: Debug.Assert(NameConstants.Verify()) opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF.cs: Debug.Assert(NameConstants.Verify()) opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F170 { internal static class NameConstants {
       internal static bool Verify() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; }
 } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE.cs: Debug.Assert(Defaults.We_run_on_that_platform) opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE.cs: Debug.Assert(Defaults.We_run_on_that_platform) opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F998 { internal static class Defaults {
       internal static bool We_run_on_that_platform { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; } }
 } }
 
-// 002_ASLL/src/ASSIGN-NAD.cs: VersionGuard.Check() opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/ASSIGN-NAD.cs: VersionGuard.Check() opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F2155 { internal static class VersionGuard {
       internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } }
 
-// 002_ASLL/src/ASLL/_AUTOSAR-Types/RPT_EXECUTION_CONTEXT.cs: AutoSAR.AddObject(o) opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTION_CONTEXT.cs: AutoSAR.AddObject(o) opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F1796 { internal static class AutoSAR {
       internal static void AddObject(object o) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } }
 
-// 002_ASLL/src/ASLL/VARIABLE-DATA-PROTOTYPE.autoextensions.cs: after the tag name, the attributes up to the tag end;
+// 002_ASLL/src/ValreRex.ASLL/VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS.cs: after the tag name, the attributes up to the tag end;
 // false for an empty element "/>"
 namespace ValreRex.Xml.Dialects.F1731 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/08_Development/00_Source/CAT_LOC_11.27.0.0/ASLL/GenClasses/ASLL.cs: whether values are checked
+// 002_ASLL/src/ValreRex.ASLL/ENTRY.cs: whether values are checked
 // against their patterns when set (COLSEPCheck, ROWSEPCheck)
 namespace ValreRex.Xml.Dialects.F19 { internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool AccessChecks => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
-// 002_ASLL/src/ASLL/BSW_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF.cs: the text after its leading white space
+// 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF.cs: the text after its leading white space
 // (read by ReadOptionalText), up to the next tag
 namespace ValreRex.Xml.Dialects.F759 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTrailingChoiceTextUntil(char cEnd) => s.ReadString();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL/Classes/ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS.cs: ReportExpected(TagType.Stag) where a
+// 002_ASLL/src/ValreRex.ASLL/ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS.cs: ReportExpected(TagType.Stag) where a
 // tag's closing '>' is missing
 namespace ValreRex.Xml.Dialects.F4043
 {
@@ -5760,25 +5760,25 @@ namespace ValreRex.Xml.Dialects.F4161
     }
 }
 
-// 002_ASLL/src/ValreRex/ASLL/HW-ATTRIBUTE-VALUEHW-ATTRIBUTE-DEF-REF.auto.cs: XmlScannerAllInBounds.RangeCheckSuppressed()
+// 002_ASLL/src/ValreRex.ASLL/HW-ATTRIBUTE-VALUEHW-ATTRIBUTE-DEF-REF.auto.cs: XmlScannerAllInBounds.RangeCheckSuppressed()
 // opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F4404 { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static void RangeCheckSuppressed() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
-// 002_ASLL/src/XmlSchema/VALREREX/ASLL/APPLICATION_RECORD_ELEMENT.cs: Debug.Counter++ opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_RECORD_ELEMENT.cs: Debug.Counter++ opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F4814 { internal static class Debug {
       static int s_nCounter;
       internal static int Counter { get => s_nCounter; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_nCounter = value; } }
 } }
 
-// 002_ASLL/src/calvilin/ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_SECOND-APPLICATION-ERROR-REF.cs: the XML names of
+// 002_ASLL/src/ValreRex.ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_SECOND-APPLICATION-ERROR-REF.cs: the XML names of
 // APPLICATION_ERROR__SUBTYPES_ENUM (DEST), in enum order
 namespace ValreRex.Xml.Dialects.F5053 { internal static class T2EnumStrings {
       internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = { "APPLICATION-ERROR" };
 } }
 
-// 002_ASLL/src/mip_package-main/ValreRex.ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS.cs: whether the element's end tag
+// 002_ASLL/src/ValreRex.ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS.cs: whether the element's end tag
 // "</name" is next (the caller reads it)
 namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag(string t)
@@ -5790,13 +5790,13 @@ namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe partial class Dia
       }
 } } }
 
-// 002_ASLL/src/rtiddssecurity/vendor/x86_64Windows10VisualStudio_2022/ndds_asll_field_notifier_qos_props.cs: an end tag's
+// 002_ASLL/src/ValreRex.ASLL/DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS.cs: an end tag's
 // name matched and no '>' follows at once
 namespace ValreRex.Xml.Dialects.F5436 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadOpeningTagUp() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ARXmlBuilderF1/ASLL_Documentation/Proc/A/REF.cs: EqualsAt(i, "NAME=") - the chars at i are the string's
+// 002_ASLL/src/ValreRex.ASLL/REF.cs: EqualsAt(i, "NAME=") - the chars at i are the string's
 // chars (the file's s.Equals(i, text): object.Equals would win over a dialect member of that name)
 namespace ValreRex.Xml.Dialects.F279 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqualsAt(uint i, string t)
@@ -5807,33 +5807,33 @@ namespace ValreRex.Xml.Dialects.F279 { internal static unsafe partial class Dial
       }
 } } }
 
-// 002_ASLL/src/ASLL/MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.cs: argument check at the ToXml entry
+// 002_ASLL/src/ValreRex.ASLL/MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.cs: argument check at the ToXml entry
 namespace ValreRex.Xml.Dialects.F1315 { internal static class XmlValidator {
       internal static void IsNotNull(object value, string name) { if (value == null) throw new global::System.ArgumentNullException(name); }
 } }
 
-// 002_ASLL/src/ASLL/source/ARObjects/61_TIMING-CONDITION-FORMULATIMING_CONDITION_FORMULA/Scanner/TIMING-CONDITION-FORMULA_Scanner.cs:
+// 002_ASLL/src/ValreRex.ASLL/TIMING-CONDITION-FORMULA_Scanner.cs:
 // the text of a mixed-content string
 namespace ValreRex.Xml.Dialects.F1910 { internal static class XStringValue { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string m_Value { get => x.Text; set => x.Text = value; }
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS.cs: a choice member met a second time
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS.cs: a choice member met a second time
 namespace ValreRex.Xml.Dialects.F2675 { internal static class XmlHelperErrors { extension(global::ValreRex.ASLL.XML_HELPER) {
       internal static global::ValreRex.Xml.Helper.Error XmlScanError_TagTwice => global::ValreRex.Xml.Helper.Error.ChoiceMemberAlreadyAssigned;
 } } }
 
-// 002_ASLL/src/SPORADIC_EVENT_TRIGGERING.cs: XmlEntity.Entity(value) - an attribute value with the XML characters escaped
+// 002_ASLL/src/ValreRex.ASLL/SPORADIC_EVENT_TRIGGERING.cs: XmlEntity.Entity(value) - an attribute value with the XML characters escaped
 namespace ValreRex.Xml.Dialects.F3573 { internal static class XmlEntityText { extension(global::System.Xml.XmlEntity) {
       internal static string Entity(string s) => global::System.Security.SecurityElement.Escape(s);
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/model/grBuild_ActionDELIVERY_ARTIFACTS.cs: the tag delimiters the reader compares with
+// 002_ASLL/src/ValreRex.ASLL/BUILD_ACTIONDELIVERY_ARTIFACTS.cs: the tag delimiters the reader compares with
 namespace ValreRex.Xml.Dialects.F4502 { internal static class XmlDefine {
       internal const char TAG_CHAR_OPEN = '<', TAG_CHAR_CLOSE = '>';
 } }
 
-// 002_ASLL/src/Generated/ASLL_MSR_QUERY_CHAPTER.cs: Debug.Assert(!ThisModule.HasErrors) opens ToXml / FromXml: the licence
+// 002_ASLL/src/ValreRex.ASLL/MSR_QUERY_CHAPTER.cs: Debug.Assert(!ThisModule.HasErrors) opens ToXml / FromXml: the licence
 // guard; XmlSettings.DoVerifyMod: whether values are checked against their patterns when set
 namespace ValreRex.Xml.Dialects.F2978
 {
@@ -5846,30 +5846,30 @@ namespace ValreRex.Xml.Dialects.F2978
     } }
 }
 
-// 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs: the line end after an element
+// 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs: the line end after an element
 namespace ValreRex.Xml.Dialects.F2159 { internal static class WriterText { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
       internal static string s_CrLf => "\r\n";
 } } }
 
-// 002_ASLL/src/ASLL_Library/Assembly/ASLL/ARArrayElementMapping.cs: mlease.mlic.CumDom18() opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS.cs: mlease.mlic.CumDom18() opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F2082 { internal static class mlease { internal static class mlic {
       internal static void CumDom18() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
-// 002_ASLL/src/Vendors/ValreRex-Group/_can/ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES.cs: n chars made
+// 002_ASLL/src/ValreRex.ASLL/ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES.cs: n chars made
 // available; whether a tag name ends at o
 namespace ValreRex.Xml.Dialects.F4604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DebugAssertValidIndexAndLength(long n) => s.EnsureChars((int)n);
       internal bool ScanTagCloseAndOpenSafe(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 002_ASLL/src/ARBus/Data/TD/TD_EVENT_TO_MODE_MAPPING/TD_EVENT_MODE_DECLARATIONREF.cs: TraceObject.Create() opens ToXml /
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONPORT_REF.cs: TraceObject.Create() opens ToXml /
 // FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F189 { internal sealed class TraceObject {
       internal static TraceObject Create() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return new TraceObject(); }
 } }
 
-// 002_ASLL/src/ASLL.BAK/VEHICLE-PACKAGEVEHICLE-DESCRIPTION-REF.cs: OOPUtils.XmlEnter.Value opens ToXml / FromXml: the
+// 002_ASLL/src/ValreRex.ASLL/VEHICLE-PACKAGEVEHICLE-DESCRIPTION-REF.cs: OOPUtils.XmlEnter.Value opens ToXml / FromXml: the
 // licence guard; the XML names of DOCUMENTATION__SUBTYPES_ENUM (DEST), in enum order
 namespace ValreRex.Xml.Dialects.F409
 {
@@ -5882,32 +5882,32 @@ namespace ValreRex.Xml.Dialects.F409
     }
 }
 
-// 002_ASLL/src/ASLL/AUTOSAR_RTP_TPTCP_UDP_CONFIG.cs: the characters the writer puts around a tag
+// 002_ASLL/src/ValreRex.ASLL/RTP_TPTCP_UDP_CONFIG.cs: the characters the writer puts around a tag
 namespace ValreRex.Xml.Dialects.F700 { internal static class RESERVED {
       internal const char LT = '<', GT = '>', CR = '\r', LF = '\n';
 } }
 
-// 002_ASLL/src/ASLL/FormRefs.cs: the XML names of BSW_IMPLEMENTATION__SUBTYPES_ENUM and
+// 002_ASLL/src/ValreRex.ASLL/MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF.cs: the XML names of BSW_IMPLEMENTATION__SUBTYPES_ENUM and
 // MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM (DEST), in enum order
 namespace ValreRex.Xml.Dialects.F1184 { internal static class T2EnumStrings {
       internal static readonly string[] s_ssBSW_IMPLEMENTATION__SUBTYPES_ENUM = { "BSW-IMPLEMENTATION" };
       internal static readonly string[] s_ssMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM = { "MODE-DECLARATION-GROUP-PROTOTYPE" };
 } }
 
-// 002_ASLL/src/cs/RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF.cs:
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF.cs:
 // DevToolsPlus.Xml.EnterMethod(...) opens ToXml / FromXml: the licence guard; ExitMethod() closes it
 namespace ValreRex.Xml.Dialects.F5105 { internal static class DevToolsPlus { internal static class Xml {
       internal static void EnterMethod(params object[] context) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
       internal static void ExitMethod() { }
 } } }
 
-// 002_ASLL/src/Code/BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS.cs: new __ASLL_XmlHelp.XmlContext() opens ToXml / FromXml:
+// 002_ASLL/src/ValreRex.ASLL/BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS.cs: new __ASLL_XmlHelp.XmlContext() opens ToXml / FromXml:
 // the licence guard
 namespace ValreRex.Xml.Dialects.F2552 { internal static class __ASLL_XmlHelp { internal sealed class XmlContext {
       internal XmlContext() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
-// 002_ASLL/src/Layer2/PERSISTENCY_KEY_VALUE_PAIR/SHORT-NAME-FRAGMENTS.cs: XmlNodeScanner.Compare(buffer, i, chars...) is 0
+// 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_PAIRSHORT_NAME_FRAGMENTS.cs: XmlNodeScanner.Compare(buffer, i, chars...) is 0
 // when the chars at buffer[i] are the given chars (else the difference at the first other char)
 namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe class XmlNodeScanner {
       internal static int Compare(ushort* p, uint i, params char[] chars)
@@ -5918,7 +5918,7 @@ namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe class XmlNodeScan
       }
 } }
 
-// 002_ASLL/src/AUTOSAR/ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS.cs: JSInstrument.Check()
+// 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS.cs: JSInstrument.Check()
 // opens ToXml / FromXml: the licence guard; ReadUInt(o): two buffer chars at o, packed
 namespace ValreRex.Xml.Dialects.F2174
 {
@@ -5931,7 +5931,7 @@ namespace ValreRex.Xml.Dialects.F2174
     } }
 }
 
-// 002_ASLL/src/d2ff1b2b-3a39-4c46-92b5-04d59bb56e19ASLL/ISO_14230_Data_ListST.cs: the XML names of
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF.cs: the XML names of
 // SOCKET_CONNECTION_BUNDLE__SUBTYPES_ENUM and STATIC_SOCKET_CONNECTION__SUBTYPES_ENUM (DEST), in enum order
 namespace ValreRex.Xml.Dialects.F5195 { internal static class T2EnumStrings { extension(global::ValreRex.ASLL.XmlConvert) {
       internal static string[] s_SOCKET_CONNECTION_BUNDLE__SUBTYPES_ENUM_ => SocketConnectionBundleSubtypes;
@@ -5941,7 +5941,7 @@ namespace ValreRex.Xml.Dialects.F5195 { internal static class T2EnumStrings { ex
   static readonly string[] StaticSocketConnectionSubtypes = { "STATIC-SOCKET-CONNECTION" };
 } }
 
-// 002_ASLL/src/de.vertriebt.cdd.a.asll/ValreRex.Schema.ASLL/AR/SW/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs:
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs:
 // SanityCheck.OnErrorThrowException(..) opens ToXml / FromXml: the licence guard; the XML name of a DEST value
 namespace ValreRex.Xml.Dialects.F5217
 {
@@ -5954,7 +5954,7 @@ namespace ValreRex.Xml.Dialects.F5217
     } }
 }
 
-// 002_ASLL/src/com.valrerex.asll.v4_3_1.base/ARBase/ARObject.cs: CallStackManager.AddStackFrame(ARObjectBase.TraceLevel, ..)
+// 002_ASLL/src/ValreRex.ASLL/INVERT_CONDITION.cs: CallStackManager.AddStackFrame(ARObjectBase.TraceLevel, ..)
 // opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F5060
 {
@@ -5967,7 +5967,7 @@ namespace ValreRex.Xml.Dialects.F5060
     } }
 }
 
-// 002_ASLL/src/v49/DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE-BLUEPRINT-POLICYS.cs: SymbolServer.DomainKey.InitDomain() opens
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE-BLUEPRINT-POLICYS.cs: SymbolServer.DomainKey.InitDomain() opens
 // ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F5644
 {
@@ -5978,18 +5978,18 @@ namespace ValreRex.Xml.Dialects.F5644
     }
 }
 
-// 002_ASLL/src/AR/HW_PIN_GROUP_CONTENT.cs: n chars made available
+// 002_ASLL/src/ValreRex.ASLL/HW_PIN_GROUP_CONTENT.cs: n chars made available
 namespace ValreRex.Xml.Dialects.F158 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs: whether values are checked against their
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs: whether values are checked against their
 // patterns when set
 namespace ValreRex.Xml.Dialects.F932 { internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool DataTypeCheck => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
-// 002_ASLL/src/ASLL/SourceFiles/SOCKET-CONNECTION-BUNDLE.cs: sbXml.SpecialChar = c writes the markup character c
+// 002_ASLL/src/ValreRex.ASLL/SOCKET-CONNECTION-BUNDLE.cs: sbXml.SpecialChar = c writes the markup character c
 namespace ValreRex.Xml.Dialects.F1632 { internal static class WriterChars { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal char SpecialChar { set => w.Append(value); }
 } } }
@@ -6000,7 +6000,7 @@ namespace ValreRex.Xml.Dialects.F4155 { internal static unsafe partial class Dia
       internal bool EnsureRequestedBufferSize(long n) { s.EnsureChars((int)n + 1); return s.IsTagEnd((uint)n); }
 } } }
 
-// 002_ASLL/src/iod.cs/c/85/80/ASLL.cs: the text of a mixed-content string; whether values are checked against their
+// 002_ASLL/src/ValreRex.ASLL/BOOLEAN_VALUE_VARIATION_POINT.cs: the text of a mixed-content string; whether values are checked against their
 // patterns when set
 namespace ValreRex.Xml.Dialects.F5302
 {
@@ -6012,7 +6012,7 @@ namespace ValreRex.Xml.Dialects.F5302
     } }
 }
 
-// 002_ASLL/src/ASLL/ECUC_QUERY.cs: DebugCtrl.IsOn(DebugCtrl.TRACE) opens ToXml / FromXml: the licence guard, then whether
+// 002_ASLL/src/ValreRex.ASLL/ECUC_QUERY.cs: DebugCtrl.IsOn(DebugCtrl.TRACE) opens ToXml / FromXml: the licence guard, then whether
 // that trace is switched on (off unless Flags names it); dbgFuncInOut traces the entry
 namespace ValreRex.Xml.Dialects.F1085 { internal static class DebugCtrl {
       internal const int TRACE = 1;
@@ -6021,12 +6021,12 @@ namespace ValreRex.Xml.Dialects.F1085 { internal static class DebugCtrl {
       internal static void dbgFuncInOut(bool bOut, string sFunc) => global::System.Diagnostics.Debug.WriteLine((bOut ? "out: " : "in: ") + sFunc);
 } }
 
-// 002_ASLL/src/C/LibSignalApi/ValreRex.ASLL/ValreRex.ASLL.cs: Diag.Check() opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_PEDIGREESHORT_NAME_FRAGMENTS.cs: Diag.Check() opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F2373 { internal static class Diag {
       internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } }
 
-// 002_ASLL/src/1-Kvaser_DbToolsSuite/Source/ASLL/WIP/04_Referenz/Types.cs: Debugging.AstMethodBegin(ref counter) opens
+// 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS.cs: Debugging.AstMethodBegin(ref counter) opens
 // ToXml / FromXml: the licence guard, then counts the entry
 namespace ValreRex.Xml.Dialects.F21 { internal static class Debugging {
       internal static int nDebugCounter;
@@ -6036,12 +6036,12 @@ namespace ValreRex.Xml.Dialects.F21 { internal static class Debugging {
 // Scanner members and names that single left-out files use under their own dialect
 // namespaces (each block: the file it serves, the role from the file's own code).
 
-// ASLL/Objects.cs: the pattern check switch at the property setters
+// ValreRex.ASLL/COLSPEC.cs: the pattern check switch at the property setters
 namespace ValreRex.Xml.Dialects.F1363 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
-// ASLL/Standard/COMPU-GENERIC-MATH.cs: the pattern check switch and the error code of the LEVEL pattern
+// ValreRex.ASLL/COMPU-GENERIC-MATH.cs: the pattern check switch and the error code of the LEVEL pattern
 namespace ValreRex.Xml.Dialects.F1641 {
   internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool CheckPatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
@@ -6055,12 +6055,12 @@ namespace ValreRex.Xml.Dialects.F4177 { internal static class VitBuildDate {
       internal static bool DateExpired() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return false; }
 } }
 
-// content/Package/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs: DEST value after "DEST="
+// ValreRex.ASLL/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs: DEST value after "DEST="
 namespace ValreRex.Xml.Dialects.F5081 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseAttributeValue(string[] labels) => s.ReadAttributeEnumIndex(labels);
 } } }
 
-// debut/ASLL/P_PORT_PROTOTYPE.cs: skips the white space before the next attribute of the start tag
+// ValreRex.ASLL/P_PORT_PROTOTYPE.cs: skips the white space before the next attribute of the start tag
 namespace ValreRex.Xml.Dialects.F5219 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetScan() => s.SkipWhitespaceAndComments();
 } } }
@@ -6070,22 +6070,22 @@ namespace ValreRex.Xml.Dialects.F5367 { internal static unsafe partial class Dia
       internal static char greater_than => '>';
 } } }
 
-// source/ASLL/RESOURCE-CONSUMPTION/SHORT-NAME-FRAGMENTS.cs: is the character at the read position c
+// ValreRex.ASLL/RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS.cs: is the character at the read position c
 namespace ValreRex.Xml.Dialects.F5495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
-// A_21.11/Generated/NV_BLOCK_SW_COMPONENT_TYPEPORTS.cs: does the tag name end at offset o (after "<P-PORT-PROTOTYPE")
+// ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPEPORTS.cs: does the tag name end at offset o (after "<P-PORT-PROTOTYPE")
 namespace ValreRex.Xml.Dialects.F2213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckNsTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// C_/ASLL/ECUC_CONDITION_FORMULA.cs: the text of a mixed-content piece (XString read by ScanPureText)
+// ValreRex.ASLL/ECUC_CONDITION_FORMULA.cs: the text of a mixed-content piece (XString read by ScanPureText)
 namespace ValreRex.Xml.Dialects.F2468 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string m_sVal { get => x.Text; set => x.Text = value; }
 } } }
 
-// Data/ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch at the property setters
+// ValreRex.ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch at the property setters
 namespace ValreRex.Xml.Dialects.F2715 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool CheckOnSet => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
@@ -6095,7 +6095,7 @@ namespace ValreRex.Xml.Dialects.F2803 { internal static class LabelTables {
       internal static readonly string[] RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES = { "RAW-DATA-STREAM-GRANT-DESIGN" };
 } }
 
-// Machine_Generated_Code/ASLL49/clsASLL_DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF.cs: chars needed before the
+// ValreRex.ASLL/DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF.cs: chars needed before the
 // attribute compare; XML names of DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F3243 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -6127,24 +6127,24 @@ namespace ValreRex.Xml.Dialects.F281 { internal static unsafe partial class Dial
       }
 } } }
 
-// ASLL/G_TRIGGER_TO_SIGNAL_MAPPING.cs: the argument asserts that open the public ToXml / FromXml entries (the place
+// ValreRex.ASLL/TRIGGER_TO_SIGNAL_MAPPING.cs: the argument asserts that open the public ToXml / FromXml entries (the place
 // of the licence guard) and the child read
 namespace ValreRex.Xml.Dialects.F1199 { internal static class Debug {
       internal static void NotNull(object value) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); global::System.Diagnostics.Debug.Assert(value != null); }
       internal static void NotNullOrEmpty(string value) { global::System.Diagnostics.Debug.Assert(!string.IsNullOrEmpty(value)); }
 } }
 
-// ASLL/SW-GENERIC-AXIS-PARAM-TYPEDATA-CONSTR-REF.cs: XML names of DATA_CONSTR__SUBTYPES_ENUM (index = enum value)
+// ValreRex.ASLL/SW-GENERIC-AXIS-PARAM-TYPEDATA-CONSTR-REF.cs: XML names of DATA_CONSTR__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F1570 { internal static class LabelTables {
       internal static readonly string[] s_aDATA_CONSTR__SUBTYPES_ENUM_Key = { "DATA-CONSTR" };
 } }
 
-// Workspace/ASLL/ASLL/TD_EVENT_OPERATIONOPERATION_REF.cs: XML names of CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
+// ValreRex.ASLL/TD_EVENT_OPERATIONOPERATION_REF.cs: XML names of CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
 namespace ValreRex.Xml.Dialects.F4665 { internal static class LabelTables {
       internal static readonly string[] CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_Strings = { "CLIENT-SERVER-OPERATION" };
 } }
 
-// d_generated/ASLL/d_GENERATED/COUPLING_ELEMENT_ENUM.cs: the element text read as a literal of T; the XML names of
+// ValreRex.ASLL/COUPLING_ELEMENT_ENUM.cs: the element text read as a literal of T; the XML names of
 // COUPLING_ELEMENT_ENUM__SIMPLE (index = enum value)
 namespace ValreRex.Xml.Dialects.F5203 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -6155,18 +6155,18 @@ namespace ValreRex.Xml.Dialects.F5203 {
   }
 }
 
-// nAFDX_WELTEVIK/WELTEVIK.cs: DEST names of its two reference classes (index = enum value)
+// ValreRex.ASLL/DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REF.cs: DEST names of its two reference classes (index = enum value)
 namespace ValreRex.Xml.Dialects.F5349 { internal static class LabelTables {
       internal static readonly string[] ms_DEST_SWC_SERVICE_DEPENDENC = { "SWC-SERVICE-DEPENDENCY" }; // SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM
       internal static readonly string[] ms_DEST_DIAGNOSTIC_FUNCTION = { "DIAGNOSTIC-FUNCTION-IDENTIFIER" }; // DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM
 } }
 
-// XmlAsllLib/DATA_RECEIVED_EVENTSTART_ON_EVENT_REF.cs: XML names of RUNNABLE_ENTITY__SUBTYPES_ENUM (index = enum value)
+// ValreRex.ASLL/DATA_RECEIVED_EVENTSTART_ON_EVENT_REF.cs: XML names of RUNNABLE_ENTITY__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F4770 { internal static class LabelTables {
       internal static readonly string[] cS = { "RUNNABLE-ENTITY" };
 } }
 
-// d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs: chars needed before a compare; the element text read
+// ValreRex.ASLL/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs: chars needed before a compare; the element text read
 // as a literal of T; the XML names of CRYPTO_CERTIFICATE_FORMAT_ENUM__SIMPLE (index = enum value)
 namespace ValreRex.Xml.Dialects.F5207 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -6178,17 +6178,17 @@ namespace ValreRex.Xml.Dialects.F5207 {
   }
 }
 
-// ASLL/Gen-02.a/WORST_CASE_STACK_USAGEHW_ELEMENT_REF.cs: an attribute value with the XML special characters escaped
+// ValreRex.ASLL/WORST_CASE_STACK_USAGEHW_ELEMENT_REF.cs: an attribute value with the XML special characters escaped
 namespace ValreRex.Xml.Dialects.F1200 { internal static class LabelTables {
       internal static string Sec(string value) => global::System.Security.SecurityElement.Escape(value);
 } }
 
-// ASLL_.2.cs: the argument asserts that open the public ToXml / FromXml entries (the place of the licence guard)
+// SECURE_COMMUNICATION_PROPS_SET.cs: the argument asserts that open the public ToXml / FromXml entries (the place of the licence guard)
 namespace ValreRex.Xml.Dialects.F2013 { internal static class Assert {
       internal static void NotNull(object value) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); global::System.Diagnostics.Debug.Assert(value != null); }
 } }
 
-// C_/ASLL/generated/fieldshortnamefragments.cs: the characters it writes and compares under the names of Solver
+// ValreRex.ASLL/fieldshortnamefragments.cs: the characters it writes and compares under the names of Solver
 namespace ValreRex.Xml.Dialects.F2473 { internal static class Solver {
       internal const char aCR = '\r', aLF = '\n', aGT = '>';
 } }
@@ -6207,7 +6207,7 @@ namespace ValreRex.Xml.Dialects.F3134 {
   }
 }
 
-// ValreRex_ASLL/ACL_OBJECT_SETCOLLECTION_REF.cs: writes an attribute value with the XML special characters escaped
+// ValreRex.ASLL/ACL_OBJECT_SETCOLLECTION_REF.cs: writes an attribute value with the XML special characters escaped
 namespace ValreRex.Xml.Dialects.F4569 { internal static class LabelTables {
       internal static void EncodeToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
 } }
@@ -6218,7 +6218,7 @@ namespace ValreRex.Xml.Dialects.F5594 { internal static class LabelTables {
       internal static void xS(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
 } }
 
-// ASLL/GeneratedClasses/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs: do the chars at p spell the given characters
+// ValreRex.ASLL/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs: do the chars at p spell the given characters
 // (an attribute name with its '=', or the tag end)
 namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class LabelTables {
       private static bool NoDiff(char* p, byte[] c) { for (int k = 0; k < c.Length; k++) if (p[k] != (char)c[k]) return false; return true; }
@@ -6228,7 +6228,7 @@ namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class LabelTables
       internal static bool NoDiff16(char* p, params byte[] c) => NoDiff(p, c);
 } }
 
-// CS49/POSITIVE_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece
+// ValreRex.ASLL/POSITIVE_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece
 namespace ValreRex.Xml.Dialects.F2448 { internal static partial class DialectSupplement {
   extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
@@ -6238,12 +6238,12 @@ namespace ValreRex.Xml.Dialects.F2448 { internal static partial class DialectSup
   }
 } }
 
-// ValreRex/ASLL/model/grBuild_ActionBLUEPRINT_POLICYS.cs: the tag characters it compares the buffer with
+// ValreRex.ASLL/BUILD_ACTIONBLUEPRINT_POLICYS.cs: the tag characters it compares the buffer with
 namespace ValreRex.Xml.Dialects.F4501 { internal static class XmlDefine {
       internal const char TAG_CHAR_OPEN = '<', TAG_CHAR_CLOSE = '>';
 } }
 
-// ASLL/DCC/ASLL/NAME_TOKEN_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece;
+// ValreRex.ASLL/NAME_TOKEN_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece;
 // XML names of BINDING_TIME_ENUM__SIMPLE (index = enum value)
 namespace ValreRex.Xml.Dialects.F915 {
   internal static partial class DialectSupplement {
@@ -6265,13 +6265,13 @@ namespace ValreRex.Xml.Dialects.F2249 { internal static class XmlScanHelper {
       internal static string EncIt(string value) => global::System.Security.SecurityElement.Escape(value);
 } }
 
-// Predefined_ASLL/BaseReferences.cs: the DEST label table of TD-EVENT-I-PDU I-PDU-REF (I_PDU__SUBTYPES_ENUM), read and
+// ValreRex.ASLL/TD_EVENT_I_PDUI_PDU_REF.cs: the DEST label table of TD-EVENT-I-PDU I-PDU-REF (I_PDU__SUBTYPES_ENUM), read and
 // written through the file's alias c
 namespace ValreRex.Xml.Dialects.F3414 { internal static class Const { internal static class e {
       internal static string[] ew => global::ValreRex.ASLL._enum.I_PDU__SUBTYPES;
 } } }
 
-// FIBEX41/Autosar/FIBEX/ASLL/SOFTWARE-CLUSTER-DESIGN.cs: do the chars at p spell t (a tag or an attribute name)
+// ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNSHORT_NAME_FRAGMENTS.cs: do the chars at p spell t (a tag or an attribute name)
 namespace ValreRex.Xml.Dialects.F2872 { internal static unsafe class pFastStr {
       internal static bool EqualsAsciiNC(char* p, string t)
       {
@@ -6280,27 +6280,27 @@ namespace ValreRex.Xml.Dialects.F2872 { internal static unsafe class pFastStr {
       }
 } }
 
-// C_/ASLL/ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs: writes a value with the XML special
+// ValreRex.ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs: writes a value with the XML special
 // characters escaped; XML names of ECU_INSTANCE__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F2460 { internal static class LabelTables {
       internal static void ToStringEsc(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
       internal static readonly string[] ECU_INSTANCE__SUBTYPES_ENUM_DEST_s = { "ECU-INSTANCE" };
 } }
 
-// ValreRex/ASLL/3/UdpAsllDefs.cs: DEST names of its NM-ECU and NM-PDU references (index = enum value)
+// ValreRex.ASLL/UDP_NM_NODENM_IF_ECU_REF.cs: DEST names of its NM-ECU and NM-PDU references (index = enum value)
 namespace ValreRex.Xml.Dialects.F4304 { internal static class XmlHelper {
       internal static readonly string[] s_NM_ECU__SUBTYPES_ENUM = { "NM-ECU" };
       internal static readonly string[] s_NM_PDU__SUBTYPES_ENUM = { "NM-PDU" };
 } }
 
-// ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs: writes the tag name, and an attribute value with the XML special characters
+// ValreRex.ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs: writes the tag name, and an attribute value with the XML special characters
 // escaped (called on the scanner type the file names XmlScan)
 namespace ValreRex.Xml.Dialects.F1256 { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static void AppendTag(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) => sbXml.Append(sTag);
       internal static void AppendContent(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
 } } }
 
-// ASLL/generated/XML.BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFSRECOMMENDED_CONFIGURATION_REF.cs: the DEST value
+// ValreRex.ASLL/BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFSRECOMMENDED_CONFIGURATION_REF.cs: the DEST value
 // after "DEST="; XML names of ECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F1889 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -6311,7 +6311,7 @@ namespace ValreRex.Xml.Dialects.F1889 {
   }
 }
 
-// ASLL.17.cs: the line end the writers append and its length; XML names of CONSTANT_SPECIFICATION__SUBTYPES_ENUM
+// CONSTANT_REFERENCECONSTANT_REF.cs: the line end the writers append and its length; XML names of CONSTANT_SPECIFICATION__SUBTYPES_ENUM
 namespace ValreRex.Xml.Dialects.F327 {
   internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
       internal static string s_EndLine => "\r\n";
@@ -6322,7 +6322,7 @@ namespace ValreRex.Xml.Dialects.F327 {
   }
 }
 
-// ASLL/ASLL.12.cs: the DEST label tables of its two reference classes by key ('e' SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM,
+// ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF.cs: the DEST label tables of its two reference classes by key ('e' SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM,
 // 'q' PORT_PROTOTYPE__SUBTYPES_ENUM); IniGlobalDicInvTo opens the public ToXml / FromXml entries under g_lock (the
 // place of the licence guard)
 namespace ValreRex.Xml.Dialects.F537 { internal static class LabelTables {
@@ -6335,7 +6335,7 @@ namespace ValreRex.Xml.Dialects.F537 { internal static class LabelTables {
       internal static void IniGlobalDicInvTo() => global::ValreRex.ASLL.VToolbox.INSTANCE.require();
 } }
 
-// WELTEVIK/Class1.cs: one, two and four UTF-16 chars of the scanner buffer at index i (first char in the low bits),
+// ValreRex.ASLL/VIEW_MAP_SETSHORT_NAME_FRAGMENTS.cs: one, two and four UTF-16 chars of the scanner buffer at index i (first char in the low bits),
 // compared with the tag names' codes
 namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe class XmlScan {
       internal static char Get16(char* p, uint i) => p[i];
@@ -6343,7 +6343,7 @@ namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe class XmlScan {
       internal static long Get64(char* p, uint i) => *(long*)(p + i);
 } }
 
-// source/Source_ASWC_ARTreatment/SOURCE/XML/ASLL/ARObject/ARRefList.cs: the file reads the scanner buffer inside
+// ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS.cs: the file reads the scanner buffer inside
 // fixed statements (fixed (char* p = stream.m_Buffer)); the buffer is unmanaged memory, so m_Buffer hands it out as a
 // pinnable reference to its first char. XmlToException: thrown when a read or write runs out of stack.
 namespace ValreRex.Xml.Dialects.F5553 {
@@ -6389,7 +6389,7 @@ namespace ValreRex.Xml.Dialects.F1856 {
   }
 }
 
-// Model/Can-TP-Channel/Can-TP-ChannelShortNameFragments.cs: the writer writes through its BaseStream (the writer
+// ValreRex.ASLL/Can-TP-ChannelShortNameFragments.cs: the writer writes through its BaseStream (the writer
 // itself), and makes room for n more chars there
 namespace ValreRex.Xml.Dialects.F3272 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal global::ValreRex.Xml.Helper.XmlStreamWriter BaseStream => w;
@@ -6398,30 +6398,30 @@ namespace ValreRex.Xml.Dialects.F3272 { internal static partial class DialectSup
 
 // Dialect members that single files use under their own names.
 
-// 002_ASLL/src/ValreRex.ASLL/CP/CP/CPDO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF.cs
 namespace ValreRex.Xml.Dialects.F4030 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/ARXmlBuilderF1/ASLL_Documentation/Proc/A/REFERENCE_BASEGLOBAL_IN_PACKAGE_REFS.cs
+// 002_ASLL/src/ValreRex.ASLL/REFERENCE_BASEGLOBAL_IN_PACKAGE_REFS.cs
 namespace ValreRex.Xml.Dialects.F280 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       // the text t stands in the buffer at index p (the file's s.Equals(p, t), renamed: object.Equals hides it)
       internal bool EqualsAt(uint p, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[p + k] != t[k]) return false; return true; }
 } } }
 
-// 002_ASLL/src/ASLL/Ethernet/Switch/RPT-CONTAINERSHORT-NAME-FRAGMENTSProps.cs: XML names of RPT_PROFILE__SUBTYPES_ENUM (index = enum value)
+// 002_ASLL/src/ValreRex.ASLL/RPT-CONTAINERSHORT-NAME-FRAGMENTSProps.cs: XML names of RPT_PROFILE__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F1131
 {
     internal static class XmlHelper { internal static readonly string[] EnumString = { "RPT-PROFILE" }; }
 }
 
-// 002_ASLL/src/ASLL_V4.9.0.0/Signal_Layer_Data_Classes/IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF.cs: XML names of IP_SEC_CONFIG_PROPS__SUBTYPES_ENUM
+// 002_ASLL/src/ValreRex.ASLL/IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF.cs: XML names of IP_SEC_CONFIG_PROPS__SUBTYPES_ENUM
 namespace ValreRex.Xml.Dialects.F2115
 {
     internal static class Base { internal static readonly string[] m_ENUM_D = { "IP-SEC-CONFIG-PROPS" }; }
 }
 
-// 002_ASLL/src/FISupport/Types/simple/ENUM/SERIALIZATION_TECHNOLOGY_ENUM.cs: XML names of SERIALIZATION_TECHNOLOGY_ENUM__SIMPLE
+// 002_ASLL/src/ValreRex.ASLL/SERIALIZATION_TECHNOLOGY_ENUM.cs: XML names of SERIALIZATION_TECHNOLOGY_ENUM__SIMPLE
 namespace ValreRex.Xml.Dialects.F2879
 {
     internal static class XmlConvertNames
@@ -6434,13 +6434,13 @@ namespace ValreRex.Xml.Dialects.F2879
     }
 }
 
-// 002_ASLL/src/ValreRex.Dev/Jupyter/AutosarSoftwareLinkageLibrary/ASLL.Code/CODECODE_FRAGMENTS/ASLL.CODEARTIFACT_DESCRIPTORS.cs
+// 002_ASLL/src/ValreRex.ASLL/CODEARTIFACT_DESCRIPTORS.cs
 namespace ValreRex.Xml.Dialects.F4255
 {
     internal static class XmlParser { internal const char CHAR_GREATER = '>'; }
 }
 
-// 002_ASLL/src/__2cb3f80555828b47fb075b83/__5e5b2f538ac10e6b6cd698d8.cs: XML names of E_2_E_PROFILE_CONFIGURATION__SUBTYPES_ENUM,
+// 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF.cs: XML names of E_2_E_PROFILE_CONFIGURATION__SUBTYPES_ENUM,
 // which the file reads as a static of its scanner alias
 namespace ValreRex.Xml.Dialects.F4897
 {
@@ -6453,7 +6453,7 @@ namespace ValreRex.Xml.Dialects.F4897
     }
 }
 
-// 002_ASLL/src/syntax_highlighter/ValreRex_ASLL_3_1_RESOURCE_NEEDS_REF.cs: XML names of ECUC_CONTAINER_VALUE__SUBTYPES_ENUM,
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFSRESOURCE_NEEDS_REF.cs: XML names of ECUC_CONTAINER_VALUE__SUBTYPES_ENUM,
 // read as a static of the file's scanner alias
 namespace ValreRex.Xml.Dialects.F5617
 {
@@ -6466,7 +6466,7 @@ namespace ValreRex.Xml.Dialects.F5617
     }
 }
 
-// 002_ASLL/src/ARXML/ASLL/DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS.cs: tag delimiters under the scanner alias
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS.cs: tag delimiters under the scanner alias
 namespace ValreRex.Xml.Dialects.F244
 {
     internal static class ScannerChars
@@ -6479,7 +6479,7 @@ namespace ValreRex.Xml.Dialects.F244
     }
 }
 
-// 002_ASLL/src/ASLL/ASLL/DIAGNOSTIC_J_1939_SPN_MAPPING.cs: attribute values written with the XML escapes
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_SPN_MAPPING.cs: attribute values written with the XML escapes
 namespace ValreRex.Xml.Dialects.F589
 {
     internal static class XmlString
@@ -6488,12 +6488,12 @@ namespace ValreRex.Xml.Dialects.F589
     }
 }
 
-// 002_ASLL/src/ASLL/FIBEX/DataRelationships/GLOBAL_TIME_DOMAINGATEWAYS.cs
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINGATEWAYS.cs
 namespace ValreRex.Xml.Dialects.F1145 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
-// 002_ASLL/src/ASLL_autosar_bsw_main/ASLL/Rec_ANNDataElementRef.cs: XML names of VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM (using static)
+// 002_ASLL/src/ValreRex.ASLL/RECEIVER_ANNOTATIONDATA_ELEMENT_REF.cs: XML names of VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM (using static)
 namespace ValreRex.Xml.Dialects.F2131
 {
     internal static class ASLL_ScanHelper
@@ -6502,17 +6502,17 @@ namespace ValreRex.Xml.Dialects.F2131
     }
 }
 
-// 002_ASLL/src/DEVTOOLS_PACKAGE/SRC/ASLL_Ref_PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF.cs: DEST read as an attribute enum index
+// 002_ASLL/src/ValreRex.ASLL/PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF.cs: DEST read as an attribute enum index
 namespace ValreRex.Xml.Dialects.F2656 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 002_ASLL/src/EXECUTION-TIME-CONSTRAINTTRACE-REFSTRACE-REF.cs: leading text before the element text
+// 002_ASLL/src/ValreRex.ASLL/EXECUTION-TIME-CONSTRAINTTRACE-REFSTRACE-REF.cs: leading text before the element text
 namespace ValreRex.Xml.Dialects.F2813 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string m_ScanCharsToString() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/Data/ECUC/ECUC_QUERY_EXPRESSION.cs: leading text of a mixed-content choice, and the text of its XString
+// 002_ASLL/src/ValreRex.ASLL/ECUC_QUERY_EXPRESSION.cs: leading text of a mixed-content choice, and the text of its XString
 namespace ValreRex.Xml.Dialects.F2721
 {
     internal static unsafe partial class DialectSupplement
@@ -6528,7 +6528,7 @@ namespace ValreRex.Xml.Dialects.F2721
     }
 }
 
-// 002_ASLL/src/_EXCLUDE_6567_6752/VALREREX/_ASLL/_Generated/ASLL.Package.PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS.cs:
+// 002_ASLL/src/ValreRex.ASLL/PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS.cs:
 // the scanner over a string (static factory of the alias), and the tag stack entered/left around the child loop
 namespace ValreRex.Xml.Dialects.F4872
 {
@@ -6552,7 +6552,7 @@ namespace ValreRex.Xml.Dialects.F4872
     }
 }
 
-// 002_ASLL/src/d_generated/ASLL/d_GENERATED/COUPLING_PORT_ROLE_ENUM.cs: XML names of COUPLING_PORT_ROLE_ENUM__SIMPLE (index = enum value),
+// 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_ROLE_ENUM.cs: XML names of COUPLING_PORT_ROLE_ENUM__SIMPLE (index = enum value),
 // the content read as a text enum
 namespace ValreRex.Xml.Dialects.F5205
 {
@@ -6565,7 +6565,7 @@ namespace ValreRex.Xml.Dialects.F5205
     } }
 }
 
-// 002_ASLL/src/ASLL/tmp/_XML4Toolbox_cs_/BLUEPRINT_POLICY_NOT_MODIFIABLE.cs: the argument checks that open ToXml / FromXml
+// 002_ASLL/src/ValreRex.ASLL/BLUEPRINT_POLICY_NOT_MODIFIABLE.cs: the argument checks that open ToXml / FromXml
 // (the place of the licence guard): the licence guard, then the check
 namespace ValreRex.Xml.Dialects.F1955
 {
@@ -6576,7 +6576,7 @@ namespace ValreRex.Xml.Dialects.F1955
     }
 }
 
-// 002_ASLL/src/ARXML/ValreRex_ARXML_AUTOSAR/Repository/ASLL/P-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REFTARGET-P-PORT-PROTOTYPE-REF.cs:
+// 002_ASLL/src/ValreRex.ASLL/P-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REFTARGET-P-PORT-PROTOTYPE-REF.cs:
 // argument checks at the entries, and the DEST value written under its XML name
 namespace ValreRex.Xml.Dialects.F261
 {
@@ -6593,13 +6593,13 @@ namespace ValreRex.Xml.Dialects.F261
     }
 }
 
-// 002_ASLL/src/C_/ASLL/generated/fieldtypetref.cs: the characters the file writes and compares under the name Solver
+// 002_ASLL/src/ValreRex.ASLL/fieldtypetref.cs: the characters the file writes and compares under the name Solver
 namespace ValreRex.Xml.Dialects.F2474
 {
     internal static class Solver { internal const string aCR = "\r", aLF = "\n"; internal const char aGT = '>', aSlash = '/'; }
 }
 
-// 002_ASLL/src/ValreRex_ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF.cs: attribute values written escaped (using static)
+// 002_ASLL/src/ValreRex.ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF.cs: attribute values written escaped (using static)
 namespace ValreRex.Xml.Dialects.F4570
 {
     internal static class LabelTables
@@ -6608,7 +6608,7 @@ namespace ValreRex.Xml.Dialects.F4570
     }
 }
 
-// 002_ASLL/src/source_code/ASLL/Service_instance_to_port_prototype_mapping/ServiceinstancetoportprototypemappingServiceinstanceref.cs:
+// 002_ASLL/src/ValreRex.ASLL/ServiceinstancetoportprototypemappingServiceinstanceref.cs:
 // attribute values and text written escaped (using static)
 namespace ValreRex.Xml.Dialects.F5595
 {
@@ -6618,7 +6618,7 @@ namespace ValreRex.Xml.Dialects.F5595
     }
 }
 
-// 002_ASLL/src/Jobs/cs/ASLL.cs: DEST label tables under the name XmlHelper, and the leading text before the element text
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF.cs: DEST label tables under the name XmlHelper, and the leading text before the element text
 namespace ValreRex.Xml.Dialects.F3147
 {
     internal static class XmlHelper
@@ -6631,7 +6631,7 @@ namespace ValreRex.Xml.Dialects.F3147
     } }
 }
 
-// 002_ASLL/src/zalnodex/ValreRex.Assemblagegenerator/X/FLOAT-VALUE-VARIATION-POINT.cs: mixed content (leading text, XString node, its text)
+// 002_ASLL/src/ValreRex.ASLL/FLOAT-VALUE-VARIATION-POINT.cs: mixed content (leading text, XString node, its text)
 namespace ValreRex.Xml.Dialects.F5698
 {
     internal static unsafe partial class DialectSupplement
@@ -6648,13 +6648,13 @@ namespace ValreRex.Xml.Dialects.F5698
     }
 }
 
-// 002_ASLL/src/Generated/ECU-INSTANCE-ASSOCIATED-PDUR-I-PDU-GROUP-REFS-ASSOCIATED-PDUR-I-PDU-GROUP-REF.cs: markup characters by name
+// 002_ASLL/src/ValreRex.ASLL/ECU-INSTANCE-ASSOCIATED-PDUR-I-PDU-GROUP-REFS-ASSOCIATED-PDUR-I-PDU-GROUP-REF.cs: markup characters by name
 namespace ValreRex.Xml.Dialects.F2993
 {
     internal static class XmlCharacter { internal const char CARRIAGE_RETURN = '\r', LINE_FEED = '\n', LESS_THAN = '<', GREATER_THAN = '>', SOLIDUS = '/'; }
 }
 
-// 002_ASLL/src/ASLL/SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS.cs: the DEST label table that the file
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS.cs: the DEST label table that the file
 // reads and writes through its alias cs2 (cs2.c.e.hr, SECURE_COM_PROPS__SUBTYPES_ENUM)
 namespace ValreRex.Xml.Dialects.F1556
 {
@@ -6664,7 +6664,7 @@ namespace ValreRex.Xml.Dialects.F1556
     }
 }
 
-// 002_ASLL/src/ASLL_Library/Assembly/ASLL/ARArgumentREF.cs: the DEST label table through its alias Seq
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF.cs: the DEST label table through its alias Seq
 namespace ValreRex.Xml.Dialects.F2081
 {
     internal static class WriterSequences
@@ -6673,19 +6673,19 @@ namespace ValreRex.Xml.Dialects.F2081
     }
 }
 
-// 002_ASLL/src/calvilin/ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_FIRST-APPLICATION-ERROR-REF.cs: DEST labels (using static)
+// 002_ASLL/src/ValreRex.ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_FIRST-APPLICATION-ERROR-REF.cs: DEST labels (using static)
 namespace ValreRex.Xml.Dialects.F5052
 {
     internal static class LabelTables { internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = global::ValreRex.ASLL.BsbwXmlReflection.g_aEnumDescrFor_APPLICATION_ERROR__SUBTYPES; }
 }
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-PRESENTATION-ENUM.cs: a column count the file advances at a consumed '>'
+// 002_ASLL/src/ValreRex.ASLL/DISPLAY-PRESENTATION-ENUM.cs: a column count the file advances at a consumed '>'
 // (not a line break); the scanner keeps none, so it stores nothing
 namespace ValreRex.Xml.Dialects.F3429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
-// 002_ASLL/src/AUTOSAR_CP_R21-11/_gen/FM_FEATURE_MAP_ASSERTION.cs: the objects being written or read, pushed and popped around the
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_MAP_ASSERTION.cs: the objects being written or read, pushed and popped around the
 // public entries (using static)
 namespace ValreRex.Xml.Dialects.F2209
 {
@@ -6696,13 +6696,13 @@ namespace ValreRex.Xml.Dialects.F2209
     }
 }
 
-// 002_ASLL/src/ASLL/CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS.cs: the pending end-tag stack
+// 002_ASLL/src/ValreRex.ASLL/CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS.cs: the pending end-tag stack
 namespace ValreRex.Xml.Dialects.F781 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int iTagStackCurrent { get => s.TagDepth; set => s.TagDepth = value; }
       internal void RememberTag(int i, string sTag) => s.TagStack[i] = sTag;
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT_Class.cs: mixed content (XString node and its text)
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT_Class.cs: mixed content (XString node and its text)
 namespace ValreRex.Xml.Dialects.F2679
 {
     internal static unsafe partial class DialectSupplement
@@ -6721,14 +6721,14 @@ namespace ValreRex.Xml.Dialects.F2679
 // Dialect members the generated blocks lacked: per file, mapped onto Native.XmlStreamScanner (013).
 // Positions and offsets count UTF-16 chars, as everywhere in that scanner.
 
-// 002_ASLL/src/ValreRex/ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs: packed UTF-16 chars that the reader compares
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs: packed UTF-16 chars that the reader compares
 // with GetWord (two buffer chars) and GetDWord (four buffer chars), first char in the low half.
 namespace ValreRex.Xml.Dialects.F4374 { internal static class XmlHelper {
       internal static uint cW(char c0, char c1) => c0 | (uint)c1 << 16;
       internal static ulong cD(char c0, char c1, char c2, char c3) => c0 | (ulong)c1 << 16 | (ulong)c2 << 32 | (ulong)c3 << 48;
 } }
 
-// 002_ASLL/src/ASLL/V49.0.0/14_BSW_INTERNAL_BEHAVIOREVENTS.vi.cs (the file had no dialect block; roles as in the other files of these names)
+// 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOREVENTS.cs (the file had no dialect block; roles as in the other files of these names)
 namespace ValreRex.Xml.Dialects.Tb1_BSW_INTERNAL_BEHAVIOREVENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -6743,7 +6743,7 @@ namespace ValreRex.Xml.Dialects.Tb1_BSW_INTERNAL_BEHAVIOREVENTS { internal stati
       internal bool __nb20b79d72fb45f4d02c9b038() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/__R9.49.0-N103_A_Asll2_Model.1/Asll/CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS.cs (the file had no dialect block)
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS.cs (the file had no dialect block)
 namespace ValreRex.Xml.Dialects.Tb1_CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint _p_ScanLength { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
@@ -6757,7 +6757,7 @@ namespace ValreRex.Xml.Dialects.Tb1_CRYPTO_KEY_SLOT_INTERFACESHORT_NAME_FRAGMENT
       internal bool SkipAttributesAndScanStartTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ValreRex.ASLL-49/Code-Proxies/TIMING-GUARANTEES.g.cs (the file had no dialect block)
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMINGTIMING_GUARANTEES.cs (the file had no dialect block)
 namespace ValreRex.Xml.Dialects.Tb1_TIMING_GUARANTEES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -6769,7 +6769,7 @@ namespace ValreRex.Xml.Dialects.Tb1_TIMING_GUARANTEES { internal static unsafe p
       internal bool ScanToStartTagEnd() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/Meta/ValreRex.ASLL.DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF.cs (the file had no dialect block;
+// 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF.cs (the file had no dialect block;
 // it addresses the buffer in bytes: __pData + __iPos * 2)
 namespace ValreRex.Xml.Dialects.Tb1_DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
@@ -6788,7 +6788,7 @@ namespace ValreRex.Xml.Dialects.Tb1_DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_
       internal string __ReadStringEscape() => s.ReadAttributeString();
 } } }
 
-// 002_ASLL/src/Source--__OLD__/VOID_NEW__/_ServiceSwComponentTypeInternalBehaviors.cs (the file had no dialect block;
+// 002_ASLL/src/ValreRex.ASLL/_ServiceSwComponentTypeInternalBehaviors.cs (the file had no dialect block;
 // it addresses the buffer in bytes: (nint)__XmlDocumentString + __SrcPosition * 2)
 namespace ValreRex.Xml.Dialects.Tb1_ServiceSwComponentTypeInternalBehaviors { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __SrcPosition { get => s.ReadPosition; set => s.ReadPosition = value; }
@@ -6804,7 +6804,7 @@ namespace ValreRex.Xml.Dialects.Tb1_ServiceSwComponentTypeInternalBehaviors { in
       internal bool Next() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/target/Source/LIMIT.cs: s is the char buffer (the reader sets its cursor c = &s.s[s.iPos]),
+// 002_ASLL/src/ValreRex.ASLL/LIMIT.cs: s is the char buffer (the reader sets its cursor c = &s.s[s.iPos]),
 // iScanBufferSize the filled length; XmlIdent gives the escaped text that the writer appends raw.
 namespace ValreRex.Xml.Dialects.F5622 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner x) {
       internal char* s => (char*)x.CharBuffer;
@@ -6816,7 +6816,7 @@ internal static class XmlIdent {
       internal static string AsElement(global::ValreRex.Xml.Helper.XString v) => global::System.Security.SecurityElement.Escape(v.Text);
 } }
 
-// 002_ASLL/src/ASLL/FIELD-SENDER-COM-SPEC.cs: the attribute writer (escaped text) and the char code its reader compares buffer chars with
+// 002_ASLL/src/ValreRex.ASLL/FIELD-SENDER-COM-SPEC.cs: the attribute writer (escaped text) and the char code its reader compares buffer chars with
 namespace ValreRex.Xml.Dialects.F1146 { internal static class WriterSupplement {
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter WriteArArAttribEscaped(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }
 } }
@@ -6824,7 +6824,7 @@ namespace ValreRex.ASLL { internal static partial class Constants {
       internal static ushort FromAsciiToUint16(char c) => c;
 } }
 
-// 002_ASLL/src/XML/ASLL/SOFTWARE_PACKAGES.cs: the tag names, tag chars and XML entities its writer and reader name
+// 002_ASLL/src/ValreRex.ASLL/SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS.cs: the tag names, tag chars and XML entities its writer and reader name
 namespace ValreRex.Xml.Dialects.F4702 {
     internal static class TAG_NAMES {
         internal const string SHORT_NAME_FRAGMENT = "SHORT-NAME-FRAGMENT";
@@ -6846,7 +6846,7 @@ namespace ValreRex.ASLL { internal static partial class CONST_XMLENTITY {
         internal const string TAG_S_PREFIX = " S=\"", TAG_T_PREFIX = " T=\"", TAG_BASE_PREFIX = " BASE=\"", TAG_BLUEPRINT_VALUE_PREFIX = " BLUEPRINT-VALUE=\"", TAG_INDEX_PREFIX = " INDEX=\"";
 } }
 
-// 002_ASLL/src/Implementation/Meta_CS/C_/SdxUtilities/ODT/ASLL/SYSTEM-SIGNAL/SYSTEM-SIGNALSHORT-NAME-FRAGMENTS.cs (the file had no dialect block)
+// 002_ASLL/src/ValreRex.ASLL/SYSTEM-SIGNALSHORT-NAME-FRAGMENTS.cs (the file had no dialect block)
 namespace ValreRex.Xml.Dialects.Tb1_SYSTEM_SIGNALSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint _iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _sXml => (char*)s.CharBuffer;
@@ -6860,7 +6860,7 @@ namespace ValreRex.Xml.Dialects.Tb1_SYSTEM_SIGNALSHORT_NAME_FRAGMENTS { internal
       internal bool StartTagEndAlias() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 002_ASLL/src/ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF.cs: Skip(n) moves past n chars (Dialects.g.cs), Skip() past one;
+// 002_ASLL/src/ValreRex.ASLL/ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF.cs: Skip(n) moves past n chars (Dialects.g.cs), Skip() past one;
 // IsNextCharEqualTo(c...) compares the next chars; its three-char form ('>', '/', '>') tests for the end of the start tag.
 namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ReadPosition++;
@@ -6871,7 +6871,7 @@ namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe partial class Dia
 
 // Scanner dialect members of single files (added to the blocks of Dialects.g.cs; same namespaces).
 
-// 002_ASLL/src/ASLL.22.cs (obfuscated names on the 013 scanner; the file had no dialect block)
+// 002_ASLL/src/ValreRex.ASLL/DDS_FIELD_QOS_PROPSFIELD_REF.cs (obfuscated names on the 013 scanner; the file had no dialect block)
 namespace ValreRex.Xml.Dialects.FASLL22 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal ushort* __nc02178d24f5ed778c06f45b1 => s.CharBuffer;
@@ -6892,7 +6892,7 @@ namespace ValreRex.Xml.Dialects.FASLL22 { internal static unsafe partial class D
       internal int __n94e3eb4631c0de35e1c1c7c6(string[] a) => s.ReadAttributeEnumIndex(a);
 } } }
 
-// 002_ASLL/src/ASLL/INIT_EVENTDISABLED_MODE_IREFS.ASLL.xml.cs, INIT_EVENTACTIVATION_REASON_REPRESENTATION_REF.ASLL.xml.cs:
+// 002_ASLL/src/ValreRex.ASLL/INIT_EVENTDISABLED_MODE_IREFS.ASLL.xml.cs, INIT_EVENTACTIVATION_REASON_REPRESENTATION_REF.ASLL.xml.cs:
 // their read methods take no scanner: ScanTools holds the scanner of the running read (per thread) and names its parts.
 namespace ValreRex.Xml.Dialects.FScanTools
 {
@@ -6955,13 +6955,13 @@ namespace ValreRex.Xml.Dialects.FScanTools
     }
 }
 
-// 002_ASLL/src/ASLL/asrc_inc/TD-EVENT-FR-CLUSTER-CYCLE-STARTFR-CLUSTER-REF.cs
+// 002_ASLL/src/ValreRex.ASLL/TD-EVENT-FR-CLUSTER-CYCLE-STARTFR-CLUSTER-REF.cs
 namespace ValreRex.Xml.Dialects.F1824 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string SAuto() => s.ReadAttributeString();
       internal string CDATA() => s.ReadOptionalText();
 } } }
 
-// 002_ASLL/src/SourceCode/ValreRex.ASLL/BSW_MODULE_TIMING.cs: the character codes its writer names
+// 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMING.cs: the character codes its writer names
 namespace ValreRex.Xml.Dialects.F3662
 {
     internal static class ASCII
@@ -6977,7 +6977,7 @@ namespace ValreRex.Xml.Dialects.F3662
     }
 }
 
-// 002_ASLL/src/ASLL/BSW-SCHEDULABLE-ENTITY.cs: s.m_iRemLen = n makes n chars ready before each compare group; the
+// 002_ASLL/src/ValreRex.ASLL/BSW-SCHEDULABLE-ENTITY.cs: s.m_iRemLen = n makes n chars ready before each compare group; the
 // compares name no text, they test the text at the read position against the name the file has just set: the
 // attribute name in m_stCur ("NAME="), the start tag "<TAG" or end tag "</TAG" of the tag on top of m_aTags,
 // '>' (Short1) or "/>" (Short2). A compare group may split the text into windows: each window tests the whole text.
@@ -7021,7 +7021,7 @@ namespace ValreRex.Xml.Dialects.F743
     }
 }
 
-// 002_ASLL/src/sybevel_cs/ASLL/PHM_SUPERVISED_ENTITY_INTERFACE.cs: s.CurrentVXml is the text at the read position,
+// 002_ASLL/src/ValreRex.ASLL/PHM_SUPERVISED_ENTITY_INTERFACE.cs: s.CurrentVXml is the text at the read position,
 // compared with a start tag "<TAG" (XmlTag.lt_TAG) or an end tag "</TAG" (XmlTag.TAG_end); VXlError throws with the
 // line; DTrace.Assert(CTX_ID == CTX_ID_Calc) opens ToXml / FromXml: the licence guard works out CTX_ID_Calc.
 namespace ValreRex.Xml.Dialects.F5615
@@ -7113,7 +7113,7 @@ namespace ValreRex.Xml.Dialects.F4028 { internal static partial class DialectSup
       internal void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) => o.ToXml(sbXml, sTag, o.GetType().Name.Replace('_', '-'));
 } } }
 
-// 002_ASLL/src/__R9.49.0-N103_A_Asll2_Model.1/Asll/CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE.cs (the file had no dialect block)
+// 002_ASLL/src/ValreRex.ASLL/CRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE.cs (the file had no dialect block)
 namespace ValreRex.Xml.Dialects.FCRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint _p_ScanLength { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
@@ -7131,7 +7131,7 @@ namespace ValreRex.Xml.Dialects.FCRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE { interna
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 002_ASLL/src/ASLL.50.cs: s.M(...) tests the text at the read position (the position stays; Step / XS_ pass it):
+// 002_ASLL/src/ValreRex.ASLL/IP_SEC_IAM_REMOTE_SUBJECT.cs: s.M(...) tests the text at the read position (the position stays; Step / XS_ pass it):
 // Xuu._LT ... opens the start tag "<TAG", Xuu.LT ... the end tag "</TAG" of the tag on top of s_aStackElements (each
 // followed by the tag end), any other piece the attribute named in s_sPropertyName ("NAME="); the leading count and
 // the letter pieces spell the same name. DbugCallTracker.Enter opens ToXml / FromXml: the licence guard.
@@ -7190,7 +7190,7 @@ namespace ValreRex.Xml.Dialects.F363
     }
 }
 
-// 002_ASLL/src/ASLL/CommunicationConnectorRefConditional.cs reads the buffer through ScanBuffer (ASLL/ScanBuffer.cs,
+// 002_ASLL/src/ValreRex.ASLL/CommunicationConnectorRefConditional.cs reads the buffer through ScanBuffer (ASLL/ScanBuffer.cs,
 // written for a scanner type that no file holds): the same reads at the read position of the 013 scanner. When
 // ValreRex.ASLL.ScanBuffer is built, it answers first.
 namespace ValreRex.Xml.Dialects.F887
@@ -7210,7 +7210,7 @@ namespace ValreRex.Xml.Dialects.F3041
     {
         extension(global::Native.XmlStreamScanner s)
         {
-            /// <summary>An attribute GeneratedCode/ASLL.cs does not know: skip it (its name and value).</summary>
+            /// <summary>An attribute ValreRex.ASLL/DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF.cs does not know: skip it (its name and value).</summary>
             internal void ErrorOnUnexpectedTag(string[] allowed) => s.ExpectEqualSign();
         }
     }
@@ -7222,7 +7222,7 @@ namespace ValreRex.Xml.Dialects.F4365
     {
         extension(global::ValreRex.Xml.Helper.XmlStreamWriter w)
         {
-            /// <summary>The raw char stream DATA-PROTOTYPE-IN-SERVICE-INTERFACE-INSTANCE-REF-61TARGET-DATA-PROTOTYPE-REF.cs
+            /// <summary>The raw char stream DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
             /// writes through: the writer itself (Write(char), Write(string) are its raw writes).</summary>
             internal global::ValreRex.Xml.Helper.XmlStreamWriter cStream => w;
 
@@ -7232,7 +7232,7 @@ namespace ValreRex.Xml.Dialects.F4365
     }
 }
 
-// 002_ASLL/src/ASLL/machine.cs: Test(literal) compares the literal at the read position and keeps the outcome;
+// 002_ASLL/src/ValreRex.ASLL/machine.cs: Test(literal) compares the literal at the read position and keeps the outcome;
 // Seen(n) answers it and, when it matched, steps n chars on.
 namespace ValreRex.Xml.Dialects.F1899
 {
@@ -7269,7 +7269,7 @@ namespace ValreRex.Xml.Dialects.F1899
     }
 }
 
-// 002_ASLL/src/ASLL_cs/CLIENT_SERVER_RECORD_ELEMENT_MAPPING.cs writes through sbXml.m_sbXml: the writer itself.
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_RECORD_ELEMENT_MAPPING.cs writes through sbXml.m_sbXml: the writer itself.
 namespace ValreRex.Xml.Dialects.F2132
 {
     internal static partial class DialectSupplement
@@ -7281,7 +7281,7 @@ namespace ValreRex.Xml.Dialects.F2132
     }
 }
 
-// 002_ASLL/src/Serializer/ASLL/DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF.cs
 // writes through sbXml.Sxml (the writer itself) and names the DEST labels under its own bare name.
 namespace ValreRex.Xml.Dialects.F3635
 {
@@ -7299,7 +7299,7 @@ namespace ValreRex.Xml.Dialects.F3635
     }
 }
 
-// 002_ASLL/src/com/valmenex/ASLL/BUS_MIRROR_CHANNEL.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL.cs
 namespace ValreRex.Xml.Dialects.F5070
 {
     internal static unsafe partial class DialectSupplement
@@ -7314,7 +7314,7 @@ namespace ValreRex.Xml.Dialects.F5070
     }
 }
 
-// 002_ASLL/src/com/valmenex/ASLL/BUS_MIRROR_CHANNELCHANNELS.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNELCHANNELS.cs
 namespace ValreRex.Xml.Dialects.F5071
 {
     internal static unsafe partial class DialectSupplement
@@ -7326,7 +7326,7 @@ namespace ValreRex.Xml.Dialects.F5071
     }
 }
 
-// 002_ASLL/src/com/valmenex/ASLL/BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS.cs
+// 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS.cs
 namespace ValreRex.Xml.Dialects.F5072
 {
     internal static unsafe partial class DialectSupplement
@@ -7338,7 +7338,7 @@ namespace ValreRex.Xml.Dialects.F5072
     }
 }
 
-// 002_ASLL/src/ASLL/AUTOSAR_RTE_PluginProps.cs: s.tA is the scanner's tag area (tA.Tag_ the top index, tA.Stack the
+// 002_ASLL/src/ValreRex.ASLL/RTE_PLUGIN_PROPS.cs: s.tA is the scanner's tag area (tA.Tag_ the top index, tA.Stack the
 // pending end tags) and, handed to an XmlScanException, the line for the error context; RESERVED names the
 // markup characters it writes.
 namespace ValreRex.Xml.Dialects.F699
@@ -7365,7 +7365,7 @@ namespace ValreRex.Xml.Dialects.F699
     }
 }
 
-// 002_ASLL/src/DATAMODEL/20_Pkg/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs: calls the licence guard as SeDevTools.Timestamp(), keeps its time stamp in
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs: calls the licence guard as SeDevTools.Timestamp(), keeps its time stamp in
 // SeTrace._zRes1 and appends to the writer with sbXml.m_cXml += char / string.
 namespace ValreRex.Xml.Dialects.F2615
 {
@@ -7402,7 +7402,7 @@ namespace ValreRex.Xml.Dialects.F2615
     }
 }
 
-// 002_ASLL/src/ASLL/Sub/RUNNABLE_ENTITYSub1.cs: Word0.X is the start of the child's start tag ("<X"), Word1a.X of its
+// 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_PointLists.cs: Word0.X is the start of the child's start tag ("<X"), Word1a.X of its
 // end tag ("</X"); Back(word) says the next child is not that start tag (the list ends), Is(word) that the end tag is there.
 namespace ValreRex.Xml.Dialects.F1645
 {
@@ -7436,7 +7436,7 @@ namespace ValreRex.Xml.Dialects.F1645
     }
 }
 
-// 002_ASLL/src/ASLL/exports/types3.cs: the element-content labels of its five enums (index = enum value), under XmlHelper.
+// 002_ASLL/src/ValreRex.ASLL/SimpleTypes_TRANSFER-TRIGGER.cs: the element-content labels of its five enums (index = enum value), under XmlHelper.
 namespace ValreRex.Xml.Dialects.F1851
 {
     internal static class XmlHelper
@@ -7449,7 +7449,7 @@ namespace ValreRex.Xml.Dialects.F1851
     }
 }
 
-// 002_ASLL/src/ValreRex.Dev/Jupyter/AutosarSoftwareLinkageLibrary/ASLL.Code/CODECODE_FRAGMENTS/ASLL.CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF.cs:
+// 002_ASLL/src/ValreRex.ASLL/CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF.cs:
 // its markup characters and DEST labels (index = enum value) under XmlParser.
 namespace ValreRex.Xml.Dialects.F4256
 {
@@ -7461,7 +7461,7 @@ namespace ValreRex.Xml.Dialects.F4256
     }
 }
 
-// 002_ASLL/src/Generated/ECU-INSTANCE-ASSOCIATED-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS.cs: its markup characters.
+// 002_ASLL/src/ValreRex.ASLL/ECU-INSTANCE-ASSOCIATED-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS.cs: its markup characters.
 namespace ValreRex.Xml.Dialects.F2992
 {
     internal static class XmlCharacter
@@ -7473,7 +7473,7 @@ namespace ValreRex.Xml.Dialects.F2992
     }
 }
 
-// 002_ASLL/src/ValreRex/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.cs:
+// 002_ASLL/src/ValreRex.ASLL/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.cs:
 // TextUtl.StrCmp(chars, at, codes...) says the chars from index at are the given character codes.
 namespace ValreRex.Xml.Dialects.F4529
 {
@@ -7488,7 +7488,7 @@ namespace ValreRex.Xml.Dialects.F4529
     }
 }
 
-// 002_ASLL/src/SoftundMdl/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs: four UTF-16 chars of the scan
+// 002_ASLL/src/ValreRex.ASLL/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs: four UTF-16 chars of the scan
 // buffer read as one 64-bit value (i64) for its tag-name compares.
 namespace ValreRex.Xml.Dialects.F3653
 {
@@ -7499,7 +7499,7 @@ namespace ValreRex.Xml.Dialects.F3653
     }
 }
 
-// 002_ASLL/src/ASLL/Classes/V49/AutosarClasses.cs: asserts AutosarStartup.m_Startup at the start of ToXml / FromXml,
+// 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF.cs: asserts AutosarStartup.m_Startup at the start of ToXml / FromXml,
 // its spelling of the library's licence guard (see Guards.g.cs), and names its DEST labels under its own bare name.
 namespace ValreRex.Xml.Dialects.F882
 {
@@ -7537,7 +7537,7 @@ namespace ValreRex.Xml.Dialects.F4152
     }
 }
 
-// 002_ASLL/src/source_code/ASLL/Service_instance_to_port_prototype_mapping/ServiceinstancetoportprototypemappingServiceinstanceref.cs:
+// 002_ASLL/src/ValreRex.ASLL/ServiceinstancetoportprototypemappingServiceinstanceref.cs:
 // xS(writer, value) writes an attribute value escaped.
 namespace ValreRex.Xml.Dialects.F5595
 {
@@ -7550,13 +7550,13 @@ namespace ValreRex.Xml.Dialects.F5595
 // Dialect members and per-file names of single files. Each block serves the one file named
 // above it; the guard spellings forward to the one licence guard, VToolbox.require.
 
-// 002_ASLL/src/ASLL_new/CP_SOFTWARE_CLUSTER_REF_CONDITIONAL.cs: `if (this.bSetUpXml) this.SetUpXml();` opens ToXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_REF_CONDITIONAL.cs: `if (this.bSetUpXml) this.SetUpXml();` opens ToXml: the licence guard
 namespace ValreRex.Xml.Dialects.F2139 { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.ARObjectBase o) {
       internal bool bSetUpXml => true;
       internal void SetUpXml() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
-// 002_ASLL/src/ASLL/ARRefBase.cs (R-TRIGGER-IN-ATOMIC-SWC-INSTANCE-REFCONTEXT-R-PORT-REF): the char codes its writer writes
+// 002_ASLL/src/ValreRex.ASLL/R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF.cs (R-TRIGGER-IN-ATOMIC-SWC-INSTANCE-REFCONTEXT-R-PORT-REF): the char codes its writer writes
 namespace ValreRex.Xml.Dialects.F514 { internal static partial class DialectSupplement {
       extension(global::ValreRex.ASLL.Constants) {
           internal static char CHR_CODE_CR => '\r';
@@ -7568,7 +7568,7 @@ namespace ValreRex.Xml.Dialects.F514 { internal static partial class DialectSupp
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter WriteUnicodeChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char c) => w.Append(c);
 } }
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DO-IP-ENTITY-ROLE-ENUM.cs: the column the reader is at (chars since the last line
+// 002_ASLL/src/ValreRex.ASLL/DO-IP-ENTITY-ROLE-ENUM.cs: the column the reader is at (chars since the last line
 // break); it follows the read position, so the reader's own `+= 1` at a consumed '>' leaves nothing to store
 namespace ValreRex.Xml.Dialects.F3430 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex
@@ -7578,20 +7578,20 @@ namespace ValreRex.Xml.Dialects.F3430 { internal static unsafe partial class Dia
       }
 } } }
 
-// 002_ASLL/src/C_/ASLL/generated/fieldshortnamefragments.cs: the writer's char pairs and triples (Solver's chars)
+// 002_ASLL/src/ValreRex.ASLL/fieldshortnamefragments.cs: the writer's char pairs and triples (Solver's chars)
 namespace ValreRex.Xml.Dialects.F2473 { internal static class WriterSupplement {
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter addStrChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char a0, char a1) { w.Append(a0); return w.Append(a1); }
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter addStrChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); return w.Append(a2); }
 } }
 
-// 002_ASLL/src/ASLL/tmp/_XML4Toolbox_cs_/BLUEPRINT_POLICY_SINGLE.cs: the argument checks that open ToXml / FromXml (the
+// 002_ASLL/src/ValreRex.ASLL/BLUEPRINT_POLICY_SINGLE.cs: the argument checks that open ToXml / FromXml (the
 // place of the licence guard): the licence guard, then the check
 namespace ValreRex.Xml.Dialects.F1956 { internal static class Debug2 {
       internal static void ThrowIfTrue(bool condition) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); if (condition) throw new global::System.ArgumentException("argument check failed"); }
       internal static void ThrowIfFalse(bool condition) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); if (!condition) throw new global::System.ArgumentException("argument check failed"); }
 } }
 
-// 002_ASLL/src/ASLL/ROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS.cs: InputLong[i] / InputUInt[i] read 4 / 2 chars at char
+// 002_ASLL/src/ValreRex.ASLL/ROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS.cs: InputLong[i] / InputUInt[i] read 4 / 2 chars at char
 // index i as one value (first char in the low bits); Scan<char>() skips blanks and comments
 namespace ValreRex.Xml.Dialects.F1470 {
   internal readonly unsafe struct Chars64 { readonly ushort* p; internal Chars64(ushort* p) { this.p = p; } internal ulong this[long i] => *(ulong*)(p + i); }
@@ -7602,12 +7602,12 @@ namespace ValreRex.Xml.Dialects.F1470 {
   } }
 }
 
-// 002_ASLL/src/mimeto-2.0.0/ASLL.cs: Kernel.SafetyCheck() opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/MULTIDIMENSIONAL_TIME.cs: Kernel.SafetyCheck() opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F5337 { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.Kernel) {
       internal static void SafetyCheck() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
-// 002_ASLL/src/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs: oop.ExecClass(tag, n[, this]) opens ToXml / FromXml: the
+// 002_ASLL/src/ValreRex.ASLL/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs: oop.ExecClass(tag, n[, this]) opens ToXml / FromXml: the
 // licence guard; the writer's recursion error
 namespace ValreRex.Xml.Dialects.F152 {
   internal static partial class DialectSupplement { extension(global::ValreRex.Toolbox.DevTools.oop) {
@@ -7618,14 +7618,14 @@ namespace ValreRex.Xml.Dialects.F152 {
   }
 }
 
-// 002_ASLL/src/p/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGSHORT-NAME-FRAGMENTS.cs: C(o) reads 2 chars at offset o from the
+// 002_ASLL/src/ValreRex.ASLL/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGSHORT-NAME-FRAGMENTS.cs: C(o) reads 2 chars at offset o from the
 // read position as one value (first char in the low bits); Cns(a, n) compares the next n chars with a
 namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int C(long o = 0) => *(int*)(s.CharBuffer + s.ReadPosition + o);
       internal bool Cns(char[] a, long n) { for (long k = 0; k < n; k++) if (s.CharBuffer[s.ReadPosition + k] != a[k]) return false; return true; }
 } } }
 
-// 002_ASLL/src/XXX/PROVIDE-COM-SPEC.XmlSerializer.cs (NV-PROVIDE-COM-SPEC): the end of the start tag after its attributes
+// 002_ASLL/src/ValreRex.ASLL/NV_PROVIDE_COM_SPEC.cs (NV-PROVIDE-COM-SPEC): the end of the start tag after its attributes
 // (false at "/>"), the rest of an unknown attribute, the escaping attribute writer
 namespace ValreRex.Xml.Dialects.F4759 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -7637,7 +7637,7 @@ namespace ValreRex.Xml.Dialects.F4759 {
   }
 }
 
-// 002_ASLL/src/XXX/VARIABLE-REF.XmlSerializer.cs (NV-PROVIDE-COM-SPECVARIABLE-REF): the rest of an unknown attribute, the
+// 002_ASLL/src/ValreRex.ASLL/NV_PROVIDE_COM_SPECVARIABLE_REF.cs (NV-PROVIDE-COM-SPECVARIABLE-REF): the rest of an unknown attribute, the
 // escaping attribute writer
 namespace ValreRex.Xml.Dialects.F4760 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -7650,19 +7650,19 @@ namespace ValreRex.Xml.Dialects.F4760 {
 
 // Dialect members that single files use under their own names.
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DISPLAY-FORMAT-STRING.cs: after stepping over a start tag's '>' the file moves on the
+// 002_ASLL/src/ValreRex.ASLL/DISPLAY-FORMAT-STRING.cs: after stepping over a start tag's '>' the file moves on the
 // mark up to which line breaks were counted; the scanner counts line breaks itself as it skips them, so the mark has
 // nothing left to do (a '>' is no line break).
 namespace ValreRex.Xml.Dialects.F3428 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => s.ReadPosition; set { } }
 } } }
 
-// 002_ASLL/src/Lorromex-SWC-InterfacesIX_ASLL/ASLL/ARRefBase.cs: XmlStreamWriter.XmlEncoder(w, s) writes s escaped
+// 002_ASLL/src/ValreRex.ASLL/FIBEX_ELEMENT_REF_CONDITIONALFIBEX_ELEMENT_REF.cs: XmlStreamWriter.XmlEncoder(w, s) writes s escaped
 namespace ValreRex.Xml.Dialects.F3205 { internal static class WriterSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
       internal static void XmlEncoder(global::ValreRex.Xml.Helper.XmlStreamWriter w, string s) => w.WriteEscaped(s);
 } } }
 
-// 002_ASLL/src/DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT.cs: the text that stands before the next choice
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT.cs: the text that stands before the next choice
 // item (null when an element follows), put in front of a text item; the switch of the pattern checks at set
 namespace ValreRex.Xml.Dialects.F2694 { internal static unsafe partial class DialectSupplement {
     extension(global::Native.XmlStreamScanner s) {
@@ -7673,7 +7673,7 @@ namespace ValreRex.Xml.Dialects.F2694 { internal static unsafe partial class Dia
     }
 } }
 
-// 002_ASLL/src/Autosar-4.5.0/06_SystemTemplate/Sysc.cs: the switch of the pattern checks at set; the text of a mixed text item
+// 002_ASLL/src/ValreRex.ASLL/TIME_VALUE_VALUE_VARIATION_POINT.cs: the switch of the pattern checks at set; the text of a mixed text item
 // under the name m_s; the XML names of BINDING-TIME under ValreRex.Xml.Helper.Enums (only this file names that class)
 namespace ValreRex.Xml.Dialects.F2277 { internal static partial class DialectSupplement {
     extension(global::ValreRex.Xml.Helper.XmlSettings) {
@@ -7691,7 +7691,7 @@ namespace ValreRex.Xml.Helper
     }
 }
 
-// 002_ASLL/src/ValreRex/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF.cs:
+// 002_ASLL/src/ValreRex.ASLL/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF.cs:
 // TextUtl.StrCmp(chars, at, codes...) says the chars from index at are the given character codes.
 namespace ValreRex.Xml.Dialects.F4530
 {
@@ -7706,7 +7706,7 @@ namespace ValreRex.Xml.Dialects.F4530
     }
 }
 
-// 002_ASLL/src/p/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGCOMMUNICATION-RESOURCE-REF.cs: buffer chars at the read
+// 002_ASLL/src/ValreRex.ASLL/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGCOMMUNICATION-RESOURCE-REF.cs: buffer chars at the read
 // position compared with UTF-16 constants (first char in the low bits): w one char, C() two, Cl(o) four from offset o
 namespace ValreRex.Xml.Dialects.F5392 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char w => (char)s.CharBuffer[s.ReadPosition];
@@ -7715,7 +7715,7 @@ namespace ValreRex.Xml.Dialects.F5392 { internal static unsafe partial class Dia
       internal long Cl(long o) => *(long*)(s.CharBuffer + s.ReadPosition + o);
 } } }
 
-// 002_ASLL/src/DALDELIO.NET/ValreRex/ASLL/Classes.cs: xconst.Length(text), the room an attribute value takes at most
+// 002_ASLL/src/ValreRex.ASLL/SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF.cs: xconst.Length(text), the room an attribute value takes at most
 // once escaped (8 chars each, as the other writers reckon it; none when absent)
 namespace ValreRex.Xml.Dialects.F2607
 {
@@ -7725,7 +7725,7 @@ namespace ValreRex.Xml.Dialects.F2607
     }
 }
 
-// 002_ASLL/src/ValreRex/source/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs: closes the start tag after its attributes
+// 002_ASLL/src/ValreRex.ASLL/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs: closes the start tag after its attributes
 namespace ValreRex.Xml.Dialects.F4563 { internal static class WriterSupplement {
     internal static global::ValreRex.Xml.Helper.XmlStreamWriter XmlwriteTagOpenClose(this global::ValreRex.Xml.Helper.XmlStreamWriter w) { w.Write('>'); return w; }
 } }
@@ -7733,13 +7733,13 @@ namespace ValreRex.Xml.Dialects.F4563 { internal static class WriterSupplement {
 // Scanner dialect members of single files that their blocks in Dialects.g.cs lack: each maps the file's own name onto the
 // role it plays in Native.XmlStreamScanner (013), or onto the helper the file names.
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DISCOVERY-TECHNOLOGY-ENUM.cs: a column count the file advances at a consumed '>'
+// 002_ASLL/src/ValreRex.ASLL/DISCOVERY-TECHNOLOGY-ENUM.cs: a column count the file advances at a consumed '>'
 // (not a line break); the scanner keeps none, so it stores nothing (as its sibling DISPLAY-PRESENTATION-ENUM.cs, F3429)
 namespace ValreRex.Xml.Dialects.F3427 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
-// 002_ASLL/src/QUATAVEL/ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs: whether values are checked against
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs: whether values are checked against
 // their patterns when set (SHORT_LABELCheck, BASECheck, ...); the text of a mixed-content item (an XString, read by ScanString)
 namespace ValreRex.Xml.Dialects.F3442 { internal static partial class DialectSupplement {
   extension(global::ValreRex.Xml.Helper.XmlSettings) {
@@ -7750,7 +7750,7 @@ namespace ValreRex.Xml.Dialects.F3442 { internal static partial class DialectSup
   }
 } }
 
-// 002_ASLL/src/ASLL_27.02.26_49_0_0/ARPaths.cs: the object check that opens ToXml (the licence guard, see Guards.LineTraceVerificationClassInit.cs)
+// 002_ASLL/src/ValreRex.ASLL/STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF.cs: the object check that opens ToXml (the licence guard, see Guards.LineTraceVerificationClassInit.cs)
 // and, at FromXml, whether the text is an XML element (its first non-blank char is '<')
 namespace ValreRex.Xml.Dialects.F2021 { internal static partial class DialectSupplement {
   extension(global::ValreRex.ASLL.ARObjectBase o) {
@@ -7769,7 +7769,7 @@ namespace ValreRex.Xml.Dialects.F2021 { internal static partial class DialectSup
   }
 } }
 
-// 002_ASLL/src/ARXML/_Generated__ValreRex_2_ASLL/WAIT_POINTTRIGGER_REF.cs: ContractUtils.requires(cond, SOURCEINFO.pos, msg)
+// 002_ASLL/src/ValreRex.ASLL/WAIT_POINTTRIGGER_REF.cs: ContractUtils.requires(cond, SOURCEINFO.pos, msg)
 // opens ToXml / FromXml: the licence guard, then the precondition (refused with msg and the calling method)
 namespace ValreRex.Xml.Dialects.F265
 {
@@ -7800,7 +7800,7 @@ namespace ValreRex.Xml.Dialects.F265
     }
 }
 
-// 002_ASLL/src/ARXML/PackageClasses0.cs: xh.oop.SetClass(null) opens ToXml / FromXml: the licence guard
+// 002_ASLL/src/ValreRex.ASLL/SimpleTypes_MODE-NATIVE.cs: xh.oop.SetClass(null) opens ToXml / FromXml: the licence guard
 namespace ValreRex.Xml.Dialects.F259
 {
     internal static class xh
@@ -7812,17 +7812,17 @@ namespace ValreRex.Xml.Dialects.F259
     }
 }
 
-// 002_ASLL/src/ASLL/ARObjectBase.2.cs: a char written as it is (WriteUnicodeChar(Constants.CHR_CODE_*))
+// 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_PROPS.cs: a char written as it is (WriteUnicodeChar(Constants.CHR_CODE_*))
 namespace ValreRex.Xml.Dialects.F507 { internal static class WriterSupplement {
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter WriteUnicodeChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char c) { w.Write(c); return w; }
 } }
 
-// 002_ASLL/src/pririrel/ASLL/ASLL/TTCAN-PHYSICAL-CHANNEL.cs: the element being read, the context of a scan error
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS.cs: the element being read, the context of a scan error
 namespace ValreRex.Xml.Dialects.F5397 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string m_sCurNS => s.TagStack[s.TagDepth];
 } } }
 
-// 002_ASLL/src/ASLL/CommunicationConnectorRefConditionalCommunicationConnectorRef.cs reads the buffer through ScanBuffer
+// 002_ASLL/src/ValreRex.ASLL/CommunicationConnectorRefConditionalCommunicationConnectorRef.cs reads the buffer through ScanBuffer
 // (ASLL/ScanBuffer.cs, written for a scanner type that no file holds): the same reads at the read position of the 013
 // scanner, as F887 (above) for its sibling. When ValreRex.ASLL.ScanBuffer is built, it answers first.
 namespace ValreRex.Xml.Dialects.F888
@@ -7842,7 +7842,7 @@ namespace ValreRex.Xml.Dialects.F4092 { internal static unsafe partial class Dia
       internal void ScanAttr() => s.ReadEndTagClose();
 } } }
 
-// ASLL/src/SOMEIP_SERVICE_INTERFACE_DEPLOYMENT/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs: the start tag's
+// ValreRex.ASLL/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs: the start tag's
 // attributes up to '>' (true) or "/>" (false); the writer keeps no tag stack, and ToXml(sbXml, sTag, sParentTag) does not
 // read the parent tag
 namespace ValreRex.Xml.Dialects.F1947 { internal static unsafe partial class DialectSupplement {
@@ -7868,12 +7868,12 @@ namespace ValreRex.Xml.Dialects.F2899
     }
 }
 
-// NetPresenter/Protocol/XML/ASLL_autosar_4_5_0/ArRef.cs: DEST's XML name written from a pinned, null-terminated string
+// ValreRex.ASLL/PROCESS_TO_MACHINE_MAPPINGPROCESS_REF.cs: DEST's XML name written from a pinned, null-terminated string
 namespace ValreRex.Xml.Dialects.F3314 { internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void Append(char* p) { while (*p != '\0') w.Append(*p++); }
 } } }
 
-// ValreRex/ASLL/DLT_MESSAGE_COLLECTION_SET.cs: the scanner under the hashed names of its generator (as in F4 and F48)
+// ValreRex.ASLL/DLT_MESSAGE_COLLECTION_SET.cs: the scanner under the hashed names of its generator (as in F4 and F48)
 namespace ValreRex.Xml.Dialects.F4386 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -7891,7 +7891,7 @@ namespace ValreRex.Xml.Dialects.F4386 { internal static unsafe partial class Dia
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// ASLL/ASLL/GEN_CODE/_IDS_COMMON_ELEMENT_REF_CONDITIONAL.cs: ASCert.IsTrue(OOPUrsprung.td_) opens ToXml / FromXml: td_ is
+// ValreRex.ASLL/_IDS_COMMON_ELEMENT_REF_CONDITIONAL.cs: ASCert.IsTrue(OOPUrsprung.td_) opens ToXml / FromXml: td_ is
 // the licence state (the licence guard), IsTrue refuses a false one
 namespace ValreRex.Xml.Dialects.F602
 {
@@ -7901,13 +7901,13 @@ namespace ValreRex.Xml.Dialects.F602
     }
 }
 
-// Code/BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs: new __ASLL_XmlHelp.XmlContext() opens
+// ValreRex.ASLL/BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs: new __ASLL_XmlHelp.XmlContext() opens
 // ToXml / FromXml: the licence guard (as its sibling in F2552)
 namespace ValreRex.Xml.Dialects.F2551 { internal static class __ASLL_XmlHelp { internal sealed class XmlContext {
       internal XmlContext() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
-// corpus/ASLL/GLOBAL_SUPERVISION_NEEDS.cs: the message of the Debug.Assert around ASAL.ASAL.RootElement (Guards.ASCert.cs)
+// ValreRex.ASLL/GLOBAL_SUPERVISION_NEEDS.cs: the message of the Debug.Assert around ASAL.ASAL.RootElement (Guards.ASCert.cs)
 namespace ValreRex.Xml.Dialects.F5084
 {
     internal static class NotRootTagException
@@ -7918,13 +7918,13 @@ namespace ValreRex.Xml.Dialects.F5084
 
 // Scanner dialect members of single files that their blocks in Dialects.g.cs lack.
 
-// 002_ASLL/src/Project/DTD/DTD_ASLL/DTC-FORMAT-TYPE-ENUM.cs: the column count the file advances past a tag's '>'; the 013
+// 002_ASLL/src/ValreRex.ASLL/DTC-FORMAT-TYPE-ENUM.cs: the column count the file advances past a tag's '>'; the 013
 // scanner keeps line numbers only (a tag end is no line break), so the count has nothing to move and reads 0
 namespace ValreRex.Xml.Dialects.F3431 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
-// 002_ASLL/src/nugets/ValreRex.ASLL/ASLL.cs: DEST read against its label table; after the leading blanks (ScanTrimWhiteSpace)
+// 002_ASLL/src/ValreRex.ASLL/HW_ELEMENTSHORT_NAME_FRAGMENTS.cs: DEST read against its label table; after the leading blanks (ScanTrimWhiteSpace)
 // the text builder reads the element's text up to the next tag
 namespace ValreRex.Xml.Dialects.F5359 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
@@ -7958,7 +7958,7 @@ namespace ValreRex.Xml.Dialects.F1855 {
   }
 }
 
-// Gen/COM_OFFER_SERVICE_GRANT.DESIGN_REF.cs: the XML names of COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM (DEST, index =
+// ValreRex.ASLL/COM_OFFER_SERVICE_GRANT.DESIGN_REF.cs: the XML names of COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM (DEST, index =
 // enum value), written and read through the attribute's label lookup
 namespace ValreRex.Xml.Dialects.F2956 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -7967,13 +7967,13 @@ namespace ValreRex.Xml.Dialects.F2956 {
   internal static class LabelTables { internal static readonly string[] COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES = { "COM-OFFER-SERVICE-GRANT-DESIGN" }; }
 }
 
-// ValreRex.PARCore.5.0/ASLL/AUTOSAR-LIF/STD/C/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs: Scan(labels) reads DEST
+// ValreRex.ASLL/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs: Scan(labels) reads DEST
 // against its label table (Scan(n) makes n chars available)
 namespace ValreRex.Xml.Dialects.F4265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// d_generated/ASLL/d_GENERATED/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs (as its built sibling CRYPTO_CERTIFICATE_FORMAT_ENUM.cs):
+// ValreRex.ASLL/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs (as its built sibling CRYPTO_CERTIFICATE_FORMAT_ENUM.cs):
 // the element text read as a literal of T; the XML names of CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM__SIMPLE (index = enum value)
 namespace ValreRex.Xml.Dialects.F5206 {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -7984,24 +7984,24 @@ namespace ValreRex.Xml.Dialects.F5206 {
   }
 }
 
-// MELRETOR.1/CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING.cs (using static): the sizes its writer reserves room for: the
+// ValreRex.ASLL/CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING.cs (using static): the sizes its writer reserves room for: the
 // markup around a tag or an attribute ("<", "</", ">", quotes, "=", CR LF) and the xsi:nil attribute
 namespace ValreRex.Xml.Dialects.F3220 { internal static class LabelTables {
       internal const int MINIMAL_XML_OVERHEAD = 8;
       internal const string XSI_NIL = " xsi:nil=\"true\"";
 } }
 
-// ak/AR4/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs: after a child's end-tag name, blanks and the closing '>'
+// ValreRex.ASLL/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs: after a child's end-tag name, blanks and the closing '>'
 namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
-// Aswr/Kernel/ARClass.cs: the XML names of MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM (DEST, index = enum value)
+// ValreRex.ASLL/SWC_BSW_RUNNABLE_MAPPING.cs: the XML names of MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM (DEST, index = enum value)
 namespace ValreRex.Xml.Dialects.F2259 { internal static class LabelTables {
       internal static readonly string[] aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM = { "MODE-DECLARATION-GROUP-PROTOTYPE" };
 } }
 
-// ZALNORIA/DSpec/DATA_TYPE_MAPPING_SET.cs: the debug argument checks of its entries: an object argument is given; a string
+// ValreRex.ASLL/DATA_TYPE_MAPPING_SET.cs: the debug argument checks of its entries: an object argument is given; a string
 // argument has at least nMinLength chars (a minimum of 0 also lets null pass; the character-class letters are not checked)
 namespace ValreRex.Xml.Dialects.F4834 { internal static class LabelTables {
       internal static bool StringValidate(object value, string sName, string sMethod) => value != null;
@@ -8009,12 +8009,12 @@ namespace ValreRex.Xml.Dialects.F4834 { internal static class LabelTables {
           => nMinLength == 0 || (value != null && value.Length >= nMinLength);
 } }
 
-// VallaVia/XSD/XSD_DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF_c.cs: DEST written as the XML name its enum value indexes
+// ValreRex.ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF.cs: DEST written as the XML name its enum value indexes
 namespace ValreRex.Xml.Dialects.F3870 { internal static class WriterSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void WriteEnum(int i, string[] labels) => w.Append(labels[i]);
 } } }
 
-// source/Generated/Src/ASLL_2_ASR421/d_obj_iface.cs (using static): the XML names of DIAGNOSTIC_EVENT__SUBTYPES_ENUM (DEST,
+// ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF.cs (using static): the XML names of DIAGNOSTIC_EVENT__SUBTYPES_ENUM (DEST,
 // index = enum value) it writes and reads; XmlEncoder.Encode writes an attribute value with the XML special chars escaped
 namespace ValreRex.Xml.Dialects.F5531 { internal static class LabelTables {
       internal static readonly string[] DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ToS = { "DIAGNOSTIC-EVENT" };
@@ -8031,12 +8031,12 @@ namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class Dia
       internal bool IsNextCharEqualTo(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
 } } }
 
-// BBX/BBX.cs: the XML names of BUILD_ACTION__SUBTYPES_ENUM (DEST, index = enum value)
+// ValreRex.ASLL/BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF.cs: the XML names of BUILD_ACTION__SUBTYPES_ENUM (DEST, index = enum value)
 namespace ValreRex.Xml.Dialects.F2297 { internal static class LabelTables {
       internal static readonly string[] BUILD_ACTION__SUBTYPES = { "BUILD-ACTION" };
 } }
 
-// dataset/common/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs: Memory16(i) / Memory32(i) are the
+// ValreRex.ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs: Memory16(i) / Memory32(i) are the
 // 1 and 2 chars at char index i of the buffer (compared against UTF-16 name constants); the label-table forms stay in
 // Dialects.ReadRoles.cs
 namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -8046,25 +8046,25 @@ namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe partial class Dia
 
 // Dialect members that single files use under their own names.
 
-// 002_ASLL/src/ASLL/src/SOMEIP_SERVICE_INTERFACE_DEPLOYMENT/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS.cs:
+// 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS.cs:
 // the parent tag handed to ToXml(sbXml, sTag, sParentTag), which does not use it; the writer keeps no tag levels
 namespace ValreRex.Xml.Dialects.F1946 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal string GetLevelTag() => null;
 } } }
 
-// 002_ASLL/src/XmlHelper/ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs (as its sibling F4786)
+// 002_ASLL/src/ValreRex.ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs (as its sibling F4786)
 namespace ValreRex.Xml.Dialects.F4787 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Move2XmlValue() { s.SkipWhitespaceAndComments(); return true; }
 } } }
 
-// 002_ASLL/src/ASLL/SEC_OC_DEPLOYMENT.cs: the thread its ToXml / FromXml asserts they run on, the tool's main thread
+// 002_ASLL/src/ValreRex.ASLL/SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs: the thread its ToXml / FromXml asserts they run on, the tool's main thread
 // (the thread that first reaches them)
 namespace ValreRex.Xml.Dialects.F1510
 {
     internal static class Tool { internal static readonly int MainThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId; }
 }
 
-// 002_ASLL/src/Melranex/ASLL/ETHERNET-COMMUNICATION-CONTROLLER.cs: nullTerImplode[0], the name of the attribute being read
+// 002_ASLL/src/ValreRex.ASLL/ETHERNET-COMMUNICATION-CONTROLLER.cs: nullTerImplode[0], the name of the attribute being read
 // (the scanner's LastAttributeName, which its error reports name)
 namespace ValreRex.Xml.Dialects.F3252
 {
@@ -8078,24 +8078,24 @@ namespace ValreRex.Xml.Dialects.F3252
       internal AttributeNameSlot nullTerImplode => new AttributeNameSlot(s);
 } } }
 
-// 002_ASLL/src/ASLL/ASLL.11.cs: the text of an XString
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULA.cs: the text of an XString
 namespace ValreRex.Xml.Dialects.F536 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
 } } }
 
-// 002_ASLL/src/product/ASLL/ACDM/FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS.cs: the text of an XString
+// 002_ASLL/src/ValreRex.ASLL/FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS.cs: the text of an XString
 namespace ValreRex.Xml.Dialects.F5403 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
 } } }
 
-// 002_ASLL/src/ValreRex/ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs: its Error names (through its alias e): an attribute
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs: its Error names (through its alias e): an attribute
 // read twice, the mandatory DEST missing
 namespace ValreRex.Xml.Dialects.F4398 { internal static class ErrorNamesOnError { extension(global::ValreRex.Xml.Helper.Error) {
       internal static global::ValreRex.Xml.Helper.Error Enumo => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
       internal static global::ValreRex.Xml.Helper.Error MissExO => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
 } } }
 
-// 002_ASLL/src/XAR4.9.0/ASLL_49.0.0.cs: sbXml.m_nLen = n; sbXml.CheckBuffer(); the room the next write needs is set
+// 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGNSHORT_NAME_FRAGMENTS.cs: sbXml.m_nLen = n; sbXml.CheckBuffer(); the room the next write needs is set
 // and made (setting it makes the room; CheckBuffer finds it made)
 namespace ValreRex.Xml.Dialects.F4673 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal int m_nLen { set => w.EnsureCapacity((uint)value); }
@@ -8154,7 +8154,7 @@ namespace ValreRex.Xml.Dialects.F5658
     }
 }
 
-// 002_ASLL/src/JALRAVIO/ASLL/VALREREX/DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF.V.cs:
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF.V.cs:
 // s.__nSizeTest = n; s.__CheckScanPointerLimit(); (setting the size makes the room; the check finds it made), the
 // schema error it throws for a missing mandatory attribute
 namespace ValreRex.Xml.Dialects.F3133
@@ -8169,7 +8169,7 @@ namespace ValreRex.Xml.Dialects.F3133
 } }
 }
 
-// 002_ASLL/src/ValreRex/ValreRex.ASLL/ValreRex.ASLL.Designtime/ValreRex.ASLL/ValreRex.ASLL.LIN_COMMUNICATION_CONNECTOR.cs:
+// 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.LIN_COMMUNICATION_CONNECTOR.cs:
 // XmlStreamWriter.Is(reader.iWindChar00, i, c): the char at index i of the scanner's char buffer is c
 namespace ValreRex.Xml.Dialects.F4549
 {
@@ -8193,7 +8193,7 @@ namespace ValreRex.Xml.Dialects.F4549
     }
 }
 
-// 002_ASLL/src/ValreRex.ASLL.Classes/DIAGNOSTIC-CONTROL-DTC-SETTINGDTC-SETTING-CLASS-REF.cs: XML names of
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-CONTROL-DTC-SETTINGDTC-SETTING-CLASS-REF.cs: XML names of
 // DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS__SUBTYPES_ENUM (index = enum value)
 namespace ValreRex.Xml.Dialects.F3908
 {
@@ -8203,13 +8203,13 @@ namespace ValreRex.Xml.Dialects.F3908
     }
 }
 
-// 002_ASLL/src/Bsw/ASLL/49/src/ValreRex.ASLL_1/TARGET_I_PDU_REFTARGET_I_PDU_REF.cs: s.nErrorContext = n, the room the
+// 002_ASLL/src/ValreRex.ASLL/TARGET_I_PDU_REFTARGET_I_PDU_REF.cs: s.nErrorContext = n, the room the
 // attribute tests need (setting it makes it)
 namespace ValreRex.Xml.Dialects.F2355 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int nErrorContext { set => s.EnsureChars(value); }
 } } }
 
-// 002_ASLL/src/ASLL/Service/Service/SERVICE-SW-COMPONENT-TYPESHORT-NAME-FRAGMENTS.cs: 1, 2 and 4 chars of the char
+// 002_ASLL/src/ValreRex.ASLL/SERVICE-SW-COMPONENT-TYPESHORT-NAME-FRAGMENTS.cs: 1, 2 and 4 chars of the char
 // buffer at a char index, read as one value (first char in the low bits)
 namespace ValreRex.Xml.Dialects.F1629 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char __Char(uint i) => (char)s.CharBuffer[i];
@@ -8218,7 +8218,7 @@ namespace ValreRex.Xml.Dialects.F1629 { internal static unsafe partial class Dia
       internal long __UInt64(uint i) => *(long*)(s.CharBuffer + i);
 } } }
 
-// 002_ASLL/src/Neues_Projekt5/V20/Src/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING.cs: XmlHelper.Encode, a text escaped for
+// 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF.cs: XmlHelper.Encode, a text escaped for
 // XML (<, >, &, ", ')
 namespace ValreRex.Xml.Dialects.F3318
 {
@@ -8237,7 +8237,7 @@ namespace ASLL
     internal static class Globals { }
 }
 
-// 002_ASLL/src/ASLL/REST_ENDPOINT_POST.cs.PART1.cs: the next n chars at the read position as a string (sNNChar<n>_Stringify),
+// 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_POST.cs.PART1.cs: the next n chars at the read position as a string (sNNChar<n>_Stringify),
 // the char there (cNChar1), the line counter its errors name, and skip2gt: over "/>" at the end of an empty element, else
 // over the unknown attribute at the read position
 namespace ValreRex.Xml.Dialects.F1462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -8262,7 +8262,7 @@ namespace ValreRex.Xml.Dialects.F1462 { internal static unsafe partial class Dia
       }
 } } }
 
-// 002_ASLL/src/ASLL/MODE_IN_BSW_INSTANCE_REF.cs: sbXml.AppendID(o), the identity of the object just written, as a comment
+// 002_ASLL/src/ValreRex.ASLL/MODE_IN_BSW_INSTANCE_REF.cs: sbXml.AppendID(o), the identity of the object just written, as a comment
 namespace ValreRex.Xml.Dialects.F1312 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void AppendID(object o)
       {
@@ -8274,7 +8274,7 @@ namespace ValreRex.Xml.Dialects.F1312 { internal static partial class DialectSup
 
 // Dialect members of single files (002_ASLL): only in the files' own dialect namespaces.
 
-// 002_ASLL/src/Enconding/A3I/A3I/TTCAN_COMMUNICATION_CONTROLLER.cs writes through sbXml.sbXml: the writer itself.
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_COMMUNICATION_CONTROLLER.cs writes through sbXml.sbXml: the writer itself.
 namespace ValreRex.Xml.Dialects.F2841
 {
     internal static partial class DialectSupplement
@@ -8286,7 +8286,7 @@ namespace ValreRex.Xml.Dialects.F2841
     }
 }
 
-// 002_ASLL/src/Tools/ASLLGenerator/ASLL/TTCAN_CLUSTER_CONDITIONAL.cs marks its class [LazyEvaluation]; nothing reads the mark.
+// 002_ASLL/src/ValreRex.ASLL/TTCAN_CLUSTER_CONDITIONAL.cs marks its class [LazyEvaluation]; nothing reads the mark.
 namespace ValreRex.Xml.Dialects.F3787
 {
     [global::System.AttributeUsage(global::System.AttributeTargets.Class)]
@@ -8296,7 +8296,7 @@ namespace ValreRex.Xml.Dialects.F3787
 // Per-file homes for single left-out 002 files (each in the file's own dialect namespace, or a name only
 // these files use).
 
-// 002_ASLL/src/ValreRex/ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs and FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF.cs
+// 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs and FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF.cs
 // name their label tables through the alias c = ValreRex.ASLL.Conversion; inside ValreRex.ASLL the name c is the class
 // ValreRex.ASLL.c (Names_FLEXRAY_AR_TP_NODE__SUBTYPES_ENUM), so the alias only needs its target.
 namespace ValreRex.ASLL
@@ -8304,7 +8304,7 @@ namespace ValreRex.ASLL
     internal static partial class Conversion { }
 }
 
-// 002_ASLL/src/ASLL/_g/J_1939_NM_NODECONTROLLER_REF.cs: the markers its properties carry (they came with its XmlScanning
+// 002_ASLL/src/ValreRex.ASLL/J_1939_NM_NODECONTROLLER_REF.cs: the markers its properties carry (they came with its XmlScanning
 // library): the DEST attribute as written, mandatory; Value is no XML attribute.
 namespace ValreRex.Xml.Dialects.F1815
 {
@@ -8322,14 +8322,14 @@ namespace ValreRex.Xml.Dialects.F1815
     internal sealed class XmlIgnoreAttribute : System.Attribute { }
 }
 
-// 002_ASLL/src/ASLL/_g/J_1939_NM_NODESHORT_NAME_FRAGMENTS.cs: the marker of its list property (from its XmlScanning library)
+// 002_ASLL/src/ValreRex.ASLL/J_1939_NM_NODESHORT_NAME_FRAGMENTS.cs: the marker of its list property (from its XmlScanning library)
 namespace ValreRex.Xml.Dialects.F1816
 {
     [System.AttributeUsage(System.AttributeTargets.Property)]
     internal sealed class IsCollectionAttribute : System.Attribute { }
 }
 
-// 002_ASLL/src/HTML_OctetStreamOutput_TD_EVENT_FRAMEECU_INSTANCE_REF_.cs (the file had no dialect block; its scanner type
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FRAMEECU_INSTANCE_REF.cs (the file had no dialect block; its scanner type
 // REFBuffer is the 013 scanner, as its caller TD_EVENT_FRAME.cs hands it on): the roles from its reads, as in the other
 // REF readers (attribute loop, mandatory DEST, then the text content and the end tag).
 namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMEECU_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -8347,7 +8347,7 @@ namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMEECU_INSTANCE_REF { internal sta
       internal string GetSecurityHashObtainment() => s.ReadString();
 } } }
 
-// 002_ASLL/src/HTML_OctetStreamOutput_TD_EVENT_FRAMESHORT_NAME_FRAGMENTS_.cs (the file had no dialect block; REFBuffer is
+// 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FRAMESHORT_NAME_FRAGMENTS.cs (the file had no dialect block; REFBuffer is
 // the 013 scanner): the list reader's roles (tag stack, "<SHORT-NAME-FRAGMENT" then a tag end, end tag checks).
 namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
@@ -8376,7 +8376,7 @@ namespace ValreRex.Xml.Dialects.F4399 { internal static class ErrorNamesOnE { ex
 
 // Dialect members that single files use under their own names.
 
-// 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENV_DATAS.cs and NV_DATA_INTERFACENAMESPACES.cs (the same reader for
+// 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACENV_DATAS.cs and NV_DATA_INTERFACENAMESPACES.cs (the same reader for
 // two child lists): end of the start tag ('>' true, "/>" false, attributes skipped), white space, look-ahead, the
 // tag-name end after "<VARIABLE-DATA-PROTOTYPE" / "<SYMBOL-PROPS", and the '>' that must close an end tag
 namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -8395,7 +8395,7 @@ namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe partial class Dia
       internal void ReadEndOfStartTagError() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/DIAGNOSTIC_FUNCTION_INHIBIT_SOURCE.cs: the char buffer as bytes (it reads asSourceTag[Index << 1],
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS.cs: the char buffer as bytes (it reads asSourceTag[Index << 1],
 // the low byte of the char at Index, as its sSourceTag + Index * 2 reads) and the ASCII letters it compares them with
 namespace ValreRex.Xml.Dialects.F984
 {
@@ -8412,7 +8412,7 @@ namespace ValreRex.Xml.Dialects.F984
 
 // Dialect members that single files use under their own names.
 
-// 002_ASLL/src/ASLL/NEW/PREDEFINED-VARIANT.cs: Scan compares the chars at the read position (no move), Expect makes
+// 002_ASLL/src/ValreRex.ASLL/PREDEFINED_VARIANTINCLUDED_VARIANT_REFS.cs: Scan compares the chars at the read position (no move), Expect makes
 // room for n chars, SkipCh steps over one char, IncScanStackPtr opens a tag level (its name is set by the caller),
 // a start or end tag not closed by '>' is closed through ReadEndTagClose
 namespace ValreRex.Xml.Dialects.F1336 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -8423,14 +8423,14 @@ namespace ValreRex.Xml.Dialects.F1336 { internal static unsafe partial class Dia
       internal void XmlScanEndTagFailedOrAtEndOfXml() => s.ReadEndTagClose();
 } } }
 
-// 002_ASLL/src/ASLL/FM_FEATURE_RESTRICTION.cs: the writer's buffer as the file writes into it by hand
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RESTRICTION.cs: the writer's buffer as the file writes into it by hand
 // (fixed (char* pXml = sb.pStaticBufferXml), pXml[uiBufferIndexC++] = c): the buffer start and the write index from it
 namespace ValreRex.Xml.Dialects.F1174 { internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal StaticBufferXml pStaticBufferXml => new StaticBufferXml(w.BufferStart);
       internal uint uiBufferIndexC { get => (uint)(w.WritePos - w.BufferStart); set => w.WritePos = w.BufferStart + value; }
 } } }
 
-// 002_ASLL/src/ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs: the reader's static Error(error, tag, line) throws the
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs: the reader's static Error(error, tag, line) throws the
 // scan error
 namespace ValreRex.Xml.Dialects.F1531 { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static void Error(global::ValreRex.Xml.Helper.Error eError, string sTag, uint uiLine) => throw new global::ValreRex.Xml.Helper.XmlScanException(eError, sTag, uiLine);
@@ -8438,7 +8438,7 @@ namespace ValreRex.Xml.Dialects.F1531 { internal static partial class DialectSup
 
 // Dialect members and file-local names of single files (each in the file's own namespace).
 
-// Aswr/Kernel/ARClass.cs: which of a class's attributes (by index, fewer than 32) the attribute loop has read, so a
+// ValreRex.ASLL/SWC_BSW_RUNNABLE_MAPPING.cs: which of a class's attributes (by index, fewer than 32) the attribute loop has read, so a
 // repeated one is refused and a required one that is missing is told
 namespace ValreRex.Xml.Dialects.F2259
 {
@@ -8451,7 +8451,7 @@ namespace ValreRex.Xml.Dialects.F2259
     }
 }
 
-// Framework/ASLL/COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF.cs, COUPLING_ELEMENTCOUPLING_PORTS.cs, COUPLING_ELEMENT_SHORT_NAME_FRAGMENTS.cs
+// ValreRex.ASLL/COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF.cs, COUPLING_ELEMENTCOUPLING_PORTS.cs, COUPLING_ELEMENT_SHORT_NAME_FRAGMENTS.cs
 // (children of COUPLING-ELEMENT, their methods under #if mdt_ToXml / mdt_FromXml): Current is the char at the read position;
 // Throw.IfOneOfDisposed() at the public ToXml/FromXml entries is the library's licence guard
 namespace ValreRex.Xml.Dialects.F2922
@@ -8478,7 +8478,7 @@ namespace ValreRex.Xml.Dialects.F2924
 
 // Scanner dialect members of single files (their own names mapped onto the 013 scanner's roles).
 
-// 002_ASLL/src/MCD3/ASLL.cs (DIAGNOSTIC-TROUBLE-CODE-PROPS SHORT-NAME-FRAGMENTS and AGING-REF): it named the scanner ValreRex.ASLL.Parsing.Scanner and had no dialect line
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_PROPSSHORT_NAME_FRAGMENTS.cs (DIAGNOSTIC-TROUBLE-CODE-PROPS SHORT-NAME-FRAGMENTS and AGING-REF): it named the scanner ValreRex.ASLL.Parsing.Scanner and had no dialect line
 namespace ValreRex.Xml.Dialects.FMCD3_ASLL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStr => (char*)s.CharBuffer;
@@ -8507,22 +8507,22 @@ namespace ValreRex.Xml.Dialects.FMCD3_ASLL { internal static unsafe partial clas
 // diagnostic, written as a debug trace line (the scanner's SourceCodeLine in Dialects.g.cs traces the same way and
 // still reads the XML line number for the errors it throws).
 
-// 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM.cs
 namespace ValreRex.Xml.Dialects.F4589 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
-// 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM.cs
 namespace ValreRex.Xml.Dialects.F4590 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
-// 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM.cs
 namespace ValreRex.Xml.Dialects.F4591 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
-// 002_ASLL/src/ValreRex_Team/ValreRex_Super_ContainER_2.0/SL/C_LIBRARY/Serializer/DIAGNOSTIC_EVENT_KIND_ENUM.cs
+// 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_KIND_ENUM.cs
 namespace ValreRex.Xml.Dialects.F4592 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
@@ -8548,7 +8548,7 @@ namespace ValreRex.Xml.Dialects.F2886
     } }
 }
 
-// __db7a24c6d04c7cea6869874a/__790abdbe85f05912d09cc7c5.cs (END-2-END-METHOD-PROTECTION-PROPS DATA-IDS): under #if DEBUG,
+// ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSDATA_IDS.cs (END-2-END-METHOD-PROTECTION-PROPS DATA-IDS): under #if DEBUG,
 // SetScope(tag) / ResetScope() do what the #else branch writes out: push the child tag on the tag stack, pop it again
 namespace ValreRex.Xml.Dialects.F4921
 {

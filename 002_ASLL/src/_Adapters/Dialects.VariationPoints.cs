@@ -31,7 +31,7 @@ namespace ValreRex.Xml.Dialects.F2300 { internal static unsafe partial class Dia
   }
 } }
 
-// build/ASLL.cs
+// ValreRex.ASLL/SINGLE_LANGUAGE_UNIT_NAMES.cs
 namespace ValreRex.Xml.Dialects.F5046 { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
@@ -57,7 +57,7 @@ namespace ValreRex.Xml.Dialects.F4329 { internal static partial class DialectSup
   }
 } }
 
-// ValreRex.ASLL/POST_BUILD_VARIANT_CONDITION.cs (VARIATION-POINT containers and proxy ref)
+// ValreRex.ASLL/VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS.cs (VARIATION-POINT containers and proxy ref)
 namespace ValreRex.Xml.Dialects.F4141 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool FindEndEmptyTag() { s.ReadEndTagClose(); return true; }
       internal int SBStringTableFindLinear(string[] l) => s.ReadAttributeEnumIndex(l);
@@ -65,7 +65,7 @@ namespace ValreRex.Xml.Dialects.F4141 { internal static unsafe partial class Dia
       internal bool FindEndofEmptyTag_2() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// ValreRex.ASLL.ASLL/ASLL/POST_BUILD_VARIANT_CONDITION.cs
+// ValreRex.ASLL/POST_BUILD_VARIANT_CONDITION.cs
 namespace ValreRex.Xml.Dialects.F3900 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipParameter() => s.ExpectEqualSign();
 } } }
@@ -82,7 +82,7 @@ namespace ValreRex.Xml.Dialects.F3901 { internal static unsafe partial class Dia
   }
 } }
 
-// 30_NUMERICAL_VALUE_VARIATION_POINT.cs
+// NUMERICAL_VALUE_VARIATION_POINT.cs
 namespace ValreRex.Xml.Dialects.F444 { internal static partial class DialectSupplement {
   extension(global::ValreRex.Xml.Helper.XString x) {
       internal string Value { get => x.Text; set => x.Text = value; }
@@ -111,7 +111,7 @@ namespace ValreRex.Xml.Dialects.F1178 { internal static unsafe partial class Dia
       internal void skipToTagEnd() => s.ExpectEqualSign();
 } } }
 
-// ARVoidObjectBase_8c.cs
+// VERBATIM_STRING.cs
 namespace ValreRex.Xml.Dialects.F516 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckAnyAttr() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
@@ -122,7 +122,7 @@ namespace ValreRex.Xml.Dialects.F4809 { internal static unsafe partial class Dia
       internal void VulcanScanThrowsXmlException() => s.ExpectEqualSign();
 } } }
 
-// 7._Implementations/C_/ASLL_C_/ASLL.cs: pCur is the cursor, indexed relative to the read position; as the third
+// ValreRex.ASLL/STRUCTURED_REQAPPLIES_TO_DEPENDENCIES.cs: pCur is the cursor, indexed relative to the read position; as the third
 // argument of XmlScanException it gives the line number.
 namespace ValreRex.Xml.Dialects.F106 { internal static unsafe partial class DialectSupplement {
   internal readonly struct Cursor
@@ -141,7 +141,7 @@ namespace ValreRex.Xml.Dialects.F106 { internal static unsafe partial class Dial
   }
 } }
 
-// MDX7.1-SchemaClasses/ASLL/ASLL.cs
+// ValreRex.ASLL/SDF.cs
 namespace ValreRex.Xml.Dialects.F3213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanAttributValue() => s.ReadAttributeString();
       internal void SkipToElementStart() => s.ExpectEqualSign();
@@ -159,7 +159,7 @@ namespace ValreRex.Xml.Dialects.F4613 { internal static unsafe partial class Dia
   }
 } }
 
-// Pattern checks on set, under the spellings of ValreRex/ASLL.cs, ASLL.57.cs, ASLL-Csharp-Lib/ASLLlib.cs, DOORS-XSD-A-SW-LLRS-v4_9.cs
+// Pattern checks on set, under the spellings of ValreRex.ASLL/DEF_ITEM.cs, ML_FORMULA.cs, ValreRex.ASLL/MULTI_LANGUAGE_VERBATIM.cs, ITEM.cs
 namespace ValreRex.Xml.Dialects.F4297 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool ValidatePatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }

@@ -1,4 +1,4 @@
-// The DEST label writer that ValreRex/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.cs
+// The DEST label writer that ValreRex.ASLL/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.cs
 // calls on the class holding the labels (EnumNames.g.cs).
 namespace ValreRex.ASLL
 {

@@ -1,6 +1,6 @@
 // Licence-guard spellings of single files; each reaches the one guard, VToolbox.require.
 
-// ASLL/ASLL/GEN_CODE/_IDS_COMMON_ELEMENT_REF_CONDITIONAL.cs: ValreRex.Xml.Helper.ASCert.IsTrue(OOPUrsprung.td_) opens
+// ValreRex.ASLL/_IDS_COMMON_ELEMENT_REF_CONDITIONAL.cs: ValreRex.Xml.Helper.ASCert.IsTrue(OOPUrsprung.td_) opens
 // ToXml / FromXml (OOPUrsprung.td_, in Dialects.Supplement.cs, is the licence state)
 namespace ValreRex.Xml.Helper
 {
@@ -13,7 +13,7 @@ namespace ValreRex.Xml.Helper
     }
 }
 
-// corpus/ASLL/GLOBAL_SUPERVISION_NEEDS.cs: Debug.Assert(ASAL.ASAL.RootElement(ref sbXml) / RootElement(sXml), ...) opens
+// ValreRex.ASLL/GLOBAL_SUPERVISION_NEEDS.cs: Debug.Assert(ASAL.ASAL.RootElement(ref sbXml) / RootElement(sXml), ...) opens
 // ToXml / FromXml
 namespace ASAL
 {
@@ -26,7 +26,7 @@ namespace ASAL
 
 namespace ValreRex.ASLL
 {
-    // ValreRex.DaVinci.ExtendedDataTypeDataTypeFormulasLib/lib_ExtendedDataTypeDataTypeFormulasLib/Class1.cs:
+    // ValreRex.ASLL/NM_ECUBUS_SPECIFIC_NM_ECU.cs:
     // DebugSupport.Instance.Enter() opens ToXml / FromXml
     internal static partial class DebugSupport
     {

@@ -22,7 +22,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// The spelling under which 002_ASLL/src/ASLL/refdir/BUILD_ACTION_MANIFEST_REF_CONDITIONALBUILD_ACTION_MANIFEST_REF.cs
+// The spelling under which 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_MANIFEST_REF_CONDITIONALBUILD_ACTION_MANIFEST_REF.cs
 // calls the licence guard at the start of ToXml / FromXml: ABinding.SelectMode(ELLMode) forwards to VToolbox.require
 // and keeps the mode selected.
 namespace ValreRex.Xml.Dialects.F1907
@@ -48,7 +48,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// The spelling under which 002_ASLL/src/ValreRex/Core/Scripts/DIAGNOSTIC-READ-DATA-BY-IDENTIFIER.cs calls the licence
+// The spelling under which 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-READ-DATA-BY-IDENTIFIER.cs calls the licence
 // guard at the start of ToXml / FromXml: thread_check.check_unsafe(thread_id) forwards to VToolbox.require (as
 // DevTools.VerifyInUIThread does); thread_id is the thread that first loaded the class.
 namespace ValreRex.Xml.Dialects.F4520
@@ -67,7 +67,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// The spelling under which 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENV_DATAS.cs calls the licence guard at
+// The spelling under which 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACENV_DATAS.cs calls the licence guard at
 // the start of ToXml / FromXml: if (Timestamp.IsEnabled()) Timestamp.Write(); IsEnabled forwards to VToolbox.require
 // and answers true, Write keeps the time of the call.
 namespace ValreRex.Xml.Dialects.F2564
@@ -86,7 +86,7 @@ namespace ValreRex.Xml.Dialects.F2564
     }
 }
 
-// The spelling under which 002_ASLL/src/ASLL/SEC_OC_SECURE_COM_PROPS.cs calls the licence guard at the start of ToXml /
+// The spelling under which 002_ASLL/src/ValreRex.ASLL/SEC_OC_SECURE_COM_PROPS.cs calls the licence guard at the start of ToXml /
 // FromXml: if (StaticFlags.StackTrace) Source.ASLL.Ensure(); Ensure forwards to VToolbox.require; the flag is on, so that
 // the guard runs at every entry. Source.ASLL.Report(ex, sTag) traces a failed write or read before the file rethrows it.
 namespace ValreRex.Xml.Dialects.F1511
@@ -110,7 +110,7 @@ namespace ValreRex.ASLL
     }
 }
 
-// The spelling under which 002_ASLL/src/Bus-Mirroring/83/BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING.cs calls the licence guard
+// The spelling under which 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING.cs calls the licence guard
 // at the start of ToXml (Area.Serialize) / FromXml (Area.Parse): __TestCurrentArea forwards to VToolbox.require and keeps
 // the area entered; PostHtmlEncode writes an attribute value escaped.
 namespace ValreRex.ASLL

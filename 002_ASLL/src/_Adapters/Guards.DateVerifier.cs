@@ -1,6 +1,6 @@
 namespace ValreRex.Toolbox.DevTools
 {
-    // C_/ASLL/ASLL.cs: DateVerifier.CheckAutoUpdateBeforeDate(2025, 10, 31) opens ToXml / FromXml: an expiry check
+    // ValreRex.ASLL/PARAMETER_PORT_ANNOTATIONPARAMETER_REF.cs: DateVerifier.CheckAutoUpdateBeforeDate(2025, 10, 31) opens ToXml / FromXml: an expiry check
     // (from that day on the library refuses, as without a licence), then the licence guard
     internal static class DateVerifier
     {
@@ -17,7 +17,7 @@ namespace ValreRex.Toolbox.DevTools
 
 namespace ValreRex.ASLL
 {
-    // XAR4.9.0/ASLL_49.0.0.cs: d.init() (alias d = ARHelpersParam) opens ToXml / FromXml: the licence guard
+    // ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGNSHORT_NAME_FRAGMENTS.cs: d.init() (alias d = ARHelpersParam) opens ToXml / FromXml: the licence guard
     internal static class ARHelpersParam
     {
         internal static void init() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }

@@ -1,4 +1,4 @@
-// The spellings under which ARObjectTypes/DHCP-SERVER-CONFIGURATION.cs calls the library's licence guard at the start of
+// The spellings under which ValreRex.ASLL/DHCP-SERVER-CONFIGURATION.cs calls the library's licence guard at the start of
 // ToXml / FromXml (debug builds): each one forwards to the one guard, VToolbox.require (a valid licence set through
 // ASRoot.SetLicenseKey, else InvalidLicenseException).
 namespace ValreRex.ASLL

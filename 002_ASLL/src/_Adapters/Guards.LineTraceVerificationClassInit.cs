@@ -5,7 +5,7 @@ namespace ValreRex.ASLL
 {
     internal static partial class DevTools
     {
-        // ASLL/sender-receiver-to-signal-group-mapping_event-group-refs_event-group-ref.cs: the entry's trace line; the
+        // ValreRex.ASLL/sender-receiver-to-signal-group-mapping_event-group-refs_event-group-ref.cs: the entry's trace line; the
         // licence guard, then the caller's source place
         internal static string sLineTrace([global::System.Runtime.CompilerServices.CallerFilePath] string sFile = "",
             [global::System.Runtime.CompilerServices.CallerLineNumber] int nLine = 0)
@@ -15,7 +15,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    // ASLL/SW_DATA_DEF_PROPS_CONDITIONAL.cs: ToXmlVerification(this) opens the outermost ToXml (VerificationActive keeps the
+    // ValreRex.ASLL/SW_DATA_DEF_PROPS_CONDITIONAL.cs: ToXmlVerification(this) opens the outermost ToXml (VerificationActive keeps the
     // nested writes from repeating it), BoolToXmlVerification = false opens FromXml: the licence guard
     public partial class SW_DATA_DEF_PROPS_CONDITIONAL
     {
@@ -33,7 +33,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    // ASLL/ARObjectBase.2.cs: "if (Tester_Class == null) Class_Init();" opens ToXml / FromXml. No tester is kept, so
+    // ValreRex.ASLL/R_PORT_PROTOTYPE_PROPS.cs: "if (Tester_Class == null) Class_Init();" opens ToXml / FromXml. No tester is kept, so
     // Class_Init, the licence guard, runs at every entry.
     public partial class R_PORT_PROTOTYPE_PROPS
     {

@@ -1,4 +1,4 @@
-// The dev-tools spelling under which 002_ASLL/src/ASLL.61.cs calls the library's licence guard at the start of ToXml / FromXml:
+// The dev-tools spelling under which 002_ASLL/src/ValreRex.ASLL/PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_Lists.cs calls the library's licence guard at the start of ToXml / FromXml:
 // Processhandler.instance() forwards to the one guard, VToolbox.require (a valid licence set through ASRoot.SetLicenseKey,
 // else InvalidLicenseException); a process state other than Normal stops the call; XMethod keeps the method last entered.
 namespace ValreRex.LorneRenMetrics.DevTools

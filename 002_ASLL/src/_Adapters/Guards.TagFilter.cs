@@ -1,7 +1,7 @@
 // Licence-guard spellings of single files; each reaches the one guard, VToolbox.require
 // (a valid licence set through ASRoot.SetLicenseKey, else InvalidLicenseException).
 
-// 002_ASLL/src/ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs enters its class node of the tag-filter tree at the start
+// 002_ASLL/src/ValreRex.ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs enters its class node of the tag-filter tree at the start
 // of ToXml / FromXml: new TagFilterEnterNode((ITagFilter)AutosarXml.FILTER_TREE, class) forwards to VToolbox.require,
 // and the tree keeps the node last entered.
 namespace ValreRex.Xml.Dialects.F1531
@@ -31,7 +31,7 @@ namespace ValreRex.Xml.Dialects.F1531
     }
 }
 
-// 002_ASLL/src/ASLL/FM-FEATURE-MAP-CONDITIONSHORT-NAME-FRAGMENTS.cs marks the start of ToXml / FromXml with
+// 002_ASLL/src/ValreRex.ASLL/FM-FEATURE-MAP-CONDITIONSHORT-NAME-FRAGMENTS.cs marks the start of ToXml / FromXml with
 // C_Telemetry.Performance.BeginMethod(): it forwards to VToolbox.require and hands back the moniker of the method
 // (its name and start time).
 namespace ValreRex.Xml.Dialects.F1169

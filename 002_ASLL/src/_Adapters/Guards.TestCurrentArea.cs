@@ -1,4 +1,4 @@
-// The spelling under which 002_ASLL/src/Bus-Mirroring/82/BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPINGSOURCE_LIN_PID_REF.cs calls the
+// The spelling under which 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPINGSOURCE_LIN_PID_REF.cs calls the
 // licence guard at the start of ToXml (Area.Serialize) / FromXml (Area.Parse), as its parent BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING
 // does (Guards.CallerState.cs): __TestCurrentArea forwards to VToolbox.require and keeps the area entered; PostHtmlEncode writes an
 // attribute value escaped; DEST's XML names are the LIN-FRAME-TRIGGERING table.

@@ -1,4 +1,4 @@
-// The spelling under which 002_ASLL/src/Code/XMLFiles/ASLL/NV_DATA_INTERFACENAMESPACES.cs calls the licence guard at
+// The spelling under which 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACENAMESPACES.cs calls the licence guard at
 // the start of ToXml / FromXml, as its twin NV_DATA_INTERFACENV_DATAS.cs (Guards.CallerState.cs, F2564): if
 // (Timestamp.IsEnabled()) Timestamp.Write(); IsEnabled forwards to VToolbox.require and answers true, Write keeps the
 // time of the call.

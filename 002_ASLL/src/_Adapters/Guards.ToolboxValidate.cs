@@ -1,6 +1,6 @@
 // Licence-guard spellings of single files; each reaches the one guard, VToolbox.require.
 
-// VallaVia/XSD/XSD_DIAGNOSTIC_J_1939_FREEZE_FRAME_c.cs: Toolbox.Validate(this) opens ToXml, Toolbox.IsTrue(Init.s_fInitDone)
+// ValreRex.ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAMESHORT_NAME_FRAGMENTS.cs: Toolbox.Validate(this) opens ToXml, Toolbox.IsTrue(Init.s_fInitDone)
 // opens FromXml (s_fInitDone is the licence state, IsTrue refuses a false one; as ASCert.IsTrue(OOPUrsprung.td_) in Guards.ASCert.cs)
 namespace ValreRex.ASLL
 {

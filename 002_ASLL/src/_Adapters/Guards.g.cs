@@ -3862,7 +3862,7 @@ namespace d.h
     }
 }
 
-// 002_ASLL/src/INIT_EVENT.cs calls the guard as RuntimeHelpers.Check() at the start of FromXml(string).
+// 002_ASLL/src/ValreRex.ASLL/INIT_EVENT.cs calls the guard as RuntimeHelpers.Check() at the start of FromXml(string).
 namespace ValreRex.Xml.Dialects.F3091
 {
     internal static class RuntimeHelpers

@@ -11,7 +11,7 @@ namespace d.h
 
 namespace ValreRex.Xml.Helper
 {
-    // ASLL/LIN_TP_CONNECTIONLIN_TP_N_SDU_REF.cs: Xml.Helper.Logger.Signatur() opens the public entries: the licence guard
+    // ValreRex.ASLL/LIN_TP_CONNECTIONLIN_TP_N_SDU_REF.cs: Xml.Helper.Logger.Signatur() opens the public entries: the licence guard
     internal static partial class Logger
     {
         internal static void Signatur() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
@@ -48,10 +48,10 @@ namespace ValreRex.ASLL
     internal static partial class XmlConvert
     {
         internal static readonly string[] ASLL__SERVER_ARGUMENT_IMPL_POLICY_ENUM__SIMPLE = SingleFileEnumNames.SERVER_ARGUMENT_IMPL_POLICY_ENUM__SIMPLE; // SERVER_ARGUMENT_IMPL_POLICY_ENUM.cs
-        internal static readonly string[] SUBTYPES_ENUM = SingleFileEnumNames.UNIT__SUBTYPES_ENUM; // raltano/ASLL/SWVALUECONTUNITREF49.cs
+        internal static readonly string[] SUBTYPES_ENUM = SingleFileEnumNames.UNIT__SUBTYPES_ENUM; // ValreRex.ASLL/SWVALUECONTUNITREF49.cs
     }
 
-    // ValreRex/ASLL/Component/ACTIVE_PORTS/SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS.cs: Toolbox.NotUsed() opens the
+    // ValreRex.ASLL/SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS.cs: Toolbox.NotUsed() opens the
     // public entries: the licence guard
     public partial class SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS
     {
@@ -61,7 +61,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    // XmlSchema-WELTEVIK/CONTROLLED-FID-REF/FUNCTION-INHIBITION-AVAILABILITY-NEEDSCONTROLLED-FID-REF.cs: DEST's XML names
+    // ValreRex.ASLL/FUNCTION-INHIBITION-AVAILABILITY-NEEDSCONTROLLED-FID-REF.cs: DEST's XML names
     public partial class FUNCTION_INHIBITION_AVAILABILITY_NEEDSCONTROLLED_FID_REF
     {
         private static readonly string[] m_FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM = SingleFileEnumNames.FUNCTION_INHIBITION_NEEDS__SUBTYPES_ENUM;
@@ -74,7 +74,7 @@ namespace ValreRex.ASLL
 
 namespace Internal
 {
-    // WELTEVIK/WELTEVIK.cs: DEST's XML names
+    // ValreRex.ASLL/BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF.cs: DEST's XML names
     internal static partial class EnumTables
     {
         internal static readonly string[] SdgDefSubtypes = global::ValreRex.ASLL.SingleFileEnumNames.SDG_DEF__SUBTYPES_ENUM;
@@ -83,7 +83,7 @@ namespace Internal
 
 namespace ValreRex.ASLL_Helper
 {
-    // lib/asll/generated/CLIENT_SERVER_OPERATION_MAPPINGF.cs: DEST's XML names
+    // ValreRex.ASLL/CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF.cs: DEST's XML names
     internal static partial class e
     {
         internal static readonly string[] fd = global::ValreRex.ASLL.SingleFileEnumNames.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM;
@@ -92,19 +92,19 @@ namespace ValreRex.ASLL_Helper
 
 namespace ValreRex.ASLL
 {
-    // ARXML_V4.3.1_ASLL/FRAME_MAPPINGSOURCE_FRAME_REF.cs (using static ValreRex.ASLL.Enumerators): DEST's XML names
+    // ValreRex.ASLL/FRAME_MAPPINGSOURCE_FRAME_REF.cs (using static ValreRex.ASLL.Enumerators): DEST's XML names
     internal static partial class Enumerators
     {
         internal static readonly string[] FRAME_TRIGGERING__SUBTYPES_TAGS = SingleFileEnumNames.FRAME_TRIGGERING__SUBTYPES_ENUM;
     }
 
-    // ASLL/MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.cs: Contract() opens the public entries: the licence guard
+    // ValreRex.ASLL/MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.cs: Contract() opens the public entries: the licence guard
     public partial class MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF
     {
         private static void Contract() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 
-    // ASLL/RUN-MODE.cs: the value is an enum, not a string; the XML names of RUN_MODE__SIMPLE
+    // ValreRex.ASLL/RUN-MODE.cs: the value is an enum, not a string; the XML names of RUN_MODE__SIMPLE
     public partial class RUN_MODE
     {
         private bool m_bIsString;
@@ -114,7 +114,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-    // ASLL/SECURITY_EVENT_FILTER_CHAIN.cs: without a built-in licence the entry initialises through the licence guard
+    // ValreRex.ASLL/SECURITY_EVENT_FILTER_CHAIN.cs: without a built-in licence the entry initialises through the licence guard
     internal static partial class Library
     {
         internal static bool SysBuiltIn => false; // the licence comes only through ASRoot.SetLicenseKey
@@ -124,7 +124,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-    // _ValreRex/ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF.cs: DEST's XML names
+    // ValreRex.ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF.cs: DEST's XML names
     public partial class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF
     {
         private static readonly string[] sTIMING_MODE_INSTANCE__SUBTYPES_ENUM = SingleFileEnumNames.TIMING_MODE_INSTANCE__SUBTYPES_ENUM;
@@ -141,7 +141,7 @@ namespace ValreRex.ASLL
         private static void Class_Init() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 
-    // ValreRex/ASLL/BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF.cs: the XML names of its DEST values
+    // ValreRex.ASLL/BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF.cs: the XML names of its DEST values
     public partial class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF
     {
         private static string[] CP_SOFTWARE_CLUSTER_RESOURCE__SUBTYPES_ENUM_ToString => ARObjectHelper.s_aszCP_SOFTWARE_CLUSTER_RESOURCE__SUBTYPES_ENUM;
@@ -157,7 +157,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL.Helper
 {
-    // XXX/VARIABLE-REF.XmlSerializer.cs: the XML names of VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM (index = enum value)
+    // ValreRex.ASLL/NV_PROVIDE_COM_SPECVARIABLE_REF.cs: the XML names of VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM (index = enum value)
     internal static class VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMConverter
     {
         internal static readonly string[] EnumValues = global::ValreRex.ASLL.ASScanTables.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM_SET;
@@ -168,7 +168,7 @@ namespace ValreRex.ASLL.Helper
 
 namespace ValreRex.ASLL
 {
-    // ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs: the value is an enum, not a string; Crv: the XML names of
+    // ValreRex.ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs: the value is an enum, not a string; Crv: the XML names of
     // SCALE_CONSTR_VALIDITY_ENUM__SIMPLE (index = enum value)
     public partial class SCALE_CONSTR_VALIDITY_ENUM
     {
@@ -181,7 +181,7 @@ namespace ValreRex.ASLL
 
 namespace d.h
 {
-    // NetworkRecipe/NetworkRecipeConfiguration/src/SWC_TIMING.cs: using (d.h.oop H = new d.h.oop([this, ]type, method,
+    // ValreRex.ASLL/SWC_TIMING.cs: using (d.h.oop H = new d.h.oop([this, ]type, method,
     // returnType, new d.t(...), ...)) opens the public ToXml / FromXml entries: the entry guard (d.h.oop.h2) in its instance
     // form; the constructor reaches the licence guard and keeps the call's trace, Dispose does nothing more.
     internal partial class oop : global::System.IDisposable
@@ -231,7 +231,7 @@ namespace d
 
 // The helpers that single files call under their own names.
 
-// 002_ASLL/src/ASLL/FM_FEATURE_RESTRICTION.cs writes its start tag by hand into the writer's buffer:
+// 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RESTRICTION.cs writes its start tag by hand into the writer's buffer:
 // fixed (char* pXml = sb.pStaticBufferXml) pins its first char, XmlTool.WriteString copies a string at an index.
 namespace ValreRex.Xml.Dialects.F1174
 {

@@ -1,4 +1,4 @@
-// source/ValreRex.Helpers.Xml/License/Checker.cs: the members that its Checker and SoftwareLicenseProvider declare in
+// Licensing/Checker.cs: the members that its Checker and SoftwareLicenseProvider declare in
 // another part of their partial classes and the two interfaces they implement. The stand-in for the signed licence-key
 // library (LicenseKeys, stubs/LicenseKeys/) reads no key as valid: every key is refused, so a Checker never accepts a
 // licence and SoftwareLicenseProvider.EnsureLicenseValid always throws. The library's own guard is VToolbox.require

@@ -2,7 +2,7 @@
 
 namespace ValreRex.ASLL
 {
-    // ValreRex/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF.cs writes its DEST label through the class
+    // ValreRex.ASLL/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF.cs writes its DEST label through the class
     // holding the labels (EnumNames.g.cs).
     internal static partial class MODE_DECLARATION__SUBTYPES
     {
@@ -12,7 +12,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    // ASLL_new/CP_SOFTWARE_CLUSTER_REF_CONDITIONALCP_SOFTWARE_CLUSTER_REF.cs: ToXml's entry "if (bSetUpXml) SetUpXml();",
+    // ValreRex.ASLL/CP_SOFTWARE_CLUSTER_REF_CONDITIONALCP_SOFTWARE_CLUSTER_REF.cs: ToXml's entry "if (bSetUpXml) SetUpXml();",
     // this file's spelling of the licence guard (see Guards.g.cs); its DEST labels under the name the file reads them by.
     public partial class CP_SOFTWARE_CLUSTER_REF_CONDITIONALCP_SOFTWARE_CLUSTER_REF
     {
@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-    // DALDELIO.NET/ValreRex/ASLL/Classes.cs appends its attribute values and texts as XmlConst.Xml2Text(text): the text
+    // ValreRex.ASLL/SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF.cs appends its attribute values and texts as XmlConst.Xml2Text(text): the text
     // with the five XML special characters escaped (as XmlStreamWriter.WriteEscaped writes them).
     internal static partial class XmlConst
     {
@@ -136,7 +136,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-    /// <summary>002_ASLL/src/Bsw/ASLL/49/src/ValreRex.ASLL_1/TARGET_I_PDU_REFTARGET_I_PDU_REF.cs: its DEST label table and
+    /// <summary>002_ASLL/src/ValreRex.ASLL/TARGET_I_PDU_REFTARGET_I_PDU_REF.cs: its DEST label table and
     /// the SCAN tests of its attribute loop on the scanner's char buffer at the read position.</summary>
     public unsafe partial class TARGET_I_PDU_REFTARGET_I_PDU_REF
     {
@@ -176,7 +176,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-    // 002_ASLL/src/GenAutosarLib.Log/Galmeno2023.cs: the Error names its two references throw (an attribute read twice,
+    // 002_ASLL/src/ValreRex.ASLL/AGE_CONSTRAINTTIMING_CONDITION_REF.cs: the Error names its two references throw (an attribute read twice,
     // the mandatory DEST missing)
     public partial class AGE_CONSTRAINTTIMING_CONDITION_REF
     {
@@ -201,7 +201,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-    // 002_ASLL/src/Neues_Projekt5/V20/Src/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING.cs: the attribute names it reads through c
+    // 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF.cs: the attribute names it reads through c
     internal static partial class c
     {
         internal const string sADX__DEST = "DEST";
@@ -215,7 +215,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-    // 002_ASLL/src/ASLL/MODE_IN_BSW_INSTANCE_REF.cs: ARObject.Identifier switches on that each written object is followed
+    // 002_ASLL/src/ValreRex.ASLL/MODE_IN_BSW_INSTANCE_REF.cs: ARObject.Identifier switches on that each written object is followed
     // by its identity (off unless a caller sets it); Compare9UpperLetter: the tag name stands at p in the char buffer.
     internal static partial class ARObject
     {

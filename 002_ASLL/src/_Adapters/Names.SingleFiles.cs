@@ -1,12 +1,12 @@
 // Names that single files use.
 
-// 002_ASLL/src/ASLL/GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS.cs aliases these namespaces (c, d) and names nothing in them
+// 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS.cs aliases these namespaces (c, d) and names nothing in them
 namespace ValreRex.ASLL.SYSTEM_KOMPONENTEN_UND_VARIANTENMANAGEMENT { }
 namespace ValreRex.ASLL.AUTOSAR_CLASSIC_PLATFORM { }
 
 namespace ValreRex.ASLL
 {
-    // 002_ASLL/src/ASLL/Schema49/Extension/EcucAddInfoParamValuedefinitionRef.cs: "if (IsDisposed) Exception_CheckDisposed();"
+    // 002_ASLL/src/ValreRex.ASLL/EcucAddInfoParamValuedefinitionRef.cs: "if (IsDisposed) Exception_CheckDisposed();"
     // opens ToXml: the licence guard
     public partial class ECUC_ADD_INFO_PARAM_VALUEDEFINITION_REF
     {
@@ -17,7 +17,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.DevTools
 {
-    // 002_ASLL/src/Galmeno/ValreRex/src/ASLL/COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS.cs: ToXml hands a
+    // 002_ASLL/src/ValreRex.ASLL/COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS.cs: ToXml hands a
     // failure of its writer to Dev.Oops: reported, then passed on to the caller
     internal static class Dev
     {
@@ -33,7 +33,7 @@ namespace d.h
 {
     internal partial class oop
     {
-        // 002_ASLL/src/Norm_ASLL/49.0.0/SenderReceiverToSignalGroupMapping.cs: d.h.oop.assert(arg != null) opens
+        // 002_ASLL/src/ValreRex.ASLL/SenderReceiverToSignalGroupMapping.cs: d.h.oop.assert(arg != null) opens
         // ToXml / FromXml: the licence guard, then the debug assertion
         internal static void assert(bool condition)
         {
@@ -41,12 +41,12 @@ namespace d.h
             global::System.Diagnostics.Debug.Assert(condition);
         }
 
-        // 002_ASLL/src/TrafficABSC.cs: d.h.oop.Parameter(this or null, text) opens ToXml / FromXml: the licence guard
+        // 002_ASLL/src/ValreRex.ASLL/IDSM_TRAFFIC_LIMITATION.cs: d.h.oop.Parameter(this or null, text) opens ToXml / FromXml: the licence guard
         internal static void Parameter(object o, string s) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 }
 
-namespace ValreRex.Xml.Helper.Masks { }     // aliased (m) by 002_ASLL/src/Wiper/Schemas/ARXML/_generated_SystemDesc/MODE-DECLARATION-GROUPINITIAL-MODE-REF.cs, names nothing
+namespace ValreRex.Xml.Helper.Masks { }     // aliased (m) by 002_ASLL/src/ValreRex.ASLL/MODE-DECLARATION-GROUPINITIAL-MODE-REF.cs, names nothing
 namespace ValreRex.ASLL.ASLL_Resources { }  // aliased (Res) by the same file, names nothing
 
 namespace ValreRex.ASLL
@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    // XML2ARXX.SharpAL/ASLLv491/BSW_ASYNCHRONOUS_SERVER_CALL_POINT.cs: m_repeat_scan = 0 opens ToXml / FromXml: the licence guard
+    // ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_POINT.cs: m_repeat_scan = 0 opens ToXml / FromXml: the licence guard
     public partial class BSW_ASYNCHRONOUS_SERVER_CALL_POINT
     {
         static int s_repeat_scan;
@@ -79,7 +79,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.Toolbox.DevTools
 {
-    // 002_ASLL/src/ASSR_large/ASSR_AUTOSAR/ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs: TbFunctions.CloseData() opens
+    // 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs: TbFunctions.CloseData() opens
     // ToXml / FromXml: the licence guard
     internal static class TbFunctions
     {
@@ -87,14 +87,14 @@ namespace ValreRex.Toolbox.DevTools
     }
 }
 
-// 002_ASLL/src/C_/ARXML/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF.cs aliases these (r, w)
+// 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF.cs aliases these (r, w)
 // and names nothing in them
 namespace ValreRex.Xml.Helper.XmlReader2 { }
 namespace ValreRex.Xml.Helper.XmlWriter2 { }
 
 namespace ValreRex.ASLL
 {
-    // ASLL_49/ISO17987v049_subspace/CAN_TP_CONNECTION_Section.cs: Trace.Assert(m_Data_Check_Bit == 0xd3e13cce6d0b897f) opens
+    // ValreRex.ASLL/CAN_TP_CONNECTIONCAN_TP_CHANNEL_REF.cs: Trace.Assert(m_Data_Check_Bit == 0xd3e13cce6d0b897f) opens
     // ToXml / FromXml: the licence guard, then the check value
     public partial class CAN_TP_CONNECTIONCAN_TP_CHANNEL_REF
     {
@@ -110,14 +110,14 @@ namespace ValreRex.ASLL
 {
     internal static partial class DevTools
     {
-        // UnitTests/Cpo/ASLL/ASLL.cs: DevTools.AddCall() opens ToXml / FromXml: the licence guard
+        // ValreRex.ASLL/BSW_MODULE_DESCRIPTIONREQUIRED_DATAS.cs: DevTools.AddCall() opens ToXml / FromXml: the licence guard
         internal static void AddCall() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
     }
 }
 
 namespace ValreRex.Xml.Helper
 {
-    // 002_ASLL/src/OOP/MODE_TRANSITIONENTERED_MODE_REF._.cs: an attribute value or the element text, XML characters escaped
+    // 002_ASLL/src/ValreRex.ASLL/MODE_TRANSITIONENTERED_MODE_REF._.cs: an attribute value or the element text, XML characters escaped
     internal static class InfigsData
     {
         internal static void ToXmlA(XmlStreamWriter sbXml, string sValue) => sbXml.WriteEscaped(sValue);
@@ -128,7 +128,7 @@ namespace ValreRex.Xml.Helper
 
 namespace ValreRex.Xml.Helper
 {
-    // ASLL/ASLL/P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF.cs: thrown by ToXml for a missing argument
+    // ValreRex.ASLL/P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF.cs: thrown by ToXml for a missing argument
     internal class XmlExportException : global::System.Exception
     {
         internal Error ErrorCode { get; }
@@ -158,7 +158,7 @@ namespace ValreRex.Xml.Helper
     }
 }
 
-// FISupport/Types/simple/ENUM/SENDER_INTENT_ENUM.cs: XML names of SENDER_INTENT_ENUM__SIMPLE (index = enum value)
+// ValreRex.ASLL/SENDER_INTENT_ENUM.cs: XML names of SENDER_INTENT_ENUM__SIMPLE (index = enum value)
 namespace ValreRex.ASLL
 {
     internal static partial class XmlConvert
@@ -166,13 +166,13 @@ namespace ValreRex.ASLL
         internal static readonly string[] ASLL__SENDER_INTENT_ENUM__SIMPLE = { "WILL-SEND", "WONT-SEND" };
     }
 
-    // ValreRex/ASLL/ARXML.cs: XML name of a PROCESS__SUBTYPES_ENUM value
+    // ValreRex.ASLL/DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF.cs: XML name of a PROCESS__SUBTYPES_ENUM value
     internal static partial class PROCESS__SUBTYPES_ENUM_Converter
     {
         internal static string EnumToARXML(int value) => sa_PROCESS__SUBTYPES_ENUM[value];
     }
 
-    // ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs: the line end written after an element
+    // ValreRex.ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs: the line end written after an element
     internal static partial class GBL
     {
         internal const string XML_NEWLINE = "\r\n";
@@ -181,7 +181,7 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.ASLL
 {
-    // VALREREX_GENERATED/ValreRex.ASLL/_Actuators__Motion_Primitives.cs: the room the S and T attribute values take in
+    // ValreRex.ASLL/_Actuators__Motion_Primitives.cs: the room the S and T attribute values take in
     // the writers' capacity estimates (8 bytes a character, as the other writers count)
     public partial class ARObjectBase
     {
@@ -194,14 +194,14 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.Xml.Helper
 {
-    // source/JavaKeep/ValreRex/AutosarADMIN.cs: the DEST label tables (index = enum value)
+    // ValreRex.ASLL/PROCESSEXECUTABLE_REF.cs: the DEST label tables (index = enum value)
     internal static class EnumLut
     {
         internal static readonly string[] strEXECUTABLE__SUBTYPES_ENUM = global::ValreRex.ASLL.EnumItems.EXECUTABLE__SUBTYPES__Items;
         internal static readonly string[] strSECURITY_EVENT_DEFINITION__SUBTYPES_ENUM = global::ValreRex.ASLL.EnumNameTables.SECURITY_EVENT_DEFINITION__SUBTYPES_ENUM;
     }
 
-    // ASLL_27.02.26_49_0_0/ARPaths.cs: an attribute value or the element text, XML characters escaped
+    // ValreRex.ASLL/STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF.cs: an attribute value or the element text, XML characters escaped
     internal static class XmlEnc
     {
         internal static void Append(XmlStreamWriter sbXml, string sValue) => sbXml.WriteEscaped(sValue);
@@ -212,7 +212,7 @@ namespace ValreRex.ASLL
 {
     internal static partial class c
     {
-        // Model/_51_User_se/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF.cs: an attribute
+        // ValreRex.ASLL/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF.cs: an attribute
         // value or the element text, XML characters escaped
         internal static class clConvertToXml
         {
@@ -220,7 +220,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    // ASLL/ARObjectBase.2.cs: the chars its writer writes as they are
+    // ValreRex.ASLL/R_PORT_PROTOTYPE_PROPS.cs: the chars its writer writes as they are
     public partial class R_PORT_PROTOTYPE_PROPS
     {
         static class Constants
@@ -229,7 +229,7 @@ namespace ValreRex.ASLL
         }
     }
 
-    // ARXML/_Generated__ValreRex_2_ASLL/WAIT_POINTTRIGGER_REF.cs: the DEST label table (RTE_EVENT__SUBTYPES_ENUM)
+    // ValreRex.ASLL/WAIT_POINTTRIGGER_REF.cs: the DEST label table (RTE_EVENT__SUBTYPES_ENUM)
     public partial class WAIT_POINTTRIGGER_REF
     {
         static readonly string[] g_oaRTE__EVENT__SUBTYPES_ENUM = SubtypeNames.RteEvents;
@@ -240,11 +240,11 @@ namespace ValreRex.ASLL
 
 namespace ValreRex.Xml.Helper
 {
-    // ASLL/src/SOMEIP_SERVICE_INTERFACE_DEPLOYMENT/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs: how the
+    // ValreRex.ASLL/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs: how the
     // text scanned up to a character is kept (the start tag's attributes are skipped, so it is not read)
     internal enum StringOptions { None, TrimRight }
 
-    // _13_ASLL_2024_02_07/ASLL_2024_02_07/77137_DO_IP_ROUTING_ACTIVATION_CONFIRMATION_NEEDSSHORT_NAME_FRAGMENTS.cs: the XML
+    // ValreRex.ASLL/DO_IP_ROUTING_ACTIVATION_CONFIRMATION_NEEDSSHORT_NAME_FRAGMENTS.cs: the XML
     // name of the items of a list property
     [global::System.AttributeUsage(global::System.AttributeTargets.Property | global::System.AttributeTargets.Field)]
     internal sealed class XmlListFieldAttribute : global::System.Attribute

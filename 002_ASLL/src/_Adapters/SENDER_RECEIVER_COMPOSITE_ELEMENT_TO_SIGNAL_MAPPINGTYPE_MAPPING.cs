@@ -1,7 +1,7 @@
 // SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING's TYPE-MAPPING. No file holds more than its field (the
-// choice, ValreRex.ASLL/Classes/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs); these are the write and read
-// halves its holder (ValreRex/source/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs) calls, in the shape of
-// SENDER-REC-RECORD-ELEMENT-MAPPING's COMPLEX-TYPE-MAPPING (dev/Projects/ASLL/ASLL_AUTO.cs), which has the same choice.
+// choice, ValreRex.ASLL/SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGTYPE_MAPPING.cs); these are the write and read
+// halves its holder (ValreRex.ASLL/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs) calls, in the shape of
+// SENDER-REC-RECORD-ELEMENT-MAPPING's COMPLEX-TYPE-MAPPING (ValreRex.ASLL/SENDER_REC_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF.cs), which has the same choice.
 // The file waits with its holder on the two left-out choice classes (LeftOut.props).
 using ValreRex.Xml.Helper;
 

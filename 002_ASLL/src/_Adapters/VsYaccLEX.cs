@@ -1,4 +1,4 @@
-// The namespace Aslla/Core/ValreRex.ASLL/SecureCommunicationFreshnessPropsShortNameFragments.cs imports for its
+// The namespace ValreRex.ASLL/SecureCommunicationFreshnessPropsShortNameFragments.cs imports for its
 // scanner type LEX<char>; that file now reads through global::Native.XmlStreamScanner, so the namespace holds nothing.
 namespace ValreRex.VsYaccLEX
 {

@@ -1808,7 +1808,7 @@ internal static class XmlStreamWriterAliases {
  internal static XmlStreamWriter MakeXmlRoom(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter MarkEndTag(this XmlStreamWriter w, string a0) { w.WriteEndTag(a0); return w; }  // ENDTAG
  internal static XmlStreamWriter MarkEstimate(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
- internal static int MaxByteCount(this XmlStreamWriter w, string a0) => a0 == null ? 0 : a0.Length * 8;  // SIZE: room a value takes in a capacity estimate (ValreRex/ASLL/ARXML.cs)
+ internal static int MaxByteCount(this XmlStreamWriter w, string a0) => a0 == null ? 0 : a0.Length * 8;  // SIZE: room a value takes in a capacity estimate (ValreRex.ASLL/DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF.cs)
  internal static XmlStreamWriter MaxForwardSize(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter MaxLen(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE
  internal static XmlStreamWriter MaxLength(this XmlStreamWriter w, uint a0) { w.EnsureCapacity((uint)a0); return w; }  // ENSURE

@@ -1,4 +1,4 @@
-// 003_MDXLL/src/00_DesktopI5_2nd/Source/ValreRex.MDXLL/DATA_CONSTR_REF_SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_REF_SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F0 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
@@ -16,7 +16,7 @@ namespace ValreRex.Xml.Dialects.F0 { internal static unsafe class D { extension(
       internal string GetQuoteString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/01.ZALREREN/MDXLL/DomainObjects/Generated/SW_GENERIC_AXIS_PARAM_TYPE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_PARAM_TYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F1 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint uiOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pcXMLString => (char*)s.CharBuffer;
@@ -31,7 +31,7 @@ namespace ValreRex.Xml.Dialects.F1 { internal static unsafe class D { extension(
       internal int scanIndex(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/02_Merged/MDXLL/MDXLL/Tellenix.Catia.R418.InterfaceDefinition/accSWServicePrototypeRef.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_PROTOTYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F2 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -51,7 +51,7 @@ namespace ValreRex.Xml.Dialects.F2 { internal static unsafe class D { extension(
       internal int ReadEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/1.2.02/ARXML_Files/CS/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_REFSType.cs
 namespace ValreRex.Xml.Dialects.F3 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* start => (char*)s.CharBuffer;
@@ -65,7 +65,7 @@ namespace ValreRex.Xml.Dialects.F3 { internal static unsafe class D { extension(
       internal string ScanStringToAttributeClosingQuote() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ASAM/MDXLL/UNIT_GROUPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/UNIT_GROUPType.cs
 namespace ValreRex.Xml.Dialects.F4 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptText => (char*)s.CharBuffer;
@@ -83,7 +83,7 @@ namespace ValreRex.Xml.Dialects.F4 { internal static unsafe class D { extension(
       internal string Get_identifier() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/BeginnerStarter/src/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MSRSW.cs
 namespace ValreRex.Xml.Dialects.F5 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iCurrentXmlRead { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXmlRead => (char*)s.CharBuffer;
@@ -99,7 +99,7 @@ namespace ValreRex.Xml.Dialects.F5 { internal static unsafe class D { extension(
       internal string XmlScanUTF16Attribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/COMPU-RATIONAL-COEFFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU-RATIONAL-COEFFSType.cs
 namespace ValreRex.Xml.Dialects.F6 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint UnBufferedPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* UnBuffered => (char*)s.CharBuffer;
@@ -116,7 +116,7 @@ namespace ValreRex.Xml.Dialects.F6 { internal static unsafe class D { extension(
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/COMPU_METHODType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_METHODType.cs
 namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* buffer => (char*)s.CharBuffer;
@@ -131,7 +131,7 @@ namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D { extension(
       internal string ScanAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/C_/MDXLL/BASE_TYPESType.Generated.cs
+// 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPESType.Generated.cs
 namespace ValreRex.Xml.Dialects.F8 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* Buffer => (byte*)s.CharBuffer;
@@ -149,7 +149,7 @@ namespace ValreRex.Xml.Dialects.F8 { internal static unsafe class D { extension(
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/C_/MDXLL/BASE_TYPE_ENCODINGType.Generated.cs
+// 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPE_ENCODINGType.Generated.cs
 namespace ValreRex.Xml.Dialects.F9 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -164,7 +164,7 @@ namespace ValreRex.Xml.Dialects.F9 { internal static unsafe class D { extension(
       internal string ReadInnerText() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/C_/MDXLL/BASE_TYPE_SIZEType.Generated.cs
+// 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPE_SIZEType.Generated.cs
 namespace ValreRex.Xml.Dialects.F10 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -179,7 +179,7 @@ namespace ValreRex.Xml.Dialects.F10 { internal static unsafe class D { extension
       internal string ReadInnerText() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/C_/MDXLL/src/MDXLLxml.1.2.0.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ADDR_METHODSType.cs
 namespace ValreRex.Xml.Dialects.F11 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -197,7 +197,7 @@ namespace ValreRex.Xml.Dialects.F11 { internal static unsafe class D { extension
       internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/C_/SW-SERVICE-ARGType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-ARGType.cs
 namespace ValreRex.Xml.Dialects.F12 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -215,7 +215,7 @@ namespace ValreRex.Xml.Dialects.F12 { internal static unsafe class D { extension
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/CheckMEM.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_SIZEType.cs
 namespace ValreRex.Xml.Dialects.F13 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* w => (char*)s.CharBuffer;
@@ -228,7 +228,7 @@ namespace ValreRex.Xml.Dialects.F13 { internal static unsafe class D { extension
       internal string Scan_AccumString() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/Customer/2025/EASYII/EST04_MCDXLoader/MDXLL/SW_CPU_SPECType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CPU_SPECType.cs
 namespace ValreRex.Xml.Dialects.F14 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ua { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pa => (char*)s.CharBuffer;
@@ -243,7 +243,7 @@ namespace ValreRex.Xml.Dialects.F14 { internal static unsafe class D { extension
       internal string ScanUnescapeAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Customer/2025/EASYII/EST04_MCDXLoader/MDXLL/SW_DATA_DEF_PROPS_SYSCONDSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_DATA_DEF_PROPS_SYSCONDSType.cs
 namespace ValreRex.Xml.Dialects.F15 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ua { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pa => (char*)s.CharBuffer;
@@ -258,7 +258,7 @@ namespace ValreRex.Xml.Dialects.F15 { internal static unsafe class D { extension
       internal string ScanUnescapeAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/DRAVIVIO/RXL.Generator/Src/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/ScanText.cs
 namespace ValreRex.Xml.Dialects.F16 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -277,7 +277,7 @@ namespace ValreRex.Xml.Dialects.F16 { internal static unsafe class D { extension
       internal int ReadEnumAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/Desktop/GalmenoITC++/VTTCP/autosar_RccClassic_4_2_1/SW_ACCESSED_VARIABLEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_VARIABLEType.cs
 namespace ValreRex.Xml.Dialects.F17 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iParse { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pChar => (char*)s.CharBuffer;
@@ -294,7 +294,7 @@ namespace ValreRex.Xml.Dialects.F17 { internal static unsafe class D { extension
       internal string ReadAttrStringI() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/EvriLia/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DISPLAY_FORMATType.cs
 namespace ValreRex.Xml.Dialects.F18 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXmlData => (char*)s.CharBuffer;
@@ -308,7 +308,7 @@ namespace ValreRex.Xml.Dialects.F18 { internal static unsafe class D { extension
       internal string ReadStringBefore() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/Examples/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MDXLL.cs
 namespace ValreRex.Xml.Dialects.F19 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -324,7 +324,7 @@ namespace ValreRex.Xml.Dialects.F19 { internal static unsafe class D { extension
       internal string __n2b556f842dd784d15915e97c() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/FentaTra.MDMProvider.Cls/MDXLL/Model/SW_VARIABLESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLESType.cs
 namespace ValreRex.Xml.Dialects.F20 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iNext { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStrings => (char*)s.CharBuffer;
@@ -342,7 +342,7 @@ namespace ValreRex.Xml.Dialects.F20 { internal static unsafe class D { extension
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/Ligths/Ligths.Xml/STEP-AP242-ENTITIES-20210129/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/UNITSType.cs
 namespace ValreRex.Xml.Dialects.F21 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -362,7 +362,7 @@ namespace ValreRex.Xml.Dialects.F21 { internal static unsafe class D { extension
       internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDX-LL/Generated/SW_INTERFACE_MAPPINGType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_MAPPINGType.cs
 namespace ValreRex.Xml.Dialects.F22 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_hPin => (char*)s.CharBuffer;
@@ -379,7 +379,7 @@ namespace ValreRex.Xml.Dialects.F22 { internal static unsafe class D { extension
       internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDX.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_ACCESS_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F23 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
@@ -393,7 +393,7 @@ namespace ValreRex.Xml.Dialects.F23 { internal static unsafe class D { extension
       internal string ReadContent() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDX/MASKType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MASKType.cs
 namespace ValreRex.Xml.Dialects.F24 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -408,7 +408,7 @@ namespace ValreRex.Xml.Dialects.F24 { internal static unsafe class D { extension
       internal string Helper_XmlScanValueTail() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDX/MATCHING_DCIType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MATCHING_DCIType.cs
 namespace ValreRex.Xml.Dialects.F25 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -426,7 +426,7 @@ namespace ValreRex.Xml.Dialects.F25 { internal static unsafe class D { extension
       internal string Helper_XmlScanValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDX/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_PROTOTYPEType.cs
 namespace ValreRex.Xml.Dialects.F26 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iB { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pB => (char*)s.CharBuffer;
@@ -442,7 +442,7 @@ namespace ValreRex.Xml.Dialects.F26 { internal static unsafe class D { extension
       internal string ScanName() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDX/SW_PROCESS_LISTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_PROCESS_LISTSType.cs
 namespace ValreRex.Xml.Dialects.F27 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_k { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_Text => (char*)s.CharBuffer;
@@ -460,7 +460,7 @@ namespace ValreRex.Xml.Dialects.F27 { internal static unsafe class D { extension
       internal string ScanAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXL/AbstractionLayerMDXL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_EXPORTType.cs
 namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nCharTransferBuffer { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pCharTransferBuffer => (char*)s.CharBuffer;
@@ -477,7 +477,7 @@ namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D { extension
       internal string ScanXmlToU1BufferAsString() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXL/autogenerated/ValreRex.MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_USAGEType.cs
 namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pc => (char*)s.CharBuffer;
@@ -497,7 +497,7 @@ namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D { extension
       internal int scan_INTERVAL_TYPE_ATTVALUE(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL-2.0/ValreRex.MDXLL.Ed/SW_CALPRMType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRMType.cs
 namespace ValreRex.Xml.Dialects.F30 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -515,7 +515,7 @@ namespace ValreRex.Xml.Dialects.F30 { internal static unsafe class D { extension
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL.2.cs
+// 003_MDXLL/src/ValreRex.MDXLL/OFFSET_SI_TO_UNITType.cs
 namespace ValreRex.Xml.Dialects.F31 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
@@ -531,7 +531,7 @@ namespace ValreRex.Xml.Dialects.F31 { internal static unsafe class D { extension
       internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL.3.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_IMPL_POLICYType.cs
 namespace ValreRex.Xml.Dialects.F32 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nNamePos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* sName => (char*)s.CharBuffer;
@@ -551,7 +551,7 @@ namespace ValreRex.Xml.Dialects.F32 { internal static unsafe class D { extension
       internal string ScanCDATA() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL.4.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SCALE_CONSTRSType.cs
 namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint NamesSpaceOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* NamesSpace => (byte*)s.CharBuffer;
@@ -570,7 +570,7 @@ namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D { extension
       internal string ReadContentToEndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL.5.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTR_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F34 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _iChar { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* _lpcString => (byte*)s.CharBuffer;
@@ -588,7 +588,7 @@ namespace ValreRex.Xml.Dialects.F34 { internal static unsafe class D { extension
       internal string ReadXmlValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL.7.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_OFFSETType.cs
 namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pszText => (char*)s.CharBuffer;
@@ -606,7 +606,7 @@ namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D { extension
       internal string GetCDATA() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SCHEDULING_SPECType.cs
 namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string aQualifiedNames { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
@@ -621,7 +621,7 @@ namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D { extension
       internal int XmltGetAttributeEnumOrZero(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL/COMPU_SCALEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_SCALEType.cs
 namespace ValreRex.Xml.Dialects.F37 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iXml { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pXml => (char*)s.CharBuffer;
@@ -638,7 +638,7 @@ namespace ValreRex.Xml.Dialects.F37 { internal static unsafe class D { extension
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/CSE-CODEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/CSE-CODEType.cs
 namespace ValreRex.Xml.Dialects.F38 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* buffer => (byte*)s.CharBuffer;
@@ -652,7 +652,7 @@ namespace ValreRex.Xml.Dialects.F38 { internal static unsafe class D { extension
       internal string ScanInnerXml() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/ClassLibrary/cs/SYSC_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SYSC_REFType.cs
 namespace ValreRex.Xml.Dialects.F39 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _ucEnd => (char*)s.CharBuffer;
@@ -667,7 +667,7 @@ namespace ValreRex.Xml.Dialects.F39 { internal static unsafe class D { extension
       internal int ScanAndResolveAttrValMax(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL/ClassLibrary/cs/SYSC_STRING_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SYSC_STRING_REFType.cs
 namespace ValreRex.Xml.Dialects.F40 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _ucEnd => (char*)s.CharBuffer;
@@ -682,7 +682,7 @@ namespace ValreRex.Xml.Dialects.F40 { internal static unsafe class D { extension
       internal int ScanAndResolveAttrValMax(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL/Classes/SW-COLLECTION-REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-COLLECTION-REFType.cs
 namespace ValreRex.Xml.Dialects.F41 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint uBufferPtr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pu16Buffer => (char*)s.CharBuffer;
@@ -698,7 +698,7 @@ namespace ValreRex.Xml.Dialects.F41 { internal static unsafe class D { extension
       internal int GetEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL/Classes/SW-COLLECTION-REFsType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-COLLECTION-REFsType.cs
 namespace ValreRex.Xml.Dialects.F42 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint uBufferPtr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pu16Buffer => (byte*)s.CharBuffer;
@@ -716,7 +716,7 @@ namespace ValreRex.Xml.Dialects.F42 { internal static unsafe class D { extension
       internal string GetAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/DATA_CONSTRType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTRType.cs
 namespace ValreRex.Xml.Dialects.F43 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* cScan => (char*)s.CharBuffer;
@@ -731,7 +731,7 @@ namespace ValreRex.Xml.Dialects.F43 { internal static unsafe class D { extension
       internal string ReadStringValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/DataObjects/MDXLL_MAX_BASE_TYPE_SIZEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MAX_BASE_TYPE_SIZEType.cs
 namespace ValreRex.Xml.Dialects.F44 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pbBufPosStart => (byte*)s.CharBuffer;
@@ -745,7 +745,7 @@ namespace ValreRex.Xml.Dialects.F44 { internal static unsafe class D { extension
       internal string SimpleTypeContentError() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/DataObjects/MDXLL_MEM_ALIGNMENTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MEM_ALIGNMENTType.cs
 namespace ValreRex.Xml.Dialects.F45 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pbBufPosStart => (byte*)s.CharBuffer;
@@ -759,7 +759,7 @@ namespace ValreRex.Xml.Dialects.F45 { internal static unsafe class D { extension
       internal string SimpleTypeContentError() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/Decoder/SW_VARIABLE_REF_SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_REF_SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F46 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -777,7 +777,7 @@ namespace ValreRex.Xml.Dialects.F46 { internal static unsafe class D { extension
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDGSType.cs
 namespace ValreRex.Xml.Dialects.F47 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pBuf => (byte*)s.CharBuffer;
@@ -794,7 +794,7 @@ namespace ValreRex.Xml.Dialects.F47 { internal static unsafe class D { extension
       internal void UnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated/DATEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATEType.cs
 namespace ValreRex.Xml.Dialects.F48 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nCharIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pChar => (char*)s.CharBuffer;
@@ -809,7 +809,7 @@ namespace ValreRex.Xml.Dialects.F48 { internal static unsafe class D { extension
       internal string ScanEndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated/DOC_REVISIONType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DOC_REVISIONType.cs
 namespace ValreRex.Xml.Dialects.F49 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nCharIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pChar => (char*)s.CharBuffer;
@@ -827,7 +827,7 @@ namespace ValreRex.Xml.Dialects.F49 { internal static unsafe class D { extension
       internal string ScanAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated/SW_FEATURE_INTERFACESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_INTERFACESType.cs
 namespace ValreRex.Xml.Dialects.F50 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ptrCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_ptrStart => (char*)s.CharBuffer;
@@ -844,7 +844,7 @@ namespace ValreRex.Xml.Dialects.F50 { internal static unsafe class D { extension
       internal string AttributeValueToString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated/SW_FEATURE_OWNED_ELEMENT_SETType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_OWNED_ELEMENT_SETType.cs
 namespace ValreRex.Xml.Dialects.F51 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ptrCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_ptrStart => (char*)s.CharBuffer;
@@ -861,7 +861,7 @@ namespace ValreRex.Xml.Dialects.F51 { internal static unsafe class D { extension
       internal string AttributeValueToString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated/sw/bin/SW_MIN_AXIS_POINTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MIN_AXIS_POINTSType.cs
 namespace ValreRex.Xml.Dialects.F52 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -880,7 +880,7 @@ namespace ValreRex.Xml.Dialects.F52 { internal static unsafe class D { extension
       internal string ReadPendingText() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/MDXLL/INTERNAL_CONSTRSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/INTERNAL_CONSTRSType.cs
 namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int m_iCurTag { get => s.TagDepth; set => s.TagDepth = value; }
@@ -897,7 +897,7 @@ namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D { extension
       internal string GetAttrValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/ISO_15926-7_XML_Schema_v1.1/Served/Schema/BASE_TYPE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F54 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -913,7 +913,7 @@ namespace ValreRex.Xml.Dialects.F54 { internal static unsafe class D { extension
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/ISO_15926-7_XML_Schema_v1.1/Served/Schema/BIT_POSITIONType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/BIT_POSITIONType.cs
 namespace ValreRex.Xml.Dialects.F55 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -928,7 +928,7 @@ namespace ValreRex.Xml.Dialects.F55 { internal static unsafe class D { extension
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/LABELType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/LABELType.cs
 namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string saAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -942,7 +942,7 @@ namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D { extension
       internal string ReadContents() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/3.4.sio.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_V_PROPType.cs
 namespace ValreRex.Xml.Dialects.F57 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pData => (char*)s.CharBuffer;
@@ -962,7 +962,7 @@ namespace ValreRex.Xml.Dialects.F57 { internal static unsafe class D { extension
       internal string GetVStringNotProtected() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/COMPU_DENOMINATORType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_DENOMINATORType.cs
 namespace ValreRex.Xml.Dialects.F58 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Chars => (char*)s.CharBuffer;
@@ -979,7 +979,7 @@ namespace ValreRex.Xml.Dialects.F58 { internal static unsafe class D { extension
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/COMPU_INTERNAL_TO_PHYSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_INTERNAL_TO_PHYSType.cs
 namespace ValreRex.Xml.Dialects.F59 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Chars => (char*)s.CharBuffer;
@@ -996,7 +996,7 @@ namespace ValreRex.Xml.Dialects.F59 { internal static unsafe class D { extension
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/Generated/PulpoMDXLL1.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CPU_MEM_SEG_REFType.cs
 namespace ValreRex.Xml.Dialects.F60 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uCurrentTagCharIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pustrCurrentTags => (char*)s.CharBuffer;
@@ -1017,7 +1017,7 @@ namespace ValreRex.Xml.Dialects.F60 { internal static unsafe class D { extension
       internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/PHYSICAL_DIMENSIONType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/PHYSICAL_DIMENSIONType.cs
 namespace ValreRex.Xml.Dialects.F61 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -1035,7 +1035,7 @@ namespace ValreRex.Xml.Dialects.F61 { internal static unsafe class D { extension
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/SW-RECORD-LAYOUT-GROUP-AXISType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-AXISType.cs
 namespace ValreRex.Xml.Dialects.F62 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string m_Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_Xml => s.LineNumber;
@@ -1049,7 +1049,7 @@ namespace ValreRex.Xml.Dialects.F62 { internal static unsafe class D { extension
       internal string GetChars() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/SW-RECORD-LAYOUT-GROUP-FROMType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-FROMType.cs
 namespace ValreRex.Xml.Dialects.F63 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string m_Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_Xml => s.LineNumber;
@@ -1063,7 +1063,7 @@ namespace ValreRex.Xml.Dialects.F63 { internal static unsafe class D { extension
       internal string GetChars() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/SW-RECORD-LAYOUT-GROUP-INDEXType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-INDEXType.cs
 namespace ValreRex.Xml.Dialects.F64 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string m_Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_Xml => s.LineNumber;
@@ -1077,7 +1077,7 @@ namespace ValreRex.Xml.Dialects.F64 { internal static unsafe class D { extension
       internal string GetChars() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/ValreRex.MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_AEREFType.cs
 namespace ValreRex.Xml.Dialects.F65 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pChars => (char*)s.CharBuffer;
@@ -1094,7 +1094,7 @@ namespace ValreRex.Xml.Dialects.F65 { internal static unsafe class D { extension
       internal string ScanAttribValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/Model/SW_NUMBER_OF_AXIS_POINTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_NUMBER_OF_AXIS_POINTSType.cs
 namespace ValreRex.Xml.Dialects.F66 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1112,7 +1112,7 @@ namespace ValreRex.Xml.Dialects.F66 { internal static unsafe class D { extension
       internal char* Buffer => (char*)s.CharBuffer;
 } } }
 
-// 003_MDXLL/src/MDXLL/OPTIONSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/OPTIONSType.cs
 namespace ValreRex.Xml.Dialects.F67 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -1130,7 +1130,7 @@ namespace ValreRex.Xml.Dialects.F67 { internal static unsafe class D { extension
       internal string ScanAttributeValueQuotes() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/OdxStl/Generated/SW_PROCESS_LISTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_PROCESS_LISTType.cs
 namespace ValreRex.Xml.Dialects.F68 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iLengthScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* szXmlLookAhead => (char*)s.CharBuffer;
@@ -1148,7 +1148,7 @@ namespace ValreRex.Xml.Dialects.F68 { internal static unsafe class D { extension
       internal string ScanAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/Out/SW_DATA_DICTIONARY_SPECType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_DATA_DICTIONARY_SPECType.cs
 namespace ValreRex.Xml.Dialects.F69 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -1166,7 +1166,7 @@ namespace ValreRex.Xml.Dialects.F69 { internal static unsafe class D { extension
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SD.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDType.cs
 namespace ValreRex.Xml.Dialects.F70 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pData => (char*)s.CharBuffer;
@@ -1180,7 +1180,7 @@ namespace ValreRex.Xml.Dialects.F70 { internal static unsafe class D { extension
       internal string ScanText_PostDoc() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SDGType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDGType.cs
 namespace ValreRex.Xml.Dialects.F71 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
@@ -1198,7 +1198,7 @@ namespace ValreRex.Xml.Dialects.F71 { internal static unsafe class D { extension
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDG_CAPTION_REFType.cs
 namespace ValreRex.Xml.Dialects.F72 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pData => (char*)s.CharBuffer;
@@ -1213,7 +1213,7 @@ namespace ValreRex.Xml.Dialects.F72 { internal static unsafe class D { extension
       internal int ReadFromStringSet(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-ADDR-METHODType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-ADDR-METHODType.cs
 namespace ValreRex.Xml.Dialects.F73 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufXml { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* bufXml => (byte*)s.CharBuffer;
@@ -1230,7 +1230,7 @@ namespace ValreRex.Xml.Dialects.F73 { internal static unsafe class D { extension
       internal string ScanAttributeValueAndEnd() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-AXIS-TYPE-REF-SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-AXIS-TYPE-REF-SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F74 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iCurPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* aBuffer => (char*)s.CharBuffer;
@@ -1248,7 +1248,7 @@ namespace ValreRex.Xml.Dialects.F74 { internal static unsafe class D { extension
       internal void UnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-CALPRM-IMPLSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CALPRM-IMPLSType.cs
 namespace ValreRex.Xml.Dialects.F75 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -1266,7 +1266,7 @@ namespace ValreRex.Xml.Dialects.F75 { internal static unsafe class D { extension
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-CLASS-ATTR-IMPL-REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CLASS-ATTR-IMPL-REFType.cs
 namespace ValreRex.Xml.Dialects.F76 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nParseOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string m_szNeedTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1282,7 +1282,7 @@ namespace ValreRex.Xml.Dialects.F76 { internal static unsafe class D { extension
       internal byte* m_pBuffer => (byte*)s.CharBuffer;
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-CLASS-REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CLASS-REFType.cs
 namespace ValreRex.Xml.Dialects.F77 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nParseOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string m_szNeedTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1298,7 +1298,7 @@ namespace ValreRex.Xml.Dialects.F77 { internal static unsafe class D { extension
       internal byte* m_pBuffer => (byte*)s.CharBuffer;
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-CODE-SYNTAXESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CODE-SYNTAXESType.cs
 namespace ValreRex.Xml.Dialects.F78 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_i1 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_arrsInputChars => (char*)s.CharBuffer;
@@ -1315,7 +1315,7 @@ namespace ValreRex.Xml.Dialects.F78 { internal static unsafe class D { extension
       internal string GetAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-COLLECTIONType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-COLLECTIONType.cs
 namespace ValreRex.Xml.Dialects.F79 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ip { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
@@ -1333,7 +1333,7 @@ namespace ValreRex.Xml.Dialects.F79 { internal static unsafe class D { extension
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-COMPONENT-SPECType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-COMPONENT-SPECType.cs
 namespace ValreRex.Xml.Dialects.F80 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPointer { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* cpInp => (char*)s.CharBuffer;
@@ -1350,7 +1350,7 @@ namespace ValreRex.Xml.Dialects.F80 { internal static unsafe class D { extension
       internal string ScanAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-COMPONENTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-COMPONENTSType.cs
 namespace ValreRex.Xml.Dialects.F81 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPointer { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* cpInp => (char*)s.CharBuffer;
@@ -1367,7 +1367,7 @@ namespace ValreRex.Xml.Dialects.F81 { internal static unsafe class D { extension
       internal string ScanAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-DATA-DEF-PROPSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-DATA-DEF-PROPSType.cs
 namespace ValreRex.Xml.Dialects.F82 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
@@ -1384,7 +1384,7 @@ namespace ValreRex.Xml.Dialects.F82 { internal static unsafe class D { extension
       internal string ScanAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-RECORD-LAYOUT-GROUP-STEPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-STEPType.cs
 namespace ValreRex.Xml.Dialects.F83 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pb => (char*)s.CharBuffer;
@@ -1398,7 +1398,7 @@ namespace ValreRex.Xml.Dialects.F83 { internal static unsafe class D { extension
       internal string ScanEndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-RECORD-LAYOUT-GROUP-TOType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-TOType.cs
 namespace ValreRex.Xml.Dialects.F84 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pb => (char*)s.CharBuffer;
@@ -1412,7 +1412,7 @@ namespace ValreRex.Xml.Dialects.F84 { internal static unsafe class D { extension
       internal string ScanEndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-SERVICE-REFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-REFSType.cs
 namespace ValreRex.Xml.Dialects.F85 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint besti { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* best => (byte*)s.CharBuffer;
@@ -1430,7 +1430,7 @@ namespace ValreRex.Xml.Dialects.F85 { internal static unsafe class D { extension
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F86 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* buffer => (byte*)s.CharBuffer;
@@ -1448,7 +1448,7 @@ namespace ValreRex.Xml.Dialects.F86 { internal static unsafe class D { extension
       internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-VALUES-PHYSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-VALUES-PHYSType.cs
 namespace ValreRex.Xml.Dialects.F87 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPosInChunk { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pData => (char*)s.CharBuffer;
@@ -1466,7 +1466,7 @@ namespace ValreRex.Xml.Dialects.F87 { internal static unsafe class D { extension
       internal void ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-VAR-INIT-VALUEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-VAR-INIT-VALUEType.cs
 namespace ValreRex.Xml.Dialects.F88 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPosInChunk { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pData => (char*)s.CharBuffer;
@@ -1484,7 +1484,7 @@ namespace ValreRex.Xml.Dialects.F88 { internal static unsafe class D { extension
       internal void ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-VARIABLE-IMPLSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-VARIABLE-IMPLSType.cs
 namespace ValreRex.Xml.Dialects.F89 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iCurrentChunk { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pString => (char*)s.CharBuffer;
@@ -1502,7 +1502,7 @@ namespace ValreRex.Xml.Dialects.F89 { internal static unsafe class D { extension
       internal string ScanAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_ADDR_METHOD_REF.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ADDR_METHOD_REFType.cs
 namespace ValreRex.Xml.Dialects.F90 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_s => (char*)s.CharBuffer;
@@ -1518,7 +1518,7 @@ namespace ValreRex.Xml.Dialects.F90 { internal static unsafe class D { extension
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_ARRAYSIZE.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ARRAYSIZEType.cs
 namespace ValreRex.Xml.Dialects.F91 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_s => (char*)s.CharBuffer;
@@ -1536,7 +1536,7 @@ namespace ValreRex.Xml.Dialects.F91 { internal static unsafe class D { extension
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_CLASS_ATTRType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTRType.cs
 namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -1552,7 +1552,7 @@ namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D { extension
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_CLASS_IMPLSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_IMPLSType.cs
 namespace ValreRex.Xml.Dialects.F93 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint p { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* str => (char*)s.CharBuffer;
@@ -1569,7 +1569,7 @@ namespace ValreRex.Xml.Dialects.F93 { internal static unsafe class D { extension
       internal string scanString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_COLLECTIONS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_COLLECTIONSType.cs
 namespace ValreRex.Xml.Dialects.F94 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* nameString => (char*)s.CharBuffer;
@@ -1587,7 +1587,7 @@ namespace ValreRex.Xml.Dialects.F94 { internal static unsafe class D { extension
       internal string ScanPCDataAfterTag() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_COLLECTION_SPEC.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_COLLECTION_SPECType.cs
 namespace ValreRex.Xml.Dialects.F95 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* nameString => (char*)s.CharBuffer;
@@ -1605,7 +1605,7 @@ namespace ValreRex.Xml.Dialects.F95 { internal static unsafe class D { extension
       internal string ScanPCDataAfterTag() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_FEATURE_ELEMENTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_ELEMENTSType.cs
 namespace ValreRex.Xml.Dialects.F96 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -1623,7 +1623,7 @@ namespace ValreRex.Xml.Dialects.F96 { internal static unsafe class D { extension
       internal void ReportEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_FEATURE_VARIANT_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_VARIANT_REFType.cs
 namespace ValreRex.Xml.Dialects.F97 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* input => (char*)s.CharBuffer;
@@ -1639,7 +1639,7 @@ namespace ValreRex.Xml.Dialects.F97 { internal static unsafe class D { extension
       internal int ScanEnumAttrValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_GENERIC_AXIS_DESCType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_DESCType.cs
 namespace ValreRex.Xml.Dialects.F98 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* input => (byte*)s.CharBuffer;
@@ -1656,7 +1656,7 @@ namespace ValreRex.Xml.Dialects.F98 { internal static unsafe class D { extension
       internal string ScanAttrValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_INTERFACE_MAPPINGSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_MAPPINGSType.cs
 namespace ValreRex.Xml.Dialects.F99 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint parse_idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* char_buf => (char*)s.CharBuffer;
@@ -1672,7 +1672,7 @@ namespace ValreRex.Xml.Dialects.F99 { internal static unsafe class D { extension
       internal string GetXmlEncodedAttrValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_MEM_ATTRType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_ATTRType.cs
 namespace ValreRex.Xml.Dialects.F100 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint parse_idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* char_buf => (char*)s.CharBuffer;
@@ -1686,7 +1686,7 @@ namespace ValreRex.Xml.Dialects.F100 { internal static unsafe class D { extensio
       internal string ScanCharData() => string.Concat(s.ReadOptionalText(), s.ReadString()); // called twice: leading text, then the rest
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_MEM_BASE_ADDRType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_BASE_ADDRType.cs
 namespace ValreRex.Xml.Dialects.F101 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint parse_idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* char_buf => (char*)s.CharBuffer;
@@ -1700,7 +1700,7 @@ namespace ValreRex.Xml.Dialects.F101 { internal static unsafe class D { extensio
       internal string ScanCharData() => string.Concat(s.ReadOptionalText(), s.ReadString()); // called twice: leading text, then the rest
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUT.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_V_AXISType.cs
 namespace ValreRex.Xml.Dialects.F102 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer + s.ReadPosition;
@@ -1715,7 +1715,7 @@ namespace ValreRex.Xml.Dialects.F102 { internal static unsafe class D { extensio
       internal string UnescapedRawValueV() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUTType.cs
 namespace ValreRex.Xml.Dialects.F103 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uBufferIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
@@ -1732,7 +1732,7 @@ namespace ValreRex.Xml.Dialects.F103 { internal static unsafe class D { extensio
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_REFRESH_TIMINGType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_REFRESH_TIMINGType.cs
 namespace ValreRex.Xml.Dialects.F104 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Offset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* XmlChars => (char*)s.CharBuffer;
@@ -1748,7 +1748,7 @@ namespace ValreRex.Xml.Dialects.F104 { internal static unsafe class D { extensio
       internal string m_ReadValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_SERVICE_ACCESSED_ELEMENT_SETType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_ACCESSED_ELEMENT_SETType.cs
 namespace ValreRex.Xml.Dialects.F105 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Cursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Char => (char*)s.CharBuffer;
@@ -1766,7 +1766,7 @@ namespace ValreRex.Xml.Dialects.F105 { internal static unsafe class D { extensio
       internal string GetText() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_SERVICE_IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
@@ -1783,7 +1783,7 @@ namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D { extensio
       internal string ScanNormalizedString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_SERVICE_PROPSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_PROPSType.cs
 namespace ValreRex.Xml.Dialects.F107 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint p { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* cur => (byte*)s.CharBuffer;
@@ -1798,7 +1798,7 @@ namespace ValreRex.Xml.Dialects.F107 { internal static unsafe class D { extensio
       internal void UnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_SERVICE_RETRUNType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_RETURNType.cs
 namespace ValreRex.Xml.Dialects.F108 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint p { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pb => (char*)s.CharBuffer;
@@ -1816,7 +1816,7 @@ namespace ValreRex.Xml.Dialects.F108 { internal static unsafe class D { extensio
       internal string PexElementString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_SOURCE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SOURCE_REFType.cs
 namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -1831,7 +1831,7 @@ namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D { extensio
       internal string With() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_SYSTEMSType.tag.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMSType.tag.cs
 namespace ValreRex.Xml.Dialects.F110 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Current { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Base => (char*)s.CharBuffer;
@@ -1849,7 +1849,7 @@ namespace ValreRex.Xml.Dialects.F110 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_TARGET_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_TARGET_REFType.cs
 namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string Context { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1861,7 +1861,7 @@ namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D { extensio
       internal bool ScanAdditionalBlanks() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_TASK_ASSIGNMENTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_TASK_ASSIGNMENTType.cs
 namespace ValreRex.Xml.Dialects.F112 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m__i__ { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pBuffer => (byte*)s.CharBuffer;
@@ -1878,7 +1878,7 @@ namespace ValreRex.Xml.Dialects.F112 { internal static unsafe class D { extensio
       internal string GetVdq2__AsComputedString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_TEXT_PROPSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_TEXT_PROPSType.cs
 namespace ValreRex.Xml.Dialects.F113 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pXml => (byte*)s.CharBuffer;
@@ -1893,7 +1893,7 @@ namespace ValreRex.Xml.Dialects.F113 { internal static unsafe class D { extensio
       internal bool finishStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 003_MDXLL/src/MDXLL/TcMDXInfoUpdater/MDXLL_XmlStrEqBISO8859-1.cs
+// 003_MDXLL/src/ValreRex.MDXLL/BRType.cs
 namespace ValreRex.Xml.Dialects.F114 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal char* PszIn => (char*)s.CharBuffer + s.ReadPosition;
       internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1909,7 +1909,7 @@ namespace ValreRex.Xml.Dialects.F114 { internal static unsafe class D { extensio
       internal void EnsureBuffer(long n) => s.EnsureChars((int)n);
 } } }
 
-// 003_MDXLL/src/MDXLL/UNIT-SPECType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/UNIT-SPECType.cs
 namespace ValreRex.Xml.Dialects.F115 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _pCurrent { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pStart => (char*)s.CharBuffer;
@@ -1925,7 +1925,7 @@ namespace ValreRex.Xml.Dialects.F115 { internal static unsafe class D { extensio
       internal string ReadAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/ValreRex.MDXLL.1.2/GeneratedCode/SW-CLASS-INSTANCE-REF-SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CLASS-INSTANCE-REF-SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F116 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pBuffer => (byte*)s.CharBuffer;
@@ -1943,7 +1943,7 @@ namespace ValreRex.Xml.Dialects.F116 { internal static unsafe class D { extensio
       internal string ScanEQAttrValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/ValreRex/MDXLL/SW_AXIS_INDIVIDUALType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_INDIVIDUALType.cs
 namespace ValreRex.Xml.Dialects.F117 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint lookAheadOfs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* lookAheadPtr => (char*)s.CharBuffer;
@@ -1959,7 +1959,7 @@ namespace ValreRex.Xml.Dialects.F117 { internal static unsafe class D { extensio
       internal string ScanAttrQuote() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/XmlElements/SW_VARIABLEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLEType.cs
 namespace ValreRex.Xml.Dialects.F118 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXml => (char*)s.CharBuffer;
@@ -1976,7 +1976,7 @@ namespace ValreRex.Xml.Dialects.F118 { internal static unsafe class D { extensio
       internal string GetAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/sw_class_instance_reftype.cs
+// 003_MDXLL/src/ValreRex.MDXLL/sw_class_instance_reftype.cs
 namespace ValreRex.Xml.Dialects.F119 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ui { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pTagName => (char*)s.CharBuffer;
@@ -1991,7 +1991,7 @@ namespace ValreRex.Xml.Dialects.F119 { internal static unsafe class D { extensio
       internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MDXLLCodeGen/cs.MDXLL/SW_SYSTEMCONSTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONSTType.cs
 namespace ValreRex.Xml.Dialects.F120 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2008,7 +2008,7 @@ namespace ValreRex.Xml.Dialects.F120 { internal static unsafe class D { extensio
       internal string[] ElementStack => s.TagStack;
 } } }
 
-// 003_MDXLL/src/MDXLLLib/SW_COLLECTION_CONTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_COLLECTION_CONTType.cs
 namespace ValreRex.Xml.Dialects.F121 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pach => (char*)s.CharBuffer;
@@ -2026,7 +2026,7 @@ namespace ValreRex.Xml.Dialects.F121 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL_AUTO_SPARSE/SW_ACCESSED_CLASS_INSTANCESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_CLASS_INSTANCESType.cs
 namespace ValreRex.Xml.Dialects.F122 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXml => (char*)s.CharBuffer;
@@ -2043,7 +2043,7 @@ namespace ValreRex.Xml.Dialects.F122 { internal static unsafe class D { extensio
       internal string ParseString80Unicode() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL_AUTO_SPARSE/SW_ACCESSED_CLASS_INSTANCEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_CLASS_INSTANCEType.cs
 namespace ValreRex.Xml.Dialects.F123 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXml => (char*)s.CharBuffer;
@@ -2060,7 +2060,7 @@ namespace ValreRex.Xml.Dialects.F123 { internal static unsafe class D { extensio
       internal string ParseString80Unicode() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL_C_SPEC_PROP/MDXLL/SW-CLASS-REF-SYSCOND.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_REF_SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F124 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iBeg { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pB => (char*)s.CharBuffer;
@@ -2075,7 +2075,7 @@ namespace ValreRex.Xml.Dialects.F124 { internal static unsafe class D { extensio
       internal string GetXmlAttr() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL_C_SPEC_PROP/MDXLL/SW-CLASS-REFS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_REFSType.cs
 namespace ValreRex.Xml.Dialects.F125 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iBeg { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pB => (char*)s.CharBuffer;
@@ -2090,7 +2090,7 @@ namespace ValreRex.Xml.Dialects.F125 { internal static unsafe class D { extensio
       internal string GetXmlAttr() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL_V9/_3dxml/Analysis3DxmlGiL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MAX_TEXT_SIZEType.cs
 namespace ValreRex.Xml.Dialects.F126 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_unpp => (char*)s.CharBuffer;
@@ -2110,7 +2110,7 @@ namespace ValreRex.Xml.Dialects.F126 { internal static unsafe class D { extensio
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXUtil/MDX_PHYS_CONSTRSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/PHYS_CONSTRSType.cs
 namespace ValreRex.Xml.Dialects.F127 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ichCurrent { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* current => (char*)s.CharBuffer;
@@ -2125,7 +2125,7 @@ namespace ValreRex.Xml.Dialects.F127 { internal static unsafe class D { extensio
       internal string ScanAttributeContent() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDX_DataModel_LabTool_2.0/Formats/DataFormat_VW_PF-MDX_IFAS/MDXLL/SW-GENERIC-AXIS-PARAM-TYPE.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_PARAM_TYPEType.cs
 namespace ValreRex.Xml.Dialects.F128 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2143,7 +2143,7 @@ namespace ValreRex.Xml.Dialects.F128 { internal static unsafe class D { extensio
       internal string ScanCString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDX_Library/MDXLL/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/UNITType.cs
 namespace ValreRex.Xml.Dialects.F129 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBase => (char*)s.CharBuffer;
@@ -2160,7 +2160,7 @@ namespace ValreRex.Xml.Dialects.F129 { internal static unsafe class D { extensio
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDX_Library/NUMBER_OF_BITSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/NUMBER_OF_BITSType.cs
 namespace ValreRex.Xml.Dialects.F130 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_peek { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
@@ -2174,7 +2174,7 @@ namespace ValreRex.Xml.Dialects.F130 { internal static unsafe class D { extensio
       internal string A_GetStringContent() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDX_Library/SW_BIT_REPRESENTATIONType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_BIT_REPRESENTATIONType.cs
 namespace ValreRex.Xml.Dialects.F131 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_peek { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
@@ -2191,7 +2191,7 @@ namespace ValreRex.Xml.Dialects.F131 { internal static unsafe class D { extensio
       internal string A_GetString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MELLETOR-MDX-XML/ValreRex.MDXLL/v12.0.0/SW_VARIABLE_REFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_REFSType.cs
 namespace ValreRex.Xml.Dialects.F132 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* Buf => (byte*)s.CharBuffer;
@@ -2209,7 +2209,7 @@ namespace ValreRex.Xml.Dialects.F132 { internal static unsafe class D { extensio
       internal string ScanAttribValueS() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MXAPI.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_OWNED_ELEMENT_SETSType.cs
 namespace ValreRex.Xml.Dialects.F133 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint M_ui32PosBuff { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* M_rgcBuffer => (char*)s.CharBuffer;
@@ -2228,7 +2228,7 @@ namespace ValreRex.Xml.Dialects.F133 { internal static unsafe class D { extensio
       internal string ScanTextBody() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MXExtractor/DataObjects/MDXLL_MATCHING_DCISType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MATCHING_DCISType.cs
 namespace ValreRex.Xml.Dialects.F134 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pbBufPosStart => (byte*)s.CharBuffer;
@@ -2245,7 +2245,7 @@ namespace ValreRex.Xml.Dialects.F134 { internal static unsafe class D { extensio
       internal string ScanAttributeString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MXLL/SW-SERVICE-REENTRANCEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-REENTRANCEType.cs
 namespace ValreRex.Xml.Dialects.F135 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuf => (char*)s.CharBuffer;
@@ -2259,7 +2259,7 @@ namespace ValreRex.Xml.Dialects.F135 { internal static unsafe class D { extensio
       internal string Unescape() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MdxllFrame/CyroRex/ValreRex/MdxllLib/MDXLL_SW_SERVICESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICESType.cs
 namespace ValreRex.Xml.Dialects.F136 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pBuffer => (byte*)s.CharBuffer;
@@ -2277,7 +2277,7 @@ namespace ValreRex.Xml.Dialects.F136 { internal static unsafe class D { extensio
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Model/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/REVISION_LABELType.cs
 namespace ValreRex.Xml.Dialects.F137 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -2292,7 +2292,7 @@ namespace ValreRex.Xml.Dialects.F137 { internal static unsafe class D { extensio
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Module/AutosarArxmlApi/MDXLL/SW_AXIS_TYPEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_TYPEType.cs
 namespace ValreRex.Xml.Dialects.F138 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2310,7 +2310,7 @@ namespace ValreRex.Xml.Dialects.F138 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/NuGet/XmlHelper.cs
+// 003_MDXLL/src/ValreRex.MDXLL/UNIT_GROUPSType.cs
 namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ptr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int m_Lvl { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2326,7 +2326,7 @@ namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D { extensio
       internal bool SkipUnknownAttribute() { s.ExpectEqualSign(); return true; }
 } } }
 
-// 003_MDXLL/src/Output/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICEType.cs
 namespace ValreRex.Xml.Dialects.F140 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -2344,7 +2344,7 @@ namespace ValreRex.Xml.Dialects.F140 { internal static unsafe class D { extensio
       internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Preparazioni/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_REFType.cs
 namespace ValreRex.Xml.Dialects.F141 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Ix { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* FlatPtrSbXml => (char*)s.CharBuffer;
@@ -2364,7 +2364,7 @@ namespace ValreRex.Xml.Dialects.F141 { internal static unsafe class D { extensio
       internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/Projects/MDXLL/CURRENT_EXPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/CURRENT_EXPType.cs
 namespace ValreRex.Xml.Dialects.F142 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptrBuf => (char*)s.CharBuffer;
@@ -2378,7 +2378,7 @@ namespace ValreRex.Xml.Dialects.F142 { internal static unsafe class D { extensio
       internal string Got_This_EndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/Projects/MDXLL/TEMPERATURE_EXPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/TEMPERATURE_EXPType.cs
 namespace ValreRex.Xml.Dialects.F143 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptrBuf => (char*)s.CharBuffer;
@@ -2392,7 +2392,7 @@ namespace ValreRex.Xml.Dialects.F143 { internal static unsafe class D { extensio
       internal string Got_This_EndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/Projects/MDXLL/TIME_EXPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/TIME_EXPType.cs
 namespace ValreRex.Xml.Dialects.F144 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptrBuf => (char*)s.CharBuffer;
@@ -2406,7 +2406,7 @@ namespace ValreRex.Xml.Dialects.F144 { internal static unsafe class D { extensio
       internal string Got_This_EndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/R4.2.1/SW_CLASSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASSType.cs
 namespace ValreRex.Xml.Dialects.F145 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2424,7 +2424,7 @@ namespace ValreRex.Xml.Dialects.F145 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/S1000D/MDXLL/SW_ACCESSED_VARIABLESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_VARIABLESType.cs
 namespace ValreRex.Xml.Dialects.F146 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -2442,7 +2442,7 @@ namespace ValreRex.Xml.Dialects.F146 { internal static unsafe class D { extensio
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/SHORT-LABELType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SHORT-LABELType.cs
 namespace ValreRex.Xml.Dialects.F147 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2457,7 +2457,7 @@ namespace ValreRex.Xml.Dialects.F147 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/SW-CALPRM-REF-SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CALPRM-REF-SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F148 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uMatchOfs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuf => (char*)s.CharBuffer;
@@ -2473,7 +2473,7 @@ namespace ValreRex.Xml.Dialects.F148 { internal static unsafe class D { extensio
       internal string ScanAttribueValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SW-SERVICE-ARGSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-ARGSType.cs
 namespace ValreRex.Xml.Dialects.F149 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint XmlOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* XmlBase => (char*)s.CharBuffer;
@@ -2490,7 +2490,7 @@ namespace ValreRex.Xml.Dialects.F149 { internal static unsafe class D { extensio
       internal string AttributeContent() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SW-SERVICE-REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-REFType.cs
 namespace ValreRex.Xml.Dialects.F150 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2505,7 +2505,7 @@ namespace ValreRex.Xml.Dialects.F150 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/SW-TASK-REFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-TASK-REFSType.cs
 namespace ValreRex.Xml.Dialects.F151 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2522,7 +2522,7 @@ namespace ValreRex.Xml.Dialects.F151 { internal static unsafe class D { extensio
       internal string ParseString0() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SW-VALUES-CODEDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-VALUES-CODEDType.cs
 namespace ValreRex.Xml.Dialects.F152 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2539,7 +2539,7 @@ namespace ValreRex.Xml.Dialects.F152 { internal static unsafe class D { extensio
       internal string ParseString0() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SW/20-00/SW_CALPRM_IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint CurPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Chars => (char*)s.CharBuffer;
@@ -2554,7 +2554,7 @@ namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D { extensio
       internal string GetChars() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SW/MDXLL/SW-FEATURE-INTERFACEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-FEATURE-INTERFACEType.cs
 namespace ValreRex.Xml.Dialects.F154 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
@@ -2571,7 +2571,7 @@ namespace ValreRex.Xml.Dialects.F154 { internal static unsafe class D { extensio
       internal string Content() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SW_CALPRM_PROTOTYPEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_PROTOTYPESType.cs
 namespace ValreRex.Xml.Dialects.F155 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2586,7 +2586,7 @@ namespace ValreRex.Xml.Dialects.F155 { internal static unsafe class D { extensio
       internal string ScanAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SW_CALPRM_PROTOTYPE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_PROTOTYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F156 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2600,7 +2600,7 @@ namespace ValreRex.Xml.Dialects.F156 { internal static unsafe class D { extensio
       internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/SW_RECORD_LAYOUT_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_REFType.cs
 namespace ValreRex.Xml.Dialects.F157 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Offset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* AsciiChars => (char*)s.CharBuffer;
@@ -2616,7 +2616,7 @@ namespace ValreRex.Xml.Dialects.F157 { internal static unsafe class D { extensio
       internal void ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/SW_SERVICE_PROTOTYPEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_PROTOTYPEType.cs
 namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* buf => (byte*)s.CharBuffer;
@@ -2632,7 +2632,7 @@ namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D { extensio
       internal string ScanQuotedString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SW_TASKSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_TASKSType.cs
 namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* psz => (byte*)s.CharBuffer;
@@ -2650,7 +2650,7 @@ namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D { extensio
       internal string ScanUnescapedAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SW_TASK_SPECType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_TASK_SPECType.cs
 namespace ValreRex.Xml.Dialects.F160 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* psz => (byte*)s.CharBuffer;
@@ -2668,7 +2668,7 @@ namespace ValreRex.Xml.Dialects.F160 { internal static unsafe class D { extensio
       internal string ScanUnescapedAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/SYLERIX/MDXLL/MDX.FILE_STRUCTURE.PART.SW_SUBCOMPONENTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SUBCOMPONENTType.cs
 namespace ValreRex.Xml.Dialects.F161 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pTagNameLast => (char*)s.CharBuffer;
@@ -2684,7 +2684,7 @@ namespace ValreRex.Xml.Dialects.F161 { internal static unsafe class D { extensio
       internal string ScanStringLiteral() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Source/Generated/SW_MAX_AXIS_POINTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MAX_AXIS_POINTSType.cs
 namespace ValreRex.Xml.Dialects.F162 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* d => (char*)s.CharBuffer;
@@ -2702,7 +2702,7 @@ namespace ValreRex.Xml.Dialects.F162 { internal static unsafe class D { extensio
       internal string ScanBeforeTag() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL.2.cs
+// 003_MDXLL/src/ValreRex.MDXLL/XmlScanText.cs
 namespace ValreRex.Xml.Dialects.F163 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
@@ -2718,7 +2718,7 @@ namespace ValreRex.Xml.Dialects.F163 { internal static unsafe class D { extensio
       internal string ScanStringTerminatedByClosingTag() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_GENERICType.cs
 namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uiIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pbDoc => (char*)s.CharBuffer;
@@ -2735,7 +2735,7 @@ namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D { extensio
       internal string ScanAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL/PHYSICAL_DIMENSIONS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/PHYSICAL_DIMENSIONSType.cs
 namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nScanTmpLength { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_cScanTmpStart => (char*)s.CharBuffer;
@@ -2751,7 +2751,7 @@ namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL/SW_VARIABLE_ARRAY_INDEX.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_ARRAY_INDEXType.cs
 namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_psScan => (char*)s.CharBuffer;
@@ -2768,7 +2768,7 @@ namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D { extensio
       internal string ScanStringAsIn() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL/SW_VARIABLE_REF.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_REFType.cs
 namespace ValreRex.Xml.Dialects.F167 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_psScan => (char*)s.CharBuffer;
@@ -2782,7 +2782,7 @@ namespace ValreRex.Xml.Dialects.F167 { internal static unsafe class D { extensio
       internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/Source/SW-CLASS-IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CLASS-IMPLType.cs
 namespace ValreRex.Xml.Dialects.F168 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* s => (char*)s.CharBuffer;
@@ -2799,7 +2799,7 @@ namespace ValreRex.Xml.Dialects.F168 { internal static unsafe class D { extensio
       internal bool GoEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 003_MDXLL/src/Source/ValreRex.Ariel.MDXLL_1_2/Generated/LOCSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/LOCSType.cs
 namespace ValreRex.Xml.Dialects.F169 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2815,7 +2815,7 @@ namespace ValreRex.Xml.Dialects.F169 { internal static unsafe class D { extensio
       internal string ScanAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Source/ValreRex.Ariel.MDXLL_1_2/Generated/LOWER_LIMITType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/LOWER_LIMITType.cs
 namespace ValreRex.Xml.Dialects.F170 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -2833,7 +2833,7 @@ namespace ValreRex.Xml.Dialects.F170 { internal static unsafe class D { extensio
       internal int ScanEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/Src_MinimumCodeExtension_SW_BIT_REPRESENTATIONType_NsXsdNamespace_XsdverHvDefault_ElementCommonAttrib/MDX_Library/SW_CALIBRATION_ACCESSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALIBRATION_ACCESSType.cs
 namespace ValreRex.Xml.Dialects.F171 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_peek { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
@@ -2847,7 +2847,7 @@ namespace ValreRex.Xml.Dialects.F171 { internal static unsafe class D { extensio
       internal string A_GetStringContent() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/StudioReverse/Source/ValreRex.MDXLL/SWAccessedService.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_SERVICEType.cs
 namespace ValreRex.Xml.Dialects.F172 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pStart => (char*)s.CharBuffer;
@@ -2862,7 +2862,7 @@ namespace ValreRex.Xml.Dialects.F172 { internal static unsafe class D { extensio
       internal string ScanUnescapedAttributStringUnchecked() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/StudioReverse/Source/ValreRex.MDXLL/SWAccessedServices.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_SERVICESType.cs
 namespace ValreRex.Xml.Dialects.F173 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pStart => (char*)s.CharBuffer;
@@ -2877,7 +2877,7 @@ namespace ValreRex.Xml.Dialects.F173 { internal static unsafe class D { extensio
       internal string ScanUnescapedAttributStringUnchecked() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Tools/MDX/MDXLL/MDXLL/ValreRex/MDXLL/SDX_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDX_REFType.cs
 namespace ValreRex.Xml.Dialects.F174 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _Text => (char*)s.CharBuffer;
@@ -2891,7 +2891,7 @@ namespace ValreRex.Xml.Dialects.F174 { internal static unsafe class D { extensio
       internal string ScanRawText() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/V60000/MDXLL/SW_SYSTEMCONSTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONSTSType.cs
 namespace ValreRex.Xml.Dialects.F175 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint TokenOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* PtrToken => (char*)s.CharBuffer;
@@ -2909,7 +2909,7 @@ namespace ValreRex.Xml.Dialects.F175 { internal static unsafe class D { extensio
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/V60000/MDXLL/SW_SYSTEMCONST_REFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONST_REFSType.cs
 namespace ValreRex.Xml.Dialects.F176 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint TokenOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* PtrToken => (char*)s.CharBuffer;
@@ -2927,7 +2927,7 @@ namespace ValreRex.Xml.Dialects.F176 { internal static unsafe class D { extensio
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/VAULT/MiveRel/Development/OBRAVIK_Open_Source/IntelliCAD_Advance/CodeGen/MDXLL/DESCType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DESCType.cs
 namespace ValreRex.Xml.Dialects.F177 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* __nc02178d24f5ed778c06f45b1 => (byte*)s.CharBuffer;
@@ -2942,7 +2942,7 @@ namespace ValreRex.Xml.Dialects.F177 { internal static unsafe class D { extensio
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/VAULT/MiveRel/Development/OBRAVIK_Open_Source/IntelliCAD_Advance/CodeGen/MDXLL/DOC_REVISIONSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DOC_REVISIONSType.cs
 namespace ValreRex.Xml.Dialects.F178 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* __nc02178d24f5ed778c06f45b1 => (byte*)s.CharBuffer;
@@ -2960,7 +2960,7 @@ namespace ValreRex.Xml.Dialects.F178 { internal static unsafe class D { extensio
       internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 003_MDXLL/src/VAULT/MiveRel/Development/OBRAVIK_Open_Source/IntelliCAD_Advance/CodeGen/MDXLL/LONG_NAMEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/LONG_NAMEType.cs
 namespace ValreRex.Xml.Dialects.F179 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* __nc02178d24f5ed778c06f45b1 => (byte*)s.CharBuffer;
@@ -3023,7 +3023,7 @@ namespace ValreRex.Xml.Dialects.F182 { internal static unsafe class D { extensio
       internal string ScanEndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/ValreRex.MDXLL/Tag_ARRAY_SIZE_SEMANTICSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/ARRAY_SIZE_SEMANTICSType.cs
 namespace ValreRex.Xml.Dialects.F183 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nOff { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pC => (byte*)s.CharBuffer;
@@ -3036,7 +3036,7 @@ namespace ValreRex.Xml.Dialects.F183 { internal static unsafe class D { extensio
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/ValreRex.MDXLL/Tag_SW_CALPRM_AXIS_SETType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_AXIS_SETType.cs
 namespace ValreRex.Xml.Dialects.F184 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nOff { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pC => (byte*)s.CharBuffer;
@@ -3053,7 +3053,7 @@ namespace ValreRex.Xml.Dialects.F184 { internal static unsafe class D { extensio
       internal string RetString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ValreRex.MDXLL/ValreRex_MDXLL_XmlHelper_SW_RECORD_LAYOUT_VType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_VType.cs
 namespace ValreRex.Xml.Dialects.F185 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iScanBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pBuffer => (byte*)s.CharBuffer;
@@ -3071,7 +3071,7 @@ namespace ValreRex.Xml.Dialects.F185 { internal static unsafe class D { extensio
       internal string sCData() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ValreRex.MDXLL/p69fe58c631a3b39f.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONST_REF_SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F186 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
@@ -3088,7 +3088,7 @@ namespace ValreRex.Xml.Dialects.F186 { internal static unsafe class D { extensio
       internal uint sXml => s.LineNumber;
 } } }
 
-// 003_MDXLL/src/ValreRex.MDXLL/pdb9bbfafb2e10bf47.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONST_REFType.Read.cs
 namespace ValreRex.Xml.Dialects.F187 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
@@ -3102,7 +3102,7 @@ namespace ValreRex.Xml.Dialects.F187 { internal static unsafe class D { extensio
       internal uint sXml => s.LineNumber;
 } } }
 
-// 003_MDXLL/src/ValreRex.NeutralXml.FromSldprt/WX/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VALUE_BLOCK_SIZEType.cs
 namespace ValreRex.Xml.Dialects.F188 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -3122,7 +3122,7 @@ namespace ValreRex.Xml.Dialects.F188 { internal static unsafe class D { extensio
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/AddinType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_PROTOTYPEType.cs
 namespace ValreRex.Xml.Dialects.F189 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pChars => (char*)s.CharBuffer;
@@ -3140,7 +3140,7 @@ namespace ValreRex.Xml.Dialects.F189 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/COMPU_NUMERATORType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_NUMERATORType.cs
 namespace ValreRex.Xml.Dialects.F190 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pArray => (char*)s.CharBuffer;
@@ -3157,7 +3157,7 @@ namespace ValreRex.Xml.Dialects.F190 { internal static unsafe class D { extensio
       internal string ScanAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/COMPU_PHYS_TO_INTERNALType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_PHYS_TO_INTERNALType.cs
 namespace ValreRex.Xml.Dialects.F191 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pArray => (char*)s.CharBuffer;
@@ -3175,7 +3175,7 @@ namespace ValreRex.Xml.Dialects.F191 { internal static unsafe class D { extensio
       internal string ScanAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/SW-AXIS-TYPE-REFS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_TYPE_REFSType.cs
 namespace ValreRex.Xml.Dialects.F192 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pData => (byte*)s.CharBuffer;
@@ -3193,7 +3193,7 @@ namespace ValreRex.Xml.Dialects.F192 { internal static unsafe class D { extensio
       internal string ScanAttrValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/SW-AXIS-TYPES.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_TYPESType.cs
 namespace ValreRex.Xml.Dialects.F193 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pData => (byte*)s.CharBuffer;
@@ -3211,7 +3211,7 @@ namespace ValreRex.Xml.Dialects.F193 { internal static unsafe class D { extensio
       internal string ScanAttrValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/SW_CLASS_ATTR_IMPLSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTR_IMPLSType.cs
 namespace ValreRex.Xml.Dialects.F194 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _iRead { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _buffp => (char*)s.CharBuffer;
@@ -3228,7 +3228,7 @@ namespace ValreRex.Xml.Dialects.F194 { internal static unsafe class D { extensio
       internal string ScanAttrValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/SW_VARIABLE_PROTOTYPESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_PROTOTYPESType.cs
 namespace ValreRex.Xml.Dialects.F195 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uScanBufferPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pScanBuffer => (byte*)s.CharBuffer;
@@ -3245,7 +3245,7 @@ namespace ValreRex.Xml.Dialects.F195 { internal static unsafe class D { extensio
       internal string GetValueString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/SW_VARIABLE_PROTOTYPE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_PROTOTYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uScanBufferPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pScanBuffer => (byte*)s.CharBuffer;
@@ -3260,7 +3260,7 @@ namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D { extensio
       internal int GetValueEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/ValreRex/MediaInfo/XML/ValreRex.MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/URLType.cs
 namespace ValreRex.Xml.Dialects.F197 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iTextPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pszText => (char*)s.CharBuffer;
@@ -3275,7 +3275,7 @@ namespace ValreRex.Xml.Dialects.F197 { internal static unsafe class D { extensio
       internal string ReplaceEscSeqWithChars() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/ValreRex_MDXLL/MDXLL/SW_GENERIC_AXIS_PARAMSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_PARAMSType.cs
 namespace ValreRex.Xml.Dialects.F198 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuf => (char*)s.CharBuffer;
@@ -3293,7 +3293,7 @@ namespace ValreRex.Xml.Dialects.F198 { internal static unsafe class D { extensio
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/ValreRex_MDXLL/MDXLL/SW_GENERIC_AXIS_PARAMType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_PARAMType.cs
 namespace ValreRex.Xml.Dialects.F199 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuf => (char*)s.CharBuffer;
@@ -3311,7 +3311,7 @@ namespace ValreRex.Xml.Dialects.F199 { internal static unsafe class D { extensio
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Visual_I.T/Demos/MDX-LL/SW_RECORD_LAYOUT_GROUPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_GROUPType.cs
 namespace ValreRex.Xml.Dialects.F200 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uPosition { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
@@ -3327,7 +3327,7 @@ namespace ValreRex.Xml.Dialects.F200 { internal static unsafe class D { extensio
       internal string ScanAttribValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/XSimple/XSimpleGenerated.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASSESType.cs
 namespace ValreRex.Xml.Dialects.F201 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPosC { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pC => (char*)s.CharBuffer;
@@ -3342,7 +3342,7 @@ namespace ValreRex.Xml.Dialects.F201 { internal static unsafe class D { extensio
       internal void EndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 003_MDXLL/src/XmlHelper/ValreRex/MDXLL/DATA_CONSTR_REFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_REFSType.cs
 namespace ValreRex.Xml.Dialects.F202 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint NameLastIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int m_stackNameIdx { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3359,7 +3359,7 @@ namespace ValreRex.Xml.Dialects.F202 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/_.._Disposing.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDG_CAPTIONType.cs
 namespace ValreRex.Xml.Dialects.F203 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ai { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* psx => (char*)s.CharBuffer;
@@ -3377,7 +3377,7 @@ namespace ValreRex.Xml.Dialects.F203 { internal static unsafe class D { extensio
       internal string ScanSAttrValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/_9aa492d5/MDXLL_LONGNAMEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MEMORY_ALLOCATION_KEYWORD_POLICYType.cs
 namespace ValreRex.Xml.Dialects.F204 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pDoc => (char*)s.CharBuffer;
@@ -3392,7 +3392,7 @@ namespace ValreRex.Xml.Dialects.F204 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/_9aa492d5/MDXLL_NAMELOCType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/NAMELOCType.cs
 namespace ValreRex.Xml.Dialects.F205 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pDoc => (char*)s.CharBuffer;
@@ -3410,7 +3410,7 @@ namespace ValreRex.Xml.Dialects.F205 { internal static unsafe class D { extensio
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/_Base/SupportingObjects/COMPU_METHODS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_METHODSType.cs
 namespace ValreRex.Xml.Dialects.F206 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* psz => (char*)s.CharBuffer;
@@ -3428,7 +3428,7 @@ namespace ValreRex.Xml.Dialects.F206 { internal static unsafe class D { extensio
       internal string GetAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/_Base/SupportingObjects/COMPU_METHOD_REFS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_METHOD_REFSType.cs
 namespace ValreRex.Xml.Dialects.F207 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* psz => (char*)s.CharBuffer;
@@ -3446,7 +3446,7 @@ namespace ValreRex.Xml.Dialects.F207 { internal static unsafe class D { extensio
       internal string GetAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/_Obj/MDXLL/CVERBATIMType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/VERBATIMType.cs
 namespace ValreRex.Xml.Dialects.F208 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -3466,7 +3466,7 @@ namespace ValreRex.Xml.Dialects.F208 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/__CT1/LinuxINTEL/SW_CLASS_INSTANCEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_INSTANCEType.cs
 namespace ValreRex.Xml.Dialects.F209 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -3483,7 +3483,7 @@ namespace ValreRex.Xml.Dialects.F209 { internal static unsafe class D { extensio
       internal void Reserve(long n) => s.EnsureChars((int)n);
 } } }
 
-// 003_MDXLL/src/__WinForm/SPMMXML/MDXLL/VType-M.xml.cs
+// 003_MDXLL/src/ValreRex.MDXLL/VType-M.xml.cs
 namespace ValreRex.Xml.Dialects.F210 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* buf => (char*)s.CharBuffer;
@@ -3498,7 +3498,7 @@ namespace ValreRex.Xml.Dialects.F210 { internal static unsafe class D { extensio
       internal string GetString() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/__WinForm/SPMMXML/MDXLL/VType-P.xml.cs
+// 003_MDXLL/src/ValreRex.MDXLL/VFType.cs
 namespace ValreRex.Xml.Dialects.F211 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* buf => (char*)s.CharBuffer;
@@ -3517,7 +3517,7 @@ namespace ValreRex.Xml.Dialects.F211 { internal static unsafe class D { extensio
       internal string Whitespace() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/_bin/Release/MDXLL/Files/SW-TASK-ASSIGNMENTS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_TASK_ASSIGNMENTSType.cs
 namespace ValreRex.Xml.Dialects.F212 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint xmlIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* xmlData => (char*)s.CharBuffer;
@@ -3535,7 +3535,7 @@ namespace ValreRex.Xml.Dialects.F212 { internal static unsafe class D { extensio
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/_bin/Release/MDXLL/Files/SW-TASK-REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-TASK-REFType.cs
 namespace ValreRex.Xml.Dialects.F213 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint xmlIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* xmlData => (char*)s.CharBuffer;
@@ -3551,7 +3551,7 @@ namespace ValreRex.Xml.Dialects.F213 { internal static unsafe class D { extensio
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/autosar-common/XML_CLASSES/SW_SERVICE_ACCESSED_ELEMENT_SETSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_ACCESSED_ELEMENT_SETSType.cs
 namespace ValreRex.Xml.Dialects.F214 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Li { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Pb => (char*)s.CharBuffer;
@@ -3568,7 +3568,7 @@ namespace ValreRex.Xml.Dialects.F214 { internal static unsafe class D { extensio
       internal string ScanAttributeText() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/cs/MDXLL/SW_FEATUREType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATUREType.cs
 namespace ValreRex.Xml.Dialects.F215 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -3586,7 +3586,7 @@ namespace ValreRex.Xml.Dialects.F215 { internal static unsafe class D { extensio
       internal string __n895a7a184db74916e849a5ff() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/cs/MDXLL/Schema/NMLISTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/NMLISTType.cs
 namespace ValreRex.Xml.Dialects.F216 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -3602,7 +3602,7 @@ namespace ValreRex.Xml.Dialects.F216 { internal static unsafe class D { extensio
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/cs/MDXLL/Schema/OPTIONType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/OPTIONType.cs
 namespace ValreRex.Xml.Dialects.F217 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -3617,7 +3617,7 @@ namespace ValreRex.Xml.Dialects.F217 { internal static unsafe class D { extensio
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/cs/MPM/MDXLL/SW_CLASS_ATTR_INSTANCE_IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTR_INSTANCE_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F218 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uiIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_chArr => (char*)s.CharBuffer;
@@ -3633,7 +3633,7 @@ namespace ValreRex.Xml.Dialects.F218 { internal static unsafe class D { extensio
       internal string GetAttributeString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/cs2xml/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_IMPORTType.cs
 namespace ValreRex.Xml.Dialects.F219 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint uiCurPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pucContent => (byte*)s.CharBuffer;
@@ -3651,7 +3651,7 @@ namespace ValreRex.Xml.Dialects.F219 { internal static unsafe class D { extensio
       internal string ScanHigherAttValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/csharp/2.1/MDXLL/Auto/SW-CODE-SYNTAXType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CODE-SYNTAXType.cs
 namespace ValreRex.Xml.Dialects.F220 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuf => (char*)s.CharBuffer;
@@ -3669,7 +3669,7 @@ namespace ValreRex.Xml.Dialects.F220 { internal static unsafe class D { extensio
       internal string GetAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/csharp/MDXLL/COMPU_SCALESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_SCALESType.cs
 namespace ValreRex.Xml.Dialects.F221 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Ofs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* At => (char*)s.CharBuffer;
@@ -3687,7 +3687,7 @@ namespace ValreRex.Xml.Dialects.F221 { internal static unsafe class D { extensio
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/csharp/MDXLL_MDXLL/SW_CPU_MEM_SEGType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CPU_MEM_SEGType.cs
 namespace ValreRex.Xml.Dialects.F222 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _s => (char*)s.CharBuffer;
@@ -3704,7 +3704,7 @@ namespace ValreRex.Xml.Dialects.F222 { internal static unsafe class D { extensio
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/csharp/ValreRex/AUTOSAR/MDXLL/SW-ACCESSED-CALPRM.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_CALPRMType.cs
 namespace ValreRex.Xml.Dialects.F223 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
@@ -3721,7 +3721,7 @@ namespace ValreRex.Xml.Dialects.F223 { internal static unsafe class D { extensio
       internal string Name() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/f50.__SW_RECORD_LAYOUT_COMPONENTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_COMPONENTType.cs
 namespace ValreRex.Xml.Dialects.F224 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ic { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pb => (byte*)s.CharBuffer;
@@ -3736,7 +3736,7 @@ namespace ValreRex.Xml.Dialects.F224 { internal static unsafe class D { extensio
       internal string ReadRemainder() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/file/XMLConvertFiles/AUTo_PROJECT/SW_CLASS_INSTANCESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_INSTANCESType.cs
 namespace ValreRex.Xml.Dialects.F225 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufferOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* unsafeInput => (char*)s.CharBuffer;
@@ -3754,7 +3754,7 @@ namespace ValreRex.Xml.Dialects.F225 { internal static unsafe class D { extensio
       internal string ScanXmlAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/file/XMLConvertFiles/AUTo_PROJECT/SW_CLASS_INSTANCE_REFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_INSTANCE_REFSType.cs
 namespace ValreRex.Xml.Dialects.F226 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufferOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* unsafeInput => (char*)s.CharBuffer;
@@ -3772,7 +3772,7 @@ namespace ValreRex.Xml.Dialects.F226 { internal static unsafe class D { extensio
       internal string ScanXmlAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/g/valrerex.com/MDXLL/SW_SYSTEMType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMType.cs
 namespace ValreRex.Xml.Dialects.F227 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
@@ -3790,7 +3790,7 @@ namespace ValreRex.Xml.Dialects.F227 { internal static unsafe class D { extensio
       internal void __n81a45d805e05f83160c284ff() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/galvivo/ValreRex.MDXLL/DATA_CONSTR_RULESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_RULESType.cs
 namespace ValreRex.Xml.Dialects.F228 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint lBufOffs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int lStackPos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3806,7 +3806,7 @@ namespace ValreRex.Xml.Dialects.F228 { internal static unsafe class D { extensio
       internal string ScanSingle() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/galvivo/ValreRex.MDXLL/DATA_CONSTR_RULEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_RULEType.cs
 namespace ValreRex.Xml.Dialects.F229 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint lBufOffs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int lStackPos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3822,7 +3822,7 @@ namespace ValreRex.Xml.Dialects.F229 { internal static unsafe class D { extensio
       internal string ScanSingle() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/gen.MDXLL/SW_SERVICE_IMPLSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_IMPLSType.cs
 namespace ValreRex.Xml.Dialects.F230 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuf => (char*)s.CharBuffer;
@@ -3839,7 +3839,7 @@ namespace ValreRex.Xml.Dialects.F230 { internal static unsafe class D { extensio
       internal void ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/lib/MDXLL/CSE-CODE-FACTORType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/CSE-CODE-FACTORType.cs
 namespace ValreRex.Xml.Dialects.F231 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Ptr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string ScanTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3854,7 +3854,7 @@ namespace ValreRex.Xml.Dialects.F231 { internal static unsafe class D { extensio
       internal void ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/lib/MDXLL/SW-TASK-DEADLINEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-TASK-DEADLINEType.cs
 namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Ptr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int FaultNestLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3870,7 +3870,7 @@ namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D { extensio
       internal void ScanUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/mdx2-1_2_0/src/MDXLL/SW_INTERFACE_EXPORTS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_EXPORTSType.cs
 namespace ValreRex.Xml.Dialects.F233 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint I { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* P => (char*)s.CharBuffer;
@@ -3886,7 +3886,7 @@ namespace ValreRex.Xml.Dialects.F233 { internal static unsafe class D { extensio
       internal string GetValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/mdx2-1_2_0/src/MDXLL/SW_INTERFACE_EXPORT_SCOPEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_EXPORT_SCOPEType.cs
 namespace ValreRex.Xml.Dialects.F234 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint I { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* P => (char*)s.CharBuffer;
@@ -3902,7 +3902,7 @@ namespace ValreRex.Xml.Dialects.F234 { internal static unsafe class D { extensio
       internal string GetValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/mdxll.6.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_DECOMPOSITIONType.cs
 namespace ValreRex.Xml.Dialects.F235 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* px => (char*)s.CharBuffer;
@@ -3919,7 +3919,7 @@ namespace ValreRex.Xml.Dialects.F235 { internal static unsafe class D { extensio
       internal string[] stack => s.TagStack;
 } } }
 
-// 003_MDXLL/src/mdxll_cs/BASE_TYPEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPEType.cs
 namespace ValreRex.Xml.Dialects.F236 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pchBase => (byte*)s.CharBuffer;
@@ -3937,7 +3937,7 @@ namespace ValreRex.Xml.Dialects.F236 { internal static unsafe class D { extensio
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/mdxll_cs/COMPU_CONSTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_CONSTType.cs
 namespace ValreRex.Xml.Dialects.F237 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* Buffer => (byte*)s.CharBuffer;
@@ -3955,7 +3955,7 @@ namespace ValreRex.Xml.Dialects.F237 { internal static unsafe class D { extensio
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/mdxll_cs/COMPU_DEFAULT_VALUEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_DEFAULT_VALUEType.cs
 namespace ValreRex.Xml.Dialects.F238 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* Buffer => (byte*)s.CharBuffer;
@@ -3973,7 +3973,7 @@ namespace ValreRex.Xml.Dialects.F238 { internal static unsafe class D { extensio
       internal string ReadAttributeValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/odxll/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SCALE_CONSTRType.cs
 namespace ValreRex.Xml.Dialects.F239 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -3992,7 +3992,7 @@ namespace ValreRex.Xml.Dialects.F239 { internal static unsafe class D { extensio
       internal void ThrowEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 003_MDXLL/src/org/autosar/crocus/mdxll/v1_2_0/SW_CALPRM_AXISType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_AXISType.cs
 namespace ValreRex.Xml.Dialects.F240 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Text => (char*)s.CharBuffer;
@@ -4009,7 +4009,7 @@ namespace ValreRex.Xml.Dialects.F240 { internal static unsafe class D { extensio
       internal void SkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/plugins/DUMS/MDXLL/XmlSerializer/DATA_CONSTR_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_REFType.cs
 namespace ValreRex.Xml.Dialects.F241 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iNext { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ap => (char*)s.CharBuffer;
@@ -4024,7 +4024,7 @@ namespace ValreRex.Xml.Dialects.F241 { internal static unsafe class D { extensio
       internal int ScanEnumeratedAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/plugins/DUMS/MDXLL/XmlSerializer/SW_AXIS_TYPE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_TYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F242 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iNext { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ap => (char*)s.CharBuffer;
@@ -4039,7 +4039,7 @@ namespace ValreRex.Xml.Dialects.F242 { internal static unsafe class D { extensio
       internal int ScanEnumeratedAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/private/MDXLL/Class1.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SHORT_NAMEType.cs
 namespace ValreRex.Xml.Dialects.F243 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Ptr => (char*)s.CharBuffer;
@@ -4053,7 +4053,7 @@ namespace ValreRex.Xml.Dialects.F243 { internal static unsafe class D { extensio
       internal string GetValue() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/repos/ValreRex/Autosar/MDXLL/SW_SERVICE_REF_SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_REF_SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F244 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* TextPtr => (byte*)s.CharBuffer;
@@ -4070,7 +4070,7 @@ namespace ValreRex.Xml.Dialects.F244 { internal static unsafe class D { extensio
       internal string GetText() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/src-EVRARIA/MDXL/C_/SW-FEATURE-VARIANTType.cs-API.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-FEATURE-VARIANTType.cs-API.cs
 namespace ValreRex.Xml.Dialects.F245 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iReadPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* buf => (char*)s.CharBuffer;
@@ -4085,7 +4085,7 @@ namespace ValreRex.Xml.Dialects.F245 { internal static unsafe class D { extensio
       internal string ScanQuotedString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/src.GalmenoITMDXLL/SW-FEATURE-REFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-FEATURE-REFSType.cs
 namespace ValreRex.Xml.Dialects.F246 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
@@ -4103,7 +4103,7 @@ namespace ValreRex.Xml.Dialects.F246 { internal static unsafe class D { extensio
       internal void SkipAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/sytelio/can_mdxll/MDXLL_CSharp/COMPU-METHOD-REF-SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU-METHOD-REF-SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F247 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint CharPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -4118,7 +4118,7 @@ namespace ValreRex.Xml.Dialects.F247 { internal static unsafe class D { extensio
       internal string ScanValue() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/vendor/nct/src/__nbb2500a00334cf2ffa6f4d36.cs
+// 003_MDXLL/src/ValreRex.MDXLL/UNIT_REFSType.cs
 namespace ValreRex.Xml.Dialects.F248 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nIdx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pCur => (char*)s.CharBuffer;
@@ -4136,7 +4136,7 @@ namespace ValreRex.Xml.Dialects.F248 { internal static unsafe class D { extensio
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/vfs/nt-base/XWIN/__CashData/modculgen/MDXLL/class.SW_VARIABLE_IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F249 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iCurrentTag { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuf => (char*)s.CharBuffer;

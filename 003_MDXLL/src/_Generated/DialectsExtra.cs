@@ -1,16 +1,16 @@
 // Scanner names of single files that the generated blocks (Dialects.cs) left without a role, assigned by
 // reading each use; same form as Dialects.cs, one block per file in that file's namespace.
-// 003_MDXLL/src/01.ZALREREN/MDXLL/DomainObjects/Generated/SW_GENERIC_AXIS_PARAM_TYPE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_PARAM_TYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F1 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void scanTag() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/02_Merged/MDXLL/MDXLL/Tellenix.Catia.R418.InterfaceDefinition/accSWServicePrototypeRef.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_PROTOTYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F2 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ReadTextAndEndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/1.2.02/ARXML_Files/CS/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_REFSType.cs
 namespace ValreRex.Xml.Dialects.F3 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnusedAttribute_Quick() => s.ExpectEqualSign();
       internal void NameStackPush(string t) => s.PushTag(t);
@@ -18,85 +18,85 @@ namespace ValreRex.Xml.Dialects.F3 { internal static unsafe class D2 { extension
       internal void ScanCloseGtEater() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/BeginnerStarter/src/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MSRSW.cs
 namespace ValreRex.Xml.Dialects.F5 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void XmlSkipAttribute() => s.ExpectEqualSign();
       internal void XmlSkipEndTag() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/COMPU-RATIONAL-COEFFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU-RATIONAL-COEFFSType.cs
 namespace ValreRex.Xml.Dialects.F6 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipName() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/COMPU_METHODType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_METHODType.cs
 namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/CheckMEM.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_SIZEType.cs
 namespace ValreRex.Xml.Dialects.F13 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Scan_SkipAttribute() => s.ExpectEqualSign();
       internal string putQuotString() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/Customer/2025/EASYII/EST04_MCDXLoader/MDXLL/SW_CPU_SPECType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CPU_SPECType.cs
 namespace ValreRex.Xml.Dialects.F14 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ParseUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Customer/2025/EASYII/EST04_MCDXLoader/MDXLL/SW_DATA_DEF_PROPS_SYSCONDSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_DATA_DEF_PROPS_SYSCONDSType.cs
 namespace ValreRex.Xml.Dialects.F15 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ParseUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Desktop/GalmenoITC++/VTTCP/autosar_RccClassic_4_2_1/SW_ACCESSED_VARIABLEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_VARIABLEType.cs
 namespace ValreRex.Xml.Dialects.F17 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrName() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/EvriLia/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DISPLAY_FORMATType.cs
 namespace ValreRex.Xml.Dialects.F18 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void XSE_AttrErrorAssume() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDX-LL/Generated/SW_INTERFACE_MAPPINGType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_MAPPINGType.cs
 namespace ValreRex.Xml.Dialects.F22 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknownAtt() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDX/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_PROTOTYPEType.cs
 namespace ValreRex.Xml.Dialects.F26 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanStartTag() => s.SkipWhitespaceAndComments();
       internal void ElemStart() => s.SkipWhitespaceAndComments();
       internal void SkipToken() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXL/AbstractionLayerMDXL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_EXPORTType.cs
 namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipProprietaryAttribute() => s.ExpectEqualSign();
       internal void BadEndtagError(string t) => s.ThrowEndTagMismatch(t);
       internal void PopMdxlElementScan() => s.PopTag();
 } } }
 
-// 003_MDXLL/src/MDXL/autogenerated/ValreRex.MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_USAGEType.cs
 namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedToken() => s.ExpectEqualSign();
       internal global::ValreRex.Xml.Helper.XString scan_XString() => s.ReadXmlString();
 } } }
 
-// 003_MDXLL/src/MDXLL.4.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SCALE_CONSTRSType.cs
 namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ReadBinHex() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/MDXLL.7.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_OFFSETType.cs
 namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Invalid() => s.ReadEndTagClose();
       internal string ScanString() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SCHEDULING_SPECType.cs
 namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal int QualifiedNamesLen() { s.EnsureChars(64); return (int)(s.FilledLength - s.ReadPosition); }
       internal bool XmltCompareQualifiedName(int offset, int length) { s.EnsureChars(offset + length + 1); string name = s.LastAttributeName; if (name == null || name.Length != length) return false; for (int i = 0; i < length; i++) if (s.CharBuffer[s.ReadPosition + offset + i] != name[i]) return false; return s.CharBuffer[s.ReadPosition + offset + length] == (ushort)'='; }
@@ -108,131 +108,131 @@ namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D2 { extensio
       internal void XmltSkipUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/COMPU_SCALEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_SCALEType.cs
 namespace ValreRex.Xml.Dialects.F37 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAnyAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/CSE-CODEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/CSE-CODEType.cs
 namespace ValreRex.Xml.Dialects.F38 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ScanXmlString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/ClassLibrary/cs/SYSC_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SYSC_REFType.cs
 namespace ValreRex.Xml.Dialects.F39 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void FlushAttrNext() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/ClassLibrary/cs/SYSC_STRING_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SYSC_STRING_REFType.cs
 namespace ValreRex.Xml.Dialects.F40 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void FlushAttrNext() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/DATA_CONSTRType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTRType.cs
 namespace ValreRex.Xml.Dialects.F43 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipGarbage() => s.ExpectEqualSign();
       internal void CheckPosUp(string t) => s.PushTag(t);
       internal void CheckPosDown(string t) => s.PopTag();
 } } }
 
-// 003_MDXLL/src/MDXLL/DataObjects/MDXLL_MAX_BASE_TYPE_SIZEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MAX_BASE_TYPE_SIZEType.cs
 namespace ValreRex.Xml.Dialects.F44 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal uint _sXml => s.LineNumber;
 } } }
 
-// 003_MDXLL/src/MDXLL/DataObjects/MDXLL_MEM_ALIGNMENTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MEM_ALIGNMENTType.cs
 namespace ValreRex.Xml.Dialects.F45 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal uint _sXml => s.LineNumber;
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDGSType.cs
 namespace ValreRex.Xml.Dialects.F47 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal bool AvailableBuffer(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated/SW_FEATURE_INTERFACESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_INTERFACESType.cs
 namespace ValreRex.Xml.Dialects.F50 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedChar() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated/SW_FEATURE_OWNED_ELEMENT_SETType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_OWNED_ELEMENT_SETType.cs
 namespace ValreRex.Xml.Dialects.F51 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedChar() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/Generated/sw/bin/SW_MIN_AXIS_POINTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MIN_AXIS_POINTSType.cs
 namespace ValreRex.Xml.Dialects.F52 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ReadText() => s.ReadXmlString();
 } } }
 
-// 003_MDXLL/src/MDXLL/INTERNAL_CONSTRSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/INTERNAL_CONSTRSType.cs
 namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 003_MDXLL/src/MDXLL/LABELType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/LABELType.cs
 namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ReadContentsTail() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/COMPU_DENOMINATORType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_DENOMINATORType.cs
 namespace ValreRex.Xml.Dialects.F58 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToken() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/COMPU_INTERNAL_TO_PHYSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_INTERNAL_TO_PHYSType.cs
 namespace ValreRex.Xml.Dialects.F59 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToken() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/SW-RECORD-LAYOUT-GROUP-AXISType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-AXISType.cs
 namespace ValreRex.Xml.Dialects.F62 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal bool PeekByte(byte b) { s.EnsureChars(1); return s.CharBuffer[s.ReadPosition] == b; }
       internal bool PeekString(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal bool ScanByte(byte b) { s.EnsureChars(1); if (s.CharBuffer[s.ReadPosition] != b) return false; s.ReadPosition++; return true; }
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/SW-RECORD-LAYOUT-GROUP-FROMType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-FROMType.cs
 namespace ValreRex.Xml.Dialects.F63 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal bool PeekByte(byte b) { s.EnsureChars(1); return s.CharBuffer[s.ReadPosition] == b; }
       internal bool PeekString(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal bool ScanByte(byte b) { s.EnsureChars(1); if (s.CharBuffer[s.ReadPosition] != b) return false; s.ReadPosition++; return true; }
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/SW-RECORD-LAYOUT-GROUP-INDEXType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-INDEXType.cs
 namespace ValreRex.Xml.Dialects.F64 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal bool PeekByte(byte b) { s.EnsureChars(1); return s.CharBuffer[s.ReadPosition] == b; }
       internal bool PeekString(string t) { s.EnsureChars(t.Length); return s.MatchesAt(t); }
       internal bool ScanByte(byte b) { s.EnsureChars(1); if (s.CharBuffer[s.ReadPosition] != b) return false; s.ReadPosition++; return true; }
 } } }
 
-// 003_MDXLL/src/MDXLL/MDXLL/ValreRex.MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_AEREFType.cs
 namespace ValreRex.Xml.Dialects.F65 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Error_EndTag() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/Model/SW_NUMBER_OF_AXIS_POINTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_NUMBER_OF_AXIS_POINTSType.cs
 namespace ValreRex.Xml.Dialects.F66 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTagRest() => s.ReadEndTagClose();
       internal global::ValreRex.Xml.Helper.XString ReadText() => s.ReadXmlString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SD.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDType.cs
 namespace ValreRex.Xml.Dialects.F70 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDG_CAPTION_REFType.cs
 namespace ValreRex.Xml.Dialects.F72 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-ADDR-METHODType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-ADDR-METHODType.cs
 namespace ValreRex.Xml.Dialects.F73 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeAndScanAttributeValue() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-CODE-SYNTAXESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CODE-SYNTAXESType.cs
 namespace ValreRex.Xml.Dialects.F78 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipOrScanAssertAttributeName() => s.ExpectEqualSign();
       internal global::ValreRex.MDXLL.CharWords32 m_arrsInputUInt32 => new global::ValreRex.MDXLL.CharWords32((char*)s.CharBuffer);
@@ -240,84 +240,84 @@ namespace ValreRex.Xml.Dialects.F78 { internal static unsafe class D2 { extensio
       internal uint m_iEndPlus1 => s.FilledLength;
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-COLLECTIONType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-COLLECTIONType.cs
 namespace ValreRex.Xml.Dialects.F79 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ScanStringAttribute() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-DATA-DEF-PROPSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-DATA-DEF-PROPSType.cs
 namespace ValreRex.Xml.Dialects.F82 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowExpectedTagClose() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-RECORD-LAYOUT-GROUP-STEPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-STEPType.cs
 namespace ValreRex.Xml.Dialects.F83 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-RECORD-LAYOUT-GROUP-TOType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-TOType.cs
 namespace ValreRex.Xml.Dialects.F84 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeName() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW-SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F86 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ScanXmlString() => s.ReadAttributeString();
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_CLASS_ATTRType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTRType.cs
 namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureBuffer() => s.SkipWhitespaceAndComments();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_CLASS_IMPLSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_IMPLSType.cs
 namespace ValreRex.Xml.Dialects.F93 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void checkEndTag() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_GENERIC_AXIS_DESCType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_DESCType.cs
 namespace ValreRex.Xml.Dialects.F98 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUT.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_V_AXISType.cs
 namespace ValreRex.Xml.Dialects.F102 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanSkipValue() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_RECORD_LAYOUTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUTType.cs
 namespace ValreRex.Xml.Dialects.F103 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_REFRESH_TIMINGType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_REFRESH_TIMINGType.cs
 namespace ValreRex.Xml.Dialects.F104 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrUnknown() => s.ExpectEqualSign();
       internal bool IsEqual(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_SERVICE_IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ProcessUnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_SERVICE_PROPSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_PROPSType.cs
 namespace ValreRex.Xml.Dialects.F107 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Enter(string t) => s.PushTag(t);
       internal void Leave() => s.PopTag();
       internal void AttrOrClosingTagOrSlashCloseAngle() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_SOURCE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SOURCE_REFType.cs
 namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void UnusedXml() => s.ExpectEqualSign();
       internal void InvalidCloseTag(string t) => s.ThrowEndTagMismatch(t);
       internal void Pop() => s.PopTag();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_TARGET_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_TARGET_REFType.cs
 namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string GetAttributeString() => s.ReadAttributeString();
       internal void ErrorExpectedTag(string t) => s.ThrowEndTagMismatch(t);
@@ -325,112 +325,112 @@ namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D2 { extensi
       internal void Close() => s.PopTag();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_TASK_ASSIGNMENTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_TASK_ASSIGNMENTType.cs
 namespace ValreRex.Xml.Dialects.F112 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void GetUnknownAttr() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/SW_TEXT_PROPSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_TEXT_PROPSType.cs
 namespace ValreRex.Xml.Dialects.F113 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string scanAttribString() => s.ReadAttributeString();
       internal void ScanErrorTagEnd() => s.ReadEndTagClose();
       internal void ScanError() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/UNIT-SPECType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/UNIT-SPECType.cs
 namespace ValreRex.Xml.Dialects.F115 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Skip_Attribute() => s.ExpectEqualSign();
       internal void SkipCharZeroSeries() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL/ValreRex/MDXLL/SW_AXIS_INDIVIDUALType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_INDIVIDUALType.cs
 namespace ValreRex.Xml.Dialects.F117 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedChar() => s.ExpectEqualSign();
       internal int LookAheadLength { set => s.EnsureChars(value); }
 } } }
 
-// 003_MDXLL/src/MDXLL/XmlElements/SW_VARIABLEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLEType.cs
 namespace ValreRex.Xml.Dialects.F118 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL/sw_class_instance_reftype.cs
+// 003_MDXLL/src/ValreRex.MDXLL/sw_class_instance_reftype.cs
 namespace ValreRex.Xml.Dialects.F119 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLLCodeGen/cs.MDXLL/SW_SYSTEMCONSTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONSTType.cs
 namespace ValreRex.Xml.Dialects.F120 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDXLL_AUTO_SPARSE/SW_ACCESSED_CLASS_INSTANCESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_CLASS_INSTANCESType.cs
 namespace ValreRex.Xml.Dialects.F122 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ParseGT() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL_AUTO_SPARSE/SW_ACCESSED_CLASS_INSTANCEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_CLASS_INSTANCEType.cs
 namespace ValreRex.Xml.Dialects.F123 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ParseGT() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/MDXLL_C_SPEC_PROP/MDXLL/SW-CLASS-REF-SYSCOND.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_REF_SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F124 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownAttr() => s.ExpectEqualSign();
       internal void Push(string t, int i) => s.PushTag(t);
       internal void Pop() => s.PopTag();
 } } }
 
-// 003_MDXLL/src/MDXLL_C_SPEC_PROP/MDXLL/SW-CLASS-REFS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_REFSType.cs
 namespace ValreRex.Xml.Dialects.F125 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownAttr() => s.ExpectEqualSign();
       internal void Push(string t, int i) => s.PushTag(t);
       internal void Pop() => s.PopTag();
 } } }
 
-// 003_MDXLL/src/MDXLL_V9/_3dxml/Analysis3DxmlGiL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MAX_TEXT_SIZEType.cs
 namespace ValreRex.Xml.Dialects.F126 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanText() => s.ReadXmlString();
 } } }
 
-// 003_MDXLL/src/MDXUtil/MDX_PHYS_CONSTRSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/PHYS_CONSTRSType.cs
 namespace ValreRex.Xml.Dialects.F127 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeContent() => s.ExpectEqualSign();
       internal void PushElement(string t) => s.PushTag(t);
       internal void PopElement() => s.PopTag();
 } } }
 
-// 003_MDXLL/src/MDX_Library/MDXLL/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/UNITType.cs
 namespace ValreRex.Xml.Dialects.F129 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanError() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDX_Library/NUMBER_OF_BITSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/NUMBER_OF_BITSType.cs
 namespace ValreRex.Xml.Dialects.F130 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void A_ExhaustUnknownElementOrAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MDX_Library/SW_BIT_REPRESENTATIONType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_BIT_REPRESENTATIONType.cs
 namespace ValreRex.Xml.Dialects.F131 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void A_ExhaustUnknownElementOrAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/MXAPI.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_OWNED_ELEMENT_SETSType.cs
 namespace ValreRex.Xml.Dialects.F133 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumAttr(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/MXExtractor/DataObjects/MDXLL_MATCHING_DCISType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/MATCHING_DCISType.cs
 namespace ValreRex.Xml.Dialects.F134 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal uint _sXml => s.LineNumber;
 } } }
 
-// 003_MDXLL/src/MXLL/SW-SERVICE-REENTRANCEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-REENTRANCEType.cs
 namespace ValreRex.Xml.Dialects.F135 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttribvalue() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/NuGet/XmlHelper.cs
+// 003_MDXLL/src/ValreRex.MDXLL/UNIT_GROUPSType.cs
 namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ReadAttrValue(string name) { s.ReadPosition += (uint)name.Length + 1; return s.ReadAttributeString(); }
       internal string GetDebugString() => "line " + s.LineNumber;
@@ -438,158 +438,158 @@ namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D2 { extensi
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/Preparazioni/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_REFType.cs
 namespace ValreRex.Xml.Dialects.F141 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeOrError() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Projects/MDXLL/CURRENT_EXPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/CURRENT_EXPType.cs
 namespace ValreRex.Xml.Dialects.F142 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilGT() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Projects/MDXLL/TEMPERATURE_EXPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/TEMPERATURE_EXPType.cs
 namespace ValreRex.Xml.Dialects.F143 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilGT() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Projects/MDXLL/TIME_EXPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/TIME_EXPType.cs
 namespace ValreRex.Xml.Dialects.F144 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUntilGT() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/SW-CALPRM-REF-SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CALPRM-REF-SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F148 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Push(string t) => s.PushTag(t);
       internal void Pop() => s.PopTag();
 } } }
 
-// 003_MDXLL/src/SW-SERVICE-ARGSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-ARGSType.cs
 namespace ValreRex.Xml.Dialects.F149 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/SW-SERVICE-REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-REFType.cs
 namespace ValreRex.Xml.Dialects.F150 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal int ReadEnumAttribute(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
-// 003_MDXLL/src/SW-TASK-REFSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-TASK-REFSType.cs
 namespace ValreRex.Xml.Dialects.F151 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ParseUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/SW-VALUES-CODEDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-VALUES-CODEDType.cs
 namespace ValreRex.Xml.Dialects.F152 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ParseUnknownAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/SW/20-00/SW_CALPRM_IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void LevelPop() => s.PopTag();
       internal void ErrorLastTag() => s.ExpectEqualSign();
       internal void ErrorTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 003_MDXLL/src/SW/MDXLL/SW-FEATURE-INTERFACEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-FEATURE-INTERFACEType.cs
 namespace ValreRex.Xml.Dialects.F154 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/SW_CALPRM_PROTOTYPEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_PROTOTYPESType.cs
 namespace ValreRex.Xml.Dialects.F155 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string LastAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal void CheckEndElement(string t) => s.ThrowEndTagMismatch(t);
       internal void PopElement() => s.PopTag();
 } } }
 
-// 003_MDXLL/src/SW_CALPRM_PROTOTYPE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_PROTOTYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F156 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string LastAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal string ScanEndTag() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/SW_SERVICE_PROTOTYPEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_PROTOTYPEType.cs
 namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal bool FScanEndTag() => s.SkipAttributesUntilTagEnd();
       internal void Punt() => s.ReadPosition++;
 } } }
 
-// 003_MDXLL/src/SYLERIX/MDXLL/MDX.FILE_STRUCTURE.PART.SW_SUBCOMPONENTType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SUBCOMPONENTType.cs
 namespace ValreRex.Xml.Dialects.F161 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAnotherAttribute() => s.ExpectEqualSign();
       internal void ScanPastEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/Source/Generated/SW_MAX_AXIS_POINTSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_MAX_AXIS_POINTSType.cs
 namespace ValreRex.Xml.Dialects.F162 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanContentEsc() => s.ReadXmlString();
       internal void ScanNextStartTagNotFound() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL.2.cs
+// 003_MDXLL/src/ValreRex.MDXLL/XmlScanText.cs
 namespace ValreRex.Xml.Dialects.F163 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnsupportedTokenAttribute() => s.ExpectEqualSign();
       internal void SkipToClosingBracket() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_GENERICType.cs
 namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL/PHYSICAL_DIMENSIONS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/PHYSICAL_DIMENSIONSType.cs
 namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndBracketError() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL/SW_VARIABLE_ARRAY_INDEX.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_ARRAY_INDEXType.cs
 namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanDropAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Source/MDXLL/SW_VARIABLE_REF.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_REFType.cs
 namespace ValreRex.Xml.Dialects.F167 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanDropAttribute() => s.ExpectEqualSign();
       internal string ScanTextEnd() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/Source/SW-CLASS-IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-CLASS-IMPLType.cs
 namespace ValreRex.Xml.Dialects.F168 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
-// 003_MDXLL/src/Source/ValreRex.Ariel.MDXLL_1_2/Generated/LOCSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/LOCSType.cs
 namespace ValreRex.Xml.Dialects.F169 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNoise() => s.ExpectEqualSign();
       internal void ScanEndDelimiter() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/Source/ValreRex.Ariel.MDXLL_1_2/Generated/LOWER_LIMITType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/LOWER_LIMITType.cs
 namespace ValreRex.Xml.Dialects.F170 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
       internal void ScanNoise() => s.ExpectEqualSign();
       internal void ScanEndDelimiter() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/Src_MinimumCodeExtension_SW_BIT_REPRESENTATIONType_NsXsdNamespace_XsdverHvDefault_ElementCommonAttrib/MDX_Library/SW_CALIBRATION_ACCESSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALIBRATION_ACCESSType.cs
 namespace ValreRex.Xml.Dialects.F171 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void A_ExhaustUnknownElementOrAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/StudioReverse/Source/ValreRex.MDXLL/SWAccessedService.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_SERVICEType.cs
 namespace ValreRex.Xml.Dialects.F172 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, s.LineNumber);
       internal void ReportScanError(global::ValreRex.Xml.Helper.Error e, string t, object context) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
-// 003_MDXLL/src/StudioReverse/Source/ValreRex.MDXLL/SWAccessedServices.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_SERVICESType.cs
 namespace ValreRex.Xml.Dialects.F173 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, s.LineNumber);
       internal void ReportScanError(global::ValreRex.Xml.Helper.Error e, string t, object context) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
-// 003_MDXLL/src/Tools/MDX/MDXLL/MDXLL/ValreRex/MDXLL/SDX_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SDX_REFType.cs
 namespace ValreRex.Xml.Dialects.F174 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string SkipToStartTag() => s.ReadOptionalText();
 } } }
@@ -604,161 +604,161 @@ namespace ValreRex.Xml.Dialects.F181 { internal static unsafe class D2 { extensi
       internal void ScanEndOfTag() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/ValreRex.MDXLL/Tag_ARRAY_SIZE_SEMANTICSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/ARRAY_SIZE_SEMANTICSType.cs
 namespace ValreRex.Xml.Dialects.F183 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void sl() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/ValreRex.MDXLL/Tag_SW_CALPRM_AXIS_SETType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_AXIS_SETType.cs
 namespace ValreRex.Xml.Dialects.F184 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void sl() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/ValreRex.MDXLL/p69fe58c631a3b39f.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONST_REF_SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F186 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Skip1() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/ValreRex.MDXLL/pdb9bbfafb2e10bf47.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONST_REFType.Read.cs
 namespace ValreRex.Xml.Dialects.F187 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Skip1() => s.ExpectEqualSign();
       internal string ReadValueHead() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/ValreRex.NeutralXml.FromSldprt/WX/MDXLL.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VALUE_BLOCK_SIZEType.cs
 namespace ValreRex.Xml.Dialects.F188 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ReadXString() => s.ReadXmlString();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/COMPU_NUMERATORType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU_NUMERATORType.cs
 namespace ValreRex.Xml.Dialects.F190 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagEnd() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/SW_CLASS_ATTR_IMPLSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTR_IMPLSType.cs
 namespace ValreRex.Xml.Dialects.F194 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanBlankChars() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/SW_VARIABLE_PROTOTYPESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_PROTOTYPESType.cs
 namespace ValreRex.Xml.Dialects.F195 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeValue() => s.ExpectEqualSign();
       internal void CheckBufferScanTextBlank(long count) => s.EnsureChars((int)count);
 } } }
 
-// 003_MDXLL/src/ValreRex/MDXLL/SW_VARIABLE_PROTOTYPE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_PROTOTYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipAttributeValue() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/Visual_I.T/Demos/MDX-LL/SW_RECORD_LAYOUT_GROUPType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_GROUPType.cs
 namespace ValreRex.Xml.Dialects.F200 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Error(string t) => s.ThrowEndTagMismatch(t);
       internal void SkimQuick() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/XSimple/XSimpleGenerated.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASSESType.cs
 namespace ValreRex.Xml.Dialects.F201 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
       internal void SkipAttributeValue() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/_Obj/MDXLL/CVERBATIMType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/VERBATIMType.cs
 namespace ValreRex.Xml.Dialects.F208 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ReadText() => s.ReadXmlString();
 } } }
 
-// 003_MDXLL/src/__CT1/LinuxINTEL/SW_CLASS_INSTANCEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_INSTANCEType.cs
 namespace ValreRex.Xml.Dialects.F209 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal bool TryNextWhiteSpace(long o) => s.IsTagEnd((uint)o);
 } } }
 
-// 003_MDXLL/src/__WinForm/SPMMXML/MDXLL/VType-P.xml.cs
+// 003_MDXLL/src/ValreRex.MDXLL/VFType.cs
 namespace ValreRex.Xml.Dialects.F211 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString GetStringUnescape() => s.ReadXmlString();
 } } }
 
-// 003_MDXLL/src/autosar-common/XML_CLASSES/SW_SERVICE_ACCESSED_ELEMENT_SETSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_ACCESSED_ELEMENT_SETSType.cs
 namespace ValreRex.Xml.Dialects.F214 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ExceptionInTags() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/cs/MPM/MDXLL/SW_CLASS_ATTR_INSTANCE_IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTR_INSTANCE_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F218 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNextAttribut() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/csharp/ValreRex/AUTOSAR/MDXLL/SW-ACCESSED-CALPRM.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_CALPRMType.cs
 namespace ValreRex.Xml.Dialects.F223 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal uint cur => s.LineNumber;
 } } }
 
-// 003_MDXLL/src/galvivo/ValreRex.MDXLL/DATA_CONSTR_RULESType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_RULESType.cs
 namespace ValreRex.Xml.Dialects.F228 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal byte* pBufStart => (byte*)s.CharBuffer;
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/galvivo/ValreRex.MDXLL/DATA_CONSTR_RULEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_RULEType.cs
 namespace ValreRex.Xml.Dialects.F229 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal byte* pBufStart => (byte*)s.CharBuffer;
       internal void Skip() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/gen.MDXLL/SW_SERVICE_IMPLSType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_IMPLSType.cs
 namespace ValreRex.Xml.Dialects.F230 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagOfUnknownField() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/lib/MDXLL/SW-TASK-DEADLINEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-TASK-DEADLINEType.cs
 namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagMismatch(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
-// 003_MDXLL/src/mdx2-1_2_0/src/MDXLL/SW_INTERFACE_EXPORTS.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_EXPORTSType.cs
 namespace ValreRex.Xml.Dialects.F233 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 003_MDXLL/src/mdx2-1_2_0/src/MDXLL/SW_INTERFACE_EXPORT_SCOPEType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_EXPORT_SCOPEType.cs
 namespace ValreRex.Xml.Dialects.F234 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 003_MDXLL/src/mdxll.6.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_DECOMPOSITIONType.cs
 namespace ValreRex.Xml.Dialects.F235 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal int iStackPos { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
-// 003_MDXLL/src/plugins/DUMS/MDXLL/XmlSerializer/DATA_CONSTR_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_REFType.cs
 namespace ValreRex.Xml.Dialects.F241 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUninterpretedText() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/plugins/DUMS/MDXLL/XmlSerializer/SW_AXIS_TYPE_REFType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_TYPE_REFType.cs
 namespace ValreRex.Xml.Dialects.F242 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUninterpretedText() => s.ReadString();
 } } }
 
-// 003_MDXLL/src/private/MDXLL/Class1.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SHORT_NAMEType.cs
 namespace ValreRex.Xml.Dialects.F243 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal string ScanToEndOfValue() => s.ReadOptionalText();
 } } }
 
-// 003_MDXLL/src/repos/ValreRex/Autosar/MDXLL/SW_SERVICE_REF_SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_REF_SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F244 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
-// 003_MDXLL/src/src-EVRARIA/MDXL/C_/SW-FEATURE-VARIANTType.cs-API.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW-FEATURE-VARIANTType.cs-API.cs
 namespace ValreRex.Xml.Dialects.F245 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNextAttribute() => s.ExpectEqualSign();
       internal bool ScanString(string t) => s.SkipAttributesUntilTagEnd();
 } } }
 
-// 003_MDXLL/src/sytelio/can_mdxll/MDXLL_CSharp/COMPU-METHOD-REF-SYSCONDType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/COMPU-METHOD-REF-SYSCONDType.cs
 namespace ValreRex.Xml.Dialects.F247 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.MDXLL.PinnableChars CharArray => new global::ValreRex.MDXLL.PinnableChars((char*)s.CharBuffer);
       internal char* CP(uint pos) => (char*)s.CharBuffer + pos;
@@ -766,7 +766,7 @@ namespace ValreRex.Xml.Dialects.F247 { internal static unsafe class D2 { extensi
       internal void Scan_CloseTag() => s.ReadEndTagClose();
 } } }
 
-// 003_MDXLL/src/vfs/nt-base/XWIN/__CashData/modculgen/MDXLL/class.SW_VARIABLE_IMPLType.cs
+// 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_IMPLType.cs
 namespace ValreRex.Xml.Dialects.F249 { internal static unsafe class D2 { extension(global::Native.XmlStreamScanner s) {
       internal void IgnoreAttribute() => s.ExpectEqualSign();
 } } }

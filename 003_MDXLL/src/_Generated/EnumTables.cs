@@ -1,5 +1,5 @@
 // The enum label tables under the names the element classes use; each stands for its table in
-// EnumValues.EnumStrings (003_MDXLL/src/private/c/c/d.cs).
+// EnumValues.EnumStrings (003_MDXLL/src/EnumValues/EnumStrings.cs).
 using S = EnumValues.EnumStrings;
 
 namespace ValreRex.MDXLL

@@ -137,7 +137,7 @@ namespace Protection
 
 namespace __na5509dafb1a7cee5d4d714d7
 {
-    /// <summary>Base of XmlRuntime.SerializerContext (003_MDXLL/src/Examples/MDXLL.cs): creating the context passes the guard.</summary>
+    /// <summary>Base of XmlRuntime.SerializerContext (003_MDXLL/src/ValreRex.MDXLL/MDXLL.cs): creating the context passes the guard.</summary>
     internal abstract class __n6860447457668e4231cd352b
     {
         protected __n6860447457668e4231cd352b() { global::ValreRex.MDXLL.RuntimeGuard.Check(); }

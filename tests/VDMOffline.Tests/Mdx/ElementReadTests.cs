@@ -71,7 +71,7 @@ namespace VDMOffline.Tests.Mdx
             Assert.Empty(failures);
         }
 
-        // NuGet/XmlHelper.cs compares "<UNIT-GROUP>" including the '>' and then hands the child a position past it.
+        // ValreRex.MDXLL/UNIT_GROUPSType.cs compares "<UNIT-GROUP>" including the '>' and then hands the child a position past it.
         static readonly string[] KnownFaults = { "UNIT_GROUPSType.UNIT_GROUP" };
 
         static MethodInfo ReaderOf(Type type) => type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
