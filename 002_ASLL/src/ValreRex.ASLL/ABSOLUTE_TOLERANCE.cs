@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2478;
+using ValreRex.Xml.Dialects.File_ABSOLUTE_TOLERANCE;
 using System;
 
 using ValreRex.Xml.Helper;

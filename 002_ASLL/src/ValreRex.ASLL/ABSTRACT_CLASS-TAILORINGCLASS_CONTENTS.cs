@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2479;
+using ValreRex.Xml.Dialects.File_ABSTRACT_CLASS_TAILORINGCLASS_CONTENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2480;
+using ValreRex.Xml.Dialects.File_ABSTRACT_CLASS_TAILORING_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5335;
+using ValreRex.Xml.Dialects.File_ABSTRACT_CLASS_TAILORING;
 using System;
 
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using ASLL_XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F462;
+using ValreRex.Xml.Dialects.File_ACCESS_CONTROL_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

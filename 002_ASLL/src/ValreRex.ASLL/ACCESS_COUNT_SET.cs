@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F128;
+using ValreRex.Xml.Dialects.File_ACCESS_COUNT_SET;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner_core = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4987;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SET;
 using System;
 using ValreRex.Xml.Helper;
 #nullable disable

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3657;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SETBLUEPRINT_POLICYS;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4569;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SETCOLLECTION_REF;
 using System;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;

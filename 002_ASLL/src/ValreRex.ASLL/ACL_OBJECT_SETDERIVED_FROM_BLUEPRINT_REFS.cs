@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5338;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4570;
-using static ValreRex.Xml.Dialects.F4570.LabelTables;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF;
+using static ValreRex.Xml.Dialects.File_ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF.LabelTables;
 using System;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;

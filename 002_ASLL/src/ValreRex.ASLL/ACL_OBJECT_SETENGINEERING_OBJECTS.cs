@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5339;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SETENGINEERING_OBJECTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5340;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SETOBJECT_DEFINITION_REFSOBJECT_DEFINITION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F771;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SETOBJECT_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

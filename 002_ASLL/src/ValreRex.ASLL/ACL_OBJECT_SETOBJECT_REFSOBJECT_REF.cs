@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F772;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SETOBJECT_REFSOBJECT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F132;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

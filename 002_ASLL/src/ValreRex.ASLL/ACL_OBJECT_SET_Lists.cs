@@ -1,5 +1,5 @@
 using Parser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5424;
+using ValreRex.Xml.Dialects.File_ACL_OBJECT_SET_Lists;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

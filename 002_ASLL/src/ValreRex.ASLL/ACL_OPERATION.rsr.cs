@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2575;
+using ValreRex.Xml.Dialects.File_ACL_OPERATION_rsr;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F133;
+using ValreRex.Xml.Dialects.File_ACL_OPERATIONBLUEPRINT_POLICYS;
 
 using d.h;
 using System.Collections.Generic;

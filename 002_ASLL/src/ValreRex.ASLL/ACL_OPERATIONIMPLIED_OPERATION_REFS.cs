@@ -1,5 +1,5 @@
 using ReadXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4931;
+using ValreRex.Xml.Dialects.File_ACL_OPERATIONIMPLIED_OPERATION_REFS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using ReadXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4929;
+using ValreRex.Xml.Dialects.File_ACL_OPERATIONIMPLIED_OPERATION_REFSIMPLIED_OPERATION_REF;
 using System;
 
 using ValreRex.Xml.Helper;

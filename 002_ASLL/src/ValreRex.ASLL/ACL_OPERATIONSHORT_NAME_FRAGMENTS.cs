@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1325;
+using ValreRex.Xml.Dialects.File_ACL_OPERATIONSHORT_NAME_FRAGMENTS;
 
 using d.h;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2964;
+using ValreRex.Xml.Dialects.File_ACL_PERMISSION;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

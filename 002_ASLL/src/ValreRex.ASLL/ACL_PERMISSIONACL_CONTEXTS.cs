@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F129;
+using ValreRex.Xml.Dialects.File_ACL_PERMISSIONACL_CONTEXTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

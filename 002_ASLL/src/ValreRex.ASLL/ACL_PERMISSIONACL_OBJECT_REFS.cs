@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F130;
+using ValreRex.Xml.Dialects.File_ACL_PERMISSIONACL_OBJECT_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

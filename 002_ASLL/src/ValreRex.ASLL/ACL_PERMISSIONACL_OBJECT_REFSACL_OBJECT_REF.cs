@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F131;
+using ValreRex.Xml.Dialects.File_ACL_PERMISSIONACL_OBJECT_REFSACL_OBJECT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F431;
+using ValreRex.Xml.Dialects.File_ACL_PERMISSIONACL_OPERATION_REFSACL_OPERATION_REF;
 using System;
 using System.Collections.Generic;
 using XMLNAMESPACE = System.String; 

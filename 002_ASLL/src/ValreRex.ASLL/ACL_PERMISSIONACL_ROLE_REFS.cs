@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F463;
+using ValreRex.Xml.Dialects.File_ACL_PERMISSIONACL_ROLE_REFS;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F464;
+using ValreRex.Xml.Dialects.File_ACL_PERMISSIONACL_ROLE_REFSACL_ROLE_REF;
 using ValreRex.Xml.Helper ;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F562;
+using ValreRex.Xml.Dialects.File_ACL_PERMISSIONBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F561;
+using ValreRex.Xml.Dialects.File_ACL_PERMISSIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F465;
+using ValreRex.Xml.Dialects.File_ACL_ROLE;
 using ValreRex.Xml.Helper;
 
 

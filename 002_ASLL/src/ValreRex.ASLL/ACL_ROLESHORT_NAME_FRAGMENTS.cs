@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5571;
+using ValreRex.Xml.Dialects.File_ACL_ROLESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
   public partial class ACL_ROLESHORT_NAME_FRAGMENTS

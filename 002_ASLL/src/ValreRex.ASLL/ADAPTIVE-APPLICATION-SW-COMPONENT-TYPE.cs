@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5408;
+using ValreRex.Xml.Dialects.File_ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE;
 using InternalScanHelper = global::Native.XmlStreamScanner;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

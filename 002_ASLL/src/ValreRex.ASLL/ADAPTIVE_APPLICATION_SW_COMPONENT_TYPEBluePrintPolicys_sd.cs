@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5458;
+using ValreRex.Xml.Dialects.File_ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEBluePrintPolicys_sd;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -1,5 +1,5 @@
 using DarsXiSpan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F134;
+using ValreRex.Xml.Dialects.File_ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5693;
+using ValreRex.Xml.Dialects.File_ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS;
 namespace ValreRex.ASLL
 {
     /// <summary>

@@ -1,5 +1,5 @@
 using XmlScanner_UTF16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2178;
+using ValreRex.Xml.Dialects.File_ADAPTIVE_APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

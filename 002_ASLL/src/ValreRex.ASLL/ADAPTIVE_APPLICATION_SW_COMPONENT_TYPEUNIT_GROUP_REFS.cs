@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5694;
+using ValreRex.Xml.Dialects.File_ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS;
 namespace ValreRex.ASLL
 {
     /// <summary>

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5695;
+using ValreRex.Xml.Dialects.File_ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF;
 namespace ValreRex.ASLL
 {
 	/// <summary>

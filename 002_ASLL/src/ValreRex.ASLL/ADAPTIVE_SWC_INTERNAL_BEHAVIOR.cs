@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F466;
+using ValreRex.Xml.Dialects.File_ADAPTIVE_SWC_INTERNAL_BEHAVIOR;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

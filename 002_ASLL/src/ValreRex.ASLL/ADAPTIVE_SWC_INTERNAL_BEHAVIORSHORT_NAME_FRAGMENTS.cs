@@ -1,5 +1,5 @@
 using StringXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2760;
+using ValreRex.Xml.Dialects.File_ADAPTIVE_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4819;
+using ValreRex.Xml.Dialects.File_ADMIN_DATA;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

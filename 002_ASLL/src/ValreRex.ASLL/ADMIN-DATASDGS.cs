@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4820;
+using ValreRex.Xml.Dialects.File_ADMIN_DATASDGS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 namespace ValreRex.ASLL

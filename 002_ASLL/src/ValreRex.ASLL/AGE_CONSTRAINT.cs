@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F136;
+using ValreRex.Xml.Dialects.File_AGE_CONSTRAINT;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F467;
+using ValreRex.Xml.Dialects.File_AGE_CONSTRAINTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2959;
+using ValreRex.Xml.Dialects.File_AGE_CONSTRAINTTIMING_CONDITION_REF;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F468;
+using ValreRex.Xml.Dialects.File_AGE_CONSTRAINTTRACE_REFS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F469;
+using ValreRex.Xml.Dialects.File_AGE_CONSTRAINTTRACE_REFSTRACE_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml;

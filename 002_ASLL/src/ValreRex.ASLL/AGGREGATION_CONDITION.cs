@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F137;
+using ValreRex.Xml.Dialects.File_AGGREGATION_CONDITION;
 using ValreRex.Xml.Helper;
 using System;
 namespace ValreRex.ASLL

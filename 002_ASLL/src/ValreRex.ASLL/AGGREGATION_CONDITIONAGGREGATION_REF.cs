@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F470;
+using ValreRex.Xml.Dialects.File_AGGREGATION_CONDITIONAGGREGATION_REF;
 namespace ValreRex.ASLL
 {
 	public partial class AGGREGATION_CONDITIONAGGREGATION_REF : ARRefBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F138;
+using ValreRex.Xml.Dialects.File_AGGREGATION_TAILORINGSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3212;
+using ValreRex.Xml.Dialects.File_AGGREGATION_TAILORINGTYPE_TAILORINGS;
 namespace ValreRex.ASLL
 {
 	using System;

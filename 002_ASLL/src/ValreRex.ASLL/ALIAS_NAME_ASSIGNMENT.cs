@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F471;
+using ValreRex.Xml.Dialects.File_ALIAS_NAME_ASSIGNMENT;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F144;
+using ValreRex.Xml.Dialects.File_ALIAS_NAME_ASSIGNMENTFLAT_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3475;
+using ValreRex.Xml.Dialects.File_ALIAS_NAME_ASSIGNMENTIDENTIFIABLE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

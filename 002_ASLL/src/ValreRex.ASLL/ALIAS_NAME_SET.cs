@@ -1,5 +1,5 @@
 using XmlMemoryScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2340;
+using ValreRex.Xml.Dialects.File_ALIAS_NAME_SET;
 using System;
 
 using ValreRex.Xml.Helper;

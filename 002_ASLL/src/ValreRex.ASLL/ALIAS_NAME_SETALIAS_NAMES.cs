@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1292;
+using ValreRex.Xml.Dialects.File_ALIAS_NAME_SETALIAS_NAMES;
 #pragma warning disable 1587
 
 namespace ValreRex.ASLL

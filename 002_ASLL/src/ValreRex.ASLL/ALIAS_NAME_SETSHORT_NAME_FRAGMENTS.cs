@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2125;
-using static ValreRex.Xml.Dialects.F2125.DialectFunctions;
+using ValreRex.Xml.Dialects.File_ALIAS_NAME_SETSHORT_NAME_FRAGMENTS;
+using static ValreRex.Xml.Dialects.File_ALIAS_NAME_SETSHORT_NAME_FRAGMENTS.DialectFunctions;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3848;
+using ValreRex.Xml.Dialects.File_ALIVE_SUPERVISION;
 using ValreRex.Xml.Helper;
 
 using ValreRex.Toolbox.DevTools;

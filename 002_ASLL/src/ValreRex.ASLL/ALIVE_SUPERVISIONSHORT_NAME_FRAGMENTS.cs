@@ -1,5 +1,5 @@
 using XmlScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F330;
+using ValreRex.Xml.Dialects.File_ALIVE_SUPERVISIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using System.Security.Cryptography;

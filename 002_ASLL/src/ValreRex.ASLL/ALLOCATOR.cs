@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F472;
+using ValreRex.Xml.Dialects.File_ALLOCATOR;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2529;
+using ValreRex.Xml.Dialects.File_ALLOCATORSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

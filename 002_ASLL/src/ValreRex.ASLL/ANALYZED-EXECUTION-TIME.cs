@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4308;
+using ValreRex.Xml.Dialects.File_ANALYZED_EXECUTION_TIME;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F146;
+using ValreRex.Xml.Dialects.File_ANALYZED_EXECUTION_TIMEEXCLUSIVE_AREA_REF;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;

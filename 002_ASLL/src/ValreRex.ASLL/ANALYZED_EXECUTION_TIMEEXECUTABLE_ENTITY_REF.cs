@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3695;
+using ValreRex.Xml.Dialects.File_ANALYZED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3696;
+using ValreRex.Xml.Dialects.File_ANALYZED_EXECUTION_TIMEHW_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

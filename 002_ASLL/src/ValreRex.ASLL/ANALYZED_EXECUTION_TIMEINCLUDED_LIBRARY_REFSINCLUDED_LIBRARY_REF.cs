@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F706;
+using ValreRex.Xml.Dialects.File_ANALYZED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F147;
+using ValreRex.Xml.Dialects.File_ANALYZED_EXECUTION_TIMESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 using System;

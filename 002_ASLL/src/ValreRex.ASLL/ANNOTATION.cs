@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5238;
+using ValreRex.Xml.Dialects.File_ANNOTATION;
 using System.Xml.Serialization;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2868;
+using ValreRex.Xml.Dialects.File_ANNOTATIONS;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 

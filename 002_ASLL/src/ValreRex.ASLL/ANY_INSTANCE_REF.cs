@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F75;
+using ValreRex.Xml.Dialects.File_ANY_INSTANCE_REF;
 using System.CodeDom.Compiler;
 
 using System.Collections.Generic;

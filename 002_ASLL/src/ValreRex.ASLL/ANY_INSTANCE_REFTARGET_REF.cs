@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4928;
+using ValreRex.Xml.Dialects.File_ANY_INSTANCE_REFTARGET_REF;
 using System.CodeDom.Compiler;
 
 

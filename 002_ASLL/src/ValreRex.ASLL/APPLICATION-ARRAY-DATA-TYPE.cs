@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F474;
+using ValreRex.Xml.Dialects.File_APPLICATION_ARRAY_DATA_TYPE;
 using System;
 using System.Xml;
 using System.Runtime.CompilerServices;

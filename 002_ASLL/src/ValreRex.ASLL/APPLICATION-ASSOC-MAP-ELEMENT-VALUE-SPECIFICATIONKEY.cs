@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3946;
+using ValreRex.Xml.Dialects.File_APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATIONKEY;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F151;
+using ValreRex.Xml.Dialects.File_APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F475;
+using ValreRex.Xml.Dialects.File_APPLICATION_PRIMITIVE_DATA_TYPE;
 using ValreRex.Xml.Helper;
 using System;
 using System.Runtime.CompilerServices;

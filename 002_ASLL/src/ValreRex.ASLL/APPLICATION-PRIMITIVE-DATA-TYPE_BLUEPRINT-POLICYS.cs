@@ -1,5 +1,5 @@
 using XmlSource = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3922;
+using ValreRex.Xml.Dialects.File_APPLICATION_PRIMITIVE_DATA_TYPE_BLUEPRINT_POLICYS;
 namespace ValreRex.ASLL
 {
   #region usings

@@ -1,5 +1,5 @@
 using XmlSource = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3923;
+using ValreRex.Xml.Dialects.File_APPLICATION_PRIMITIVE_DATA_TYPE_SHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
   #region usings

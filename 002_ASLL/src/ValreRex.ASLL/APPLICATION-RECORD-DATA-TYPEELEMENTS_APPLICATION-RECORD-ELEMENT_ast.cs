@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F153;
+using ValreRex.Xml.Dialects.File_APPLICATION_RECORD_DATA_TYPEELEMENTS_APPLICATION_RECORD_ELEMENT_ast;
 using dirty = d.h.oop;
 using ValreRex.Xml.Helper;
 using xml_des = __ne1bf3cb5cc3d292e69c859c8;

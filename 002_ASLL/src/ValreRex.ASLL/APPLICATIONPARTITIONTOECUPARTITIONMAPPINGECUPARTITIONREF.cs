@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3047;
+using ValreRex.Xml.Dialects.File_APPLICATIONPARTITIONTOECUPARTITIONMAPPINGECUPARTITIONREF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5262;
+using ValreRex.Xml.Dialects.File_APPLICATION_ARRAY_DATA_TYPEBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

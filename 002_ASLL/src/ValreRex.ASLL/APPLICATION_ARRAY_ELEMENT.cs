@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4310;
+using ValreRex.Xml.Dialects.File_APPLICATION_ARRAY_ELEMENT;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

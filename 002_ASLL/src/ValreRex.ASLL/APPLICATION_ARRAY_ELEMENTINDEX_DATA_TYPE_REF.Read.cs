@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4210;
+using ValreRex.Xml.Dialects.File_APPLICATION_ARRAY_ELEMENTINDEX_DATA_TYPE_REF_Read;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2706;
+using ValreRex.Xml.Dialects.File_APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public partial class APPLICATION_ARRAY_ELEMENTSHORT_NAME_FRAGMENTS

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5012;
+using ValreRex.Xml.Dialects.File_APPLICATION_ASSOC_MAP_DATA_TYPE;
 #pragma warning disable 0618
 #pragma warning disable 1591
 using ValreRex.Xml.Helper;

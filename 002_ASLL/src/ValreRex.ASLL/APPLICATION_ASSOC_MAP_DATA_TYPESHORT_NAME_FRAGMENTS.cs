@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1798;
+using ValreRex.Xml.Dialects.File_APPLICATION_ASSOC_MAP_DATA_TYPESHORT_NAME_FRAGMENTS;
 using d.h;
 namespace ValreRex.ASLL
 {

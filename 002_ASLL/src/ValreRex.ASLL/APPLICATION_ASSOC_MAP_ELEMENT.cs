@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2090;
+using ValreRex.Xml.Dialects.File_APPLICATION_ASSOC_MAP_ELEMENT;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

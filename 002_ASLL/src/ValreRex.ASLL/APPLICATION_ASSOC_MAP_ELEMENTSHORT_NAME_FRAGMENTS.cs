@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4693;
+using ValreRex.Xml.Dialects.File_APPLICATION_ASSOC_MAP_ELEMENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

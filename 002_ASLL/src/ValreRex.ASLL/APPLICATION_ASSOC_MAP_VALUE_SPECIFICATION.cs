@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F476;
+using ValreRex.Xml.Dialects.File_APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION;
 namespace ValreRex.ASLL
 {
 	public partial class APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION : ARObjectBase

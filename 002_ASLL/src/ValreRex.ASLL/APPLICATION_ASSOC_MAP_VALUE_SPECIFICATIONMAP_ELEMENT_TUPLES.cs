@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2347;
+using ValreRex.Xml.Dialects.File_APPLICATION_ASSOC_MAP_VALUE_SPECIFICATIONMAP_ELEMENT_TUPLES;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

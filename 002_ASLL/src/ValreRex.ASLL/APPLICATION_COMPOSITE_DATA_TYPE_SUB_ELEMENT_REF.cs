@@ -1,5 +1,5 @@
 using XmlScanRndr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1991;
+using ValreRex.Xml.Dialects.File_APPLICATION_COMPOSITE_DATA_TYPE_SUB_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Core;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F477;
+using ValreRex.Xml.Dialects.File_APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F552;
+using ValreRex.Xml.Dialects.File_APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF;
 namespace ValreRex.ASLL
 {
   using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using XmlScanRndr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1992;
+using ValreRex.Xml.Dialects.File_APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Core;

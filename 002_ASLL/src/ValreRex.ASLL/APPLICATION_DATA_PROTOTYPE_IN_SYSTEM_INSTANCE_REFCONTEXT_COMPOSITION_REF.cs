@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3146;
+using ValreRex.Xml.Dialects.File_APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable InconsistentNaming

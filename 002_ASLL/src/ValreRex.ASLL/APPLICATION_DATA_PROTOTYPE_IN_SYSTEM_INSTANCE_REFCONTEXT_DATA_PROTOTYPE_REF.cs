@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5081;
+using ValreRex.Xml.Dialects.File_APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

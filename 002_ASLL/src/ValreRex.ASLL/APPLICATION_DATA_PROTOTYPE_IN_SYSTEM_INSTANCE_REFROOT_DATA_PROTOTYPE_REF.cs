@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4519;
+using ValreRex.Xml.Dialects.File_APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFROOT_DATA_PROTOTYPE_REF;
 using System;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F886;
+using ValreRex.Xml.Dialects.File_APPLICATION_DEFERRED_DATA_TYPE;
 using System;
 using ValreRex.Xml.Helper;
 

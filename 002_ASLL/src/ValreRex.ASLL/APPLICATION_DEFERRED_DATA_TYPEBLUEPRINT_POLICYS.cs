@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F154;
+using ValreRex.Xml.Dialects.File_APPLICATION_DEFERRED_DATA_TYPEBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F155;
+using ValreRex.Xml.Dialects.File_APPLICATION_DEFERRED_DATA_TYPESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

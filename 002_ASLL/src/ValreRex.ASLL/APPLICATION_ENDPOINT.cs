@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3947;
+using ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINT;
 using System;
 using ValreRex;
 using ValreRex.Xml;

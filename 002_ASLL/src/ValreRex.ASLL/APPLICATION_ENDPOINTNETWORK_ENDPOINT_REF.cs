@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5579;
+using ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINTNETWORK_ENDPOINT_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

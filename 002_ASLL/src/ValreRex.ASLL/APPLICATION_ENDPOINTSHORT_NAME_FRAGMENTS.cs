@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5580;
+using ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5217;
+using ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4584;
+using ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINTTP_CONFIGURATION;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 

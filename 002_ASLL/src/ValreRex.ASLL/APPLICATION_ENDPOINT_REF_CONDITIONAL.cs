@@ -1,5 +1,5 @@
 using XmlStaticBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4624;
+using ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINT_REF_CONDITIONAL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStaticBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4623;
+using ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINT_REF_CONDITIONALAPPLICATION_ENDPOINT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F478;
+using ValreRex.Xml.Dialects.File_APPLICATION_ENTRY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3948;
+using ValreRex.Xml.Dialects.File_APPLICATION_ENTRYFRAME_TRIGGERING_REF_SubTypes;
 using ns = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F479;
+using ValreRex.Xml.Dialects.File_APPLICATION_ERROR;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

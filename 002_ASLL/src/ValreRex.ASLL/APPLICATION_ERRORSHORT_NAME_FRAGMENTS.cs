@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F480;
+using ValreRex.Xml.Dialects.File_APPLICATION_ERRORSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3960;
+using ValreRex.Xml.Dialects.File_APPLICATION_ERROR_MAPPINGSYSTEM_SIGNAL_REF;
 using System;
 using System.Text;
 using System.Collections.Generic;

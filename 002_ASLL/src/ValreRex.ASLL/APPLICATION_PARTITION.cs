@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F215;
+using ValreRex.Xml.Dialects.File_APPLICATION_PARTITION;
 using System;
 
 namespace ValreRex.ASLL {

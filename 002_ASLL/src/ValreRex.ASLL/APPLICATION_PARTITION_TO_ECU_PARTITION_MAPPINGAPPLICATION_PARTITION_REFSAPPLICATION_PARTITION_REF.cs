@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3286;
+using ValreRex.Xml.Dialects.File_APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFSAPPLICATION_PARTITION_REF;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4922;
+using ValreRex.Xml.Dialects.File_APPLICATION_RECORD_DATA_TYPE;
 using System;
 using ValreRex.Xml.Helper;
 

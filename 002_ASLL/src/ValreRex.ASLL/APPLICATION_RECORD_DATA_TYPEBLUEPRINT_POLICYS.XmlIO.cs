@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4806;
+using ValreRex.Xml.Dialects.File_APPLICATION_RECORD_DATA_TYPEBLUEPRINT_POLICYS_XmlIO;
 using ValreRex.Xml.Helper;
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4814;
+using ValreRex.Xml.Dialects.File_APPLICATION_RECORD_ELEMENT;
 using System.Xml.Serialization;
 using System.Linq;
 using ValreRex.Toolbox.DevTools;

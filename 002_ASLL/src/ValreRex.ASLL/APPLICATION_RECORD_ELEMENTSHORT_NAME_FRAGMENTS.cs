@@ -1,5 +1,5 @@
 using ScanSession = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F538;
+using ValreRex.Xml.Dialects.File_APPLICATION_RECORD_ELEMENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2950;
+using ValreRex.Xml.Dialects.File_APPLICATION_RULE_BASED_VALUE_SPECIFICATIONSW_AXIS_CONTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F585;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2856;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScannerManaged = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1373;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS;
 using System.Collections.Generic;
 using System;
 using ValreRex.Xml.Helper;

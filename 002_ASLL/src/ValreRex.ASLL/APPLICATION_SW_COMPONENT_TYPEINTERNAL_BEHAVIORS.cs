@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5280;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScannerManaged = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1374;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPEPORTS;
 using System.Collections.Generic;
 using System;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F481;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPEPORT_GROUPS;
 using System;
 using XH = ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2857;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScannerManaged = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1375;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS;
 using System.Collections.Generic;
 using System;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F482;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFS;
 using System;
 using XH=ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F483;
+using ValreRex.Xml.Dialects.File_APPLICATION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF;
 using System;
 using XH = ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F486;
+using ValreRex.Xml.Dialects.File_APSOMEIPTRANSFORMATIONPROPSSHORT_NAME_FRAGMENTSBin;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5384;
+using ValreRex.Xml.Dialects.File_AP_APPLICATION_ERRORERROR_DOMAIN_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

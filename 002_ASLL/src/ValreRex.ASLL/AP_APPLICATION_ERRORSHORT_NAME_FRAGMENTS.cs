@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5385;
+using ValreRex.Xml.Dialects.File_AP_APPLICATION_ERRORSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

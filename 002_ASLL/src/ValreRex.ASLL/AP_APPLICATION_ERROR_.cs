@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3869;
+using ValreRex.Xml.Dialects.File_AP_APPLICATION_ERROR_;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2928;
+using ValreRex.Xml.Dialects.File_AP_APPLICATION_ERROR_DOMAIN;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F20;
+using ValreRex.Xml.Dialects.File_AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     public partial class AP_APPLICATION_ERROR_DOMAINSHORT_NAME_FRAGMENTS {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

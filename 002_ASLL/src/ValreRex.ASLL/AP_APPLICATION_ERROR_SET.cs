@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F487;
+using ValreRex.Xml.Dialects.File_AP_APPLICATION_ERROR_SET;
 using ValreRex.Xml.Helper;
 
 using static d.h.oop;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F340; using static ValreRex.Xml.Dialects.F340.LabelTables;
+using ValreRex.Xml.Dialects.File_AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS; using static ValreRex.Xml.Dialects.File_AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS.LabelTables;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5086;
+using ValreRex.Xml.Dialects.File_AP_SOMEIP_TRANSFORMATION_PROPS;
 namespace ValreRex.ASLL
 {
   public partial class AP_SOMEIP_TRANSFORMATION_PROPS

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4945;
+using ValreRex.Xml.Dialects.File_AR_PACKAGEBLUEPRINT_POLICYS_schema;
 namespace ValreRex.ASLL
 {
 public partial class AR_PACKAGEBLUEPRINT_POLICYS

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4946;
+using ValreRex.Xml.Dialects.File_AR_PACKAGEREFERENCE_BASES_schema;
 namespace ValreRex.ASLL
 {
 public partial class AR_PACKAGEREFERENCE_BASES

@@ -1,5 +1,5 @@
 using XmlLongPtr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4764;
+using ValreRex.Xml.Dialects.File_AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF_Parser;
 #pragma warning disable CS0168
 #pragma warning disable CS0219
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlLongPtr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4765;
+using ValreRex.Xml.Dialects.File_AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF_Parser;
 #pragma warning disable CS0168
 #pragma warning disable CS0219
 namespace ValreRex.ASLL

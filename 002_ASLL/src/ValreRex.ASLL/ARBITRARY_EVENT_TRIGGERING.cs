@@ -1,5 +1,5 @@
 using ArScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F497;
+using ValreRex.Xml.Dialects.File_ARBITRARY_EVENT_TRIGGERING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

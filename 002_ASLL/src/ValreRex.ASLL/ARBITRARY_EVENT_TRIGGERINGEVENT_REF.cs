@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F498;
+using ValreRex.Xml.Dialects.File_ARBITRARY_EVENT_TRIGGERINGEVENT_REF;
 
 using ValreRex.Xml.Helper;
 

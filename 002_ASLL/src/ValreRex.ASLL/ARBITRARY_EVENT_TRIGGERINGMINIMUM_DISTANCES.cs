@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F182;
+using ValreRex.Xml.Dialects.File_ARBITRARY_EVENT_TRIGGERINGMINIMUM_DISTANCES;
 using System.Collections.Generic;  //Needed for List<>
 
 #nullable enable //Specify that we use the new nullable reference feature to handle default NULL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F233;
+using ValreRex.Xml.Dialects.File_ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F234;
+using ValreRex.Xml.Dialects.File_ARBITRARY_EVENT_TRIGGERINGTRACE_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

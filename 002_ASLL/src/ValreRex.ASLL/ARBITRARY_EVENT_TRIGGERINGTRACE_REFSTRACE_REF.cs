@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F235;
+using ValreRex.Xml.Dialects.File_ARBITRARY_EVENT_TRIGGERINGTRACE_REFSTRACE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1;
+using ValreRex.Xml.Dialects.File_AREAFromXml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3899;
+using ValreRex.Xml.Dialects.File_ARGUMENT_DATA_PROTOTYPE;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5387;
+using ValreRex.Xml.Dialects.File_ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5386;
+using ValreRex.Xml.Dialects.File_ARGUMENT_DATA_PROTOTYPETYPE_BLUEPRINTS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

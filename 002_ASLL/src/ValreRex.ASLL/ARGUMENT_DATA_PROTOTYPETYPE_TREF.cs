@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5388;
+using ValreRex.Xml.Dialects.File_ARGUMENT_DATA_PROTOTYPETYPE_TREF;
 namespace ValreRex.ASLL
 {
     using System;

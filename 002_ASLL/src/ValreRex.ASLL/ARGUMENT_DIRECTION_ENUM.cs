@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3396;
+using ValreRex.Xml.Dialects.File_ARGUMENT_DIRECTION_ENUM;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3661;
+using ValreRex.Xml.Dialects.File_ARObjects;
 using System;
 using System.Linq;
 

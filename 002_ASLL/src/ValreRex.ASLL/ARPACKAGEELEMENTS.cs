@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1913;
+using ValreRex.Xml.Dialects.File_ARPACKAGEELEMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3397;
+using ValreRex.Xml.Dialects.File_ARRAY_IMPL_POLICY_ENUM;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

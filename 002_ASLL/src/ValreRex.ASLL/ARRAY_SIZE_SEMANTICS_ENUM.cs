@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3399;
+using ValreRex.Xml.Dialects.File_ARRAY_SIZE_SEMANTICS_ENUM;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

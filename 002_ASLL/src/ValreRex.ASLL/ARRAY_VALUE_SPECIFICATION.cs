@@ -1,5 +1,5 @@
 using XmlTokenizer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F510;
+using ValreRex.Xml.Dialects.File_ARRAY_VALUE_SPECIFICATION;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

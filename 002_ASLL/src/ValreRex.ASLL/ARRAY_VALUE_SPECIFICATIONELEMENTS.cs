@@ -1,5 +1,5 @@
 using XmlScanIterator = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3410;
+using ValreRex.Xml.Dialects.File_ARRAY_VALUE_SPECIFICATIONELEMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2523;
+using ValreRex.Xml.Dialects.File_AR_PACKAGE;
 using System;
 using ValreRex.Xml.Helper;
 using d.h;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F305;
+using ValreRex.Xml.Dialects.File_AR_PACKAGESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

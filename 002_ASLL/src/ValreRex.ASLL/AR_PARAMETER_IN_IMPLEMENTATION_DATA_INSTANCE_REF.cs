@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F297;
+using ValreRex.Xml.Dialects.File_AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF;
 namespace ValreRex.ASLL;
 using Xml.Helper;
 

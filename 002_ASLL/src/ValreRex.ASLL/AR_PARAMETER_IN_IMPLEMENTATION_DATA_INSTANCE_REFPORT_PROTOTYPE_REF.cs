@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F351;
+using ValreRex.Xml.Dialects.File_AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REFPORT_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlReaderHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1860;
+using ValreRex.Xml.Dialects.File_AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using d.h;

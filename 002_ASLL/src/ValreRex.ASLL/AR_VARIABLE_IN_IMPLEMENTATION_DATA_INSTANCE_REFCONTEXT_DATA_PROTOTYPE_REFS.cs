@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3782;
+using ValreRex.Xml.Dialects.File_AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

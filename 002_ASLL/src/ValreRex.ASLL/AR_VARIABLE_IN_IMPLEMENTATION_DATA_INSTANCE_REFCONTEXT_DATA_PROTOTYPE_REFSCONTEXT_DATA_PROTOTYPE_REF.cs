@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3783;
+using ValreRex.Xml.Dialects.File_AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REFSCONTEXT_DATA_PROTOTYPE_REF;
 using System;
 
 using ValreRex.Xml.Helper;

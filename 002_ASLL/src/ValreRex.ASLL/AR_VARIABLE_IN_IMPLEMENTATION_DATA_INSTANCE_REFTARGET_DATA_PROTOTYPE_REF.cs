@@ -1,5 +1,5 @@
 using XmlStreamLexer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3055;
+using ValreRex.Xml.Dialects.File_AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3400;
+using ValreRex.Xml.Dialects.File_ASAM_RECORD_LAYOUT_SEMANTICS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

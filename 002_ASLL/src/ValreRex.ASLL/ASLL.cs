@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F264;
-using static ValreRex.Xml.Dialects.F264.LabelTables;
+using ValreRex.Xml.Dialects.File_ASLL;
+using static ValreRex.Xml.Dialects.File_ASLL.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlTokenizer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F511;
+using ValreRex.Xml.Dialects.File_ASSEMBLY_SW_CONNECTOR_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5598;
+using ValreRex.Xml.Dialects.File_ASSEMBLY_SW_CONNECTOR;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2323;
+using ValreRex.Xml.Dialects.File_ASSEMBLY_SW_CONNECTORMAPPING_REF;
 using System.Linq;
 
 using System.Security.Policy;

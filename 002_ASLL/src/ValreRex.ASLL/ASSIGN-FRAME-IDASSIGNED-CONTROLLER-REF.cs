@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F674;
+using ValreRex.Xml.Dialects.File_ASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2155;
+using ValreRex.Xml.Dialects.File_ASSIGN_NAD;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2526;
+using ValreRex.Xml.Dialects.File_ASSIGN_FRAME_ID;
 using System;
 using ValreRex.Xml.Helper;
 

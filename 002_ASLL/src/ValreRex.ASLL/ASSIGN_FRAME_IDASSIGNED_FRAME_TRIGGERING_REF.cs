@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4292;
+using ValreRex.Xml.Dialects.File_ASSIGN_FRAME_IDASSIGNED_FRAME_TRIGGERING_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4320;
+using ValreRex.Xml.Dialects.File_ASSIGN_FRAME_ID_RANGE;
 using ValreRex.Xml.Helper;
 using System;
 

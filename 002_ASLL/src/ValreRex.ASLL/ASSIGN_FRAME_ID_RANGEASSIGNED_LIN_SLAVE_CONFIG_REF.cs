@@ -1,5 +1,5 @@
 using __XmlStreamReadHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2157;
+using ValreRex.Xml.Dialects.File_ASSIGN_FRAME_ID_RANGEASSIGNED_LIN_SLAVE_CONFIG_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

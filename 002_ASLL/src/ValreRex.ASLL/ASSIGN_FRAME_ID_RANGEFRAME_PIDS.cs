@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F676;
+using ValreRex.Xml.Dialects.File_ASSIGN_FRAME_ID_RANGEFRAME_PIDS;
 using System;
 using System.Collections.Generic;
 

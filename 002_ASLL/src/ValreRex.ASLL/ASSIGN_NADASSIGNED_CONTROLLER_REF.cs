@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1741;
+using ValreRex.Xml.Dialects.File_ASSIGN_NADASSIGNED_CONTROLLER_REF;
 using System.Diagnostics.Contracts;
 using System.Linq;
 

@@ -1,7 +1,7 @@
-using ValreRex.Xml.Dialects.F1742;
+using ValreRex.Xml.Dialects.File_ASSIGN_NADASSIGNED_LIN_SLAVE_CONFIG_REF;
 using System.Diagnostics.Contracts;
 using System.Linq;
-using c = ValreRex.Xml.Dialects.F1742.LinSlaveConfigIdentNames;
+using c = ValreRex.Xml.Dialects.File_ASSIGN_NADASSIGNED_LIN_SLAVE_CONFIG_REF.LinSlaveConfigIdentNames;
 using s = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL

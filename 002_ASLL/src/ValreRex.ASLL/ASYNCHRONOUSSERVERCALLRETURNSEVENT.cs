@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2170;
+using ValreRex.Xml.Dialects.File_ASYNCHRONOUSSERVERCALLRETURNSEVENT;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F677;
+using ValreRex.Xml.Dialects.File_ASYNCHRONOUS_SERVER_CALL_POINT;
 
 using ValreRex.Xml.Helper;
 

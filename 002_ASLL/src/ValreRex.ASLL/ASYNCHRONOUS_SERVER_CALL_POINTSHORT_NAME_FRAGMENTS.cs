@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2011;
+using ValreRex.Xml.Dialects.File_ASYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

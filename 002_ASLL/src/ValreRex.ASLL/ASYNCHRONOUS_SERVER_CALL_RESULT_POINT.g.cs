@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2029;
+using ValreRex.Xml.Dialects.File_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT_g;
 using System;
 using System.Xml;
 using ValreRex.Toolbox;

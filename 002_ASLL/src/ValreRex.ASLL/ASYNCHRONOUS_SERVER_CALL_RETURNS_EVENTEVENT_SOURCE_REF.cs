@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F560;
+using ValreRex.Xml.Dialects.File_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTEVENT_SOURCE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

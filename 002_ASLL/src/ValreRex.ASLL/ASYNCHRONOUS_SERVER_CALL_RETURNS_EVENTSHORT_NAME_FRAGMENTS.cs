@@ -1,5 +1,5 @@
 using StringParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5696;
+using ValreRex.Xml.Dialects.File_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

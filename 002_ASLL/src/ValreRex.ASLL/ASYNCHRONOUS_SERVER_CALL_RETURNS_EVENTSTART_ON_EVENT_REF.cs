@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3799;
+using ValreRex.Xml.Dialects.File_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTART_ON_EVENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

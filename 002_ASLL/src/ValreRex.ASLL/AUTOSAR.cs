@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3784;
+using ValreRex.Xml.Dialects.File_AUTOSAR;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F694;
+using ValreRex.Xml.Dialects.File_AUTOSAR_DATA_TYPE_REF_CONDITIONAL;
 using System.Diagnostics.Contracts;
 using Vit = ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F885;
+using ValreRex.Xml.Dialects.File_AUTOSAR_ENGINEERING_OBJECT;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3990;
+using ValreRex.Xml.Dialects.File_AUTOSAR_OPERATION_ARGUMENT_INSTANCE;
 using System;
 using ValreRex.Xml.Helper;
 

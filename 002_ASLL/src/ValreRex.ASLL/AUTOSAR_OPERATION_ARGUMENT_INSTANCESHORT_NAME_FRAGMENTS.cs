@@ -1,5 +1,5 @@
 using ANTLRStringStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2211;
+using ValreRex.Xml.Dialects.File_AUTOSAR_OPERATION_ARGUMENT_INSTANCESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

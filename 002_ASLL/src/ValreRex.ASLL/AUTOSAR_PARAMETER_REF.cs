@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F45;
+using ValreRex.Xml.Dialects.File_AUTOSAR_PARAMETER_REF;
 using System.Xml;
 
 using ValreRex.Toolbox.DevTools;

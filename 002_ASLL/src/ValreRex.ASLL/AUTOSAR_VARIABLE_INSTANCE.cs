@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F701;
+using ValreRex.Xml.Dialects.File_AUTOSAR_VARIABLE_INSTANCE;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5362;
+using ValreRex.Xml.Dialects.File_AUTOSAR_VARIABLE_INSTANCESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

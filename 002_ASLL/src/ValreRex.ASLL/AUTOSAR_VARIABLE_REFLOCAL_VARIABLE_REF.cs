@@ -1,5 +1,5 @@
 using kXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4935;
+using ValreRex.Xml.Dialects.File_AUTOSAR_VARIABLE_REFLOCAL_VARIABLE_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

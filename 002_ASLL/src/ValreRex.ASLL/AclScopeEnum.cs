@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4791;
+using ValreRex.Xml.Dialects.File_AclScopeEnum;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

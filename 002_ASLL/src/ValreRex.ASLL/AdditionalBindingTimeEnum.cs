@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4792;
+using ValreRex.Xml.Dialects.File_AdditionalBindingTimeEnum;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4795;
+using ValreRex.Xml.Dialects.File_AlignmentType;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4686;
+using ValreRex.Xml.Dialects.File_AnyInstanceRefcontextElementRef;
 using System.Xml.Serialization;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlFileScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F711;
+using ValreRex.Xml.Dialects.File_ApplicationVALUE_SPECIFICATION;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using AtlScanningPointers = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2367;
+using ValreRex.Xml.Dialects.File_AsllDsl_FSD;
 using System;
 using System.IO;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3426;
+using ValreRex.Xml.Dialects.File_Autosararpackages;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

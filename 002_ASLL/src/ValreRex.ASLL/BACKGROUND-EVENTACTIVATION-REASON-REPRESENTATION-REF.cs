@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F104;
+using ValreRex.Xml.Dialects.File_BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

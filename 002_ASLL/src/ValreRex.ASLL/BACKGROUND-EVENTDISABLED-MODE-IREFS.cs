@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F105;
+using ValreRex.Xml.Dialects.File_BACKGROUND_EVENTDISABLED_MODE_IREFS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F690;
+using ValreRex.Xml.Dialects.File_BACKGROUND_EVENT;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F732;
+using ValreRex.Xml.Dialects.File_BASELINE;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4632;
+using ValreRex.Xml.Dialects.File_BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF;
 namespace ValreRex.ASLL
 {
     #region class BASELINECUSTOM_SDG_DEF_REFSCUSTOM_SDG_DEF_REF

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5522;
+using ValreRex.Xml.Dialects.File_BASELINESTANDARD_REVISIONS;
 #region Using directives
 
 using System.Collections.Generic;

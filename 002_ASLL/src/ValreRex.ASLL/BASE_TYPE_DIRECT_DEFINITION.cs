@@ -1,5 +1,5 @@
 using XmlStreamDocument = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F299;
+using ValreRex.Xml.Dialects.File_BASE_TYPE_DIRECT_DEFINITION;
 using ValreRex.Xml.Helper;
 
 using System;

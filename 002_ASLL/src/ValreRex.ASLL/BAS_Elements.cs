@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3911;
+using ValreRex.Xml.Dialects.File_BAS_Elements;
 using System;
 
 namespace ValreRex.ASLL

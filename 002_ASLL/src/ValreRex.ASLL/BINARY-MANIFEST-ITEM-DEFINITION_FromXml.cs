@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3664;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_ITEM_DEFINITION_FromXml;
 namespace ValreRex.ASLL
 {
     public partial class BINARY_MANIFEST_ITEM_DEFINITION

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2370;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_ITEM;
 using System.Runtime.CompilerServices;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F534;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_ITEMAUXILIARY_FIELDS;
 namespace ValreRex.ASLL
 {
     public partial class BINARY_MANIFEST_ITEMAUXILIARY_FIELDS

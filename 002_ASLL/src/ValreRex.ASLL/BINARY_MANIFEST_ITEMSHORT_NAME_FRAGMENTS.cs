@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F736;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_ITEMSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F737;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_ITEMVALUE;
 using System.Xml;
 
 namespace ValreRex.ASLL{

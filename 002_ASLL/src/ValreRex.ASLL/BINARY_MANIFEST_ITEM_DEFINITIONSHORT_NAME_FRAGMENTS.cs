@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2702;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_ITEM_DEFINITIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5108;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_ITEM_NUMERICAL_VALUE;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

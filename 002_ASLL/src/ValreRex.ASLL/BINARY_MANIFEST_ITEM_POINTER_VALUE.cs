@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5109;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_ITEM_POINTER_VALUE;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

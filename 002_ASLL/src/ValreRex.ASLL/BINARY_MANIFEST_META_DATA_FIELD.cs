@@ -1,5 +1,5 @@
 using XmlPointScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F738;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_META_DATA_FIELD;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable CS0108

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5110;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_META_DATA_FIELDSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3765;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_PROVIDE_RESOURCE;
 using System.Diagnostics;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4680;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_DEFINITION_REF;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2452;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_REF;
 namespace ValreRex.ASLL
 {
     public class BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_REF : ARRefBase

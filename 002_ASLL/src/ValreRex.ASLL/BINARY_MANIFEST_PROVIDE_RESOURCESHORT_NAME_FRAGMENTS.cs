@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4681;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_PROVIDE_RESOURCESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     using static __ne1bf3cb5cc3d292e69c859c8;

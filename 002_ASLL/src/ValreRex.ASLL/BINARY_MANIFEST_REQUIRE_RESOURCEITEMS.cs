@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4324;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_REQUIRE_RESOURCEITEMS;
 using System;
 namespace ValreRex.ASLL
 {

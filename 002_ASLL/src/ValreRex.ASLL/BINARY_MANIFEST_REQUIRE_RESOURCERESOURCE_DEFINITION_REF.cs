@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4325;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_DEFINITION_REF;
 using System;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4326;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF;
 namespace ValreRex.ASLL
 {
   public partial class BINARY_MANIFEST_REQUIRE_RESOURCERESOURCE_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4327;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_REQUIRE_RESOURCESHORT_NAME_FRAGMENTS;
 using System;
 namespace ValreRex.ASLL
 {

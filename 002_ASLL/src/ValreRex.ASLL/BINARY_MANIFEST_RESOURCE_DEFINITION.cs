@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2561;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_RESOURCE_DEFINITION;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using IntPtr = nint;
-using ValreRex.Xml.Dialects.F362;
+using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_RESOURCE_DEFINITION_Lists;
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2248;
+using ValreRex.Xml.Dialects.File_BLOCK_STATE;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

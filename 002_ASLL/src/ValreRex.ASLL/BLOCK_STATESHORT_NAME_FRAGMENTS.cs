@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4637;
+using ValreRex.Xml.Dialects.File_BLOCK_STATESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -1,5 +1,5 @@
 using XmlScanStr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4328;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_FORMULAECUC_QUERY_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanStr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4329;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_FORMULAECUC_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

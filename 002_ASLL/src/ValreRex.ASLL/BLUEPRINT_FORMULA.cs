@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2300;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_FORMULA;
 #pragma warning disable CS0618,CS1591,CS1573, SA1642, SA1633
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5630;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_GENERATOR;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5631;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_MAPPINGBLUEPRINT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F15;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_MAPPINGDERIVED_OBJECT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F16;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_MAPPING_0;
 using System;
 using ValreRex.Xml.Helper;
 

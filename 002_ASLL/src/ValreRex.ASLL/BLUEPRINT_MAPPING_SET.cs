@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1863;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_MAPPING_SET;
 #pragma warning disable //
 namespace ValreRex.ASLL {
 public class BLUEPRINT_MAPPING_SET:ARIdentifiable

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4991;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_MAPPING_SETSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL;
 
 using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F191;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_POLICY_LIST;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

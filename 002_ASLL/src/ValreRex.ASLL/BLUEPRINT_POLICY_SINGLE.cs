@@ -1,5 +1,5 @@
 using XmlScanInfo = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1956;
+using ValreRex.Xml.Dialects.File_BLUEPRINT_POLICY_SINGLE;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5302;
+using ValreRex.Xml.Dialects.File_BOOLEAN_VALUE_VARIATION_POINT;
 using System;
 using System.Collections.Generic;
 

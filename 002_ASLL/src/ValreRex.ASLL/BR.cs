@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5681;
+using ValreRex.Xml.Dialects.File_BR;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2798;
+using ValreRex.Xml.Dialects.File_BSW_DATA_RECEIVED_EVENT;
 namespace ValreRex.ASLL
 {
 	using System.Diagnostics;

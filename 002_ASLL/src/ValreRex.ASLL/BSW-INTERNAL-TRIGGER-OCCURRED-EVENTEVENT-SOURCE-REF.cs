@@ -1,5 +1,5 @@
 using XmlScannerObject = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3999;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

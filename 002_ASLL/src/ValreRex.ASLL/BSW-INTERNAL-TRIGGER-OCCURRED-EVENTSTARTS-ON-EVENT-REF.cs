@@ -1,5 +1,5 @@
 using XmlScannerObject = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4000;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGER_OCCURRED_EVENTSTARTS_ON_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F740;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGER_OCCURRED_EVENT_STREAMING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

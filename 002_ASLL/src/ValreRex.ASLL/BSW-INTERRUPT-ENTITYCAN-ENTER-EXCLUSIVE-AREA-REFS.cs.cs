@@ -1,5 +1,5 @@
 using XmlPointer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5281;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS_cs;
 using System;
 using System.Text;
 using System.Collections.Generic;

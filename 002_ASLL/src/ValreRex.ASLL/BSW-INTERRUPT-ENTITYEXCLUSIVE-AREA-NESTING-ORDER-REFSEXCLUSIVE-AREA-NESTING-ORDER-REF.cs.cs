@@ -1,5 +1,5 @@
 using XmlPointer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5282;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF_cs;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;

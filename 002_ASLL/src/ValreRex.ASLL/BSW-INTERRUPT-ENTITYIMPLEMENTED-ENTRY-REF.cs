@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F741;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYIMPLEMENTED_ENTRY_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F742;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYISSUED_TRIGGERS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3682;
+using ValreRex.Xml.Dialects.File_BSW_MODE_MANAGER_ERROR_EVENT;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

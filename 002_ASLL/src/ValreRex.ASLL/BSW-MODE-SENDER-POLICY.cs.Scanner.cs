@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1635;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SENDER_POLICY_cs_Scanner;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

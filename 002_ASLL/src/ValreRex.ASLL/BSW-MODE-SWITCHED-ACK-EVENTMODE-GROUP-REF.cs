@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2846;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTMODE_GROUP_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2847;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTSTARTS_ON_EVENT_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

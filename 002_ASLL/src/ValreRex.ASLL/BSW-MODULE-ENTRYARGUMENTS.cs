@@ -1,5 +1,5 @@
 using XmlParse = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F564;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_ENTRYARGUMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2309;
+using ValreRex.Xml.Dialects.File_BSW_OS_TASK_EXECUTION_EVENT;
 namespace ValreRex.ASLL
 {
     public partial class BSW_OS_TASK_EXECUTION_EVENT: ARIdentifiable

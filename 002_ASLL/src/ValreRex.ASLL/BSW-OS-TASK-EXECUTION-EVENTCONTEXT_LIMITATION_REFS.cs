@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F288;
+using ValreRex.Xml.Dialects.File_BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

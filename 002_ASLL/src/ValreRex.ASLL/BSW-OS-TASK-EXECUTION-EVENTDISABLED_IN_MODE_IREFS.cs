@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F289;
+using ValreRex.Xml.Dialects.File_BSW_OS_TASK_EXECUTION_EVENTDISABLED_IN_MODE_IREFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3852;
+using ValreRex.Xml.Dialects.File_BSW_PER_INSTANCE_MEMORY_POLICY;
 using System;
 using System.Linq;
 using ValreRex.Toolbox.DevTools;

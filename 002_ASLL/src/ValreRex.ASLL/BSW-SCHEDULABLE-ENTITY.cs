@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F743;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITY;
 using XmlHelper = ValreRex.Xml.Helper;
 using System;
 

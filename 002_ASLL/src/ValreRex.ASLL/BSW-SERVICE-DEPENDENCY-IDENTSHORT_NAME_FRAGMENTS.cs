@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1864;
+using ValreRex.Xml.Dialects.File_BSW_SERVICE_DEPENDENCY_IDENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

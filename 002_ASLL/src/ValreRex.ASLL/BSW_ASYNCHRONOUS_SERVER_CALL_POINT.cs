@@ -1,5 +1,5 @@
 using XmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4733;
+using ValreRex.Xml.Dialects.File_BSW_ASYNCHRONOUS_SERVER_CALL_POINT;
 using ValreRex.Xml.Helper;
 using vix = ValreRex.Xml.Helper;
 

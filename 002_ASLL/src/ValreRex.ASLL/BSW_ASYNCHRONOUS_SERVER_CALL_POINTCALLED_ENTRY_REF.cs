@@ -1,6 +1,6 @@
 using System.Diagnostics.Contracts;
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3991;
+using ValreRex.Xml.Dialects.File_BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlReader2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2455;
+using ValreRex.Xml.Dialects.File_BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTASYNCHRONOUS_SERVER_CALL_POINT_REF;
 using ValreRex;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL;

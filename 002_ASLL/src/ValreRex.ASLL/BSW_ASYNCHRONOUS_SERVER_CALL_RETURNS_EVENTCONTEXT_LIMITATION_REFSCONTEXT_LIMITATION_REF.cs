@@ -1,5 +1,5 @@
 using XmlReaderForSchema = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1052;
+using ValreRex.Xml.Dialects.File_BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F384;
+using ValreRex.Xml.Dialects.File_BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENTSTARTS_ON_EVENT_REF;
 
 
 using System;

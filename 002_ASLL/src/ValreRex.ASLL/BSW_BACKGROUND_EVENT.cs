@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2313;
+using ValreRex.Xml.Dialects.File_BSW_BACKGROUND_EVENT;
 
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

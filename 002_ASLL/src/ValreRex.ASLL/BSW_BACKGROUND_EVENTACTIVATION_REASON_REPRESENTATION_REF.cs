@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4330;
+using ValreRex.Xml.Dialects.File_BSW_BACKGROUND_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F505;
+using ValreRex.Xml.Dialects.File_BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4331;
+using ValreRex.Xml.Dialects.File_BSW_BACKGROUND_EVENTSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

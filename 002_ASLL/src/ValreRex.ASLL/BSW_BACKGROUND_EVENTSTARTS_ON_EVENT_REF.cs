@@ -1,5 +1,5 @@
 using PPS = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F746;
+using ValreRex.Xml.Dialects.File_BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF;
 using System;
 
 

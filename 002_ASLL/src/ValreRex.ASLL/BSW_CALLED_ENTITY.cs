@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3757;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

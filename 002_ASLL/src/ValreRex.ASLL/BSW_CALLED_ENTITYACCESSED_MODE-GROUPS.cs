@@ -1,5 +1,5 @@
 using sXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2239;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYACCESSED_MODE_GROUPS;
 using ValreRex.Xml.Helper;
 
 using d.h;

@@ -1,5 +1,5 @@
 using sXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2240;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYACTIVATION_POINTS;
 using ValreRex.Xml.Helper;
 
 using d.h;

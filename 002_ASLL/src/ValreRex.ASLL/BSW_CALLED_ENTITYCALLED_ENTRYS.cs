@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2392;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYCALLED_ENTRYS;
 namespace ValreRex.ASLL
 {
 	using System;

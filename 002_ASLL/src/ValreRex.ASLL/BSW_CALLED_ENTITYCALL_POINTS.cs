@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5634;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYCALL_POINTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

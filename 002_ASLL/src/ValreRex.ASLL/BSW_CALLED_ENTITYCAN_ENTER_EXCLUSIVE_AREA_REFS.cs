@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F395;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS;
 namespace ValreRex.ASLL
 {
 using XmlScanner = global::Native.XmlStreamScanner;

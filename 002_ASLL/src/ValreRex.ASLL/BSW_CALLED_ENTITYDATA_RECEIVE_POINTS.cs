@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2393;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYDATA_RECEIVE_POINTS;
 namespace ValreRex.ASLL
 {
 	using System;

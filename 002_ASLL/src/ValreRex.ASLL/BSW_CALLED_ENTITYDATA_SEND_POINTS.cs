@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2394;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYDATA_SEND_POINTS;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1924;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;

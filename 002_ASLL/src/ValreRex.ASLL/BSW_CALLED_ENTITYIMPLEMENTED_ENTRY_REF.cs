@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2160;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYIMPLEMENTED_ENTRY_REF;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2161;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYISSUED_TRIGGERS;
 namespace ValreRex.ASLL
 {
     using System;

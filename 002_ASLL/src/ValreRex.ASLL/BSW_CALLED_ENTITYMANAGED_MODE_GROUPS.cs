@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3962;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYMANAGED_MODE_GROUPS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

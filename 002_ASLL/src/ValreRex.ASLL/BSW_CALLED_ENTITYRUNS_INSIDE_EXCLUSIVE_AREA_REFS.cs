@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2482;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

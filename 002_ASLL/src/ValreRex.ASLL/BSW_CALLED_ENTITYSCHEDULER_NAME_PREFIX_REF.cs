@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3963;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

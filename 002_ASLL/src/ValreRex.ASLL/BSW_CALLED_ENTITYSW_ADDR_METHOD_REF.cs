@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2483;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYSW_ADDR_METHOD_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F285;
+using ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITY_Lists;
 using System;
 using System.Collections.Generic;
 

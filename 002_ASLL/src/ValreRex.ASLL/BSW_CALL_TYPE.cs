@@ -1,5 +1,5 @@
 using XmlStreamScannerString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F60;
+using ValreRex.Xml.Dialects.File_BSW_CALL_TYPE;
 using ValreRex.Toolbox;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4861;
+using ValreRex.Xml.Dialects.File_BSW_CLIENT_POLICY;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F748;
+using ValreRex.Xml.Dialects.File_BSW_CLIENT_POLICYREQUIRED_CLIENT_SERVER_ENTRY_REF;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

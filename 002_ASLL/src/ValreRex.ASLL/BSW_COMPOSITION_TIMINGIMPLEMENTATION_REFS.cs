@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3819;
+using ValreRex.Xml.Dialects.File_BSW_COMPOSITION_TIMINGIMPLEMENTATION_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

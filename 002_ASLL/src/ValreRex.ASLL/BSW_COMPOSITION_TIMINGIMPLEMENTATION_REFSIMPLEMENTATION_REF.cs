@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3820;
+using ValreRex.Xml.Dialects.File_BSW_COMPOSITION_TIMINGIMPLEMENTATION_REFSIMPLEMENTATION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4862;
+using ValreRex.Xml.Dialects.File_BSW_COMPOSITION_TIMINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5532;
+using ValreRex.Xml.Dialects.File_BSW_COMPOSITION_TIMINGTIMING_CONDITIONS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanPointer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1350;
+using ValreRex.Xml.Dialects.File_BSW_COMPOSITION_TIMINGTIMING_DESCRIPTIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1966;
+using ValreRex.Xml.Dialects.File_BSW_COMPOSITION_TIMINGTIMING_GUARANTEES;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 

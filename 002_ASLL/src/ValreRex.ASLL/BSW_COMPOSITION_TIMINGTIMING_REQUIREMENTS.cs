@@ -1,5 +1,5 @@
 using XmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F565;
+using ValreRex.Xml.Dialects.File_BSW_COMPOSITION_TIMINGTIMING_REQUIREMENTS;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlReaderLite = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3142;
+using ValreRex.Xml.Dialects.File_BSW_DATA_RECEIVED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using ValreRex.Xml.Helper;
 using VTB=ValreRex.Toolbox.DevTools;
 

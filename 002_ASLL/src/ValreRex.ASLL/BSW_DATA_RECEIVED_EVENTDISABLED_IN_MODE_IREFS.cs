@@ -1,5 +1,5 @@
 using XmlReaderLite = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3143;
+using ValreRex.Xml.Dialects.File_BSW_DATA_RECEIVED_EVENTDISABLED_IN_MODE_IREFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using VTB=ValreRex.Toolbox.DevTools;

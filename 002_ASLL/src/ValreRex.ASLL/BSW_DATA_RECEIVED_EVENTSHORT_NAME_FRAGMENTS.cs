@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F533;
+using ValreRex.Xml.Dialects.File_BSW_DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4332;
+using ValreRex.Xml.Dialects.File_BSW_DATA_SEND_POLICY;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F750;
+using ValreRex.Xml.Dialects.File_BSW_DATA_SEND_POLICYPROVIEDE_DATA_REF;
 #pragma warning disable 0162
 using ValreRex.Xml.Helper;
 namespace  ValreRex.ASLL

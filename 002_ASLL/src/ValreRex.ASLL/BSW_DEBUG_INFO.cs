@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F92;
+using ValreRex.Xml.Dialects.File_BSW_DEBUG_INFO;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

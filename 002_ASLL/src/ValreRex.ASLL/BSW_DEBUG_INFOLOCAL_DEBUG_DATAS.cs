@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F531;
+using ValreRex.Xml.Dialects.File_BSW_DEBUG_INFOLOCAL_DEBUG_DATAS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using xml_scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F664;
+using ValreRex.Xml.Dialects.File_BSW_DEBUG_INFOPARAMETER_ACCESSED_FOR_DEBUG_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4333;
+using ValreRex.Xml.Dialects.File_BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

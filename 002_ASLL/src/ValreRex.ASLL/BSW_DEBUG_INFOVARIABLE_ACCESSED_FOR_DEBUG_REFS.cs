@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F751;
+using ValreRex.Xml.Dialects.File_BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using xml_scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F665;
+using ValreRex.Xml.Dialects.File_BSW_DEBUG_INFOVARIABLE_ACCESSED_FOR_DEBUG_REFSVARIABLE_ACCESSED_FOR_DEBUG_REF;
 using System;
 using ValreRex.Xml.Helper;
 

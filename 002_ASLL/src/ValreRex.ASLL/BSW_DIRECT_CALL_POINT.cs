@@ -1,5 +1,5 @@
 using XmlScanEngine = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3425;
+using ValreRex.Xml.Dialects.File_BSW_DIRECT_CALL_POINT;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4790;
+using ValreRex.Xml.Dialects.File_BSW_DIRECT_CALL_POINTCALLED_ENTRY_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {		

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2550;
+using ValreRex.Xml.Dialects.File_BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFS;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

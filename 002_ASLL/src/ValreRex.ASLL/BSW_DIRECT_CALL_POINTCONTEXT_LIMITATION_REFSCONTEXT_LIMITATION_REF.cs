@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2551;
+using ValreRex.Xml.Dialects.File_BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

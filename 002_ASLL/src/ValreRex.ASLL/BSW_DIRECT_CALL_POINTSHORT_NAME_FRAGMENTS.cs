@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2552;
+using ValreRex.Xml.Dialects.File_BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

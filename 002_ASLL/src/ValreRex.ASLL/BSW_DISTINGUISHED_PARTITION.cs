@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5096;
+using ValreRex.Xml.Dialects.File_BSW_DISTINGUISHED_PARTITION;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

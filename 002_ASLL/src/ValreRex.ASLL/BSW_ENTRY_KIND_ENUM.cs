@@ -1,5 +1,5 @@
 using XmlStreamScannerString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F61;
+using ValreRex.Xml.Dialects.File_BSW_ENTRY_KIND_ENUM;
 using ValreRex.Toolbox;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2223;
+using ValreRex.Xml.Dialects.File_BSW_ENTRY_RELATIONSHIP;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 

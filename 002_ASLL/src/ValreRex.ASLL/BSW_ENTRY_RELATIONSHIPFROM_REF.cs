@@ -1,5 +1,5 @@
 using XmlInStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F752;
+using ValreRex.Xml.Dialects.File_BSW_ENTRY_RELATIONSHIPFROM_REF;
 using System;
 
 

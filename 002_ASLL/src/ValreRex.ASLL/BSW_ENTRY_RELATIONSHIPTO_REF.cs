@@ -1,5 +1,5 @@
 using XmlInStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F753;
+using ValreRex.Xml.Dialects.File_BSW_ENTRY_RELATIONSHIPTO_REF;
 using System;
 
 

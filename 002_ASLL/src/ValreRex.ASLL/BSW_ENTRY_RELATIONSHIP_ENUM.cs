@@ -1,5 +1,5 @@
 using XmlStreamScannerString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F62;
+using ValreRex.Xml.Dialects.File_BSW_ENTRY_RELATIONSHIP_ENUM;
 using ValreRex.Toolbox;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F754;
+using ValreRex.Xml.Dialects.File_BSW_ENTRY_RELATIONSHIP_SET;
 using System;
 
 using ValreRex.Xml.Helper;

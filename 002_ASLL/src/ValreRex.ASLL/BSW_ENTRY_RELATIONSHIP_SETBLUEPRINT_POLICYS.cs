@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F755;
+using ValreRex.Xml.Dialects.File_BSW_ENTRY_RELATIONSHIP_SETBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F756;
+using ValreRex.Xml.Dialects.File_BSW_ENTRY_RELATIONSHIP_SETBSW_ENTRY_RELATIONSHIPS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2224;
+using ValreRex.Xml.Dialects.File_BSW_ENTRY_RELATIONSHIP_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

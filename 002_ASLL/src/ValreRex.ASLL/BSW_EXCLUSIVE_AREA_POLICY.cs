@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4334;
+using ValreRex.Xml.Dialects.File_BSW_EXCLUSIVE_AREA_POLICY;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlFastScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2540;
+using ValreRex.Xml.Dialects.File_BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamScannerString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F63;
+using ValreRex.Xml.Dialects.File_BSW_EXECUTION_CONTEXT;
 using ValreRex.Toolbox;
 
 using ValreRex.Xml.Helper;

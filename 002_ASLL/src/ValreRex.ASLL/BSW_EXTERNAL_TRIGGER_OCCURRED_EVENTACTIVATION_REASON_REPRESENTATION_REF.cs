@@ -1,5 +1,5 @@
 using MiniParse = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F703;
+using ValreRex.Xml.Dialects.File_BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4514;
+using ValreRex.Xml.Dialects.File_BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFS;
 using System;
 using System.Collections.Generic;
 

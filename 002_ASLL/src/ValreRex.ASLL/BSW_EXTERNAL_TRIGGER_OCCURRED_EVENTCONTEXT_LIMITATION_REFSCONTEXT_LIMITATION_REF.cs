@@ -1,5 +1,5 @@
 using MiniParse = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F704;
+using ValreRex.Xml.Dialects.File_BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4515;
+using ValreRex.Xml.Dialects.File_BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_IN_MODE_IREFS;
 using System;
 using System.Collections.Generic;
 

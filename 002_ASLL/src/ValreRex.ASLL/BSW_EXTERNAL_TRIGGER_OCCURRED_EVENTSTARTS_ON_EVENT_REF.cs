@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4516;
+using ValreRex.Xml.Dialects.File_BSW_EXTERNAL_TRIGGER_OCCURRED_EVENTSTARTS_ON_EVENT_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5140;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATION_Xml;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;

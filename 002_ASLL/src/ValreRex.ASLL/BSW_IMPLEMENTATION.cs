@@ -1,5 +1,5 @@
 using CXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1827;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATION;
 using ValreRex.Xml.Helper;
 #pragma warning disable 0168    // Disable "Variable Not Used" warning for system-generated code.
 #pragma warning disable 0169    // Disable "Field not used" warning for system-generated code.

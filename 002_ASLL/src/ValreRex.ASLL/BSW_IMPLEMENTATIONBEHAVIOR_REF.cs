@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5637;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONBEHAVIOR_REF;
 using System;
 using ValreRex.Xml.Helper;
 

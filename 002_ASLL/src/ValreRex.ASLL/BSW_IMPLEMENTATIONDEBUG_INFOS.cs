@@ -1,5 +1,5 @@
 using ParseContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2361;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONDEBUG_INFOS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,6 +1,6 @@
 using XmlScanners = global::Native.XmlStreamScanner;
 using XmlScanner_UTF8 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F757;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONGENERATED_ARTIFACTS;
 using System;
 using ValreRex.Xml.Helper;
 using static global::Native.XmlStreamScanner;

@@ -1,6 +1,6 @@
 using XmlScanners = global::Native.XmlStreamScanner;
 using XmlScanner_UTF8 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F759;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 using static global::Native.XmlStreamScanner;

@@ -1,5 +1,5 @@
 using FastXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F760;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONLINKERS;
 using System.Text;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

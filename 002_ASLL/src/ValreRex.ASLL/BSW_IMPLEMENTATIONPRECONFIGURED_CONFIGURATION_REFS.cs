@@ -1,5 +1,5 @@
 using ParseContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2362;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONPRECONFIGURED_CONFIGURATION_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ParseContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2363;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONPRECONFIGURED_CONFIGURATION_REFSPRECONFIGURED_CONFIGURATION_REF;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable SA1313

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1888;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFS;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using ValreRex;

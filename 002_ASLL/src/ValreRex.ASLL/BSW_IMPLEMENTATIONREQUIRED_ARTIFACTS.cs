@@ -1,5 +1,5 @@
 using FastXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F761;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONREQUIRED_ARTIFACTS;
 using System.Text;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using FastXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F762;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONREQUIRED_GENERATOR_TOOLS;
 using System.Text;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

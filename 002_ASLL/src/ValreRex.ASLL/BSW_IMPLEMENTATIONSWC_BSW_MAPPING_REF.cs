@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5638;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONSWC_BSW_MAPPING_REF;
 using System;
 using ValreRex.Xml.Helper;
 

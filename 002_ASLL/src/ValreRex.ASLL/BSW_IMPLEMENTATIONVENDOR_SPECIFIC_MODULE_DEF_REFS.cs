@@ -1,5 +1,5 @@
 using CharXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3102;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

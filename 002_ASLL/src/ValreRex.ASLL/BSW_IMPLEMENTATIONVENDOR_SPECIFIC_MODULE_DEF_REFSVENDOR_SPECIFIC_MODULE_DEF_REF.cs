@@ -1,5 +1,5 @@
 using CharXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3103;
+using ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONVENDOR_SPECIFIC_MODULE_DEF_REFSVENDOR_SPECIFIC_MODULE_DEF_REF;
 using System;
 using ValreRex.Xml.Helper;
 

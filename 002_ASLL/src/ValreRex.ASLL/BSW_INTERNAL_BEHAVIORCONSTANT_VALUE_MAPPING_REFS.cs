@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4868;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4870;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

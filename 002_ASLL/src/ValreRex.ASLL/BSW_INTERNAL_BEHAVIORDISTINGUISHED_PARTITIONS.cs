@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3075;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3878;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORENTITYS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

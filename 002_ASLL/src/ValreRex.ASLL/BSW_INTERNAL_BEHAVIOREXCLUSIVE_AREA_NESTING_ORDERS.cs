@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F566;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3982;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORINCLUDED_DATA_TYPE_SETS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

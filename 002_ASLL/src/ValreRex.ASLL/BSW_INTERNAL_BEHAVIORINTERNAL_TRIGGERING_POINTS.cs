@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3879;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORINTERNAL_TRIGGERING_POINTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

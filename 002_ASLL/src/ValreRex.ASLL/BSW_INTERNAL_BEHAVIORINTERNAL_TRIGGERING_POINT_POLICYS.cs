@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3983;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORINTERNAL_TRIGGERING_POINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlScanWrapper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F114;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORMODE_RECEIVER_POLICYS;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

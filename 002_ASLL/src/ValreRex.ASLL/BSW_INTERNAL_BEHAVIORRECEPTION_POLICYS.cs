@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3076;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS;
 using System;
 using System.Collections.Generic;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using SvcXmlRead_Object = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3189;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3893;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS;
 // ReSharper disable All
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanWrapper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F116;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORTRIGGER_DIRECT_IMPLEMENTATIONS;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F567;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIOR_EXCLUSIVE_AREAS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

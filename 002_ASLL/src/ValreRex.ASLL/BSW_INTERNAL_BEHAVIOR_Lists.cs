@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F405;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIOR_Lists;
 using System.Collections.Generic;
 using System.Xml;
 

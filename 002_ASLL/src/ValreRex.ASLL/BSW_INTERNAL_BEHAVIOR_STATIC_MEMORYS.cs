@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F568;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIOR_STATIC_MEMORYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

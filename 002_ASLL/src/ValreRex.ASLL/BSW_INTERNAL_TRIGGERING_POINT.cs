@@ -1,5 +1,5 @@
 using SmartXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4336;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGERING_POINT;
 using ValreRex.Xml.Helper;
 
 using System;

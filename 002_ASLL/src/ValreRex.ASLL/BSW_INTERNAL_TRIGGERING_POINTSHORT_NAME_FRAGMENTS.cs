@@ -1,5 +1,5 @@
 using helper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F893;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F210;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGERING_POINT_POLICY;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 

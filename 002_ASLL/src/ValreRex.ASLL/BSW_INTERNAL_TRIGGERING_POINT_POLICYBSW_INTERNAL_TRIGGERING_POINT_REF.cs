@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4836;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGERING_POINT_POLICYBSW_INTERNAL_TRIGGERING_POINT_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 /// <summary>

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5654;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

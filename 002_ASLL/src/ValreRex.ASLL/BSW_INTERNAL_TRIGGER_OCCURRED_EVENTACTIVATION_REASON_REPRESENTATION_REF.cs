@@ -1,5 +1,5 @@
 using XmlLoad = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4826;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlLoad = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4827;
+using ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

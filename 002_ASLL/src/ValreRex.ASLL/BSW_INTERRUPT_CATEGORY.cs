@@ -1,5 +1,5 @@
 using XmlStreamScannerString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F64;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_CATEGORY;
 using ValreRex.Toolbox;
 
 using ValreRex.Xml.Helper;

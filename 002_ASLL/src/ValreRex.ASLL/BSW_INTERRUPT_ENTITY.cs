@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F763;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

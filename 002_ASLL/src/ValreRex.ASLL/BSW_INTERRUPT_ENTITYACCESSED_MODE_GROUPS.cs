@@ -1,5 +1,5 @@
 using XmlScannerUtf16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4704;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYACCESSED_MODE_GROUPS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

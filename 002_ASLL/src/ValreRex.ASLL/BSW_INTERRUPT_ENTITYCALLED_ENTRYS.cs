@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3712;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYCALLED_ENTRYS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2314;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYCALL_POINTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

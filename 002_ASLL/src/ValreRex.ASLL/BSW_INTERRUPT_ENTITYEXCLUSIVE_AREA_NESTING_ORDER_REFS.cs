@@ -1,5 +1,5 @@
 using XmlScanner8 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4004;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS;
 namespace ValreRex.ASLL
 {
    using System;

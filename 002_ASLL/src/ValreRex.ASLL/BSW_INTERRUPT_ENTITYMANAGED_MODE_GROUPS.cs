@@ -1,5 +1,5 @@
 using XmlScanw = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3929;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYMANAGED_MODE_GROUPS;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4880;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS;
 using System;
 using System.Collections.Generic;
 using Helper = ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner8 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4005;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF;
 namespace ValreRex.ASLL
 {
    using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4881;
+using ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYSW_ADDR_METHOD_REF;
 using System;
 using Helper = ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2315;
+using ValreRex.Xml.Dialects.File_BSW_MGR_NEEDS;
 /*
 This is source file of the converter from XML to object structure and reverse.
 */

@@ -1,5 +1,5 @@
 using XmlAccessor = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4561;
+using ValreRex.Xml.Dialects.File_BSW_MGR_NEEDSSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

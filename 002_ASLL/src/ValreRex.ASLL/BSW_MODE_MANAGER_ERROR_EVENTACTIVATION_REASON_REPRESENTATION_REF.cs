@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4239;
+using ValreRex.Xml.Dialects.File_BSW_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 namespace ValreRex.ASLL
 {
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F407;
+using ValreRex.Xml.Dialects.File_BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFS;
 using System;
 using Fast = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

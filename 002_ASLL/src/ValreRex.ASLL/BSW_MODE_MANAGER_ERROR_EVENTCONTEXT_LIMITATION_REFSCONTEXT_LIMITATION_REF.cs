@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F406;
+using ValreRex.Xml.Dialects.File_BSW_MODE_MANAGER_ERROR_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using System;
 using Fast = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F408;
+using ValreRex.Xml.Dialects.File_BSW_MODE_MANAGER_ERROR_EVENTDISABLED_IN_MODE_IREFS;
 using System;
 using Fast = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4238;
+using ValreRex.Xml.Dialects.File_BSW_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 

@@ -1,5 +1,5 @@
 using XmlXstream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1845;
+using ValreRex.Xml.Dialects.File_BSW_MODE_MANAGER_ERROR_EVENTSTARTS_ON_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

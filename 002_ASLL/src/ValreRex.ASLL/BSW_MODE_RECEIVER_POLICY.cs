@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5078;
+using ValreRex.Xml.Dialects.File_BSW_MODE_RECEIVER_POLICY;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ScannerState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F216;
+using ValreRex.Xml.Dialects.File_BSW_MODE_RECEIVER_POLICYREQUIRED_MODE_GROUP_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2128;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SENDER_POLICYPROVIDED_MODE_GROUP_REF_Xml_xmlgen;
 namespace ValreRex.ASLL
 {
 using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2316;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENT;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

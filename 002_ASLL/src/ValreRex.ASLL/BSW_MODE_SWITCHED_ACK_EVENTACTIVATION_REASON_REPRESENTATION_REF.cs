@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F517;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5659;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

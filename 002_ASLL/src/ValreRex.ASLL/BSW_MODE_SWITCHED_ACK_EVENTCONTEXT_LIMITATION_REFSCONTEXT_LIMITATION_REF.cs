@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5660;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5661;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

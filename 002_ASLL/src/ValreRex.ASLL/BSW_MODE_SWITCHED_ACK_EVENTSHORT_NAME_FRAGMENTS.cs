@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F518;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using TextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F569;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCH_ACK_REQUEST;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2317;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCH_EVENT;
 using System;
 namespace ValreRex.ASLL
 {

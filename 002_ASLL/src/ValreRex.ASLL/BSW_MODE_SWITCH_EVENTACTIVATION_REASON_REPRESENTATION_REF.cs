@@ -1,5 +1,5 @@
 using TextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F570;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCH_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3444;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCH_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F125;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCH_EVENTMODE_IREFS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

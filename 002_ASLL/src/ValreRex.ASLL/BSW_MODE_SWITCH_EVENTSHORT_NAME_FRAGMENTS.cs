@@ -1,5 +1,5 @@
 using TextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F571;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCH_EVENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

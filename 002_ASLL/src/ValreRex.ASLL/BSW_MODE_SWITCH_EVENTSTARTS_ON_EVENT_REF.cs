@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F126;
+using ValreRex.Xml.Dialects.File_BSW_MODE_SWITCH_EVENTSTARTS_ON_EVENT_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

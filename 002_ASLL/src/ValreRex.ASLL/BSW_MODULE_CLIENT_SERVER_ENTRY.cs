@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F249;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_CLIENT_SERVER_ENTRY;
 using System;
 
 namespace ValreRex.ASLL

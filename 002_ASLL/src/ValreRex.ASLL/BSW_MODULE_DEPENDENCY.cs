@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4835;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DEPENDENCY;
 using System;
 using System.Xml;
 using System.IO;

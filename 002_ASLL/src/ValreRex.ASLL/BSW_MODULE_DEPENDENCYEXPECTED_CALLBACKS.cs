@@ -1,5 +1,5 @@
 using XmlReaderIterator = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5300;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DEPENDENCYEXPECTED_CALLBACKS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using d.h;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4871;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

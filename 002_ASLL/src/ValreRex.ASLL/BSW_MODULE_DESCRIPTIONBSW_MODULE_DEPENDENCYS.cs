@@ -1,5 +1,5 @@
 using XmlReaderEx = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1811;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTIONBSW_MODULE_DEPENDENCYS;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F764;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTIONEXPECTED_ENTRYS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

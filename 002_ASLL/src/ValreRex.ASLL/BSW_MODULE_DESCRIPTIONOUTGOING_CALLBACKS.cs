@@ -1,5 +1,5 @@
 using XmlReaderEx = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1812;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTIONOUTGOING_CALLBACKS;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlReaderEx = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1813;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTIONPROVIDED_ENTRYS_Xml;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlParserHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3846;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTIONPROVIDED_ENTRYS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4337;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTIONPROVIDED_MODE_GROUPS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

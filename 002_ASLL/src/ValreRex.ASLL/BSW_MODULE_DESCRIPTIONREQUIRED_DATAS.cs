@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3821;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTIONREQUIRED_DATAS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

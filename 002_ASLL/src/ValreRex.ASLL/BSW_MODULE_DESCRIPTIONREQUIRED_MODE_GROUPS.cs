@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4339;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTIONREQUIRED_MODE_GROUPS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

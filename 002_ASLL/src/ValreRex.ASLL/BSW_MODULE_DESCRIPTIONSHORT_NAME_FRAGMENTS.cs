@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2616;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2318;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTION_REF_CONDITIONAL;
 namespace ValreRex.ASLL
   {
   #region using

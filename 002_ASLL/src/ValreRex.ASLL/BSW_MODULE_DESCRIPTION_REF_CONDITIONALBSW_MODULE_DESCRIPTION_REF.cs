@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2319;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTION_REF_CONDITIONALBSW_MODULE_DESCRIPTION_REF;
 namespace ValreRex.ASLL
   {
   #region using

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4338;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTION_RELEASED_TRIGGERS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4340;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_DESCRIPTION_REQUIRED_TRIGGERS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

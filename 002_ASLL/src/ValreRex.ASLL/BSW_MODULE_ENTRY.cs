@@ -1,6 +1,6 @@
 using System.Diagnostics.Contracts;
 using InputStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4648;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_ENTRY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanTree = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1328;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_ENTRYSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

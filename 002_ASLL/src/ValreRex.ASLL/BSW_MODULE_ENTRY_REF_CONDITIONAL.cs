@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2414;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_ENTRY_REF_CONDITIONAL;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2415;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_ENTRY_REF_CONDITIONALBSW_MODULE_ENTRY_REF;
 using System;
 
 namespace ValreRex.ASLL

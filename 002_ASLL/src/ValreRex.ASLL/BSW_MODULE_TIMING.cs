@@ -1,6 +1,6 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3662;
-using static ValreRex.Xml.Dialects.F3662.DialectStatics;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_TIMING;
+using static ValreRex.Xml.Dialects.File_BSW_MODULE_TIMING.DialectStatics;
 namespace ValreRex.ASLL
 {
     using System;

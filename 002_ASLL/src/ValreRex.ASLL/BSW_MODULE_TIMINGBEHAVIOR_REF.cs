@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F298;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_TIMINGBEHAVIOR_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4818;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3140;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_TIMINGTIMING_DESCRIPTIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

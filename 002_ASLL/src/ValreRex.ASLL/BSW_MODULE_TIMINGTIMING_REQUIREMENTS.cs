@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3254;
+using ValreRex.Xml.Dialects.File_BSW_MODULE_TIMINGTIMING_REQUIREMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

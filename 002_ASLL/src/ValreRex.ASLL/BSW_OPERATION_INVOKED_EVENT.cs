@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2241;
+using ValreRex.Xml.Dialects.File_BSW_OPERATION_INVOKED_EVENT;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2967;
+using ValreRex.Xml.Dialects.File_BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFS;
 using System ;
 using System.Collections.Generic ;
 using ValreRex.Xml.Helper ;

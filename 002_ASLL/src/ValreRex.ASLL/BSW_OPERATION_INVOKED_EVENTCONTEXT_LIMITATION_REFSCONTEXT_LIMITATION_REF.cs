@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2968;
+using ValreRex.Xml.Dialects.File_BSW_OPERATION_INVOKED_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using System ;
 using ValreRex.Xml.Helper ;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2969;
+using ValreRex.Xml.Dialects.File_BSW_OPERATION_INVOKED_EVENTDISABLED_IN_MODE_IREFS;
 using System ;
 using System.Collections.Generic ;
 using ValreRex.Xml.Helper ;

@@ -1,5 +1,5 @@
 using XmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F320;
+using ValreRex.Xml.Dialects.File_BSW_OPERATION_INVOKED_EVENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

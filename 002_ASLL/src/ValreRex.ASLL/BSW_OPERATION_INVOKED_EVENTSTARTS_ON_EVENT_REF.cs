@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F555;
+using ValreRex.Xml.Dialects.File_BSW_OPERATION_INVOKED_EVENTSTARTS_ON_EVENT_REF;
 using System;
 using System.IO.Compression;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2495;
+using ValreRex.Xml.Dialects.File_BSW_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F287;
+using ValreRex.Xml.Dialects.File_BSW_OS_TASK_EXECUTION_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2494;
+using ValreRex.Xml.Dialects.File_BSW_OS_TASK_EXECUTION_EVENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

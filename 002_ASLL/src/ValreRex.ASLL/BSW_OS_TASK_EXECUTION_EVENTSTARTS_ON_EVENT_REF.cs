@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F765;
+using ValreRex.Xml.Dialects.File_BSW_OS_TASK_EXECUTION_EVENTSTARTS_ON_EVENT_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

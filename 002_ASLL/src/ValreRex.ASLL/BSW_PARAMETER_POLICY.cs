@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2604;
+using ValreRex.Xml.Dialects.File_BSW_PARAMETER_POLICY;
 namespace ValreRex.ASLL
 {
    	using System;

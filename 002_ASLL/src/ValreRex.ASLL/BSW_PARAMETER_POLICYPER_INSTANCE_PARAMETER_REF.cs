@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5601;
+using ValreRex.Xml.Dialects.File_BSW_PARAMETER_POLICYPER_INSTANCE_PARAMETER_REF;
 namespace ValreRex.ASLL;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F169;
+using ValreRex.Xml.Dialects.File_BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF;
 namespace ValreRex.ASLL
 {
     public partial class BSW_PER_INSTANCE_MEMORY_POLICYAR_TYPED_PER_INSTANCE_MEMORY_REF : ARRefBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5348;
+using ValreRex.Xml.Dialects.File_BSW_QUEUED_DATA_RECEPTION_POLICY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

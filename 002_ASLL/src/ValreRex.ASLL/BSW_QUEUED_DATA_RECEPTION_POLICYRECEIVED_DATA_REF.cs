@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4006;
+using ValreRex.Xml.Dialects.File_BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4007;
+using ValreRex.Xml.Dialects.File_BSW_RELEASED_TRIGGER_POLICY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

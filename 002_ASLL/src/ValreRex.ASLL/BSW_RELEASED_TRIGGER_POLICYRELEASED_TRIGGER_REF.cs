@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4008;
+using ValreRex.Xml.Dialects.File_BSW_RELEASED_TRIGGER_POLICYRELEASED_TRIGGER_REF;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.constants;
 // using Scanner = ValreRex.Xml.Helper.Scanner;

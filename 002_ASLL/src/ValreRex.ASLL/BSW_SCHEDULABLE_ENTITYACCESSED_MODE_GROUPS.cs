@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F768;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYACCESSED_MODE_GROUPS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

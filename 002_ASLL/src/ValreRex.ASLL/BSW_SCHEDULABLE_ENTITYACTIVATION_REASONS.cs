@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4009;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYACTIVATION_REASONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using StringToXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F778;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

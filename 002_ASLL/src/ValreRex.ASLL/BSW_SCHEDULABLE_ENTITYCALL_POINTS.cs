@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F682;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYCALL_POINTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

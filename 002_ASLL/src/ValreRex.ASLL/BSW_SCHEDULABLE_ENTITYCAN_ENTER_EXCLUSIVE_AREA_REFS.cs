@@ -1,5 +1,5 @@
 using ScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4117;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4010;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFSCAN_ENTER_EXCLUSIVE_AREA_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using StringToXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F903;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYDATA_RECEIVE_POINTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlTagScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4190;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4118;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F766;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYIMPLEMENTED_ENTRY_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2030;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYMANAGED_MODE_GROUPS;
 namespace ValreRex.ASLL
 {
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5172;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlTagScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4191;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

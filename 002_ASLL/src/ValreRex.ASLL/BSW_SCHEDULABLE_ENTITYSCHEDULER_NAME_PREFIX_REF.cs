@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2031;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYSCHEDULER_NAME_PREFIX_REF;
 namespace ValreRex.ASLL
 {
 

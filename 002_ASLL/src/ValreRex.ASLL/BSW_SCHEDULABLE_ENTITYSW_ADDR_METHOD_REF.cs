@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5173;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYSW_ADDR_METHOD_REF;
 using System;
 using ValreRex.Xml.Helper;
 

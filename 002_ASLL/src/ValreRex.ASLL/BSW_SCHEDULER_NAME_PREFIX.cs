@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4012;
+using ValreRex.Xml.Dialects.File_BSW_SCHEDULER_NAME_PREFIX;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F14;
+using ValreRex.Xml.Dialects.File_BSW_SERVICE_DEPENDENCY;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL

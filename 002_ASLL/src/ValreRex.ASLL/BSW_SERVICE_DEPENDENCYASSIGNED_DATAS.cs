@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3637;
+using ValreRex.Xml.Dialects.File_BSW_SERVICE_DEPENDENCYASSIGNED_DATAS;
 using System;
 using System.Collections.Generic;
 using ValreRex.ASLL;

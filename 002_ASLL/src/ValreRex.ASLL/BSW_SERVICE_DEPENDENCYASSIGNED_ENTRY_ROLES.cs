@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3639;
+using ValreRex.Xml.Dialects.File_BSW_SERVICE_DEPENDENCYASSIGNED_ENTRY_ROLES;
 using System;
 using System.Collections.Generic;
 using ValreRex.ASLL;

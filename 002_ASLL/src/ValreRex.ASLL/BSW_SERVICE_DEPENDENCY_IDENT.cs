@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F647;
+using ValreRex.Xml.Dialects.File_BSW_SERVICE_DEPENDENCY_IDENT;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
   public partial class BSW_SERVICE_DEPENDENCY_IDENT:ARIdentifiable {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5097;
+using ValreRex.Xml.Dialects.File_BSW_SYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5098;
+using ValreRex.Xml.Dialects.File_BSW_SYNCHRONOUS_SERVER_CALL_POINTCALLED_FROM_WITHIN_EXCLUSIVE_AREA_REF;
 using System;
 using ValreRex.Xml.Helper;
 

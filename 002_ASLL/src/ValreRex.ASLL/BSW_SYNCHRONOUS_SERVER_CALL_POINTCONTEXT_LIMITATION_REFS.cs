@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5063;
+using ValreRex.Xml.Dialects.File_BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

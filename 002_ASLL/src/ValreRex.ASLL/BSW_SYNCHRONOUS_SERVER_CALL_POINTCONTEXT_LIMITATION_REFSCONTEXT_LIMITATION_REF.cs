@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5064;
+using ValreRex.Xml.Dialects.File_BSW_SYNCHRONOUS_SERVER_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4013;
+using ValreRex.Xml.Dialects.File_BSW_TIMING_EVENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2379;
+using ValreRex.Xml.Dialects.File_BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4341;
+using ValreRex.Xml.Dialects.File_BSW_TIMING_EVENTCONTEXT_LIMITATION_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4342;
+using ValreRex.Xml.Dialects.File_BSW_TIMING_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

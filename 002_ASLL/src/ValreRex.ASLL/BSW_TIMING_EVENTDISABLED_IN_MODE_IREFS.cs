@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4343;
+using ValreRex.Xml.Dialects.File_BSW_TIMING_EVENTDISABLED_IN_MODE_IREFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

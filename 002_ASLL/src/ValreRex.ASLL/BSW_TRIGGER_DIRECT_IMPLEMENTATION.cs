@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2320;
+using ValreRex.Xml.Dialects.File_BSW_TRIGGER_DIRECT_IMPLEMENTATION;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F222;
+using ValreRex.Xml.Dialects.File_BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F241;
+using ValreRex.Xml.Dialects.File_BSW_VARIABLE_ACCESS;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2064;
+using ValreRex.Xml.Dialects.File_BSW_VARIABLE_ACCESSCONTEXT_LIMITATION_REFS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2321;
+using ValreRex.Xml.Dialects.File_BSW_VARIABLE_ACCESSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

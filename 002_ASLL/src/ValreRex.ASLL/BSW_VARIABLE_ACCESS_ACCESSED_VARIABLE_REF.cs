@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2329;
+using ValreRex.Xml.Dialects.File_BSW_VARIABLE_ACCESS_ACCESSED_VARIABLE_REF;
 using System.CodeDom.Compiler;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2330;
+using ValreRex.Xml.Dialects.File_BSW_VARIABLE_ACCESS_CONTEXT_LIMITATION_REFS_CONTEXT_LIMITATION_REF;
 using System.CodeDom.Compiler;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F423;
+using ValreRex.Xml.Dialects.File_BUFFER_PROPERTIES;
 using System;
 using System.Linq;
 

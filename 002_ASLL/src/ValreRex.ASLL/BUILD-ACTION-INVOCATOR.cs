@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3555;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_INVOCATOR;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

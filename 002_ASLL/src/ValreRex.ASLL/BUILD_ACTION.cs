@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F769;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

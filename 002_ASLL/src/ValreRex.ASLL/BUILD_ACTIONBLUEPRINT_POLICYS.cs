@@ -1,5 +1,5 @@
 using ValreRex_System_Char = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4501;
+using ValreRex.Xml.Dialects.File_BUILD_ACTIONBLUEPRINT_POLICYS;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using System.Collections.Generic;

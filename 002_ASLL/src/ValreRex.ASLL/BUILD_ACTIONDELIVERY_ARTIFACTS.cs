@@ -1,5 +1,5 @@
 using ValreRex_System_Char = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4502;
+using ValreRex.Xml.Dialects.File_BUILD_ACTIONDELIVERY_ARTIFACTS;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2297;
+using ValreRex.Xml.Dialects.File_BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

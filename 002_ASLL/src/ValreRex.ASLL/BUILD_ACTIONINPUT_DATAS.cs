@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2517;
+using ValreRex.Xml.Dialects.File_BUILD_ACTIONINPUT_DATAS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

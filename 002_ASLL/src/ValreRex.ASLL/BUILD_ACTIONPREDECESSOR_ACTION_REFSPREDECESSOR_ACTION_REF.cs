@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3909;
+using ValreRex.Xml.Dialects.File_BUILD_ACTIONPREDECESSOR_ACTION_REFSPREDECESSOR_ACTION_REF;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F424;
+using ValreRex.Xml.Dialects.File_BUILD_ACTIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,5 +1,5 @@
 using XmlScanStrictFast = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5318;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_ENVIRONMENT;
 namespace ValreRex.ASLL
 {
     using System;

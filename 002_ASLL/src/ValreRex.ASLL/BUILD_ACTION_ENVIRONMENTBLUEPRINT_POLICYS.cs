@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3667;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_ENVIRONMENTBLUEPRINT_POLICYS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

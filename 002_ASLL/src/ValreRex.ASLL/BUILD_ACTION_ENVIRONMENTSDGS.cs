@@ -1,5 +1,5 @@
 using StaticStringParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5037;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_ENVIRONMENTSDGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

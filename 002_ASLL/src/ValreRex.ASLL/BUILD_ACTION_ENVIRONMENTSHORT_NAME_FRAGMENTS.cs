@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3668;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_ENVIRONMENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

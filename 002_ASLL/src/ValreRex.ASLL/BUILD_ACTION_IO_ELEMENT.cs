@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5652;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_IO_ELEMENT;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

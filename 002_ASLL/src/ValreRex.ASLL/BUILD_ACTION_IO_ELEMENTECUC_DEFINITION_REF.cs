@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F321;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2032;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_MANIFEST;
 namespace ValreRex.ASLL
 {
     public class BUILD_ACTION_MANIFEST : ValreRex.ASLL.ARATPBluePrint

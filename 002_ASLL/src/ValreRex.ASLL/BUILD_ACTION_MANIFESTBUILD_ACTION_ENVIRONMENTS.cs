@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1289;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_MANIFESTBUILD_ACTION_ENVIRONMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

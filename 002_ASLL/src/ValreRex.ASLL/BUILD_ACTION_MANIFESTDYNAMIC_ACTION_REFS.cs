@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1290;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1291;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_MANIFESTDYNAMIC_ACTION_REFSDYNAMIC_ACTION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1844;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_MANIFESTSTART_ACTION_REFSSTART_ACTION_REF;
 #nullable enable
 
 namespace ValreRex.ASLL {

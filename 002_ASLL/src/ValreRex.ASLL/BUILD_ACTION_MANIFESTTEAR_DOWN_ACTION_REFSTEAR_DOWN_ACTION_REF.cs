@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2141;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_MANIFESTTEAR_DOWN_ACTION_REFSTEAR_DOWN_ACTION_REF;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using ARScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1906;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_MANIFEST_REF_CONDITIONAL;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using ARScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1907;
+using ValreRex.Xml.Dialects.File_BUILD_ACTION_MANIFEST_REF_CONDITIONALBUILD_ACTION_MANIFEST_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using UnsafeScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F646;
+using ValreRex.Xml.Dialects.File_BUILD_ENGINEERING_OBJECT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

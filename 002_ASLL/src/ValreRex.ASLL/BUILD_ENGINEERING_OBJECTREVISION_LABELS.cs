@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3767;
+using ValreRex.Xml.Dialects.File_BUILD_ENGINEERING_OBJECTREVISION_LABELS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4667;
+using ValreRex.Xml.Dialects.File_BULK_NV_DATA_DESCRIPTOR;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

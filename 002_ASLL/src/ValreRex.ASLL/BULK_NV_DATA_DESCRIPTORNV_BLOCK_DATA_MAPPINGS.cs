@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1817;
+using ValreRex.Xml.Dialects.File_BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS;
 /*******************************************************************/
 /*                        Machine Generated Code.                  */
 /*******************************************************************/

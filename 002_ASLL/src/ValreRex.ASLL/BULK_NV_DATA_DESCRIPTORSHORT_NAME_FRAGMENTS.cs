@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1818;
+using ValreRex.Xml.Dialects.File_BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS;
 /*******************************************************************/
 /*                        Machine Generated Code.                  */
 /*******************************************************************/

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1862;
+using ValreRex.Xml.Dialects.File_BURST_PATTERN_EVENT_TRIGGERING;
 using System;
 using System.Runtime.InteropServices;
 

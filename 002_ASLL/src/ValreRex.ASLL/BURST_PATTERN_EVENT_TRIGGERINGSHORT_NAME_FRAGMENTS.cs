@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1928;
+using ValreRex.Xml.Dialects.File_BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public partial class BURST_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F214;
+using ValreRex.Xml.Dialects.File_BURST_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF;
 using ValreRex.Xml.Helper;
 
 using R = System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1929;
+using ValreRex.Xml.Dialects.File_BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS;
 namespace ValreRex.ASLL
 {
     public partial class BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFS

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1930;
+using ValreRex.Xml.Dialects.File_BURST_PATTERN_EVENT_TRIGGERINGTRACE_REFSTRACE_REF;
 namespace ValreRex.ASLL
 {
     using System;

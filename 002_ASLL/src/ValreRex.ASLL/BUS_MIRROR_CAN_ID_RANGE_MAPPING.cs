@@ -1,5 +1,5 @@
 using XmlScanSimple = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1621;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CAN_ID_RANGE_MAPPING;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5074;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CAN_ID_TO_CAN_ID_MAPPINGSOUCE_CAN_ID_REF;
 using System;
 using System.Security;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5070;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL;
 using System;
 using ValreRex.Xml.Helper;
 

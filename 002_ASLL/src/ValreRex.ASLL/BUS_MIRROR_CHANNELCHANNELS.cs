@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5071;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNELCHANNELS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F13;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_CAN;
 using d.h;
 using ValreRex.Xml.Helper;
 

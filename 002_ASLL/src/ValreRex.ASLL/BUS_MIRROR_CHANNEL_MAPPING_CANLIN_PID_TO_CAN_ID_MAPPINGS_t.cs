@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4014;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_CANLIN_PID_TO_CAN_ID_MAPPINGS_t;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

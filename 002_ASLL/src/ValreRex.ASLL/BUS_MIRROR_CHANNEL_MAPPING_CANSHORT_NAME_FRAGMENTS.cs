@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5072;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

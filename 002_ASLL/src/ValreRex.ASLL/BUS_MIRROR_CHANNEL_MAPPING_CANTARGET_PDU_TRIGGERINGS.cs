@@ -1,5 +1,5 @@
 using QUIN_ReadStruct = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F323;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_CANTARGET_PDU_TRIGGERINGS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;

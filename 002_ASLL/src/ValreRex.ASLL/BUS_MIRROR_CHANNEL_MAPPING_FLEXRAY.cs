@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F770;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY;
 namespace ValreRex.ASLL;
 
 #pragma warning disable CA1050

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5193;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_FLEXRAYSHORT_NAME_FRAGMENTS;
 using System;
 
 namespace ValreRex.ASLL {

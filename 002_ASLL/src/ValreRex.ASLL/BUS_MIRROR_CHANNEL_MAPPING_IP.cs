@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3780;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_IP;
 using System.Linq;
 using System.Text;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using UnsafeXmlDiggerAsync = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3411;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_IPSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using Toolbox = ValreRex.Toolbox;

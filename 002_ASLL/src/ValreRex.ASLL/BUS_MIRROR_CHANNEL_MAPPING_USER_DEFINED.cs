@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5272;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

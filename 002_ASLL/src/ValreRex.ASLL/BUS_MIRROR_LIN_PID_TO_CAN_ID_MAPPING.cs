@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2369;
+using ValreRex.Xml.Dialects.File_BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3886;
+using ValreRex.Xml.Dialects.File_BehaviorEvents;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F774;
+using ValreRex.Xml.Dialects.File_BinaryManifestRequireResource;
 namespace ValreRex.ASLL
 {
    public partial class BINARY_MANIFEST_REQUIRE_RESOURCE : ARIdentifiable

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1959;
+using ValreRex.Xml.Dialects.File_BlueprintMappingScan;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

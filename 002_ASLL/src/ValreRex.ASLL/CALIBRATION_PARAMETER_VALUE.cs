@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F775;
+using ValreRex.Xml.Dialects.File_CALIBRATION_PARAMETER_VALUE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3795;
+using ValreRex.Xml.Dialects.File_CALIBRATION_PARAMETER_VALUEAPPL_INIT_VALUE;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     using System;

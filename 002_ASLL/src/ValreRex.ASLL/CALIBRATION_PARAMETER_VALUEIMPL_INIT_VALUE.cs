@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4998;
+using ValreRex.Xml.Dialects.File_CALIBRATION_PARAMETER_VALUEIMPL_INIT_VALUE;
 using ValreRex.Xml.Helper;
 
 

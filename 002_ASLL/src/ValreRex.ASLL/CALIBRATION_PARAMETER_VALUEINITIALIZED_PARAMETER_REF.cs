@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F776;
+using ValreRex.Xml.Dialects.File_CALIBRATION_PARAMETER_VALUEINITIALIZED_PARAMETER_REF;
 using Mc = ValreRex.Xml;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4517;
+using ValreRex.Xml.Dialects.File_CALIBRATION_PARAMETER_VALUE_SET;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5137;
+using ValreRex.Xml.Dialects.File_CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2752;
+using ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONNECTOR;
 using System;
 using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;

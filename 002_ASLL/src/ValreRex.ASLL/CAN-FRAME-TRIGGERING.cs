@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2395;
+using ValreRex.Xml.Dialects.File_CAN_FRAME_TRIGGERING;
 using System;
 using XH = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2726;
+using ValreRex.Xml.Dialects.File_CAN_FRAME_TRIGGERINGABSOLUTELY_SCHEDULED_TIMINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

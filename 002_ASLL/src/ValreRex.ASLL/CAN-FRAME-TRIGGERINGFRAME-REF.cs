@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2727;
+using ValreRex.Xml.Dialects.File_CAN_FRAME_TRIGGERINGFRAME_REF;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 

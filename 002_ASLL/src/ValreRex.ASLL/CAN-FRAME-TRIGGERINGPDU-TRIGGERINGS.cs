@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2728;
+using ValreRex.Xml.Dialects.File_CAN_FRAME_TRIGGERINGPDU_TRIGGERINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2399;
+using ValreRex.Xml.Dialects.File_CAN_TP_CONFIGCOMMUNICATION_CLUSTER_REF;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

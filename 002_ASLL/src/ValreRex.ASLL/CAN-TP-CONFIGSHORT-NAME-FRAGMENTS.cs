@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2400;
+using ValreRex.Xml.Dialects.File_CAN_TP_CONFIGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

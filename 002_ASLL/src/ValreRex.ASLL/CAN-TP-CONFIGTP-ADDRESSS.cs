@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2401;
+using ValreRex.Xml.Dialects.File_CAN_TP_CONFIGTP_ADDRESSS;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

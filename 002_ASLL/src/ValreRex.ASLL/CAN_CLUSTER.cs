@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F780;
+using ValreRex.Xml.Dialects.File_CAN_CLUSTER;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

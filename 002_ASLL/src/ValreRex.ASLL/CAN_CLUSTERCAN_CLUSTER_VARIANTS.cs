@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F859;
+using ValreRex.Xml.Dialects.File_CAN_CLUSTERCAN_CLUSTER_VARIANTS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

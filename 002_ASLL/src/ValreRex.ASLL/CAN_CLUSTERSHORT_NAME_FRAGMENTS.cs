@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F860;
+using ValreRex.Xml.Dialects.File_CAN_CLUSTERSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

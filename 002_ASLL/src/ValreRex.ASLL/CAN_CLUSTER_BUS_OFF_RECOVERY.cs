@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4703;
+using ValreRex.Xml.Dialects.File_CAN_CLUSTER_BUS_OFF_RECOVERY;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4711;
+using ValreRex.Xml.Dialects.File_CAN_CLUSTER_CONDITIONAL;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using CReadXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4251;
+using ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4345;
+using ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using _XmlScanner = global::Native.XmlStreamScanner;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2403;
+using ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONTROLLER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

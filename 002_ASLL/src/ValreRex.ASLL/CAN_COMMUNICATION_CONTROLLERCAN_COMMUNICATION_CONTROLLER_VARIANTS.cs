@@ -1,5 +1,5 @@
 using IntPtr = nint;
-using ValreRex.Xml.Dialects.F781;
+using ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

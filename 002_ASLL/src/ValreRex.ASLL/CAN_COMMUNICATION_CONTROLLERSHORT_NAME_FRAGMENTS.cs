@@ -1,5 +1,5 @@
 using IntPtr = nint;
-using ValreRex.Xml.Dialects.F782;
+using ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

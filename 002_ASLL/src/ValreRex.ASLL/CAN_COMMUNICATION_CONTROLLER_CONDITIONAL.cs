@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3486;
+using ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONTROLLER_CONDITIONAL;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4684;
+using ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES;
 using ValreRex.Xml.Helper;
 
 

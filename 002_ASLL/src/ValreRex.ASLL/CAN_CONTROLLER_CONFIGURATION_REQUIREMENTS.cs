@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3913;
+using ValreRex.Xml.Dialects.File_CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS;
 using ValreRex.Xml.Helper;
 
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlFastScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F783;
+using ValreRex.Xml.Dialects.File_CAN_CONTROLLER_FD_CONFIGURATION;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

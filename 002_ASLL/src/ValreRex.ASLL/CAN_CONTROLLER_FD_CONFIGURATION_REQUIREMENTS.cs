@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4016;
+using ValreRex.Xml.Dialects.File_CAN_CONTROLLER_FD_CONFIGURATION_REQUIREMENTS;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591

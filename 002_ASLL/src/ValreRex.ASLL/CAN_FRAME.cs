@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5692;
+using ValreRex.Xml.Dialects.File_CAN_FRAME;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5273;
+using ValreRex.Xml.Dialects.File_CAN_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5274;
+using ValreRex.Xml.Dialects.File_CAN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

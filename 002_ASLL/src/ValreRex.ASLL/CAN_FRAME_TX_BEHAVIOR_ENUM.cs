@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3804;
+using ValreRex.Xml.Dialects.File_CAN_FRAME_TX_BEHAVIOR_ENUM;
 using System.Xml;
 
 using xml = global::ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4017;
+using ValreRex.Xml.Dialects.File_CAN_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4018;
+using ValreRex.Xml.Dialects.File_CAN_GLOBAL_TIME_DOMAIN_PROPSOFNS_DATA_ID_LISTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

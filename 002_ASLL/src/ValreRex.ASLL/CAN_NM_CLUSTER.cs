@@ -1,5 +1,5 @@
 using AUTOSAROXMLParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F784;
+using ValreRex.Xml.Dialects.File_CAN_NM_CLUSTER;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ARXMLReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F520;
+using ValreRex.Xml.Dialects.File_CAN_NM_CLUSTERCOMMUNICATION_CLUSTER_REF;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 

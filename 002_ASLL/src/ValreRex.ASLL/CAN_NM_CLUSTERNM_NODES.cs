@@ -1,5 +1,5 @@
 using PositionedStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2990;
+using ValreRex.Xml.Dialects.File_CAN_NM_CLUSTERNM_NODES;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

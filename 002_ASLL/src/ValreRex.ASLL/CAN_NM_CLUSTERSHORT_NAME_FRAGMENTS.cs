@@ -1,5 +1,5 @@
 using ARXMLReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F521;
+using ValreRex.Xml.Dialects.File_CAN_NM_CLUSTERSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F454;
+using ValreRex.Xml.Dialects.File_CAN_NM_CLUSTER_COUPLING;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanGlobal = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2781;
+using ValreRex.Xml.Dialects.File_CAN_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF;
 using System.Text;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2621;
+using ValreRex.Xml.Dialects.File_CAN_NM_ECU;
 using ValreRex.Xml.Helper;
 
 

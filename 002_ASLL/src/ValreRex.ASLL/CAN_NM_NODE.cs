@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1866;
+using ValreRex.Xml.Dialects.File_CAN_NM_NODE;
 using System.Diagnostics;
 
 using ValreRex.Xml.Helper;

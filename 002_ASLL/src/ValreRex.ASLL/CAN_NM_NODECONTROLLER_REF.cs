@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2622;
+using ValreRex.Xml.Dialects.File_CAN_NM_NODECONTROLLER_REF;
 using ValreRex.Xml.Helper;
 
 

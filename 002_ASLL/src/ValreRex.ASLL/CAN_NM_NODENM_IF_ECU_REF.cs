@@ -1,5 +1,5 @@
 using XmlReaderScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2405;
+using ValreRex.Xml.Dialects.File_CAN_NM_NODENM_IF_ECU_REF;
 
 using d.h;
 using ValreRex.Xml.Helper;

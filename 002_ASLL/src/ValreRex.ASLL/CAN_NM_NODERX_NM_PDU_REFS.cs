@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3813;
+using ValreRex.Xml.Dialects.File_CAN_NM_NODERX_NM_PDU_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

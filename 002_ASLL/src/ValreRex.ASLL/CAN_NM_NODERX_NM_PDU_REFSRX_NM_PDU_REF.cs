@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3814;
+using ValreRex.Xml.Dialects.File_CAN_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

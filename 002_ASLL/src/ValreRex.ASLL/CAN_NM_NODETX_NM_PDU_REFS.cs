@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F572;
+using ValreRex.Xml.Dialects.File_CAN_NM_NODETX_NM_PDU_REFS;
 using System;
 using ValreRex.Xml.Helper;
 

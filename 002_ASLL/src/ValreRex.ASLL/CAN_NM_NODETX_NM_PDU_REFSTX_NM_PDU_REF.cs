@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F573;
+using ValreRex.Xml.Dialects.File_CAN_NM_NODETX_NM_PDU_REFSTX_NM_PDU_REF;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;

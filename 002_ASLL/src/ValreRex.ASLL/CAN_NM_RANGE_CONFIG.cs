@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2475;
+using ValreRex.Xml.Dialects.File_CAN_NM_RANGE_CONFIG;
 using System.Linq;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2708;
+using ValreRex.Xml.Dialects.File_CAN_PHYSICAL_CHANNEL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2476;
+using ValreRex.Xml.Dialects.File_CAN_PHYSICAL_CHANNELCOMM_CONNECTORS;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3620;
+using ValreRex.Xml.Dialects.File_CAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3621;
+using ValreRex.Xml.Dialects.File_CAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlSpanParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2406;
+using ValreRex.Xml.Dialects.File_CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

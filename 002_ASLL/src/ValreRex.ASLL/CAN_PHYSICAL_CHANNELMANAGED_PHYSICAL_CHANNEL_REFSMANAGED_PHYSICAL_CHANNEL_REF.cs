@@ -1,5 +1,5 @@
 using XmlSpanParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2407;
+using ValreRex.Xml.Dialects.File_CAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlSpanParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2408;
+using ValreRex.Xml.Dialects.File_CAN_PHYSICAL_CHANNELPDU_TRIGGERINGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2477;
+using ValreRex.Xml.Dialects.File_CAN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4614;
+using ValreRex.Xml.Dialects.File_CAN_TP_ADDRESS;
 using System;
 
 using ValreRex.Xml.Helper;

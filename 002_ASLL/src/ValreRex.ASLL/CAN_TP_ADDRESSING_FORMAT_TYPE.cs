@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3796;
+using ValreRex.Xml.Dialects.File_CAN_TP_ADDRESSING_FORMAT_TYPE;
 using System.Xml;
 
 using xml = global::ValreRex.Xml.Helper;

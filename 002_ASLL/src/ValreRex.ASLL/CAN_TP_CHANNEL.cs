@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2402;
+using ValreRex.Xml.Dialects.File_CAN_TP_CHANNEL;
 using System.Collections.Concurrent;
 
 using ValreRex.Toolbox.DevTools;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3797;
+using ValreRex.Xml.Dialects.File_CAN_TP_CHANNEL_MODE_TYPE;
 using System.Xml;
 
 using xml = global::ValreRex.Xml.Helper;

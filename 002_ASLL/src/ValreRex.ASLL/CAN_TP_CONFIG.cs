@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4346;
+using ValreRex.Xml.Dialects.File_CAN_TP_CONFIG;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3995;
+using ValreRex.Xml.Dialects.File_CAN_TP_CONNECTION;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2023;
+using ValreRex.Xml.Dialects.File_CAN_TP_CONNECTIONCAN_TP_CHANNEL_REF;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

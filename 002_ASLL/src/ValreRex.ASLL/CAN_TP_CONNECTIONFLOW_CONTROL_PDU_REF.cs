@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F324;
+using ValreRex.Xml.Dialects.File_CAN_TP_CONNECTIONFLOW_CONTROL_PDU_REF;
 using System;
 using System.Linq;
 

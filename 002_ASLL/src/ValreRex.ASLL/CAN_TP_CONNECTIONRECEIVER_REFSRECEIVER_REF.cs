@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2014;
+using ValreRex.Xml.Dialects.File_CAN_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;

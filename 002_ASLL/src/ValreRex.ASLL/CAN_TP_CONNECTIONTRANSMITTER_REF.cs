@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F785;
+using ValreRex.Xml.Dialects.File_CAN_TP_CONNECTIONTRANSMITTER_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F786;
+using ValreRex.Xml.Dialects.File_CAN_TP_ECU;
 namespace ValreRex.ASLL
 {
     using System;

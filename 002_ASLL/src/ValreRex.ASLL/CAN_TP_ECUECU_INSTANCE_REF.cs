@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F787;
+using ValreRex.Xml.Dialects.File_CAN_TP_ECUECU_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
     using System;

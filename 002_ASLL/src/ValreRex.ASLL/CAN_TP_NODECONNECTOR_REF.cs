@@ -1,5 +1,5 @@
 using ASLLXmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5319;
+using ValreRex.Xml.Dialects.File_CAN_TP_NODECONNECTOR_REF;
 using System.IO.Compression;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ASLLXmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5320;
+using ValreRex.Xml.Dialects.File_CAN_TP_NODESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.IO.Compression;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4725;
+using ValreRex.Xml.Dialects.File_CAN_TP_NODETP_ADDRESS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F788;
+using ValreRex.Xml.Dialects.File_CAPTION;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

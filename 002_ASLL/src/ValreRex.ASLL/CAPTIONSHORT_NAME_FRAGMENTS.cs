@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F789;
+using ValreRex.Xml.Dialects.File_CAPTIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml;
 using System.Collections.Generic;

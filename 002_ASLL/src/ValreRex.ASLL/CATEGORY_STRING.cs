@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5545;
+using ValreRex.Xml.Dialects.File_CATEGORY_STRING;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2230;
+using ValreRex.Xml.Dialects.File_CDD_Base_Types;
 namespace ValreRex.ASLL
 {
     public partial class BUILD_TYPE_ENUM : ARObjectBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F790;
+using ValreRex.Xml.Dialects.File_CHAPTER;
 using System.Xml.Schema;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;

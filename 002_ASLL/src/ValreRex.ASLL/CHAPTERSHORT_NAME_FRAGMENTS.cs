@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5523;
+using ValreRex.Xml.Dialects.File_CHAPTERSHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

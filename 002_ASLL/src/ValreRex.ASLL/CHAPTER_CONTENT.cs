@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5225;
+using ValreRex.Xml.Dialects.File_CHAPTER_CONTENT;
 using System;
 using System.Collections.Generic;
 

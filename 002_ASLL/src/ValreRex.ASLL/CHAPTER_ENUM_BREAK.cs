@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2514;
+using ValreRex.Xml.Dialects.File_CHAPTER_ENUM_BREAK;
 using System.Xml;
 
 using xml = global::ValreRex.Xml.Helper;

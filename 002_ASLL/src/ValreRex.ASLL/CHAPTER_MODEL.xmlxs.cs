@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4021;
+using ValreRex.Xml.Dialects.File_CHAPTER_MODEL_xmlxs;
 namespace ValreRex.ASLL
 {
     public unsafe class CHAPTER_MODEL : ValreRex.ASLL.ARObjectBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3633;
+using ValreRex.Xml.Dialects.File_CHAPTER_NESTED_SEQ;
 using System;
 using System.Collections.Generic;
 using Helper = ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2421;
+using ValreRex.Xml.Dialects.File_CHAPTER_OR_MSR_QUERY;
 namespace ValreRex.ASLL
 {
 	public class CHAPTER_OR_MSR_QUERY : ARObjectBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1953;
+using ValreRex.Xml.Dialects.File_CHECKPOINT_TRANSITIONSOURCE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using HelperStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F55;
+using ValreRex.Xml.Dialects.File_CHECKPOINT_TRANSITION;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2422;
+using ValreRex.Xml.Dialects.File_CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	public partial class CHECKPOINT_TRANSITIONSHORT_NAME_FRAGMENTS

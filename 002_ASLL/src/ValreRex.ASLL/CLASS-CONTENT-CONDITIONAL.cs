@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3647;
+using ValreRex.Xml.Dialects.File_CLASS_CONTENT_CONDITIONAL;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F325;
+using ValreRex.Xml.Dialects.File_CLASS_CONTENT_CONDITIONALCONDITION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

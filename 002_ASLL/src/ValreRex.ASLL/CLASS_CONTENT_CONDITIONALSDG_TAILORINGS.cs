@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2425;
+using ValreRex.Xml.Dialects.File_CLASS_CONTENT_CONDITIONALSDG_TAILORINGS;
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;

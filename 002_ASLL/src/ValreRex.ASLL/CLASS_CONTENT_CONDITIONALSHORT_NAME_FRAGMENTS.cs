@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5357;
+using ValreRex.Xml.Dialects.File_CLASS_CONTENT_CONDITIONALSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

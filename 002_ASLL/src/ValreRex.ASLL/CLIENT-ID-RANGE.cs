@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1911;
+using ValreRex.Xml.Dialects.File_CLIENT_ID_RANGE;
 using System.Xml;
 
 namespace ValreRex.ASLL

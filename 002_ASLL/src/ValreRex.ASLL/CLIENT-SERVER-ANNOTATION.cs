@@ -1,5 +1,5 @@
 using XmlScannerMain = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2339;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_ANNOTATION;
 using System;
 using ValreRex.Xml.Helper;
 

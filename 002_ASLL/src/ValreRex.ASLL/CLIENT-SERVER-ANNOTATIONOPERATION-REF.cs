@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1912;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_ANNOTATIONOPERATION_REF;
 using System.Xml;
 
 namespace ValreRex.ASLL

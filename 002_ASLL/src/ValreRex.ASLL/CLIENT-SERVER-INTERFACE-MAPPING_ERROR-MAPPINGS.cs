@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F575;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE_MAPPING_ERROR_MAPPINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

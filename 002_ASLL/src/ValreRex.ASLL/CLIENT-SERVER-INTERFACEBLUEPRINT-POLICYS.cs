@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5614;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACEBLUEPRINT_POLICYS;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

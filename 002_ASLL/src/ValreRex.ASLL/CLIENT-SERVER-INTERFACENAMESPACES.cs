@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3507;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACENAMESPACES;
 #pragma warning disable 1591
 
 using System.Collections.Generic;

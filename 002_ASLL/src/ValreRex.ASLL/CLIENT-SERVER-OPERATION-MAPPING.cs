@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4311;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION_MAPPING;
 using System;
 using System.Text;
 using System.Xml;

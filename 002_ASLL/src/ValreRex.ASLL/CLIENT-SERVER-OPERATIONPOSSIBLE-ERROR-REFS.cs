@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4973;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATIONPOSSIBLE_ERROR_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4974;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATIONPOSSIBLE_ERROR_REFSPOSSIBLE_ERROR_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F791;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 

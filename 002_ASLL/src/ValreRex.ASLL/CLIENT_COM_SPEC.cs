@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F183;
+using ValreRex.Xml.Dialects.File_CLIENT_COM_SPEC;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;

@@ -1,5 +1,5 @@
 using ScannerString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5554;
+using ValreRex.Xml.Dialects.File_CLIENT_COM_SPECGETTER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

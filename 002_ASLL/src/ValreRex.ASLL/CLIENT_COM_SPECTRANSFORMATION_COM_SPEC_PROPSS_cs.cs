@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2427;
+using ValreRex.Xml.Dialects.File_CLIENT_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS_cs;
 #pragma warning disable CS1591
 using System;
 using System.CodeDom.Compiler;

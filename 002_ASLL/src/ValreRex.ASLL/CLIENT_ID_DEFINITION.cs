@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F792;
+using ValreRex.Xml.Dialects.File_CLIENT_ID_DEFINITION;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

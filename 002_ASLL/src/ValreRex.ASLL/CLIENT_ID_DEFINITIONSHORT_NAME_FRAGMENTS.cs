@@ -1,5 +1,5 @@
 using StreamSet = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2587;
+using ValreRex.Xml.Dialects.File_CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4347;
+using ValreRex.Xml.Dialects.File_CLIENT_ID_DEFINITION_SET;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5509;
+using ValreRex.Xml.Dialects.File_CLIENT_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;

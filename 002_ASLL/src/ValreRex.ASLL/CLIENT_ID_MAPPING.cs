@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3724;
+using ValreRex.Xml.Dialects.File_CLIENT_ID_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

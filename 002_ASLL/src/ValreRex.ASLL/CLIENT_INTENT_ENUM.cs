@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3622;
+using ValreRex.Xml.Dialects.File_CLIENT_INTENT_ENUM;
 using ValreRex.Toolbox.DevTools;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2499;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_APPLICATION_ERROR_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

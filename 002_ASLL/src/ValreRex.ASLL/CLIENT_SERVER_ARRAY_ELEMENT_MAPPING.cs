@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2193;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_ARRAY_ELEMENT_MAPPING;
 namespace ValreRex.ASLL {
 using System;
 using System.Runtime.CompilerServices;

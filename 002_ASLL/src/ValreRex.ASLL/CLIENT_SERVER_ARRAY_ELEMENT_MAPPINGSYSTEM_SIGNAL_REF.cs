@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4738;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_ARRAY_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2428;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_ARRAY_TYPE_MAPPING;
 using ValreRex.Xml.Helper;
 
 

@@ -1,7 +1,7 @@
-using ValreRex.Xml.Dialects.F2081;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF;
 using System.Xml;
 
-using Seq=ValreRex.Xml.Dialects.F2081.WriterSequences;
+using Seq=ValreRex.Xml.Dialects.File_CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF.WriterSequences;
 using MScanner = global::Native.XmlStreamScanner;
 using Helper=ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2082;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS;
 using System.Xml;
 using System.Collections.Generic;
 using MScanner = global::Native.XmlStreamScanner;

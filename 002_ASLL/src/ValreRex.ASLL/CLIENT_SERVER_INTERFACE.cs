@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F793;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE;
 using System;
 using ValreRex.Xml.Helper;
 

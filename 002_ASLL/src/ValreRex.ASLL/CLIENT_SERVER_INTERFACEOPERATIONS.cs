@@ -1,5 +1,5 @@
 using XmlReadHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5166;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACEOPERATIONS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3778;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2725;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

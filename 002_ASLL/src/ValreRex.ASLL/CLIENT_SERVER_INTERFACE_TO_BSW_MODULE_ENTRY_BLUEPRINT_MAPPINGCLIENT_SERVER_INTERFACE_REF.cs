@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2324;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGCLIENT_SERVER_INTERFACE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2325;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPINGOPERATION_MAPPINGS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

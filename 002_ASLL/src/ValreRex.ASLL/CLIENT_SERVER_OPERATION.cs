@@ -1,5 +1,5 @@
 using __Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2430;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using StreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4658;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ArxmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2639;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

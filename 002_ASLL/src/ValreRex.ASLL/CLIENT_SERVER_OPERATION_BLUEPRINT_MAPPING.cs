@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3220;
-using static ValreRex.Xml.Dialects.F3220.LabelTables;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING;
+using static ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5326;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION_MAPPINGARGUMENT_MAPPINGS;
 using System.Collections.Generic;
 
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5327;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION_MAPPINGFIRST_OPERATION_REF;
 using System.Xml;
 
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4244;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION_MAPPINGFIRST_TO_SECOND_DATA_TRANSFORMATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

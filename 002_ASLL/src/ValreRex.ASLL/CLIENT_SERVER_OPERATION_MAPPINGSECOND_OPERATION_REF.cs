@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2431;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION_MAPPINGSECOND_OPERATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

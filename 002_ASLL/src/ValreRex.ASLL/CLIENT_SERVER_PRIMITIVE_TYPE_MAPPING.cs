@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3126;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_PRIMITIVE_TYPE_MAPPING;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlFragmentScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2537;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4290;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_RECORD_TYPE_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

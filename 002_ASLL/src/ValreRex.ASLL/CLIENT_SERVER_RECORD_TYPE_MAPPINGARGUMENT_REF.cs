@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F8;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_RECORD_TYPE_MAPPINGARGUMENT_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5066;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGEVENT_GROUP_REFS;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

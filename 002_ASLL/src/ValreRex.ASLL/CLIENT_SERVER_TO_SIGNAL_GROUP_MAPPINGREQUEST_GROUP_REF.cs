@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F882;
-using static ValreRex.Xml.Dialects.F882.LabelTables;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF;
+using static ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF.LabelTables;
 namespace ValreRex.ASLL {
   using System;
   using System.Xml.Schema;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2381;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_MAPPINGCALL_SIGNAL_REF;
 using System;
 using ValreRex.Xml.Helper;
 

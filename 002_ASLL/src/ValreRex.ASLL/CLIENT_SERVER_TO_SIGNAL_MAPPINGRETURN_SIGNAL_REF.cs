@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2382;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_MAPPINGRETURN_SIGNAL_REF;
 using System;
 using ValreRex.Xml.Helper;
 

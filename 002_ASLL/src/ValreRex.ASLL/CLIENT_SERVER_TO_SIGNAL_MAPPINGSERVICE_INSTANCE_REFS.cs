@@ -1,5 +1,5 @@
 using __XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3448;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

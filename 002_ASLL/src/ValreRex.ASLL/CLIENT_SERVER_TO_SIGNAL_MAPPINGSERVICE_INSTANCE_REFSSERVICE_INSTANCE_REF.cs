@@ -1,5 +1,5 @@
 using __XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3447;
+using ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

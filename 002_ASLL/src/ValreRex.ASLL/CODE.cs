@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5689;
+using ValreRex.Xml.Dialects.File_CODE;
 namespace ValreRex.ASLL
 {
     public partial class CODE : ARIdentifiable

@@ -1,5 +1,5 @@
 using XmlCharPtr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4255;
+using ValreRex.Xml.Dialects.File_CODEARTIFACT_DESCRIPTORS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

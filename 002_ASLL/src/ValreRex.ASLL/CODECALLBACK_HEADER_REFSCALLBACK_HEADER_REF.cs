@@ -1,5 +1,5 @@
 using XmlCharPtr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4256;
+using ValreRex.Xml.Dialects.File_CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

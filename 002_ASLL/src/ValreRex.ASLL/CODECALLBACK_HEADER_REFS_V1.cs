@@ -1,5 +1,5 @@
 using XmlClass = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4745;
+using ValreRex.Xml.Dialects.File_CODECALLBACK_HEADER_REFS_V1;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

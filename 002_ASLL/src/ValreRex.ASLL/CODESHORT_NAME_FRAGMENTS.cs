@@ -1,5 +1,5 @@
 using XmlCharPtr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4257;
+using ValreRex.Xml.Dialects.File_CODESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

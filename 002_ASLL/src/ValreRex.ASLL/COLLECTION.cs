@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F650;
+using ValreRex.Xml.Dialects.File_COLLECTION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5089;
+using ValreRex.Xml.Dialects.File_COLLECTIONELEMENT_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5090;
+using ValreRex.Xml.Dialects.File_COLLECTIONELEMENT_REFSELEMENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

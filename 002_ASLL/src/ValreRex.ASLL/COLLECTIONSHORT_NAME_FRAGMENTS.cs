@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5091;
+using ValreRex.Xml.Dialects.File_COLLECTIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

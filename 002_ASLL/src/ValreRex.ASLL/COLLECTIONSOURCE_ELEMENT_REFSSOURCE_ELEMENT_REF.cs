@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F326;
+using ValreRex.Xml.Dialects.File_COLLECTIONSOURCE_ELEMENT_REFSSOURCE_ELEMENT_REF;
 namespace ValreRex.ASLL
 {
     public class COLLECTIONSOURCE_ELEMENT_REFSSOURCE_ELEMENT_REF : ARRefBase

@@ -1,5 +1,5 @@
 using StringObjectXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1096;
+using ValreRex.Xml.Dialects.File_COLLECTIONSOURCE_INSTANCE_IREFS;
 using System.Collections.Generic;
 using System.IO.Compression;
 using System.Xml.Schema;

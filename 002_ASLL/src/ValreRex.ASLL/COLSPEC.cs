@@ -1,5 +1,5 @@
 using XmlExpatReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1363;
+using ValreRex.Xml.Dialects.File_COLSPEC;
 #pragma warning disable 1591 // allow undocumented methods
 #pragma warning disable 162 // allow unreachable code
 

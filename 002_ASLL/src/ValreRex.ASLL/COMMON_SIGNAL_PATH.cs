@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5577;
+using ValreRex.Xml.Dialects.File_COMMON_SIGNAL_PATH;
 using System;
 using ValreRex.Xml.Helper;
 

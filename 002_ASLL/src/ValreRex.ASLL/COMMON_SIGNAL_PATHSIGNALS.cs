@@ -1,5 +1,5 @@
 using FastXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2586;
+using ValreRex.Xml.Dialects.File_COMMON_SIGNAL_PATHSIGNALS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5578;
+using ValreRex.Xml.Dialects.File_COMMUNICATION_BUFFER_LOCKING;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F192;
+using ValreRex.Xml.Dialects.File_COMMUNICATION_CONTROLLER_MAPPING;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2204;
+using ValreRex.Xml.Dialects.File_COMMUNICATION_CONTROLLER_MAPPINGCOMMUNICATION_CONTROLLER_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2205;
+using ValreRex.Xml.Dialects.File_COMMUNICATION_CONTROLLER_MAPPINGHW_COMMUNICATION_CONTROLLER_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3623;
+using ValreRex.Xml.Dialects.File_COMMUNICATION_DIRECTION_TYPE;
 using ValreRex.Toolbox.DevTools;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F193;
+using ValreRex.Xml.Dialects.File_COMPILERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using StringIterator = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5519;
+using ValreRex.Xml.Dialects.File_COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;

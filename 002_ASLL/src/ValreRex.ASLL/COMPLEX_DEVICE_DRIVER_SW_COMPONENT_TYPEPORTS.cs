@@ -1,5 +1,5 @@
 using StringIterator = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5520;
+using ValreRex.Xml.Dialects.File_COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPEPORTS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5680;
+using ValreRex.Xml.Dialects.File_COMPONENT_IN_COMPOSITION_INSTANCE_REF;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 

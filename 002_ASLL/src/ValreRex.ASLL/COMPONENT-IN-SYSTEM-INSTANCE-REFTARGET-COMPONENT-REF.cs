@@ -1,5 +1,5 @@
 using XmlSegment = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F800;
+using ValreRex.Xml.Dialects.File_COMPONENT_IN_SYSTEM_INSTANCE_REFTARGET_COMPONENT_REF;
 using ValreRex.Xml.Helper;
 
 

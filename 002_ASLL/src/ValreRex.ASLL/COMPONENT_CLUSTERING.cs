@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2433;
+using ValreRex.Xml.Dialects.File_COMPONENT_CLUSTERING;
 namespace ValreRex.ASLL
 {
 	#region COMPONENT_CLUSTERING

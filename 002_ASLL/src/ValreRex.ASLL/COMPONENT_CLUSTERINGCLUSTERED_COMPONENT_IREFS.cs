@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2434;
+using ValreRex.Xml.Dialects.File_COMPONENT_CLUSTERINGCLUSTERED_COMPONENT_IREFS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

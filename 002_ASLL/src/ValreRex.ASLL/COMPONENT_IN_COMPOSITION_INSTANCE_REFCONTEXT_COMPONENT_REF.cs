@@ -1,5 +1,5 @@
 using XmlExpressScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4288;
+using ValreRex.Xml.Dialects.File_COMPONENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F508;
+using ValreRex.Xml.Dialects.File_COMPONENT_IN_SYSTEM_INSTANCE_REF;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

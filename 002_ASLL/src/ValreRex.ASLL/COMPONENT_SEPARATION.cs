@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2351;
+using ValreRex.Xml.Dialects.File_COMPONENT_SEPARATION;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;

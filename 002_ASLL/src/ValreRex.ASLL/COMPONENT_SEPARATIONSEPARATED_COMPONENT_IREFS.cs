@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F801;
+using ValreRex.Xml.Dialects.File_COMPONENT_SEPARATIONSEPARATED_COMPONENT_IREFS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

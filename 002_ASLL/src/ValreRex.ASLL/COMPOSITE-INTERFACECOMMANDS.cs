@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F802;
+using ValreRex.Xml.Dialects.File_COMPOSITE_INTERFACECOMMANDS;
 using ValreRex.Xml.Helper; 
 
 #pragma warning disable 105

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F803;
+using ValreRex.Xml.Dialects.File_COMPOSITE_INTERFACEINDICATIONS;
 using ValreRex.Xml.Helper; 
 
 #pragma warning disable 105

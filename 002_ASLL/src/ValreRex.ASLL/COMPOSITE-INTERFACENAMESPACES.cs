@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2010;
+using ValreRex.Xml.Dialects.File_COMPOSITE_INTERFACENAMESPACES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

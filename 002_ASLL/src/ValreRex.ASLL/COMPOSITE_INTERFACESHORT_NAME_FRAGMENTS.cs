@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2352;
+using ValreRex.Xml.Dialects.File_COMPOSITE_INTERFACESHORT_NAME_FRAGMENTS;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,5 @@
 using XmlMiniScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4671;
+using ValreRex.Xml.Dialects.File_COMPOSITE_NETWORK_REPRESENTATION;
 using System.Xml;
 
 

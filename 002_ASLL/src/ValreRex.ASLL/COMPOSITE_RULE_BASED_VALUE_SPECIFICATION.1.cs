@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4217;
+using ValreRex.Xml.Dialects.File_COMPOSITE_RULE_BASED_VALUE_SPECIFICATION_1;
 using System;
 using ValreRex.Xml.Helper;
 

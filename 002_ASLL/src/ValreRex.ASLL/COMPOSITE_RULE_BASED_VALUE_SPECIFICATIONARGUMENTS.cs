@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F722;
+using ValreRex.Xml.Dialects.File_COMPOSITE_RULE_BASED_VALUE_SPECIFICATIONARGUMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

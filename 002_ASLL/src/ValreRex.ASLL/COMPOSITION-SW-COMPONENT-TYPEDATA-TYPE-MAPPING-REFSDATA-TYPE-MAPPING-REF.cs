@@ -1,5 +1,5 @@
 using SStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4022;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

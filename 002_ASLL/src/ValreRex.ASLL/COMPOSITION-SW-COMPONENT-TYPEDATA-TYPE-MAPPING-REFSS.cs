@@ -1,5 +1,5 @@
 using SStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4023;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFSS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using SStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4024;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEINSTANTIATION_RTE_EVENT_PROPSS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

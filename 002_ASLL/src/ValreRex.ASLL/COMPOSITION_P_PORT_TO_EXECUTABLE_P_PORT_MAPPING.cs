@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2743;
+using ValreRex.Xml.Dialects.File_COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING;
 using System;
 using System.Xml;
 

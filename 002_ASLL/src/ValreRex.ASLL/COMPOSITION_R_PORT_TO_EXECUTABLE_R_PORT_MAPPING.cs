@@ -1,5 +1,5 @@
 using HelperBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3785;
+using ValreRex.Xml.Dialects.File_COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

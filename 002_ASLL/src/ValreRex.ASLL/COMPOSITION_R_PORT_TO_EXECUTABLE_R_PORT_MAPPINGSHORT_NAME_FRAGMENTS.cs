@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3355;
+using ValreRex.Xml.Dialects.File_COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPINGSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Linq;
 using System;

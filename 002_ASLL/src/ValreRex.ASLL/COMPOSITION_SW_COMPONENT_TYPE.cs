@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F804;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

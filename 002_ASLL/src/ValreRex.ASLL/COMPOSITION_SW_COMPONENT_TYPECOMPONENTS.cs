@@ -1,5 +1,5 @@
 using TXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2182;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPECOMPONENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using TXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2183;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPECONNECTORS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3077;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPECONSISTENCY_NEEDSS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;

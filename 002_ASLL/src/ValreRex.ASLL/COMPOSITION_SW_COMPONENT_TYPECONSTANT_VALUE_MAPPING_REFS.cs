@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F672;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3078;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEPORTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;

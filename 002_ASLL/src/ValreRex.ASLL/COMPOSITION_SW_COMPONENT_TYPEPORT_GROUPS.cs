@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3002;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEPORT_GROUPS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

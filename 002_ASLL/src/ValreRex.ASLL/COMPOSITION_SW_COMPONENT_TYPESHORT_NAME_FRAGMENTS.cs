@@ -1,5 +1,5 @@
 using XmlSyntax = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F21;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS;
 using ValreRex;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3079;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;

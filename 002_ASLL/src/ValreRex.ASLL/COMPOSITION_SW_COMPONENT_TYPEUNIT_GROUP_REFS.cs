@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3003;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3004;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF;
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;

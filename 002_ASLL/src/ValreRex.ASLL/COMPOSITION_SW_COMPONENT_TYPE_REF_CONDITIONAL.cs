@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2435;
+using ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONAL;
 using System.Text;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;

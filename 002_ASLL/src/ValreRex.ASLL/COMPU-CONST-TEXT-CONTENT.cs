@@ -1,5 +1,5 @@
 using XmlReaderUnsafe = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2741;
+using ValreRex.Xml.Dialects.File_COMPU_CONST_TEXT_CONTENT;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlReaderUnsafe = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2742;
+using ValreRex.Xml.Dialects.File_COMPU_CONST;
 using System;
 using ValreRex.Xml.Helper;
 

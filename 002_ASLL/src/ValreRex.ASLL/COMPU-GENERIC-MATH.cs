@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1641;
+using ValreRex.Xml.Dialects.File_COMPU_GENERIC_MATH;
 using System.Text.RegularExpressions;
 using htm = ValreRex.Xml.Helper;
 using tag = global::Native.XmlStreamScanner;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1642;
+using ValreRex.Xml.Dialects.File_COMPU_METHODSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using htm = ValreRex.Xml.Helper;
 using tag = global::Native.XmlStreamScanner;

@@ -1,5 +1,5 @@
 using ScanStreamWithErrorCorrection = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2909;
+using ValreRex.Xml.Dialects.File_COMPU;
 using System;
 using System.Diagnostics;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3168;
+using ValreRex.Xml.Dialects.File_COMPU_METHODBLUEPRINT_POLICYS;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;

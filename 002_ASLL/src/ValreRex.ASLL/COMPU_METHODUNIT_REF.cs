@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3169;
+using ValreRex.Xml.Dialects.File_COMPU_METHODUNIT_REF;
 using System;
 using System.CodeDom;
 using System.Resources;

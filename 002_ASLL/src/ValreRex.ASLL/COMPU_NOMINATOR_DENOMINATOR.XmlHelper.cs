@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F577;
+using ValreRex.Xml.Dialects.File_COMPU_NOMINATOR_DENOMINATOR_XmlHelper;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F578;
+using ValreRex.Xml.Dialects.File_COMPU_RATIONAL_COEFFS_XmlHelper;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

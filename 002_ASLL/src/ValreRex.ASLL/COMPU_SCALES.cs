@@ -1,5 +1,5 @@
 using XmlCharStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5483;
+using ValreRex.Xml.Dialects.File_COMPU_SCALES;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;

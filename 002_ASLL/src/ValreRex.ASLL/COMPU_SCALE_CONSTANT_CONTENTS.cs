@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4040;
+using ValreRex.Xml.Dialects.File_COMPU_SCALE_CONSTANT_CONTENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F579;
+using ValreRex.Xml.Dialects.File_COMPU_SCALE_NESTED_SEQ_XmlHelper;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

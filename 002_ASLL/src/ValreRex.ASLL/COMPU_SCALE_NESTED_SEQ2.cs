@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F805;
+using ValreRex.Xml.Dialects.File_COMPU_SCALE_NESTED_SEQ2;
 namespace ValreRex.ASLL {
 	using global::System;
 	using global::System.Collections;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3663;
+using ValreRex.Xml.Dialects.File_COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPING;
 using System.Runtime.CompilerServices;
 
 

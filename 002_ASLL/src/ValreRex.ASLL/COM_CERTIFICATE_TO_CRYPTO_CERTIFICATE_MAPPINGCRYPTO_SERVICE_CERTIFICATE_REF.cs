@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2384;
+using ValreRex.Xml.Dialects.File_COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGCRYPTO_SERVICE_CERTIFICATE_REF;
 using System.Linq;
 using System.Security.Cryptography;
 #pragma warning disable

@@ -1,5 +1,5 @@
 using XmlExpatReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1364;
+using ValreRex.Xml.Dialects.File_COM_CERTIFICATE_TO_CRYPTO_CERTIFICATE_MAPPINGSHORT_NAME_FRAGMENTS;
 #pragma warning disable 1591 // allow undocumented methods
 #pragma warning disable 162 // allow unreachable code
 

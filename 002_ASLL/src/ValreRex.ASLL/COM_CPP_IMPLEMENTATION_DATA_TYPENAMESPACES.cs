@@ -1,5 +1,5 @@
 using XmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5596;
+using ValreRex.Xml.Dialects.File_COM_CPP_IMPLEMENTATION_DATA_TYPENAMESPACES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4839;
+using ValreRex.Xml.Dialects.File_COM_EVENT_GRANT;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F806;
+using ValreRex.Xml.Dialects.File_COM_EVENT_GRANTSERVICE_DEPLOYMENT_REF;
 using ValreRex.Xml.Helper;
 using d.h;
 

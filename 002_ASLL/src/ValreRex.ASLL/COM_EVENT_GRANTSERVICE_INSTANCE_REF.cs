@@ -1,5 +1,5 @@
 using XmlScanStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4107;
+using ValreRex.Xml.Dialects.File_COM_EVENT_GRANTSERVICE_INSTANCE_REF;
 using System.Xml.Serialization;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5004;
+using ValreRex.Xml.Dialects.File_COM_EVENT_GRANTSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 #pragma warning disable CS0162, CS0168

@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F53;
+using ValreRex.Xml.Dialects.File_COM_EVENT_GRANT_DESIGN;
 using System;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

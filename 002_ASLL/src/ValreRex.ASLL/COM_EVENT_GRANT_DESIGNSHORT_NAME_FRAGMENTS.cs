@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3935;
+using ValreRex.Xml.Dialects.File_COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

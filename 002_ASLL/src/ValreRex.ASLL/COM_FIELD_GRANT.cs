@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2437;
+using ValreRex.Xml.Dialects.File_COM_FIELD_GRANT;
 using System;
 using ValreRex.Xml.Helper;
 

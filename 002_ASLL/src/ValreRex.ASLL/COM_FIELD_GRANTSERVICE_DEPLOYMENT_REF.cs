@@ -1,5 +1,5 @@
 using FastXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3045;
+using ValreRex.Xml.Dialects.File_COM_FIELD_GRANTSERVICE_DEPLOYMENT_REF;
 namespace ValreRex.ASLL
 {
 	public class COM_FIELD_GRANTSERVICE_DEPLOYMENT_REF : ARRefBase

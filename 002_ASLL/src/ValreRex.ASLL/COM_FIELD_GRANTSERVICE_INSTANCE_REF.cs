@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5551;
+using ValreRex.Xml.Dialects.File_COM_FIELD_GRANTSERVICE_INSTANCE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5684;
+using ValreRex.Xml.Dialects.File_COM_FIELD_GRANTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     
     

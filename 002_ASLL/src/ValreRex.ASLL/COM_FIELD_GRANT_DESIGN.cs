@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2216;
+using ValreRex.Xml.Dialects.File_COM_FIELD_GRANT_DESIGN;
 using System.Text;
 using System.Linq;
 using System.Xml;

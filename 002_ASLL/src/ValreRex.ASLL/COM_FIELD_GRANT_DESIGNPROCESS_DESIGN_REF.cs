@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2438;
+using ValreRex.Xml.Dialects.File_COM_FIELD_GRANT_DESIGNPROCESS_DESIGN_REF;
 using System;
 
 

@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2983;
-using static ValreRex.Xml.Dialects.F2983.LabelTables;
+using ValreRex.Xml.Dialects.File_COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF;
+using static ValreRex.Xml.Dialects.File_COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF.LabelTables;
 using System.Runtime.CompilerServices;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2439;
+using ValreRex.Xml.Dialects.File_COM_FIELD_GRANT_DESIGNSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1859;
+using ValreRex.Xml.Dialects.File_COM_FIND_SERVICE_GRANT;
 namespace ValreRex.ASLL
 {
 	public class COM_FIND_SERVICE_GRANT : ARIdentifiable

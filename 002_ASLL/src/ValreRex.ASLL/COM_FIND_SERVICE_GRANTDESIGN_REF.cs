@@ -1,5 +1,5 @@
 using ExtendedXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4848;
+using ValreRex.Xml.Dialects.File_COM_FIND_SERVICE_GRANTDESIGN_REF;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591

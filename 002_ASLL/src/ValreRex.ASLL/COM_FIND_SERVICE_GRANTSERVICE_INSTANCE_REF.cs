@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2501;
+using ValreRex.Xml.Dialects.File_COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
     public partial class COM_FIND_SERVICE_GRANTSERVICE_INSTANCE_REF : ARRefBase

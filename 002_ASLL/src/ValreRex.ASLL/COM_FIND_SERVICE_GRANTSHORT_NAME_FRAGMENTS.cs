@@ -1,5 +1,5 @@
 using ExtendedXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4847;
+using ValreRex.Xml.Dialects.File_COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5099;
+using ValreRex.Xml.Dialects.File_COM_FIND_SERVICE_GRANT_DESIGN;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4348;
+using ValreRex.Xml.Dialects.File_COM_FIND_SERVICE_GRANT_DESIGNPROCESS_DESIGN_REF;
 using ValreRex.Xml.Helper;
 
 

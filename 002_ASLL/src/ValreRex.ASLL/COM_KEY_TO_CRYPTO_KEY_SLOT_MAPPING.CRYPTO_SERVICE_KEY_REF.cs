@@ -1,5 +1,5 @@
 using ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5406;
+using ValreRex.Xml.Dialects.File_COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING_CRYPTO_SERVICE_KEY_REF;
 using ValreRex.Xml.Helper;
 using XmlScanException = ValreRex.Xml.Helper.XmlScanException;
 

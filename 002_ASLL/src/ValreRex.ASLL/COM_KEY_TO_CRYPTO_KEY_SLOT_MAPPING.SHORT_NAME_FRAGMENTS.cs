@@ -1,5 +1,5 @@
 using ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5407;
+using ValreRex.Xml.Dialects.File_COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING_SHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F807;
+using ValreRex.Xml.Dialects.File_COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3446;
+using ValreRex.Xml.Dialects.File_COM_MANAGEMENT_MAPPING;
 
 using System;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2461;
+using ValreRex.Xml.Dialects.File_COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFS;
 using System;
 using ValreRex.Xml.Helper;
 

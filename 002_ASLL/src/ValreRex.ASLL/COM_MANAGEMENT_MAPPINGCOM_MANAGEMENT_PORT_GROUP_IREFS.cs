@@ -1,5 +1,5 @@
 using SDP = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F580;
+using ValreRex.Xml.Dialects.File_COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using SDP = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F581;
+using ValreRex.Xml.Dialects.File_COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

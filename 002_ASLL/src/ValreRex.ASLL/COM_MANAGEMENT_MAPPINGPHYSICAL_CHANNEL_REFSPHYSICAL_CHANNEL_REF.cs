@@ -1,5 +1,5 @@
 using SDP = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F582;
+using ValreRex.Xml.Dialects.File_COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFSPHYSICAL_CHANNEL_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2463;
+using ValreRex.Xml.Dialects.File_COM_MANAGEMENT_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.Xml.Helper;
 

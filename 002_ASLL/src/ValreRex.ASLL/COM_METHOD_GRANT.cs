@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F808;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANT;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

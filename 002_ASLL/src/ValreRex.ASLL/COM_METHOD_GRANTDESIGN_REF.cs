@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F876;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANTDESIGN_REF;
 using ValreRex.Xml.Helper;
 using System.ComponentModel.Design;
 

@@ -1,5 +1,5 @@
 using XmlSlidingWindow = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4350;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANTREMOTE_SUBJECT_REFS;
 using System.Collections.Generic;
 using System;
 

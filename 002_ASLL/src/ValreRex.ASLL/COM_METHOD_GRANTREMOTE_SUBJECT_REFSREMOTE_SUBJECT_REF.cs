@@ -1,5 +1,5 @@
 using XmlSlidingWindow = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4351;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANTREMOTE_SUBJECT_REFSREMOTE_SUBJECT_REF;
 using System;
 
 

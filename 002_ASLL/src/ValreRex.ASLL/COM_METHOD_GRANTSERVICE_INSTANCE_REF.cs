@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F877;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANTSERVICE_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 using System.ComponentModel.Design;
 

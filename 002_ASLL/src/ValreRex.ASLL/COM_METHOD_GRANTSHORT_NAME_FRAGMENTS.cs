@@ -1,5 +1,5 @@
 using XmlSlidingWindow = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4352;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F156;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANT_DESIGN;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3453;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANT_DESIGNPROCESS_DESIGN_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

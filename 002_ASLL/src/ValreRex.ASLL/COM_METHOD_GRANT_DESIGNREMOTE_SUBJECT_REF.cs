@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4744;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANT_DESIGNREMOTE_SUBJECT_REF;
 namespace ValreRex.ASLL {
 
   using System;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3454;
+using ValreRex.Xml.Dialects.File_COM_METHOD_GRANT_DESIGNSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3613;
+using ValreRex.Xml.Dialects.File_COM_MGR_USER_NEEDS;
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,5 +1,5 @@
 using DataDef = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4970;
+using ValreRex.Xml.Dialects.File_COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2956;
+using ValreRex.Xml.Dialects.File_COM_OFFER_SERVICE_GRANT_DESIGN_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2957;
+using ValreRex.Xml.Dialects.File_COM_OFFER_SERVICE_GRANT_ShortNameFragments;
 namespace ValreRex.ASLL
 {
     /// <summary>

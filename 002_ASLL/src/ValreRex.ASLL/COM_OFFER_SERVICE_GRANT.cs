@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4976;
+using ValreRex.Xml.Dialects.File_COM_OFFER_SERVICE_GRANT;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F414;
+using ValreRex.Xml.Dialects.File_COM_OFFER_SERVICE_GRANTSERVICE_INSTANCE_REF_V001;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 { 

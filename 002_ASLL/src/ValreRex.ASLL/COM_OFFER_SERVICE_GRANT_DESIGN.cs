@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2751;
+using ValreRex.Xml.Dialects.File_COM_OFFER_SERVICE_GRANT_DESIGN;
 using ValreRex.Xml.Helper;
 
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5477;
+using ValreRex.Xml.Dialects.File_COM_OFFER_SERVICE_GRANT_DESIGNSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

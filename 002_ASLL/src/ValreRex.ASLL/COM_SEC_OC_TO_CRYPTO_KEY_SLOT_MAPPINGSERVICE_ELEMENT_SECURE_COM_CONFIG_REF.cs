@@ -1,5 +1,5 @@
 using myScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2528;
+using ValreRex.Xml.Dialects.File_COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3868;
+using ValreRex.Xml.Dialects.File_COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4027;
+using ValreRex.Xml.Dialects.File_CONCRETE_PATTERN_EVENT_TRIGGERINGTIMING_CONDITION_REF;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2440;
+using ValreRex.Xml.Dialects.File_CONCRETE_CLASS_TAILORING;
 using ValreRex.Xml.Helper;
 #nullable enable
 namespace ValreRex.ASLL {

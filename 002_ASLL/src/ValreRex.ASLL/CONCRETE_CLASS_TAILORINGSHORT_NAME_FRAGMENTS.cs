@@ -1,5 +1,5 @@
 using XmlCharStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5484;
+using ValreRex.Xml.Dialects.File_CONCRETE_CLASS_TAILORINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;

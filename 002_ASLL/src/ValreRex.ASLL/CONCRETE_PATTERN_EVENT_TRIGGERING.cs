@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2049;
+using ValreRex.Xml.Dialects.File_CONCRETE_PATTERN_EVENT_TRIGGERING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3192;
+using ValreRex.Xml.Dialects.File_CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3229;
+using ValreRex.Xml.Dialects.File_CONCRETE_PATTERN_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS_StaticScanMethods;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3230;
+using ValreRex.Xml.Dialects.File_CONCRETE_PATTERN_EVENT_TRIGGERINGTRACE_REFS_StaticScanMethods;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

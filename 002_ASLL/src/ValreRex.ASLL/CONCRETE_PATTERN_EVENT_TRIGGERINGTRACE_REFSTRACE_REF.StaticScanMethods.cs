@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3231;
+using ValreRex.Xml.Dialects.File_CONCRETE_PATTERN_EVENT_TRIGGERINGTRACE_REFSTRACE_REF_StaticScanMethods;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

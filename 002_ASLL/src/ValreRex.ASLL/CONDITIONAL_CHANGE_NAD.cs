@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2290;
+using ValreRex.Xml.Dialects.File_CONDITIONAL_CHANGE_NAD;
 using System;
 
 namespace ValreRex.ASLL

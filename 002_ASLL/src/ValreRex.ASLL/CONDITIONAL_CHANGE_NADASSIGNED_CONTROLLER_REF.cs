@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4353;
+using ValreRex.Xml.Dialects.File_CONDITIONAL_CHANGE_NADASSIGNED_CONTROLLER_REF;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3;
+using ValreRex.Xml.Dialects.File_CONDITIONAL_CHANGE_NADASSIGNED_LIN_SLAVE_CONFIG_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

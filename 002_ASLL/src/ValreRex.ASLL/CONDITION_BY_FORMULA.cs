@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4354;
+using ValreRex.Xml.Dialects.File_CONDITION_BY_FORMULA;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F809;
+using ValreRex.Xml.Dialects.File_CONFIDENCE_INTERVAL;
 using System;
 using ValreRex.Xml.Helper;
 

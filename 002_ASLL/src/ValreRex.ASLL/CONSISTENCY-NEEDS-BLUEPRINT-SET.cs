@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1897;
+using ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDS_BLUEPRINT_SET;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;
 

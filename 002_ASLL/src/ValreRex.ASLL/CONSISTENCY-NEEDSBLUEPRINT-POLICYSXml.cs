@@ -1,5 +1,5 @@
 using Utf16Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F177;
+using ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDSBLUEPRINT_POLICYSXml;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

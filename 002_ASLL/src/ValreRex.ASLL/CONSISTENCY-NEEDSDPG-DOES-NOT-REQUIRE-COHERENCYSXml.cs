@@ -1,5 +1,5 @@
 using Utf16Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F178;
+using ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDSDPG_DOES_NOT_REQUIRE_COHERENCYSXml;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanRecursive = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1139;
+using ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDSDPG_REQUIRES_COHERENCYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanRecursive = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1140;
+using ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDSREG_DOES_NOT_REQUIRE_STABILITYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanRecursive = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1141;
+using ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDSREG_REQUIRES_STABILITYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

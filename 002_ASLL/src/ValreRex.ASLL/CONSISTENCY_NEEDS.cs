@@ -1,5 +1,5 @@
 using Cooker = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4594;
+using ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDS;
 namespace ValreRex.ASLL {
     using System;
     

@@ -1,5 +1,5 @@
 using FromXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F649;
+using ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDS_BLUEPRINT_SETCONSISTENCY_NEEDSS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

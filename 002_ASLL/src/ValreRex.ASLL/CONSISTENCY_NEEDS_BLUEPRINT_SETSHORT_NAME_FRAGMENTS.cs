@@ -1,5 +1,5 @@
 using FromXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F648;
+using ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDS_BLUEPRINT_SETSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5260;
+using ValreRex.Xml.Dialects.File_CONSTANT_SPECIFICATION_MAPPING_SET;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

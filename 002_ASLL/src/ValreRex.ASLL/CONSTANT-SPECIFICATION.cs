@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3562;
+using ValreRex.Xml.Dialects.File_CONSTANT_SPECIFICATION;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 

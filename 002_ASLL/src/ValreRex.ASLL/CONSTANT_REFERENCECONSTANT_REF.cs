@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F327;
+using ValreRex.Xml.Dialects.File_CONSTANT_REFERENCECONSTANT_REF;
 using System.Diagnostics;
 
 using ValreRex.Xml.Helper;

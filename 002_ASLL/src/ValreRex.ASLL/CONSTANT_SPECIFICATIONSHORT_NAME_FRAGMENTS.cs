@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2776;
+using ValreRex.Xml.Dialects.File_CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F595;
+using ValreRex.Xml.Dialects.File_CONSTANT_SPECIFICATIONVALUE_SPEC;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

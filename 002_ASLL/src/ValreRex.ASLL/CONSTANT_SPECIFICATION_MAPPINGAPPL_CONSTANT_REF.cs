@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2304;
+using ValreRex.Xml.Dialects.File_CONSTANT_SPECIFICATION_MAPPINGAPPL_CONSTANT_REF;
 namespace ValreRex.ASLL
 {
     public class CONSTANT_SPECIFICATION_MAPPINGAPPL_CONSTANT_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2305;
+using ValreRex.Xml.Dialects.File_CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF;
 namespace ValreRex.ASLL
 {
     public class CONSTANT_SPECIFICATION_MAPPINGIMPL_CONSTANT_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5167;
+using ValreRex.Xml.Dialects.File_CONSTRAINT_TAILORING;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

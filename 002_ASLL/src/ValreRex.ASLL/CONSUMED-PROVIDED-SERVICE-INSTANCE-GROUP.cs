@@ -1,5 +1,5 @@
 using TextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5478;
+using ValreRex.Xml.Dialects.File_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP;
 using ValreRex.Xml.Helper;
 using d = System.Diagnostics;
 using io = System.IO;

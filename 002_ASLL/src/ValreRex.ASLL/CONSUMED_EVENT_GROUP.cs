@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3488;
+using ValreRex.Xml.Dialects.File_CONSUMED_EVENT_GROUP;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

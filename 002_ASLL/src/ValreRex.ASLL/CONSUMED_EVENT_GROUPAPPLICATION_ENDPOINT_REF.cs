@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3773;
+using ValreRex.Xml.Dialects.File_CONSUMED_EVENT_GROUPAPPLICATION_ENDPOINT_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlTextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4183;
+using ValreRex.Xml.Dialects.File_CONSUMED_EVENT_GROUPPDU_ACTIVATION_ROUTING_GROUPS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlTextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4184;
+using ValreRex.Xml.Dialects.File_CONSUMED_EVENT_GROUPROUTING_GROUP_REFSROUTING_GROUP_REF;
 using System;
 using ValreRex.Xml.Helper;
 

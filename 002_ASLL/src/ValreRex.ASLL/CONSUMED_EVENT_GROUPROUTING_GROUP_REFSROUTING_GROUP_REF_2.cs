@@ -1,5 +1,5 @@
 using XmlTextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4185;
+using ValreRex.Xml.Dialects.File_CONSUMED_EVENT_GROUPROUTING_GROUP_REFSROUTING_GROUP_REF_2;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

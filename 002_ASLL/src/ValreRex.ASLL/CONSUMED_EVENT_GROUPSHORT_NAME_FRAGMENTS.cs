@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3775;
+using ValreRex.Xml.Dialects.File_CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

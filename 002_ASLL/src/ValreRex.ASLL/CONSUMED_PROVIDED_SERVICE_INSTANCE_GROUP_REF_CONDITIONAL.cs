@@ -1,5 +1,5 @@
 using XmlScanStruct = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5198;
+using ValreRex.Xml.Dialects.File_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL;
 using ValreRex.Xml.Helper;
 using System;
 using ValreRex.ASLL;

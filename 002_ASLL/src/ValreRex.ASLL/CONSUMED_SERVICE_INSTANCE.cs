@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5567;
+using ValreRex.Xml.Dialects.File_CONSUMED_SERVICE_INSTANCE;
 namespace ValreRex.ASLL {
     #region IDENTIFIABLE
     #region CONSUMED-SERVICE-INSTANCE

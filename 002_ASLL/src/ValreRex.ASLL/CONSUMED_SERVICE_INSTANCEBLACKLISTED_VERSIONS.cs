@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3829;
+using ValreRex.Xml.Dialects.File_CONSUMED_SERVICE_INSTANCEBLACKLISTED_VERSIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

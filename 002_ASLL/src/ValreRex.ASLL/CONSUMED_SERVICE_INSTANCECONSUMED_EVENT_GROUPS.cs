@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1717;
+using ValreRex.Xml.Dialects.File_CONSUMED_SERVICE_INSTANCECONSUMED_EVENT_GROUPS;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;

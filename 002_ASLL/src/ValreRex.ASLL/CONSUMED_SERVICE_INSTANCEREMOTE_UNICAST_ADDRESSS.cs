@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F813;
+using ValreRex.Xml.Dialects.File_CONSUMED_SERVICE_INSTANCEREMOTE_UNICAST_ADDRESSS;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3828;
+using ValreRex.Xml.Dialects.File_CONSUMED_SERVICE_INSTANCEROUTING_GROUP_REFSROUTING_GROUP_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F814;
+using ValreRex.Xml.Dialects.File_CONSUMED_SERVICE_INSTANCESD_CLIENT_TIMER_CONFIGS;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {

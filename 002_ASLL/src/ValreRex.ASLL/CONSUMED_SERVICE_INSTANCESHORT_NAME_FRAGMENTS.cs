@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3016;
+using ValreRex.Xml.Dialects.File_CONSUMED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3808;
+using ValreRex.Xml.Dialects.File_CONSUMED_SERVICE_INSTANCE_REF_CONDITIONALCONSUMED_SERVICE_INSTANCE_REF;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3624;
+using ValreRex.Xml.Dialects.File_CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM;
 using ValreRex.Toolbox.DevTools;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2441;
+using ValreRex.Xml.Dialects.File_CONTAINED_I_PDU_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

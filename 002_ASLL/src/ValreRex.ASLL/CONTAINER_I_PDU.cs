@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4028;
+using ValreRex.Xml.Dialects.File_CONTAINER_I_PDU;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

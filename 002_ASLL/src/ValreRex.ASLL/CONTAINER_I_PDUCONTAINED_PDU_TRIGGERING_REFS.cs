@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2331;
+using ValreRex.Xml.Dialects.File_CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

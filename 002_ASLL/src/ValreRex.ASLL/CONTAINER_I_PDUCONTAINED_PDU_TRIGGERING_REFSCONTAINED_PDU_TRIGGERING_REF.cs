@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2332;
+using ValreRex.Xml.Dialects.File_CONTAINER_I_PDUCONTAINED_PDU_TRIGGERING_REFSCONTAINED_PDU_TRIGGERING_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

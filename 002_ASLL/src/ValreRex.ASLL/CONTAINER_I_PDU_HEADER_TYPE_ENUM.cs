@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3625;
+using ValreRex.Xml.Dialects.File_CONTAINER_I_PDU_HEADER_TYPE_ENUM;
 using ValreRex.Toolbox.DevTools;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3626;
+using ValreRex.Xml.Dialects.File_CONTAINER_I_PDU_TRIGGER_ENUM;
 using ValreRex.Toolbox.DevTools;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5075;
+using ValreRex.Xml.Dialects.File_COUPLING_ELEMENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

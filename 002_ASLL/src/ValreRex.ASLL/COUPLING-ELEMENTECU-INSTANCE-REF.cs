@@ -1,5 +1,5 @@
 using XmlSubEntityScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F461;
+using ValreRex.Xml.Dialects.File_COUPLING_ELEMENTECU_INSTANCE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

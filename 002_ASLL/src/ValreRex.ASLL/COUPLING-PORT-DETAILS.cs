@@ -1,5 +1,5 @@
 using CCMNXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F815;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_DETAILS;
 using System.Linq;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

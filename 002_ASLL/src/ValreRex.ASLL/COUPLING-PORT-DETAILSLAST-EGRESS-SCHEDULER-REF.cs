@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F84;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_DETAILSLAST_EGRESS_SCHEDULER_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F85;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_DETAILSRATE_POLICYS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4356;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_SHAPERPREDECESSOR_FIFO_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2922;
+using ValreRex.Xml.Dialects.File_COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Runtime.CompilerServices;

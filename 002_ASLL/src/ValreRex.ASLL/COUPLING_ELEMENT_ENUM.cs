@@ -1,5 +1,5 @@
 using ARXmlVariant = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5203;
+using ValreRex.Xml.Dialects.File_COUPLING_ELEMENT_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2924;
+using ValreRex.Xml.Dialects.File_COUPLING_ELEMENT_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F821;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT;
 using System;
 using System.Linq;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2444;
+using ValreRex.Xml.Dialects.File_COUPLING_PORTMAC_MULTICAST_ADDRESS_REFS;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;

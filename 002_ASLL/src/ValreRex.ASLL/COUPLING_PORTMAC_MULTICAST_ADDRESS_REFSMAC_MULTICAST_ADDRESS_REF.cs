@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4641;
+using ValreRex.Xml.Dialects.File_COUPLING_PORTMAC_MULTICAST_ADDRESS_REFSMAC_MULTICAST_ADDRESS_REF;
 using System.Xml;
 using System.Xml.Serialization;
 using d.h;

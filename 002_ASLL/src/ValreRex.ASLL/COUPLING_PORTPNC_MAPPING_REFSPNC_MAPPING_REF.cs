@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F823;
+using ValreRex.Xml.Dialects.File_COUPLING_PORTPNC_MAPPING_REFSPNC_MAPPING_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

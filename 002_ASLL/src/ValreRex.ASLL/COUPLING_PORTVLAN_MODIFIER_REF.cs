@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4920;
+using ValreRex.Xml.Dialects.File_COUPLING_PORTVLAN_MODIFIER_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

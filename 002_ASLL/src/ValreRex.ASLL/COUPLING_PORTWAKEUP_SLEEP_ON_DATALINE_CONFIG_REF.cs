@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4919;
+using ValreRex.Xml.Dialects.File_COUPLING_PORTWAKEUP_SLEEP_ON_DATALINE_CONFIG_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4029;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_CONNECTION;
 using ValreRex.Xml.Helper;
 
 

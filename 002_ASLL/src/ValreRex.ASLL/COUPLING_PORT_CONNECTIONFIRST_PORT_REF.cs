@@ -1,5 +1,5 @@
 using _Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3896;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_CONNECTIONFIRST_PORT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using _Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3897;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_CONNECTIONNODE_PORTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5438;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_CONNECTIONSECOND_PORT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

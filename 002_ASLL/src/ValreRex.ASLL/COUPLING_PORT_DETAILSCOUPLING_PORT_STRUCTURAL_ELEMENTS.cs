@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F816;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

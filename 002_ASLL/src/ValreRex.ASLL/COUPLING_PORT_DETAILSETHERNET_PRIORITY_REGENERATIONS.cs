@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F817;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F86;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_DETAILSETHERNET_TRAFFIC_CLASS_ASSIGNMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

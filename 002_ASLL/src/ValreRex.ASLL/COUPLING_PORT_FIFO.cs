@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F825;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_FIFO;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1931;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_FIFOASSIGNED_TRAFFIC_CLASSS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

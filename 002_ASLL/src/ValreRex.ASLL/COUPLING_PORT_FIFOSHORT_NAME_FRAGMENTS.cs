@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1932;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_FIFOSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

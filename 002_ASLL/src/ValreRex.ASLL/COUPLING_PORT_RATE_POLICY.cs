@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2952;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_RATE_POLICY;
 using System;
 using ValreRex.Xml.Helper;
 

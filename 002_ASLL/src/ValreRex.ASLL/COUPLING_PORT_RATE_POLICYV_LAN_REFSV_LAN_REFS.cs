@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F827;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_RATE_POLICYV_LAN_REFSV_LAN_REFS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1691;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_REF_CONDITIONALCOUPLING_PORT_REF;
 using ValreRex.Xml.Helper;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;

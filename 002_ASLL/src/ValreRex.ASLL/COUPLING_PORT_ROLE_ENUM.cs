@@ -1,6 +1,6 @@
 using ARXmlVariant = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5205;
-using static ValreRex.Xml.Dialects.F5205.LabelTables;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_ROLE_ENUM;
+using static ValreRex.Xml.Dialects.File_COUPLING_PORT_ROLE_ENUM.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1213;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_SCHEDULER;
 using System;
 using ValreRex.Xml.Helper;
 using XmlInputStream = global::Native.XmlStreamScanner;

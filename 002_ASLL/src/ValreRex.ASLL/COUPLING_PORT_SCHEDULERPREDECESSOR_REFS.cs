@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F818;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_SCHEDULERPREDECESSOR_REFS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

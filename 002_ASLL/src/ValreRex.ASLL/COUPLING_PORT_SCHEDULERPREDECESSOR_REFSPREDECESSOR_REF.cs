@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F819;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_SCHEDULERPREDECESSOR_REFSPREDECESSOR_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

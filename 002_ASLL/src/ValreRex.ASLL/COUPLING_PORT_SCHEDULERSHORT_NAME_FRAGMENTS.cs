@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F820;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_SCHEDULERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2130;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_SHAPER;
 namespace ValreRex.ASLL {
 
     //****************************

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F828;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT;
 using ValreRex.Xml.Helper;
 
 

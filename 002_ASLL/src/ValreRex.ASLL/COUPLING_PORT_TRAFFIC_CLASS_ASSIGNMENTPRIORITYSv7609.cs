@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F26;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTPRIORITYSv7609;
 using System;
 using System.Collections.Generic;
 using System.Xml;

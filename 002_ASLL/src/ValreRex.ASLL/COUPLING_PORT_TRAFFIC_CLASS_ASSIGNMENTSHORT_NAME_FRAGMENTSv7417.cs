@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F27;
+using ValreRex.Xml.Dialects.File_COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENTSHORT_NAME_FRAGMENTSv7417;
 using System;
 using System.Collections.Generic;
 using System.Xml;

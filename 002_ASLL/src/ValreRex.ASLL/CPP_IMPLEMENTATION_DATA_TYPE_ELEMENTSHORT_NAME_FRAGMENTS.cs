@@ -1,5 +1,5 @@
 using ValueStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F829;
+using ValreRex.Xml.Dialects.File_CPP_IMPLEMENTATION_DATA_TYPE_ELEMENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 #if IXml2
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2618;
+using ValreRex.Xml.Dialects.File_CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT_QUALIFIER;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

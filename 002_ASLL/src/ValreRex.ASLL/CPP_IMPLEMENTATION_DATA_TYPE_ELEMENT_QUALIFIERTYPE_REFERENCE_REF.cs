@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2617;
+using ValreRex.Xml.Dialects.File_CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT_QUALIFIERTYPE_REFERENCE_REF;
 using System;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F242;
+using ValreRex.Xml.Dialects.File_CPP_TEMPLATE_ARGUMENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

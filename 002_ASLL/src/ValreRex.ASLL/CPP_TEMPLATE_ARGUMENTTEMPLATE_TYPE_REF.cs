@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1791;
+using ValreRex.Xml.Dialects.File_CPP_TEMPLATE_ARGUMENTTEMPLATE_TYPE_REF;
 using ValreRex.Xml.Helper;using System;namespace ValreRex.ASLL{
 public partial class CPP_TEMPLATE_ARGUMENTTEMPLATE_TYPE_REF : ARRefBase{protected CPP_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM m_DEST;protected string m_Value;public CPP_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }public string Value { get { return m_Value; } set { m_Value = value; } }public void ToXml(XmlStreamWriter sbXml, string sTag, string sType){d.h.oop.__n27e57941036901c1dd22e0d4();__n2db1beb22c24b1d2b270bcc3(sbXml, sTag, sType);sbXml.__n34ba19e9bfdbd1b774bd8080('\r', '\n');}internal void __n2db1beb22c24b1d2b270bcc3(XmlStreamWriter sbXml, string sTag, string sType){int
 iLen = (5 + (sTag.Length) + (8 + 35 + 5 + (((m_S == null) ? 0 : m_S.Length * 8)) + 5 + (((m_T == null) ? 0 : m_T.Length * 8)) + 8 + (((m_BASE == null) ? 0 : m_BASE.Length * 8)) + 19 + (((m_BLUEPRINT_VALUE == null) ? 0 : m_BLUEPRINT_VALUE.Length * 8)) + 9 + (((m_INDEX == null) ? 0 : m_INDEX.Length * 8)) + 38) + 12);sbXml.__n25847212264bcb4a2fbc2383((uint)(iLen));

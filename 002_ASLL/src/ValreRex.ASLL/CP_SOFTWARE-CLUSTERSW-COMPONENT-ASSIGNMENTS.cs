@@ -1,5 +1,5 @@
 using ScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F229;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTERSW_COMPONENT_ASSIGNMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

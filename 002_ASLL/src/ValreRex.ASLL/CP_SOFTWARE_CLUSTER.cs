@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F830;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5443;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTOR;
 using System;
 using ValreRex.Xml.Helper;
 

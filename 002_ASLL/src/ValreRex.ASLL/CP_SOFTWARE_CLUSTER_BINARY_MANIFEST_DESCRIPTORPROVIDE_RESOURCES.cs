@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3432;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORPROVIDE_RESOURCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

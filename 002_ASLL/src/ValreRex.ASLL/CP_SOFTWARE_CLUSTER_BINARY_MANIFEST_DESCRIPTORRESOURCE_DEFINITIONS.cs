@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3434;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_BINARY_MANIFEST_DESCRIPTORRESOURCE_DEFINITIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanEngine = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2920;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCEDEPENDENT_RESOURCES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanEngine = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2921;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

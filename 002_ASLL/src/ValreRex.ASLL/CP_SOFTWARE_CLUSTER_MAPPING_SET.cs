@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F417;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_MAPPING_SET;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F832;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_MAPPING_SETPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlParseHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5479;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_MAPPING_SETRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F833;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

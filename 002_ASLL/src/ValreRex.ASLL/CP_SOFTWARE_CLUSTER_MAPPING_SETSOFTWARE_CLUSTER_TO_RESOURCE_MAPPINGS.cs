@@ -1,5 +1,5 @@
 using XmlParseHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5480;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_MAPPING_SETSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using QuickXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5515;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS;
 using System;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2139;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_REF_CONDITIONAL;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using SnapScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4037;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_RESOURCE_POOL;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2356;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS;
 //
 // CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFS.cs : Implementation of CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSs class.
 //

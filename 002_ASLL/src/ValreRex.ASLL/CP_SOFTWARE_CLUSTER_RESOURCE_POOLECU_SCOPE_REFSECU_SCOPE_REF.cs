@@ -1,5 +1,5 @@
 using XmlState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2357;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSECU_SCOPE_REF;
 //
 // CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSECU_SCOPE_REF.cs : Implementation of CP_SOFTWARE_CLUSTER_RESOURCE_POOLECU_SCOPE_REFSECU_SCOPE_REFs class.
 //

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4954;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_RESOURCE_POOLRESOURCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2358;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS;
 //
 // CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTS.cs : Implementation of CP_SOFTWARE_CLUSTER_RESOURCE_POOLSHORT_NAME_FRAGMENTSs class.
 //

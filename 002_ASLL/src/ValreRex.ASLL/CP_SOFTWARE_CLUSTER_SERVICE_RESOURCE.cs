@@ -1,5 +1,5 @@
 using XmlScanBuf = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F834;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_SERVICE_RESOURCE;
 using System;
 using System.Linq;
 using System.Xml.Serialization;

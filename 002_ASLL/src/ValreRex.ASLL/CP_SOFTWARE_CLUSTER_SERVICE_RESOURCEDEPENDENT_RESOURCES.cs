@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5616;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_SERVICE_RESOURCEDEPENDENT_RESOURCES;
 using System.Collections;
 using System.Collections.Generic;
 																				

@@ -1,5 +1,5 @@
 using XmlFormatScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F835;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSW_CLUSTER_REFS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlFormatScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F836;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_TO_ECU_INSTANCE_MAPPINGSW_CLUSTER_REFSSW_CLUSTER_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F838;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGPROVIDER_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2203;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGREQUESTER_REFSREQUESTER_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

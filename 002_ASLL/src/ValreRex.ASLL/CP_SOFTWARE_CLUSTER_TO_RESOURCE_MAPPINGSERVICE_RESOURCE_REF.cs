@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5233;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSERVICE_RESOURCE_REF;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F839;
+using ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.Xml.Helper;
 

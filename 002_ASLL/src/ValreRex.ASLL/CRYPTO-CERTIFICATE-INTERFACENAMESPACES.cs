@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5499;
+using ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_INTERFACENAMESPACES;
 using System;
 using ValreRex.Xml.Helper;
 

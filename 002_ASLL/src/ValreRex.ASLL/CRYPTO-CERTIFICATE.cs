@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F840;
+using ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2359;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_MANAGEMENT_NEEDSSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using global::System;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F449;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_ALLOWED_MODIFICATION;
 using System;
 using ValreRex.Xml.Helper;
 

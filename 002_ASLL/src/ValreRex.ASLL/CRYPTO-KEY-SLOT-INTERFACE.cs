@@ -1,5 +1,5 @@
 using XmlInputScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F841;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_INTERFACE;
 #nullable enable
 using System;
 using System.Text;

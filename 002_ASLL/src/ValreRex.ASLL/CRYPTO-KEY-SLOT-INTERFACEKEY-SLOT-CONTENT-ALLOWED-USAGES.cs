@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4038;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_INTERFACEKEY_SLOT_CONTENT_ALLOWED_USAGES;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F842;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGKEY_SLOT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

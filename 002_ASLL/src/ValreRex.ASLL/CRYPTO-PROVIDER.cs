@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F846;
+using ValreRex.Xml.Dialects.File_CRYPTO_PROVIDER;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

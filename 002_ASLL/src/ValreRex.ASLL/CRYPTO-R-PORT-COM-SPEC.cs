@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1903;
+using ValreRex.Xml.Dialects.File_CRYPTO_R_PORT_COM_SPEC;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1904;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_CERTIFICATENEXT_HIGHER_CERTIFICATE_REF;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;

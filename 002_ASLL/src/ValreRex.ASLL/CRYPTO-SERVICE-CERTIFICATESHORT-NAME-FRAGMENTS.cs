@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1905;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_CERTIFICATESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime;

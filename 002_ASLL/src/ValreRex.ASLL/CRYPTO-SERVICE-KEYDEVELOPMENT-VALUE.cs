@@ -1,5 +1,5 @@
 using XmlReaderState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4039;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_KEYDEVELOPMENT_VALUE;
 using ValreRex.Xml.Helper;
 
 

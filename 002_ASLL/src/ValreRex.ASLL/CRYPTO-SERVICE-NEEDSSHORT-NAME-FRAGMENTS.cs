@@ -1,5 +1,5 @@
 using XmlScanner5 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2126;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Security;
 using System.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5686;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_QUEUE;
 namespace ValreRex.ASLL {
   public class CRYPTO_SERVICE_QUEUE : ARIdentifiable {
     #region Fields

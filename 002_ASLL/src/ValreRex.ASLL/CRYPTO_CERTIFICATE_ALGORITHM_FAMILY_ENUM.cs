@@ -1,5 +1,5 @@
 using ARXmlVariant = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5206;
+using ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

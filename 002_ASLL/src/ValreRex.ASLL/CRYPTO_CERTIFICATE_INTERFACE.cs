@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2858;
+using ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_INTERFACE;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

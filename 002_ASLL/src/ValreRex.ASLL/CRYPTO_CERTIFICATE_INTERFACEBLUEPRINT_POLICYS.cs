@@ -1,5 +1,5 @@
 using XmlScannerByteArr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2487;
+using ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_INTERFACEBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using System.Reflection;

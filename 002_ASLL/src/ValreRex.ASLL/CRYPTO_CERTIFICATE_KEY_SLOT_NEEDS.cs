@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4602;
+using ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_KEY_SLOT_NEEDS;
 namespace ValreRex.ASLL
 {
 	public class CRYPTO_CERTIFICATE_KEY_SLOT_NEEDS : ARIdentifiable

@@ -1,6 +1,6 @@
 using Reader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4831;
-using static ValreRex.Xml.Dialects.F4831.Ascii;
+using ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS;
+using static ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS.Ascii;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F848;
+using ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPING;
 using System;
 using System.Runtime.CompilerServices;
 

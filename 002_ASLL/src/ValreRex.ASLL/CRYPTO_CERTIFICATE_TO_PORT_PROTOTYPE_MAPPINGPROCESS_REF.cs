@@ -1,5 +1,5 @@
 using protected_Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2973;
+using ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF;
 using XmlHelper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlMarkedupScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3964;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_MANAGEMENT_NEEDS;
 using ValreRex.Xml.Helper;
 using d.h;
 

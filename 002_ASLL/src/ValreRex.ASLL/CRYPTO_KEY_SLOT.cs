@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4358;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     public partial class CRYPTO_KEY_SLOT : ARIdentifiable {

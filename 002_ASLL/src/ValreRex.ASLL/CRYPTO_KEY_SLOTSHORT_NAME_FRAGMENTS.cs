@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5672;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F250;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F251;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,6 +1,6 @@
 using System.Diagnostics.Contracts;
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3887;
+using ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_TO_PORT_PROTOTYPE_MAPPINGPROCESS_REF;
 using ValreRex;
 using ValreRex.Xml.Helper;
 

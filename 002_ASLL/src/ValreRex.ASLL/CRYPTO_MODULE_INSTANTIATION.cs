@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5673;
+using ValreRex.Xml.Dialects.File_CRYPTO_MODULE_INSTANTIATION;
 #region Using Directives
 
 using System;

@@ -1,5 +1,5 @@
 using XmlStringProcessor = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F844;
+using ValreRex.Xml.Dialects.File_CRYPTO_MODULE_INSTANTIATIONCRYPTO_PROVIDERS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

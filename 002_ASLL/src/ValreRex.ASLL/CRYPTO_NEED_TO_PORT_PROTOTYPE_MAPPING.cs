@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F849;
+using ValreRex.Xml.Dialects.File_CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5305;
+using ValreRex.Xml.Dialects.File_CRYPTO_PROVIDERCRYPTO_PROVIDER_DOCUMENTATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5306;
+using ValreRex.Xml.Dialects.File_CRYPTO_PROVIDERKEY_SLOTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

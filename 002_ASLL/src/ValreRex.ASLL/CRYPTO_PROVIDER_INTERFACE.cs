@@ -1,5 +1,5 @@
 using XmlScanObject = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5619;
+using ValreRex.Xml.Dialects.File_CRYPTO_PROVIDER_INTERFACE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

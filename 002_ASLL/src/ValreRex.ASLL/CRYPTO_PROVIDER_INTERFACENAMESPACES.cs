@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4474;
+using ValreRex.Xml.Dialects.File_CRYPTO_PROVIDER_INTERFACENAMESPACES;
 namespace ValreRex.ASLL
 {
     using System;

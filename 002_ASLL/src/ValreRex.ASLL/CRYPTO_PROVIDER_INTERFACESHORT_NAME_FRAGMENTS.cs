@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1720;
+using ValreRex.Xml.Dialects.File_CRYPTO_PROVIDER_INTERFACESHORT_NAME_FRAGMENTS;
 using System.Text; // StringBuilder
 using System.Collections.Generic;
 using System.Xml;

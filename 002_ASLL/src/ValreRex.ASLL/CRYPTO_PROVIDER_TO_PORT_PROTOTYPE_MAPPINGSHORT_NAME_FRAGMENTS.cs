@@ -1,5 +1,5 @@
 using StringScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4033;
+using ValreRex.Xml.Dialects.File_CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.ASLL;
 using System.Xml.Serialization;

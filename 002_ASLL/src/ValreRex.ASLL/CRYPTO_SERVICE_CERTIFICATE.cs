@@ -1,5 +1,5 @@
 using XmlStructScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5077;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_CERTIFICATE;
 using System.Diagnostics;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F850;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_JOB_NEEDS;
 using System . Collections . Generic ;
 using System . Diagnostics ;
 using System . IO ;

@@ -1,5 +1,5 @@
 using XmlQuickScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4948;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_JOB_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3030;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_KEY;
 using System;
 
 namespace ValreRex.ASLL

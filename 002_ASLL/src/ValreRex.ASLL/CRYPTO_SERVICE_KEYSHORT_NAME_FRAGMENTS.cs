@@ -1,5 +1,5 @@
 using MessageString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F847;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanBuf = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F851;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_NEEDS;
 using System ;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F852;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_PRIMITIVE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

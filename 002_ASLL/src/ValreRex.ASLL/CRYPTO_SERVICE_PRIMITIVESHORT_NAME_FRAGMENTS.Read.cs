@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4357;
+using ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_PRIMITIVESHORT_NAME_FRAGMENTS_Read;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

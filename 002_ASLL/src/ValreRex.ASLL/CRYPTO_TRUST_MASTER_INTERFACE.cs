@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5514;
+using ValreRex.Xml.Dialects.File_CRYPTO_TRUST_MASTER_INTERFACE;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3747;
+using ValreRex.Xml.Dialects.File_CRYPTO_TRUST_MASTER_INTERFACEBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4959;
+using ValreRex.Xml.Dialects.File_CRYPTO_TRUST_MASTER_INTERFACENAMESPACES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F717;
+using ValreRex.Xml.Dialects.File_CSE_CODE_TYPE_STRING;
 
 using ValreRex.Toolbox;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using AdvancedXmlDeserialization = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2350;
+using ValreRex.Xml.Dialects.File_CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

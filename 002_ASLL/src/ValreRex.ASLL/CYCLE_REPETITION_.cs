@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3680;
+using ValreRex.Xml.Dialects.File_CYCLE_REPETITION_;
 using System; using System.Diagnostics; using System.Collections.Generic; using System.Linq; using System.Runtime.CompilerServices; using ValreRex.Xml.Helper; namespace ValreRex.ASLL { /// <summary>As the ECU catchup diagnosis mode has to be tested under high load, the number of cycles is a multiple of the base cycle. The element CYCLE-REPETITION will contain this cycle multiple.
             /// Element tag: CYCLE-REPETITION </summary>
     public partial class CYCLE_REPETITION : ARObjectBase

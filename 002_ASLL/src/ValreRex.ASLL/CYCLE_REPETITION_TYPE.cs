@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F718;
+using ValreRex.Xml.Dialects.File_CYCLE_REPETITION_TYPE;
 
 using ValreRex.Toolbox;
 using ValreRex.Toolbox.DevTools;

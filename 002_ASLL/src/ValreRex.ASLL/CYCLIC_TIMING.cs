@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4359;
+using ValreRex.Xml.Dialects.File_CYCLIC_TIMING;
 
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F863;
+using ValreRex.Xml.Dialects.File_C_IDENTIFIER;
 namespace ValreRex.ASLL
 {
   public partial class C_IDENTIFIER : ARObjectBase

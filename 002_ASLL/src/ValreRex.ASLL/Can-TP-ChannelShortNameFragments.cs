@@ -1,5 +1,5 @@
 using TeXtPointer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3272;
+using ValreRex.Xml.Dialects.File_Can_TP_ChannelShortNameFragments;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

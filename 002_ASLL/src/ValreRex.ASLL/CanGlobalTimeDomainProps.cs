@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2814;
+using ValreRex.Xml.Dialects.File_CanGlobalTimeDomainProps;
 using System;
 using ValreRex.Xml.Helper;
 

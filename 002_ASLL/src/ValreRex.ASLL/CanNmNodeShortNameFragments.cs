@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2623;
+using ValreRex.Xml.Dialects.File_CanNmNodeShortNameFragments;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F887;
+using ValreRex.Xml.Dialects.File_CommunicationConnectorRefConditional;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

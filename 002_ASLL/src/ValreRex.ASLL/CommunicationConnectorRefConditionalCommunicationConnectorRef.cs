@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F888;
+using ValreRex.Xml.Dialects.File_CommunicationConnectorRefConditionalCommunicationConnectorRef;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F174;
+using ValreRex.Xml.Dialects.File_Compiler;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2245;
+using ValreRex.Xml.Dialects.File_CompuScale;
 using ValreRex.Xml.Helper;
 #pragma warning disable 0162
 #pragma warning disable 1591

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F897;
+using ValreRex.Xml.Dialects.File_ConsumedEventGroupsdClientTimerConfigs;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5014;
+using ValreRex.Xml.Dialects.File_CouplingPortDefaultVLanRefType;
 using System.Security;
 using System.Xml;
 using System.Xml.Serialization;

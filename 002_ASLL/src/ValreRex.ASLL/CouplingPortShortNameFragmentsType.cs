@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5015;
+using ValreRex.Xml.Dialects.File_CouplingPortShortNameFragmentsType;
 using System.Security;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3746;
+using ValreRex.Xml.Dialects.File_CryptoTrustMasterInterface_SHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

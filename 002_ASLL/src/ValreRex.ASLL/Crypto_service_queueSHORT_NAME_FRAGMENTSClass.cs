@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2574;
+using ValreRex.Xml.Dialects.File_Crypto_service_queueSHORT_NAME_FRAGMENTSClass;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5007;
+using ValreRex.Xml.Dialects.File_DATA_CONSTR;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

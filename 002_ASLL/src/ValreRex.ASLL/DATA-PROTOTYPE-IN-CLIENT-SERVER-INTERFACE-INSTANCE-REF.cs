@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F904;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

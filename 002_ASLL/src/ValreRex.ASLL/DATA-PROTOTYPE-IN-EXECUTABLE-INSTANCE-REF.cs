@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1893;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF;
 using System.Collections.Generic;
 using System.Diagnostics;
 

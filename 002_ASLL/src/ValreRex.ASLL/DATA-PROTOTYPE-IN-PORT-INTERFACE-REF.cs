@@ -1,5 +1,5 @@
 using XmlScanHelp = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F905;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanHelp = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F906;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFROOT_DATA_PROTOTYPE_IN_SR_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5656;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_SENDER_RECEIVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_SR_REF;
 using System;
 using ValreRex.Xml.Helper;
 

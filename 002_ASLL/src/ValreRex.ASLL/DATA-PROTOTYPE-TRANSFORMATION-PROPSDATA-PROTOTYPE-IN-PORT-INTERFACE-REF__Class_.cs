@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4366;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPE_IN_PORT_INTERFACE_REF__Class_;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

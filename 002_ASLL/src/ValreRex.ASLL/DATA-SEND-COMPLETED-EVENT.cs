@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2611;
+using ValreRex.Xml.Dialects.File_DATA_SEND_COMPLETED_EVENT;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2612;
+using ValreRex.Xml.Dialects.File_DATA_SEND_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2613;
+using ValreRex.Xml.Dialects.File_DATA_SEND_COMPLETED_EVENTDISABLED_MODE_IREFS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

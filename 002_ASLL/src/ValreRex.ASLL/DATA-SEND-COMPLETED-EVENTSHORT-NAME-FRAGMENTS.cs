@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2614;
+using ValreRex.Xml.Dialects.File_DATA_SEND_COMPLETED_EVENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,5 +1,5 @@
 using __XmlScope = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F796;
+using ValreRex.Xml.Dialects.File_DATA_COM_PROPS;
 namespace ValreRex.ASLL
 {
 	/// <seealso cref="ARObjectBase"/>

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2630;
+using ValreRex.Xml.Dialects.File_DATA_CONSTRBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

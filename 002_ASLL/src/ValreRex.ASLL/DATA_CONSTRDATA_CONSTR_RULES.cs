@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2631;
+using ValreRex.Xml.Dialects.File_DATA_CONSTRDATA_CONSTR_RULES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

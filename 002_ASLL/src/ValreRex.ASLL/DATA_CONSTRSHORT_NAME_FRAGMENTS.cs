@@ -1,5 +1,5 @@
 using __XmlScope = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F812;
+using ValreRex.Xml.Dialects.File_DATA_CONSTRSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

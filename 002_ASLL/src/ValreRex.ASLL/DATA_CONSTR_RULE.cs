@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2632;
+using ValreRex.Xml.Dialects.File_DATA_CONSTR_RULE;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4367;
+using ValreRex.Xml.Dialects.File_DATA_DUMP_ENTRY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2633;
+using ValreRex.Xml.Dialects.File_DATA_DUMP_ENTRYASSIGNED_CONTROLLER_REF;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2451;
+using ValreRex.Xml.Dialects.File_DATA_EXCHANGE_POINT;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F908;
+using ValreRex.Xml.Dialects.File_DATA_EXCHANGE_POINTSHORT_NAME_FRAGMENTS_Parser;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F719;
+using ValreRex.Xml.Dialects.File_DATA_EXCHANGE_POINT_KIND;
 
 using ValreRex.Toolbox;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4768;
+using ValreRex.Xml.Dialects.File_DATA_FILTER;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F720;
+using ValreRex.Xml.Dialects.File_DATA_FILTER_TYPE_ENUM;
 
 using ValreRex.Toolbox;
 using ValreRex.Toolbox.DevTools;

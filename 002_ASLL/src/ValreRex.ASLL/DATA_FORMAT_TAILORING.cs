@@ -1,5 +1,5 @@
 using XmlScanTagName = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2505;
+using ValreRex.Xml.Dialects.File_DATA_FORMAT_TAILORING;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5010;
+using ValreRex.Xml.Dialects.File_DATA_FORMAT_TAILORINGCLASS_TAILORINGS;
 namespace ValreRex.ASLL {
     using System;
     using System.Collections.Generic;

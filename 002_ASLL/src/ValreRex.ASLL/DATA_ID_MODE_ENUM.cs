@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F721;
+using ValreRex.Xml.Dialects.File_DATA_ID_MODE_ENUM;
 
 using ValreRex.Toolbox;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using XmlScanTagName = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2506;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS;
 namespace ValreRex.ASLL
 {
     using Xml = Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5586;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_GROUPIMPLICIT_DATA_ACCESS_IREFS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanTagName = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2507;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_GROUPSHORT_NAME_FRAGMENTS01;
 namespace ValreRex.ASLL;
 
 using System;

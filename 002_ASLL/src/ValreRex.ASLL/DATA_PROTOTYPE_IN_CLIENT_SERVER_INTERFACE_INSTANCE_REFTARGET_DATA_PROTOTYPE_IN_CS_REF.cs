@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F653;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_CLIENT_SERVER_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_IN_CS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using FromXmlSerializer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F415;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

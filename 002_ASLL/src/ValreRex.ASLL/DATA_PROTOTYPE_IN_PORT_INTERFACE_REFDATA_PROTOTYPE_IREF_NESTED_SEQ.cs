@@ -1,5 +1,5 @@
 using ScanReaderMemImage = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4049;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ;
 using System;
 using System.Collections.Generic;
 

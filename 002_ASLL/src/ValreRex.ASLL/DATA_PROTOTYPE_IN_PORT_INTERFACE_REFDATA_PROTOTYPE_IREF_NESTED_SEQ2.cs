@@ -1,5 +1,5 @@
 using XmlStreamReaderBasic = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2123;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2;
 /*------------------------------------
 Anfang der generierten Programmdatei
 -------------------------------------

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1203;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

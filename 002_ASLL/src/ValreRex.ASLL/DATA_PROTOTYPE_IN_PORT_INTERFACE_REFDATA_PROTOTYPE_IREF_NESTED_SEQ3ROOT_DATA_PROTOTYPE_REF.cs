@@ -1,5 +1,5 @@
 using XmlContextReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3041;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF;
 using System;
 using System.Collections.Concurrent;
 

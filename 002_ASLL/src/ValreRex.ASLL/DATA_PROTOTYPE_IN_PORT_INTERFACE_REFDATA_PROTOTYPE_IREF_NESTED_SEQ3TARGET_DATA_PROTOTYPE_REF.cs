@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4993;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3TARGET_DATA_PROTOTYPE_REF;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlExtractStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4908;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQROOT_DATA_PROTOTYPE_IN_CS_REF_T;
 using System;
 using ValreRex.Xml.Helper;
 

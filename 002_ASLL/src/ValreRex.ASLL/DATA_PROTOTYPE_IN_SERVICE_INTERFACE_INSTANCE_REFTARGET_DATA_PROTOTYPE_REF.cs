@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4365;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using UnmanagedString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4510;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF;
 
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5129;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

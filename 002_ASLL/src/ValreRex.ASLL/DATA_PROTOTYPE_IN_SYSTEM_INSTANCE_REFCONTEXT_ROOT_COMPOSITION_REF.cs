@@ -1,6 +1,6 @@
 using UnmanagedString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4511;
-using static ValreRex.Xml.Dialects.F4511.LabelTables;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF;
+using static ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF.LabelTables;
 
 using ValreRex.Xml.Helper;
 

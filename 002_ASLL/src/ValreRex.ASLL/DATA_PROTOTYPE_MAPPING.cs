@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F909;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_MAPPING;
 #pragma warning disable CS0162, CS0168, CS1587, CS1591
 using System.Xml;
 using V = ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F331;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_MAPPINGSECOND_DATA_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4219;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_MAPPING_FIRST_DATA_PROTOTYPE_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using SimpleXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F910;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_TRANSFORMATION_PROPS;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,6 +1,6 @@
 using System.Diagnostics.Contracts;
 using TXmlLight = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1800;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTOTYPE_IN_PORT_INTERFACE_REF;
 using ValreRex.Xml.Helper;
 
 using System.Runtime.CompilerServices;

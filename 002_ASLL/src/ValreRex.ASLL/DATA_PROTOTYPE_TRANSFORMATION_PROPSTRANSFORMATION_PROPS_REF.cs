@@ -1,5 +1,5 @@
 using XmlTextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2635;
+using ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_TRANSFORMATION_PROPSTRANSFORMATION_PROPS_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlTokenScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3031;
+using ValreRex.Xml.Dialects.File_DATA_RECEIVED_EVENT;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;

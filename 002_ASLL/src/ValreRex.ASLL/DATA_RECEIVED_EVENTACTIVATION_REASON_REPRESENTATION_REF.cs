@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2609;
+using ValreRex.Xml.Dialects.File_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2610;
+using ValreRex.Xml.Dialects.File_DATA_RECEIVED_EVENTDISABLED_MODE_IREFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3885;
+using ValreRex.Xml.Dialects.File_DATA_RECEIVED_EVENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4770;
+using ValreRex.Xml.Dialects.File_DATA_RECEIVED_EVENTSTART_ON_EVENT_REF;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml;

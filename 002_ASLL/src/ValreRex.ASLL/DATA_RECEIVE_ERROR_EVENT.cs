@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F911;
+using ValreRex.Xml.Dialects.File_DATA_RECEIVE_ERROR_EVENT;
 using ValreRex.Xml.Helper;
 using System;
 

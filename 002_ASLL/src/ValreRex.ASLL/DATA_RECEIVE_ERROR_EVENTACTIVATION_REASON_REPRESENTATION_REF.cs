@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2960;
+using ValreRex.Xml.Dialects.File_DATA_RECEIVE_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F0;
+using ValreRex.Xml.Dialects.File_DATA_RECEIVE_ERROR_EVENTSTART_ON_EVENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F332;
+using ValreRex.Xml.Dialects.File_DATA_SEND_COMPLETED_EVENTSTART_ON_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

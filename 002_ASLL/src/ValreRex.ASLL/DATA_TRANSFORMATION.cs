@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4197;
+using ValreRex.Xml.Dialects.File_DATA_TRANSFORMATION;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F435;
+using ValreRex.Xml.Dialects.File_DATA_TRANSFORMATIONSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;

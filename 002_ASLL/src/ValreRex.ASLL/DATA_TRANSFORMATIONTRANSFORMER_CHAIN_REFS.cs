@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F436;
+using ValreRex.Xml.Dialects.File_DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFS;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F437;
+using ValreRex.Xml.Dialects.File_DATA_TRANSFORMATIONTRANSFORMER_CHAIN_REFSTRANSFORMER_CHAIN_REF;
 using ValreRex.Xml.Helper;
 using System;
 using System.Linq;

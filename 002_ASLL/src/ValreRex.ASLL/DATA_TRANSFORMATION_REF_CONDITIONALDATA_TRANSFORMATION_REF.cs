@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3395;
+using ValreRex.Xml.Dialects.File_DATA_TRANSFORMATION_REF_CONDITIONALDATA_TRANSFORMATION_REF;
 #pragma warning disable CS0168
 using ValreRex.Xml.Helper;
 using d.h;

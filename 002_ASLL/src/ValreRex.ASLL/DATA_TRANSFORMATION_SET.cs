@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4975;
+using ValreRex.Xml.Dialects.File_DATA_TRANSFORMATION_SET;
 namespace ValreRex.ASLL
 {
     public class DATA_TRANSFORMATION_SET : ARIdentifiable

@@ -1,5 +1,5 @@
 using XmlMemoryScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1288;
+using ValreRex.Xml.Dialects.File_DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

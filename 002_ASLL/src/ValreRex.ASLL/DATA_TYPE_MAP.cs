@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2236;
+using ValreRex.Xml.Dialects.File_DATA_TYPE_MAP;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

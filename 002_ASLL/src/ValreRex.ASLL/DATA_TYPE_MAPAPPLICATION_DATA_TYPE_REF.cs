@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5297;
+using ValreRex.Xml.Dialects.File_DATA_TYPE_MAPAPPLICATION_DATA_TYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5298;
+using ValreRex.Xml.Dialects.File_DATA_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4834;
+using ValreRex.Xml.Dialects.File_DATA_TYPE_MAPPING_SET;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

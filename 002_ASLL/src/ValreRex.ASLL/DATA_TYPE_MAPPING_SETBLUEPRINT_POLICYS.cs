@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2553;
+using ValreRex.Xml.Dialects.File_DATA_TYPE_MAPPING_SETBLUEPRINT_POLICYS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F912;
+using ValreRex.Xml.Dialects.File_DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS_generated;
 namespace ValreRex.ASLL
 {
 	public partial class DATA_TYPE_MAPPING_SETMODE_REQUEST_TYPE_MAPS

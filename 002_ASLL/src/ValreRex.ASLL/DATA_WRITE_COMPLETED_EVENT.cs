@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F914;
+using ValreRex.Xml.Dialects.File_DATA_WRITE_COMPLETED_EVENT;
 using System;
 using ValreRex.Xml.Helper;
 

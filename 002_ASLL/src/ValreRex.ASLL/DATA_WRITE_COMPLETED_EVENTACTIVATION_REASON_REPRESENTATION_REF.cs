@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2636;
+using ValreRex.Xml.Dialects.File_DATA_WRITE_COMPLETED_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

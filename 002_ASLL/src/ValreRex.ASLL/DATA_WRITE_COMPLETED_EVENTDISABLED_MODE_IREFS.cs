@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2637;
+using ValreRex.Xml.Dialects.File_DATA_WRITE_COMPLETED_EVENTDISABLED_MODE_IREFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F149;
+using ValreRex.Xml.Dialects.File_DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF;
 using ValreRex.Xml.Helper;
 using System;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4050;
+using ValreRex.Xml.Dialects.File_DATA__PROTOTYPE__WITH__APPLICATION__DATA__TYPE__IN__SYSTEM__REF;
 using System;
 using ValreRex.Xml.Helper;
 

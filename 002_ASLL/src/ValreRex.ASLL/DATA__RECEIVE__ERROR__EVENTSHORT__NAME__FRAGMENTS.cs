@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4051;
+using ValreRex.Xml.Dialects.File_DATA__RECEIVE__ERROR__EVENTSHORT__NAME__FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

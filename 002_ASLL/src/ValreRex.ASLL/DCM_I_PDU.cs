@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2955;
+using ValreRex.Xml.Dialects.File_DCM_I_PDU;
 using System;
 
 using ValreRex.Toolbox;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F632;
+using ValreRex.Xml.Dialects.File_DCM_I_PDUSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

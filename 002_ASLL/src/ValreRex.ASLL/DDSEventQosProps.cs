@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F918;
+using ValreRex.Xml.Dialects.File_DDSEventQosProps;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

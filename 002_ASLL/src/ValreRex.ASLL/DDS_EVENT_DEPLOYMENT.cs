@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4052;
+using ValreRex.Xml.Dialects.File_DDS_EVENT_DEPLOYMENT;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

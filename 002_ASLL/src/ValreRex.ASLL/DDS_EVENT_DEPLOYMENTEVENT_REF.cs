@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5214;
+using ValreRex.Xml.Dialects.File_DDS_EVENT_DEPLOYMENTEVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5215;
+using ValreRex.Xml.Dialects.File_DDS_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5216;
+using ValreRex.Xml.Dialects.File_DDS_EVENT_DEPLOYMENTTRANSPORT_PROTOCOLS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F919;
+using ValreRex.Xml.Dialects.File_DDS_FIELD_DEPLOYMENT;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

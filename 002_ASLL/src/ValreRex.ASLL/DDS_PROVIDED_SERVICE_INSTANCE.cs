@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2643;
+using ValreRex.Xml.Dialects.File_DDS_PROVIDED_SERVICE_INSTANCE;
 // ReSharper disable All
 
 namespace ValreRex.ASLL {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2644;
+using ValreRex.Xml.Dialects.File_DDS_PROVIDED_SERVICE_INSTANCEEVENT_QOS_PROPSS;
 using System;
 using System.Collections.Generic; 
 

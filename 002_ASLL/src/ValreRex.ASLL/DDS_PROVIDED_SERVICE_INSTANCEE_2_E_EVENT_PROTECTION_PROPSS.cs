@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3707;
+using ValreRex.Xml.Dialects.File_DDS_PROVIDED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2645;
+using ValreRex.Xml.Dialects.File_DDS_PROVIDED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS;
 using System;
 using System.Collections.Generic; 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1869;
+using ValreRex.Xml.Dialects.File_DDS_PROVIDED_SERVICE_INSTANCESECURE_COM_CONFIGS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

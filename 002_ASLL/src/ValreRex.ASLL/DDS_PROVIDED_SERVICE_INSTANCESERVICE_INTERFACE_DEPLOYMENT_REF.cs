@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1870;
+using ValreRex.Xml.Dialects.File_DDS_PROVIDED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

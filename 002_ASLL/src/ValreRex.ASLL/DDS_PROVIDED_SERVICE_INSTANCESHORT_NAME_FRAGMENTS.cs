@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3709;
+using ValreRex.Xml.Dialects.File_DDS_PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

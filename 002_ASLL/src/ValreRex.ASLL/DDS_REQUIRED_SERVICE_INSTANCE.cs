@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4198;
+using ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCE;
 using ValreRex.Xml.Helper;
 #pragma warning disable IDE1006
 

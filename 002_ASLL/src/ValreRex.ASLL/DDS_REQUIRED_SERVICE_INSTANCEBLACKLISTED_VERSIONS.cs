@@ -1,5 +1,5 @@
 using NamespaceAwareToxicTokenReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5434;
+using ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCEBLACKLISTED_VERSIONS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using xmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1209;
+using ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using NamespaceAwareToxicTokenReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5436;
+using ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

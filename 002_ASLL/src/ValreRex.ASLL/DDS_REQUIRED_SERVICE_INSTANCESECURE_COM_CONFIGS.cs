@@ -1,5 +1,5 @@
 using DML_Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4773;
+using ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCESECURE_COM_CONFIGS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using DML_Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4774;
+using ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF;
 using System;
 
 using ValreRex.Xml.Helper;

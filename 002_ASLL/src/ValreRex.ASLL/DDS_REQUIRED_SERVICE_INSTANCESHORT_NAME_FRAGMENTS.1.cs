@@ -1,5 +1,5 @@
 using xmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1210;
+using ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS_1;
 using System;
 using System.Collections.Generic;
 using System.Linq;

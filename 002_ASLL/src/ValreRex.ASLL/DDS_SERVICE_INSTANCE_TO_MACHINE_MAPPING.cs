@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4672;
+using ValreRex.Xml.Dialects.File_DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2648;
+using ValreRex.Xml.Dialects.File_DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4838;
+using ValreRex.Xml.Dialects.File_DDS_SERVICE_INTERFACE_DEPLOYMENT;
 using System;
 using System.Xml;
 using ValreRex.Toolbox;

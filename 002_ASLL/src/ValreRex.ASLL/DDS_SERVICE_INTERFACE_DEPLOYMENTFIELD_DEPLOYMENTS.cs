@@ -1,5 +1,5 @@
 using __Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F920;
+using ValreRex.Xml.Dialects.File_DDS_SERVICE_INTERFACE_DEPLOYMENTFIELD_DEPLOYMENTS;
 namespace ValreRex.ASLL;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F921;
+using ValreRex.Xml.Dialects.File_DDS_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS;
 namespace ValreRex.ASLL;
 
 using ValreRex.Xml.Helper;

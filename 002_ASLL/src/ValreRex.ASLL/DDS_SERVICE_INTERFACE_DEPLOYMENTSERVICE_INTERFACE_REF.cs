@@ -1,5 +1,5 @@
 using XmlMemoryScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F333;
+using ValreRex.Xml.Dialects.File_DDS_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

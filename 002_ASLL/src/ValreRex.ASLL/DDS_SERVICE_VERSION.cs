@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4480;
+using ValreRex.Xml.Dialects.File_DDS_SERVICE_VERSION;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

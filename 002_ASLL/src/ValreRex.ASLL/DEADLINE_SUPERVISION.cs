@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4228;
+using ValreRex.Xml.Dialects.File_DEADLINE_SUPERVISION;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL{public partial class DEADLINE_SUPERVISION:ARIdentifiable{protected DEADLINE_SUPERVISIONSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;protected DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF m_CHECKPOINT_TRANSITION_REF;protected TIME_VALUE m_MAX_DEADLINE;protected TIME_VALUE m_MIN_DEADLINE;public DEADLINE_SUPERVISIONSHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS{get{return m_SHORT_NAME_FRAGMENTS;}set{m_SHORT_NAME_FRAGMENTS=value;}}public DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF CHECKPOINT_TRANSITION_REF{get{return m_CHECKPOINT_TRANSITION_REF;}set{m_CHECKPOINT_TRANSITION_REF=value;}}public TIME_VALUE MAX_DEADLINE{get{return m_MAX_DEADLINE;}set{m_MAX_DEADLINE=value;}}public TIME_VALUE MIN_DEADLINE{get{return m_MIN_DEADLINE;}set{m_MIN_DEADLINE=value;}}public override void ToXml(XmlStreamWriter sbXml,string sTag,string sType){
 	ASLLHelper.TASK.PerformHaltCheck();

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3122;
+using ValreRex.Xml.Dialects.File_DEADLINE_SUPERVISIONCHECKPOINT_TRANSITION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5;
+using ValreRex.Xml.Dialects.File_DEFAULT_VALUE_ELEMENT;
 using System;
 
 using System.Xml.Serialization;

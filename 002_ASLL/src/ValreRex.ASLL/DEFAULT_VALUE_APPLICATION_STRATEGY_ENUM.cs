@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3194;
+using ValreRex.Xml.Dialects.File_DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

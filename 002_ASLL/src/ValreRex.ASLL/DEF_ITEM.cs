@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4297;
+using ValreRex.Xml.Dialects.File_DEF_ITEM;
 using ValreRex.Xml.Helper;
 using System;
 using System.Text.RegularExpressions;

@@ -1,5 +1,5 @@
 using MyStringTokenizer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5506;
+using ValreRex.Xml.Dialects.File_DEF_ITEMSHORT_NAME_FRAGMENTS;
 /* This file was created automatically, do not modify.*/
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F924;
+using ValreRex.Xml.Dialects.File_DEF_LIST;
 using System.Collections.Generic;
 
 #region ValreRex

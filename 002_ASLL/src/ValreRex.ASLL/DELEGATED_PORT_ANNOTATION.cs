@@ -1,5 +1,5 @@
 using XmlMarkupScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5635;
+using ValreRex.Xml.Dialects.File_DELEGATED_PORT_ANNOTATION;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

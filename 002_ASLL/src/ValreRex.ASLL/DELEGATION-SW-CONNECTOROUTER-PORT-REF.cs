@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4403;
-using static ValreRex.Xml.Dialects.F4403.LabelTables;
+using ValreRex.Xml.Dialects.File_DELEGATION_SW_CONNECTOROUTER_PORT_REF;
+using static ValreRex.Xml.Dialects.File_DELEGATION_SW_CONNECTOROUTER_PORT_REF.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4053;
+using ValreRex.Xml.Dialects.File_DELEGATION_SW_CONNECTOR;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F314;
+using ValreRex.Xml.Dialects.File_DELEGATION_SW_CONNECTORINNER_PORT_IREF;
 using System.Text;
 using ValreRex.Xml.Helper;
 

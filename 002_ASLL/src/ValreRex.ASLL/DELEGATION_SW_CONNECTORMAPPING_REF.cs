@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F315;
+using ValreRex.Xml.Dialects.File_DELEGATION_SW_CONNECTORMAPPING_REF;
 using System.Text;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4368;
+using ValreRex.Xml.Dialects.File_DEPENDENCY_ON_ARTIFACT;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3195;
+using ValreRex.Xml.Dialects.File_DEPENDENCY_USAGE_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

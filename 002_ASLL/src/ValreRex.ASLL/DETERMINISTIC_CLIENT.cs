@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5396;
+using ValreRex.Xml.Dialects.File_DETERMINISTIC_CLIENT;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using DeepScannerDETERMINISTIC_CLIENTSHORT_NAME_FRAGMENTSRoot = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4573;
+using ValreRex.Xml.Dialects.File_DETERMINISTIC_CLIENTSHORT_NAME_FRAGMENTS_FromXml;
 ////////////////////////////////////////////////////////////////////////////////
 /// <summary>Version 49.0.0.0
 /// created with ValreRex.Toolbox.XmlDomDesigner and XmlGen version 49.0.0.0 

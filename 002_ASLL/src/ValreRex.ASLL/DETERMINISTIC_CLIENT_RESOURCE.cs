@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5322;
+using ValreRex.Xml.Dialects.File_DETERMINISTIC_CLIENT_RESOURCE;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3450;
+using ValreRex.Xml.Dialects.File_DETERMINISTIC_CLIENT_RESOURCE_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4610;
+using ValreRex.Xml.Dialects.File_DETERMINISTIC_CLIENT_RESOURCE_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using Toolbox;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F925;
+using ValreRex.Xml.Dialects.File_DEVELOPMENT_ERROR;
 using System;
 using ValreRex.Xml.Helper;
 

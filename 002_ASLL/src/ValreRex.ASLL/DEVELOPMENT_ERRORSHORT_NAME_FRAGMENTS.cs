@@ -1,5 +1,5 @@
 using HASH_XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5632;
+using ValreRex.Xml.Dialects.File_DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

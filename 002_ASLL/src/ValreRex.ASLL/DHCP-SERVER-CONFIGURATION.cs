@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F207;
+using ValreRex.Xml.Dialects.File_DHCP_SERVER_CONFIGURATION;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 

@@ -1,5 +1,5 @@
 using XmlHelperReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2911;
+using ValreRex.Xml.Dialects.File_DHCPV_6_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

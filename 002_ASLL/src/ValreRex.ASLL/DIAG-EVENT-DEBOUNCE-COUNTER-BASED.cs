@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F926;
+using ValreRex.Xml.Dialects.File_DIAG_EVENT_DEBOUNCE_COUNTER_BASED;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ARXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F927;
+using ValreRex.Xml.Dialects.File_DIAG_EVENT_DEBOUNCE_MONITOR_INTERNAL;
 using System;
 using System.Linq;
 

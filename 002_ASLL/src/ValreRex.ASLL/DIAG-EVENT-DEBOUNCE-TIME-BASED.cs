@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F928;
+using ValreRex.Xml.Dialects.File_DIAG_EVENT_DEBOUNCE_TIME_BASED;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

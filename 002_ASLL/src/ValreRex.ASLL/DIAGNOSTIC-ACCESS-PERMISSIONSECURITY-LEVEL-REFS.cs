@@ -1,5 +1,5 @@
 using ASLLReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3697;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F929;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_AGING;
 namespace ValreRex.ASLL
 {
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2364;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_GROUP;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4960;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_GROUPCLEAR_CONDITION_REFS;
 namespace ValreRex.ASLL
 {
 	/// <summary>

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4962;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_GROUPSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	/// <summary>

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3883;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_NEEDS;
 using System;
 
 using ValreRex.Xml.Helper;

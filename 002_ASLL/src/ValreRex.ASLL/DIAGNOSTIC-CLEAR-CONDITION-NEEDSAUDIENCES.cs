@@ -1,5 +1,5 @@
 using DDT_fixed = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3005;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_NEEDSAUDIENCES;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

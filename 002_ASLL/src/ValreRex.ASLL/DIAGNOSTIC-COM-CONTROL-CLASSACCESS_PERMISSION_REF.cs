@@ -1,5 +1,5 @@
 using TokenStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2659;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROL_CLASSACCESS_PERMISSION_REF;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using Error = ValreRex.Xml.Helper.Error;

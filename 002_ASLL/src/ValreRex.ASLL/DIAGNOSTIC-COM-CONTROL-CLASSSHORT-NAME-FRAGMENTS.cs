@@ -1,5 +1,5 @@
 using TokenStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2660;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROL_CLASSSHORT_NAME_FRAGMENTS;
 using System.Xml;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4230;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROLACCESS_PERMISSION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2925;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROLCOM_CONTROL_CLASS_REF_In_DIAGNOSTIC_COMPU_EXTERNAL_DATA_UNIT_Types;
 namespace ValreRex.ASLL
 {
     /// <summary>

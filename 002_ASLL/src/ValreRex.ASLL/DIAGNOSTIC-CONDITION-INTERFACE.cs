@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3672;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONDITION_INTERFACE;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

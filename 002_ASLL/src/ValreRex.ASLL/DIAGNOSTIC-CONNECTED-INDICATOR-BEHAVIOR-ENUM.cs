@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F100;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTED_INDICATOR_BEHAVIOR_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

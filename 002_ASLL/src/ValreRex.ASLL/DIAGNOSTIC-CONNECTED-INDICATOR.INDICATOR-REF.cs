@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4706;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTED_INDICATOR_INDICATOR_REF;
 using System;
 
 using ValreRex.Xml.Helper;

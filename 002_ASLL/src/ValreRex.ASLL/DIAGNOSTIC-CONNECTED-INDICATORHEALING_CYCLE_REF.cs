@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F930;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTED_INDICATORHEALING_CYCLE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

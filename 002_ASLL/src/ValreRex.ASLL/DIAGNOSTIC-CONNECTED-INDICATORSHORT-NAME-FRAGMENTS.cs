@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F931;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTED_INDICATORSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3908;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF;
 namespace ValreRex.ASLL {
     using System;
     using Value = System.String;

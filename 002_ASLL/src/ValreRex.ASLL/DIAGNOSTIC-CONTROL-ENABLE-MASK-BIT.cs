@@ -1,5 +1,5 @@
 using SarScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4752;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using SarScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4754;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_NEEDS_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5148;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CUSTOM_SERVICE_CLASS_899221918;
 using ValreRex.Xml.Helper;
 
 using System;

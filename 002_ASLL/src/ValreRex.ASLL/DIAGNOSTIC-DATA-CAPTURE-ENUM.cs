@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F101;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_CAPTURE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2041;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER_SET;
 using System;
 using ValreRex.Xml.Helper;
 

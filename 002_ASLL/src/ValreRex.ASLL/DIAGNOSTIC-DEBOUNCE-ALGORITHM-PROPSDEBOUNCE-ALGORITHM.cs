@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4689;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPSDEBOUNCE_ALGORITHM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F932;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM_VALUE_VARIATION_POINT;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F102;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

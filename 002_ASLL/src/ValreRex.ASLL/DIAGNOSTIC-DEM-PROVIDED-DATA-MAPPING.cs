@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4054;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F103;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2661;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE_BLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

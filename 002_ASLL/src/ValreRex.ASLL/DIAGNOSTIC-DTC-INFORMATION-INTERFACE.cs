@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F868;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DTC_INFORMATION_INTERFACE;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4055;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2268;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESET_INTERFACE__BLUEPRINT_POLICYS;
 namespace ValreRex.ASLL
 {
     using System;

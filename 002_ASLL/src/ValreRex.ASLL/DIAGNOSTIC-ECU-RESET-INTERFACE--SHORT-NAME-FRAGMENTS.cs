@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2269;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESET_INTERFACE__SHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

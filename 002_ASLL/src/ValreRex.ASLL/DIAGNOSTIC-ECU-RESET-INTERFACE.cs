@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F934;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESET_INTERFACE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

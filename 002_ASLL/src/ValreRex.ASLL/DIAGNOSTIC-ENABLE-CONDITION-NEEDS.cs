@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3393;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION_NEEDS;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5626;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENV_BSW_MODE_ELEMENT;
 #pragma warning disable
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

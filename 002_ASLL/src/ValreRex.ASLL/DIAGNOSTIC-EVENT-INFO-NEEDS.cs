@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F502;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INFO_NEEDS;
 namespace ValreRex.ASLL;
 
 using ValreRex.Xml.Helper;

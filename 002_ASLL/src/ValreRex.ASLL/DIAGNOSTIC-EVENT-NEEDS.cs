@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F935;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_NEEDS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlLoader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F936;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_NEEDSINHIBITING_SECONDARY_FID_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F586;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

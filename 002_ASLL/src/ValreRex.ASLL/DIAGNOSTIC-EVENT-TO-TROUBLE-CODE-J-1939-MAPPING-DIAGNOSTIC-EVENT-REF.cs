@@ -1,5 +1,5 @@
 using XmlScanText = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F979;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING_DIAGNOSTIC_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanText = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F980;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPING_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

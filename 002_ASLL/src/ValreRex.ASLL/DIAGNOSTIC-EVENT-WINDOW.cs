@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F937;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_WINDOW;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5442;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT;
 using System.Diagnostics.CodeAnalysis;
 using Ds = ValreRex.Xml.Helper;
 using Xs = __ne1bf3cb5cc3d292e69c859c8;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4058;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_EVENT_GROUP;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5562;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_FUNCTION_MAPPING;
 namespace ValreRex.ASLL
 {
   public class DIAGNOSTIC_FIM_FUNCTION_MAPPING : ARIdentifiable

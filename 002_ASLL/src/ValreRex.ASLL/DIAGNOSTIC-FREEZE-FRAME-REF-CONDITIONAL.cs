@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2986;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2987;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONALDIAGNOSTIC_FREEZE_FRAME_REF;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

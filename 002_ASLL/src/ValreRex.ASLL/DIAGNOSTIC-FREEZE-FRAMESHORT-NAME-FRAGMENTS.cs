@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3786;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FREEZE_FRAMESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4059;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_IDENTIFIER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1127;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_GENERIC_UDS_INTERFACE;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlFileScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F940;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

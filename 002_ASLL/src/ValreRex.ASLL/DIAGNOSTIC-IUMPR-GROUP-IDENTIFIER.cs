@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5150;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_GROUP_IDENTIFIER;
 using ValreRex.Xml.Helper;
 
 

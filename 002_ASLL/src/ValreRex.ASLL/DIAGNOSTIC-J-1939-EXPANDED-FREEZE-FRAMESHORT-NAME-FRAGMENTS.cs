@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5151;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5036;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_NODE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

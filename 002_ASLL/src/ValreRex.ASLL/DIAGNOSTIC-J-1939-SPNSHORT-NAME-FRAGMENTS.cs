@@ -1,5 +1,5 @@
 using XmlToObjectStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5475;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SPNSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;

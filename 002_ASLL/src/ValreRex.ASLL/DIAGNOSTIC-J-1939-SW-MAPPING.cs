@@ -1,5 +1,5 @@
 using CXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4369;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SW_MAPPING;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;

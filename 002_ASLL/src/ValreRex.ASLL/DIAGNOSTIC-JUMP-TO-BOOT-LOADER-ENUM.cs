@@ -1,5 +1,5 @@
 using XmlFastScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2251;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_JUMP_TO_BOOT_LOADER_ENUM;
 namespace ValreRex.ASLL {
   using System.Diagnostics.CodeAnalysis;
   using System.IO;

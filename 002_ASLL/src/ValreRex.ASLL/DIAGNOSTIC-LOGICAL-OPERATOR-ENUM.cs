@@ -1,5 +1,5 @@
 using XmlFastScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2252;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_LOGICAL_OPERATOR_ENUM;
 namespace ValreRex.ASLL {
   using System.Diagnostics.CodeAnalysis;
   using System.IO;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5289;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEASUREMENT_IDENTIFIER_SHORT_NAME_FRAGMENTS_V_49;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F257;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGPROCESS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

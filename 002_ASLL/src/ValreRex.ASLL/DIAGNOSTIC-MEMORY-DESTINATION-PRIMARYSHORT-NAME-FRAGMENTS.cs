@@ -1,5 +1,5 @@
 using ucXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3803;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_PRIMARYSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlFastScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2253;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_ENTRY_STORAGE_TRIGGER_ENUM;
 namespace ValreRex.ASLL {
   using System.Diagnostics.CodeAnalysis;
   using System.IO;

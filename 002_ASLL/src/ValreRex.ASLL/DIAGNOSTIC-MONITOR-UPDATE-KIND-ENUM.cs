@@ -1,5 +1,5 @@
 using XmlFastScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2254;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MONITOR_UPDATE_KIND_ENUM;
 namespace ValreRex.ASLL {
   using System.Diagnostics.CodeAnalysis;
   using System.IO;

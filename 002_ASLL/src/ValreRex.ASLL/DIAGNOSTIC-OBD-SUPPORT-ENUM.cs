@@ -1,5 +1,5 @@
 using XmlFastScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2255;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OBD_SUPPORT_ENUM;
 namespace ValreRex.ASLL {
   using System.Diagnostics.CodeAnalysis;
   using System.IO;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4784;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_NEEDS;
 using ValreRex.Xml.Helper;
 
 using System;

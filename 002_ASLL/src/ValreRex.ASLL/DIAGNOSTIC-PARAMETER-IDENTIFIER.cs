@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5220;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PARAMETER_IDENTIFIER;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 

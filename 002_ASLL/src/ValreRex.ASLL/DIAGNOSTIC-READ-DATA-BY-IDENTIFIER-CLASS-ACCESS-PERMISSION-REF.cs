@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4800;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS_ACCESS_PERMISSION_REF;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4801;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS_SHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5221;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DTC_INFORMATION_ACCESSPERMISSIONREFS;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

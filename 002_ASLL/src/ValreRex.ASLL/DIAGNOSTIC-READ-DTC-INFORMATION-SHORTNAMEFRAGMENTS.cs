@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5222;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DTC_INFORMATION_SHORTNAMEFRAGMENTS;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Collections.Generic;

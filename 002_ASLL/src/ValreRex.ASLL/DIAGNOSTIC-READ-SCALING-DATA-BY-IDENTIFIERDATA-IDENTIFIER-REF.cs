@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4492;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF;
 using System.Xml;
 using Helper = ValreRex.Xml.Helper;
 

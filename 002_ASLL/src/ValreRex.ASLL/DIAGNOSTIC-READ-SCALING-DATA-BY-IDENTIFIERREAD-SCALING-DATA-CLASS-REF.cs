@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4493;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIERREAD_SCALING_DATA_CLASS_REF;
 using System.Xml;
 using Helper = ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F943;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEREQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF;
 
 
 

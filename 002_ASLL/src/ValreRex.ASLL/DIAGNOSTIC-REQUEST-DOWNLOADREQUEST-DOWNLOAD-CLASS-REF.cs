@@ -1,5 +1,5 @@
 using XMLScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F945;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_DOWNLOADREQUEST_DOWNLOAD_CLASS_REF;
 
 namespace ValreRex.ASLL {
 	public partial class DIAGNOSTIC_REQUEST_DOWNLOADREQUEST_DOWNLOAD_CLASS_REF : ARRefBase {

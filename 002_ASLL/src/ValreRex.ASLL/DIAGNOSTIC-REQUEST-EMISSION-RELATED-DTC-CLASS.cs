@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1333;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS;
 using System.Xml.XPath;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

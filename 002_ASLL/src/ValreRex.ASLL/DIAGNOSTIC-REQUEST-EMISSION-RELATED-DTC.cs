@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F54;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

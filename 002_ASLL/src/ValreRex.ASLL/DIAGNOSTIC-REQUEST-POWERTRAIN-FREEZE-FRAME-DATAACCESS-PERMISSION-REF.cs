@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4479;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAACCESS_PERMISSION_REF;
 namespace ValreRex.ASLL
 {
 

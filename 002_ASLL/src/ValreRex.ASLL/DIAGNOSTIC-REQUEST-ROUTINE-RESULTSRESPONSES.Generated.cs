@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4236;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_ROUTINE_RESULTSRESPONSES_Generated;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

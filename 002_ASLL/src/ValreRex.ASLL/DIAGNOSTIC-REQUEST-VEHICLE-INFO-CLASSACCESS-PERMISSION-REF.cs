@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4061;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASSACCESS_PERMISSION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

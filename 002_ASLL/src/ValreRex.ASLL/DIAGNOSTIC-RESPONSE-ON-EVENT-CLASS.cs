@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2663;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2927;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

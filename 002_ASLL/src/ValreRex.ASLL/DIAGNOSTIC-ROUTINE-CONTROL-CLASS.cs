@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4063;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROL_CLASS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5278;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROL_CLASSACCESS_PERMISSION_REF;
 
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5279;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROL_CLASSSHORT_NAME_FRAGMENTS;
 
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F79;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROLROUTINE_CONTROL_CLASS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F80;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROLROUTINE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5644;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE_BLUEPRINT_POLICYS;
 using System.Collections.Generic;
 
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5645;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.ASLL;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F948;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_INTERFACE_GEN;
 namespace ValreRex.ASLL {
 	using System;
 	

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1999;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_ACCESS_CLASSAccessPermissionRef;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

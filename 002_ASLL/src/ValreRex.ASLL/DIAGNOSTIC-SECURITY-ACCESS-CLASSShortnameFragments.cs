@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2000;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_ACCESS_CLASSShortnameFragments;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2664;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_ACCESS;
 namespace ValreRex.ASLL
 {
    using System;                         // UInt64

@@ -1,5 +1,5 @@
 using XmlTurboScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4370;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPING;
 using ValreRex.Xml.Helper;
 
 using System;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2229;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVEL_INTERFACE_NAMESPACES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4930;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVEL_INTERFACE;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_SECURITY_LEVEL_INTERFACE: ARATPBluePrint

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F96;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_TABLE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F950;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE;
 using System;
 
 namespace ValreRex.ASLL

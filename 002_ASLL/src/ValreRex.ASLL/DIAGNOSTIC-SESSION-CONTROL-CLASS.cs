@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2665;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SESSION_CONTROL_CLASS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2666;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SESSION_CONTROLSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;

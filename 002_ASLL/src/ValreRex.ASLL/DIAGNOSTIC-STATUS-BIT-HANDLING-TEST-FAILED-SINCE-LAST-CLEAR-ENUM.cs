@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F951;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STATUS_BIT_HANDLING_TEST_FAILED_SINCE_LAST_CLEAR_ENUM;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2703;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STOP_ROUTINE_ACCESS_PERMISSION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2704;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STOP_ROUTINE_REQUESTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System;

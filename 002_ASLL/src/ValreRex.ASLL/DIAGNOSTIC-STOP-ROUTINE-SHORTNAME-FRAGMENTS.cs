@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2705;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STOP_ROUTINE_SHORTNAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System;

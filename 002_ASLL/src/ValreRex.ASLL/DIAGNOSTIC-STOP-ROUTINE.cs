@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3211;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STOP_ROUTINE;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2133;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_GROUP;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

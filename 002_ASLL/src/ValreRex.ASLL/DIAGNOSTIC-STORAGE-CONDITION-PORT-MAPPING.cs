@@ -1,5 +1,5 @@
 using DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING_SCANNER = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F952;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING;
 namespace ValreRex.ASLL
 {
    using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F953;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

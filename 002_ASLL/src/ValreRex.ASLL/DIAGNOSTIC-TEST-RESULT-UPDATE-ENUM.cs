@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F954;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlElementScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F955;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TEST_RESULTDIAGNOSTIC_EVENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4893;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TEST_ROUTINE_IDENTIFIER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2070;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TRANSFER_EXIT_CLASS;
 using System; 
 using ValreRex.Xml.Helper;
 

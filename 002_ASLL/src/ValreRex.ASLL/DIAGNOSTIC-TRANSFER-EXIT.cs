@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3726;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TRANSFER_EXIT;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

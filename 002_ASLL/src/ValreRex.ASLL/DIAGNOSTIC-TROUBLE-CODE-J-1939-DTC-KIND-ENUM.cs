@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F956;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUM;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

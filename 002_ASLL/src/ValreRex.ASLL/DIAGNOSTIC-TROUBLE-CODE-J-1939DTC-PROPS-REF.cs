@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2098;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_J_1939DTC_PROPS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

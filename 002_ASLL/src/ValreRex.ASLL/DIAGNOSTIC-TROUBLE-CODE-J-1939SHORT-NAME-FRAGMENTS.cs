@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2099;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_J_1939SHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ARXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3193;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_OBD;
     #pragma warning disable
     namespace ValreRex.ASLL
     {

@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4371;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS_ACCESS_PERMISSION_REF;
 using System;
 using ValreRex.Xml.Helper;
 using d.h;

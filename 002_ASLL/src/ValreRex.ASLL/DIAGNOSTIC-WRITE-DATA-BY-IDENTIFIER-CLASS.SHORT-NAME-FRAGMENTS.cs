@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4372;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS_SHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2136;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_g;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5141;
+using ValreRex.Xml.Dialects.File_DIAGNOSTICEVENTTOENABLECONDITIONGROUPMAPPINGENABLECONDITIONGROUPREF_Class;
 namespace ValreRex.ASLL;
 using System;
 using System.Xml;

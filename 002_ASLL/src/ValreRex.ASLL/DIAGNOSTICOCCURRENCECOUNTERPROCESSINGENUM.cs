@@ -1,5 +1,5 @@
 using XmlHandler = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3954;
+using ValreRex.Xml.Dialects.File_DIAGNOSTICOCCURRENCECOUNTERPROCESSINGENUM;
 using ValreRex.Xml.Helper;
 // using ns=ValreRex.ASLL.Automation;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlHandler = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3955;
+using ValreRex.Xml.Dialects.File_DIAGNOSTICOPERATIONCYCLETYPEENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlHandler = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3957;
+using ValreRex.Xml.Dialects.File_DIAGNOSTICPROCESSINGSTYLEENUM;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlHandler = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3958;
+using ValreRex.Xml.Dialects.File_DIAGNOSTICRECORDTRIGGERENUM;
 using ValreRex.Xml.Helper;
 using ns=ValreRex.ASLL.ns;
 namespace ValreRex.ASLL

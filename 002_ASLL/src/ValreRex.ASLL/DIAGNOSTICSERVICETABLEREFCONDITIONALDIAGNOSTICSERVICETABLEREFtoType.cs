@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3793;
+using ValreRex.Xml.Dialects.File_DIAGNOSTICSERVICETABLEREFCONDITIONALDIAGNOSTICSERVICETABLEREFtoType;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3794;
+using ValreRex.Xml.Dialects.File_DIAGNOSTICSERVICETABLEREFCONDITIONALtoType;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4227;
+using ValreRex.Xml.Dialects.File_DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDS;
 namespace ValreRex.ASLL
 {
     using System.Runtime.InteropServices;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3651;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ACCESS_PERMISSION;
 using System;
 using ValreRex.Xml.Helper;
 

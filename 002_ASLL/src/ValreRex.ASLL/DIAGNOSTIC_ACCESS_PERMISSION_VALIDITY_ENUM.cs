@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3196;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ElisionList = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F556;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_AGINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Security.AccessControl;

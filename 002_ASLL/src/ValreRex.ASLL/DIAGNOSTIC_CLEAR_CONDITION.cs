@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4894;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5530;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITIONSHORT_NAME_FRAGMENTS;
 #pragma warning disable CLSCompliant // Remove warning "is not CLS-compliant"
 #pragma warning disable CA1014       // Mark assemblies with 'CLSCompliant'
 #pragma warning disable CA1031       // Catch a more specific allowed exception type, or rethrow the exception.

@@ -1,5 +1,5 @@
 using XmlSc = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1783;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGCLEAR_CONDITION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4065;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGPROCESS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

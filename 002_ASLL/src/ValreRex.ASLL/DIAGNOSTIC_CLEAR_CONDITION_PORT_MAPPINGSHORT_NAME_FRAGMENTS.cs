@@ -1,5 +1,5 @@
 using XmlSc = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1785;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

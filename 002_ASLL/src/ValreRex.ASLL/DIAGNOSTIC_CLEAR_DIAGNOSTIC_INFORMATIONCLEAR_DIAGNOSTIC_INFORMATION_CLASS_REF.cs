@@ -1,5 +1,5 @@
 using UnicodeStringHandle = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4074;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONCLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

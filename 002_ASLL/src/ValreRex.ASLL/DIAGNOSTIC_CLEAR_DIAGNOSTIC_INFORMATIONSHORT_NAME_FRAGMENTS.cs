@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F334;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2672;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_EVENT_ALLOWED_BEHAVIOR_ENUM;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using OpenedElement = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F670;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

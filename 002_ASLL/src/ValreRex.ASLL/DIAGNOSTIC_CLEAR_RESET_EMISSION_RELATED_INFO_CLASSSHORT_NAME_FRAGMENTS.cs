@@ -1,5 +1,5 @@
 using ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2250;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2249;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONALDIAGNOSTIC_COMMON_ELEMENT_REF;
 using System.Linq;
 using System.Windows;
 using Microsoft.Win32;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F300;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COMMON_PROPS;
 #pragma warning disable // Disable all warnings
 using System;
 using System.Collections.Generic;

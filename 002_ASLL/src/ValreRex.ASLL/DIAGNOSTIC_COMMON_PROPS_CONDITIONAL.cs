@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4913;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COMMON_PROPS_CONDITIONAL;
 #pragma warning disable
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4751;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

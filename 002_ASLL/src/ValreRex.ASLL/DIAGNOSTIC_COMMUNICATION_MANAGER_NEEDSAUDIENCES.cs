@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4554;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDSAUDIENCES;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

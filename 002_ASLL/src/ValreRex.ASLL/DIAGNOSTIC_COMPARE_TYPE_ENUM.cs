@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2674;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COMPARE_TYPE_ENUM;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

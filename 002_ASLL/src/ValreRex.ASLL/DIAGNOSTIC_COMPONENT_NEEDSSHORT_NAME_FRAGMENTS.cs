@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2652;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COMPONENT_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F960;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROL;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4066;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROL_CLASS;
 using ValreRex.Xml.Helper;
 using System;
 using System.Xml.Schema;

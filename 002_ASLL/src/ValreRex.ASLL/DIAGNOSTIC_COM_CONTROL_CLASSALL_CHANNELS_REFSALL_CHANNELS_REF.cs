@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4982;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROL_CLASSALL_CHANNELS_REFSALL_CHANNELS_REF;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

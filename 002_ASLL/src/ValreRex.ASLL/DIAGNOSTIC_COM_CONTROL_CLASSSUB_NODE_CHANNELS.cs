@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4864;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROL_CLASSSUB_NODE_CHANNELS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

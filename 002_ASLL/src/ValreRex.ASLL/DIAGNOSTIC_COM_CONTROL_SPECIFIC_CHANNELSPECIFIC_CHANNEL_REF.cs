@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1188;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROL_SPECIFIC_CHANNELSPECIFIC_CHANNEL_REF;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

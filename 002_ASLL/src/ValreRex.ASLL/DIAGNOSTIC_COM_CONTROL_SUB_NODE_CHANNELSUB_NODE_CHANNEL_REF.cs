@@ -1,5 +1,5 @@
 using XmlSpanParserT = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5330;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROL_SUB_NODE_CHANNELSUB_NODE_CHANNEL_REF;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 using System;

@@ -1,5 +1,5 @@
 using Generated_XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F99;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONDITION_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlUnicodeStringFPInstanceInterface = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4067;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONDITION_INTERFACESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics;
 

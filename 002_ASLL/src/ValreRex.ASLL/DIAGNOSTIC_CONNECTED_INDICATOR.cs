@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3300;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTED_INDICATOR;
 using System;
 using System.Runtime.CompilerServices;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3040;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F961;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTIONPERIODIC_RESPONSE_UUDT_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F962;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTIONPERIODIC_RESPONSE_UUDT_REFSPERIODIC_RESPONSE_UUDT_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F587;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTIONPHYSICAL_REQUEST_REF;
 namespace ValreRex.ASLL
 {
 

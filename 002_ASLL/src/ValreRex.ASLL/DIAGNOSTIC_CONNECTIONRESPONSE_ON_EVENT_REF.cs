@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F588;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTIONRESPONSE_ON_EVENT_REF;
 namespace ValreRex.ASLL
 {
 

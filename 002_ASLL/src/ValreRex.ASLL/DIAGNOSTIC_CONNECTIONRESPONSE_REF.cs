@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2667;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTIONRESPONSE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using AnyXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1040;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTION_REF_CONDITIONALDIAGNOSTIC_CONNECTION_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using StreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4130;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTRIBUTION_SETECU_INSTANCE_REFSECU_INSTANCE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using SimpleXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F89;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTRIBUTION_SETELEMENTS;
 using System.Collections.Generic;
 
 

@@ -1,5 +1,5 @@
 using SimpleXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F110;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTRIBUTION_SETSERVICE_TABLES;
 using System.Collections.Generic;
 
 

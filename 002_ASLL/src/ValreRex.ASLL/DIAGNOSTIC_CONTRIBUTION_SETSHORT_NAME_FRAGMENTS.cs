@@ -1,5 +1,5 @@
 using StreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4131;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTRIBUTION_SETSHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

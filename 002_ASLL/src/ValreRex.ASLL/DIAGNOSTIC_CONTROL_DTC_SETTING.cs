@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1302;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_DTC_SETTING;
 using System;
 using ValreRex.Xml.Helper;
 

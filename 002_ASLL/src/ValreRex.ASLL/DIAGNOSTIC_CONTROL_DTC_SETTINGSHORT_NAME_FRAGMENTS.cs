@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2419;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_DTC_SETTINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

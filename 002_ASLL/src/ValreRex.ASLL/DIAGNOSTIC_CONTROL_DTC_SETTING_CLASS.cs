@@ -1,5 +1,5 @@
 using ScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4374;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS;
 using System;
 using ValreRex.Xml.Helper;
 

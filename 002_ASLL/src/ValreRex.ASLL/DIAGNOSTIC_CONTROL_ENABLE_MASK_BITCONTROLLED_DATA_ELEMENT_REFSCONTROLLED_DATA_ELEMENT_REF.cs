@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4375;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_ENABLE_MASK_BITCONTROLLED_DATA_ELEMENT_REFSCONTROLLED_DATA_ELEMENT_REF;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

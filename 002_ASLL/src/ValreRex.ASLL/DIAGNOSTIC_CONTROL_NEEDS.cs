@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5361;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_NEEDS;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F139;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CUSTOM_SERVICE_CLASSACCESS_PERMISSION_REF;
 using System;
 using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;

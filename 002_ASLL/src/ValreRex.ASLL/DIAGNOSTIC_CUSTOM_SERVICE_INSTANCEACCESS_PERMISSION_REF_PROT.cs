@@ -1,5 +1,5 @@
 using XmlCharStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4090;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF_PROT;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591, 3021

@@ -1,5 +1,5 @@
 using XmlCharStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4091;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCESHORT_NAME_FRAGMENTS_PROT;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591

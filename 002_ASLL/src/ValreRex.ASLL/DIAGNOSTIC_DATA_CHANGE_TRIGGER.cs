@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3952;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_CHANGE_TRIGGER;
 using System;
 
 

@@ -1,11 +1,11 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3953;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_CHANGE_TRIGGERDATA_IDENTIFIER_REF;
 using System;
 
 
 
 using ValreRex.Xml.Helper;
-using c = ValreRex.Xml.Dialects.F3953.__n2c5a77d92f138e2d3c717d16;
+using c = ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_CHANGE_TRIGGERDATA_IDENTIFIER_REF.__n2c5a77d92f138e2d3c717d16;
 
 namespace ValreRex.ASLL
 {

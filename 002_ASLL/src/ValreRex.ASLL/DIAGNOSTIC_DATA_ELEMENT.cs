@@ -1,5 +1,5 @@
 using XmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3718;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_ELEMENT;
 using System;
 using ValreRex.Xml.Helper;
 

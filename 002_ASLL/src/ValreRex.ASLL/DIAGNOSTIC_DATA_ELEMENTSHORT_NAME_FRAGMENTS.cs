@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2780;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_ELEMENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using System.Xml.Serialization;

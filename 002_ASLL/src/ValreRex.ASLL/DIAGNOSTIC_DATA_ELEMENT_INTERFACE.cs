@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F963;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_ELEMENT_INTERFACE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F964;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_ELEMENT_INTERFACEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

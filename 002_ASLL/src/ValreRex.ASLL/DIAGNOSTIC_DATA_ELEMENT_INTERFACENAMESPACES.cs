@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5054;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_ELEMENT_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
 using ValreRex.Toolbox.Diagnostics;

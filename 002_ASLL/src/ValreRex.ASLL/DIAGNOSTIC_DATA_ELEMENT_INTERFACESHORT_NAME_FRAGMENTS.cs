@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F965;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_ELEMENT_INTERFACESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4377;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER;
 namespace ValreRex.ASLL
 {
     using global::System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5462;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE;
 using System;
 using ValreRex.Xml.Helper;
 

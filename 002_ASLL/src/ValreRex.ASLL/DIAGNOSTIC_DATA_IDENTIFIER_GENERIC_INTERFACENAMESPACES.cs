@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2416;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACENAMESPACES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

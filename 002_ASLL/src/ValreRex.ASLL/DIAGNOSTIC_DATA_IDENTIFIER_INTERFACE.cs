@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4015;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL

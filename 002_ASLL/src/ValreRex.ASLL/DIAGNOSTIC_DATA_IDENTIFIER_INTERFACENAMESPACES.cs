@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4969;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES;
 namespace ValreRex.ASLL
 {
     public partial class DIAGNOSTIC_DATA_IDENTIFIER_INTERFACENAMESPACES

@@ -1,5 +1,5 @@
 using XmlRoot = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4747;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER_INTERFACESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

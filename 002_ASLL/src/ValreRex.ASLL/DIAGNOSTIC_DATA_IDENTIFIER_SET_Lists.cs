@@ -1,5 +1,5 @@
 using SS = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F335;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER_SET_Lists;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

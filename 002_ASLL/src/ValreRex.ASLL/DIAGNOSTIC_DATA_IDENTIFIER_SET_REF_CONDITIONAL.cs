@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3404;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER_SET_REF_CONDITIONAL;
 namespace ValreRex.ASLL
 {
    using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4955;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_TRANSFER;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F523;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_TRANSFERDATA_TRANSFER_CLASS_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

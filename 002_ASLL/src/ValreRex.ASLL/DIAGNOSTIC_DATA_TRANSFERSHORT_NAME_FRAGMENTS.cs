@@ -1,5 +1,5 @@
 using XmlScanObject = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5034;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

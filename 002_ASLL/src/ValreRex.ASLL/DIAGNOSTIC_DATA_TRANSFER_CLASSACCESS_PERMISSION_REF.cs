@@ -1,5 +1,5 @@
 using XmlSpan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2590;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_TRANSFER_CLASSACCESS_PERMISSION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlSpan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2591;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_TRANSFER_CLASSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

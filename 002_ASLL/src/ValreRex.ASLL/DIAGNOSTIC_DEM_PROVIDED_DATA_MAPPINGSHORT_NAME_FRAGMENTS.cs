@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3761;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS;
 using N_ASLL = ValreRex.ASLL;
 #pragma warning disable CS0108 // suppress "new" keyword missing
 namespace ValreRex.ASLL

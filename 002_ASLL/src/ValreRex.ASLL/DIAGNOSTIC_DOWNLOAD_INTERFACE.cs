@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2228;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DOWNLOAD_INTERFACE;
 #pragma warning disable 169
 #pragma warning disable 414
 #pragma warning disable 649

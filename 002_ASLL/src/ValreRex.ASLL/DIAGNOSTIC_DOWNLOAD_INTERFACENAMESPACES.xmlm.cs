@@ -1,5 +1,5 @@
 using XmlFastScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F966;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DOWNLOAD_INTERFACENAMESPACES_xmlm;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1445;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DOWNLOAD_INTERFACESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2288;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACEBlueprintPolicys;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

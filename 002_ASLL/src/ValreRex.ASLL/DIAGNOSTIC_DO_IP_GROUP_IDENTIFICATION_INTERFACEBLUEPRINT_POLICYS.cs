@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3762;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using System.Runtime;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4237;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACENAMESPACES;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

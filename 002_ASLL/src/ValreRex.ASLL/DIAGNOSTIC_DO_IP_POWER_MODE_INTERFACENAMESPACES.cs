@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F109;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using System.Linq;
 

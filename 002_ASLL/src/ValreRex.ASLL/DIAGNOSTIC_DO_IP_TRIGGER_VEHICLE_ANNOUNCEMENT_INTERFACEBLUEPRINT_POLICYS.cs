@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2527;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS;
 namespace ValreRex.ASLL
 {
     using System;

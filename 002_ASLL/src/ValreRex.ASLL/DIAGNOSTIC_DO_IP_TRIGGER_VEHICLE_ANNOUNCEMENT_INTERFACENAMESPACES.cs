@@ -1,5 +1,5 @@
 using XmlCharParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5640;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3416;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

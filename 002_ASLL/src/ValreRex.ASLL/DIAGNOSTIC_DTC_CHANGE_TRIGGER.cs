@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2485;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DTC_CHANGE_TRIGGER;
 using System; 
 using System.Linq; 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using xsr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3519;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASSSHORT_NAME_FRAGMENTS;
 #pragma warning disable CS1591
 #pragma warning disable CS1572
 #pragma warning disable CS1573

@@ -1,5 +1,5 @@
 using ARScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4589;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

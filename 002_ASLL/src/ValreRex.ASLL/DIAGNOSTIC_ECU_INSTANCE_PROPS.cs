@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4261;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_INSTANCE_PROPS;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2792;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_INSTANCE_PROPSECU_INSTANCE_REFS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2794;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_INSTANCE_PROPSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

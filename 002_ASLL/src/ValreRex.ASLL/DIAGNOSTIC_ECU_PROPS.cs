@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F969;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_PROPS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

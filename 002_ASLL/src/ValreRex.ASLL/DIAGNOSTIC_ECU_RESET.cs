@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F269;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESET;
 namespace ValreRex.ASLL;
 
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F970;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESETACCESS_PERMISSION_REF;
 namespace ValreRex.ASLL
 {
     using System;

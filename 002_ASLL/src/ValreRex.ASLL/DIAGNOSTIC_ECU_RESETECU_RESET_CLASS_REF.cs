@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F971;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESETECU_RESET_CLASS_REF;
 namespace ValreRex.ASLL
 {
     using System;

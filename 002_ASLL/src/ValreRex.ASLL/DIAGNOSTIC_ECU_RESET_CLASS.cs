@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F973;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESET_CLASS;
 using System;
 using ValreRex.Xml.Helper;
 

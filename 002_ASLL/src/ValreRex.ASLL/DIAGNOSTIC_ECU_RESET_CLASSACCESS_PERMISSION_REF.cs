@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3183;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESET_CLASSACCESS_PERMISSION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

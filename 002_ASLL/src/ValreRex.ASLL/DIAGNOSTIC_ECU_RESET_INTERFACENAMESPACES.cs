@@ -1,5 +1,5 @@
 using XmlStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F635;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES;
 using System.Collections.Generic;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F506;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION;
 namespace ValreRex.ASLL
 {
     using Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2051;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION_GROUP;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3558;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION_GROUPENABLE_CONDITIONS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

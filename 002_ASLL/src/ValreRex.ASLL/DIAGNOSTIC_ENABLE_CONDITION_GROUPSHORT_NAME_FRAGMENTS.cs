@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3559;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION_GROUPSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

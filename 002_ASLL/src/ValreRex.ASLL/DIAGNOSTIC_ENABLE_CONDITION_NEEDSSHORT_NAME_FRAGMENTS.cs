@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4699;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __ScanStringDiag = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F974;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING;
 using System;
 
 using ValreRex.Xml.Helper;

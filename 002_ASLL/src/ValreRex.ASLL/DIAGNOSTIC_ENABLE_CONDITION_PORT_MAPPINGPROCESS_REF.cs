@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2154;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGPROCESS_REF;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex;

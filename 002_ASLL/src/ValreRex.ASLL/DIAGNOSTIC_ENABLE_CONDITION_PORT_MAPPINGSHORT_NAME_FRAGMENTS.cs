@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2042;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

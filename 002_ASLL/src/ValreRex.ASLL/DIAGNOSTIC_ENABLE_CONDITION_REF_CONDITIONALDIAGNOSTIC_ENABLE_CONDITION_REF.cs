@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4863;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONALDIAGNOSTIC_ENABLE_CONDITION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

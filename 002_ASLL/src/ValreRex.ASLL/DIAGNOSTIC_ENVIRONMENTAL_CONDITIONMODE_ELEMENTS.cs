@@ -1,5 +1,5 @@
 using XmlScanGenerator = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1757;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENVIRONMENTAL_CONDITIONMODE_ELEMENTS;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

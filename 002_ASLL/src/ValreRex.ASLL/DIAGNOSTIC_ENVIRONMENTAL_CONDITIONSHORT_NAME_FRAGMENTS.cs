@@ -1,5 +1,5 @@
 using XmlScanGenerator = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1758;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENVIRONMENTAL_CONDITIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2338;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENV_CONDITION_FORMULA;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F975;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENV_CONDITION_FORMULAPARTS;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F976;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE;
 using Helper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

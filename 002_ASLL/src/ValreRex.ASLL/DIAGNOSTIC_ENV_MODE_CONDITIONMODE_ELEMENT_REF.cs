@@ -1,5 +1,5 @@
 using XmlObjectScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1854;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENV_MODE_CONDITIONMODE_ELEMENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

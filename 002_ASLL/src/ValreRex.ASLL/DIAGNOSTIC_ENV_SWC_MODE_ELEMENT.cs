@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1633;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENV_SWC_MODE_ELEMENT;
 using ValreRex.Xml.Helper;
 using SxML = global::Native.XmlStreamScanner;
 

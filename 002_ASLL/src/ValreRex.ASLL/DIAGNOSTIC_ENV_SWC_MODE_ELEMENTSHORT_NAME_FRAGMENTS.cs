@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1634;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENV_SWC_MODE_ELEMENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using SxML = global::Native.XmlStreamScanner;

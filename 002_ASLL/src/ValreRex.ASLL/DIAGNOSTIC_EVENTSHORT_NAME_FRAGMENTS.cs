@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3904;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using ARScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4591;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F452;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INFO_NEEDSAUDIENCES;
 namespace ValreRex.ASLL
 {
     #region Namespaces

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F453;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INFO_NEEDSSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     #region Namespaces

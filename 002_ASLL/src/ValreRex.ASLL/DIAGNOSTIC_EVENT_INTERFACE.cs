@@ -1,5 +1,5 @@
 using Asi3XmlScanner3 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5423;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INTERFACE;
 using System;
 using System.Collections.Concurrent;
 

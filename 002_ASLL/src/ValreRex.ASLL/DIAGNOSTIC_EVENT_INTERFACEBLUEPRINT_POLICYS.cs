@@ -1,5 +1,5 @@
 using XmlScanner3 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2675;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 

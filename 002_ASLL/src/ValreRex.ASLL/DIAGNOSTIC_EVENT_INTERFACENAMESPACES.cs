@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3768;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INTERFACENAMESPACES;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

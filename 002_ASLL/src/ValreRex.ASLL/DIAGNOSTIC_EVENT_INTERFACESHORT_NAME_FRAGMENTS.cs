@@ -1,5 +1,5 @@
 using XmlScanner3 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2676;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INTERFACESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F977;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_MANAGER_NEEDS;
 using System.Xml.Serialization;
 
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlExtractor = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5253;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_MANAGER_NEEDSSHORT_NAME_FRAGMENTS;
 
 using System.Xml;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F856;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_NEEDSAUDIENCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

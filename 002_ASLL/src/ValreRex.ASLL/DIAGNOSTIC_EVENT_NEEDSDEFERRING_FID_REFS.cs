@@ -1,5 +1,5 @@
 using ScanTable = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4956;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

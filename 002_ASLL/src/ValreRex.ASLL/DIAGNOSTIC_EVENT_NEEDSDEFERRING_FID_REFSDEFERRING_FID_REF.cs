@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F857;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
   public partial class DIAGNOSTIC_EVENT_NEEDSDEFERRING_FID_REFSDEFERRING_FID_REF : ARRefBase {

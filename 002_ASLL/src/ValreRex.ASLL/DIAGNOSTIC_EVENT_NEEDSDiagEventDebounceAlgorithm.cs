@@ -1,5 +1,5 @@
 using ScanTable = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4957;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_NEEDSDiagEventDebounceAlgorithm;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

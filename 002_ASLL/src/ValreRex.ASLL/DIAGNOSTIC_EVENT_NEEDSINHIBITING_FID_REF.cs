@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4378;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_NEEDSINHIBITING_FID_REF;
 using System.Text;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4500;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_PORT_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 

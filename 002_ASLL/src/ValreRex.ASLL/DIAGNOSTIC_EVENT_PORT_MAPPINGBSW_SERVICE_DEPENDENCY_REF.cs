@@ -1,5 +1,5 @@
 using MemoryScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2755;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_PORT_MAPPINGBSW_SERVICE_DEPENDENCY_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2278;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_PORT_MAPPINGDIAGNOSTIC_EVENT_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

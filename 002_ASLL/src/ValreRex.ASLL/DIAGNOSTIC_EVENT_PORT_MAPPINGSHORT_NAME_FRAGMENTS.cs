@@ -1,5 +1,5 @@
 using MemoryScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2707;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_PORT_MAPPINGSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5059;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2677;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_REF_CONDITIONAL;
 namespace ValreRex.ASLL
 {
 	public partial class DIAGNOSTIC_EVENT_REF_CONDITIONAL : ARObjectBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2678;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF;
 namespace ValreRex.ASLL
 {
 	public class DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF : ARRefBase

@@ -1,5 +1,5 @@
 using XmlScannerWithTags = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2497;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING;
 
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

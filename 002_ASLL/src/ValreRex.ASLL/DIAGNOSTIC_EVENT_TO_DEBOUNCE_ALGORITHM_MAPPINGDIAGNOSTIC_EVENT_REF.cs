@@ -1,7 +1,7 @@
 using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5531;
-using static ValreRex.Xml.Dialects.F5531.LabelTables;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF;
+using static ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF.LabelTables;
 using System;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlTextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3670;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

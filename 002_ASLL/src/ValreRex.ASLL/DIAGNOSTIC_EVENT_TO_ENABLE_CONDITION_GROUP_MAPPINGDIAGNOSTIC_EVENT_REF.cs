@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5057;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 

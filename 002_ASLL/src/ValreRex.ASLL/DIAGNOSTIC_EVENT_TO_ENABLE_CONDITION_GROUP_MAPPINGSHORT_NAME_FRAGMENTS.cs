@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5058;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlFastScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1797;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_OPERATION_CYCLE_MAPPING;
 namespace ValreRex.ASLL
 {
 	using System.Diagnostics.CodeAnalysis;

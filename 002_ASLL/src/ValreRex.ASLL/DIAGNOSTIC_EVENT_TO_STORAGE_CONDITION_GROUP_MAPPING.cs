@@ -1,5 +1,5 @@
 using XmlCharStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F238;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;

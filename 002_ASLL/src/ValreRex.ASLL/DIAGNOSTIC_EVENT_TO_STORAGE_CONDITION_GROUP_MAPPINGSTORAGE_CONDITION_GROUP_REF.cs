@@ -1,5 +1,5 @@
 using __In_FromXml_Stream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4246;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSTORAGE_CONDITION_GROUP_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

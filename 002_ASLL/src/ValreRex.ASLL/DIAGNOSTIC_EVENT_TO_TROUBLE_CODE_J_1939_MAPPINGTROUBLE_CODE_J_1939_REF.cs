@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1133;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_J_1939_MAPPINGTROUBLE_CODE_J_1939_REF;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2543;
-using static ValreRex.Xml.Dialects.F2543.LabelTables;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF;
+using static ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF.LabelTables;
 #pragma warning disable 0183, 0429, 0436, 0612, 1591, 1701, 105, 162, 168, 219
 using System;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F982;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EXTENDED_DATA_RECORD;
 #pragma warning disable 108
 using System;
 using System.Text;

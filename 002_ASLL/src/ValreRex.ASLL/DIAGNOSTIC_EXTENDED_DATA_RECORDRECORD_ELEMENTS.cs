@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F939;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EXTENDED_DATA_RECORDRECORD_ELEMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F938;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EXTENDED_DATA_RECORDSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

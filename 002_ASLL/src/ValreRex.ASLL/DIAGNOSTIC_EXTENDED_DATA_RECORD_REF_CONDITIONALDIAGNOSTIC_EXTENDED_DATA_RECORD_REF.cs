@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F501;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_EXTENDED_DATA_RECORD_REF_CONDITIONALDIAGNOSTIC_EXTENDED_DATA_RECORD_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

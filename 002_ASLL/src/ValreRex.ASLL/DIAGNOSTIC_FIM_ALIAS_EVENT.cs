@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F983;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_ALIAS_EVENT;
 namespace ValreRex.ASLL {
 	using System;
 	using ValreRex.Xml.Helper;

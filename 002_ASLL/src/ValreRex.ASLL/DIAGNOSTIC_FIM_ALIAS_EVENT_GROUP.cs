@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2450;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP;
 using System;
 
 namespace ValreRex.ASLL

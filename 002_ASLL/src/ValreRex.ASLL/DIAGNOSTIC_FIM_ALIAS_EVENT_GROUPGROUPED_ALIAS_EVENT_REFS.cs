@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2874;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

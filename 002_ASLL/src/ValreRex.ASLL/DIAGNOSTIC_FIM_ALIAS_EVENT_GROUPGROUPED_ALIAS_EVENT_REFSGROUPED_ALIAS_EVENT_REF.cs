@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2873;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_ALIAS_EVENT_GROUPGROUPED_ALIAS_EVENT_REFSGROUPED_ALIAS_EVENT_REF;
 
 
 using ValreRex.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4313;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPING;
 namespace ValreRex.ASLL
 {
     /// <summary>

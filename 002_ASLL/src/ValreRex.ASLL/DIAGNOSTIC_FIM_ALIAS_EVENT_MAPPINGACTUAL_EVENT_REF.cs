@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2385;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_ALIAS_EVENT_MAPPINGACTUAL_EVENT_REF;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

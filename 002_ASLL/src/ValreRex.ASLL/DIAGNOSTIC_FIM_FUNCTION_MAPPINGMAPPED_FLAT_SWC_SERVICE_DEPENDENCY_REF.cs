@@ -1,5 +1,5 @@
 using SerializerXmlInfo = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5349;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REF;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 

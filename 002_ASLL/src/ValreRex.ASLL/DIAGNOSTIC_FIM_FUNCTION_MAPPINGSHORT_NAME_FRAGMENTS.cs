@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F662;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_FUNCTION_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

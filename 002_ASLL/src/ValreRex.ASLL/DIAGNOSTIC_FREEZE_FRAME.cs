@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3086;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FREEZE_FRAME;
 using System;
 using ValreRex.Xml.Helper;
 

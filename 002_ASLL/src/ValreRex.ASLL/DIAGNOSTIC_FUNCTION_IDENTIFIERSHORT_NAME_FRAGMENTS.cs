@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4269;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Xml;

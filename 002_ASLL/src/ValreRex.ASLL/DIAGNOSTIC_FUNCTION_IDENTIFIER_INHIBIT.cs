@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2117;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBIT;
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;

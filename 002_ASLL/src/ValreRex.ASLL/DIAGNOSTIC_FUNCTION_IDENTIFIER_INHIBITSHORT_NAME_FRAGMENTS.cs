@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5401;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_IDENTIFIER_INHIBITSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

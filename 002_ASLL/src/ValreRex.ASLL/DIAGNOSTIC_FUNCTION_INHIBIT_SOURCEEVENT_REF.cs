@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2821;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_INHIBIT_SOURCEEVENT_REF;
 using System;
 
 namespace ValreRex.ASLL {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4506;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS;
 namespace ValreRex.ASLL
 {
     #region Usings

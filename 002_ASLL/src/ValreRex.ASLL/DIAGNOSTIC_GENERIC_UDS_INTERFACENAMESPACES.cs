@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3671;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_GENERIC_UDS_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

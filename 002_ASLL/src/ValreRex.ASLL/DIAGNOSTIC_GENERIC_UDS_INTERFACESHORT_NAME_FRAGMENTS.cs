@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4507;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_GENERIC_UDS_INTERFACESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     #region Usings

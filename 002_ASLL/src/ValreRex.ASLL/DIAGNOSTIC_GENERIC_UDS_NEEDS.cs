@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F336;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_GENERIC_UDS_NEEDS;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4939;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

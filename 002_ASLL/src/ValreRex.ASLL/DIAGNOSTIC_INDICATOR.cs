@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F985;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

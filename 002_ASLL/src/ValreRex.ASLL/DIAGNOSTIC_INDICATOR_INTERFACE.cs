@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2171;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_INTERFACE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlRead = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1626;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_INTERFACENAMESPACES;
 using ValreRex.Xml.Helper; using System.Collections.Generic; namespace ValreRex.ASLL { public partial class DIAGNOSTIC_INDICATOR_INTERFACENAMESPACES { 
  protected List<SYMBOL_PROPS> m_SYMBOL_PROPS;
 public List<SYMBOL_PROPS> SYMBOL_PROPS { get { return m_SYMBOL_PROPS; } set { m_SYMBOL_PROPS = value; } }

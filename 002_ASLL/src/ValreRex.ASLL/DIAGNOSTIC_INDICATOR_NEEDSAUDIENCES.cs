@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3978;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_NEEDSAUDIENCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

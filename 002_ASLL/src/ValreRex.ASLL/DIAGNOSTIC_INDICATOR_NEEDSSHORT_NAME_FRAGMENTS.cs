@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3979;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

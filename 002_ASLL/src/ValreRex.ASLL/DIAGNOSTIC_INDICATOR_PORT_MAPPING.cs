@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F986;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_PORT_MAPPING;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

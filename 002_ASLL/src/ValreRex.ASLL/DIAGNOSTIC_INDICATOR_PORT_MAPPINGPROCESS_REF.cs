@@ -1,5 +1,5 @@
 using XmlScanText = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1205;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2679;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT_Class;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

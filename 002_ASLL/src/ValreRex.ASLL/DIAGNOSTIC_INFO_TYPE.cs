@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2680;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INFO_TYPE;
 using System.Text;
 using ValreRex.ASLL;
 using ValreRex.ASLL.MCD;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3044;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INFO_TYPE_SHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4380;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4068;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGEVENT_GROUP_REF;
 using System;
 
 

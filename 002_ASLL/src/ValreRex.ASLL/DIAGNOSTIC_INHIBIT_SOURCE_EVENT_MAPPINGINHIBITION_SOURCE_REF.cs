@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4069;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGINHIBITION_SOURCE_REF;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlStringScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3706;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPINGSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

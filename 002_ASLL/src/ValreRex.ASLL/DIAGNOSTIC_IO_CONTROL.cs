@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F987;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROL;
 namespace ValreRex.ASLL {
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2270;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF;
 using System;
 using ValreRex.Xml.Helper;
 using XmlScan = global::Native.XmlStreamScanner;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2271;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROLCONTROL_ENABLE_MASK_BITS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2272;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROLSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

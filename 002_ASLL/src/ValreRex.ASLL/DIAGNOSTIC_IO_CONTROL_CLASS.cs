@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F988;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROL_CLASS;
 using ValreRex.Xml.Helper;
 using System;
 

@@ -1,5 +1,5 @@
 using XmlSeeker = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F697;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROL_CLASSACCESS_PERMISSION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

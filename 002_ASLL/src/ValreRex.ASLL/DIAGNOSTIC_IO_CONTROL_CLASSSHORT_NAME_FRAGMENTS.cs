@@ -1,5 +1,5 @@
 using XmlSeeker = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F698;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROL_CLASSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F337;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROL_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

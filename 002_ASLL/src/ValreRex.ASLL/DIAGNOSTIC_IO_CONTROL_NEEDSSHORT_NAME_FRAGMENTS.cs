@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2138;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROL_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2681;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

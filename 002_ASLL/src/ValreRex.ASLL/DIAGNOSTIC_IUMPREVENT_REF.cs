@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2720;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPREVENT_REF;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

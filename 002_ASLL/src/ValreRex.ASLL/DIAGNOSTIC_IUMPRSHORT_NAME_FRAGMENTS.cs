@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2719;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPRSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

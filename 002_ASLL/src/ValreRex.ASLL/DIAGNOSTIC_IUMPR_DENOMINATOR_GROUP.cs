@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2256;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_DENOMINATOR_GROUP;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5363;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5364;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_DENOMINATOR_GROUPIUMPR_REFSIUMPR_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4521;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_GROUP;
 namespace ValreRex.ASLL
 {
     using System;

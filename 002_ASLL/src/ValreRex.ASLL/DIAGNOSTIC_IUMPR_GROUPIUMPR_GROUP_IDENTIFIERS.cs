@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5611;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_GROUPIUMPR_GROUP_IDENTIFIERS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

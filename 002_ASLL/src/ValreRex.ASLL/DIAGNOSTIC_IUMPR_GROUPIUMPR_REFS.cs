@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3966;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_GROUPIUMPR_REFS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {

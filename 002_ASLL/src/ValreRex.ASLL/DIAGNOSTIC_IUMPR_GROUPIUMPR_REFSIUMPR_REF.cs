@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5612;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

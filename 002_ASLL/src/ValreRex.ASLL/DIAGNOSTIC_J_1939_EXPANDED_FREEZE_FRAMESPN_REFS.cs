@@ -1,5 +1,5 @@
 using Funcs_XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4750;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_EXPANDED_FREEZE_FRAMESPN_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1919;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_FREEZE_FRAME;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3870;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

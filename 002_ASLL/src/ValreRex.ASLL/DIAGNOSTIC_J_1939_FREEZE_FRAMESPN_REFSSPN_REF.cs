@@ -1,5 +1,5 @@
 using XmlScanMemory = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4381;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_FREEZE_FRAMESPN_REFSSPN_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4607;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_NODENM_NODE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3412;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SPN_C;
 #pragma warning disable 1591
 using System.Runtime;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F589;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SPN_MAPPING;
 using System.Xml.Serialization;
 using System.Reflection.Emit;
 using ValreRex;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2039;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SPN_MAPPINGSHORT_NAME_FRAGMENTS;
 /////////////////////////////////////////////////////////////////////////
 //
 // tablename: DIAGNOSTIC_J_1939_SPN_MAPPING

@@ -1,5 +1,5 @@
 using XmlScanLogic = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2995;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SPN_MAPPINGSPN_REF;
 using System.Diagnostics.CodeAnalysis;
 
 using ValreRex.Xml.Helper;

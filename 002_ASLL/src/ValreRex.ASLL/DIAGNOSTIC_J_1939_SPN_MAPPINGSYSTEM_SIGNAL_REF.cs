@@ -1,5 +1,5 @@
 using XmlScanLogic = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2996;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SPN_MAPPINGSYSTEM_SIGNAL_REF;
 using System.Diagnostics.CodeAnalysis;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5590;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF;
 namespace ValreRex.ASLL {
     /// <summary>Class representing XML schema element 'NODE-REF'.</summary>
     public partial class DIAGNOSTIC_J_1939_SW_MAPPINGNODE_REF : ValreRex.ASLL.ARRefBase {

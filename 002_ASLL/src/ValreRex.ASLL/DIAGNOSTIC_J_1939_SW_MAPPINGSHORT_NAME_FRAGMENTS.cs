@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5591;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     /// <summary>Class representing XML schema element 'DIAGNOSTIC-J-1939-SW-MAPPING/SHORT-NAME-FRAGMENTS'.</summary>
     public partial class DIAGNOSTIC_J_1939_SW_MAPPINGSHORT_NAME_FRAGMENTS {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2682;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_noxml;
 using System;
 using ValreRex.ASLL;
 

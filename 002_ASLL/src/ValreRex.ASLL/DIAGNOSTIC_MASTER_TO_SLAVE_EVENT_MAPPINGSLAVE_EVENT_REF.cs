@@ -1,5 +1,5 @@
 using AutoXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5473;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPINGSLAVE_EVENT_REF;
 using System.Runtime.ConstrainedExecution;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F82;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS;
 using ValreRex.Xml.Helper;
 
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F81;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2683;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEASUREMENT_IDENTIFIER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

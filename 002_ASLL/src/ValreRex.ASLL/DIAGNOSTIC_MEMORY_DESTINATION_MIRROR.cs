@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F989;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_MIRROR;
 using System;
 using ValreRex.Xml.Helper;
 

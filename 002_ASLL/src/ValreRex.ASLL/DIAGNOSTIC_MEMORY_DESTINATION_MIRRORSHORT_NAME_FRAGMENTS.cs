@@ -1,5 +1,5 @@
 using XmlStringParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1847;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_MIRRORSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;

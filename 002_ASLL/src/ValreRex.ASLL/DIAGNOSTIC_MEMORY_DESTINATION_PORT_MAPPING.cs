@@ -1,5 +1,5 @@
 using SourceScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5481;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPING;
 
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanEngine = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5389;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGMEMORY_DESTINATION_REF;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanEngine = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5390;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_PORT_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4279;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

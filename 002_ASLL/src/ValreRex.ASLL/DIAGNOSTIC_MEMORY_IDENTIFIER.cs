@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F990;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_IDENTIFIER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1808;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_IDENTIFIERACCESS_PERMISSION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

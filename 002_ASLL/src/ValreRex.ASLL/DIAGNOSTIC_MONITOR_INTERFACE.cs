@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5604;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MONITOR_INTERFACE;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

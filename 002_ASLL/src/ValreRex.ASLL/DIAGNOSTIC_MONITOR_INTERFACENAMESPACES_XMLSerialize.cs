@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4070;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MONITOR_INTERFACENAMESPACES_XMLSerialize;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

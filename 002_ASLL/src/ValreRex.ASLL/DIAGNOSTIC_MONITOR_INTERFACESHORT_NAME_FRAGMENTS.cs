@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4303;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_MONITOR_INTERFACESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F991;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XMLScannerBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4285;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F992;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_INTERFACE;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

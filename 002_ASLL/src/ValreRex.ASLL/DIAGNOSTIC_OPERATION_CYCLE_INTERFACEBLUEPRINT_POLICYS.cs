@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5168;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_INTERFACEBLUEPRINT_POLICYS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

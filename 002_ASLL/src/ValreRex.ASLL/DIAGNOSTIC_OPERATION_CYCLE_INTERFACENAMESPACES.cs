@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4951;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_INTERFACENAMESPACES;
  using System.Collections.Generic;
  using System.Diagnostics;
  using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4940;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 
 namespace ValreRex.ASLL

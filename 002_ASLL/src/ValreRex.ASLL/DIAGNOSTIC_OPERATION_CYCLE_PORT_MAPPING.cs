@@ -1,5 +1,5 @@
 using XmlScanTok = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4382;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F727;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGOPERATION_CYCLE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

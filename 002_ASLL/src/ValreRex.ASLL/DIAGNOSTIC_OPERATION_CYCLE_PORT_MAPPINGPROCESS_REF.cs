@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5142;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPINGPROCESS_REF;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __XmlScannerInstance = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4660;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL;
 namespace ValreRex.ASLL
 {
     public partial class DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONAL : ARObjectBase

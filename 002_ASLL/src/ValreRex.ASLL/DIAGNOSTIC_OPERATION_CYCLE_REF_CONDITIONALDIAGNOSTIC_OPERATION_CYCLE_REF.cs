@@ -1,5 +1,5 @@
 using __XmlScannerInstance = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4661;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONALDIAGNOSTIC_OPERATION_CYCLE_REF;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_OPERATION_CYCLE_REF_CONDITIONALDIAGNOSTIC_OPERATION_CYCLE_REF : ARRefBase

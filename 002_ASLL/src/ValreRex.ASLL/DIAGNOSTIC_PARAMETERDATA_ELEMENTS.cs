@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3985;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PARAMETERDATA_ELEMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

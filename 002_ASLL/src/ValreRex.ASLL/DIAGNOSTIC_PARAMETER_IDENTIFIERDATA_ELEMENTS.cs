@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2685;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PARAMETER_IDENTIFIERDATA_ELEMENTS;
 using System;
 using System.Collections.Generic;
 

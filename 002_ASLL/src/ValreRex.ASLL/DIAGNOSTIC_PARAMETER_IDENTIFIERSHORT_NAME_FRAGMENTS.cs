@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2686;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PARAMETER_IDENTIFIERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3800;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PARAMETER_SUPPORT_INFO_h;
 using d.h;
 using System;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3801;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PERIODIC_RATE_h;
 using d.h;
 using System;
 using ValreRex.Xml.Helper;

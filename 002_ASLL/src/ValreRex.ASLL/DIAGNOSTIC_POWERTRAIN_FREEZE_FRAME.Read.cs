@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5038;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME_Read;
 
 using System.Runtime.CompilerServices;
 

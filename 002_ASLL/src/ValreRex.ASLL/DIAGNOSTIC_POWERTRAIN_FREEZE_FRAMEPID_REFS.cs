@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F993;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMEPID_REFS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

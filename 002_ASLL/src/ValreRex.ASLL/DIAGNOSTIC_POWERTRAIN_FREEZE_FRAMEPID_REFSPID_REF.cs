@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F994;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_POWERTRAIN_FREEZE_FRAMEPID_REFSPID_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3802;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_POWERTRAIN_FREEZE_FRAME_SHORT_NAME_FRAGMENTS;
 using d.h;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F338;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PROTOCOL;
 namespace ValreRex.ASLL
 {
     public class DIAGNOSTIC_PROTOCOL : ARIdentifiable

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1803;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PROTOCOLDIAGNOSTIC_CONNECTIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1804;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PROTOCOLSERVICE_TABLES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

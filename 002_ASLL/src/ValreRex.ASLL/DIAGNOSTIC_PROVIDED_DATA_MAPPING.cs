@@ -1,5 +1,5 @@
 using ScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2481;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PROVIDED_DATA_MAPPING;
 namespace ValreRex.ASLL
 {
 	using System.Xml.Serialization;

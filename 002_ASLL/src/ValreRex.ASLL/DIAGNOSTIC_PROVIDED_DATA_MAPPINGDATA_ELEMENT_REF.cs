@@ -1,5 +1,5 @@
 using XmlBufferScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2687;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

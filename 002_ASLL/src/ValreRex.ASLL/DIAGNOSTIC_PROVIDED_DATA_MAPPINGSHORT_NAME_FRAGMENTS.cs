@@ -1,5 +1,5 @@
 using XmlBufferScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2688;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3936;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_IDENTIFIERDATA_IDENTIFIER_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

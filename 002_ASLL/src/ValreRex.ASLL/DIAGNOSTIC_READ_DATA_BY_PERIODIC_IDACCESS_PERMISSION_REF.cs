@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4621;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDACCESS_PERMISSION_REF;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;

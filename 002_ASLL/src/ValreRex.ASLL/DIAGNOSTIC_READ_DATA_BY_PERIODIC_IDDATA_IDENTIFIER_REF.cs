@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F995;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDDATA_IDENTIFIER_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

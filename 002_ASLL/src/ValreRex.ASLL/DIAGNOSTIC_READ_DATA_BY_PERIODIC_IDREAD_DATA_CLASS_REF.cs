@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F996;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDREAD_DATA_CLASS_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F997;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

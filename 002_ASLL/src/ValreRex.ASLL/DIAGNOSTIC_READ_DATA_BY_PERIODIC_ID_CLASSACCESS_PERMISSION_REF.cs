@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4300;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSACCESS_PERMISSION_REF;
 namespace ValreRex.ASLL;
 
 public partial class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASSACCESS_PERMISSION_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1438;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DTC_INFORMATION;
 namespace ValreRex.ASLL {
     using System;
     using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F31;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DTC_INFORMATIONREAD_DTC_INFORMATION_CLASS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

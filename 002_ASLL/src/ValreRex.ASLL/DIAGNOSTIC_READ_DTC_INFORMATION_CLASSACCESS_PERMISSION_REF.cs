@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5270;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DTC_INFORMATION_CLASSACCESS_PERMISSION_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5271;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DTC_INFORMATION_CLASSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4687;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_MEMORY_BY_ADDRESS;
 #pragma warning disable CA1712, CS0164, CS0219, CS0660, CS0661
 
 namespace ValreRex.ASLL

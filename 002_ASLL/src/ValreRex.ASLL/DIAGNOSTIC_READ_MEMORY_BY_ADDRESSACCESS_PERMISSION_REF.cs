@@ -1,5 +1,5 @@
 using XmlStrScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2689;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;

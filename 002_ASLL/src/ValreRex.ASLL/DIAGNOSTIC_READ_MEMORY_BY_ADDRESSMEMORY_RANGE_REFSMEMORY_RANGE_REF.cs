@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F941;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF;
 using ValreRex.Xml.Helper;
 
 // --------------------------------------------------------

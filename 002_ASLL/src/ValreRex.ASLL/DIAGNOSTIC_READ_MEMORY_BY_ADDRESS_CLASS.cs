@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5231;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_MEMORY_BY_ADDRESS_CLASS;
 namespace ValreRex.ASLL
 {
   /// <summary>

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F339;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER;
 namespace ValreRex.ASLL
 {
     using system = global::System;

@@ -1,5 +1,5 @@
 using StreamXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F999;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICEACCESS_PERMISSION_REF;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using StreamXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1000;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICESHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3497;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4723;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATAPID_REF;
 #nullable disable
 #pragma warning disable CS8618
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5208;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF;
 using ValreRex.Xml.Helper;
 // using c = ValreRex.ASLL.Constant;  (c.e.hy is the DEST table in the global c)
 

@@ -1,5 +1,5 @@
 using XmlObjectScannerEx = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F957;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_DOWNLOAD;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

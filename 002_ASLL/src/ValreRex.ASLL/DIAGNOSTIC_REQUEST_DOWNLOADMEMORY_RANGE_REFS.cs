@@ -1,5 +1,5 @@
 using ScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4278;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_DOWNLOADMEMORY_RANGE_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

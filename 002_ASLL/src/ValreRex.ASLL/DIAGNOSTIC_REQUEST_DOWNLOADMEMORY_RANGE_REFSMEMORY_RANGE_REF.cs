@@ -1,5 +1,5 @@
 using ScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4565;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_DOWNLOADMEMORY_RANGE_REFSMEMORY_RANGE_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

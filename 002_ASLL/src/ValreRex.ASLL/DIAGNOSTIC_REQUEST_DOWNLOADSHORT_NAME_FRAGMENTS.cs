@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5457;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;

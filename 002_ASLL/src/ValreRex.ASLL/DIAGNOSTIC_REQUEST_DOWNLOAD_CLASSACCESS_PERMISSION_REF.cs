@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2859;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSACCESS_PERMISSION_REF;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 

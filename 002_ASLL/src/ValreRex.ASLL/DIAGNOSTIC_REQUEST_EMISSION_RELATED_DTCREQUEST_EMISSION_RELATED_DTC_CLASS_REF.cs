@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3779;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCREQUEST_EMISSION_RELATED_DTC_CLASS_REF;
 using System;
 
 using ValreRex.Xml.Helper;

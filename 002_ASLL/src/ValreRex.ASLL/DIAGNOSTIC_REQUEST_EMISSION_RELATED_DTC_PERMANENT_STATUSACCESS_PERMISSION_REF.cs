@@ -1,5 +1,5 @@
 using XmlPreScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4103;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSACCESS_PERMISSION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlPreScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4104;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_PERMANENT_STATUSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

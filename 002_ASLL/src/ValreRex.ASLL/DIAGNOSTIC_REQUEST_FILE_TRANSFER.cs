@@ -1,5 +1,5 @@
 using XmlParseString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4071;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_FILE_TRANSFER;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

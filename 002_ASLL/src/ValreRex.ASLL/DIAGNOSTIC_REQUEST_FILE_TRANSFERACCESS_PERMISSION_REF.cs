@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3311;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_FILE_TRANSFERACCESS_PERMISSION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using LengthCharacterDataScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F341;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_FILE_TRANSFERREQUEST_FILE_TRANSFER_CLASS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

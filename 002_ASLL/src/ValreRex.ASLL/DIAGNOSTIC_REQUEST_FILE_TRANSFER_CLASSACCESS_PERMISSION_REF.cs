@@ -1,5 +1,5 @@
 using StructMemberXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2801;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSACCESS_PERMISSION_REF;
 using System;
 using System.Reflection.Emit;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using StructMemberXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2800;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Reflection.Emit;

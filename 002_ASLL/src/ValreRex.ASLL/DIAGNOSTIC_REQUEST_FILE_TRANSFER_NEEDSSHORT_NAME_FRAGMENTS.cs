@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1765;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_FILE_TRANSFER_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;

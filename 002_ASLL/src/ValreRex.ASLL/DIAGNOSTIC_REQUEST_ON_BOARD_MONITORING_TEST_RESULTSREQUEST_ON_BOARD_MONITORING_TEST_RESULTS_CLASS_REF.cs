@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4321;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSREQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4322;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTSTEST_RESULT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1977;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA;
 namespace ValreRex.ASLL
 {
     using System;

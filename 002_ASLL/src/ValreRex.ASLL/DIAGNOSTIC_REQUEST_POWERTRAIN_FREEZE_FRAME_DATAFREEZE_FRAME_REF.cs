@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2464;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAFREEZE_FRAME_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2465;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATAREQUEST_POWERTRAIN_FREEZE_FRAME_DATA_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4478;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATASHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F445;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_ROUTINE_RESULTS;
 using ValreRex.Xml.Helper;
 using System;
 

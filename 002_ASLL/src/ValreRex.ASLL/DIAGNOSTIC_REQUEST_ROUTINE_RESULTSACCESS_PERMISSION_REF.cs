@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2218; using static ValreRex.Xml.Dialects.F2218.LabelTables;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF; using static ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF.LabelTables;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using d.h;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F342;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_UPLOAD;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3243;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

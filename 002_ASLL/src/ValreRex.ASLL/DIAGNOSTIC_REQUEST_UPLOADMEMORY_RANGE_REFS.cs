@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1044;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1043;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_UPLOADMEMORY_RANGE_REFSMEMORY_RANGE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

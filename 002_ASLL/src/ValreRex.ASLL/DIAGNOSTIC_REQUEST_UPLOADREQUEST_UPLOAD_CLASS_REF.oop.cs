@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1004;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_UPLOADREQUEST_UPLOAD_CLASS_REF_oop;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3262;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_UPLOAD_CLASS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

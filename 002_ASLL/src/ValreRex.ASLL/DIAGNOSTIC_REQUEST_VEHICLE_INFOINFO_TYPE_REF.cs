@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1005;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_VEHICLE_INFOINFO_TYPE_REF;
 using ValreRex.Xml.Helper;
 using System;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2691;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_VEHICLE_INFOREQUEST_VEHICLE_INFORMATION_CLASS_REF;
 using ValreRex.Xml.Helper;
 using System;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using TinyXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2057;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

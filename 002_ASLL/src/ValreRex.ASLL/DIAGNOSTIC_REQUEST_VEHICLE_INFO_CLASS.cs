@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5301;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS;
 namespace ValreRex.ASLL
 {
 	using XmlScanException = ValreRex.Xml.Helper.XmlScanException;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F343;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENT;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2512;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

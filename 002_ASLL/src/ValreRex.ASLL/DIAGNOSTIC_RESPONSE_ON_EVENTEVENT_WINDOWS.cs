@@ -1,5 +1,5 @@
 using XmlScanner_0 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1794;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENTEVENT_WINDOWS;
 
 
 

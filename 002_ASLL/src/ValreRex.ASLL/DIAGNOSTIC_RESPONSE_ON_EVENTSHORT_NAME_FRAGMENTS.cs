@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2513;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F252;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENT_ACTION_ENUM;
 using XmlScan = global::Native.XmlStreamScanner;
 using Error = ValreRex.Xml.Helper.Error;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F869;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENT_CLASSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlIndexScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2988;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDSAUDIENCES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

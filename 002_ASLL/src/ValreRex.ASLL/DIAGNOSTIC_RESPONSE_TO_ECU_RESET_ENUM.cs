@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F253;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUM;
 using XmlScan = global::Native.XmlStreamScanner;
 using Error = ValreRex.Xml.Helper.Error;
 using ValreRex.Xml.Helper;

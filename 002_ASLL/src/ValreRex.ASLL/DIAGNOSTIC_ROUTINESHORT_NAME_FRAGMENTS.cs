@@ -1,5 +1,5 @@
 using TagScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F244;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5657;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5658;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5641;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2852;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_GENERIC_INTERFACENAMESPACES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4705;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES;
 namespace ValreRex.ASLL
 {
     public partial class DIAGNOSTIC_ROUTINE_INTERFACENAMESPACES

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2343;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_INTERFACESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	using System;

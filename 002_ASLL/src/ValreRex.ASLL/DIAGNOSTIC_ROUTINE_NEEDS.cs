@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4235;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1047;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_NEEDSAUDIENCES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1045;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4207;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_ACCESSSECURITY_ACCESS_CLASS_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ns = ValreRex.ASLL;

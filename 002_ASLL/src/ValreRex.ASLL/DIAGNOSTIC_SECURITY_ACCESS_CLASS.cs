@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1006;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_ACCESS_CLASS;
 using ValreRex;
 using System;
 using ValreRex.ASLL;

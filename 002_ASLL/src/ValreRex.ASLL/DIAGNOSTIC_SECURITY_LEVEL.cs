@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4073;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVEL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

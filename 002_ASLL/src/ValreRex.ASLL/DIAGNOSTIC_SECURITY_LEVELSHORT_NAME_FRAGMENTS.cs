@@ -1,5 +1,5 @@
 using NetStrBuilder = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F590;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVELSHORT_NAME_FRAGMENTS;
 #pragma warning disable 1591
 using System;
 using System.Collections.Generic;

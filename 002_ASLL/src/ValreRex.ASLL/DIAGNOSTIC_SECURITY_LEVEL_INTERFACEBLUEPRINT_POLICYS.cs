@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5543;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVEL_INTERFACEBLUEPRINT_POLICYS;
 #pragma warning disable CS1591
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,6 +1,6 @@
 #define NET
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F157;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSECURITY_LEVEL_REF;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3072;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     
     

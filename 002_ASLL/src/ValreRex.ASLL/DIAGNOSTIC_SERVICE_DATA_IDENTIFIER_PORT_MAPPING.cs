@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2264;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlDocumentReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F546;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPINGDIAGNOSTIC_DATA_IDENTIFIER_REF;
 #pragma warning disable 1591
 
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F274;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_DATA_MAPPING;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3104;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_DATA_MAPPINGDIAGNOSTIC_DATA_ELEMENT_REF_Class;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 

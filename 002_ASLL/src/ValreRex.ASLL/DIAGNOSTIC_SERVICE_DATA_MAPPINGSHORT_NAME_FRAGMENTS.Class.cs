@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3105;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_DATA_MAPPINGSHORT_NAME_FRAGMENTS_Class;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1936;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_GENERIC_MAPPING;
 using ValreRex.Xml.Helper;
 using System.Linq;
 namespace ValreRex.ASLL

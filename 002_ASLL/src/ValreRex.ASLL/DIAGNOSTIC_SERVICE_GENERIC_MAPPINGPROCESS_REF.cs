@@ -1,5 +1,5 @@
 using XmlParser_UCS2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3826;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_GENERIC_MAPPINGPROCESS_REF;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     // using C = ValreRex.Xml.Helper.XmlStringHelper;

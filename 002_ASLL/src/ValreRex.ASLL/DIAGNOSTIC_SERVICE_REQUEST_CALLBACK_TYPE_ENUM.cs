@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F255;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_REQUEST_CALLBACK_TYPE_ENUM;
 using XmlScan = global::Native.XmlStreamScanner;
 using Error = ValreRex.Xml.Helper.Error;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlLightScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F224;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_SW_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

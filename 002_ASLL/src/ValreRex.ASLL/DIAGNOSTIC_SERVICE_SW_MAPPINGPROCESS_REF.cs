@@ -1,5 +1,5 @@
 using XmlScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4576;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_SW_MAPPINGPROCESS_REF;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4577;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_SW_MAPPINGSERVICE_INSTANCE_REF;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

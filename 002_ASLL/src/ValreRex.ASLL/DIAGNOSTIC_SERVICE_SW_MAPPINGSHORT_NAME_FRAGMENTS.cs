@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3436;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_SW_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

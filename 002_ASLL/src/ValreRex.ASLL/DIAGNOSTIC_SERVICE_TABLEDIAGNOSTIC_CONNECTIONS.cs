@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3328;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_TABLEDIAGNOSTIC_CONNECTIONS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3329;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_TABLEECU_INSTANCE_REF;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;

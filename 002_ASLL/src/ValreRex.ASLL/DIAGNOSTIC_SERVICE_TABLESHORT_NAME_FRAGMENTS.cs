@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F949;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_TABLESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4633;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_VALIDATION_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlPseudoScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F550;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_VALIDATION_INTERFACESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.ASLL; 
 using ValreRex.Xml.Helper;

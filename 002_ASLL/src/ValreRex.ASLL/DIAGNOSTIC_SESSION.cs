@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1007;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SESSION;
 using System.Linq;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3764;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SESSION_CONTROL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

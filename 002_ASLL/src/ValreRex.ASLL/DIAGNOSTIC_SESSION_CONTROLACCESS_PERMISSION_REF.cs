@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2692;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SESSION_CONTROLACCESS_PERMISSION_REF;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Constants;
 using System;

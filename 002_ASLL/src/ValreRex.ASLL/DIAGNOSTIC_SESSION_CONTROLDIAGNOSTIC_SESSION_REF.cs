@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F345;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SESSION_CONTROLDIAGNOSTIC_SESSION_REF;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F256;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SIGNIFICANCE_ENUM;
 using XmlScan = global::Native.XmlStreamScanner;
 using Error = ValreRex.Xml.Helper.Error;
 using ValreRex.Xml.Helper;

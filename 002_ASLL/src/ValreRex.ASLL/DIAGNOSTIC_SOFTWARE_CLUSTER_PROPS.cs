@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1008;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

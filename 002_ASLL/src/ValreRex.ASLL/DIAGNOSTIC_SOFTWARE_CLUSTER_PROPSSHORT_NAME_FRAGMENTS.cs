@@ -1,5 +1,5 @@
 using ManualXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4813;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SOFTWARE_CLUSTER_PROPSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -1,5 +1,5 @@
 using XmlDoc = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5511;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_START_ROUTINE;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using xmls = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F425;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_START_ROUTINEACCESS_PERMISSION_REF;
 using System.Reflection.Emit;
 using ValreRex.Xml.Helper;
 

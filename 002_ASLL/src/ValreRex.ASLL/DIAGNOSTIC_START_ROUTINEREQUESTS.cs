@@ -1,5 +1,5 @@
 using xmls = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F426;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_START_ROUTINEREQUESTS;
 using System.Collections.Generic;
 using System.Reflection.Emit;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2910;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_START_ROUTINERESPONSES;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

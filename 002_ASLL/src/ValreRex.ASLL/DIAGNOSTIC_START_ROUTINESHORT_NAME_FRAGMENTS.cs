@@ -1,5 +1,5 @@
 using xmls = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F427;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_START_ROUTINESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Reflection.Emit;
 using ValreRex.Xml.Helper;

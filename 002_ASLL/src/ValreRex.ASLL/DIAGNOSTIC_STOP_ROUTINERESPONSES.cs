@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5286;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STOP_ROUTINERESPONSES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

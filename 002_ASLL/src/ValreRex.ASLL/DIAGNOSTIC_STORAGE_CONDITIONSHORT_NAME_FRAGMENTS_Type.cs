@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1009;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITIONSHORT_NAME_FRAGMENTS_Type;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL{

@@ -1,5 +1,5 @@
 using ScannerInXmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F553;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_GROUPSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

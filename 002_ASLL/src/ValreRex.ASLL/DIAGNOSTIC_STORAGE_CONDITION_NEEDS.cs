@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1010;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_NEEDS;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL

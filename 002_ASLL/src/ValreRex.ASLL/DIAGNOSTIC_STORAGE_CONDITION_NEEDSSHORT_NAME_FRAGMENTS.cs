@@ -1,5 +1,5 @@
 using XmlParseString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4305;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F651;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2693;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPINGSWC_FLAT_SERVICE_DEPENDENCY_REF;
 #region Using directives
 
 using System;

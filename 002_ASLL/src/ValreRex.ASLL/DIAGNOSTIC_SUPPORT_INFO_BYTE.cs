@@ -1,5 +1,5 @@
 using XmlDeserializer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F654;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_SUPPORT_INFO_BYTE;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

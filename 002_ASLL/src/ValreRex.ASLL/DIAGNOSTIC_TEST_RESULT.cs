@@ -1,5 +1,5 @@
 using XmlScanForward = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5013;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TEST_RESULT;
 namespace ValreRex.ASLL
 {
     using ValreRex.Toolbox.DevTools; using System;

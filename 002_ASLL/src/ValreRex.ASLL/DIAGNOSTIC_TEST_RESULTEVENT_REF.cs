@@ -1,5 +1,5 @@
 using XmlElementScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1011;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TEST_RESULTEVENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

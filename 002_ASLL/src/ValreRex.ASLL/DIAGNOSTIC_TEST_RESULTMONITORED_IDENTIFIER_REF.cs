@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1012;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TEST_RESULTMONITORED_IDENTIFIER_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2694;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT;
 namespace ValreRex.ASLL {
     public partial class DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT : ARObjectBase {
         protected BINDING_TIME_ENUM__SIMPLE m_BINDING_TIME;

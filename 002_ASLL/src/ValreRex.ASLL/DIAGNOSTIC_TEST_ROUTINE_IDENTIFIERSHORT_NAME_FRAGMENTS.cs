@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2353;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TEST_ROUTINE_IDENTIFIERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1696;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TRANSFER_EXITACCESS_PERMISSION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2129;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TRANSFER_EXIT_CLASSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;

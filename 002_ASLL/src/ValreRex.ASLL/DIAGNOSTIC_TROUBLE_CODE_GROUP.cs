@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1013;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_GROUP;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3766;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_GROUPSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

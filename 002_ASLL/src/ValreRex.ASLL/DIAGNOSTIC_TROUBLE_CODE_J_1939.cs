@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2951;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_J_1939;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

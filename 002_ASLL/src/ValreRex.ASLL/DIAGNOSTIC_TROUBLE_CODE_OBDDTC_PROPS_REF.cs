@@ -1,8 +1,8 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4495;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF;
 using ValreRex.Xml.Helper;
 using System;
-using c = ValreRex.Xml.Dialects.F4495.Common;
+using c = ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF.Common;
 // ReSharper disable RedundantCast
 // ReSharper disable UseNullPropagation
 // ReSharper disable RedundantToStringCall

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4496;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_OBDEVENT_READINESS_GROUPS;
 using ValreRex.Xml.Helper;
 // using c = ValreRex.ASLL.Common;
 // ReSharper disable RedundantCast

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4497;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_OBDSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable RedundantCast

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4619;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_PROPSFREEZE_FRAMES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

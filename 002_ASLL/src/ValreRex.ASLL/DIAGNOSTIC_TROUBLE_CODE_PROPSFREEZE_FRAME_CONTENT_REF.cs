@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2105;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_PROPSFREEZE_FRAME_CONTENT_REF;
 using ValreRex.Xml.Helper;
 
 using System.Runtime.CompilerServices;

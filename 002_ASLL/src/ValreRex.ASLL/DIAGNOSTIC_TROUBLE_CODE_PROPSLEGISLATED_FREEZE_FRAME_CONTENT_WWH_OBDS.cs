@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3187;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_PROPSLEGISLATED_FREEZE_FRAME_CONTENT_WWH_OBDS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3221;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFS;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2695;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_PROPSMEMORY_DESTINATION_REFSMEMORY_DESTINATION_REF;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3537;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_PROPSSNAPSHOT_RECORD_CONTENTS;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

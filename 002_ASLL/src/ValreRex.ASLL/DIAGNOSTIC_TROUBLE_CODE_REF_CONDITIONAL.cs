@@ -1,5 +1,5 @@
 using XmlScanData = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4942;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONAL;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
  

@@ -1,5 +1,5 @@
 using XmlScanData = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4943;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_REF_CONDITIONALDIAGNOSTIC_TROUBLE_CODE_REF;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
  

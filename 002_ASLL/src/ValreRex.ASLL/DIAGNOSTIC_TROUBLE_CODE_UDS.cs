@@ -1,5 +1,5 @@
 using ZReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F958;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_UDS;
 namespace ValreRex.ASLL
 {
     using System.Runtime.InteropServices;

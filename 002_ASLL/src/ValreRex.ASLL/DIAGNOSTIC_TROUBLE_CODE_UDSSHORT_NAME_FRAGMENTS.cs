@@ -1,5 +1,5 @@
 #define CodeFirst
-using ValreRex.Xml.Dialects.F2348;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_UDSSHORT_NAME_FRAGMENTS;
 #pragma warning disable 169, 649
 #if CodeFirst
 using System; 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4965;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGCLEAR_CONDITION_GROUP_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

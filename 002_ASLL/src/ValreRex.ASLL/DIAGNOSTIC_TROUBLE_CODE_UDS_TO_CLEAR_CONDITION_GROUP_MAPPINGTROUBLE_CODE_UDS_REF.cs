@@ -1,5 +1,5 @@
-using ValreRex.Xml.Dialects.F3635;
-using static ValreRex.Xml.Dialects.F3635.LabelTables;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF;
+using static ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF.LabelTables;
 #region Using Directives
 
 using System;

@@ -1,5 +1,5 @@
 using ScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F296;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_TROUBLE_CODE_OBD_MAPPING;
 using System.Linq;
 
 using ValreRex.Xml.Helper;

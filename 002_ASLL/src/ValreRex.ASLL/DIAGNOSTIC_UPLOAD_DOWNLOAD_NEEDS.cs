@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1014;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS;
 namespace ValreRex.ASLL
 {
 	public class DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS : ValreRex.ASLL.ARIdentifiable

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F596;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDSAUDIENCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

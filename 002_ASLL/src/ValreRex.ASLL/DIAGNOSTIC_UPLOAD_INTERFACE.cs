@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2795;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_UPLOAD_INTERFACE;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using UnsafeXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4262;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

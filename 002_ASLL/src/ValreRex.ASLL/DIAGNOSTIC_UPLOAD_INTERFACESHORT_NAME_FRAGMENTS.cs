@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3631;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_UPLOAD_INTERFACESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 

@@ -1,5 +1,5 @@
 using XmlFlatScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1015;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_VALUE_NEEDS_priv;
 using System;
 
 

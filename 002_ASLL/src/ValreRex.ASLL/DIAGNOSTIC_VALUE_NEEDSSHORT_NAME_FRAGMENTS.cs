@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1762;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Serialization;

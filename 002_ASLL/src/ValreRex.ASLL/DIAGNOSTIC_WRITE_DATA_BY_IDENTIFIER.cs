@@ -1,5 +1,5 @@
 using XmlDocScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5679;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER;
 namespace ValreRex.ASLL
 {
 public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER : ARIdentifiable

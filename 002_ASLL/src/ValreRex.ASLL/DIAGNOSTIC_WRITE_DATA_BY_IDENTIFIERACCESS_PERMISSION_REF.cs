@@ -1,5 +1,5 @@
 using ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1867;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERACCESS_PERMISSION_REF;
 
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1868;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2769;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF;
 namespace ValreRex.ASLL
 {
     public partial class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSACCESS_PERMISSION_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1769;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

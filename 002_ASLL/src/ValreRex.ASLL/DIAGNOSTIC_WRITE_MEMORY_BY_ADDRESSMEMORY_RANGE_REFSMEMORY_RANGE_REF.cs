@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1770;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSMEMORY_RANGE_REFSMEMORY_RANGE_REF;
 namespace ValreRex.ASLL
 {
     using System.Xml.Serialization;

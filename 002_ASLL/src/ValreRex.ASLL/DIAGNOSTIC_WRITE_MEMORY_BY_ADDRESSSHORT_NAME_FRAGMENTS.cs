@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2770;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3115;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESSWRITE_CLASS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3442;
+using ValreRex.Xml.Dialects.File_DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Text.RegularExpressions;

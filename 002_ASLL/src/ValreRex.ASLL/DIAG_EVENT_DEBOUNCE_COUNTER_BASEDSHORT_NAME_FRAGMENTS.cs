@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1016;
+using ValreRex.Xml.Dialects.File_DIAG_EVENT_DEBOUNCE_COUNTER_BASEDSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

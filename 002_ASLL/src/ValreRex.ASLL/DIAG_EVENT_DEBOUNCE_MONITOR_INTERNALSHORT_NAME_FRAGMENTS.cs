@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5288;
+using ValreRex.Xml.Dialects.File_DIAG_EVENT_DEBOUNCE_MONITOR_INTERNALSHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ASLLReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4785;
+using ValreRex.Xml.Dialects.File_DIAG_EVENT_DEBOUNCE_TIME_BASEDSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3197;
+using ValreRex.Xml.Dialects.File_DIAG_PDU_TYPE;
 using System;
 using ValreRex.Xml.Helper;
 

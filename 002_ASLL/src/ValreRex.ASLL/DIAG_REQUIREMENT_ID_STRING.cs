@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3198;
+using ValreRex.Xml.Dialects.File_DIAG_REQUIREMENT_ID_STRING;
 using System;
 using ValreRex.Xml.Helper;
 

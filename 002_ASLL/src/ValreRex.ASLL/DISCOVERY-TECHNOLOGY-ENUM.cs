@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3427;
+using ValreRex.Xml.Dialects.File_DISCOVERY_TECHNOLOGY_ENUM;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F692;
+using ValreRex.Xml.Dialects.File_DISCOVERY_TECHNOLOGY;
 using System.Linq;
 using System.Xml;
 using ValreRex.Toolbox;

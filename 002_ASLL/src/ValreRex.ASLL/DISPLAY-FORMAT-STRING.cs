@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3428;
+using ValreRex.Xml.Dialects.File_DISPLAY_FORMAT_STRING;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3429;
+using ValreRex.Xml.Dialects.File_DISPLAY_PRESENTATION_ENUM;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using SmallXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5325;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_TO_PROCESS_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ARXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5671;
+using ValreRex.Xml.Dialects.File_DLT_ARGUMENT;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F693;
+using ValreRex.Xml.Dialects.File_DLT_ARGUMENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;

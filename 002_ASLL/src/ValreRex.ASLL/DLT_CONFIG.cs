@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3967;
+using ValreRex.Xml.Dialects.File_DLT_CONFIG;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

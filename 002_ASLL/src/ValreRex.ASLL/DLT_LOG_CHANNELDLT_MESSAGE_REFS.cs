@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5549;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNELDLT_MESSAGE_REFS;
 using ValreRex.Xml.Helper;
 using xh = ValreRex.Xml.Helper;
 

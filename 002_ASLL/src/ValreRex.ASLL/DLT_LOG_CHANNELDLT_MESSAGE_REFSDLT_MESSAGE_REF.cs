@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5550;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNELDLT_MESSAGE_REFSDLT_MESSAGE_REF;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL;
 using xh = ValreRex.Xml.Helper;

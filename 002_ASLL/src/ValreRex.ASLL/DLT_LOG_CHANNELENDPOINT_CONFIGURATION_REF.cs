@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F347;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNELENDPOINT_CONFIGURATION_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2020;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNELLOG_TRACE_LOG_MODES;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

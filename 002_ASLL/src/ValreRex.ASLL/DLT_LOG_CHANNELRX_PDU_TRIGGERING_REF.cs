@@ -1,5 +1,5 @@
 using MemScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2466;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNELRX_PDU_TRIGGERING_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using MemScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2467;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNELSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF;
 using ValreRex.Xml.Helper;
 
 

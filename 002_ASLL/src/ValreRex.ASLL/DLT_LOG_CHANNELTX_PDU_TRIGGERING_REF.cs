@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2053;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNELTX_PDU_TRIGGERING_REF;
 using System.Xml.Serialization;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1018;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DESIGN;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlBuffScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1019;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DESIGNENDPOINT_CONFIGURATION_REF;
 namespace ValreRex.ASLL
 {
 using System.Security.Permissions;

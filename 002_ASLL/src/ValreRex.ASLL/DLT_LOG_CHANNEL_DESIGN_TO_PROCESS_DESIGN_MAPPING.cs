@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F348;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

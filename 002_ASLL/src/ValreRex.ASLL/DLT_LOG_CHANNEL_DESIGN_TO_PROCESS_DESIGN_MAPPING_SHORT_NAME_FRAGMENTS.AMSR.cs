@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F291;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS_AMSR;
 using System;
 
 using System.Collections.Generic;

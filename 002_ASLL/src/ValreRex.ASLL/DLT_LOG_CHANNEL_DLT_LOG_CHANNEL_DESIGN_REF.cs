@@ -1,5 +1,5 @@
 using XMLScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3275;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DLT_LOG_CHANNEL_DESIGN_REF;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XMLScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3276;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4312;
+using ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF;
 // ****************************************************************
 // DLT_LOG_CHANNEL_TO_PROCESS_MAPPINGPROCESS_REF
 // ****************************************************************

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5192;
+using ValreRex.Xml.Dialects.File_DLT_MESSAGE;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using CXmlScannerEx = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3258;
+using ValreRex.Xml.Dialects.File_DLT_MESSAGEDLT_ARGUMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using CXmlScannerEx = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3259;
+using ValreRex.Xml.Dialects.File_DLT_MESSAGESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

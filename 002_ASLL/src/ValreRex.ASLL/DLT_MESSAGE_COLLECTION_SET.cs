@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4386;
+using ValreRex.Xml.Dialects.File_DLT_MESSAGE_COLLECTION_SET;
 using System.Xml;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlFastReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2772;
+using ValreRex.Xml.Dialects.File_DLT_MESSAGE_COLLECTION_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlCharArrayScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1017;
+using ValreRex.Xml.Dialects.File_DLT_USER_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics;
 

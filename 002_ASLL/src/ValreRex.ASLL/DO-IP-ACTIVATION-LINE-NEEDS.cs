@@ -1,5 +1,5 @@
 using XmlDeserializer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1020;
+using ValreRex.Xml.Dialects.File_DO_IP_ACTIVATION_LINE_NEEDS;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3430;
+using ValreRex.Xml.Dialects.File_DO_IP_ENTITY_ROLE_ENUM;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F683;
+using ValreRex.Xml.Dialects.File_DO_IP_GID_SYNCHRONIZATION_NEEDS_PREGEN;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1021;
+using ValreRex.Xml.Dialects.File_DO_IP_LOGIC_TARGET_ADDRESS_PROPS_gen;
 
 using ValreRex.Xml.Helper;
 

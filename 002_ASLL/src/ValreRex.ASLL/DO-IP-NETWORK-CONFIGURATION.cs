@@ -1,5 +1,5 @@
 using ARXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1022;
+using ValreRex.Xml.Dialects.File_DO_IP_NETWORK_CONFIGURATION;
 #region Using
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1023;
+using ValreRex.Xml.Dialects.File_DO_IP_TP_CONFIG_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml;

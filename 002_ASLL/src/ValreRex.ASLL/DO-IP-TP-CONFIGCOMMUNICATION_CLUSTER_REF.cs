@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1024;
+using ValreRex.Xml.Dialects.File_DO_IP_TP_CONFIGCOMMUNICATION_CLUSTER_REF;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

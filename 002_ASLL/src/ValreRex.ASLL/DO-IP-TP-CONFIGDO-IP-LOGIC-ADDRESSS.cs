@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1025;
+using ValreRex.Xml.Dialects.File_DO_IP_TP_CONFIGDO_IP_LOGIC_ADDRESSS;
 using System.Collections.Generic;
 
 using ValreRex.Xml;

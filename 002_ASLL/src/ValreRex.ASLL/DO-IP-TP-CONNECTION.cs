@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5534;
+using ValreRex.Xml.Dialects.File_DO_IP_TP_CONNECTION;
 #pragma warning disable CS0219 // unused value assigned
 #pragma warning disable CA1303 // string literal, use resource
 #pragma warning disable CA1822 // use static

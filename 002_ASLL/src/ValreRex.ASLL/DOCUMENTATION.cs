@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1771;
+using ValreRex.Xml.Dialects.File_DOCUMENTATION;
 namespace ValreRex.ASLL
 {
 	using System;

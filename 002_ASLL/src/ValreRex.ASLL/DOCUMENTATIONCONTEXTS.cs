@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4240;
+using ValreRex.Xml.Dialects.File_DOCUMENTATIONCONTEXTS;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

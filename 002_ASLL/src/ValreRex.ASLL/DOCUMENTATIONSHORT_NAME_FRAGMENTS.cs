@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4241;
+using ValreRex.Xml.Dialects.File_DOCUMENTATIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

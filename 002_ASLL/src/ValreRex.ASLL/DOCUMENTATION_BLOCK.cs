@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1921;
+using ValreRex.Xml.Dialects.File_DOCUMENTATION_BLOCK;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4226;
+using ValreRex.Xml.Dialects.File_DOCUMENTATION_CONTEXT;
 using System;
 using System.Linq;
 

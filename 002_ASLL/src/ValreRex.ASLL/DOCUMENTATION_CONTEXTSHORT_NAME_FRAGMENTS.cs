@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2700;
+using ValreRex.Xml.Dialects.File_DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4097;
+using ValreRex.Xml.Dialects.File_DOCUMENT_ELEMENT_SCOPE;
 #pragma warning disable CS1591
 #pragma warning disable CS1570
 #pragma warning disable CS1572

@@ -1,5 +1,5 @@
 using XmlTokenScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2104;
+using ValreRex.Xml.Dialects.File_DOCUMENT_ELEMENT_SCOPECUSTOM_DOCUMENT_ELEMENT_REF;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5535;
+using ValreRex.Xml.Dialects.File_DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS;
 #pragma warning disable CS0219 // unused value assigned
 #pragma warning disable CA1303 // string literal, use resource
 #pragma warning disable CA1822 // use static
@@ -21,7 +21,7 @@ namespace ValreRex.ASLL
 
     public void  ToXml  (XmlStreamWriter sbXml, string sTag)
     {
-    global::ValreRex.Xml.Dialects.F5535.D.oop.IsNotNull(sbXml);
+    global::ValreRex.Xml.Dialects.File_DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS.D.oop.IsNotNull(sbXml);
       __ToXml(sbXml, sTag);
 
       sbXml.Append((byte)'\r', (byte)'\n');
@@ -52,7 +52,7 @@ namespace ValreRex.ASLL
 
     public static DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS FromXml  (string  sXml)
     {
-      global::ValreRex.Xml.Dialects.F5535.D.oop.IsNotNull(sXml);
+      global::ValreRex.Xml.Dialects.File_DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS.D.oop.IsNotNull(sXml);
       using  XmlScanner  s = new XmlScanner(sXml, "SHORT-NAME-FRAGMENTS", false);
       return  __FromXml(s,  out  bool  bScanEndTag);
     }

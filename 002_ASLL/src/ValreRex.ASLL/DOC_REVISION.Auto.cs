@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F591;
+using ValreRex.Xml.Dialects.File_DOC_REVISION_Auto;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 

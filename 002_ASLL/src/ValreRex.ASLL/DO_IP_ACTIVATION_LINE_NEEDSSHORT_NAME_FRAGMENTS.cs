@@ -1,5 +1,5 @@
 using XmlSelfClosingAllowingStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1026;
+using ValreRex.Xml.Dialects.File_DO_IP_ACTIVATION_LINE_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5566;
+using ValreRex.Xml.Dialects.File_DO_IP_CONFIG;
 using System;
 using System.Collections.Generic;
 namespace ValreRex.ASLL

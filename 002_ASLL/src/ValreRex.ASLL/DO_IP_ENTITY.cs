@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5565;
+using ValreRex.Xml.Dialects.File_DO_IP_ENTITY;
 using System;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlTextReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2146;
+using ValreRex.Xml.Dialects.File_DO_IP_GID_NEEDS;
 using System;
 using System.Diagnostics;
 using System.Threading;

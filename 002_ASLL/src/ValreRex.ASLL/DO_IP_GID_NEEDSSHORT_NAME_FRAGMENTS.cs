@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1027;
+using ValreRex.Xml.Dialects.File_DO_IP_GID_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 #if !MONOGAME && !UNITY
 using ValreRex.Xml.Helper;

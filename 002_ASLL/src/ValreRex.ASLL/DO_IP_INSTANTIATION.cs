@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1028;
+using ValreRex.Xml.Dialects.File_DO_IP_INSTANTIATION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2697;
+using ValreRex.Xml.Dialects.File_DO_IP_INSTANTIATIONNETWORK_INTERFACES;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2698;
+using ValreRex.Xml.Dialects.File_DO_IP_INSTANTIATIONREQUEST_CONFIGURATIONS;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2699;
+using ValreRex.Xml.Dialects.File_DO_IP_INSTANTIATIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 

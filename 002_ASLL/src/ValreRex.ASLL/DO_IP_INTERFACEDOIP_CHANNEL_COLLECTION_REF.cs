@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4030;
+using ValreRex.Xml.Dialects.File_DO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2933;
+using ValreRex.Xml.Dialects.File_DO_IP_INTERFACEDOIP_CONNECTION_REFSDOIP_CONNECTION_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4031;
+using ValreRex.Xml.Dialects.File_DO_IP_INTERFACEDO_IP_ROUTING_ACTIVATIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

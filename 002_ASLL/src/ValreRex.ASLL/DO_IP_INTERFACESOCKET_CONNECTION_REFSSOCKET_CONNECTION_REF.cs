@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F194;
+using ValreRex.Xml.Dialects.File_DO_IP_INTERFACESOCKET_CONNECTION_REFSSOCKET_CONNECTION_REF;
 #pragma warning disable CA1825 // Avoid zero-length array allocations
 using System;
 using System.Collections.Generic;

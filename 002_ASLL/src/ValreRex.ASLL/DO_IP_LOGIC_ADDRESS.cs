@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1029;
+using ValreRex.Xml.Dialects.File_DO_IP_LOGIC_ADDRESS;
 // GENERATED FILE, DO NOT MODIFY!!
 using System;
 using System.Text;

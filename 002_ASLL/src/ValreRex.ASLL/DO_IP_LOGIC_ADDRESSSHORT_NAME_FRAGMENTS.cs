@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3170;
+using ValreRex.Xml.Dialects.File_DO_IP_LOGIC_ADDRESSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

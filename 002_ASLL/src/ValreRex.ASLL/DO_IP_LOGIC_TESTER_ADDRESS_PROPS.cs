@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F440;
+using ValreRex.Xml.Dialects.File_DO_IP_LOGIC_TESTER_ADDRESS_PROPS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

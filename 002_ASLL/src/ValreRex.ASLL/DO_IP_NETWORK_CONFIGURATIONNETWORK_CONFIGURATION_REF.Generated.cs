@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4845;
+using ValreRex.Xml.Dialects.File_DO_IP_NETWORK_CONFIGURATIONNETWORK_CONFIGURATION_REF_Generated;
 using System;
 using System.Runtime.CompilerServices;
 

@@ -1,5 +1,5 @@
 using Pars = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2913;
+using ValreRex.Xml.Dialects.File_DO_IP_POWER_MODE_STATUS_NEEDS;
     using System;
     using ValreRex.Xml.Helper;
 

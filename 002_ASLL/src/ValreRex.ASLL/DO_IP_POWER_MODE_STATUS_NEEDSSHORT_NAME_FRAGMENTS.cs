@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1185;
+using ValreRex.Xml.Dialects.File_DO_IP_POWER_MODE_STATUS_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

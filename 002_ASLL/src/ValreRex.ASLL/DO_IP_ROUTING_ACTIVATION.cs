@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4525;
+using ValreRex.Xml.Dialects.File_DO_IP_ROUTING_ACTIVATION;
 namespace ValreRex.ASLL
 {
     using d.h;

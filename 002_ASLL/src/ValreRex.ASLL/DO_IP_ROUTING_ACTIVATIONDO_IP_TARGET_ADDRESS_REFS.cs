@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3560;
+using ValreRex.Xml.Dialects.File_DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS;
 using System.Collections.Generic;
 
 

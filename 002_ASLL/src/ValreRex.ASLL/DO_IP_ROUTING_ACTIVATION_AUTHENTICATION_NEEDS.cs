@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5510;
+using ValreRex.Xml.Dialects.File_DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ContextWithXsi_NamespaceSupport = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1030;
+using ValreRex.Xml.Dialects.File_DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

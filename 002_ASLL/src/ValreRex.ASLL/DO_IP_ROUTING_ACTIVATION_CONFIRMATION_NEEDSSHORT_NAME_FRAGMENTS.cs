@@ -1,5 +1,5 @@
 using XmlInStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4844;
+using ValreRex.Xml.Dialects.File_DO_IP_ROUTING_ACTIVATION_CONFIRMATION_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2033;
+using ValreRex.Xml.Dialects.File_DO_IP_TP_CONFIG;
 // This Class 'DO_IP_TP_CONFIG'
 // was derived from XML [schema] element DO-IP-TP-CONFIG
 // using XmlClassMapper generation template 'V2004_CS'.

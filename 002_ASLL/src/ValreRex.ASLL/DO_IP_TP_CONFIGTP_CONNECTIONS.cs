@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2234;
+using ValreRex.Xml.Dialects.File_DO_IP_TP_CONFIGTP_CONNECTIONS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F547;
+using ValreRex.Xml.Dialects.File_DO_IP_TP_CONNECTIONTP_SDU_REF;
 
 using ValreRex.Xml.Helper;
 

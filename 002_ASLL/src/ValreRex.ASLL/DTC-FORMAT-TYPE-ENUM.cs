@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3431;
+using ValreRex.Xml.Dialects.File_DTC_FORMAT_TYPE_ENUM;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ARXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1031;
+using ValreRex.Xml.Dialects.File_DTC_KIND_ENUM;
 using System.Linq;
 using ValreRex.Xml.Helper;
 #pragma warning disable

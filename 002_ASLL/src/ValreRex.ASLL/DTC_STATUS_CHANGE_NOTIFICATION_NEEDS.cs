@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1032;
+using ValreRex.Xml.Dialects.File_DTC_STATUS_CHANGE_NOTIFICATION_NEEDS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using NextTagScannerReference = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5482;
+using ValreRex.Xml.Dialects.File_DTC_STATUS_CHANGE_NOTIFICATION_NEEDSAUDIENCES;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2279;
+using ValreRex.Xml.Dialects.File_DYNAMIC_PART;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1033;
+using ValreRex.Xml.Dialects.File_DYNAMIC_PARTDYNAMIC_PART_ALTERNATIVES;
 using System.Collections.Generic;
 using System.Xml;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1034;
+using ValreRex.Xml.Dialects.File_DYNAMIC_PARTSEGMENT_POSITIONS;
 using System.Collections.Generic;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5447;
+using ValreRex.Xml.Dialects.File_DYNAMIC_PART_ALTERNATIVE;
 using d.h;
 using ValreRex.Xml.Helper;
 

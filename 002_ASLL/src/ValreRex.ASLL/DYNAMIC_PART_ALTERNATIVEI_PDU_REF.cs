@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2280;
+using ValreRex.Xml.Dialects.File_DYNAMIC_PART_ALTERNATIVEI_PDU_REF;
 using System;
 
 using ValreRex.Xml.Helper;

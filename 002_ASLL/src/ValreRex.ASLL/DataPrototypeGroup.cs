@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F455;
+using ValreRex.Xml.Dialects.File_DataPrototypeGroup;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F317;
+using ValreRex.Xml.Dialects.File_DataPrototypeMappingSubElementMappings;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F318;
+using ValreRex.Xml.Dialects.File_DataPrototypeMappingTextTableMappings;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

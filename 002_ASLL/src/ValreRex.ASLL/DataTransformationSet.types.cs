@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4461;
+using ValreRex.Xml.Dialects.File_DataTransformationSet_types;
 namespace ValreRex.ASLL
 {
     using System.Linq;

@@ -1,5 +1,5 @@
 using XmlScanTextReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2242;
+using ValreRex.Xml.Dialects.File_Data_Dump_Entryassigned_lin_slave_config_ref;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanTextReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2243;
+using ValreRex.Xml.Dialects.File_Data_Dump_Entrybyte_values;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlMarkupScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5636;
+using ValreRex.Xml.Dialects.File_DelegationSwConnectorshortNameFragments;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4544;
+using ValreRex.Xml.Dialects.File_DiagnosticConnectionFunctionalRequestRefs;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

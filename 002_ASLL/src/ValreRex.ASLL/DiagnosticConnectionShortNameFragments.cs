@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4545;
+using ValreRex.Xml.Dialects.File_DiagnosticConnectionShortNameFragments;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

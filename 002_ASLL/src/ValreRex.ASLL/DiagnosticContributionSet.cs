@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2991;
+using ValreRex.Xml.Dialects.File_DiagnosticContributionSet;
 using System.Runtime.CompilerServices; // [MethodImpl(MethodImplOptions.AggressiveInlining)]
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1048;
+using ValreRex.Xml.Dialects.File_DiagnosticDataTransferClass;
 using System;
 
 using ValreRex.Xml.Helper;

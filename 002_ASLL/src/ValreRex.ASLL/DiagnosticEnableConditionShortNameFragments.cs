@@ -1,5 +1,5 @@
 using XmlCursor = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4079;
+using ValreRex.Xml.Dialects.File_DiagnosticEnableConditionShortNameFragments;
 namespace ValreRex.ASLL{
     using System;
     using System.Collections.Generic;

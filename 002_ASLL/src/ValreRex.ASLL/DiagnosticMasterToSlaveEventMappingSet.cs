@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1049;
+using ValreRex.Xml.Dialects.File_DiagnosticMasterToSlaveEventMappingSet;
 using System;
 using ValreRex.Xml.Helper;
 

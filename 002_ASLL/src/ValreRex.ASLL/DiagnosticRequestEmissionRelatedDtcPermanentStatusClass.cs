@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1901;
+using ValreRex.Xml.Dialects.File_DiagnosticRequestEmissionRelatedDtcPermanentStatusClass;
 namespace ValreRex.ASLL {
     using System.Xml;
     using System.Xml.Serialization;

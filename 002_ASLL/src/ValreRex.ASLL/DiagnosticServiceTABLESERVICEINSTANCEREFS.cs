@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2773;
+using ValreRex.Xml.Dialects.File_DiagnosticServiceTABLESERVICEINSTANCEREFS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

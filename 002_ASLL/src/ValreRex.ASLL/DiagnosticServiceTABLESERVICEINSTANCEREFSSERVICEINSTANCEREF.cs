@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2774;
+using ValreRex.Xml.Dialects.File_DiagnosticServiceTABLESERVICEINSTANCEREFSSERVICEINSTANCEREF;
 using System;
 using System.Xml;
 using System.Xml.Schema;

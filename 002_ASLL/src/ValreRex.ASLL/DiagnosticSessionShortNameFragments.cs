@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F522;
+using ValreRex.Xml.Dialects.File_DiagnosticSessionShortNameFragments;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F6;
+using ValreRex.Xml.Dialects.File_DoIpRoutingActivationConfirmationNeeds;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1054;
+using ValreRex.Xml.Dialects.File_E_2_E_PROFILE_CONFIGURATIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF;
 using System;
 using Type = System.Type;
 // ReSharper disable InconsistentNaming

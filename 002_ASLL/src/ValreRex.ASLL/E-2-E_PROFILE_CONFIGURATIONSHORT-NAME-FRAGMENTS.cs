@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1055;
+using ValreRex.Xml.Dialects.File_E_2_E_PROFILE_CONFIGURATIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using Type = System.Type;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2992;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCE_ASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using A = ValreRex.ASLL;

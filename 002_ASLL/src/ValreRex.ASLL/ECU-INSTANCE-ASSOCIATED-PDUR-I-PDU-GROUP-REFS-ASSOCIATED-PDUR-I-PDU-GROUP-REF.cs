@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2993;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCE_ASSOCIATED_PDUR_I_PDU_GROUP_REFS_ASSOCIATED_PDUR_I_PDU_GROUP_REF;
 using ValreRex.Xml.Helper;
 using A = ValreRex.ASLL;
 namespace ValreRex.ASLL

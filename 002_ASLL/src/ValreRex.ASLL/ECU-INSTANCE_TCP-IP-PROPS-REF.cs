@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1056;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCE_TCP_IP_PROPS_REF;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1057;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCE_TP_ADDRESS_REF_STP_ADDRESS_REF;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F268;
+using ValreRex.Xml.Dialects.File_ECU_PARTITION;
 namespace ValreRex.ASLL {
 	using System;
 	using System.Xml;

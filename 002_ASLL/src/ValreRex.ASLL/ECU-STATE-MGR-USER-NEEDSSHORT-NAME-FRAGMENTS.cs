@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1058;
+using ValreRex.Xml.Dialects.File_ECU_STATE_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

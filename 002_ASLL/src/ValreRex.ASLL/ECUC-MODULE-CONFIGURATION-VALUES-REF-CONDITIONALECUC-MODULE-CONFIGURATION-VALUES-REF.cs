@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1122;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONALECUC_MODULE_CONFIGURATION_VALUES_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2293;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_DEFECUC_VALIDATION_CONDS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2294;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_DEFRELATED_TRACE_ITEM_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1060;
+using ValreRex.Xml.Dialects.File_ECUC_MULTILINE_STRING_PARAM_DEF_Ext;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

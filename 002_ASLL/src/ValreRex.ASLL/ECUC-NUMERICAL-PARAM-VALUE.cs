@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4996;
+using ValreRex.Xml.Dialects.File_ECUC_NUMERICAL_PARAM_VALUE;
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;

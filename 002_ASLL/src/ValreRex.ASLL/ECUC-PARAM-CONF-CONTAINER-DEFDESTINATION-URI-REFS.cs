@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3596;
+using ValreRex.Xml.Dialects.File_ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFS;
 using cstr = System.String;
 using sb = ValreRex.Xml.Helper;
 using ae = System.Collections.Generic;

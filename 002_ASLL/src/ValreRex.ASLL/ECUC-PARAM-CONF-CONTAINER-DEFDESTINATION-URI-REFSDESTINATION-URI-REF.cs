@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3597;
+using ValreRex.Xml.Dialects.File_ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF;
 using cstr = System.String;
 using sb = ValreRex.Xml.Helper;
 using ae = System.Collections.Generic;

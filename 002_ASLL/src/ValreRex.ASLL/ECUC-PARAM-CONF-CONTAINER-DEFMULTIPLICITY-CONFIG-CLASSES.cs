@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3598;
+using ValreRex.Xml.Dialects.File_ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES;
 using cstr = System.String;
 using sb = ValreRex.Xml.Helper;
 using ae = System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4388;
+using ValreRex.Xml.Dialects.File_ECUC_URI_REFERENCE_DEF;
 using System;
 
 namespace ValreRex.ASLL

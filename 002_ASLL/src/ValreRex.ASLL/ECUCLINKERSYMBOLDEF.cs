@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3288;
+using ValreRex.Xml.Dialects.File_ECUCLINKERSYMBOLDEF;
 namespace ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5405;
+using ValreRex.Xml.Dialects.File_ECUC_ADD_INFO_PARAM_DEF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5245;
+using ValreRex.Xml.Dialects.File_ECUC_ADD_INFO_PARAM_DEFSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

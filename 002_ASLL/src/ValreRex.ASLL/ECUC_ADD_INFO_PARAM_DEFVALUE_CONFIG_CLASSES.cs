@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3351;
+using ValreRex.Xml.Dialects.File_ECUC_ADD_INFO_PARAM_DEFVALUE_CONFIG_CLASSES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

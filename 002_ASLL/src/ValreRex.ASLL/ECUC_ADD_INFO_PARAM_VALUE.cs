@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5138;
+using ValreRex.Xml.Dialects.File_ECUC_ADD_INFO_PARAM_VALUE;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 using ___xml = global::Native.XmlStreamScanner;

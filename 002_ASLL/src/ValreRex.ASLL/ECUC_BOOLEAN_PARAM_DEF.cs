@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2784;
+using ValreRex.Xml.Dialects.File_ECUC_BOOLEAN_PARAM_DEF;
 namespace ValreRex.ASLL
 {
   public partial class ECUC_BOOLEAN_PARAM_DEF : ValreRex.ASLL.ARIdentifiable

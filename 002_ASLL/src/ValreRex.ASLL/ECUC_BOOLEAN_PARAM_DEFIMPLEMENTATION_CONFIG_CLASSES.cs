@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1059;
+using ValreRex.Xml.Dialects.File_ECUC_BOOLEAN_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5334;
+using ValreRex.Xml.Dialects.File_ECUC_CHOICE_CONTAINER_DEF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3907;
+using ValreRex.Xml.Dialects.File_ECUC_CHOICE_CONTAINER_DEFCHOICES;
 namespace ValreRex.ASLL {
     public partial class ECUC_CHOICE_CONTAINER_DEFCHOICES{
         protected System.Collections.Generic.List<ECUC_PARAM_CONF_CONTAINER_DEF>  m_ECUC_PARAM_CONF_CONTAINER_DEF;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F161;
+using ValreRex.Xml.Dialects.File_ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F160;
+using ValreRex.Xml.Dialects.File_ECUC_CHOICE_CONTAINER_DEFDESTINATION_URI_REFSDESTINATION_URI_REF;
 using System;
 using ValreRex.Xml.Helper;
 

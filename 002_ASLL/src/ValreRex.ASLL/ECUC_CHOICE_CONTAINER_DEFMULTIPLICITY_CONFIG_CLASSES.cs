@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F162;
+using ValreRex.Xml.Dialects.File_ECUC_CHOICE_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F352;
+using ValreRex.Xml.Dialects.File_ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public partial class ECUC_CHOICE_CONTAINER_DEFSHORT_NAME_FRAGMENTS

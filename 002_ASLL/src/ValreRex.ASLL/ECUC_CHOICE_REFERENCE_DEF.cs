@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1062;
+using ValreRex.Xml.Dialects.File_ECUC_CHOICE_REFERENCE_DEF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

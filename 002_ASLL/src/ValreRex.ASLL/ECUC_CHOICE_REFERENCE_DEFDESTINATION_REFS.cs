@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1063;
+using ValreRex.Xml.Dialects.File_ECUC_CHOICE_REFERENCE_DEFDESTINATION_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1064;
+using ValreRex.Xml.Dialects.File_ECUC_CHOICE_REFERENCE_DEFDESTINATION_REFSDESTINATION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL { 

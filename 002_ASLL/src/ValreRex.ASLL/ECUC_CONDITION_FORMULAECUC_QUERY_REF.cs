@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4865;
+using ValreRex.Xml.Dialects.File_ECUC_CONDITION_FORMULAECUC_QUERY_REF;
 using System;
 using ValreRex.Xml.Helper;
 

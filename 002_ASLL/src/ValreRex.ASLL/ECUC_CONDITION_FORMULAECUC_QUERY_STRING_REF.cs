@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1065;
+using ValreRex.Xml.Dialects.File_ECUC_CONDITION_FORMULAECUC_QUERY_STRING_REF;
 using System;
 using ValreRex.Xml.Helper;
 

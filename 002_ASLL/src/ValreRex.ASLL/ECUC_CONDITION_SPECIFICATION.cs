@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3895;
+using ValreRex.Xml.Dialects.File_ECUC_CONDITION_SPECIFICATION;
 using ValreRex.Xml.Helper;
 using d.h;
 

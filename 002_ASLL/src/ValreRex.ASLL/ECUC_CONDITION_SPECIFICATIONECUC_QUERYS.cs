@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2469;
+using ValreRex.Xml.Dialects.File_ECUC_CONDITION_SPECIFICATIONECUC_QUERYS;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4080;
+using ValreRex.Xml.Dialects.File_ECUC_CONFIGURATION_CLASS_AFFECTION;
 using System;
 using ValreRex.Xml.Helper;
 

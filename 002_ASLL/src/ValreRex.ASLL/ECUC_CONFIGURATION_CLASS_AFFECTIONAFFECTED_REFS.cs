@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4081;
+using ValreRex.Xml.Dialects.File_ECUC_CONFIGURATION_CLASS_AFFECTIONAFFECTED_REFS;
 using System;
 using System.Collections.Generic;
 // using Protection.Runtime;

@@ -1,5 +1,5 @@
 using ARXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1066;
+using ValreRex.Xml.Dialects.File_ECUC_CONFIGURATION_CLASS_ENUM;
 using System.Linq;
 using ValreRex.Xml.Helper;
 #pragma warning disable

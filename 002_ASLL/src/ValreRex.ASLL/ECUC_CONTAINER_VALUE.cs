@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4597;
+using ValreRex.Xml.Dialects.File_ECUC_CONTAINER_VALUE;
 using System.Diagnostics;
 using System.Linq;
 using ValreRex.Xml;

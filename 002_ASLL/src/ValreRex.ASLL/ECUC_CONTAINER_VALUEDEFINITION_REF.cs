@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3984;
+using ValreRex.Xml.Dialects.File_ECUC_CONTAINER_VALUEDEFINITION_REF;
 namespace ValreRex.ASLL
 {
     using System;

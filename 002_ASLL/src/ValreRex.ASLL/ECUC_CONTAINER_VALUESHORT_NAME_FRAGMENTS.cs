@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4082;
+using ValreRex.Xml.Dialects.File_ECUC_CONTAINER_VALUESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5133;
+using ValreRex.Xml.Dialects.File_ECUC_CONTAINER_VALUESUB_CONTAINERS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

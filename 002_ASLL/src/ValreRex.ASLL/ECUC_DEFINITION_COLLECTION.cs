@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1067;
+using ValreRex.Xml.Dialects.File_ECUC_DEFINITION_COLLECTION;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

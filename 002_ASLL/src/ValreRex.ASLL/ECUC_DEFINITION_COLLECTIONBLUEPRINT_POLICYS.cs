@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2782;
+using ValreRex.Xml.Dialects.File_ECUC_DEFINITION_COLLECTIONBLUEPRINT_POLICYS;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;

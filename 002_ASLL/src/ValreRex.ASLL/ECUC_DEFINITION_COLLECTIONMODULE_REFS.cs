@@ -1,5 +1,5 @@
 using XmlTagsScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F526;
+using ValreRex.Xml.Dialects.File_ECUC_DEFINITION_COLLECTIONMODULE_REFS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlTagsScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F525;
+using ValreRex.Xml.Dialects.File_ECUC_DEFINITION_COLLECTIONMODULE_REFSMODULE_REF;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2783;
+using ValreRex.Xml.Dialects.File_ECUC_DEFINITION_COLLECTIONSHORT_NAME_FRAGMENTS;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;

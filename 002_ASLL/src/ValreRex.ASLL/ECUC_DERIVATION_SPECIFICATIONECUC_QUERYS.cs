@@ -1,5 +1,5 @@
 using RdXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5033;
+using ValreRex.Xml.Dialects.File_ECUC_DERIVATION_SPECIFICATIONECUC_QUERYS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1068;
+using ValreRex.Xml.Dialects.File_ECUC_DESTINATION_URI_DEF;
 using ValreRex;
 using ValreRex.Xml.Helper;
 

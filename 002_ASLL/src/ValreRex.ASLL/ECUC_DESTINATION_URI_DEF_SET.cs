@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3771;
+using ValreRex.Xml.Dialects.File_ECUC_DESTINATION_URI_DEF_SET;
 namespace ValreRex.ASLL
 {
     using System;

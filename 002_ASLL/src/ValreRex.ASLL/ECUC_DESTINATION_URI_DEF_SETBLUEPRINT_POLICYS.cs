@@ -1,5 +1,5 @@
 using XmlSupplier = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2785;
+using ValreRex.Xml.Dialects.File_ECUC_DESTINATION_URI_DEF_SETBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1069;
+using ValreRex.Xml.Dialects.File_ECUC_DESTINATION_URI_DEF_SETDESTINATION_URI_DEFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1070;
+using ValreRex.Xml.Dialects.File_ECUC_DESTINATION_URI_POLICY;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1071;
+using ValreRex.Xml.Dialects.File_ECUC_DESTINATION_URI_POLICYCONTAINERS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3905;
+using ValreRex.Xml.Dialects.File_ECUC_DESTINATION_URI_POLICYPARAMETERS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2787;
+using ValreRex.Xml.Dialects.File_ECUC_DESTINATION_URI_POLICYREFERENCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F488;
+using ValreRex.Xml.Dialects.File_ECUC_ENUMERATION_LITERAL_DEF;
 using System;
 using ValreRex.Xml.Helper;
 

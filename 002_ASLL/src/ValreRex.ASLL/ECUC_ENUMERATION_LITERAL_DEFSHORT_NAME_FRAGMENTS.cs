@@ -1,5 +1,5 @@
 using ScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1072;
+using ValreRex.Xml.Dialects.File_ECUC_ENUMERATION_LITERAL_DEFSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F873;
+using ValreRex.Xml.Dialects.File_ECUC_ENUMERATION_PARAM_DEF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1431;
+using ValreRex.Xml.Dialects.File_ECUC_ENUMERATION_PARAM_DEFECUC_VALIDATION_CONDS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

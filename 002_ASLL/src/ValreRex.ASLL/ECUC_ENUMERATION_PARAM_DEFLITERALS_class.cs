@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4242;
+using ValreRex.Xml.Dialects.File_ECUC_ENUMERATION_PARAM_DEFLITERALS_class;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1432;
+using ValreRex.Xml.Dialects.File_ECUC_ENUMERATION_PARAM_DEFRELATED_TRACE_ITEM_REF;
 using ValreRex.Xml.Helper;
 
 using XML = ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3358;
+using ValreRex.Xml.Dialects.File_ECUC_ENUMERATION_PARAM_DEFVALUE_CONFIG_CLASSES;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5486;
+using ValreRex.Xml.Dialects.File_ECUC_FLOAT_PARAM_DEFECUC_VALIDATION_CONDS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;

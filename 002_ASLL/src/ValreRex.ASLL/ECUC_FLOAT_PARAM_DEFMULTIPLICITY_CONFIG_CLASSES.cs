@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F725;
+using ValreRex.Xml.Dialects.File_ECUC_FLOAT_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES;
 using System;
 using System.Collections.Generic;
 using System.IO;

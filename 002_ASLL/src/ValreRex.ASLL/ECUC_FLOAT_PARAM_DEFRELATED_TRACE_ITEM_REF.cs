@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5487;
+using ValreRex.Xml.Dialects.File_ECUC_FLOAT_PARAM_DEFRELATED_TRACE_ITEM_REF;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

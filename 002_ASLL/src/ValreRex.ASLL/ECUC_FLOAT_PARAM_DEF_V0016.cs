@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4083;
+using ValreRex.Xml.Dialects.File_ECUC_FLOAT_PARAM_DEF_V0016;
 using System.IO;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1871;
+using ValreRex.Xml.Dialects.File_ECUC_FOREIGN_REFERENCE_DEF;
 namespace ValreRex.ASLL
 {
     #region USING DIRECTIVES

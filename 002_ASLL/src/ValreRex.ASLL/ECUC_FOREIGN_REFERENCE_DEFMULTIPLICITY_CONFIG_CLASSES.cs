@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1829;
+using ValreRex.Xml.Dialects.File_ECUC_FOREIGN_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F871;
+using ValreRex.Xml.Dialects.File_ECUC_FOREIGN_REFERENCE_DEFRELATED_TRACE_ITEM_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

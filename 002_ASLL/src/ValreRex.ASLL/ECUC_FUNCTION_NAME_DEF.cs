@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1073;
+using ValreRex.Xml.Dialects.File_ECUC_FUNCTION_NAME_DEF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3699;
+using ValreRex.Xml.Dialects.File_ECUC_FUNCTION_NAME_DEFECUC_FUNCTION_NAME_DEF_VARIANTS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2970;
+using ValreRex.Xml.Dialects.File_ECUC_FUNCTION_NAME_DEFIMPLEMENTATION_CONFIG_CLASSES;
 using System;
 using System.Collections;
 using System.Collections.Generic;

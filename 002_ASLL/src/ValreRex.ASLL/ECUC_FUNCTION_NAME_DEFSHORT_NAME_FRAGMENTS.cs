@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5023;
+using ValreRex.Xml.Dialects.File_ECUC_FUNCTION_NAME_DEFSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1074;
+using ValreRex.Xml.Dialects.File_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS;
 using ValreRex.Toolbox.DevTools;
 using System;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F412;
+using ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEF;
 using System;
 using ValreRex.Xml.Helper;
 

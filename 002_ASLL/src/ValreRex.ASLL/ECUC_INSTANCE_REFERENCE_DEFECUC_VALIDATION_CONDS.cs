@@ -1,5 +1,5 @@
 using XmlMstReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5553;
+using ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,7 +1,7 @@
 using XmlMstReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5552;
-using static ValreRex.Xml.Dialects.F5552.LabelTables;
-using XmlToException = global::ValreRex.Xml.Dialects.F5553.XmlToException;
+using ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF;
+using static ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF.LabelTables;
+using XmlToException = global::ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS.XmlToException;
 namespace ValreRex.ASLL
 {
     using System;

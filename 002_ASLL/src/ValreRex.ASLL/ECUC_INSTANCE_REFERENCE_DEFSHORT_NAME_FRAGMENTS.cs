@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1075;
+using ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS;
 using ValreRex.Toolbox.DevTools;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using ScanXmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4850;
+using ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFVALUE_CONFIG_CLASSES_C_dn;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2788;
+using ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_VALUE;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 

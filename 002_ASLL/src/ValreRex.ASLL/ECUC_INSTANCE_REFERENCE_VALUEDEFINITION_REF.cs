@@ -1,5 +1,5 @@
 using ARXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3781;
+using ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_VALUEDEFINITION_REF;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4277;
+using ValreRex.Xml.Dialects.File_ECUC_INTEGER_PARAM_DEF_vit_x64;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1076;
+using ValreRex.Xml.Dialects.File_ECUC_INTEGER_PARAM_DEFECUC_VALIDATION_CONDS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

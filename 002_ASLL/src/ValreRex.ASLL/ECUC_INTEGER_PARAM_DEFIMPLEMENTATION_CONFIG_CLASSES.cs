@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1077;
+using ValreRex.Xml.Dialects.File_ECUC_INTEGER_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

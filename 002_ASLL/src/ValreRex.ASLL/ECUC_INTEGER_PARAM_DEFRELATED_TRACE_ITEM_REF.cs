@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1078;
+using ValreRex.Xml.Dialects.File_ECUC_INTEGER_PARAM_DEFRELATED_TRACE_ITEM_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2789;
+using ValreRex.Xml.Dialects.File_ECUC_INTEGER_PARAM_DEFSHORT_NAME_FRAGMENTS;
 using XmlHelper = ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

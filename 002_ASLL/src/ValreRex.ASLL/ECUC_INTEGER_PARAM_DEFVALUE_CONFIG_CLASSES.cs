@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5564;
+using ValreRex.Xml.Dialects.File_ECUC_INTEGER_PARAM_DEFVALUE_CONFIG_CLASSES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

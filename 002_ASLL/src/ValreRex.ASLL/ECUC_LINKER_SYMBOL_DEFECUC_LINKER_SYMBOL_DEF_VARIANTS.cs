@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4271;
+using ValreRex.Xml.Dialects.File_ECUC_LINKER_SYMBOL_DEFECUC_LINKER_SYMBOL_DEF_VARIANTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4571;
+using ValreRex.Xml.Dialects.File_ECUC_LINKER_SYMBOL_DEFECUC_VALIDATION_CONDS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

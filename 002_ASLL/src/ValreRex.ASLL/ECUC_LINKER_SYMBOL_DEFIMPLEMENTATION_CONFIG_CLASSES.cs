@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1080;
+using ValreRex.Xml.Dialects.File_ECUC_LINKER_SYMBOL_DEFIMPLEMENTATION_CONFIG_CLASSES;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

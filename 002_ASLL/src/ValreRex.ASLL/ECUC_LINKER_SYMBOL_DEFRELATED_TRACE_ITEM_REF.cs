@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4572;
+using ValreRex.Xml.Dialects.File_ECUC_LINKER_SYMBOL_DEFRELATED_TRACE_ITEM_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

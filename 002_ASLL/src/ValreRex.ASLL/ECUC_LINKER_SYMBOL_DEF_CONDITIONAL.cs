@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3123;
+using ValreRex.Xml.Dialects.File_ECUC_LINKER_SYMBOL_DEF_CONDITIONAL;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3299;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_CONFIGURATION_VALUES;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3173;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

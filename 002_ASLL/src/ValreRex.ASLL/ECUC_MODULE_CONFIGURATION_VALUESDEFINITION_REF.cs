@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5009;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_CONFIGURATION_VALUESDEFINITION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

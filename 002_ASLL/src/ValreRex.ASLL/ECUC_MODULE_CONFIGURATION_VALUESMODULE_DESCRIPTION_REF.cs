@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3172;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_CONFIGURATION_VALUESMODULE_DESCRIPTION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3225;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_CONFIGURATION_VALUESSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

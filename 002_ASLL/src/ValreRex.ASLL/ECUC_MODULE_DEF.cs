@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F47;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_DEF;
 namespace ValreRex.ASLL
 {
 

@@ -1,5 +1,5 @@
 using XmlString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2723;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_DEFBLUEPRINT_POLICYS;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1083;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_DEFCONTAINERS;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 

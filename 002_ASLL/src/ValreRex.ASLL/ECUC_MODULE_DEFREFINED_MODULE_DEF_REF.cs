@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4221;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_DEFREFINED_MODULE_DEF_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2714;
+using ValreRex.Xml.Dialects.File_ECUC_MODULE_DEFSHORT_NAME_FRAGMENTS;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

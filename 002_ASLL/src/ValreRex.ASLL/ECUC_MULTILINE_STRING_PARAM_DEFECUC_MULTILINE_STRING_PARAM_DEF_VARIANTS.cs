@@ -1,5 +1,5 @@
 using StreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1837;
+using ValreRex.Xml.Dialects.File_ECUC_MULTILINE_STRING_PARAM_DEFECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS;
 using System;
 using System.Collections.Generic;
 

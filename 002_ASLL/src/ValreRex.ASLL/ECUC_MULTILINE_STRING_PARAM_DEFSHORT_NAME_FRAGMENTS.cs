@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5134;
+using ValreRex.Xml.Dialects.File_ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
 	public partial class ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS {
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

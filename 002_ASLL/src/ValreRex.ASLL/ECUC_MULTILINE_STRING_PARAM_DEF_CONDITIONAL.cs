@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2766;
+using ValreRex.Xml.Dialects.File_ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

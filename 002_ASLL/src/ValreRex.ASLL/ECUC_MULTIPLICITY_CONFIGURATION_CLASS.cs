@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2148;
+using ValreRex.Xml.Dialects.File_ECUC_MULTIPLICITY_CONFIGURATION_CLASS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2147;
+using ValreRex.Xml.Dialects.File_ECUC_NUMERICAL_PARAM_VALUEDEFINITION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F353;
+using ValreRex.Xml.Dialects.File_ECUC_PARAMETER_DERIVATION_FORMULA;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

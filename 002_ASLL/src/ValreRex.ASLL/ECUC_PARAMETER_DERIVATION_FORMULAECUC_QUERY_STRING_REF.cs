@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4390;
+using ValreRex.Xml.Dialects.File_ECUC_PARAMETER_DERIVATION_FORMULAECUC_QUERY_STRING_REF;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 #pragma warning disable 1591

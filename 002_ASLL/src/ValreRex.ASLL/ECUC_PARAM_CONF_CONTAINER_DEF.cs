@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5351;
+using ValreRex.Xml.Dialects.File_ECUC_PARAM_CONF_CONTAINER_DEF;
 using System;
 using ValreRex.Xml.Helper;
 // ReSharper disable CheckNamespace

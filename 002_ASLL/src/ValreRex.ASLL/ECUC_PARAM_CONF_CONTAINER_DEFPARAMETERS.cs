@@ -1,5 +1,5 @@
 using XmlInt = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4084;
+using ValreRex.Xml.Dialects.File_ECUC_PARAM_CONF_CONTAINER_DEFPARAMETERS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

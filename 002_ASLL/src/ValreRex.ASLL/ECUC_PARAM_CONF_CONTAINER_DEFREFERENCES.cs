@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1320;
+using ValreRex.Xml.Dialects.File_ECUC_PARAM_CONF_CONTAINER_DEFREFERENCES;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

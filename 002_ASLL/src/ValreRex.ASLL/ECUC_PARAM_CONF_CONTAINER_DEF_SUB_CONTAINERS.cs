@@ -1,5 +1,5 @@
 using CXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1084;
+using ValreRex.Xml.Dialects.File_ECUC_PARAM_CONF_CONTAINER_DEF_SUB_CONTAINERS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

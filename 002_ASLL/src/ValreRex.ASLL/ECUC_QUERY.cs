@@ -1,6 +1,6 @@
 using IntPtr = nint;
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1085;
+using ValreRex.Xml.Dialects.File_ECUC_QUERY;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScannerBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2721;
+using ValreRex.Xml.Dialects.File_ECUC_QUERY_EXPRESSION;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5123;
+using ValreRex.Xml.Dialects.File_ECUC_QUERY_EXPRESSIONCONFIG_ELEMENT_DEF_GLOBAL_REF;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;

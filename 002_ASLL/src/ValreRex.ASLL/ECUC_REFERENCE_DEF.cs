@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3391;
+using ValreRex.Xml.Dialects.File_ECUC_REFERENCE_DEF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3021;
+using ValreRex.Xml.Dialects.File_ECUC_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3022;
+using ValreRex.Xml.Dialects.File_ECUC_REFERENCE_DEFRELATED_TRACE_ITEM_REF;
 using System;
 using ValreRex.Xml.Helper;
 

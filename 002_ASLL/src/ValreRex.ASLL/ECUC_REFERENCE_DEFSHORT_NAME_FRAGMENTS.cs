@@ -1,5 +1,5 @@
 using XmlScannerBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2722;
+using ValreRex.Xml.Dialects.File_ECUC_REFERENCE_DEFSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

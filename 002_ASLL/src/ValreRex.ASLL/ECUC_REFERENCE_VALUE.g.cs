@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4984;
+using ValreRex.Xml.Dialects.File_ECUC_REFERENCE_VALUE_g;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

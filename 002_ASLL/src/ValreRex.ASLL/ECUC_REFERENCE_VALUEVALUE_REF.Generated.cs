@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3969;
+using ValreRex.Xml.Dialects.File_ECUC_REFERENCE_VALUEVALUE_REF_Generated;
 using System;
 using System.Linq;
 using System.Xml.Serialization;

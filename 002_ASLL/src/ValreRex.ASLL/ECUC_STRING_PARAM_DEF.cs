@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4085;
+using ValreRex.Xml.Dialects.File_ECUC_STRING_PARAM_DEF;
 using System;
 using System.Runtime;
 

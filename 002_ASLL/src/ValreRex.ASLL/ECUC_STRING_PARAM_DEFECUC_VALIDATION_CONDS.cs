@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4043;
+using ValreRex.Xml.Dialects.File_ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

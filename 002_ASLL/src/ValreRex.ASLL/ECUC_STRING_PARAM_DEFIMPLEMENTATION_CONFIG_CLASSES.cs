@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4044;
+using ValreRex.Xml.Dialects.File_ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4045;
+using ValreRex.Xml.Dialects.File_ECUC_STRING_PARAM_DEFRELATED_TRACE_ITEM_REF;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ARContainer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1826;
+using ValreRex.Xml.Dialects.File_ECUC_FUNCTION_NAME_DEF_CONDITIONAL_And_ECUC_STRING_PARAM_DEF_CONDITIONAL;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3806;
+using ValreRex.Xml.Dialects.File_ECUC_SYMBOLIC_NAME_REFERENCE_DEF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using ARXmlClassHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3118;
+using ValreRex.Xml.Dialects.File_ECUC_SYMBOLIC_NAME_REFERENCE_DEFDESTINATION_REF;
 using ValreRex.Xml.Helper;
 
 

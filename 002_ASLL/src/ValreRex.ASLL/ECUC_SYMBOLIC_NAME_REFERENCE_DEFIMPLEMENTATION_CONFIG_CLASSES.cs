@@ -1,5 +1,5 @@
 using IS = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3989;
+using ValreRex.Xml.Dialects.File_ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

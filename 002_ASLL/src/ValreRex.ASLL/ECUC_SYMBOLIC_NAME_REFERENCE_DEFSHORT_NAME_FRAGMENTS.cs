@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1201;
+using ValreRex.Xml.Dialects.File_ECUC_SYMBOLIC_NAME_REFERENCE_DEFSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     
     

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5035;
+using ValreRex.Xml.Dialects.File_ECUC_TEXTUAL_PARAM_VALUE;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1872;
+using ValreRex.Xml.Dialects.File_ECUC_URI_REFERENCE_DEFDESTINATION_URI_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3906;
+using ValreRex.Xml.Dialects.File_ECUC_URI_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

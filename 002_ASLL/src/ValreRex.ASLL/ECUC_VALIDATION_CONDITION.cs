@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3996;
+using ValreRex.Xml.Dialects.File_ECUC_VALIDATION_CONDITION;
 using System;
 using ValreRex.Xml.Helper;
 

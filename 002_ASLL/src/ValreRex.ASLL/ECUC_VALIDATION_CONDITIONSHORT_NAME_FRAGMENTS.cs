@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4087;
+using ValreRex.Xml.Dialects.File_ECUC_VALIDATION_CONDITIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F354;
+using ValreRex.Xml.Dialects.File_ECUC_VALUE_COLLECTION;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

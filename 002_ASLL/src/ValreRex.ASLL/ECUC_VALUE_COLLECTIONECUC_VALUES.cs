@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3924;
+using ValreRex.Xml.Dialects.File_ECUC_VALUE_COLLECTIONECUC_VALUES;
 using System;
 using ValreRex.ASLL;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3925;
+using ValreRex.Xml.Dialects.File_ECUC_VALUE_COLLECTIONECU_EXTRACT_REF;
 using System;
 using ValreRex.ASLL;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3921;
+using ValreRex.Xml.Dialects.File_ECUC_VALUE_COLLECTIONSHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.ASLL;
 

@@ -1,5 +1,5 @@
 using XmlSpan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F355;
+using ValreRex.Xml.Dialects.File_ECUC_VALUE_CONFIGURATION_CLASS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2791;
+using ValreRex.Xml.Dialects.File_ECU_ABSTRACTION_SW_COMPONENT_TYPE;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Toolbox;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5524;
+using ValreRex.Xml.Dialects.File_ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS;
 namespace ValreRex.ASLL
 {
 	public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEHARDWARE_ELEMENT_REFS 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5526;
+using ValreRex.Xml.Dialects.File_ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS;
 namespace ValreRex.ASLL
 {
 	public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5420;
+using ValreRex.Xml.Dialects.File_ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS;
 namespace ValreRex.ASLL
 {
   public partial class ECU_ABSTRACTION_SW_COMPONENT_TYPEPORT_GROUPS

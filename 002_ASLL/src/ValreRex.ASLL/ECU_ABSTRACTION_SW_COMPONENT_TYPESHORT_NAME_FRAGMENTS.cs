@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4837;
+using ValreRex.Xml.Dialects.File_ECU_ABSTRACTION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     //<SHORT-NAME-FRAGMENTS>

@@ -1,5 +1,5 @@
 using ScanJob = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3894;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCE;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

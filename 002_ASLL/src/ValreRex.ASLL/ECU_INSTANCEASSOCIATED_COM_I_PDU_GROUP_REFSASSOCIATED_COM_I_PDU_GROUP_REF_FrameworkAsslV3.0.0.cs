@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3248;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCEASSOCIATED_COM_I_PDU_GROUP_REFSASSOCIATED_COM_I_PDU_GROUP_REF_FrameworkAsslV3_0_0;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

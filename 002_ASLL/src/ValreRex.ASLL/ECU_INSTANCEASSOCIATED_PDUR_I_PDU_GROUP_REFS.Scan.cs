@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2396;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCEASSOCIATED_PDUR_I_PDU_GROUP_REFS_Scan;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2397;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCECAN_TP_ADDRESS_REFS_Scan;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2398;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCECAN_TP_ADDRESS_REFSCAN_TP_ADDRESS_REF_Scan;
 using System;
 using ValreRex.Xml.Helper;
 

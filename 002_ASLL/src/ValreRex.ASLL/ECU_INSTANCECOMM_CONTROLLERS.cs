@@ -1,5 +1,5 @@
 using XmlSource = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2306;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCECOMM_CONTROLLERS;
 using System.Xml;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlManager = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1086;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCEECU_INSTANCE_PROPSS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlManager = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1087;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCEPARTITIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3249;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCESHORT_NAME_FRAGMENTS_FrameworkAsslV3_0_0;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlManager = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1088;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCETCP_IP_ICMP_PROPS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3685;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCETP_ADDRESS_REFS;
 namespace ValreRex.ASLL
 {
 	/// <summary>

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4314;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCE_PROPS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

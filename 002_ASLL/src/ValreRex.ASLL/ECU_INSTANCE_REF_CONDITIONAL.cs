@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2151;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCE_REF_CONDITIONAL;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4315;
+using ValreRex.Xml.Dialects.File_ECU_INSTANCE_REF_CONDITIONALECU_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

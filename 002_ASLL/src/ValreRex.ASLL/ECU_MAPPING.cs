@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5485;
+using ValreRex.Xml.Dialects.File_ECU_MAPPING;
 using ValreRex.Xml.Helper;
 
 

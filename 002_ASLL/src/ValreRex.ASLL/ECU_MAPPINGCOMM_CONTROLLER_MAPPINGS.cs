@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2152;
+using ValreRex.Xml.Dialects.File_ECU_MAPPINGCOMM_CONTROLLER_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

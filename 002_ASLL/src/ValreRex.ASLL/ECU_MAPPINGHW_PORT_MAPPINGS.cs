@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3282;
+using ValreRex.Xml.Dialects.File_ECU_MAPPINGHW_PORT_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4088;
+using ValreRex.Xml.Dialects.File_ECU_PARTITIONSHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.Xml.Helper;
 

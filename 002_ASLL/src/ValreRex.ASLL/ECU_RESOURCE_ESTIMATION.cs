@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1916;
+using ValreRex.Xml.Dialects.File_ECU_RESOURCE_ESTIMATION;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1089;
+using ValreRex.Xml.Dialects.File_ECU_RESOURCE_ESTIMATIONECU_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 
 

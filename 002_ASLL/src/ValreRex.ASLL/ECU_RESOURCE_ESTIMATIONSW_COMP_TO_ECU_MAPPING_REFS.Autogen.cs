@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3845;
+using ValreRex.Xml.Dialects.File_ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS_Autogen;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

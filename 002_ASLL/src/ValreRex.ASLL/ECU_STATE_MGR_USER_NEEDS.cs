@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3581;
+using ValreRex.Xml.Dialects.File_ECU_STATE_MGR_USER_NEEDS;
  
 using ValreRex.Xml.Helper;
  

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5411;
+using ValreRex.Xml.Dialects.File_ECU_TIMING;
 namespace ValreRex.ASLL
 {
 	using System;

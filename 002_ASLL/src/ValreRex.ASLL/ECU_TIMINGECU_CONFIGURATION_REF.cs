@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2292;
+using ValreRex.Xml.Dialects.File_ECU_TIMINGECU_CONFIGURATION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

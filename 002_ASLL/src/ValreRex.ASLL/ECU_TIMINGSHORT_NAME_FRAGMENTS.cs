@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4266;
+using ValreRex.Xml.Dialects.File_ECU_TIMINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
   using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F83;
+using ValreRex.Xml.Dialects.File_ECU_TIMINGTIMING_DESCRIPTIONS;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using System.Xml.Schema;

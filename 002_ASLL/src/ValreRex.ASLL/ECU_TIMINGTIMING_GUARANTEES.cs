@@ -1,5 +1,5 @@
 using XmlMemScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F696;
+using ValreRex.Xml.Dialects.File_ECU_TIMINGTIMING_GUARANTEES;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2796;
+using ValreRex.Xml.Dialects.File_ECU_TIMINGTIMING_REQUIREMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4613;
+using ValreRex.Xml.Dialects.File_EMPHASIS_TEXT;
 using System.Xml.Schema;
 using System;
 using System.Xml.Serialization;

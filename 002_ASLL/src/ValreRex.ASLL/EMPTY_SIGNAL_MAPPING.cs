@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F226;
+using ValreRex.Xml.Dialects.File_EMPTY_SIGNAL_MAPPING;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

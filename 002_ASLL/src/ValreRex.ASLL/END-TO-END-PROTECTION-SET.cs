@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3023;
+using ValreRex.Xml.Dialects.File_END_TO_END_PROTECTION_SET;
 using ValreRex.Xml.Helper;
 using System;using System.Collections.Generic;
 namespace ValreRex.ASLL{public class END_TO_END_PROTECTION_SET:ARIdentifiable{protected END_TO_END_PROTECTION_SETSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;public

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F76;
+using ValreRex.Xml.Dialects.File_END2ENDEVENTPROTECTIONPROPSE2EPROFILECONFIGURATIONREF;
 namespace ValreRex.ASLL
 {
 	public partial class END_2_END_EVENT_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F77;
+using ValreRex.Xml.Dialects.File_END2ENDEVENTPROTECTIONPROPSEVENTREF;
 namespace ValreRex.ASLL
 {
 	public partial class END_2_END_EVENT_PROTECTION_PROPSEVENT_REF : ARRefBase

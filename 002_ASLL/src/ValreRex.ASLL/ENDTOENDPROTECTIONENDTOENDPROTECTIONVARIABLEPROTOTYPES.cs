@@ -1,5 +1,5 @@
 using XmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5370;
+using ValreRex.Xml.Dialects.File_ENDTOENDPROTECTIONENDTOENDPROTECTIONVARIABLEPROTOTYPES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

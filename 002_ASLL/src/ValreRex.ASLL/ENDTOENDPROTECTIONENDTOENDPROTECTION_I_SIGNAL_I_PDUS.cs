@@ -1,5 +1,5 @@
 using XmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5371;
+using ValreRex.Xml.Dialects.File_ENDTOENDPROTECTIONENDTOENDPROTECTION_I_SIGNAL_I_PDUS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4391;
+using ValreRex.Xml.Dialects.File_END_2_END_EVENT_PROTECTION_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

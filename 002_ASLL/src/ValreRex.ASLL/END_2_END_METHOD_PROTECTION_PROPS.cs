@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F34;
+using ValreRex.Xml.Dialects.File_END_2_END_METHOD_PROTECTION_PROPS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

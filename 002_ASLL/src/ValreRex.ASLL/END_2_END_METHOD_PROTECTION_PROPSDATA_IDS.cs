@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4921;
+using ValreRex.Xml.Dialects.File_END_2_END_METHOD_PROTECTION_PROPSDATA_IDS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4897;
+using ValreRex.Xml.Dialects.File_END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4089;
+using ValreRex.Xml.Dialects.File_END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlSerializeScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4888;
+using ValreRex.Xml.Dialects.File_END_TO_END_DESCRIPTION;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using LimXmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F418;
+using ValreRex.Xml.Dialects.File_END_TO_END_DESCRIPTIONDATA_IDS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2588;
+using ValreRex.Xml.Dialects.File_END_TO_END_PROTECTION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

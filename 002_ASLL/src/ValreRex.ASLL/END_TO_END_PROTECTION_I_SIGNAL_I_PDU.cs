@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F356;
+using ValreRex.Xml.Dialects.File_END_TO_END_PROTECTION_I_SIGNAL_I_PDU;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1091;
+using ValreRex.Xml.Dialects.File_END_TO_END_PROTECTION_I_SIGNAL_I_PDUI_SIGNAL_GROUP_REF;
 using System;
 using System.Xml.Serialization;
 using ValreRex.ASLL;

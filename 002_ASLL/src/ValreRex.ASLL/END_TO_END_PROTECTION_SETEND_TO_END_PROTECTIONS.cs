@@ -1,5 +1,5 @@
 using XmlParserRules_Array = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4484;
+using ValreRex.Xml.Dialects.File_END_TO_END_PROTECTION_SETEND_TO_END_PROTECTIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

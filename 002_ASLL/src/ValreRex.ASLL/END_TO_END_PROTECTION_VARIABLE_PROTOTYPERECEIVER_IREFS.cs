@@ -1,5 +1,5 @@
 using declarations = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5529;
+using ValreRex.Xml.Dialects.File_END_TO_END_PROTECTION_VARIABLE_PROTOTYPERECEIVER_IREFS;
 using System;
 using System.Collections.Generic;
 

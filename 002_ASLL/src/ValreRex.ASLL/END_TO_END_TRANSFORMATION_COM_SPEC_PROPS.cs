@@ -1,5 +1,5 @@
 using XmlScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4950;
+using ValreRex.Xml.Dialects.File_END_TO_END_TRANSFORMATION_COM_SPEC_PROPS;
 
 using ValreRex.Xml.Helper;
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1092;
+using ValreRex.Xml.Dialects.File_END_TO_END_TRANSFORMATION_DESCRIPTION;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     

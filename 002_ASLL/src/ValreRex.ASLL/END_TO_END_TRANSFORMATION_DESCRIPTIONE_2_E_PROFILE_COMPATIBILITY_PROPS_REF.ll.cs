@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4392;
+using ValreRex.Xml.Dialects.File_END_TO_END_TRANSFORMATION_DESCRIPTIONE_2_E_PROFILE_COMPATIBILITY_PROPS_REF_ll;
 namespace ValreRex.ASLL
 {
     /// <summary>

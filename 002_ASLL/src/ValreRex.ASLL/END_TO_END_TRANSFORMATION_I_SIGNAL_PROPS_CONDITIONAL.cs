@@ -1,5 +1,5 @@
 using XmlScanSupport = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F592;
+using ValreRex.Xml.Dialects.File_END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL;
 using System;
 using System.Xml;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3441;
+using ValreRex.Xml.Dialects.File_ENTER_EXIT_TIMEOUT;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

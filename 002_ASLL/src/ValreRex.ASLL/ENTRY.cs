@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F19;
+using ValreRex.Xml.Dialects.File_ENTRY;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

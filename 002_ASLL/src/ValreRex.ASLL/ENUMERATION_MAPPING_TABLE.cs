@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1094;
+using ValreRex.Xml.Dialects.File_ENUMERATION_MAPPING_TABLE;
 using System;
 using ValreRex.Xml.Helper;
 

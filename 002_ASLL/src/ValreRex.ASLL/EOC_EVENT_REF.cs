@@ -1,5 +1,5 @@
 using XmlObject_ST = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3245;
+using ValreRex.Xml.Dialects.File_EOC_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3970;
+using ValreRex.Xml.Dialects.File_EOC_EVENT_REFBSW_MODULE_INSTANCE_REF;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3971;
+using ValreRex.Xml.Dialects.File_EOC_EVENT_REFEVENT_REF;
 
 using ValreRex.Xml.Helper;
 

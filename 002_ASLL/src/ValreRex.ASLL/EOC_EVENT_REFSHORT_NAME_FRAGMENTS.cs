@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4486;
+using ValreRex.Xml.Dialects.File_EOC_EVENT_REFSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1126;
+using ValreRex.Xml.Dialects.File_EOC_EVENT_REFSUCCESSOR_REFSSUCCESSOR_REF;
 using ValreRex.Xml.Helper;
 
 

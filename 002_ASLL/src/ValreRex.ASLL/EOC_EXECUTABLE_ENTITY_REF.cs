@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5026;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F460;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REFBSW_MODULE_INSTANCE_REF;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlScanPhase1 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1134;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanPhase1 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1135;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F731;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REFEXECUTABLE_REF;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlScanPhase1 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1136;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REFSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

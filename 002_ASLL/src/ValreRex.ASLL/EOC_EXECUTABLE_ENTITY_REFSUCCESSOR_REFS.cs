@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4541;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REFSUCCESSOR_REFS;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

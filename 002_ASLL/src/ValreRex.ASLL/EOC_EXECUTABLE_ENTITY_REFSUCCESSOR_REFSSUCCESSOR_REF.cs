@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4542;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REFSUCCESSOR_REFSSUCCESSOR_REF;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1095;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REF_GROUP;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

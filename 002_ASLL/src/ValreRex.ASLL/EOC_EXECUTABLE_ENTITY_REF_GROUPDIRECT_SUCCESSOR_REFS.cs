@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4504;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS;
 using System.Collections.Generic;
 using System;
 using ValreRex.Xml.Helper;

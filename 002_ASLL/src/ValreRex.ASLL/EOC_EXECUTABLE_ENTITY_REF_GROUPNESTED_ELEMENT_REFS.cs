@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F669;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REF_GROUPNESTED_ELEMENT_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

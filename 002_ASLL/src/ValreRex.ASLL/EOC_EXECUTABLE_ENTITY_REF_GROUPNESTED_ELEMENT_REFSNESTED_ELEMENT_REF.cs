@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F541;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REF_GROUPNESTED_ELEMENT_REFSNESTED_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

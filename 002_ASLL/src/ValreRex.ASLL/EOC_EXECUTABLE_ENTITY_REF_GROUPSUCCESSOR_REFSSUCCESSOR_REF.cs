@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2301;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REF_GROUPSUCCESSOR_REFSSUCCESSOR_REF;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlVerticalEdgeScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2296;
+using ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REF_GROUPTRIGGERING_EVENT_REF;
 using ValreRex.Xml.Helper;
 #pragma warning disable CS1591  
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5119;
+using ValreRex.Xml.Dialects.File_ERROR_TRACER_NEEDS;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

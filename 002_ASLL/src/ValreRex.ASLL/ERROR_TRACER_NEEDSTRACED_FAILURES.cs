@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1715;
+using ValreRex.Xml.Dialects.File_ERROR_TRACER_NEEDSTRACED_FAILURES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

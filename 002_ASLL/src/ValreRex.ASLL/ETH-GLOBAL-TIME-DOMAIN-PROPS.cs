@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F773;
+using ValreRex.Xml.Dialects.File_ETH_GLOBAL_TIME_DOMAIN_PROPS;
 #pragma warning disable IDE0034
 #pragma warning disable IDE0056
 #pragma warning disable IDE0066

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2802;
+using ValreRex.Xml.Dialects.File_ETH_T_SYN_CRC_FLAGS;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

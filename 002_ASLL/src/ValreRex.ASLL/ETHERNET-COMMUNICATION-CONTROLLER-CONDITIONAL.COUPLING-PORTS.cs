@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1097;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONAL_COUPLING_PORTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1098;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONAL;
 using System;
 using ValreRex.Xml.Helper;
 

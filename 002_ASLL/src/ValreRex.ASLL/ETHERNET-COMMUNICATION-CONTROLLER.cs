@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3252;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONTROLLER;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5355;
+using ValreRex.Xml.Dialects.File_ETHERNET_PHYSICAL_CHANNELNETWORK_ENDPOINTS_De;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using __XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5527;
+using ValreRex.Xml.Dialects.File_ETHERNET_RAW_DATA_STREAM_MAPPINGDEPLOYMENT_REF;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

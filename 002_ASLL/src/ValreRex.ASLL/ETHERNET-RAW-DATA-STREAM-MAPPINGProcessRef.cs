@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1100;
+using ValreRex.Xml.Dialects.File_ETHERNET_RAW_DATA_STREAM_MAPPINGProcessRef;
 using System;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5528;
+using ValreRex.Xml.Dialects.File_ETHERNET_RAW_DATA_STREAM_MAPPINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1891;
+using ValreRex.Xml.Dialects.File_ETHERNET_CLUSTER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

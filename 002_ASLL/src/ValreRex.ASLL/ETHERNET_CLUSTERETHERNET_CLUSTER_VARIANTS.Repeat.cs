@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2764;
+using ValreRex.Xml.Dialects.File_ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS_Repeat;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2762;
+using ValreRex.Xml.Dialects.File_ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

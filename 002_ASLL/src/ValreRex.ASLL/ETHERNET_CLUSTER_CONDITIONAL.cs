@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4766;
+using ValreRex.Xml.Dialects.File_ETHERNET_CLUSTER_CONDITIONAL;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ASLLXmlScanningHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1101;
+using ValreRex.Xml.Dialects.File_ETHERNET_CLUSTER_CONDITIONALCOUPLING_PORT_CONNECTIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ASLLXmlScanningHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1102;
+using ValreRex.Xml.Dialects.File_ETHERNET_CLUSTER_CONDITIONALMAC_MULTICAST_GROUPS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4676;
+using ValreRex.Xml.Dialects.File_ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS_FromXml;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3856;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONNECTOR;
 namespace ValreRex.ASLL {
 
     public partial class ETHERNET_COMMUNICATION_CONNECTOR : ARIdentifiable {

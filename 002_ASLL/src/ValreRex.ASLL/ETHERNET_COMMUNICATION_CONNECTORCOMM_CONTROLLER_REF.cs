@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2336;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF;
 namespace ValreRex.ASLL
 {
     public partial class ETHERNET_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF : ARRefBase

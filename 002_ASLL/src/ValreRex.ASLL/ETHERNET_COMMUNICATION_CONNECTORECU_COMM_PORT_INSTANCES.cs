@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5039;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5040;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONNECTORETH_IP_PROPS_REF;
 namespace ValreRex.ASLL
 {
 	using System.Diagnostics;

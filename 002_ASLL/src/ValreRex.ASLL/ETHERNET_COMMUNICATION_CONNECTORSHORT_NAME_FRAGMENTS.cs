@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2337;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public partial class ETHERNET_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS

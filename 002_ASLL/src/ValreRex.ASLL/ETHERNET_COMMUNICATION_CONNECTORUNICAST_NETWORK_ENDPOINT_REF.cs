@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F135;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONNECTORUNICAST_NETWORK_ENDPOINT_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

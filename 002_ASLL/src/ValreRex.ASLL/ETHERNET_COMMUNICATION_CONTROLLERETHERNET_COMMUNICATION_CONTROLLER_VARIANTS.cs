@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2848;
+using ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONTROLLERETHERNET_COMMUNICATION_CONTROLLER_VARIANTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

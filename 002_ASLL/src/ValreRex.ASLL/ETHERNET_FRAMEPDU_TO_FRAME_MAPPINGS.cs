@@ -1,5 +1,5 @@
 using XmlReaderReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2144;
+using ValreRex.Xml.Dialects.File_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

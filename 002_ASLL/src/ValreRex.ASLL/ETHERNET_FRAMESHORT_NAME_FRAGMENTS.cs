@@ -1,5 +1,5 @@
 using XmlReaderReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2145;
+using ValreRex.Xml.Dialects.File_ETHERNET_FRAMESHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

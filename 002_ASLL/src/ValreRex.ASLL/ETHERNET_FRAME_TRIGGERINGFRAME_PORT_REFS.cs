@@ -1,5 +1,5 @@
 using XmlObjectScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2273;
+using ValreRex.Xml.Dialects.File_ETHERNET_FRAME_TRIGGERINGFRAME_PORT_REFS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlObjectScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2274;
+using ValreRex.Xml.Dialects.File_ETHERNET_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF;
 
 using ValreRex.Xml.Helper;
 using d.h;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2453;
+using ValreRex.Xml.Dialects.File_ETHERNET_FRAME_TRIGGERINGFRAME_REF;
 using System;
 using ValreRex.Xml.Helper;
 

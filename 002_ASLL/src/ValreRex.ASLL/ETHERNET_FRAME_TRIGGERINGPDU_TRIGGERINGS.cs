@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2454;
+using ValreRex.Xml.Dialects.File_ETHERNET_FRAME_TRIGGERINGPDU_TRIGGERINGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlObjectScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2275;
+using ValreRex.Xml.Dialects.File_ETHERNET_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5366;
+using ValreRex.Xml.Dialects.File_ETHERNET_PHYSICAL_CHANNEL;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1105;
+using ValreRex.Xml.Dialects.File_ETHERNET_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

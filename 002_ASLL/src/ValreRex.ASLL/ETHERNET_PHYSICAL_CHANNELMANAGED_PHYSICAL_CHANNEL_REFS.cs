@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1106;
+using ValreRex.Xml.Dialects.File_ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

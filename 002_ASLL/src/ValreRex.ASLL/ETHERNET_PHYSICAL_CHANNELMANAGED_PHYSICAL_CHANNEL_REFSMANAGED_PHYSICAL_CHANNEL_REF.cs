@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1107;
+using ValreRex.Xml.Dialects.File_ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

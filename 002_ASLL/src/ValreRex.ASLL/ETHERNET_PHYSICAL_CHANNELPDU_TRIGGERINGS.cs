@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1108;
+using ValreRex.Xml.Dialects.File_ETHERNET_PHYSICAL_CHANNELPDU_TRIGGERINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1103;
+using ValreRex.Xml.Dialects.File_ETHERNET_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic ;
 
 using ValreRex.Xml.Helper ;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5677;
+using ValreRex.Xml.Dialects.File_ETHERNET_PRIORITY_REGENERATION;
 using SblId = d.h.oop;
 using SblStrS = __ne1bf3cb5cc3d292e69c859c8;
 using sblGalmeno = ValreRex.Xml.Helper;

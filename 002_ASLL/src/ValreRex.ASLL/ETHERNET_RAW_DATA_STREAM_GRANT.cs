@@ -1,5 +1,5 @@
 using XmlScannerStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5621;
+using ValreRex.Xml.Dialects.File_ETHERNET_RAW_DATA_STREAM_GRANT;
 using ValreRex.Xml.Helper;
 
 using static d.h.oop;

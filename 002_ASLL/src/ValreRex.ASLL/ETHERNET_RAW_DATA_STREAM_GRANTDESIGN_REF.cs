@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2803;
+using ValreRex.Xml.Dialects.File_ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlStreamCSReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F458;
+using ValreRex.Xml.Dialects.File_ETHERNET_RAW_DATA_STREAM_GRANTETHERNET_RAW_DATA_STREAM_MAPPING_REF;
 namespace ValreRex.ASLL
 {
   using System.Diagnostics.CodeAnalysis;

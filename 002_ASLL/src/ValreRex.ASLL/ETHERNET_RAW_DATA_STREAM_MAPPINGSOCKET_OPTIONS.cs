@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4932;
+using ValreRex.Xml.Dialects.File_ETHERNET_RAW_DATA_STREAM_MAPPINGSOCKET_OPTIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

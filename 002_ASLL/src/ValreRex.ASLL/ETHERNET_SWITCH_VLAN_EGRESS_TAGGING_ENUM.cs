@@ -1,5 +1,5 @@
 using xml_reader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4999;
+using ValreRex.Xml.Dialects.File_ETHERNET_SWITCH_VLAN_EGRESS_TAGGING_ENUM;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using xml_reader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5000;
+using ValreRex.Xml.Dialects.File_ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

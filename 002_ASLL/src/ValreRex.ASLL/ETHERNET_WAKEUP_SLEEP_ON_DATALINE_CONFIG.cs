@@ -1,5 +1,5 @@
 using XmlZeroScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1109;
+using ValreRex.Xml.Dialects.File_ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;

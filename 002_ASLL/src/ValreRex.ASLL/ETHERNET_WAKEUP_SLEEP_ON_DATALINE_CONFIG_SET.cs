@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3980;
+using ValreRex.Xml.Dialects.File_ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SET;
 using System;
 using ValreRex.Xml.Helper;
 

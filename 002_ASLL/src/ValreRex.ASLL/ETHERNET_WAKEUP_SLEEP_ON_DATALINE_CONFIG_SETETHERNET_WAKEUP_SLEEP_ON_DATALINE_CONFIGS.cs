@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4909;
+using ValreRex.Xml.Dialects.File_ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIG_SETETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2994;
+using ValreRex.Xml.Dialects.File_ETH_GLOBAL_TIME_DOMAIN_PROPSFUP_DATA_ID_LISTS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

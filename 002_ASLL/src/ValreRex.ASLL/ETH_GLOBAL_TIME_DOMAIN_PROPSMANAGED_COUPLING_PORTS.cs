@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2805;
+using ValreRex.Xml.Dialects.File_ETH_GLOBAL_TIME_DOMAIN_PROPSMANAGED_COUPLING_PORTS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

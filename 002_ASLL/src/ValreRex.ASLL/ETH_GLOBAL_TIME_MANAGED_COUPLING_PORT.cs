@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F528;
+using ValreRex.Xml.Dialects.File_ETH_GLOBAL_TIME_MANAGED_COUPLING_PORT;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1110;
+using ValreRex.Xml.Dialects.File_ETH_GLOBAL_TIME_MANAGED_COUPLING_PORTCOUPLING_PORT_REF;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1187;
+using ValreRex.Xml.Dialects.File_ETH_IP_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlSpan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2806;
+using ValreRex.Xml.Dialects.File_ETH_IP_PROPSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ASTreeScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4283;
+using ValreRex.Xml.Dialects.File_ETH_TCP_IP_ICMP_PROPS;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2568;
+using ValreRex.Xml.Dialects.File_ETH_TCP_IP_ICMP_PROPSSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using SXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3916;
+using ValreRex.Xml.Dialects.File_ETH_TCP_IP_PROPS;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 

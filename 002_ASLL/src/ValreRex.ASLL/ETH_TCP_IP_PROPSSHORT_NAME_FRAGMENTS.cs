@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3392;
+using ValreRex.Xml.Dialects.File_ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Xml.Serialization;

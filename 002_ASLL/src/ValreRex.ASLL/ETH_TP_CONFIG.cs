@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1111;
+using ValreRex.Xml.Dialects.File_ETH_TP_CONFIG;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using __XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1671;
+using ValreRex.Xml.Dialects.File_ETH_TP_CONFIGCOMMUNICATION_CLUSTER_REF;
 
 
 namespace ValreRex.ASLL

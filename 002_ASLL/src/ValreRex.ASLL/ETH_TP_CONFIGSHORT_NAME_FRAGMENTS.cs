@@ -1,5 +1,5 @@
 using __XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1359;
+using ValreRex.Xml.Dialects.File_ETH_TP_CONFIGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 

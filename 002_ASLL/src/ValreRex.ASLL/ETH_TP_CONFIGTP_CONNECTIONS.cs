@@ -1,5 +1,5 @@
 using __XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1957;
+using ValreRex.Xml.Dialects.File_ETH_TP_CONFIGTP_CONNECTIONS;
 using System.Collections.Generic;
 using System.Xml;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3675;
+using ValreRex.Xml.Dialects.File_ETH_TP_CONNECTION;
 using System;
 using System.Collections.Generic;
 using System.Linq;

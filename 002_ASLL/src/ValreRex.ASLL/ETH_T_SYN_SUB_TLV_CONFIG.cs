@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2569;
+using ValreRex.Xml.Dialects.File_ETH_T_SYN_SUB_TLV_CONFIG;
 namespace ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

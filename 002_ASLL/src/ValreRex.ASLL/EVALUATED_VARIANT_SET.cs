@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5402;
+using ValreRex.Xml.Dialects.File_EVALUATED_VARIANT_SET;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;

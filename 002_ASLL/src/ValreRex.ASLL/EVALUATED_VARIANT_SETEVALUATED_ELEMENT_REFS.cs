@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2043;
+using ValreRex.Xml.Dialects.File_EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFS;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2044;
+using ValreRex.Xml.Dialects.File_EVALUATED_VARIANT_SETEVALUATED_ELEMENT_REFSEVALUATED_ELEMENT_REF;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 

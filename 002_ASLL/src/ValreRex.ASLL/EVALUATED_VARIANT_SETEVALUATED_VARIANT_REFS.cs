@@ -1,5 +1,5 @@
 using _XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5201;
+using ValreRex.Xml.Dialects.File_EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using _XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5202;
+using ValreRex.Xml.Dialects.File_EVALUATED_VARIANT_SETEVALUATED_VARIANT_REFSEVALUATED_VARIANT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2045;
+using ValreRex.Xml.Dialects.File_EVALUATED_VARIANT_SETSHORT_NAME_FRAGMENTS;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ElRdr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F213;
+using ValreRex.Xml.Dialects.File_EVENT_HANDLERSD_SERVER_EG_TIMING_CONFIGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

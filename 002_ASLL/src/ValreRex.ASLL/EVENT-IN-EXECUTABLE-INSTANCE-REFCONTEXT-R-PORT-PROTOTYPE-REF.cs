@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F22;
+using ValreRex.Xml.Dialects.File_EVENT_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

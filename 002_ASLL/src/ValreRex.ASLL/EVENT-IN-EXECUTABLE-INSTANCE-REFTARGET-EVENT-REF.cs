@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F23;
+using ValreRex.Xml.Dialects.File_EVENT_IN_EXECUTABLE_INSTANCE_REFTARGET_EVENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

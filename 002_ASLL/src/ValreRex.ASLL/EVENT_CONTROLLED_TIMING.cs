@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4211;
+using ValreRex.Xml.Dialects.File_EVENT_CONTROLLED_TIMING;
 using System.Runtime.CompilerServices;
 
 using ValreRex.Xml.Helper;

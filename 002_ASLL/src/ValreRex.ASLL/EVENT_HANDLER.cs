@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3728;
+using ValreRex.Xml.Dialects.File_EVENT_HANDLER;
 using System;
 using System.IO;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F421;
+using ValreRex.Xml.Dialects.File_EVENT_HANDLERPDU_ACTIVATION_ROUTING_GROUPS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

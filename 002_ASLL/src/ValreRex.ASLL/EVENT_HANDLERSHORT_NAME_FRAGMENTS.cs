@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3139;
+using ValreRex.Xml.Dialects.File_EVENT_HANDLERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

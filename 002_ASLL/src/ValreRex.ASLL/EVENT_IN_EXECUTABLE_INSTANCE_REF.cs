@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3884;
+using ValreRex.Xml.Dialects.File_EVENT_IN_EXECUTABLE_INSTANCE_REF;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Xml;

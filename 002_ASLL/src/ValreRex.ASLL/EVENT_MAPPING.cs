@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3114;
+using ValreRex.Xml.Dialects.File_EVENT_MAPPING;
 using System;
 using ValreRex.Toolbox.DevTools;
 

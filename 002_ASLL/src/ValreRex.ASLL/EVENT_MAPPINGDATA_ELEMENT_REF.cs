@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5691;
+using ValreRex.Xml.Dialects.File_EVENT_MAPPINGDATA_ELEMENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

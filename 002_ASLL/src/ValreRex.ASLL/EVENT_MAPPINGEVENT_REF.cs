@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3307;
+using ValreRex.Xml.Dialects.File_EVENT_MAPPINGEVENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 using D = d.h.oop;

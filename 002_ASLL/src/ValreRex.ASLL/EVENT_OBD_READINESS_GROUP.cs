@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3648;
+using ValreRex.Xml.Dialects.File_EVENT_OBD_READINESS_GROUP;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using xml_reader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5003;
+using ValreRex.Xml.Dialects.File_EVENT_OCCURRENCE_KIND_ENUM;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

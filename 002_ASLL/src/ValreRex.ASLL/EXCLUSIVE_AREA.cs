@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3387;
+using ValreRex.Xml.Dialects.File_EXCLUSIVE_AREA;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

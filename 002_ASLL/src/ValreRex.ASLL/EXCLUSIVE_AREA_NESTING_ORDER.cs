@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1113;
+using ValreRex.Xml.Dialects.File_EXCLUSIVE_AREA_NESTING_ORDER;
 using ValreRex.Xml.Helper;
 using MContext = global::Native.XmlStreamScanner;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4223;
+using ValreRex.Xml.Dialects.File_EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFS;
 using ValreRex.Xml.Helper;
 
 

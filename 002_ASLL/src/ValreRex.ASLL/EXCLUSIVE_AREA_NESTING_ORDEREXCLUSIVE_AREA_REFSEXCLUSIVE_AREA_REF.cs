@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5176;
+using ValreRex.Xml.Dialects.File_EXCLUSIVE_AREA_NESTING_ORDEREXCLUSIVE_AREA_REFSEXCLUSIVE_AREA_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4224;
+using ValreRex.Xml.Dialects.File_EXCLUSIVE_AREA_NESTING_ORDERSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2809;
+using ValreRex.Xml.Dialects.File_EXECUTABLE_ENTITY_ACTIVATION_REASON;
 using System.Xml.Serialization;
 using System.Xml;
 

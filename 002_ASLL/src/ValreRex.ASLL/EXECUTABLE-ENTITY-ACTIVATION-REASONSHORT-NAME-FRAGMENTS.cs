@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2810;
+using ValreRex.Xml.Dialects.File_EXECUTABLE_ENTITY_ACTIVATION_REASONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;

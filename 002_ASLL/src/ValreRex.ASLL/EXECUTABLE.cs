@@ -1,5 +1,5 @@
 using ReadOnlyBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F557;
+using ValreRex.Xml.Dialects.File_EXECUTABLE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

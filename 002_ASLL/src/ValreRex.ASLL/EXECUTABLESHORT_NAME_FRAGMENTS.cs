@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1115;
+using ValreRex.Xml.Dialects.File_EXECUTABLESHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using MContext = global::Native.XmlStreamScanner;

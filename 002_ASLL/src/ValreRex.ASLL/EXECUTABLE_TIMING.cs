@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1116;
+using ValreRex.Xml.Dialects.File_EXECUTABLE_TIMING;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4606;
+using ValreRex.Xml.Dialects.File_EXECUTABLE_TIMINGEXECUTABLE_REFSEXECUTABLE_REF;
 #pragma warning disable 162
 
 using System.Collections.Generic;

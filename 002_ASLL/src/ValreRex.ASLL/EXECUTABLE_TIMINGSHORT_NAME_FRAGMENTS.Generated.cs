@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F605;
+using ValreRex.Xml.Dialects.File_EXECUTABLE_TIMINGSHORT_NAME_FRAGMENTS_Generated;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using d.h;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F628;
+using ValreRex.Xml.Dialects.File_EXECUTABLE_TIMINGTIMING_GUARANTEES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1114;
+using ValreRex.Xml.Dialects.File_EXECUTABLE_TIMINGTIMING_REQUIREMENTS;
 using System;
 using System.Collections.Generic;
 

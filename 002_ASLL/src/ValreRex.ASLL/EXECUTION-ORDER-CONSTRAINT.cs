@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3401;
+using ValreRex.Xml.Dialects.File_EXECUTION_ORDER_CONSTRAINT;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F593;
+using ValreRex.Xml.Dialects.File_EXECUTION_ORDER_CONSTRAINTTIMING_CONDITION_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

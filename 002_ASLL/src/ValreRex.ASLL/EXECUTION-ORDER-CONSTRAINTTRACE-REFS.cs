@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F594;
+using ValreRex.Xml.Dialects.File_EXECUTION_ORDER_CONSTRAINTTRACE_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2811;
+using ValreRex.Xml.Dialects.File_EXECUTION_TIME_CONSTRAINTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

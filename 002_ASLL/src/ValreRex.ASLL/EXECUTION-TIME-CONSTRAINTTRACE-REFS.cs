@@ -1,5 +1,5 @@
 using ScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2812;
+using ValreRex.Xml.Dialects.File_EXECUTION_TIME_CONSTRAINTTRACE_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

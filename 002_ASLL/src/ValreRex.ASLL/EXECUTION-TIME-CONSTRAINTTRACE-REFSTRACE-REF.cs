@@ -1,5 +1,5 @@
 using ScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2813;
+using ValreRex.Xml.Dialects.File_EXECUTION_TIME_CONSTRAINTTRACE_REFSTRACE_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3961;
+using ValreRex.Xml.Dialects.File_EXECUTION_DEPENDENCY;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;

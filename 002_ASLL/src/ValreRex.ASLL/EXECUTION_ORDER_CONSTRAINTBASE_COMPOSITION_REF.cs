@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1137;
+using ValreRex.Xml.Dialects.File_EXECUTION_ORDER_CONSTRAINTBASE_COMPOSITION_REF;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1138;
+using ValreRex.Xml.Dialects.File_EXECUTION_ORDER_CONSTRAINTORDERED_ELEMENTS;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4393;
+using ValreRex.Xml.Dialects.File_EXECUTION_ORDER_CONSTRAINT_TYPE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

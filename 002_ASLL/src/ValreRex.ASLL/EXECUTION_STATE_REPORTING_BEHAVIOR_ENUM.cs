@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1117;
+using ValreRex.Xml.Dialects.File_EXECUTION_STATE_REPORTING_BEHAVIOR_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

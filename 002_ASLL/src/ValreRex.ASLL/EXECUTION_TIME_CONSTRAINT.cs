@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2;
+using ValreRex.Xml.Dialects.File_EXECUTION_TIME_CONSTRAINT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2235;
+using ValreRex.Xml.Dialects.File_EXECUTION_TIME_CONSTRAINTTIMING_CONDITION_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

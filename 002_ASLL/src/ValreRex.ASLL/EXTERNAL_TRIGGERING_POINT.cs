@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5254;
+using ValreRex.Xml.Dialects.File_EXTERNAL_TRIGGERING_POINT;
 using System;
 using System.Linq;
 using System.Security;

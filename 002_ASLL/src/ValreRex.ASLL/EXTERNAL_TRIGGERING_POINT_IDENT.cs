@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1902;
+using ValreRex.Xml.Dialects.File_EXTERNAL_TRIGGERING_POINT_IDENT;
 using ValreRex.Xml.Helper ;
 
 

@@ -1,5 +1,5 @@
 using XmlReaderEx = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1202;
+using ValreRex.Xml.Dialects.File_EXTERNAL_TRIGGERING_POINT_IDENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F150;
+using ValreRex.Xml.Dialects.File_EXTERNAL_TRIGGER_OCCURRED_EVENT;
 namespace ValreRex.ASLL
 {
 	using System;

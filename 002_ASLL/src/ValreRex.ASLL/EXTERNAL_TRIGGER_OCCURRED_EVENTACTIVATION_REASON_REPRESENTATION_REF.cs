@@ -1,5 +1,5 @@
 using ReadXmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2054;
+using ValreRex.Xml.Dialects.File_EXTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ReadXmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2055;
+using ValreRex.Xml.Dialects.File_EXTERNAL_TRIGGER_OCCURRED_EVENTDISABLED_MODE_IREFS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4685;
+using ValreRex.Xml.Dialects.File_EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF;
 namespace ValreRex.ASLL
 {
     public partial class EXTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF : ARRefBase

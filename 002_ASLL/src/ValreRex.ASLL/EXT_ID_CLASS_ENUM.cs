@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4395;
+using ValreRex.Xml.Dialects.File_EXT_ID_CLASS_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5139;
+using ValreRex.Xml.Dialects.File_E_2_E_PROFILE_COMPATIBILITY_PROPS;
 namespace ValreRex.ASLL
 {
    public class E_2_E_PROFILE_COMPATIBILITY_PROPS : ARIdentifiable

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5448;
+using ValreRex.Xml.Dialects.File_E_2_E_PROFILE_COMPATIBILITY_PROPSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using d.h;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1118;
+using ValreRex.Xml.Dialects.File_E_2_E_PROFILE_CONFIGURATION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

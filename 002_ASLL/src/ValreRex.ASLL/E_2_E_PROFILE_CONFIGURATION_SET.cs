@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3988;
+using ValreRex.Xml.Dialects.File_E_2_E_PROFILE_CONFIGURATION_SET;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

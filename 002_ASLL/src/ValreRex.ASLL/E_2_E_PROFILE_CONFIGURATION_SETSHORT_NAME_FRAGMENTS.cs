@@ -1,5 +1,5 @@
 using AraStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F913;
+using ValreRex.Xml.Dialects.File_E_2_E_PROFILE_CONFIGURATION_SETSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

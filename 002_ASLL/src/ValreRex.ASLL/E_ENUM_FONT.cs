@@ -1,5 +1,5 @@
 using ARXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1120;
+using ValreRex.Xml.Dialects.File_E_ENUM_FONT;
 using System.Linq;
 using ValreRex.Xml.Helper;
 #pragma warning disable

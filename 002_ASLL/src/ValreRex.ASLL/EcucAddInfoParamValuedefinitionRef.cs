@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1622;
+using ValreRex.Xml.Dialects.File_EcucAddInfoParamValuedefinitionRef;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2747;
+using ValreRex.Xml.Dialects.File_EthernetFrame;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

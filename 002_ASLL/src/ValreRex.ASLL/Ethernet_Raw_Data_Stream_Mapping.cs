@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1132;
+using ValreRex.Xml.Dialects.File_Ethernet_Raw_Data_Stream_Mapping;
 using ValreRex.Xml.Helper;
 
 

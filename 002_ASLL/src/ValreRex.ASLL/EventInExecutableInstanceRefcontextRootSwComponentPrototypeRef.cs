@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F503;
+using ValreRex.Xml.Dialects.File_EventInExecutableInstanceRefcontextRootSwComponentPrototypeRef;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

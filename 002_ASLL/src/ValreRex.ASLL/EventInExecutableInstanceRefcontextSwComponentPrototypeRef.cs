@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F504;
+using ValreRex.Xml.Dialects.File_EventInExecutableInstanceRefcontextSwComponentPrototypeRef;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3204;
+using ValreRex.Xml.Dialects.File_FIBEX_ELEMENT_REF_CONDITIONAL;
 using System;
 using System.Linq;
 using System.Text;

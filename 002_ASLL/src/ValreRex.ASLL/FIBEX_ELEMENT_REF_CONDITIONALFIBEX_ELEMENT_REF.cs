@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3205;
+using ValreRex.Xml.Dialects.File_FIBEX_ELEMENT_REF_CONDITIONALFIBEX_ELEMENT_REF;
 using System;
 using System.Linq;
 using System.Text;

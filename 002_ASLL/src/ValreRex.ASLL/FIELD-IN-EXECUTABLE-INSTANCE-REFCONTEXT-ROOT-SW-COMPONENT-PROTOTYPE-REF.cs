@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2061;
+using ValreRex.Xml.Dialects.File_FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

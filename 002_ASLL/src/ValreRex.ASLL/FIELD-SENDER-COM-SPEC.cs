@@ -1,5 +1,5 @@
 using XmlScanNodeTagName = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1146;
+using ValreRex.Xml.Dialects.File_FIELD_SENDER_COM_SPEC;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

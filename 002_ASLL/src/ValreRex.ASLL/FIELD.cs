@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1892;
+using ValreRex.Xml.Dialects.File_FIELD;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

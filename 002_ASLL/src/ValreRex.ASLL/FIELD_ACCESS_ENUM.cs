@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1147;
+using ValreRex.Xml.Dialects.File_FIELD_ACCESS_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1148;
+using ValreRex.Xml.Dialects.File_FIELD_IN_EXECUTABLE_INSTANCE_REF;
 #pragma warning disable 0675 // Disable bitwise or of signed on value
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4047;
+using ValreRex.Xml.Dialects.File_FIELD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4048;
+using ValreRex.Xml.Dialects.File_FIELD_IN_EXECUTABLE_INSTANCE_REFTARGET_FIELD_REF;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1149;
+using ValreRex.Xml.Dialects.File_FIELD_MAPPING_Module;
 using System;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1150;
+using ValreRex.Xml.Dialects.File_FIELD_MAPPINGSETTER_OPERATION_REF;
 namespace ValreRex.ASLL;
 using System;
 using ValreRex.Xml.Helper;

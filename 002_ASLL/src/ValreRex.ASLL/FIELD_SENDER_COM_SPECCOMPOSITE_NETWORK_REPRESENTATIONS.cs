@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1151;
+using ValreRex.Xml.Dialects.File_FIELD_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1152;
+using ValreRex.Xml.Dialects.File_FIELD_SENDER_COM_SPECDATA_ELEMENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4700;
+using ValreRex.Xml.Dialects.File_FIELD_SENDER_COM_SPECINIT_VALUE;
 namespace ValreRex.ASLL
 {
     //

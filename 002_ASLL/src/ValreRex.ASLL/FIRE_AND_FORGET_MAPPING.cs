@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F500;
+using ValreRex.Xml.Dialects.File_FIRE_AND_FORGET_MAPPING;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

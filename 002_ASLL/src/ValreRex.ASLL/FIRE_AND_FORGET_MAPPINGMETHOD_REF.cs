@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3535;
+using ValreRex.Xml.Dialects.File_FIRE_AND_FORGET_MAPPINGMETHOD_REF;
 using d.h;
 using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL

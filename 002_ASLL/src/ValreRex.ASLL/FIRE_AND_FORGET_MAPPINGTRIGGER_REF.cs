@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3090;
+using ValreRex.Xml.Dialects.File_FIRE_AND_FORGET_MAPPINGTRIGGER_REF;
 namespace ValreRex.ASLL {
     using xh = Xml.Helper;
     using System.Xml.Serialization;

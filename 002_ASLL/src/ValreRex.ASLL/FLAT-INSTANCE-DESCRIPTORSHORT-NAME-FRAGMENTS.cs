@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2881;
+using ValreRex.Xml.Dialects.File_FLAT_INSTANCE_DESCRIPTORSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1212;
+using ValreRex.Xml.Dialects.File_FLAT_MAP;
 using System.Xml;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5417;
+using ValreRex.Xml.Dialects.File_FLAT_INSTANCE_DESCRIPTOR;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1153;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CHANNEL;
 namespace ValreRex.ASLL
 {
 	public partial class FLEXRAY_AR_TP_CHANNEL : ARObjectBase

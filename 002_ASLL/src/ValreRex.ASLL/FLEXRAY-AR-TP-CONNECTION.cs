@@ -1,5 +1,5 @@
 using XmlObjectReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2882;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTION;
 namespace ValreRex.ASLL
 {
 	//*****************************************************************************

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2883;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_NODECONNECTOR_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2884;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_NODECONNECTOR_REFSCONNECTOR_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2886;
+using ValreRex.Xml.Dialects.File_FLEXRAY_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

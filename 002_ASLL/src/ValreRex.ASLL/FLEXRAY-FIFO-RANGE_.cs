@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5345;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FIFO_RANGE_;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3289;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FRAME_TRIGGERING;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using cXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4898;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FRAME_TRIGGERINGABSOLUTELY_SCHEDULED_TIMINGS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using cXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4900;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FRAME_TRIGGERINGFRAME_REF;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using cXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4899;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FRAME_TRIGGERINGPDU_TRIGGERINGS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5346;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FRAMEPDU_TO_FRAME_MAPPINGS_;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

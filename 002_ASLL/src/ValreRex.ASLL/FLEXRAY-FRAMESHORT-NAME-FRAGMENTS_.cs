@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5347;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FRAMESHORT_NAME_FRAGMENTS_;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

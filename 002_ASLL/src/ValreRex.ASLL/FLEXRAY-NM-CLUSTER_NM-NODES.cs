@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1156;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_CLUSTER_NM_NODES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

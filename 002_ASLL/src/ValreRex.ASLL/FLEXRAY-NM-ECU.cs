@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2887;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_ECU;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

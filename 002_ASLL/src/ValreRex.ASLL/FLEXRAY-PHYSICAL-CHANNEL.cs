@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2775;
+using ValreRex.Xml.Dialects.File_FLEXRAY_PHYSICAL_CHANNEL;
 using System;
 using ValreRex.Xml.Helper;
 

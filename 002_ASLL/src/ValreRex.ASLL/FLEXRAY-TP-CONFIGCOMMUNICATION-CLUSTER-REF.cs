@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3217;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONFIGCOMMUNICATION_CLUSTER_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1761;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTION_CONTROLSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2889;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONDIRECT_TP_SDU_REF;
 using System .Collections .Generic ;
 using System .Linq ;
 using System .Text ;

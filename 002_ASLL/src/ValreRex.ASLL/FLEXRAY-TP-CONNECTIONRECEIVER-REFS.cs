@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1157;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONRECEIVER_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1159;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_ECU;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3837;
+using ValreRex.Xml.Dialects.File_FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING;
 using System;
 using System.Runtime.CompilerServices;
 

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3836;
+using ValreRex.Xml.Dialects.File_FLEXRAY_ABSOLUTELY_SCHEDULED_TIMINGCOMMUNICATION_CYCLE;
 using System;
 using System.Runtime.CompilerServices;
 

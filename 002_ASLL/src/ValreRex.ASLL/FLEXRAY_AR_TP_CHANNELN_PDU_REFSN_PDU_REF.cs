@@ -1,5 +1,5 @@
 using TextScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3839;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CHANNELN_PDU_REFSN_PDU_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ValreRexCodeScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3267;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CHANNELPDU_POOLS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ValreRexCodeScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3268;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CHANNELTP_CONNECTIONS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

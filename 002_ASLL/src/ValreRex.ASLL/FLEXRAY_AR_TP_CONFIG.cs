@@ -1,5 +1,5 @@
 using XmlScanStrR = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4387;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONFIG;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3151;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONFIGSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using c = ValreRex.ASLL.Constants;
 using XmlScanReader = global::Native.XmlStreamScanner;

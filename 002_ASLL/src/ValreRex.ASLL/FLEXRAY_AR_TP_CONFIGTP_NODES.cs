@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F795;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONFIGTP_NODES;
 using System.Collections.Generic;
 using System.CodeDom;
 using ValreRex.Xml.Helper;

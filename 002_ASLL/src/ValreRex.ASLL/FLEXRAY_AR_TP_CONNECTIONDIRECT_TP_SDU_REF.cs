@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2891;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTIONDIRECT_TP_SDU_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Helper;

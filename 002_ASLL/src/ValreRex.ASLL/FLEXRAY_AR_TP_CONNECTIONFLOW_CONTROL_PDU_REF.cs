@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2892;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTIONFLOW_CONTROL_PDU_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL.Helper;

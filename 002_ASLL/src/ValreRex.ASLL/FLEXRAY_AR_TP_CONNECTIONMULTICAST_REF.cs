@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F225;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTIONMULTICAST_REF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Diagnostics;

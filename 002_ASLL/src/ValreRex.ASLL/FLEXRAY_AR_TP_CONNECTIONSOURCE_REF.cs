@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4398;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTIONSOURCE_REF;
 using System;
 using System.Xml;
 using System.Security;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1781;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1782;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTIONTRANSMIT_PDU_REFSTRANSMIT_PDU_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5489;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_NODE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F527;
+using ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_NODETP_ADDRESS_REF;
 using System;
 using System.Linq;
 

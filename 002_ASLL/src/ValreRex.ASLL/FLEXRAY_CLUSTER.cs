@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1160;
+using ValreRex.Xml.Dialects.File_FLEXRAY_CLUSTER;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4616;
+using ValreRex.Xml.Dialects.File_FLEXRAY_CLUSTERFLEXRAY_CLUSTER_VARIANTS;
 using System.Collections.Generic;
 using System.Diagnostics;
 

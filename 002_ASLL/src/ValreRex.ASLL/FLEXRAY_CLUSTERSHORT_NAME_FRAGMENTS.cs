@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4617;
+using ValreRex.Xml.Dialects.File_FLEXRAY_CLUSTERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics;
 

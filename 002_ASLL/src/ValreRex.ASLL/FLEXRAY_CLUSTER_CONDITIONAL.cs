@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2893;
+using ValreRex.Xml.Dialects.File_FLEXRAY_CLUSTER_CONDITIONAL;
 //------------------------------------------------------------------------------------------------
 using System;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4755;
+using ValreRex.Xml.Dialects.File_FLEXRAY_CLUSTER_CONDITIONALPHYSICAL_CHANNELS;
 using System.Collections.Generic;
 using Ax = ValreRex.Xml.Helper;
 using System.Linq;

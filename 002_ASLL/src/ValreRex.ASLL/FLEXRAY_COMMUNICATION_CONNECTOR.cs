@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4926;
+using ValreRex.Xml.Dialects.File_FLEXRAY_COMMUNICATION_CONNECTOR;
 namespace ValreRex.ASLL
 {
 public partial class FLEXRAY_COMMUNICATION_CONNECTOR : ARIdentifiable {

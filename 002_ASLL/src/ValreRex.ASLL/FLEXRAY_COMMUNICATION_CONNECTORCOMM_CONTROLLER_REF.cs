@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1154;
+using ValreRex.Xml.Dialects.File_FLEXRAY_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF;
 using System;
 using ValreRex.Xml.Helper;
 using __Helper = ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2894;
+using ValreRex.Xml.Dialects.File_FLEXRAY_COMMUNICATION_CONTROLLER;
 using System;
 using ValreRex.Xml;
 

@@ -1,5 +1,5 @@
 using ScannerReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5323;
+using ValreRex.Xml.Dialects.File_FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONAL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4578;
+using ValreRex.Xml.Dialects.File_FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONALFLEXRAY_FIFOS;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1161;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FIFO_CONFIGURATION;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanAutomaton = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1162;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FIFO_CONFIGURATIONCHANNEL_REF;
 #pragma warning disable
 
 using ValreRex.Xml.Helper;

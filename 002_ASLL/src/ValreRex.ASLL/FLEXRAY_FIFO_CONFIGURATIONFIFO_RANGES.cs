@@ -1,5 +1,5 @@
 using XmlScanAutomaton = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1163;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FIFO_CONFIGURATIONFIFO_RANGES;
 #pragma warning disable
 
 using System.Collections.Generic;

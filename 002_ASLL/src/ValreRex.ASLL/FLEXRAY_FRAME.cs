@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1164;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FRAME;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F710;
+using ValreRex.Xml.Dialects.File_FLEXRAY_FRAME_TRIGGERING_RefTypes;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

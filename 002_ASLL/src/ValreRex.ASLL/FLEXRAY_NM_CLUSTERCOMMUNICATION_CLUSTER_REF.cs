@@ -1,5 +1,5 @@
 using XmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2997;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2998;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3504;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_CLUSTER_COUPLING;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

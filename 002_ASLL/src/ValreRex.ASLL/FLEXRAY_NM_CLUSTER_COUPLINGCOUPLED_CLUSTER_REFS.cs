@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1165;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     public partial class FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFS {

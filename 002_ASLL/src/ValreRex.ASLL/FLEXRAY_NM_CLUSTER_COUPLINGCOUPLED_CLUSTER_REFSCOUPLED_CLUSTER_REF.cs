@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1166;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     public class FLEXRAY_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF : ARRefBase {

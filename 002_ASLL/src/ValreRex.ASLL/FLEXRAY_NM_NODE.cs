@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2895;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_NODE;
 namespace ValreRex.ASLL
 {
     /// <summary >

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1948;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_NODECONTROLLER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

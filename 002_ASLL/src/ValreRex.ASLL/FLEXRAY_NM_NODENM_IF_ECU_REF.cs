@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5354;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_NODENM_IF_ECU_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F120;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_NODERX_NM_PDU_REFS;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Reflection.Emit;

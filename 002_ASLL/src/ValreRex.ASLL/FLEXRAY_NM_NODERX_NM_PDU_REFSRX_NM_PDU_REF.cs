@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5353;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_NODERX_NM_PDU_REFSRX_NM_PDU_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F122;
+using ValreRex.Xml.Dialects.File_FLEXRAY_NM_NODETX_NM_PDU_REFSTX_NM_PDU_REF;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Reflection.Emit;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4726;
+using ValreRex.Xml.Dialects.File_FLEXRAY_PHYSICAL_CHANNELFRAME_TRIGGERINGS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4727;
+using ValreRex.Xml.Dialects.File_FLEXRAY_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F599;
+using ValreRex.Xml.Dialects.File_FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS;
 using System.Collections.Generic;
 using d.h;
 

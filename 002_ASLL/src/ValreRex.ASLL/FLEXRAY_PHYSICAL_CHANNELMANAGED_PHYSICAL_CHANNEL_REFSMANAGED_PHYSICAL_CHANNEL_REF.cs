@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F598;
+using ValreRex.Xml.Dialects.File_FLEXRAY_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF;
 using System;
 using d.h;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F600;
+using ValreRex.Xml.Dialects.File_FLEXRAY_PHYSICAL_CHANNELPDU_TRIGGERINGS;
 using System.Collections.Generic;
 using d.h;
 

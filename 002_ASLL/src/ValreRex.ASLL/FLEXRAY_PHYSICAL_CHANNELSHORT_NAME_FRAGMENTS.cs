@@ -1,5 +1,5 @@
 using FasterXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F38;
+using ValreRex.Xml.Dialects.File_FLEXRAY_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;

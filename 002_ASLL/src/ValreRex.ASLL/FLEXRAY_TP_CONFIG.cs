@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2896;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONFIG;
 using System.Numerics;
 using ValreRex.Xml.Helper;
 

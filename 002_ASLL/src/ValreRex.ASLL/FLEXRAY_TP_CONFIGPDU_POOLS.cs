@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3216;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONFIGPDU_POOLS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3218;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONFIGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2573;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONFIGTP_NODES;
 using ValreRex.Xml.Helper;
 
 

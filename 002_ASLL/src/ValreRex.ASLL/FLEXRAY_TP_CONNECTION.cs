@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4963;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTION;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1158;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

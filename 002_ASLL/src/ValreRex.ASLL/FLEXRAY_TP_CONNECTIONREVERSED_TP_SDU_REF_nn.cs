@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2176;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn;
 using System;
 
 using ValreRex.Xml.Helper;

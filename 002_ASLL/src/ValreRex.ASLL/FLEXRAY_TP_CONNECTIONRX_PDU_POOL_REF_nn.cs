@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2177;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF_nn;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using UnsafeXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3700;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONTP_CONNECTION_CONTROL_REF;
 using System;
 using System.Xml;
 

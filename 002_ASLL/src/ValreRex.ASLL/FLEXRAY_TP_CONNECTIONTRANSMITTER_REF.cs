@@ -1,5 +1,5 @@
 using UnsafeXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3701;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONTRANSMITTER_REF;
 using System;
 using System.Xml;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5160;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONTX_PDU_POOL_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5328;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTION_CONTROL;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2265;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_NODE;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2521;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
 /* 1 */ public class FLEXRAY_TP_NODESHORT_NAME_FRAGMENTS
 /* 1 */ {

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2492;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_NODETP_ADDRESS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

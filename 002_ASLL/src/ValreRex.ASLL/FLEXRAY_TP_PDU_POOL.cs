@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2897;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_PDU_POOL;
 using System;
 using ValreRex.Xml.Helper;
 

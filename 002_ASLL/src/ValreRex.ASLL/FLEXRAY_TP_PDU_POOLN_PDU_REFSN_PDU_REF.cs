@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1689;
+using ValreRex.Xml.Dialects.File_FLEXRAY_TP_PDU_POOLN_PDU_REFSN_PDU_REF;
 using System.ComponentModel.DataAnnotations;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1940;
+using ValreRex.Xml.Dialects.File_FLOAT;
 using System.Linq;
 using System.Globalization;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4247;
+using ValreRex.Xml.Dialects.File_FM_ATTRIBUTE_DEF_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;

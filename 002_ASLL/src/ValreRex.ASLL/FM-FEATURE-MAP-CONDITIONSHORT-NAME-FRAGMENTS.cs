@@ -1,5 +1,5 @@
 using XmlAccessor = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1169;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_CONDITIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1170;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_RELATION;
 using System.Xml; 
 using System.Runtime.CompilerServices; 
 using ValreRex.Xml.Helper; 

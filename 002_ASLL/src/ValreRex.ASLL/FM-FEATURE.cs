@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4400;
+using ValreRex.Xml.Dialects.File_FM_FEATURE;
 #region Using Directives
 using ValreRex.Xml.Helper;
 

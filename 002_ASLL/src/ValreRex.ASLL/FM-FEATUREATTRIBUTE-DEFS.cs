@@ -1,5 +1,5 @@
 using TXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2899;
+using ValreRex.Xml.Dialects.File_FM_FEATUREATTRIBUTE_DEFS;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using TXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2900;
+using ValreRex.Xml.Dialects.File_FM_FEATUREDECOMPOSITIONS;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

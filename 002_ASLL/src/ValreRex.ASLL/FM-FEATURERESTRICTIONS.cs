@@ -1,5 +1,5 @@
 using TXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2902;
+using ValreRex.Xml.Dialects.File_FM_FEATURERESTRICTIONS;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4599;
+using ValreRex.Xml.Dialects.File_FMFEATURESELECTIONSETINCLUDE_REFS;
 using System.Collections.Generic;
 
 

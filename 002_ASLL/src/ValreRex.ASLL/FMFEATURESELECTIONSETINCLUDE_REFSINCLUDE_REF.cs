@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4600;
+using ValreRex.Xml.Dialects.File_FMFEATURESELECTIONSETINCLUDE_REFSINCLUDE_REF;
 using System;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4601;
+using ValreRex.Xml.Dialects.File_FMFEATURESELECTIONSETSELECTIONS;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 

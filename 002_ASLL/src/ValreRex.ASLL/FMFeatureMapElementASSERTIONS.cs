@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1171;
+using ValreRex.Xml.Dialects.File_FMFeatureMapElementASSERTIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1861;
+using ValreRex.Xml.Dialects.File_FM_ATTRIBUTE_DEF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2334;
+using ValreRex.Xml.Dialects.File_FM_ATTRIBUTE_VALUE;
 namespace ValreRex.ASLL
 {
     public partial class FM_ATTRIBUTE_VALUE : ARObjectBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2335;
+using ValreRex.Xml.Dialects.File_FM_ATTRIBUTE_VALUEDEFINITION_REF;
 namespace ValreRex.ASLL
 {
     public partial class FM_ATTRIBUTE_VALUEDEFINITION_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2903;
+using ValreRex.Xml.Dialects.File_FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESATTRIBUTE_REF;
 namespace ValreRex.ASLL
 {
 	public class FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESATTRIBUTE_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2904;
+using ValreRex.Xml.Dialects.File_FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESFEATURE_REF;
 namespace ValreRex.ASLL
 {
 	public class FM_CONDITION_BY_FEATURES_AND_ATTRIBUTESFEATURE_REF : ARRefBase

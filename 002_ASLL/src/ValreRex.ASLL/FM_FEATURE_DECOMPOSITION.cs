@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F78;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_DECOMPOSITION;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2642;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_DECOMPOSITIONFEATURE_REFSFEATURE_REF;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;

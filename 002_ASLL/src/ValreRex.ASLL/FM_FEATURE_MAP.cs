@@ -1,6 +1,6 @@
 using IntPtr = nint;
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3769;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MAP;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

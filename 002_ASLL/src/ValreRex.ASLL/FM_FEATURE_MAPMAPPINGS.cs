@@ -1,5 +1,5 @@
 using PinnedString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4092;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MAPMAPPINGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

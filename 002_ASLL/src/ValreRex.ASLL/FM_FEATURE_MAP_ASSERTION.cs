@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2209;
-using static ValreRex.Xml.Dialects.F2209.LabelTables;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_ASSERTION;
+using static ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_ASSERTION.LabelTables;
 #pragma warning disable 0219     // variable assigned but not used
 using System;
 using ValreRex.Xml.Helper;

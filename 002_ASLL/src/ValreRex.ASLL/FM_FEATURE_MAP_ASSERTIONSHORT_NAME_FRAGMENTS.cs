@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3481;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_ASSERTIONSHORT_NAME_FRAGMENTS;
 #pragma warning disable IDE1006
 #pragma warning disable CS0414
 namespace ValreRex.ASLL

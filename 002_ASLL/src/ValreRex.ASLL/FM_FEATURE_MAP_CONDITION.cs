@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4317;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_CONDITION;
 using System;
 using ValreRex.Xml.Helper;
 

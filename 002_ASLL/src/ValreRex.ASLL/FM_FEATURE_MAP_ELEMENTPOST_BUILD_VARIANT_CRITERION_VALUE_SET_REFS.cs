@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4797;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_ELEMENTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F141;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F142;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_ELEMENTSW_SYSTEMCONSTANT_VALUE_SET_REFSSW_SYSTEMCONSTANT_VALUE_SET_REFS1;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using _ElementScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4593;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MODEL;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F184;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_MODELROOT_REF;
 using System;
 using System.Linq;
 using System.Xml;

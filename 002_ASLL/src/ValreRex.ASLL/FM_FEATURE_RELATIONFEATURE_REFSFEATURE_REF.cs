@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2060;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_RELATIONFEATURE_REFSFEATURE_REF;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using ValreRex.ASLL;

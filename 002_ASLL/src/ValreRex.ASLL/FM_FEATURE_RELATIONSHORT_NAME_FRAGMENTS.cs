@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2094;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_RELATIONSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1174;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_RESTRICTION;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using TagScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2360;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_RESTRICTIONSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 using System;

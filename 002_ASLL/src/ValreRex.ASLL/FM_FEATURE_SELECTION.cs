@@ -1,5 +1,5 @@
 using XmlSubstringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2456;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_SELECTION;
 using ValreRex.Xml.Helper;
 
 

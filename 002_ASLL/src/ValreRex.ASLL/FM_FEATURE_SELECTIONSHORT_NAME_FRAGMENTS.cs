@@ -1,5 +1,5 @@
 using XmlDeserializeStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F71;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_SELECTIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2898;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_SELECTION_SET;
 using ValreRex.ASLL.Helper;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2012;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_SELECTION_SETSHORT_NAME_FRAGMENTS;
 
 using d.h;
 using System.Collections.Generic;

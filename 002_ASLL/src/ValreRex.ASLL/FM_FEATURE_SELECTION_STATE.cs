@@ -1,5 +1,5 @@
 using StaticMemoryXmlScanUTF16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1175;
+using ValreRex.Xml.Dialects.File_FM_FEATURE_SELECTION_STATE;
 using System;
 using ValreRex.Xml.Helper;
 

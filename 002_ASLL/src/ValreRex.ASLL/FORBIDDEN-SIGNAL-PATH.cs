@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3270;
+using ValreRex.Xml.Dialects.File_FORBIDDEN_SIGNAL_PATH;
 using System;
 using System.Xml.Serialization;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3271;
+using ValreRex.Xml.Dialects.File_FORBIDDEN_SIGNAL_PATHSIGNALS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3880;
+using ValreRex.Xml.Dialects.File_FORBIDDEN_SIGNAL_PATHOPERATIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3882;
+using ValreRex.Xml.Dialects.File_FORBIDDEN_SIGNAL_PATHPHYSICAL_CHANNEL_REFSPHYSICAL_CHANNEL_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

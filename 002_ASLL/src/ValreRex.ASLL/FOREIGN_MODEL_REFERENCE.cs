@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F93;
+using ValreRex.Xml.Dialects.File_FOREIGN_MODEL_REFERENCE;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F181;
+using ValreRex.Xml.Dialects.File_FRAME_MAPPINGTARGET_FRAME_REF_am;
 #pragma warning disable SA1513
 #pragma warning disable SA1507
 

@@ -1,5 +1,5 @@
 using StaticMemoryXmlScanUTF16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1176;
+using ValreRex.Xml.Dialects.File_FRAME_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4093;
+using ValreRex.Xml.Dialects.File_FRAME_MAPPING;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F275;
+using ValreRex.Xml.Dialects.File_FRAME_MAPPINGSOURCE_FRAME_REF;
 using System;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.Enumerators;

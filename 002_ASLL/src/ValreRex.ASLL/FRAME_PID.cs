@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4094;
+using ValreRex.Xml.Dialects.File_FRAME_PID;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F456;
+using ValreRex.Xml.Dialects.File_FRAME_PORT;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

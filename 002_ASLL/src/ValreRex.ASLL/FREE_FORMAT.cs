@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2189;
+using ValreRex.Xml.Dialects.File_FREE_FORMAT;
 namespace ValreRex.ASLL
 {
   using System;

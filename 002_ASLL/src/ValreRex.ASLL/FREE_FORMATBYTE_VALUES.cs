@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2188;
+using ValreRex.Xml.Dialects.File_FREE_FORMATBYTE_VALUES;
 namespace ValreRex.ASLL
 {
   using System;

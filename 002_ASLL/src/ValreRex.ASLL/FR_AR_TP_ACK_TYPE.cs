@@ -1,5 +1,5 @@
 using StaticMemoryXmlScanUTF16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1177;
+using ValreRex.Xml.Dialects.File_FR_AR_TP_ACK_TYPE;
 using System;
 using ValreRex.Xml.Helper;
 

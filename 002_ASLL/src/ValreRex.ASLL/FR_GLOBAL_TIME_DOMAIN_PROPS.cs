@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F276;
+using ValreRex.Xml.Dialects.File_FR_GLOBAL_TIME_DOMAIN_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

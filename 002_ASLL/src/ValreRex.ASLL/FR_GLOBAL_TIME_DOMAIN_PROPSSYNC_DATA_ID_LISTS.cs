@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F95;
+using ValreRex.Xml.Dialects.File_FR_GLOBAL_TIME_DOMAIN_PROPSSYNC_DATA_ID_LISTS;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using StaticMemoryXmlScanUTF16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1178;
+using ValreRex.Xml.Dialects.File_FULL_BINDING_TIME_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3059;
+using ValreRex.Xml.Dialects.File_FUNCTION_INHIBITION_AVAILABILITY_NEEDS;
 namespace ValreRex.ASLL
 {
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4811;
+using ValreRex.Xml.Dialects.File_FUNCTION_INHIBITION_AVAILABILITY_NEEDSCONTROLLED_FID_REF;
 using System;
 using ValreRex.Xml.Helper;
 

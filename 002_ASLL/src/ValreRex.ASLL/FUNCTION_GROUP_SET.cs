@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2496;
+using ValreRex.Xml.Dialects.File_FUNCTION_GROUP_SET;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2905;
+using ValreRex.Xml.Dialects.File_FUNCTION_GROUP_SETFUNCTION_GROUPSTag;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography;

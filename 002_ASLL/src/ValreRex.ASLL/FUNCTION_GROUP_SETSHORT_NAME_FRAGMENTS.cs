@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3522;
+using ValreRex.Xml.Dialects.File_FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1181;
+using ValreRex.Xml.Dialects.File_FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

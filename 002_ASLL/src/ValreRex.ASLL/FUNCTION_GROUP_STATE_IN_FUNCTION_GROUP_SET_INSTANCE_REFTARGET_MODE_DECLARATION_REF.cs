@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1182;
+using ValreRex.Xml.Dialects.File_FUNCTION_GROUP_STATE_IN_FUNCTION_GROUP_SET_INSTANCE_REFTARGET_MODE_DECLARATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

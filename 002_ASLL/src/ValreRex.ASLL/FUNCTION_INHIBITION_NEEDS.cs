@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1183;
+using ValreRex.Xml.Dialects.File_FUNCTION_INHIBITION_NEEDS;
 using System;
 
 using ValreRex.Xml.Helper;

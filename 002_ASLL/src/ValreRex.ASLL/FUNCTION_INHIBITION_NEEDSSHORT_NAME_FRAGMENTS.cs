@@ -1,5 +1,5 @@
 using XmlParserString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3423;
+using ValreRex.Xml.Dialects.File_FUNCTION_INHIBITION_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2850;
+using ValreRex.Xml.Dialects.File_FURTHER_ACTION_BYTE_NEEDS;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

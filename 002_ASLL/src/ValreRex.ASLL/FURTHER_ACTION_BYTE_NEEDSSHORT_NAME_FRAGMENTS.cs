@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2578;
+using ValreRex.Xml.Dialects.File_FURTHER_ACTION_BYTE_NEEDSSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using ExSsReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1619;
+using ValreRex.Xml.Dialects.File_File_info_comment;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ExSsReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1620;
+using ValreRex.Xml.Dialects.File_FireAndForget_MappingShortName_Fragments;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

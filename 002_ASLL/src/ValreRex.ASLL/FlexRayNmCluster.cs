@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2046;
+using ValreRex.Xml.Dialects.File_FlexRayNmCluster;
 using System;
 using ValreRex.Xml.Helper;
 

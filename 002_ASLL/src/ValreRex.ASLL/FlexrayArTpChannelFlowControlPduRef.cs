@@ -1,5 +1,5 @@
 using TextScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3838;
+using ValreRex.Xml.Dialects.File_FlexrayArTpChannelFlowControlPduRef;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3717;
+using ValreRex.Xml.Dialects.File_FlexrayTPECUECUInstanceRef;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F457;
+using ValreRex.Xml.Dialects.File_GATEWAY;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

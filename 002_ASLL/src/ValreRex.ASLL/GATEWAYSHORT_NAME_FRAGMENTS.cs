@@ -1,5 +1,5 @@
-using ValreRex.Xml.Dialects.F2596;
-using static ValreRex.Xml.Dialects.F2596.LabelTables;
+using ValreRex.Xml.Dialects.File_GATEWAYSHORT_NAME_FRAGMENTS;
+using static ValreRex.Xml.Dialects.File_GATEWAYSHORT_NAME_FRAGMENTS.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 #pragma warning disable CS0649

@@ -1,5 +1,5 @@
 using XmlSIOStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3135;
+using ValreRex.Xml.Dialects.File_GENERAL_PARAMETER;
 using System;
 using System.Collections.Generic;
 using System.Linq;

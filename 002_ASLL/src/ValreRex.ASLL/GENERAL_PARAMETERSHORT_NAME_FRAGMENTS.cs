@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3347;
+using ValreRex.Xml.Dialects.File_GENERAL_PARAMETERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

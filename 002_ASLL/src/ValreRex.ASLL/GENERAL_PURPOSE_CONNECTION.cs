@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3770;
+using ValreRex.Xml.Dialects.File_GENERAL_PURPOSE_CONNECTION;
 using System;
 using System.Linq;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4739;
+using ValreRex.Xml.Dialects.File_GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlElementScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F439;
+using ValreRex.Xml.Dialects.File_GENERAL_PURPOSE_I_PDU;
 using System;
 using System.Linq;
 using System.Reflection;

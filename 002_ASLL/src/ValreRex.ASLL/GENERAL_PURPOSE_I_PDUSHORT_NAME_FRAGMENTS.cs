@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5264;
+using ValreRex.Xml.Dialects.File_GENERAL_PURPOSE_I_PDUSHORT_NAME_FRAGMENTS;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

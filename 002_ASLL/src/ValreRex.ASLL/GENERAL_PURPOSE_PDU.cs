@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4557;
+using ValreRex.Xml.Dialects.File_GENERAL_PURPOSE_PDU;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

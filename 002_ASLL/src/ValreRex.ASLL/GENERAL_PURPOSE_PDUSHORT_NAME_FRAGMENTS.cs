@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4402;
+using ValreRex.Xml.Dialects.File_GENERAL_PURPOSE_PDUSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

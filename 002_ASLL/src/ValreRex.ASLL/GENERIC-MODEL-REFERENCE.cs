@@ -1,5 +1,5 @@
 using XmlParsing = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5021;
+using ValreRex.Xml.Dialects.File_GENERIC_MODEL_REFERENCE;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlParsing = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5022;
+using ValreRex.Xml.Dialects.File_GENERIC_MODULE_INSTANTIATION_SHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlDocScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F416;
+using ValreRex.Xml.Dialects.File_GENERIC_MODULE_INSTANTIATION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

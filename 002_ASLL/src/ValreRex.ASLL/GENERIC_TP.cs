@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2934;
+using ValreRex.Xml.Dialects.File_GENERIC_TP;
 using System;
 using ValreRex.Xml.Helper;
 using d.h;

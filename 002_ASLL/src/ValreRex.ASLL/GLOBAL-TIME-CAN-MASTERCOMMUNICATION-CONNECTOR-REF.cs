@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1189;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_CAN_MASTERCOMMUNICATION_CONNECTOR_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1190;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_CAN_MASTERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2281;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINSLAVES;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4229;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_FR_SLAVE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

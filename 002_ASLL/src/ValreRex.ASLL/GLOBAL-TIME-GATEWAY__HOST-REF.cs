@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5602;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_GATEWAY__HOST_REF;
 
 
 namespace ValreRex.ASLL {

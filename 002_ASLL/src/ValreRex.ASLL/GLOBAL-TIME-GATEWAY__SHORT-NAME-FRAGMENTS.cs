@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5603;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_GATEWAY__SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4707;
+using ValreRex.Xml.Dialects.File_GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

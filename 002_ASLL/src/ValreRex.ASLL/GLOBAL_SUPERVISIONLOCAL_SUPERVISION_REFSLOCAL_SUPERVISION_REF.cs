@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4731;
+using ValreRex.Xml.Dialects.File_GLOBAL_SUPERVISIONLOCAL_SUPERVISION_REFSLOCAL_SUPERVISION_REF;
 using System;
 using System.Linq;
 

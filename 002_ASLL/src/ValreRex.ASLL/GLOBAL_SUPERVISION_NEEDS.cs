@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5084;
+using ValreRex.Xml.Dialects.File_GLOBAL_SUPERVISION_NEEDS;
 //****************************************************
 //***** ARXML ValreRex.ASLL
 //***** Created by autogenerator.exe 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1522;
+using ValreRex.Xml.Dialects.File_GLOBAL_SUPERVISION_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4546;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_CAN_MASTER;
 using System;
 using ValreRex.ASLL;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F655;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_CAN_SLAVE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F898;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_CAN_SLAVECOMMUNICATION_CONNECTOR_REF;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F899;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_CAN_SLAVESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using TokenScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1191;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_COUPLING_PORT_PROPS;
 using System;
 using System.Linq;
 using System.Diagnostics.Contracts;

@@ -1,5 +1,5 @@
 using StaticMemoryXmlScanUTF16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1192;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_CRC_SUPPORT_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3235;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_CRC_VALIDATION_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

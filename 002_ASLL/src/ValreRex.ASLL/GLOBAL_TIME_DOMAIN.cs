@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3972;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAIN;
 namespace ValreRex.ASLL
 {
     public class GLOBAL_TIME_DOMAIN : ARIdentifiable

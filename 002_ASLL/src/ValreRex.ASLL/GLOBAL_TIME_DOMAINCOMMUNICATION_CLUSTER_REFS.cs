@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1144;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS;
 namespace ValreRex.ASLL {
 
     public class  GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS

@@ -1,5 +1,5 @@
 using TokenScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1193;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFSCOMMUNICATION_CLUSTER_REF;
 using System;
 using System.Linq;
 using System.Diagnostics.Contracts;

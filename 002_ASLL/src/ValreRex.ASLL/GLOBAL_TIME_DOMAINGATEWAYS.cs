@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1145;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINGATEWAYS;
 namespace ValreRex.ASLL {
 
     public class  GLOBAL_TIME_DOMAINGATEWAYS

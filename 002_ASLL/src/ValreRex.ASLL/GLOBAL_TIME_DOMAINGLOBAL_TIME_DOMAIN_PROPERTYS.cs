@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1843;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS;
 using System;
 using System.Collections.Generic;
 

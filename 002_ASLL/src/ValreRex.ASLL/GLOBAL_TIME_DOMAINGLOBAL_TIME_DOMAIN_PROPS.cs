@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4972;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPS;
 namespace ValreRex.ASLL
 {
    using System.Text;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5011;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINGLOBAL_TIME_MASTERS_Deserialize;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F357;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINGLOBAL_TIME_PDU_REF;
 namespace ValreRex.ASLL
 {
     using static __ne1bf3cb5cc3d292e69c859c8;

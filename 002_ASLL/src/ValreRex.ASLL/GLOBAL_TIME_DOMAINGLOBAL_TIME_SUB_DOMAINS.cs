@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1142;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINGLOBAL_TIME_SUB_DOMAINS;
 using System;
 using Ascii = System.UInt64;
 using Unicode = System.Char;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1143;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINMASTER;
 using System;
 using Ascii = System.UInt64;
 using Unicode = System.Char;

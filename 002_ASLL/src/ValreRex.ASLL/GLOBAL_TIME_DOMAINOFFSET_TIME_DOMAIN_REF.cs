@@ -1,5 +1,5 @@
 using __XmlScanSession = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1195;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINOFFSET_TIME_DOMAIN_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __XmlScanSession = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1196;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINPDU_TRIGGERINGS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using TokenScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1194;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics.Contracts;

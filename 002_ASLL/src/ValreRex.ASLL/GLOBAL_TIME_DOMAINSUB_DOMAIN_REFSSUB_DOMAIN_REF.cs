@@ -1,5 +1,5 @@
 using ArxmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4858;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINSUB_DOMAIN_REFSSUB_DOMAIN_REF;
 using System;
 using ValreRex.Xml.Helper;
 

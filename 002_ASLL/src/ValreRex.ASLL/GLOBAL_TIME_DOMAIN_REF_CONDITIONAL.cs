@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1981;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAIN_REF_CONDITIONAL;
 namespace ValreRex.ASLL
 {
     public class GLOBAL_TIME_DOMAIN_REF_CONDITIONAL : ARObjectBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1980;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAIN_REF_CONDITIONALGLOBAL_TIME_DOMAIN_REF;
 namespace ValreRex.ASLL
 {
     public class GLOBAL_TIME_DOMAIN_REF_CONDITIONALGLOBAL_TIME_DOMAIN_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2939;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_ETH_MASTER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F231;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_ETH_SLAVE;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

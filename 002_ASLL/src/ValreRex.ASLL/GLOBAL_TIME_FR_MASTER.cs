@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5461;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_FR_MASTER;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1197;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_FR_MASTERCOMMUNICATION_CONNECTOR_REF;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

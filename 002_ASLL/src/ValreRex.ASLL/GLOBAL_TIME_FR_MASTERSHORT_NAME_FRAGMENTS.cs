@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1198;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_FR_MASTERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

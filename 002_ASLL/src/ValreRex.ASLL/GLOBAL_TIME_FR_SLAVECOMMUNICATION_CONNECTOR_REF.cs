@@ -1,5 +1,5 @@
 using __XmlDataParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3017;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_FR_SLAVECOMMUNICATION_CONNECTOR_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using __XmlDataParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3018;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_FR_SLAVESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5218;
+using ValreRex.Xml.Dialects.File_GLOBAL_TIME_GATEWAYMASTER_REF;
 using ValreRex.ASLL;
 
 

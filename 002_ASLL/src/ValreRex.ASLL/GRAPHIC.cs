@@ -1,5 +1,5 @@
 using ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2940;
+using ValreRex.Xml.Dialects.File_GRAPHIC;
 using System;
 using System.Numerics;
 using ValreRex.Xml.Helper;

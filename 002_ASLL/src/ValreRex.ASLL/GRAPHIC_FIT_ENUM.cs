@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3236;
+using ValreRex.Xml.Dialects.File_GRAPHIC_FIT_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

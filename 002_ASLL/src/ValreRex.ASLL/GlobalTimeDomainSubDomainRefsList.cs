@@ -1,5 +1,5 @@
 using ArxmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4859;
+using ValreRex.Xml.Dialects.File_GlobalTimeDomainSubDomainRefsList;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3238;
+using ValreRex.Xml.Dialects.File_HANDLE_INVALID_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

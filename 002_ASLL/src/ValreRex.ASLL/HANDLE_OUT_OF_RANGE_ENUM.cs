@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3239;
+using ValreRex.Xml.Dialects.File_HANDLE_OUT_OF_RANGE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F401;
+using ValreRex.Xml.Dialects.File_HANDLE_OUT_OF_RANGE_STATUS_ENUM;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

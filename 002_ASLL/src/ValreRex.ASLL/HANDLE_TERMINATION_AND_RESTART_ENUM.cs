@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2071;
+using ValreRex.Xml.Dialects.File_HANDLE_TERMINATION_AND_RESTART_ENUM;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

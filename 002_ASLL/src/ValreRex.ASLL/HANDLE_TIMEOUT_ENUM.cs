@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2072;
+using ValreRex.Xml.Dialects.File_HANDLE_TIMEOUT_ENUM;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4771;
+using ValreRex.Xml.Dialects.File_HARDWARE_CONFIGURATION;
 using System;
 
 using ValreRex.Xml.Helper;

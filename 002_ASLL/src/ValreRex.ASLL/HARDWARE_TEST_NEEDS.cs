@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2124;
+using ValreRex.Xml.Dialects.File_HARDWARE_TEST_NEEDS;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4772;
+using ValreRex.Xml.Dialects.File_HARDWARE_TEST_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1215;
+using ValreRex.Xml.Dialects.File_HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

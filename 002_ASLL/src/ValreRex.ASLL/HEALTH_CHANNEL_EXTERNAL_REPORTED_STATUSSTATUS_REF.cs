@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1216;
+using ValreRex.Xml.Dialects.File_HEALTH_CHANNEL_EXTERNAL_REPORTED_STATUSSTATUS_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using TXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1217;
+using ValreRex.Xml.Dialects.File_HEALTH_CHANNEL_EXTERNAL_STATUS;
 using ValreRex.Xml.Helper;
 
 

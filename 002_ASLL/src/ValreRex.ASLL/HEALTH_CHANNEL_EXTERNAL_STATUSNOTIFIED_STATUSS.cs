@@ -1,5 +1,5 @@
 using IXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1925;
+using ValreRex.Xml.Dialects.File_HEALTH_CHANNEL_EXTERNAL_STATUSNOTIFIED_STATUSS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using IXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1926;
+using ValreRex.Xml.Dialects.File_HEALTH_CHANNEL_EXTERNAL_STATUSPROCESS_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

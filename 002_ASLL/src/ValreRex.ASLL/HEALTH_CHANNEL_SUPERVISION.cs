@@ -1,5 +1,5 @@
 using XmlScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3062;
+using ValreRex.Xml.Dialects.File_HEALTH_CHANNEL_SUPERVISION;
 using System;
 using ValreRex.Xml.Helper;
 

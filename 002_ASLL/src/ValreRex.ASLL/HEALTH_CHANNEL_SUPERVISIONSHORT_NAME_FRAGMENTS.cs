@@ -1,6 +1,6 @@
 using System.Diagnostics.Contracts;
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1914;
+using ValreRex.Xml.Dialects.File_HEALTH_CHANNEL_SUPERVISIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,6 +1,6 @@
 using System.Diagnostics.Contracts;
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1915;
+using ValreRex.Xml.Dialects.File_HEALTH_CHANNEL_SUPERVISIONSUPERVISION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4148;
+using ValreRex.Xml.Dialects.File_HTTP_ACCEPT_ENCODING;
 using System;
 using System.Xml;
 using System.Diagnostics.CodeAnalysis;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2073;
+using ValreRex.Xml.Dialects.File_HTTP_ACCEPT_ENCODING_ENUM;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F889;
+using ValreRex.Xml.Dialects.File_HTTP_TP;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4041;
+using ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_DEF_HW_ATTRIBUTE_LITERALS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4042;
+using ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_DEF_UNIT_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScannerAllInBounds = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4404;
+using ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF_auto;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

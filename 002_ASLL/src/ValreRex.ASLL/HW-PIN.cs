@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1218;
+using ValreRex.Xml.Dialects.File_HW_PIN;
 #pragma warning disable 1591
 using System;
 using ValreRex;

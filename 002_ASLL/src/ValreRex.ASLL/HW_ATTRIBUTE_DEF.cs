@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1219;
+using ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_DEF;
 #pragma warning disable 1591
 #pragma warning disable 618
 

@@ -1,5 +1,5 @@
 using _private_XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1220;
+using ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_LITERAL_DEF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4253;
+using ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_LITERAL_DEFSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

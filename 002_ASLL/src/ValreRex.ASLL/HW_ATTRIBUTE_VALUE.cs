@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4742;
+using ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_VALUE;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL{

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3063;
+using ValreRex.Xml.Dialects.File_HW_CATEGORY;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

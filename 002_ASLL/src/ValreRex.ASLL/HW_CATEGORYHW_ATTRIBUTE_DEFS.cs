@@ -1,5 +1,5 @@
 using ReadStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4199;
+using ValreRex.Xml.Dialects.File_HW_CATEGORYHW_ATTRIBUTE_DEFS;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4743;
+using ValreRex.Xml.Dialects.File_HW_CATEGORYSHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1345;
+using ValreRex.Xml.Dialects.File_HW_ELEMENTHW_ATTRIBUTE_VALUES;
 namespace ValreRex.ASLL
 {
     using System;

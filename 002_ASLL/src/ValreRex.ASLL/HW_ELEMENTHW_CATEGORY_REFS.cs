@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1346;
+using ValreRex.Xml.Dialects.File_HW_ELEMENTHW_CATEGORY_REFS;
 namespace ValreRex.ASLL
 {
     using System;

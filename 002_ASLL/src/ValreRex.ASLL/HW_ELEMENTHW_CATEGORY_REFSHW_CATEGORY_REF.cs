@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1347;
+using ValreRex.Xml.Dialects.File_HW_ELEMENTHW_CATEGORY_REFSHW_CATEGORY_REF;
 namespace ValreRex.ASLL
 {
     using System;

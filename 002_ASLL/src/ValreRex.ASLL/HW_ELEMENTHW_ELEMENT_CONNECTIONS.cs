@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4489;
+using ValreRex.Xml.Dialects.File_HW_ELEMENTHW_ELEMENT_CONNECTIONS;
 namespace ValreRex.ASLL
 {
   using System.Xml.Schema;

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4490;
+using ValreRex.Xml.Dialects.File_HW_ELEMENTHW_PIN_GROUPS;
 namespace ValreRex.ASLL
 {
   using System.Xml.Schema;

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4491;
+using ValreRex.Xml.Dialects.File_HW_ELEMENTNESTED_ELEMENTS;
 namespace ValreRex.ASLL
 {
   using System.Xml.Schema;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3694;
+using ValreRex.Xml.Dialects.File_HW_ELEMENT_CONNECTOR;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

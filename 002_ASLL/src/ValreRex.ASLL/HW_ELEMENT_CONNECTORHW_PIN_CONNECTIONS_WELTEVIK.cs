@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4638;
+using ValreRex.Xml.Dialects.File_HW_ELEMENT_CONNECTORHW_PIN_CONNECTIONS_WELTEVIK;
 using System;
 using System.Collections.Generic;
 using System.Text;

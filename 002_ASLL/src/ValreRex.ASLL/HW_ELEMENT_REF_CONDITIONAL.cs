@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2862;
+using ValreRex.Xml.Dialects.File_HW_ELEMENT_REF_CONDITIONAL;
 using ValreRex;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2861;
+using ValreRex.Xml.Dialects.File_HW_ELEMENT_REF_CONDITIONALHW_ELEMENT_REF;
 using ValreRex;
 using ValreRex.Xml.Helper;
 

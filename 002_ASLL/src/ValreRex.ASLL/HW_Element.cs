@@ -1,5 +1,5 @@
 using Xml_ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F607;
+using ValreRex.Xml.Dialects.File_HW_Element;
 using ValreRex.Xml.Helper;
 
 

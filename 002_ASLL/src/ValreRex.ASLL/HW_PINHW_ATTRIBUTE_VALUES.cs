@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1221;
+using ValreRex.Xml.Dialects.File_HW_PINHW_ATTRIBUTE_VALUES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1222;
+using ValreRex.Xml.Dialects.File_HW_PINHW_CATEGORY_REFSHW_CATEGORY_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1223;
+using ValreRex.Xml.Dialects.File_HW_PINHW_CATEGORY_REFSHW_CATEGORY_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3997;
+using ValreRex.Xml.Dialects.File_HW_PINHW_TYPE_REF;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3998;
+using ValreRex.Xml.Dialects.File_HW_PINSHORT_NAME_FRAGMENTS;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1224;
+using ValreRex.Xml.Dialects.File_HW_PIN_CONNECTOR;
 namespace ValreRex.ASLL {
     
     

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F652;
+using ValreRex.Xml.Dialects.File_HW_PIN_CONNECTORHW_PIN_REFSHW_PIN_REF;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2222;
+using ValreRex.Xml.Dialects.File_HW_PIN_GROUP;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;

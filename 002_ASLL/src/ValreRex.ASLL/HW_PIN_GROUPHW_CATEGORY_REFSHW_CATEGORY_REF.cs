@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4748;
+using ValreRex.Xml.Dialects.File_HW_PIN_GROUPHW_CATEGORY_REFSHW_CATEGORY_REF;
 namespace ValreRex.ASLL
 {
     using System;

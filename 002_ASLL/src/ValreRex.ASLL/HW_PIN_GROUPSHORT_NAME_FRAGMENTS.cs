@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F167;
+using ValreRex.Xml.Dialects.File_HW_PIN_GROUPSHORT_NAME_FRAGMENTS;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4564;
+using ValreRex.Xml.Dialects.File_HW_PIN_GROUP_CONNECTOR;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3066;
+using ValreRex.Xml.Dialects.File_HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3065;
+using ValreRex.Xml.Dialects.File_HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFSHW_PIN_GROUP_REF;
 using System.Xml;
 
 using ValreRex.Xml.Helper;

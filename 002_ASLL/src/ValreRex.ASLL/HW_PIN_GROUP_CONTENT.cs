@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F158;
+using ValreRex.Xml.Dialects.File_HW_PIN_GROUP_CONTENT;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;

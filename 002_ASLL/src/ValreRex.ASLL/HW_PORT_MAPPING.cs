@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3067;
+using ValreRex.Xml.Dialects.File_HW_PORT_MAPPING;
 // *******************************************************************************************
 // Version     : v49.0.0.0
 // File        : HW_PORT_MAPPING.cs

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F159;
+using ValreRex.Xml.Dialects.File_HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF;
 using System;
 using System.Diagnostics.Contracts;
 using System.Text;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3068;
+using ValreRex.Xml.Dialects.File_HW_PORT_MAPPINGHW_COMMUNICATION_PORT_REF;
 // *******************************************************************************************
 // Version     : v49.0.0.0
 // File        : HW_PORT_MAPPINGHW_COMMUNICATION_PORT_REF.cs

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1225;
+using ValreRex.Xml.Dialects.File_HW_TYPE;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5125;
+using ValreRex.Xml.Dialects.File_HW_TYPEHW_ATTRIBUTE_VALUES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

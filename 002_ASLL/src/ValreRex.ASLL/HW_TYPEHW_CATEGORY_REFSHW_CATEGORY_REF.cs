@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5127;
+using ValreRex.Xml.Dialects.File_HW_TYPEHW_CATEGORY_REFSHW_CATEGORY_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

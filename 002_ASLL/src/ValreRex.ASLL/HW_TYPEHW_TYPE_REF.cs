@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1226;
+using ValreRex.Xml.Dialects.File_HW_TYPEHW_TYPE_REF;
 using System;
 
 namespace ValreRex.ASLL

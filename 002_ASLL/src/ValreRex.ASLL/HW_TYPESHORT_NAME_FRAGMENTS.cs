@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1227;
+using ValreRex.Xml.Dialects.File_HW_TYPESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3523;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPCOM_BASED_SIGNAL_GROUP_TRANSFORMATIONS;
 namespace ValreRex.ASLL {
   using System;
   using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3524; using static ValreRex.Xml.Dialects.F3524.LabelTables;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF; using static ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF.LabelTables;
 namespace ValreRex.ASLL {
   using System;
   using ValreRex.Xml.Helper;

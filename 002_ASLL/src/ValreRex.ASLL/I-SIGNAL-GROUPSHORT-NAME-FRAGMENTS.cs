@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3525;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
   using System;
   using System.Collections.Generic;

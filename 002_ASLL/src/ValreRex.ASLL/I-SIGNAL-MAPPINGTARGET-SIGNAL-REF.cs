@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3081;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_MAPPINGTARGET_SIGNAL_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F119;
+using ValreRex.Xml.Dialects.File_IAM_MODULE_INSTANTIATION_IO;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable IDE0002 // Simplify Member Access

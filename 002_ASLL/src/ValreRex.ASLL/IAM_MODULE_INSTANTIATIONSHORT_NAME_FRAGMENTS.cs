@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1206;
+using ValreRex.Xml.Dialects.File_IAM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4108;
+using ValreRex.Xml.Dialects.File_IDSM_INSTANCE;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using CXmlDataSerializer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1367;
+using ValreRex.Xml.Dialects.File_IDSM_INSTANCEBLOCK_STATES_f;
 
 
 using System.Collections.Generic;

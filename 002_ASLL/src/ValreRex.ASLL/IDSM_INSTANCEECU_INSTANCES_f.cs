@@ -1,5 +1,5 @@
 using CXmlDataSerializer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1368;
+using ValreRex.Xml.Dialects.File_IDSM_INSTANCEECU_INSTANCES_f;
 
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3260;
+using ValreRex.Xml.Dialects.File_IDSM_INSTANCEIDSM_MODULE_INSTANTIATION_REF;
 using System;
 using d.h;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3261;
+using ValreRex.Xml.Dialects.File_IDSM_INSTANCERATE_LIMITATION_FILTERS;
 using System;
 using d.h;
 using ValreRex.Xml.Helper;

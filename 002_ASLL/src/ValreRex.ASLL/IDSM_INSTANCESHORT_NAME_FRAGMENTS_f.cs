@@ -1,5 +1,5 @@
 using CXmlDataSerializer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1369;
+using ValreRex.Xml.Dialects.File_IDSM_INSTANCESHORT_NAME_FRAGMENTS_f;
 
 
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1228;
+using ValreRex.Xml.Dialects.File_IDSM_INSTANCETRAFFIC_LIMITATION_FILTERS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

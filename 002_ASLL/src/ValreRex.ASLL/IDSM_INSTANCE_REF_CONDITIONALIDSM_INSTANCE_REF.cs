@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3493;
+using ValreRex.Xml.Dialects.File_IDSM_INSTANCE_REF_CONDITIONALIDSM_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
 	using System;

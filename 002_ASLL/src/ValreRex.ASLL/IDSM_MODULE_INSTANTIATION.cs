@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3082;
+using ValreRex.Xml.Dialects.File_IDSM_MODULE_INSTANTIATION;
 namespace ValreRex.ASLL;
 
 using System.Diagnostics.CodeAnalysis;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1229;
+using ValreRex.Xml.Dialects.File_IDSM_MODULE_INSTANTIATIONNETWORK_INTERFACE_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5540;
+using ValreRex.Xml.Dialects.File_IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1230;
+using ValreRex.Xml.Dialects.File_IDSM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

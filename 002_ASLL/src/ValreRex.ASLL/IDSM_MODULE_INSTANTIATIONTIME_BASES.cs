@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1231;
+using ValreRex.Xml.Dialects.File_IDSM_MODULE_INSTANTIATIONTIME_BASES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

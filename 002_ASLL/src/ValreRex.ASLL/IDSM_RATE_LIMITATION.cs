@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2538;
+using ValreRex.Xml.Dialects.File_IDSM_RATE_LIMITATION;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using TagLstr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3060;
+using ValreRex.Xml.Dialects.File_IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F360;
+using ValreRex.Xml.Dialects.File_IDSM_SIGNATURE_SUPPORT_APKEY_SLOT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3083;
+using ValreRex.Xml.Dialects.File_IDSM_SIGNATURE_SUPPORT_CP;
 using System;
 #pragma warning disable 162
 #pragma warning disable 219

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5027;
+using ValreRex.Xml.Dialects.File_IDSM_SIGNATURE_SUPPORT_CPAUTHENTICATION_REF;
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;

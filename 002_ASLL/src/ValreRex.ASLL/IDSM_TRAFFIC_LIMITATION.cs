@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3798;
+using ValreRex.Xml.Dialects.File_IDSM_TRAFFIC_LIMITATION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3084;
+using ValreRex.Xml.Dialects.File_IDSM_TRAFFIC_LIMITATIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 #pragma warning disable 162

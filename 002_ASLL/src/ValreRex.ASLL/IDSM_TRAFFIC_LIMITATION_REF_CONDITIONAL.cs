@@ -1,5 +1,5 @@
 using XmlArrayScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3730;
+using ValreRex.Xml.Dialects.File_IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL;
 using System;
 using ValreRex.Xml.Helper;
 

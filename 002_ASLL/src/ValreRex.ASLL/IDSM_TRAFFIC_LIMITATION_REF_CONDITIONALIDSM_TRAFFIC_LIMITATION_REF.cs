@@ -1,6 +1,6 @@
 using XmlArrayScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3731;
-using static ValreRex.Xml.Dialects.F3731.LabelTables;
+using ValreRex.Xml.Dialects.File_IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF;
+using static ValreRex.Xml.Dialects.File_IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 

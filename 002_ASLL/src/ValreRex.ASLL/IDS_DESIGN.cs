@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3513;
+using ValreRex.Xml.Dialects.File_IDS_DESIGN;
 using System;
 using System.Xml;
 using ValreRex.Xml;

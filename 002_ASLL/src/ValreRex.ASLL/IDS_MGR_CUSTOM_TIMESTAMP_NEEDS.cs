@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5623;
+using ValreRex.Xml.Dialects.File_IDS_MGR_CUSTOM_TIMESTAMP_NEEDS;
 namespace ValreRex.ASLL;
 public class IDS_MGR_CUSTOM_TIMESTAMP_NEEDS : ARIdentifiable
 {

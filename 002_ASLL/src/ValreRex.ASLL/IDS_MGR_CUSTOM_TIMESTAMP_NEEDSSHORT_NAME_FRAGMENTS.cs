@@ -1,5 +1,5 @@
 using TextRefReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2546;
+using ValreRex.Xml.Dialects.File_IDS_MGR_CUSTOM_TIMESTAMP_NEEDSSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4779;
+using ValreRex.Xml.Dialects.File_IDS_MGR_NEEDS;
 using System.Xml ;
 using ValreRex.Xml.Helper;
 

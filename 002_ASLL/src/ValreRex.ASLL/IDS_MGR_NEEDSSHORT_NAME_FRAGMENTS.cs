@@ -1,5 +1,5 @@
 using FastReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4958;
+using ValreRex.Xml.Dialects.File_IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5031;
+using ValreRex.Xml.Dialects.File_IEEE_1722_TP;
 using System;
 using ValreRex.Xml.Helper;
 // ReSharper disable UseNameofExpression

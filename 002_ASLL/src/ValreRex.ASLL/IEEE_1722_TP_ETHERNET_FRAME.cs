@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3085;
+using ValreRex.Xml.Dialects.File_IEEE_1722_TP_ETHERNET_FRAME;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ScanReadHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2493;
+using ValreRex.Xml.Dialects.File_IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5032;
+using ValreRex.Xml.Dialects.File_IEEE_1722_TP_ETHERNET_FRAMESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

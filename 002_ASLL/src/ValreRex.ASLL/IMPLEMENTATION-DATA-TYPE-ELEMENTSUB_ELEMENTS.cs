@@ -1,5 +1,5 @@
 using XmlSplitStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1233;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENTSUB_ELEMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;

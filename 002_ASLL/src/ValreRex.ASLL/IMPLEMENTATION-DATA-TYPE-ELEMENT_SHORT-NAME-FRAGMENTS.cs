@@ -1,5 +1,5 @@
 using XmlSplitStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1234;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENT_SHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;

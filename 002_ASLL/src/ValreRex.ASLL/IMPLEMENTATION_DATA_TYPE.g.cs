@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5092;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_g;
 namespace ValreRex.ASLL
 {
 	using static d.h.oop;

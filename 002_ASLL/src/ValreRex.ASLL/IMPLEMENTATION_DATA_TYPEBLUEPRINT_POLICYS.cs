@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3605;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3606;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2600;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4732;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENT;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlBufferScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1744;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS;
 
 using static ValreRex.ASLL.Enums;
 

@@ -1,5 +1,5 @@
 using uint_scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F217;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFSCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using uint_scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F218;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFROOT_DATA_PROTOTYPE_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1238;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_SUB_ELEMENT_REF;
 using ValreRex.Xml.Helper;
 
 using Error = ValreRex.Xml.Helper.Error;

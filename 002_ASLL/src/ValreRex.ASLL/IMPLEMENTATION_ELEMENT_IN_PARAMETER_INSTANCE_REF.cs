@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5050;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REF;
 using d.h;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2799;
+using ValreRex.Xml.Dialects.File_IMPLEMENTATION_ELEMENT_IN_PARAMETER_INSTANCE_REFCONTEXT_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4109;
+using ValreRex.Xml.Dialects.File_INCLUDED_DATA_TYPE_SET;
 namespace ValreRex.ASLL
 {
   using ValreRex.Xml.Helper;

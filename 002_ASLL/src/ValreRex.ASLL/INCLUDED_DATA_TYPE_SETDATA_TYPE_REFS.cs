@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4110;
+using ValreRex.Xml.Dialects.File_INCLUDED_DATA_TYPE_SETDATA_TYPE_REFS;
 namespace ValreRex.ASLL
 {
   using System.Collections.Generic;

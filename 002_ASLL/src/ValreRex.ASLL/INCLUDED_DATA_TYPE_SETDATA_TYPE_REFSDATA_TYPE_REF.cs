@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5051;
+using ValreRex.Xml.Dialects.File_INCLUDED_DATA_TYPE_SETDATA_TYPE_REFSDATA_TYPE_REF;
 using d.h;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4111;
+using ValreRex.Xml.Dialects.File_INCLUDED_MODE_DECLARATION_GROUP_SET;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4112;
+using ValreRex.Xml.Dialects.File_INDENT_SAMPLE;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1239;
+using ValreRex.Xml.Dialects.File_INDEXED_ARRAY_ELEMENT;
 using System;
 
 

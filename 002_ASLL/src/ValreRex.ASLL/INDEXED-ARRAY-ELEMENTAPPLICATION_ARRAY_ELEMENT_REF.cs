@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1240;
+using ValreRex.Xml.Dialects.File_INDEXED_ARRAY_ELEMENTAPPLICATION_ARRAY_ELEMENT_REF;
 using d.h;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3089;
+using ValreRex.Xml.Dialects.File_INDEXED_ARRAY_ELEMENTIMPLEMENTATION_ARRAY_ELEMENT_REF;
 using d.h;
 using ValreRex.Xml.Helper;
 

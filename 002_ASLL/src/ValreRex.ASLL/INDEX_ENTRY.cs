@@ -1,5 +1,5 @@
 using ScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4799;
+using ValreRex.Xml.Dialects.File_INDEX_ENTRY;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

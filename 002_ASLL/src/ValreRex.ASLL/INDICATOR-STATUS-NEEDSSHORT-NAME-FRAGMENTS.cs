@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1241;
+using ValreRex.Xml.Dialects.File_INDICATOR_STATUS_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4113;
+using ValreRex.Xml.Dialects.File_INDICATOR_STATUS_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

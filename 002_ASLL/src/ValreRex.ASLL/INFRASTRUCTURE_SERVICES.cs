@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1996;
+using ValreRex.Xml.Dialects.File_INFRASTRUCTURE_SERVICES;
 using System.Runtime.CompilerServices;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1997;
+using ValreRex.Xml.Dialects.File_INIT_EVENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.ASLL;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1242;
+using ValreRex.Xml.Dialects.File_INIT_EVENTSTART_ON_EVENT_REF;
 using System.Xml.XPath;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;

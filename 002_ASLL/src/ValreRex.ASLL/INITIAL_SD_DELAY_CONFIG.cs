@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1042;
+using ValreRex.Xml.Dialects.File_INITIAL_SD_DELAY_CONFIG;
 namespace ValreRex.ASLL
 {
 	/// <summary>

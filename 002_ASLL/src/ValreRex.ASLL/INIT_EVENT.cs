@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3091;
+using ValreRex.Xml.Dialects.File_INIT_EVENT;
 using System;
 
 #pragma warning disable

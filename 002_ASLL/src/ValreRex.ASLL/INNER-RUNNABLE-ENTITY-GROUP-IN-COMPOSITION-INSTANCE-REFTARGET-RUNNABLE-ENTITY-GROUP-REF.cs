@@ -1,5 +1,5 @@
 using ScanRec = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4114;
+using ValreRex.Xml.Dialects.File_INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_GROUP_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

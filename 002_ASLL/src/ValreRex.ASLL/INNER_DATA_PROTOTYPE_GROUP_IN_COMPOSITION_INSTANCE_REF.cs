@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F861;
+using ValreRex.Xml.Dialects.File_INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1874;
+using ValreRex.Xml.Dialects.File_INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REF;
 namespace ValreRex.ASLL {
     using System.Diagnostics;
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F361;
+using ValreRex.Xml.Dialects.File_INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF;
 namespace ValreRex.ASLL {
   public partial class INNER_PORT_GROUP_IN_COMPOSITION_INSTANCE_REFCONTEXT_REF : ARRefBase {
     protected SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4409;
+using ValreRex.Xml.Dialects.File_INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REF;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1994;
+using ValreRex.Xml.Dialects.File_INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF_CC;
 using System;
 namespace ValreRex.ASLL
 {   

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1995;
+using ValreRex.Xml.Dialects.File_INSTANCE_EVENT_IN_COMPOSITION_INSTANCE_REFTARGET_EVENT_REF_CC;
 using System;
 namespace ValreRex.ASLL
 {   

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5333;
+using ValreRex.Xml.Dialects.File_INSTANTIATION_DATA_DEF_PROPS;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3792;
+using ValreRex.Xml.Dialects.File_INSTANTIATION_TIMING_EVENT_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F608;
+using ValreRex.Xml.Dialects.File_INTEGER_VALUE_VARIATION_POINT;
 namespace ValreRex.ASLL
 {
     using System;

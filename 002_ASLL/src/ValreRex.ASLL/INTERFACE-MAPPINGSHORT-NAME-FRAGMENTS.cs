@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F609;
+using ValreRex.Xml.Dialects.File_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

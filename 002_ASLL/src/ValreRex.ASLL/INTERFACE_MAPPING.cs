@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2851;
+using ValreRex.Xml.Dialects.File_INTERFACE_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

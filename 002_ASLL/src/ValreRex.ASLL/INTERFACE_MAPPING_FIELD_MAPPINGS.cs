@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4645;
+using ValreRex.Xml.Dialects.File_INTERFACE_MAPPING_FIELD_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

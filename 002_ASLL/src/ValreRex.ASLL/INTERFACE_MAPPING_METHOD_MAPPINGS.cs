@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4647;
+using ValreRex.Xml.Dialects.File_INTERFACE_MAPPING_METHOD_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3915;
+using ValreRex.Xml.Dialects.File_INTERFACE_MAPPING_SET;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;

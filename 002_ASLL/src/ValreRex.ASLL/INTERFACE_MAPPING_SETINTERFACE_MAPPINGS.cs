@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3093;
+using ValreRex.Xml.Dialects.File_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3094;
+using ValreRex.Xml.Dialects.File_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4720;
+using ValreRex.Xml.Dialects.File_INTERNAL_TRIGGER_OCCURRED_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using ValreRex.Xml.Helper;
 using s = global::Native.XmlStreamScanner;
 using sb = ValreRex.Xml.Helper.XmlStreamWriter;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4722;
+using ValreRex.Xml.Dialects.File_INTERNAL_TRIGGER_OCCURRED_EVENTSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using s = global::Native.XmlStreamScanner;
 using sb = ValreRex.Xml.Helper.XmlStreamWriter;

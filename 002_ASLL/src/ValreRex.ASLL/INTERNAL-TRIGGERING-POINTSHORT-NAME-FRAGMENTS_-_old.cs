@@ -1,5 +1,5 @@
 using _XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1247;
+using ValreRex.Xml.Dialects.File_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS___old;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

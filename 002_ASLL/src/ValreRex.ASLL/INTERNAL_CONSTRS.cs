@@ -1,5 +1,5 @@
 using XmlStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5237;
+using ValreRex.Xml.Dialects.File_INTERNAL_CONSTRS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

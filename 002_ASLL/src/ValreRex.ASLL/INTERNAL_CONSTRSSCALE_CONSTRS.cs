@@ -1,5 +1,5 @@
 using SXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1244;
+using ValreRex.Xml.Dialects.File_INTERNAL_CONSTRSSCALE_CONSTRS;
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;

@@ -1,5 +1,5 @@
 using XmlMemScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1245;
+using ValreRex.Xml.Dialects.File_INTERNAL_TRIGGERING_POINT;
 using System;
 using System.CodeDom.Compiler;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4917;
+using ValreRex.Xml.Dialects.File_INTERNAL_TRIGGER_OCCURRED_EVENTEVENT_SOURCE_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

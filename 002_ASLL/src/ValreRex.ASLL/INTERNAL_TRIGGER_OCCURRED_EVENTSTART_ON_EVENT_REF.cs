@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4916;
+using ValreRex.Xml.Dialects.File_INTERNAL_TRIGGER_OCCURRED_EVENTSTART_ON_EVENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace   ValreRex.ASLL

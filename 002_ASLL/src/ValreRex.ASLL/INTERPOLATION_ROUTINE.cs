@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1036;
+using ValreRex.Xml.Dialects.File_INTERPOLATION_ROUTINE;
 using ValreRex.Xml.Helper;
 using XmlScan = global::Native.XmlStreamScanner;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F744;
+using ValreRex.Xml.Dialects.File_INTERPOLATION_ROUTINEINTERPOLATION_ROUTINE_REF;
 using ValreRex.Xml.Helper;
 using XmlScan = global::Native.XmlStreamScanner;
 

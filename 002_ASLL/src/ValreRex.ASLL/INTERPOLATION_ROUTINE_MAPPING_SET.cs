@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1246;
+using ValreRex.Xml.Dialects.File_INTERPOLATION_ROUTINE_MAPPING_SET;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F165;
+using ValreRex.Xml.Dialects.File_INTERPOLATION_ROUTINE_MAPPING_SETINTERPOLATION_ROUTINE_MAPPINGS;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;

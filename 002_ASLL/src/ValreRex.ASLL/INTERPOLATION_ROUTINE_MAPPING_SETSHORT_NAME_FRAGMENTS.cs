@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F166;
+using ValreRex.Xml.Dialects.File_INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlSourceStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5016;
+using ValreRex.Xml.Dialects.File_INVALIDATION_POLICY;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

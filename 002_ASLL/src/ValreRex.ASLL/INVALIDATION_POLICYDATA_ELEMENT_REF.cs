@@ -1,5 +1,5 @@
 using XmlSourceStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5017;
+using ValreRex.Xml.Dialects.File_INVALIDATION_POLICYDATA_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

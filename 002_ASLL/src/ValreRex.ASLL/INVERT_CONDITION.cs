@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5060;
+using ValreRex.Xml.Dialects.File_INVERT_CONDITION;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 

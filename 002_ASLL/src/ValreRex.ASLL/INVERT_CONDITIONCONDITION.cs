@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2257;
+using ValreRex.Xml.Dialects.File_INVERT_CONDITIONCONDITION;
 using ValreRex.ASLL;
 using ARObjectBase = ValreRex.ASLL.ARObjectBase;
 

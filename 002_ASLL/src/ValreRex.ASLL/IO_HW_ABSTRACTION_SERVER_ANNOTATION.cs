@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4225;
+using ValreRex.Xml.Dialects.File_IO_HW_ABSTRACTION_SERVER_ANNOTATION;
 namespace ValreRex.ASLL
 {
     public partial class IO_HW_ABSTRACTION_SERVER_ANNOTATION : ARObjectBase

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5061;
+using ValreRex.Xml.Dialects.File_IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 

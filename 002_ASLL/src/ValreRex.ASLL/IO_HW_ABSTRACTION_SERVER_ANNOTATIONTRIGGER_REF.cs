@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F515;
+using ValreRex.Xml.Dialects.File_IO_HW_ABSTRACTION_SERVER_ANNOTATIONTRIGGER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlFragment = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3095;
+using ValreRex.Xml.Dialects.File_IP_ADDRESS_KEEP_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

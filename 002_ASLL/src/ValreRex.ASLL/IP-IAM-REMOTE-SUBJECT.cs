@@ -1,5 +1,5 @@
 using XmlMemoryScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3096;
+using ValreRex.Xml.Dialects.File_IP_IAM_REMOTE_SUBJECT;
 using Base;
 using System;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2530;
+using ValreRex.Xml.Dialects.File_IP_SEC_CONFIG_PROPSESP_CIPHER_SUITE_NAMES;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3933;
+using ValreRex.Xml.Dialects.File_IP_SEC_RULEPRE_SHARED_KEY_REF;
 using System.Xml;
 #pragma warning disable IDE0060, IDE0090
 using i1 = ValreRex.Xml.Helper;

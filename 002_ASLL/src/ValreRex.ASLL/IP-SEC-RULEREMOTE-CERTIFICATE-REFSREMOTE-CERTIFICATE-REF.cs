@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3910;
+using ValreRex.Xml.Dialects.File_IP_SEC_RULEREMOTE_CERTIFICATE_REFSREMOTE_CERTIFICATE_REF;
 using System.Xml;
 #pragma warning disable IDE0060, IDE0090
 using i1 = ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlFragment = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3097;
+using ValreRex.Xml.Dialects.File_IP_TRANSPORT_PROTOCOL_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

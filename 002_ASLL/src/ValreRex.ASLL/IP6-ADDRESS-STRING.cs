@@ -1,5 +1,5 @@
 using XmlFragment = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3098;
+using ValreRex.Xml.Dialects.File_IP6_ADDRESS_STRING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlFragment = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3099;
+using ValreRex.Xml.Dialects.File_IPV_4_ADDRESS_SOURCE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3317;
+using ValreRex.Xml.Dialects.File_IPV_6_PROPS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

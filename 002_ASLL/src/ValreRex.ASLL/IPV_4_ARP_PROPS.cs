@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1248;
+using ValreRex.Xml.Dialects.File_IPV_4_ARP_PROPS;
 using System.Collections.Concurrent;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1249;
+using ValreRex.Xml.Dialects.File_IPV_4_CONFIGURATION;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4115;
+using ValreRex.Xml.Dialects.File_IPV_4_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1250;
+using ValreRex.Xml.Dialects.File_IPV_4_DHCP_SERVER_CONFIGURATION_V49;
 
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5685;
+using ValreRex.Xml.Dialects.File_IPV_4_FRAGMENTATION_PROPS;
 using System;
 using ValreRex.ASLL;
 

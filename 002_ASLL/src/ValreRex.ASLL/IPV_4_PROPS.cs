@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2581;
+using ValreRex.Xml.Dialects.File_IPV_4_PROPS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4116;
+using ValreRex.Xml.Dialects.File_IPV_6_CONFIGURATION;
 
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1831;
+using ValreRex.Xml.Dialects.File_IPV_6_DHCP_SERVER_CONFIGURATION;
 using System;
 using System.Collections.Generic;
 using _xh = ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1566;
+using ValreRex.Xml.Dialects.File_IPV_6_DHCP_SERVER_CONFIGURATIONDNS_SERVER_ADDRESSES;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1251;
+using ValreRex.Xml.Dialects.File_IPV_6_FRAGMENTATION_PROPS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlChunkReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F714;
+using ValreRex.Xml.Dialects.File_IPV_6_NDP_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStrScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3440;
+using ValreRex.Xml.Dialects.File_IP_IAM_AUTHENTIC_CONNECTION_PROPS;
 namespace ValreRex.ASLL
 {
 using System;

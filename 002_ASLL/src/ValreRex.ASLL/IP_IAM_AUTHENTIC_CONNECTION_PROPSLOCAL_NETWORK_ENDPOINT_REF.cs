@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F220;
+using ValreRex.Xml.Dialects.File_IP_IAM_AUTHENTIC_CONNECTION_PROPSLOCAL_NETWORK_ENDPOINT_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4891;
+using ValreRex.Xml.Dialects.File_IP_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

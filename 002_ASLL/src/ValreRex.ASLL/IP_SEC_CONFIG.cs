@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1050;
+using ValreRex.Xml.Dialects.File_IP_SEC_CONFIG;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2115;
+using ValreRex.Xml.Dialects.File_IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL
@@ -31,7 +31,7 @@ namespace ValreRex.ASLL
         sbXml.XmlAppendString(" xsi:type=\"IP-SEC-CONFIGIP-SEC-CONFIG-PROPS-REF\"");
       sbXml.XmlAppendString(" DEST=\"");
       if ((int)m_DEST < 1)
-        sbXml.XmlAppendRawString(global::ValreRex.Xml.Dialects.F2115.Base.m_ENUM_D[(int)m_DEST]);
+        sbXml.XmlAppendRawString(global::ValreRex.Xml.Dialects.File_IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF.Base.m_ENUM_D[(int)m_DEST]);
       sbXml.XmlAppendChar('"');
       if (m_S != null)
       { sbXml.XmlAppendString(" S=\"");sbXml.XmlAppendEscapedString(m_S);sbXml.XmlAppendChar('"');}
@@ -65,7 +65,7 @@ namespace ValreRex.ASLL
         s.XmlVerifyScanPosition(16);
         s.m_sTmpNm = "DEST";if (((*((ulong*)(s.m_pCur+s.m_iPos*2)) ^ 0x0054005300450044UL) | ((uint)(*((ushort*)(s.m_pCur+(s.m_iPos+4)*2)))-0x3d)) == 0)
         { s.m_iPos +=5; if (b_DEST)throw new XmlScanException(Error._1_MULTIPLE_NON_LIST_SCALARS_WITH_SAME_TAG,"DEST",s.m_raw_stream);
-          x.m_DEST = (IP_SEC_CONFIG_PROPS__SUBTYPES_ENUM) (s.XmlScanEnumPair(global::ValreRex.Xml.Dialects.F2115.Base.m_ENUM_D));b_DEST = true;continue;}
+          x.m_DEST = (IP_SEC_CONFIG_PROPS__SUBTYPES_ENUM) (s.XmlScanEnumPair(global::ValreRex.Xml.Dialects.File_IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF.Base.m_ENUM_D));b_DEST = true;continue;}
         s.m_sTmpNm = "S";if ((*((uint*)(s.m_pCur+s.m_iPos*2)) ^ 0x003D0053)== 0)
         { s.m_iPos +=2; if (b_S)throw new XmlScanException(Error._1_MULTIPLE_NON_LIST_SCALARS_WITH_SAME_TAG,"S",s.m_raw_stream);
           x.m_S = s.XmlScanStringUnescape();b_S = true;continue;}

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2116;
+using ValreRex.Xml.Dialects.File_IP_SEC_CONFIG_IP_SEC_RULES;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

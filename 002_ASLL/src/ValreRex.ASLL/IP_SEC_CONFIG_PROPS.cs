@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2217;
+using ValreRex.Xml.Dialects.File_IP_SEC_CONFIG_PROPS;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlInStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F363;
+using ValreRex.Xml.Dialects.File_IP_SEC_IAM_REMOTE_SUBJECT;
 using ValreRex.Xml.Helper;
 
 

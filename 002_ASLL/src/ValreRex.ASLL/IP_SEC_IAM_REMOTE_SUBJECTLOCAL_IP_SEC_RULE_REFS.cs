@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2387;
+using ValreRex.Xml.Dialects.File_IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFS;
 namespace ValreRex.ASLL
 {
  using System;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2388;
+using ValreRex.Xml.Dialects.File_IP_SEC_IAM_REMOTE_SUBJECTLOCAL_IP_SEC_RULE_REFSLOCAL_IP_SEC_RULE_REF;
 namespace ValreRex.ASLL
 {
  using System;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2389;
+using ValreRex.Xml.Dialects.File_IP_SEC_IAM_REMOTE_SUBJECTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
  using System;

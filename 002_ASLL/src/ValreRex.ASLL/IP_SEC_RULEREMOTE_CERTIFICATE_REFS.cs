@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5466;
+using ValreRex.Xml.Dialects.File_IP_SEC_RULEREMOTE_CERTIFICATE_REFS;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;

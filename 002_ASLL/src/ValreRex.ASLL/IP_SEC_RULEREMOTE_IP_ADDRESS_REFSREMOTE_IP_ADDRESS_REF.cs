@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5468;
+using ValreRex.Xml.Dialects.File_IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF;
 namespace ValreRex.ASLL {
   using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3617;
+using ValreRex.Xml.Dialects.File_ITEM;
 using ValreRex.Xml.Helper;
 using System;
 namespace ValreRex.ASLL

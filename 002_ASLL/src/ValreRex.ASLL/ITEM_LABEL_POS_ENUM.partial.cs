@@ -1,5 +1,5 @@
 using XmlInStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5240;
+using ValreRex.Xml.Dialects.File_ITEM_LABEL_POS_ENUM_partial;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

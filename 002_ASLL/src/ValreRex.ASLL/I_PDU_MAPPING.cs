@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F512;
+using ValreRex.Xml.Dialects.File_I_PDU_MAPPING;
 namespace ValreRex.ASLL
 {
     //************************************************

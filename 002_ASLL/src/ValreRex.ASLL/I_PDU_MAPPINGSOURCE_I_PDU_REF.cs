@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1253;
+using ValreRex.Xml.Dialects.File_I_PDU_MAPPINGSOURCE_I_PDU_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

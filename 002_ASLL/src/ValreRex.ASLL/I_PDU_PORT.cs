@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4410;
+using ValreRex.Xml.Dialects.File_I_PDU_PORT;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4884;
+using ValreRex.Xml.Dialects.File_I_PDU_PORTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Runtime;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2074;
+using ValreRex.Xml.Dialects.File_I_PDU_SIGNAL_PROCESSING_ENUM;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

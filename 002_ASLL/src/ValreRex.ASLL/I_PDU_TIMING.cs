@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1254;
+using ValreRex.Xml.Dialects.File_I_PDU_TIMING;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2080;
+using ValreRex.Xml.Dialects.File_I_PV_6_EXT_HEADER_FILTER_LIST;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

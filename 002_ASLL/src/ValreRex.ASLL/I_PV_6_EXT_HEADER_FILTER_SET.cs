@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F358;
+using ValreRex.Xml.Dialects.File_I_PV_6_EXT_HEADER_FILTER_SET;
 using ValreRex.Xml.Helper;
 
 

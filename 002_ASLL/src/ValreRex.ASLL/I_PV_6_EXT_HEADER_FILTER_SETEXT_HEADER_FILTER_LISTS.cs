@@ -1,5 +1,5 @@
 using XmlCommentRemover = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3109;
+using ValreRex.Xml.Dialects.File_I_PV_6_EXT_HEADER_FILTER_SETEXT_HEADER_FILTER_LISTS;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanObject = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3111;
+using ValreRex.Xml.Dialects.File_I_SIGNAL;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

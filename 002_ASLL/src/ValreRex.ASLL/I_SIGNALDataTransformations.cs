@@ -1,5 +1,5 @@
 using XPressParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2737;
+using ValreRex.Xml.Dialects.File_I_SIGNALDataTransformations;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F359;
+using ValreRex.Xml.Dialects.File_I_SIGNALINIT_VALUE;
 using System;
 using System.Xml;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XPressParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2738;
+using ValreRex.Xml.Dialects.File_I_SIGNALSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

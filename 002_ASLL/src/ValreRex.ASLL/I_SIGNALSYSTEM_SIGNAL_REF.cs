@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1839;
+using ValreRex.Xml.Dialects.File_I_SIGNALSYSTEM_SIGNAL_REF;
 using System;
 
 using ValreRex.Xml.Helper;

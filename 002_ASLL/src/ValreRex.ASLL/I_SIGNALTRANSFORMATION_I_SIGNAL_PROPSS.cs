@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F195;
+using ValreRex.Xml.Dialects.File_I_SIGNALTRANSFORMATION_I_SIGNAL_PROPSS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 namespace ValreRex.ASLL

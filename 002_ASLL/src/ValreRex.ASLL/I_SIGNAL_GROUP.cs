@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4782;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_GROUP;
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;

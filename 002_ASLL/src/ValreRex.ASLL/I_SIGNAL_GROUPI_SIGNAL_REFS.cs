@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4736;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPI_SIGNAL_REFS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

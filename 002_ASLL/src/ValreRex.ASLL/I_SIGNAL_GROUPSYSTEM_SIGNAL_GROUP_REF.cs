@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4737;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF;
 using System.Text;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2047;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPTRANSFORMATION_I_SIGNAL_PROPSS;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3112;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_I_PDU;
 namespace ValreRex.ASLL;
 
 using System;

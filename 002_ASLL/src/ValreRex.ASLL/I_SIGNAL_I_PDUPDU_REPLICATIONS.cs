@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1721;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_I_PDUPDU_REPLICATIONS;
 using System.Collections.Generic;
 
 

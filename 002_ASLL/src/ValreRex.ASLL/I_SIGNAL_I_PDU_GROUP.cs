@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5247;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_I_PDU_GROUP;
 using System;
 using ValreRex.Xml.Helper;
 

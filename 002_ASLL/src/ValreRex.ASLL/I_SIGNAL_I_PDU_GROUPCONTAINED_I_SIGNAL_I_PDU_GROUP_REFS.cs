@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2150;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_I_PDU_GROUPCONTAINED_I_SIGNAL_I_PDU_GROUP_REFS;
 using System.Collections.Generic;
 
 

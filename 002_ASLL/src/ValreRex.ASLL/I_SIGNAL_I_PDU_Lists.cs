@@ -1,5 +1,5 @@
 using XMLParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F72;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_I_PDU_Lists;
 using System.Diagnostics;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2536;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_I_PDU_REF_CONDITIONAL_g;
 namespace ValreRex.ASLL {
 
     using ValreRex.Xml.Helper;

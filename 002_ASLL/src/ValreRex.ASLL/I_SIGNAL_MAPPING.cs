@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3136;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1255;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_PORT;
 using System;
 using System.Security.Permissions;
 using System.Xml.Serialization;

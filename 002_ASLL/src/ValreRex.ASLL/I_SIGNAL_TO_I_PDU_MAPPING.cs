@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5470;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_TO_I_PDU_MAPPING;
 using ValreRex.Xml.Helper;
 using XmlStreamReader = global::Native.XmlStreamScanner;
 

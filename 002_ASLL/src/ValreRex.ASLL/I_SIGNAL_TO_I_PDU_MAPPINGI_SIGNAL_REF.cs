@@ -1,5 +1,5 @@
 using ASTSem__NullComing = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F278;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_TO_I_PDU_MAPPINGI_SIGNAL_REF;
 using System.Runtime.CompilerServices;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2089;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_TRIGGERING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3687;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_TRIGGERINGI_SIGNAL_GROUP_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1982;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

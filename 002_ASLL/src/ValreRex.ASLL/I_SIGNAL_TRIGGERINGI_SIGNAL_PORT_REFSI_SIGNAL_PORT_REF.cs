@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1983;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_TRIGGERINGI_SIGNAL_PORT_REFSI_SIGNAL_PORT_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

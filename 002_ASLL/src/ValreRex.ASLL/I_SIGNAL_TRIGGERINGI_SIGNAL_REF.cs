@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1256;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_TRIGGERINGI_SIGNAL_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3688;
+using ValreRex.Xml.Dialects.File_I_SIGNAL_TRIGGERINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlTextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5283;
+using ValreRex.Xml.Dialects.File_InnerDataPrototypeGroupInCompositionInstanceRefTargetDataPrototypeGroupRef;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlSurrogate = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4119;
+using ValreRex.Xml.Dialects.File_InternalTriggerOccurredEvent;
 namespace ValreRex.ASLL
 {
     public partial class INTERNAL_TRIGGER_OCCURRED_EVENT : ARIdentifiable

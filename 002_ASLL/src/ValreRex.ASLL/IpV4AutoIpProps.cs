@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1260;
+using ValreRex.Xml.Dialects.File_IpV4AutoIpProps;
 using ValreRex.Xml.Helper;
 // using UnsafeStrings = global::DevTools.NetCS2UnsafeStrings;
 

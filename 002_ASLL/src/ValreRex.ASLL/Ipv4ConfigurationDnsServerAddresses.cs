@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1261;
+using ValreRex.Xml.Dialects.File_Ipv4ConfigurationDnsServerAddresses;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3273;
+using ValreRex.Xml.Dialects.File_J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	public partial class J_1939_CONTROLLER_APPLICATIONSHORT_NAME_FRAGMENTS

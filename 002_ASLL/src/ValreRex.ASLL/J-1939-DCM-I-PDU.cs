@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1262;
+using ValreRex.Xml.Dialects.File_J_1939_DCM_I_PDU;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4120;
+using ValreRex.Xml.Dialects.File_J_1939_NM_CLUSTER;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

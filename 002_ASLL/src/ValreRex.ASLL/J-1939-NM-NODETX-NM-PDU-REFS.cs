@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2758;
+using ValreRex.Xml.Dialects.File_J_1939_NM_NODETX_NM_PDU_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2759;
+using ValreRex.Xml.Dialects.File_J_1939_NM_NODETX_NM_PDU_REFSTX_NM_PDU_REF;
 using System;
 using System.Reflection;
 using ValreRex.Xml.Helper;

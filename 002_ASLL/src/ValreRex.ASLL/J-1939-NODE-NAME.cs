@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5536;
+using ValreRex.Xml.Dialects.File_J_1939_NODE_NAME;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

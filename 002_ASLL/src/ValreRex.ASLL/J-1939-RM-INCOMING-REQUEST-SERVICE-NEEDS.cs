@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5576;
+using ValreRex.Xml.Dialects.File_J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDS;
 namespace ValreRex.ASLL
 {
 

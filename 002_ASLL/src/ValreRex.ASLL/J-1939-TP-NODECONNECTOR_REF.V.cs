@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3129;
+using ValreRex.Xml.Dialects.File_J_1939_TP_NODECONNECTOR_REF_V;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

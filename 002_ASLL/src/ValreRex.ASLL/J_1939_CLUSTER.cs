@@ -1,5 +1,5 @@
 using XmlScanPtr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1263;
+using ValreRex.Xml.Dialects.File_J_1939_CLUSTER;
 using System;
 
 using ValreRex.Xml.Helper;

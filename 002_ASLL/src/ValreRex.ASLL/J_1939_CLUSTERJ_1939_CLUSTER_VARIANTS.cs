@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5395;
+using ValreRex.Xml.Dialects.File_J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

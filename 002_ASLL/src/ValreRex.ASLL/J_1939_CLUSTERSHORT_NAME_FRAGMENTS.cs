@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5394;
+using ValreRex.Xml.Dialects.File_J_1939_CLUSTERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

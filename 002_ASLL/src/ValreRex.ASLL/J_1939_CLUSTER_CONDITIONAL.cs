@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3210;
+using ValreRex.Xml.Dialects.File_J_1939_CLUSTER_CONDITIONAL;
 #region Using Directives
 
 using ValreRex.Xml.Helper;

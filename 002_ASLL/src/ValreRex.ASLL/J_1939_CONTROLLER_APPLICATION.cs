@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4121;
+using ValreRex.Xml.Dialects.File_J_1939_CONTROLLER_APPLICATION;
 namespace ValreRex.ASLL
 {
   using System;

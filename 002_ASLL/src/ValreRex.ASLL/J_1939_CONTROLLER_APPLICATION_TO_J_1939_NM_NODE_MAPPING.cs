@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F179;
+using ValreRex.Xml.Dialects.File_J_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPING;
 using System;
 
 using ValreRex.Toolbox;

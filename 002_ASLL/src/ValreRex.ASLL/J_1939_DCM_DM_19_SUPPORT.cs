@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2767;
+using ValreRex.Xml.Dialects.File_J_1939_DCM_DM_19_SUPPORT;
 namespace ValreRex.ASLL {
     public class J_1939_DCM_DM_19_SUPPORT : ARIdentifiable {
         protected J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;

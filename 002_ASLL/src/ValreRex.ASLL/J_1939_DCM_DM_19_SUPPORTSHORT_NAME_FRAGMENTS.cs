@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F180;
+using ValreRex.Xml.Dialects.File_J_1939_DCM_DM_19_SUPPORTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

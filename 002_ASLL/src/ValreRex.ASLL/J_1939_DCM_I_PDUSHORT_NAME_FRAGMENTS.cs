@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4666;
+using ValreRex.Xml.Dialects.File_J_1939_DCM_I_PDUSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

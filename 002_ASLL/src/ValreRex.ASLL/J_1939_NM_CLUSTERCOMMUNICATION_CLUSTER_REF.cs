@@ -1,5 +1,5 @@
 using XmlScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F681;
+using ValreRex.Xml.Dialects.File_J_1939_NM_CLUSTERCOMMUNICATION_CLUSTER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3632;
+using ValreRex.Xml.Dialects.File_J_1939_NM_CLUSTERNM_NODES;
 namespace ValreRex.ASLL {
     using System;
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F684;
+using ValreRex.Xml.Dialects.File_J_1939_NM_CLUSTERSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

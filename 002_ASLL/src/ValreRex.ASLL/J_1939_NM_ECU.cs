@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1814;
+using ValreRex.Xml.Dialects.File_J_1939_NM_ECU;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1264;
+using ValreRex.Xml.Dialects.File_J_1939_NM_NODE;
 namespace ValreRex.ASLL
 {
 	public partial class J_1939_NM_NODE : ARIdentifiable

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1815;
+using ValreRex.Xml.Dialects.File_J_1939_NM_NODECONTROLLER_REF;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScannerBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1974;
+using ValreRex.Xml.Dialects.File_J_1939_NM_NODEMACHINE_REF;
 using System;
 using System.Linq;
 using System.Security.Policy;

@@ -1,5 +1,5 @@
 using XmlScannerBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1975;
+using ValreRex.Xml.Dialects.File_J_1939_NM_NODENM_IF_ECU_REF;
 using System;
 using System.Linq;
 using System.Security.Policy;

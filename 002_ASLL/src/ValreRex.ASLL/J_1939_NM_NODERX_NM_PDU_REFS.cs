@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5427;
+using ValreRex.Xml.Dialects.File_J_1939_NM_NODERX_NM_PDU_REFS;
 namespace ValreRex.ASLL
 {
   using System;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1816;
+using ValreRex.Xml.Dialects.File_J_1939_NM_NODESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

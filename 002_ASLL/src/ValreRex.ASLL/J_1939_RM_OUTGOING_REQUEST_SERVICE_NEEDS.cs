@@ -1,5 +1,5 @@
 using XmlScanRef = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1265;
+using ValreRex.Xml.Dialects.File_J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

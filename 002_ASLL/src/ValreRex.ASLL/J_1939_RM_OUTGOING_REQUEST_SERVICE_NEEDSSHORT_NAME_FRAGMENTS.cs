@@ -1,5 +1,5 @@
 using ReaderStringU16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5250;
+using ValreRex.Xml.Dialects.File_J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

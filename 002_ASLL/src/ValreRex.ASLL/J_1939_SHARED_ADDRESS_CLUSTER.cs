@@ -1,5 +1,5 @@
 using UnsafeScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3417;
+using ValreRex.Xml.Dialects.File_J_1939_SHARED_ADDRESS_CLUSTER;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using d.h;

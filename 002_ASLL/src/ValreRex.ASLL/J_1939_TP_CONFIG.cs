@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2432;
+using ValreRex.Xml.Dialects.File_J_1939_TP_CONFIG;
 namespace ValreRex.ASLL
 {
     using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2075;
+using ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTION;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3000;
+using ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONDATA_PDU_REF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;

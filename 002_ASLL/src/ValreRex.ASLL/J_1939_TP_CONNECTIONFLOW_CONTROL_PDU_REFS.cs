@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1168;
+using ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFS;
 using System.Xml;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1167;
+using ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONFLOW_CONTROL_PDU_REFSFLOW_CONTROL_PDU_REF;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

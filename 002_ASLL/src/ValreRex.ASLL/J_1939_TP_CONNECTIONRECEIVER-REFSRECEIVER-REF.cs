@@ -1,5 +1,5 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4586;
+using ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4587;
+using ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONTP_PGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

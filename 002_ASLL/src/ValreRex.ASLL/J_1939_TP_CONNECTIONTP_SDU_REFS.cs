@@ -1,5 +1,5 @@
 using XmlTokenScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1266;
+using ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONTP_SDU_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

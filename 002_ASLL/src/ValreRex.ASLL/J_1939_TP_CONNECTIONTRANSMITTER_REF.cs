@@ -1,5 +1,5 @@
 using ASLLXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5100;
+using ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONTRANSMITTER_REF;
 using ValreRex.Xml.Helper;
 using System;
 

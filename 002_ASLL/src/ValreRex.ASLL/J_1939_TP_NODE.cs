@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1267;
+using ValreRex.Xml.Dialects.File_J_1939_TP_NODE;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3128;
+using ValreRex.Xml.Dialects.File_J_1939_TP_NODESHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

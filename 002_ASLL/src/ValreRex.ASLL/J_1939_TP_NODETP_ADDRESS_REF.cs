@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5413;
+using ValreRex.Xml.Dialects.File_J_1939_TP_NODETP_ADDRESS_REF;
 
 using d.h;
 using ValreRex.Xml.Helper;

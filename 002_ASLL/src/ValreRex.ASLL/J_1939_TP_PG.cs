@@ -1,5 +1,5 @@
 using XMLScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3138;
+using ValreRex.Xml.Dialects.File_J_1939_TP_PG;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 public partial class J_1939_TP_PG: ARObjectBase{

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3108;
+using ValreRex.Xml.Dialects.File_J_1939_TP_PGSDU_REFSSDU_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using _SCAN = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1037;
+using ValreRex.Xml.Dialects.File_J_1939_TP_PGTP_SDU_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

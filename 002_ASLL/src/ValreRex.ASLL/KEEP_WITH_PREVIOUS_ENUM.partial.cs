@@ -1,5 +1,5 @@
 using XmlInStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5241;
+using ValreRex.Xml.Dialects.File_KEEP_WITH_PREVIOUS_ENUM_partial;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4413;
+using ValreRex.Xml.Dialects.File_KEYWORD;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

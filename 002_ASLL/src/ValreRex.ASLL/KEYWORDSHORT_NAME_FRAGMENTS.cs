@@ -1,5 +1,5 @@
 using XMLScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3148;
+using ValreRex.Xml.Dialects.File_KEYWORDSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 namespace ValreRex.ASLL {
 public partial class KEYWORDSHORT_NAME_FRAGMENTS {

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3203;
+using ValreRex.Xml.Dialects.File_KEYWORD_SET;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3219;
+using ValreRex.Xml.Dialects.File_KEYWORD_SETKEYWORDS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5076;
+using ValreRex.Xml.Dialects.File_KEYWORD_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

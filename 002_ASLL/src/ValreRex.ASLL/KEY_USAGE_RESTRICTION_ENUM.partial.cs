@@ -1,5 +1,5 @@
 using XmlInStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5242;
+using ValreRex.Xml.Dialects.File_KEY_USAGE_RESTRICTION_ENUM_partial;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

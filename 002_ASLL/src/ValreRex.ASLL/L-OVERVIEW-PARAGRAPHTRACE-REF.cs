@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4944;
+using ValreRex.Xml.Dialects.File_L_OVERVIEW_PARAGRAPHTRACE_REF;
 namespace ValreRex.ASLL
 {
     public class L_OVERVIEW_PARAGRAPHTRACE_REF: ARRefBase

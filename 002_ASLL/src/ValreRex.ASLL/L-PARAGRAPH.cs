@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1270;
+using ValreRex.Xml.Dialects.File_L_PARAGRAPH;
 using System;
 using System.Collections.Generic;
 using System.Xml.XPath;

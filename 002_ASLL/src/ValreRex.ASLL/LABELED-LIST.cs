@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3150;
+using ValreRex.Xml.Dialects.File_LABELED_LIST;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Text.RegularExpressions;

@@ -1,5 +1,5 @@
 using StringParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1309;
+using ValreRex.Xml.Dialects.File_LABELED_ITEM;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

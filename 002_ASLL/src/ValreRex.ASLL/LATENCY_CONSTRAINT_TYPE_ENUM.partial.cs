@@ -1,5 +1,5 @@
 using XmlInStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5243;
+using ValreRex.Xml.Dialects.File_LATENCY_CONSTRAINT_TYPE_ENUM_partial;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using UnSafeXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1271;
+using ValreRex.Xml.Dialects.File_LATENCY_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS;
 
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

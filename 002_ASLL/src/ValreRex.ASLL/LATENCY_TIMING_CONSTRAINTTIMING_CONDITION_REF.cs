@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5437;
+using ValreRex.Xml.Dialects.File_LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF;
 namespace ValreRex.ASLL
 {
 public class LATENCY_TIMING_CONSTRAINTTIMING_CONDITION_REF : ARRefBase

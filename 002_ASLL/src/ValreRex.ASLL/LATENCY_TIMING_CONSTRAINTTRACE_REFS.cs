@@ -1,5 +1,5 @@
 using UnSafeXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1272;
+using ValreRex.Xml.Dialects.File_LATENCY_TIMING_CONSTRAINTTRACE_REFS;
 
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

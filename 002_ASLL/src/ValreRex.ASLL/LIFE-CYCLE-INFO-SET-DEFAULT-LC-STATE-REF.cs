@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4802;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFO_SET_DEFAULT_LC_STATE_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4804;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFO_SET_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

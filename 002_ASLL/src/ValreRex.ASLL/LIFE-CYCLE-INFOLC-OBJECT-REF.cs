@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F50;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFOLC_OBJECT_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F51;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFOLC_STATE_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

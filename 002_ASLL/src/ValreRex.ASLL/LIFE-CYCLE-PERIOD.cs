@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3156;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_PERIOD;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

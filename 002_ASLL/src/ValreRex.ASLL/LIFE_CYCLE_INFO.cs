@@ -1,5 +1,5 @@
 using VXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F443;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFO;
 namespace ValreRex.ASLL
 {
     using System;

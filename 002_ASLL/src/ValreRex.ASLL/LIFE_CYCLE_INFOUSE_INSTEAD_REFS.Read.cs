@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4866;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFOUSE_INSTEAD_REFS_Read;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlScanner = global::Native.XmlStreamScanner;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4867;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFOUSE_INSTEAD_REFSUSE_INSTEAD_REF_Read;
 using System.Xml.Serialization;
 using XmlScanner = global::Native.XmlStreamScanner;
 using XmlScanException = ValreRex.Xml.Helper.XmlScanException;

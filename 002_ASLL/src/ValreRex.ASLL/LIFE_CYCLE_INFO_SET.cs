@@ -1,5 +1,5 @@
 using ArXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3036;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFO_SET;
 #region Usings
 
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2083;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFO_SETUSED_LIFE_CYCLE_STATE_DEFINITION_GROUP_REF;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;

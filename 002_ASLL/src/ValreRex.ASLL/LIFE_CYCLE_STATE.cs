@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F364;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_STATE;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlCharScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1772;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_STATEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

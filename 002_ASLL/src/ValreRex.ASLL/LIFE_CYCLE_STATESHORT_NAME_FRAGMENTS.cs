@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3157;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_STATESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1273;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_STATE_DEFINITION_GROUP;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1718;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_STATE_DEFINITION_GROUPLC_STATES;
 using System;
 using System.Collections.Generic;
 using System.Xml;

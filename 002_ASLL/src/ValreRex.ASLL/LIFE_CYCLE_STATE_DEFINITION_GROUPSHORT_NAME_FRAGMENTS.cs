@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4846;
+using ValreRex.Xml.Dialects.File_LIFE_CYCLE_STATE_DEFINITION_GROUPSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5622;
+using ValreRex.Xml.Dialects.File_LIMIT;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;

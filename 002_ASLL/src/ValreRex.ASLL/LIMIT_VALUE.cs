@@ -1,5 +1,5 @@
 using LaxStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4611;
+using ValreRex.Xml.Dialects.File_LIMIT_VALUE;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 

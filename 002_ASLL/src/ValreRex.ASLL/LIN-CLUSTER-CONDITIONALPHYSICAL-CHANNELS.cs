@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5650;
+using ValreRex.Xml.Dialects.File_LIN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS;
 using System.Collections.Generic;
 
 

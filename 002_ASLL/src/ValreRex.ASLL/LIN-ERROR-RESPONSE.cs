@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1274;
+using ValreRex.Xml.Dialects.File_LIN_ERROR_RESPONSE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2186;
+using ValreRex.Xml.Dialects.File_LIN_ERROR_RESPONSEFRAME_TRIGGERING_REF;
 using System;
 using Xml = ValreRex.Xml.Helper;
 using P = global::Native.XmlStreamScanner;

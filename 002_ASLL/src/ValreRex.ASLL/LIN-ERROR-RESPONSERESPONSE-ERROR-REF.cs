@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2187;
+using ValreRex.Xml.Dialects.File_LIN_ERROR_RESPONSERESPONSE_ERROR_REF;
 using System;
 using Xml = ValreRex.Xml.Helper;
 using P = global::Native.XmlStreamScanner;

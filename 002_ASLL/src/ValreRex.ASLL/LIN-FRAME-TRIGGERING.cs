@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F551;
+using ValreRex.Xml.Dialects.File_LIN_FRAME_TRIGGERING;
 namespace ValreRex.ASLL
 {
   using Helper=ValreRex.Xml.Helper;//XmlHelper

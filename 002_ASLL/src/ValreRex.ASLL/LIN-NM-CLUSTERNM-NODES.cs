@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5697;
+using ValreRex.Xml.Dialects.File_LIN_NM_CLUSTERNM_NODES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3160;
+using ValreRex.Xml.Dialects.File_LIN_SPORADIC_FRAME;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1278;
+using ValreRex.Xml.Dialects.File_LIN_TP_NODETP_ADDRESS_REF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4232;
+using ValreRex.Xml.Dialects.File_LIN_UNCONDITIONAL_FRAMEPDU_TO_FRAME_MAPPINGS;
 using System;
 using static Protection;
 using System.Collections.Generic;

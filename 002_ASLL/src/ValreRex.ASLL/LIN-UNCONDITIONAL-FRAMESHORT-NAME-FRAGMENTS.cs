@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4233;
+using ValreRex.Xml.Dialects.File_LIN_UNCONDITIONAL_FRAMESHORT_NAME_FRAGMENTS;
 using System;
 using static Protection;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F367;
+using ValreRex.Xml.Dialects.File_LINKER;
 namespace ValreRex.ASLL {
 public partial class LINKER : ARIdentifiable {
 	protected LINKERSHORT_NAME_FRAGMENTS		m_SHORT_NAME_FRAGMENTS;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3645;
+using ValreRex.Xml.Dialects.File_LINKERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlInStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5244;
+using ValreRex.Xml.Dialects.File_LIN_CHECKSUM_TYPE_partial;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

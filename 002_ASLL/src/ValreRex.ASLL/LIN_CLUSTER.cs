@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2734;
+using ValreRex.Xml.Dialects.File_LIN_CLUSTER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

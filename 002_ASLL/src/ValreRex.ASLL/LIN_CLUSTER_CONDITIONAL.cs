@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4122;
+using ValreRex.Xml.Dialects.File_LIN_CLUSTER_CONDITIONAL;
 using System.Xml;
 using ValreRex.Xml.Helper;
  

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2076;
+using ValreRex.Xml.Dialects.File_LIN_COMMUNICATION_CONNECTOR;
 using System.Xml;
 
 using ValreRex.Xml.Helper;

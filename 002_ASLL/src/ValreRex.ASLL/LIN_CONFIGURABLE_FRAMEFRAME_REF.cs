@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5399;
+using ValreRex.Xml.Dialects.File_LIN_CONFIGURABLE_FRAMEFRAME_REF;
 using d.h;
 namespace ValreRex.ASLL
 {

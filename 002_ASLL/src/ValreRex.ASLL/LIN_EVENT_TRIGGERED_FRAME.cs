@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2658;
+using ValreRex.Xml.Dialects.File_LIN_EVENT_TRIGGERED_FRAME;
 using ValreRex.Xml.Helper;
 using d.h;
 

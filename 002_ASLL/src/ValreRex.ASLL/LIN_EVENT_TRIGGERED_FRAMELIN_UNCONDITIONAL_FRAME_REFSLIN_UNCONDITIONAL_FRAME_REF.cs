@@ -1,5 +1,5 @@
 using CxmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F365;
+using ValreRex.Xml.Dialects.File_LIN_EVENT_TRIGGERED_FRAMELIN_UNCONDITIONAL_FRAME_REFSLIN_UNCONDITIONAL_FRAME_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

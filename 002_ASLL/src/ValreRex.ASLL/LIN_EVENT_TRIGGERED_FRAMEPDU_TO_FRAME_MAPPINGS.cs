@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5688;
+using ValreRex.Xml.Dialects.File_LIN_EVENT_TRIGGERED_FRAMEPDU_TO_FRAME_MAPPINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2445;
+using ValreRex.Xml.Dialects.File_LIN_FRAME_TRIGGERINGFRAME_PORT_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;

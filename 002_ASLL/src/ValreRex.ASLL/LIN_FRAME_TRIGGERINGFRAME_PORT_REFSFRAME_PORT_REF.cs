@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2446;
+using ValreRex.Xml.Dialects.File_LIN_FRAME_TRIGGERINGFRAME_PORT_REFSFRAME_PORT_REF;
 using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;
 

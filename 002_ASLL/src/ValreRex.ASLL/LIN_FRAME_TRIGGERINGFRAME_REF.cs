@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1276;
+using ValreRex.Xml.Dialects.File_LIN_FRAME_TRIGGERINGFRAME_REF;
 namespace ValreRex.ASLL
 {
 /// <summary>  'LIN-FRAME-TRIGGERINGFRAME-REF'

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1277;
+using ValreRex.Xml.Dialects.File_LIN_FRAME_TRIGGERINGPDU_TRIGGERINGS;
 namespace ValreRex.ASLL
 {
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2447;
+using ValreRex.Xml.Dialects.File_LIN_FRAME_TRIGGERINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;

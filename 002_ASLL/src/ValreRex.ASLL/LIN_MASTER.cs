@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F292;
+using ValreRex.Xml.Dialects.File_LIN_MASTER;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3188;
+using ValreRex.Xml.Dialects.File_LIN_MASTERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;

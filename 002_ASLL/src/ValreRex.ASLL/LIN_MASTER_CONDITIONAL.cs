@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3124;
+using ValreRex.Xml.Dialects.File_LIN_MASTER_CONDITIONAL;
 #pragma warning disable CS0109        // new member hides inherited member
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStringsScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3536;
+using ValreRex.Xml.Dialects.File_LIN_MASTER_CONDITIONALLIN_SLAVES;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlGenScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5584;
+using ValreRex.Xml.Dialects.File_LIN_NM_CLUSTERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,6 +1,6 @@
 using System.Diagnostics.Contracts;
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5256;
+using ValreRex.Xml.Dialects.File_LIN_ORDERED_CONFIGURABLE_FRAMEFRAME_REF;
 namespace ValreRex.ASLL
 {
 	using System;

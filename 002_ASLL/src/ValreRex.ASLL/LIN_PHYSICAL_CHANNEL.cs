@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2149;
+using ValreRex.Xml.Dialects.File_LIN_PHYSICAL_CHANNEL;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     /// <summary>

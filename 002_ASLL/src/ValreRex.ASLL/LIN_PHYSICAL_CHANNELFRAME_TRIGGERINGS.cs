@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1792;
+using ValreRex.Xml.Dialects.File_LIN_PHYSICAL_CHANNELFRAME_TRIGGERINGS;
 using System.Collections.Generic;
 using System.Xml;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1793;
+using ValreRex.Xml.Dialects.File_LIN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS;
 using System.Collections.Generic;
 using System.Xml;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2906;
+using ValreRex.Xml.Dialects.File_LIN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

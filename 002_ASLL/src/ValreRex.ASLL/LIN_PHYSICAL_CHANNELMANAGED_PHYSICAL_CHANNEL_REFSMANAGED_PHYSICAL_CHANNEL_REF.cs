@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2907;
+using ValreRex.Xml.Dialects.File_LIN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

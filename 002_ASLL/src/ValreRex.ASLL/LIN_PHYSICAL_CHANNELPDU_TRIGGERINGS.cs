@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2908;
+using ValreRex.Xml.Dialects.File_LIN_PHYSICAL_CHANNELPDU_TRIGGERINGS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3498;
+using ValreRex.Xml.Dialects.File_LIN_PHYSICAL_CHANNELSCHEDULE_TABLES;
 using System.Xml;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

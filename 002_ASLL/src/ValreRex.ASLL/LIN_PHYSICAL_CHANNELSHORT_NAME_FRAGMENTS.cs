@@ -1,5 +1,5 @@
 using StreamToMem = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F117;
+using ValreRex.Xml.Dialects.File_LIN_PHYSICAL_CHANNELSHORT_NAME_FRAGMENTS;
 using System;
 using System.Runtime;
 using System.Collections.Generic;

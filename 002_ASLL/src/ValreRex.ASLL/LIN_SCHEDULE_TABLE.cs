@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F366;
+using ValreRex.Xml.Dialects.File_LIN_SCHEDULE_TABLE;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml;

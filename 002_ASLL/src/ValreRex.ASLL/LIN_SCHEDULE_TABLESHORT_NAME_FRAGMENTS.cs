@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1623;
+using ValreRex.Xml.Dialects.File_LIN_SCHEDULE_TABLESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using ApplicationWriteStandard;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3161;
+using ValreRex.Xml.Dialects.File_LIN_SCHEDULE_TABLETABLE_ENTRYS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Toolbox.DevTools;

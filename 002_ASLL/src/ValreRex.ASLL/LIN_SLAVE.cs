@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3162;
+using ValreRex.Xml.Dialects.File_LIN_SLAVE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1279;
+using ValreRex.Xml.Dialects.File_LIN_SLAVELIN_SLAVE_VARIANTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1280;
+using ValreRex.Xml.Dialects.File_LIN_SLAVESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4123;
+using ValreRex.Xml.Dialects.File_LIN_SLAVE_CONDITIONAL;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3677;
+using ValreRex.Xml.Dialects.File_LIN_SLAVE_CONFIG;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

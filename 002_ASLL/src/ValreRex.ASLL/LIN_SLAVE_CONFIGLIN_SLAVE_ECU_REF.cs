@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4523;
+using ValreRex.Xml.Dialects.File_LIN_SLAVE_CONFIGLIN_SLAVE_ECU_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4075;
+using ValreRex.Xml.Dialects.File_LIN_SLAVE_CONFIG_IDENT;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

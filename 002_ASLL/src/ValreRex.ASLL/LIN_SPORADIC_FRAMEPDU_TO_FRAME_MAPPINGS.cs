@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1281;
+using ValreRex.Xml.Dialects.File_LIN_SPORADIC_FRAMEPDU_TO_FRAME_MAPPINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4077;
+using ValreRex.Xml.Dialects.File_LIN_SPORADIC_FRAMESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

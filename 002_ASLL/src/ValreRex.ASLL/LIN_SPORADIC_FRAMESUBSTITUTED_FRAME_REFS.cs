@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1282;
+using ValreRex.Xml.Dialects.File_LIN_SPORADIC_FRAMESUBSTITUTED_FRAME_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

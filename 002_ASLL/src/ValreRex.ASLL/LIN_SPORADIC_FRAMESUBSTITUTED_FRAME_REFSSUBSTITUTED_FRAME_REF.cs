@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1283;
+using ValreRex.Xml.Dialects.File_LIN_SPORADIC_FRAMESUBSTITUTED_FRAME_REFSSUBSTITUTED_FRAME_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1284;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONFIG;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3163;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONFIGCOMMUNICATION_CLUSTER_REF;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3164;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONFIGSHORT_NAME_FRAGMENTS;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3165;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONFIGTP_ADDRESSS;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F17;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONFIGTP_CONNECTIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F18;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONFIGTP_NODES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5373;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONNECTION;
 using System.Linq;
 using System.Diagnostics;
 

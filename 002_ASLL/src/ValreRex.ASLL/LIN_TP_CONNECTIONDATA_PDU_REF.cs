@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5005;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONNECTIONDATA_PDU_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1285;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONNECTIONLIN_TP_N_SDU_REF;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1286;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONNECTIONMULTICAST_REF;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1287;
+using ValreRex.Xml.Dialects.File_LIN_TP_CONNECTIONTRANSMITTER_REF;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Toolbox.DevTools;

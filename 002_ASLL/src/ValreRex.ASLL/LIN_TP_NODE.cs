@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4524;
+using ValreRex.Xml.Dialects.File_LIN_TP_NODE;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

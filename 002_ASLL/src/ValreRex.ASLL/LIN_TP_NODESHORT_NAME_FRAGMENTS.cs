@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2605;
+using ValreRex.Xml.Dialects.File_LIN_TP_NODESHORT_NAME_FRAGMENTS;
 using System;					// IFormatProvider
 using System.Collections.Generic;	// class List
 

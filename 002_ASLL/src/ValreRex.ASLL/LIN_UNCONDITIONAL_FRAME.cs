@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3074;
+using ValreRex.Xml.Dialects.File_LIN_UNCONDITIONAL_FRAME;
 #pragma warning disable
 using System;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanInfo = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3437;
+using ValreRex.Xml.Dialects.File_LIST;
 using ValreRex.Xml.Helper;
 using System.Linq;
 using System.Collections.Generic;

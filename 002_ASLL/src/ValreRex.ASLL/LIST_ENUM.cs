@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4200;
+using ValreRex.Xml.Dialects.File_LIST_ENUM;
 #region XML Utilities
 
 

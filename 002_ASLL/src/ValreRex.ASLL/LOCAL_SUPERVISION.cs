@@ -1,5 +1,5 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3171;
+using ValreRex.Xml.Dialects.File_LOCAL_SUPERVISION;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

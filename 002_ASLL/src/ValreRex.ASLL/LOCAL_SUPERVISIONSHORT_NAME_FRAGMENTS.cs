@@ -1,5 +1,5 @@
 using XmlScanInfo = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3438;
+using ValreRex.Xml.Dialects.File_LOCAL_SUPERVISIONSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Linq;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4201;
+using ValreRex.Xml.Dialects.File_LOGGING_BEHAVIOR_ENUM;
 #region XML Utilities
 
 

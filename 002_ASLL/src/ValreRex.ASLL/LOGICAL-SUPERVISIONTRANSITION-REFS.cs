@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5101;
+using ValreRex.Xml.Dialects.File_LOGICAL_SUPERVISIONTRANSITION_REFS;
 namespace ValreRex.ASLL
 {
     public partial class LOGICAL_SUPERVISIONTRANSITION_REFS

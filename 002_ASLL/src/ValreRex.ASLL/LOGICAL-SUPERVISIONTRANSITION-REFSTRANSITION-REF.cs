@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5102;
+using ValreRex.Xml.Dialects.File_LOGICAL_SUPERVISIONTRANSITION_REFSTRANSITION_REF;
 namespace ValreRex.ASLL
 {
     public class LOGICAL_SUPERVISIONTRANSITION_REFSTRANSITION_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5592;
+using ValreRex.Xml.Dialects.File_LOGICAL_SUPERVISION;
 namespace ValreRex.ASLL;
 using ValreRex.Toolbox;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4925;
+using ValreRex.Xml.Dialects.File_LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFS;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4924;
+using ValreRex.Xml.Dialects.File_LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFSINITIAL_CHECKPOINT_REF;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 

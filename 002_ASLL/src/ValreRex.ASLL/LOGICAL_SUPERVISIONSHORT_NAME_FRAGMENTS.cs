@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4923;
+using ValreRex.Xml.Dialects.File_LOGICAL_SUPERVISIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScannerCS2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2137;
+using ValreRex.Xml.Dialects.File_LOGIC_ADDRESS;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2696;
+using ValreRex.Xml.Dialects.File_LOG_AND_TRACE_INSTANTIATION;
 
 using ValreRex.Xml.Helper;
 

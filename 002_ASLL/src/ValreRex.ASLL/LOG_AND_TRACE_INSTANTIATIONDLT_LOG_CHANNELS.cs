@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F894;
+using ValreRex.Xml.Dialects.File_LOG_AND_TRACE_INSTANTIATIONDLT_LOG_CHANNELS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL;

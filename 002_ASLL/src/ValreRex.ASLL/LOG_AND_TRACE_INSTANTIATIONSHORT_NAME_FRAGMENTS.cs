@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F895;
+using ValreRex.Xml.Dialects.File_LOG_AND_TRACE_INSTANTIATIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL;

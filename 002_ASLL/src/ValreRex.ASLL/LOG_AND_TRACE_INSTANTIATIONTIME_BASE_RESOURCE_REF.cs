@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F896;
+using ValreRex.Xml.Dialects.File_LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF;
 namespace ValreRex.ASLL;
 
 public partial class LOG_AND_TRACE_INSTANTIATIONTIME_BASE_RESOURCE_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4202;
+using ValreRex.Xml.Dialects.File_LOG_TRACE_DEFAULT_LOG_LEVEL_ENUM;
 #region XML Utilities
 
 

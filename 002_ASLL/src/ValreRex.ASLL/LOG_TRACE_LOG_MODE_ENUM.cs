@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4203;
+using ValreRex.Xml.Dialects.File_LOG_TRACE_LOG_MODE_ENUM;
 #region XML Utilities
 
 

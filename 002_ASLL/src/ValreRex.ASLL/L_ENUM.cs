@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5546;
+using ValreRex.Xml.Dialects.File_L_ENUM;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4674;
+using ValreRex.Xml.Dialects.File_L_OVERVIEW_PARAGRAPH;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

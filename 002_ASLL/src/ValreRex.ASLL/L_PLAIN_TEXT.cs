@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5547;
+using ValreRex.Xml.Dialects.File_L_PLAIN_TEXT;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

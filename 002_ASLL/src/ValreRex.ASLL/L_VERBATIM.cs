@@ -1,5 +1,5 @@
 using ParserMain = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3253;
+using ValreRex.Xml.Dialects.File_L_VERBATIM;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;

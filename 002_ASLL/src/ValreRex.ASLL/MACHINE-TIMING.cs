@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4485;
+using ValreRex.Xml.Dialects.File_MACHINE_TIMING;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlInPlaceScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3246;
+using ValreRex.Xml.Dialects.File_MACHINEMODULE_INSTANTIATIONS;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3840;
+using ValreRex.Xml.Dialects.File_MACHINEPROCESSORS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3841;
+using ValreRex.Xml.Dialects.File_MACHINESECURE_COMMUNICATION_DEPLOYMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2730;
+using ValreRex.Xml.Dialects.File_MACHINE_DESIGN;
 namespace ValreRex.ASLL
 {
     #region MACHINE_DESIGN...

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2999;
+using ValreRex.Xml.Dialects.File_MACHINE_DESIGNCOMMUNICATION_CONNECTORS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

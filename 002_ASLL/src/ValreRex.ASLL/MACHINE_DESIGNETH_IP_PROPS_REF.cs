@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5624;
+using ValreRex.Xml.Dialects.File_MACHINE_DESIGNETH_IP_PROPS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5625;
+using ValreRex.Xml.Dialects.File_MACHINE_DESIGNSERVICE_DISCOVER_CONFIGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4885;
+using ValreRex.Xml.Dialects.File_MACHINE_DESIGNSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	using System;

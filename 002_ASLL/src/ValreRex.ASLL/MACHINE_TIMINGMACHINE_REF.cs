@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5568;
+using ValreRex.Xml.Dialects.File_MACHINE_TIMINGMACHINE_REF;
 using ValreRex.Xml.Helper;
 using ns = __ne1bf3cb5cc3d292e69c859c8;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1294;
+using ValreRex.Xml.Dialects.File_MACHINE_TIMINGTIMING_CONDITIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

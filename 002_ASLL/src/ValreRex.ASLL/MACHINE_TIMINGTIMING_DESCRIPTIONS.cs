@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3713;
+using ValreRex.Xml.Dialects.File_MACHINE_TIMINGTIMING_DESCRIPTIONS;
 #pragma warning disable 1591
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using TXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5170;
+using ValreRex.Xml.Dialects.File_MACHINE_TIMINGTIMING_GUARANTEES;
 using System.Collections.Generic;
 
 using ValreRex.ASLL;

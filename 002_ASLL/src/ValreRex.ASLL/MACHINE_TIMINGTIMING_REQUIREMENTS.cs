@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1802;
+using ValreRex.Xml.Dialects.File_MACHINE_TIMINGTIMING_REQUIREMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4204;
+using ValreRex.Xml.Dialects.File_MAC_ADDRESS_STRING;
 #region XML Utilities
 
 

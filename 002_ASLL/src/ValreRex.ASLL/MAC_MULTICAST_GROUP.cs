@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1295;
+using ValreRex.Xml.Dialects.File_MAC_MULTICAST_GROUP;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;

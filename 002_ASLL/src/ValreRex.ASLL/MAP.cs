@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F707;
+using ValreRex.Xml.Dialects.File_MAP;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5265;
+using ValreRex.Xml.Dialects.File_MAPPING_SCOPE_ENUM;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

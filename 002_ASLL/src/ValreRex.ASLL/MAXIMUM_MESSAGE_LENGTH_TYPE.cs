@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5267;
+using ValreRex.Xml.Dialects.File_MAXIMUM_MESSAGE_LENGTH_TYPE;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5266;
+using ValreRex.Xml.Dialects.File_MAX_COMM_MODE_ENUM;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4526;
+using ValreRex.Xml.Dialects.File_MC_FUNCTION_SHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4527;
+using ValreRex.Xml.Dialects.File_MC_FUNCTION_SUB_FUNCTION_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

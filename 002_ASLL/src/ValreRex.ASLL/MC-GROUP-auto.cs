@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3207;
+using ValreRex.Xml.Dialects.File_MC_GROUP_auto;
 namespace ValreRex.ASLL
 {
     /// <summary>

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4482;
+using ValreRex.Xml.Dialects.File_MC_PARAMETER_ELEMENT_GROUPRAM_LOCATION_REF_XML;
 #region BuildCheck
 
 #pragma warning disable 0105

@@ -1,5 +1,5 @@
 using FromXmlContainer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5666;
+using ValreRex.Xml.Dialects.File_MC_SUPPORT_DATAMC_VARIABLE_INSTANCES;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using FromXmlContainer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5667;
+using ValreRex.Xml.Dialects.File_MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFSMEASURABLE_SYSTEM_CONSTANT_VALUES_REF;
 using System.Xml;
 using System.Xml.Serialization;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5268;
+using ValreRex.Xml.Dialects.File_MCD_IDENTIFIER;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1296;
+using ValreRex.Xml.Dialects.File_MCFUNCTIONDATAREFSETCONDITIONALFLATMAPENTRYREFS;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;

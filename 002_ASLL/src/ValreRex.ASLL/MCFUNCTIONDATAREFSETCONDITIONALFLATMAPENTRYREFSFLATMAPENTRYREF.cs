@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1297;
+using ValreRex.Xml.Dialects.File_MCFUNCTIONDATAREFSETCONDITIONALFLATMAPENTRYREFSFLATMAPENTRYREF;
 using System.Text;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.Tables;

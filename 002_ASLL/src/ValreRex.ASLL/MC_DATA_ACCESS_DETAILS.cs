@@ -1,5 +1,5 @@
 using XmlScanShort = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3069;
+using ValreRex.Xml.Dialects.File_MC_DATA_ACCESS_DETAILS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

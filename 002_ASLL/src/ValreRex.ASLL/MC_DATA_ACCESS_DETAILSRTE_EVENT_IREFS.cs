@@ -1,5 +1,5 @@
 using XmlScanShort = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3070;
+using ValreRex.Xml.Dialects.File_MC_DATA_ACCESS_DETAILSRTE_EVENT_IREFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

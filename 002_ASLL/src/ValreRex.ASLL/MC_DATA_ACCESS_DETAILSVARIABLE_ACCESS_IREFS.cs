@@ -1,5 +1,5 @@
 using XmlScanShort = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3071;
+using ValreRex.Xml.Dialects.File_MC_DATA_ACCESS_DETAILSVARIABLE_ACCESS_IREFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

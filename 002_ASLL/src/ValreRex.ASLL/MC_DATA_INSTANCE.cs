@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1298;
+using ValreRex.Xml.Dialects.File_MC_DATA_INSTANCE;
 using System.IO;
 using ValreRex.Xml.Helper;
 

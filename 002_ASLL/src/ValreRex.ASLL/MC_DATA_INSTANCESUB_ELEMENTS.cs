@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4688;
+using ValreRex.Xml.Dialects.File_MC_DATA_INSTANCESUB_ELEMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

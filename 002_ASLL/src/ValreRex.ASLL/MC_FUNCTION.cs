@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3209;
+using ValreRex.Xml.Dialects.File_MC_FUNCTION;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F30;
+using ValreRex.Xml.Dialects.File_MC_FUNCTION_DATA_REF_SET;
 namespace ValreRex.ASLL
 {
     public partial class MC_FUNCTION_DATA_REF_SET : ARObjectBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F29;
+using ValreRex.Xml.Dialects.File_MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlDocumentScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5185;
+using ValreRex.Xml.Dialects.File_MC_FUNCTION_DATA_REF_SET_CONDITIONAL;
 namespace ValreRex.ASLL
 { // begin namespace ASLL
 using System;

@@ -1,5 +1,5 @@
 using MessageInstance = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1299;
+using ValreRex.Xml.Dialects.File_MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFS;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using MessageInstance = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1300;
+using ValreRex.Xml.Dialects.File_MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF;
 using ValreRex;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

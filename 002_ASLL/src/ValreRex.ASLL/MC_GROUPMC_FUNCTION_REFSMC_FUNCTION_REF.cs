@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4;
+using ValreRex.Xml.Dialects.File_MC_GROUPMC_FUNCTION_REFSMC_FUNCTION_REF;
 namespace ValreRex.ASLL
 {
     using System;

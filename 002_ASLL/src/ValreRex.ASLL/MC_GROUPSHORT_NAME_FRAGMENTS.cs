@@ -1,5 +1,5 @@
 using XmlDocumentScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5186;
+using ValreRex.Xml.Dialects.File_MC_GROUPSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 { // begin namespace ASLL
 using System;

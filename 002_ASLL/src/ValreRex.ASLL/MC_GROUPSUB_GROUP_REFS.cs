@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4694;
+using ValreRex.Xml.Dialects.File_MC_GROUPSUB_GROUP_REFS;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4695;
+using ValreRex.Xml.Dialects.File_MC_GROUPSUB_GROUP_REFSSUB_GROUP_REF;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;

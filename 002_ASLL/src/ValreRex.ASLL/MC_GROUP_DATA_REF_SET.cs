@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5112;
+using ValreRex.Xml.Dialects.File_MC_GROUP_DATA_REF_SET;
 using ValreRex.Xml.Helper;
 using System.Text;
 

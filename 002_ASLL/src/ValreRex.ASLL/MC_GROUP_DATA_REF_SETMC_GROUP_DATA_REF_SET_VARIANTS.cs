@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5113;
+using ValreRex.Xml.Dialects.File_MC_GROUP_DATA_REF_SETMC_GROUP_DATA_REF_SET_VARIANTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F442;
+using ValreRex.Xml.Dialects.File_MC_GROUP_DATA_REF_SET_CONDITIONAL;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5308;
+using ValreRex.Xml.Dialects.File_MC_GROUP_DATA_REF_SET_CONDITIONALFLAT_MAP_ENTRY_REFS;
 using System;
 using System.Collections.Generic;
 

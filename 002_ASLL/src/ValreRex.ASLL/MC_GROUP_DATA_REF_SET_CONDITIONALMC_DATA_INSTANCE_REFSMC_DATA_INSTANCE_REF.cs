@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F368;
+using ValreRex.Xml.Dialects.File_MC_GROUP_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4551;
+using ValreRex.Xml.Dialects.File_MC_PARAMETER_ELEMENT_GROUP;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4125;
+using ValreRex.Xml.Dialects.File_MC_SUPPORT_DATA;
 using ValreRex.Xml.Helper;
 
 

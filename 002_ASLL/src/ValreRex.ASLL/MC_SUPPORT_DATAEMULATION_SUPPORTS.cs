@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4552;
+using ValreRex.Xml.Dialects.File_MC_SUPPORT_DATAEMULATION_SUPPORTS;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     using ValreRex.Xml.Helper;

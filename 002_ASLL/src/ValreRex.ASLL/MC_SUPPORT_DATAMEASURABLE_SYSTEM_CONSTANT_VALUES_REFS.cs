@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F369;
+using ValreRex.Xml.Dialects.File_MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS;
 namespace ValreRex.ASLL
 {
     public partial class MC_SUPPORT_DATAMEASURABLE_SYSTEM_CONSTANT_VALUES_REFS

@@ -1,5 +1,5 @@
 using XmlImporter = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1301;
+using ValreRex.Xml.Dialects.File_MC_SW_EMULATION_METHOD_SUPPORT;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1922;
+using ValreRex.Xml.Dialects.File_MC_SW_EMULATION_METHOD_SUPPORTBASE_REFERENCE_REF;
 
 
 namespace ValreRex.ASLL

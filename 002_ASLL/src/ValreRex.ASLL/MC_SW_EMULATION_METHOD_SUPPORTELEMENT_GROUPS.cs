@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1923;
+using ValreRex.Xml.Dialects.File_MC_SW_EMULATION_METHOD_SUPPORTELEMENT_GROUPS;
 using System.Collections.Generic;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3733;
+using ValreRex.Xml.Dialects.File_MC_SW_EMULATION_METHOD_SUPPORTREFERENCE_TABLE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

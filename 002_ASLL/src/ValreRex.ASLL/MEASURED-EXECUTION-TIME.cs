@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2118;
+using ValreRex.Xml.Dialects.File_MEASURED_EXECUTION_TIME;
 namespace ValreRex.ASLL
 {
 public class MEASURED_EXECUTION_TIME : ARIdentifiable

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4298;
+using ValreRex.Xml.Dialects.File_MEASURED_EXECUTION_TIMEEXCLUSIVE_AREA_REF;
 using System;
 
 using d.h;

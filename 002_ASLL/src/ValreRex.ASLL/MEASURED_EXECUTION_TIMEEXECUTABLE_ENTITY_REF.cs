@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2372;
+using ValreRex.Xml.Dialects.File_MEASURED_EXECUTION_TIMEEXECUTABLE_ENTITY_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2371;
+using ValreRex.Xml.Dialects.File_MEASURED_EXECUTION_TIMEHW_ELEMENT_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlReadState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3973;
+using ValreRex.Xml.Dialects.File_MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {

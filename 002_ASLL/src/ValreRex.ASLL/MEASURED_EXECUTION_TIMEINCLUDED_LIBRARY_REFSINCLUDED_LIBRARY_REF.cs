@@ -1,5 +1,5 @@
 using XmlReadState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3974;
+using ValreRex.Xml.Dialects.File_MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF;
 namespace ValreRex.ASLL {
 	public class MEASURED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF: ARRefBase {
 	

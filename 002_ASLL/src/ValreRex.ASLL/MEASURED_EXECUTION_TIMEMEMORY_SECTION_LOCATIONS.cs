@@ -1,5 +1,5 @@
 using XmlReadState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3975;
+using ValreRex.Xml.Dialects.File_MEASURED_EXECUTION_TIMEMEMORY_SECTION_LOCATIONS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1303;
+using ValreRex.Xml.Dialects.File_MEASURED_HEAP_USAGE;
 #if ASLLVALIDATION
 using System.Runtime.CompilerServices;
 #endif

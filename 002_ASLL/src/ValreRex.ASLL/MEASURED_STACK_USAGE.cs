@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5542;
+using ValreRex.Xml.Dialects.File_MEASURED_STACK_USAGE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3214;
+using ValreRex.Xml.Dialects.File_MEASURED_STACK_USAGEEXECUTABLE_ENTITY_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2127;
+using ValreRex.Xml.Dialects.File_MEASURED_STACK_USAGEHW_ELEMENT_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

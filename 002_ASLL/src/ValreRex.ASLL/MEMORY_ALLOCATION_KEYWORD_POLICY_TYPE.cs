@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4414;
+using ValreRex.Xml.Dialects.File_MEMORY_ALLOCATION_KEYWORD_POLICY_TYPE;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using oop=d.h.oop;

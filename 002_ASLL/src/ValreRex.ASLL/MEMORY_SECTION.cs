@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3042;
+using ValreRex.Xml.Dialects.File_MEMORY_SECTION;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1304;
+using ValreRex.Xml.Dialects.File_MEMORY_SECTIONOPTIONS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1305;
+using ValreRex.Xml.Dialects.File_MEMORY_SECTIONPREFIX_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1306;
+using ValreRex.Xml.Dialects.File_MEMORY_SECTIONSW_ADDRMETHOD_REF;
 using System;
 using ValreRex.Xml.Helper;
 

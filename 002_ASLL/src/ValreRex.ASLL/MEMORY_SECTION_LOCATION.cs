@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3950;
+using ValreRex.Xml.Dialects.File_MEMORY_SECTION_LOCATION;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;

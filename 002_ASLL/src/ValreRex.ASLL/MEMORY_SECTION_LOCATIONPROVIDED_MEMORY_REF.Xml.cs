@@ -1,5 +1,5 @@
 using cScanInput = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2006;
+using ValreRex.Xml.Dialects.File_MEMORY_SECTION_LOCATIONPROVIDED_MEMORY_REF_Xml;
 using ValreRex.Xml.Helper;
 using System.Text;
 

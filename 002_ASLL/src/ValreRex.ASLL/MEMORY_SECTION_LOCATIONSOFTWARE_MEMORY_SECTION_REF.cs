@@ -1,5 +1,5 @@
 using cScanInput = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2007;
+using ValreRex.Xml.Dialects.File_MEMORY_SECTION_LOCATIONSOFTWARE_MEMORY_SECTION_REF;
 using ValreRex.Xml.Helper;
 using System.Text;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4415;
+using ValreRex.Xml.Dialects.File_MEMORY_SECTION_TYPE;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using oop=d.h.oop;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4416;
+using ValreRex.Xml.Dialects.File_META_CLASS_NAME;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using oop=d.h.oop;

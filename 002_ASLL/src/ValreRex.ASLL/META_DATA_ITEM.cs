@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3951;
+using ValreRex.Xml.Dialects.File_META_DATA_ITEM;
 using System.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;

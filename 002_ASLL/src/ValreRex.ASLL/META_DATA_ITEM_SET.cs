@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2162;
+using ValreRex.Xml.Dialects.File_META_DATA_ITEM_SET;
 using System.Dynamic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2929;
+using ValreRex.Xml.Dialects.File_META_DATA_ITEM_SETDATA_ELEMENT_REFSDATA_ELEMENT_REF;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2930;
+using ValreRex.Xml.Dialects.File_META_DATA_ITEM_SETMETA_DATA_ITEMS;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlStreamHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1307;
+using ValreRex.Xml.Dialects.File_METHOD_MAPPING;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2931;
+using ValreRex.Xml.Dialects.File_METHOD_MAPPINGCLIENT_SERVER_OPERATION_REF;
 // AUTOSAR Release R21-11
 //
 // This Class represents an AUTOSAR Reference XML Element.  

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2932;
+using ValreRex.Xml.Dialects.File_METHOD_MAPPINGMETHOD_REF;
 // AUTOSAR Release R21-11
 //
 // This Class represents an AUTOSAR Reference XML Element.  

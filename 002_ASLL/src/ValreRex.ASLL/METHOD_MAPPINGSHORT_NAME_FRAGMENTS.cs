@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2163;
+using ValreRex.Xml.Dialects.File_METHOD_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Dynamic;
 using ValreRex.Xml.Helper;

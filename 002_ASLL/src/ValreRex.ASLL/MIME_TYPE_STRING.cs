@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4417;
+using ValreRex.Xml.Dialects.File_MIME_TYPE_STRING;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using oop=d.h.oop;

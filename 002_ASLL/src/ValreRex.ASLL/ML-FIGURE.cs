@@ -1,5 +1,5 @@
 using ABuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1308;
+using ValreRex.Xml.Dialects.File_ML_FIGURE;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;

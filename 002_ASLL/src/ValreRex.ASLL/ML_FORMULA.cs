@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F370;
+using ValreRex.Xml.Dialects.File_ML_FORMULA;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using MODE_ACCESS_POINTMODE_GROUP_IREF_Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4126;
+using ValreRex.Xml.Dialects.File_MODE_ACCESS_POINTMODE_GROUP_IREF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanExtension = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1310;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP;
 using System;
 using System.Security.Cryptography;
 using ValreRex.Xml.Helper;

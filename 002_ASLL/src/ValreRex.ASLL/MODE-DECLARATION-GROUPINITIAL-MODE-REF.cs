@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4655;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUPINITIAL_MODE_REF;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4656;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUPMODE_DECLARATIONS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

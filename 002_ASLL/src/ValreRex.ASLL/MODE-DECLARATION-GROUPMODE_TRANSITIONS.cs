@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4657;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUPMODE_TRANSITIONS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3227;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4418;
+using ValreRex.Xml.Dialects.File_MODE_INTERFACE_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2842;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_RECEIVER_COM_SPEC;
 using System;
 using ValreRex.Xml.Helper;
 

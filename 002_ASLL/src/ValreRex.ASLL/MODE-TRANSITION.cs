@@ -1,5 +1,5 @@
 using CXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3228;
+using ValreRex.Xml.Dialects.File_MODE_TRANSITION;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F610;
+using ValreRex.Xml.Dialects.File_MODETRANSITIONEXITEDMODEREF;
 namespace ValreRex.ASLL
 {
 	using System;

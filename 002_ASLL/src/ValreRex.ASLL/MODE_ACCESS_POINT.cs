@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4273;
+using ValreRex.Xml.Dialects.File_MODE_ACCESS_POINT;
 namespace ValreRex.ASLL
 {
 	public partial class MODE_ACCESS_POINT: ARObjectBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4419;
+using ValreRex.Xml.Dialects.File_MODE_ACCESS_POINT_IDENT;
 namespace ValreRex.ASLL
 {
     public partial class MODE_ACCESS_POINT_IDENT : ARIdentifiable

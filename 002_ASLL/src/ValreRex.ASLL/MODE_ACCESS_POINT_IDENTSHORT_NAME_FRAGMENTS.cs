@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4274;
+using ValreRex.Xml.Dialects.File_MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	public partial class MODE_ACCESS_POINT_IDENTSHORT_NAME_FRAGMENTS

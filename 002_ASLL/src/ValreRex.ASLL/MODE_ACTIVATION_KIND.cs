@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4420;
+using ValreRex.Xml.Dialects.File_MODE_ACTIVATION_KIND;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using oop=d.h.oop;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5146;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1323;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUPSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
 	#region MODE-DECLARATION-GROUP.SHORT-NAME-FRAGMENTS
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1810;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPE;
 using System;
 #pragma warning disable 108
 

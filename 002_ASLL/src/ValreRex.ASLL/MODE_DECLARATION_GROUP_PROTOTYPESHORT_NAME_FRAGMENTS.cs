@@ -1,5 +1,5 @@
 using XmlScanMalloc = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4205;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPESHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanMalloc = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4206;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3232;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_PORT_REF;
 using System.Xml;
 
 using Helper = ValreRex.Xml.Helper;

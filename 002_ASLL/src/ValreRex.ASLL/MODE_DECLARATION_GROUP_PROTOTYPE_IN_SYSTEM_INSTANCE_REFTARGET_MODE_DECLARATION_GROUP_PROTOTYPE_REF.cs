@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3233;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_MODE_DECLARATION_GROUP_PROTOTYPE_REF;
 using System.Xml;
 
 using Helper = ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2917;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGFIRST_MODE_GROUP_REF;
 using System;
 using System.Text;
 using System.Diagnostics.CodeAnalysis;

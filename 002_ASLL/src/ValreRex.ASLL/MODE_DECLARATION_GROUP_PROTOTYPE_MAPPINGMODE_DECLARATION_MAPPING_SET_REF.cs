@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2918;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPE_MAPPINGMODE_DECLARATION_MAPPING_SET_REF;
 using System;
 using System.Text;
 using System.Diagnostics.CodeAnalysis;

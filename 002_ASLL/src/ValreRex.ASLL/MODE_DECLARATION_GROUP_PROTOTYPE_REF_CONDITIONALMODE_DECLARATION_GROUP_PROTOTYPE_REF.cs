@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2341;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONALMODE_DECLARATION_GROUP_PROTOTYPE_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1311;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_MAPPING;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F74;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_MAPPINGSECOND_MODE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5292;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_MAPPINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     using ValreRex.Xml;
     using ValreRex.Xml.Helper;

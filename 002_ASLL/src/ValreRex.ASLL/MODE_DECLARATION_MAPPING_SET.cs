@@ -1,5 +1,5 @@
 using ScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5609;
+using ValreRex.Xml.Dialects.File_MODE_DECLARATION_MAPPING_SET;
 namespace ValreRex.ASLL {
 	using global::ValreRex.Xml.Helper;
 	using global::ValreRex.ASLL;

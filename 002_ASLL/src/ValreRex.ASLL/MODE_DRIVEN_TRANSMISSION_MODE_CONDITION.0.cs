@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5605;
+using ValreRex.Xml.Dialects.File_MODE_DRIVEN_TRANSMISSION_MODE_CONDITION_0;
 using System;
 using System.Xml;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5607;
+using ValreRex.Xml.Dialects.File_MODE_DRIVEN_TRANSMISSION_MODE_CONDITIONMODE_DECLARATION_REFS;
 using System;
 using System.Xml;
 using System.Collections.Generic;

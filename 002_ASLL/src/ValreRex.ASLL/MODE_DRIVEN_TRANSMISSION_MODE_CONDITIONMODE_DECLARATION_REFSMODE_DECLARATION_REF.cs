@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5606;
+using ValreRex.Xml.Dialects.File_MODE_DRIVEN_TRANSMISSION_MODE_CONDITIONMODE_DECLARATION_REFSMODE_DECLARATION_REF;
 using System;
 using System.Xml;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using LocalXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3290;
+using ValreRex.Xml.Dialects.File_MODE_ERROR_BEHAVIOR;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 	public partial class MODE_ERROR_BEHAVIOR : ARObjectBase {

@@ -1,5 +1,5 @@
 using LocalXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3291;
+using ValreRex.Xml.Dialects.File_MODE_ERROR_BEHAVIORDEFAULT_MODE_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 	public class MODE_ERROR_BEHAVIORDEFAULT_MODE_REF : ARRefBase {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1853;
+using ValreRex.Xml.Dialects.File_MODE_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS;
 #pragma warning disable
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1312;
+using ValreRex.Xml.Dialects.File_MODE_IN_BSW_INSTANCE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

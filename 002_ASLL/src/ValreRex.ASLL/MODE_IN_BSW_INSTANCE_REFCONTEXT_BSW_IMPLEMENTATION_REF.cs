@@ -1,6 +1,6 @@
 using XMLReaderScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1184;
-using static ValreRex.Xml.Dialects.F1184.T2EnumStrings;
+using ValreRex.Xml.Dialects.File_MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF;
+using static ValreRex.Xml.Dialects.File_MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF.T2EnumStrings;
 using System;
 using System.Collections.Concurrent;
 using System.IO.MemoryMappedFiles;

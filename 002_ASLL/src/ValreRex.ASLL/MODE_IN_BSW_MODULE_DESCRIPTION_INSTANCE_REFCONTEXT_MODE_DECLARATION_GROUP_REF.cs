@@ -1,5 +1,5 @@
 using MyScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5414;
+using ValreRex.Xml.Dialects.File_MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F124;
+using ValreRex.Xml.Dialects.File_MODE_IN_PROCESS_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5069;
+using ValreRex.Xml.Dialects.File_MODE_IN_SWC_INSTANCE_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

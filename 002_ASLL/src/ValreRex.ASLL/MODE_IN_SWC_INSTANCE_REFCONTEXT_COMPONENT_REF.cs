@@ -1,5 +1,5 @@
 using CXmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5646;
+using ValreRex.Xml.Dialects.File_MODE_IN_SWC_INSTANCE_REFCONTEXT_COMPONENT_REF;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.CompilerServices;
 

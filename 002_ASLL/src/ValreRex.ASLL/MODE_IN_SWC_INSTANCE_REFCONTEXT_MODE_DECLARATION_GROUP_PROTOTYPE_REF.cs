@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5179;
+using ValreRex.Xml.Dialects.File_MODE_IN_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF;
 namespace ValreRex.ASLL
 {
     #region Using Directives

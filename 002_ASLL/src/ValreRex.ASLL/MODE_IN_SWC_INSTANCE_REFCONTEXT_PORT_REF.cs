@@ -1,5 +1,5 @@
 using CXmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5647;
+using ValreRex.Xml.Dialects.File_MODE_IN_SWC_INSTANCE_REFCONTEXT_PORT_REF;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.CompilerServices;
 

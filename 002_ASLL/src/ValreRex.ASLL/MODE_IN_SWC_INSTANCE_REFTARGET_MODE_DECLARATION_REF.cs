@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5180;
+using ValreRex.Xml.Dialects.File_MODE_IN_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF;
 namespace ValreRex.ASLL
 {
     #region Using Directives

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1313;
+using ValreRex.Xml.Dialects.File_MODE_PORT_ANNOTATION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4531;
+using ValreRex.Xml.Dialects.File_MODE_PORT_ANNOTATIONMODE_GROUP_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2298;
+using ValreRex.Xml.Dialects.File_MODE_REQUEST_TYPE_MAP;
 
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1314;
+using ValreRex.Xml.Dialects.File_MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF;
 using ValreRex.Xml.Helper;
 #pragma warning disable 0219
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1316;
+using ValreRex.Xml.Dialects.File_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

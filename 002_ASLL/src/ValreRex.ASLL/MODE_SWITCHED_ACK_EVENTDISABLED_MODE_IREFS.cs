@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1317;
+using ValreRex.Xml.Dialects.File_MODE_SWITCHED_ACK_EVENTDISABLED_MODE_IREFS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5025;
+using ValreRex.Xml.Dialects.File_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	/**<summary>ARXML-Element SHORT-NAME-FRAGMENTS of MODE-SWITCHED-ACK-EVENT</summary>*/

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1799;
+using ValreRex.Xml.Dialects.File_MODE_SWITCHED_ACK_EVENTSTART_ON_EVENT_REF;
 using System.Diagnostics.CodeAnalysis;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3333;
+using ValreRex.Xml.Dialects.File_MODE_SWITCHED_ACK_REQUEST__;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

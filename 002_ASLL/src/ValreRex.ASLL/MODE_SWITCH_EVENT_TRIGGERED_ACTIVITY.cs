@@ -1,5 +1,5 @@
 using XmlTextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1987;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2299;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_EVENT_TRIGGERED_ACTIVITYSWC_MODE_SWITCH_EVENT_REF;
 
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

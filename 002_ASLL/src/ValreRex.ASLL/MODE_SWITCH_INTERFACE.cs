@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1318;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_INTERFACE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

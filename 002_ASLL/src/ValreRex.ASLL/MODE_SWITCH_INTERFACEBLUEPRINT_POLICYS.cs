@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1968;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_INTERFACEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using _XmlScanException = ValreRex.Xml.Helper.XmlScanException;

@@ -1,5 +1,5 @@
 using XmlTextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1988;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_INTERFACESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;

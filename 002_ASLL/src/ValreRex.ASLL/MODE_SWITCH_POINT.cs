@@ -1,5 +1,5 @@
 using XmlScan32 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3330;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_POINT;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlSpanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1130;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_POINTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

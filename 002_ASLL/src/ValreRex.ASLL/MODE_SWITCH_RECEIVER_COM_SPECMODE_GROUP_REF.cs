@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4918;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_RECEIVER_COM_SPECMODE_GROUP_REF;
 using ValreRex.Xml.Helper;
 
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5024;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_SENDER_COM_SPEC;
 namespace ValreRex.ASLL
 {
 	/**<summary>ARXML-Element MODE-SWITCH-SENDER-COM-SPEC</summary>*/

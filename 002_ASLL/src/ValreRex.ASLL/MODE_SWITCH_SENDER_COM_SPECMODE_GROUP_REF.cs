@@ -1,5 +1,5 @@
 using XmlDataParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4455;
+using ValreRex.Xml.Dialects.File_MODE_SWITCH_SENDER_COM_SPECMODE_GROUP_REF;
 namespace ValreRex.ASLL
 {
 

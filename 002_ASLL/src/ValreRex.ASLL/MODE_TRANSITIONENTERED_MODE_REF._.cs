@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3334;
+using ValreRex.Xml.Dialects.File_MODE_TRANSITIONENTERED_MODE_REF__;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

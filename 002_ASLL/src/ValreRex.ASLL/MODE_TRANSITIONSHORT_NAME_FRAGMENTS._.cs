@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3335;
+using ValreRex.Xml.Dialects.File_MODE_TRANSITIONSHORT_NAME_FRAGMENTS__;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3234;
+using ValreRex.Xml.Dialects.File_MODIFICATION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

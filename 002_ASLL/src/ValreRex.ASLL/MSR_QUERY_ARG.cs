@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4808;
+using ValreRex.Xml.Dialects.File_MSR_QUERY_ARG;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2978;
+using ValreRex.Xml.Dialects.File_MSR_QUERY_CHAPTER;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;

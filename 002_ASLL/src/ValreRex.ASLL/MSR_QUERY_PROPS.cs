@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1895;
+using ValreRex.Xml.Dialects.File_MSR_QUERY_PROPS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

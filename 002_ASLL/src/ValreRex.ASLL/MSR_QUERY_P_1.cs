@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F371;
+using ValreRex.Xml.Dialects.File_MSR_QUERY_P_1;
 namespace ValreRex.ASLL
 {	
 	/// <summary>

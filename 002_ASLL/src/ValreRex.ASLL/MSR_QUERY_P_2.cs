@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1896;
+using ValreRex.Xml.Dialects.File_MSR_QUERY_P_2;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

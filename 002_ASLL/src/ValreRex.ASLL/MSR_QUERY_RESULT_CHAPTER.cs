@@ -1,5 +1,5 @@
 using XmlObjectScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5490;
+using ValreRex.Xml.Dialects.File_MSR_QUERY_RESULT_CHAPTER;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

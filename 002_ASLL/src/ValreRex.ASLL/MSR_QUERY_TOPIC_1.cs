@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2258;
+using ValreRex.Xml.Dialects.File_MSR_QUERY_TOPIC_1;
 namespace ValreRex.ASLL {
    public partial class MSR_QUERY_TOPIC_1: ARObjectBase {
       protected string m_SI;

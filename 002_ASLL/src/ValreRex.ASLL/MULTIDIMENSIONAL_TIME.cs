@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5337;
+using ValreRex.Xml.Dialects.File_MULTIDIMENSIONAL_TIME;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Xml;

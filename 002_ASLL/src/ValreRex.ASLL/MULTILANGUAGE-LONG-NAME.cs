@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3390;
+using ValreRex.Xml.Dialects.File_MULTILANGUAGE_LONG_NAME;
 using System;
 using ValreRex.Xml.Helper;
 

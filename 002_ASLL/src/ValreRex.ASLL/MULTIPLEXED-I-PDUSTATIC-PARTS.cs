@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3137;
+using ValreRex.Xml.Dialects.File_MULTIPLEXED_I_PDUSTATIC_PARTS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2342;
+using ValreRex.Xml.Dialects.File_MULTIPLEXED_I_PDU;
 using System;
 
 using ValreRex.Xml.Helper;

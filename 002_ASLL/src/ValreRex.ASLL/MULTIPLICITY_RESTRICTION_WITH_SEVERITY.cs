@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3242;
+using ValreRex.Xml.Dialects.File_MULTIPLICITY_RESTRICTION_WITH_SEVERITY;
 using System.Xml;
 using System.Runtime.CompilerServices;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5548;
+using ValreRex.Xml.Dialects.File_MULTI_LANGUAGE_OVERVIEW_PARAGRAPH;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

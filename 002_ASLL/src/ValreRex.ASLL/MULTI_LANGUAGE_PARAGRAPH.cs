@@ -1,5 +1,5 @@
 using XmlDoScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5239;
+using ValreRex.Xml.Dialects.File_MULTI_LANGUAGE_PARAGRAPH;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;

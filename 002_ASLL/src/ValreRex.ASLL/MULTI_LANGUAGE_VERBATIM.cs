@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F304;
+using ValreRex.Xml.Dialects.File_MULTI_LANGUAGE_VERBATIM;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2713;
+using ValreRex.Xml.Dialects.File_MacMulticastConfiguration;
 using System;
 using System.Collections.Generic;
 using System.Xml;

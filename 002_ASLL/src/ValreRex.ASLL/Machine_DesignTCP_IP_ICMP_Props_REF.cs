@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F35;
+using ValreRex.Xml.Dialects.File_Machine_DesignTCP_IP_ICMP_Props_REF;
 using System;
 using System.Linq;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F36;
+using ValreRex.Xml.Dialects.File_Machine_DesignTCP_IP_Props_REF;
 using System;
 using System.Linq;
 

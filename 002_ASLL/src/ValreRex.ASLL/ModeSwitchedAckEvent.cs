@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1324;
+using ValreRex.Xml.Dialects.File_ModeSwitchedAckEvent;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ASLLReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F915;
+using ValreRex.Xml.Dialects.File_NAME_TOKEN_VALUE_VARIATION_POINT;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2084;
+using ValreRex.Xml.Dialects.File_NETWORK_SEGMENT_IDENTIFICATION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

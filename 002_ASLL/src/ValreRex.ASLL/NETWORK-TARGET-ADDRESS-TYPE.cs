@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2836;
+using ValreRex.Xml.Dialects.File_NETWORK_TARGET_ADDRESS_TYPE;
 using System;
 using ValreRex.Xml.Helper;
 

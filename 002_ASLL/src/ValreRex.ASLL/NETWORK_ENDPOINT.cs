@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F611;
+using ValreRex.Xml.Dialects.File_NETWORK_ENDPOINT;
 // Auto-generated
 namespace ValreRex.ASLL
 {

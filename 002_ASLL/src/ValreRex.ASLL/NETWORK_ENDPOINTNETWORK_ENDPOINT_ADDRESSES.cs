@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3505;
+using ValreRex.Xml.Dialects.File_NETWORK_ENDPOINTNETWORK_ENDPOINT_ADDRESSES;
 using ValreRex.Toolbox;
 namespace ValreRex.ASLL {
 	//---------------------------------------

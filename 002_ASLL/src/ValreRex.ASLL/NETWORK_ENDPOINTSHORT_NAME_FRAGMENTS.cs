@@ -1,5 +1,5 @@
 using ASLLReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F916;
+using ValreRex.Xml.Dialects.File_NETWORK_ENDPOINTSHORT_NAME_FRAGMENTS;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;

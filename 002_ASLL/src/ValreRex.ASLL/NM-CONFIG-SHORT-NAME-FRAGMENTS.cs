@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2085;
+using ValreRex.Xml.Dialects.File_NM_CONFIG_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 

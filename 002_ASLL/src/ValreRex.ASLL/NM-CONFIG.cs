@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5581;
+using ValreRex.Xml.Dialects.File_NM_CONFIG;
 namespace ValreRex.ASLL
 {
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2837;
+using ValreRex.Xml.Dialects.File_NM_COORDINATOR_ROLE_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

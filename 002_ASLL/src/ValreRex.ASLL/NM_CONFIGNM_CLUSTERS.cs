@@ -1,5 +1,5 @@
 using XmlCheckout = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4588;
+using ValreRex.Xml.Dialects.File_NM_CONFIGNM_CLUSTERS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2601;
+using ValreRex.Xml.Dialects.File_NM_CONFIGNM_CLUSTER_COUPLINGS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

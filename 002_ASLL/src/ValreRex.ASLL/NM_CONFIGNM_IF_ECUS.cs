@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2602;
+using ValreRex.Xml.Dialects.File_NM_CONFIGNM_IF_ECUS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4425;
+using ValreRex.Xml.Dialects.File_NM_COORDINATOR;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3619;
+using ValreRex.Xml.Dialects.File_NM_COORDINATORNM_NODE_REFSNM_NODE_REF;
 namespace ValreRex.ASLL {
  using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using __CLS_XML_SCANNER = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2761;
+using ValreRex.Xml.Dialects.File_NM_ECU;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4254;
+using ValreRex.Xml.Dialects.File_NM_ECUBUS_SPECIFIC_NM_ECU;
 using ValreRex.ASLL;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2979;
+using ValreRex.Xml.Dialects.File_NM_ECUSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Linq;

@@ -1,5 +1,5 @@
 using ReadContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1258;
+using ValreRex.Xml.Dialects.File_NM_INSTANTIATION;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using StreamIn = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1337;
+using ValreRex.Xml.Dialects.File_NM_INSTANTIATIONNETWORK_HANDLES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

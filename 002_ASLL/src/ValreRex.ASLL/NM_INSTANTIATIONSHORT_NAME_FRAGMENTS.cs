@@ -1,5 +1,5 @@
 using StreamIn = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1338;
+using ValreRex.Xml.Dialects.File_NM_INSTANTIATIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner_ = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F685;
+using ValreRex.Xml.Dialects.File_NM_NETWORK_HANDLE;
 using ValreRex.Xml.Helper;
 using d.h;
 

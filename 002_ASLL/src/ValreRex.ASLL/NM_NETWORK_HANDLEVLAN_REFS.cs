@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2557;
+using ValreRex.Xml.Dialects.File_NM_NETWORK_HANDLEVLAN_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2558;
+using ValreRex.Xml.Dialects.File_NM_NETWORK_HANDLEVLAN_REFSVLAN_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4294;
+using ValreRex.Xml.Dialects.File_NM_PDU;
 using global::System;
 using ValreRex.Xml.Helper;
 

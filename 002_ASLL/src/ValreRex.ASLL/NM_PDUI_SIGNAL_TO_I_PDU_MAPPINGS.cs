@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F168;
+using ValreRex.Xml.Dialects.File_NM_PDUI_SIGNAL_TO_I_PDU_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner_ = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F686;
+using ValreRex.Xml.Dialects.File_NM_PDUSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using d.h;
 

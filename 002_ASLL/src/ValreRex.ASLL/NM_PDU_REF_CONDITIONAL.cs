@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3131;
+using ValreRex.Xml.Dialects.File_NM_PDU_REF_CONDITIONAL;
 #pragma warning disable 162, 219, 168
 
 namespace ValreRex.ASLL

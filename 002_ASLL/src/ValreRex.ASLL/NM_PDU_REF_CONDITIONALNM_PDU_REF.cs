@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3132;
+using ValreRex.Xml.Dialects.File_NM_PDU_REF_CONDITIONALNM_PDU_REF;
 #pragma warning disable 162, 219, 168
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1339;
+using ValreRex.Xml.Dialects.File_NONQUEUED_SENDER_COM_SPECINIT_VALUE;
 #pragma warning disable CS0660, CS0661
 namespace ValreRex.ASLL {
 	using System;

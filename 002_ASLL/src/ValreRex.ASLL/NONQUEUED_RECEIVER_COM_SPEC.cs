@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3073;
+using ValreRex.Xml.Dialects.File_NONQUEUED_RECEIVER_COM_SPEC;
 using System;
 
 using ValreRex.Xml.Helper;

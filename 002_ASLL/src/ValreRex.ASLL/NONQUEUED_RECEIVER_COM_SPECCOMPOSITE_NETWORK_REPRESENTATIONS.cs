@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F312;
+using ValreRex.Xml.Dialects.File_NONQUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS;
 namespace ValreRex.ASLL
 {
     /// <summary>

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F311;
+using ValreRex.Xml.Dialects.File_NONQUEUED_RECEIVER_COM_SPECDATA_ELEMENT_REF;
 namespace ValreRex.ASLL
 {
     /// <summary>

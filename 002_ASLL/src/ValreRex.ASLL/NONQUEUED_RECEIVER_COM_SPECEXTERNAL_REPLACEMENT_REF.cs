@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2941;
+using ValreRex.Xml.Dialects.File_NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF;
 using System.Runtime.CompilerServices;
 using System.Text;
 using ValreRex.Xml.Helper;

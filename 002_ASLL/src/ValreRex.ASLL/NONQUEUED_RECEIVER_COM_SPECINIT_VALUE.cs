@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F702;
+using ValreRex.Xml.Dialects.File_NONQUEUED_RECEIVER_COM_SPECINIT_VALUE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

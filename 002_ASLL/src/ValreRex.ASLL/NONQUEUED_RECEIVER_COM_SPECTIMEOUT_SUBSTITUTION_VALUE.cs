@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1430;
+using ValreRex.Xml.Dialects.File_NONQUEUED_RECEIVER_COM_SPECTIMEOUT_SUBSTITUTION_VALUE;
 using System;
 using ValreRex.Xml.Helper;
 

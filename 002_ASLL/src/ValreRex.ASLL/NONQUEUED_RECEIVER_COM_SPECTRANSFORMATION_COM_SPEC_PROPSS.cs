@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2942;
+using ValreRex.Xml.Dialects.File_NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Text;

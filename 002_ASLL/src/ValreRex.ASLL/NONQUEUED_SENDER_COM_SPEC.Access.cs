@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F613;
+using ValreRex.Xml.Dialects.File_NONQUEUED_SENDER_COM_SPEC_Access;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3117;
+using ValreRex.Xml.Dialects.File_NONQUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

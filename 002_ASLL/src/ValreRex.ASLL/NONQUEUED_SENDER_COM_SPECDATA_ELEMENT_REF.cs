@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3116;
+using ValreRex.Xml.Dialects.File_NONQUEUED_SENDER_COM_SPECDATA_ELEMENT_REF;
 using System;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

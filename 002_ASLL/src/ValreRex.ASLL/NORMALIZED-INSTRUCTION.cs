@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2838;
+using ValreRex.Xml.Dialects.File_NORMALIZED_INSTRUCTION;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2839;
+using ValreRex.Xml.Dialects.File_NOTE_TYPE_ENUM;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5651;
+using ValreRex.Xml.Dialects.File_NOTE;
 using System.Collections.Generic;
 using System.Xml;
 

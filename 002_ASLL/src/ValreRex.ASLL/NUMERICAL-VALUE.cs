@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2840;
+using ValreRex.Xml.Dialects.File_NUMERICAL_VALUE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3320;
+using ValreRex.Xml.Dialects.File_NUMERICAL_OR_TEXT;
 using System;
 using ValreRex.Xml.Helper;
 

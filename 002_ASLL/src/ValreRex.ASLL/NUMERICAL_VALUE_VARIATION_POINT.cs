@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F444;
+using ValreRex.Xml.Dialects.File_NUMERICAL_VALUE_VARIATION_POINT;
 namespace ValreRex.ASLL
 {
     public partial class NUMERICAL_VALUE_VARIATION_POINT : ARObjectBase

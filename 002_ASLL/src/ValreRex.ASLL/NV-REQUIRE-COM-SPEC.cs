@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3618;
+using ValreRex.Xml.Dialects.File_NV_REQUIRE_COM_SPEC;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5669;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTOR;
 namespace ValreRex.ASLL
 {
     using System;

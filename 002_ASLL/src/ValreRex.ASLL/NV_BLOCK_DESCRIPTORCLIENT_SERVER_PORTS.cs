@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3294;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORCLIENT_SERVER_PORTS;
 namespace ValreRex.ASLL
 {
     using System;

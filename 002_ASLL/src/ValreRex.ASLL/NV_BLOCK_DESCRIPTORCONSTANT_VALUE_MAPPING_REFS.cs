@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1340;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

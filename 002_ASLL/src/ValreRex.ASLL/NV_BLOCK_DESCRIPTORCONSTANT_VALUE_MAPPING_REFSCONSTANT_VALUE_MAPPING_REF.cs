@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3295;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1341;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1342;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2748;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORINSTANTIATION_DATA_DEF_PROPSS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

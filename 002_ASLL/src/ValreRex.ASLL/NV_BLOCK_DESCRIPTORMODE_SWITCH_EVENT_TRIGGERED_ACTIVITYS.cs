@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2749;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORMODE_SWITCH_EVENT_TRIGGERED_ACTIVITYS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

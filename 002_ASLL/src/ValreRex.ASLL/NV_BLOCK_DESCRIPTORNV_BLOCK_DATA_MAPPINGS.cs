@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2750;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORNV_BLOCK_DATA_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

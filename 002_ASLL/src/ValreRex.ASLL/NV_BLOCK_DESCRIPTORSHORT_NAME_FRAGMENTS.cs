@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3296;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4947;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTORTIMING_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

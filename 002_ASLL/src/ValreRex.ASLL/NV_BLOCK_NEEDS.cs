@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1343;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_NEEDS;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F496;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using VuStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4712;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPEBULK_NV_DATA_DESCRIPTORSXML;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

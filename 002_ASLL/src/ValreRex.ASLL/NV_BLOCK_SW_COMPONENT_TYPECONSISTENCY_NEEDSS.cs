@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2212;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS;
 using System;
 using System.Collections.Generic;
 

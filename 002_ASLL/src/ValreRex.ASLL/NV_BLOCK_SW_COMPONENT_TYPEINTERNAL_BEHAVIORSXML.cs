@@ -1,5 +1,5 @@
 using VuStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4713;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORSXML;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

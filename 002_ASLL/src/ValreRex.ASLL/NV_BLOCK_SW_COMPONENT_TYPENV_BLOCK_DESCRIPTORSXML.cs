@@ -1,5 +1,5 @@
 using VuStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4714;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORSXML;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2213;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPEPORTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2019;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPEPORT_GROUPS;
 namespace ValreRex.ASLL // Package: ASLL
 {
 	/// <summary>AUTOSAR: NV-BLOCK-SW-COMPONENT-TYPEPORT-GROUPS</summary>

@@ -1,5 +1,5 @@
 using XmlChunkScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3309;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml;

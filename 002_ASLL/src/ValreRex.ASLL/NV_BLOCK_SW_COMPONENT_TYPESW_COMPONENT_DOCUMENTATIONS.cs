@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2214;
+using ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1678;
+using ValreRex.Xml.Dialects.File_NV_DATA_INTERFACE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

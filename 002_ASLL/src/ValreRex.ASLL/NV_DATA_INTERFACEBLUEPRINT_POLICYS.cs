@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4427;
+using ValreRex.Xml.Dialects.File_NV_DATA_INTERFACEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using StreamParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2563;
+using ValreRex.Xml.Dialects.File_NV_DATA_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using StreamParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2564;
+using ValreRex.Xml.Dialects.File_NV_DATA_INTERFACENV_DATAS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2818;
+using ValreRex.Xml.Dialects.File_NV_DATA_PORT_ANNOTATION;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3487;
+using ValreRex.Xml.Dialects.File_NV_DATA_PORT_ANNOTATIONVARIABLE_REF;
 using System;
 using d.h;
 using XmlScanner = global::Native.XmlStreamScanner;

@@ -1,5 +1,5 @@
 #define __PI__
-using ValreRex.Xml.Dialects.F4759;
+using ValreRex.Xml.Dialects.File_NV_PROVIDE_COM_SPEC;
 using System;
 using System.Xml.Serialization;
 

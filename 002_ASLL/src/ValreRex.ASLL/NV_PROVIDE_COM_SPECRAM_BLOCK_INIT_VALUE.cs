@@ -1,5 +1,5 @@
 using XmlUtilOwner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3310;
+using ValreRex.Xml.Dialects.File_NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

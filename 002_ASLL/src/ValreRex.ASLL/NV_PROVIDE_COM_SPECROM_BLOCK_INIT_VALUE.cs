@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F273;
+using ValreRex.Xml.Dialects.File_NV_PROVIDE_COM_SPECROM_BLOCK_INIT_VALUE;
 using ValreRex.Xml.Helper;
 
 

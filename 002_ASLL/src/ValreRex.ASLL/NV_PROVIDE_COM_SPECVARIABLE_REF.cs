@@ -1,5 +1,5 @@
 #define __PI__
-using ValreRex.Xml.Dialects.F4760;
+using ValreRex.Xml.Dialects.File_NV_PROVIDE_COM_SPECVARIABLE_REF;
 using System;
 using System.Xml.Serialization;
 

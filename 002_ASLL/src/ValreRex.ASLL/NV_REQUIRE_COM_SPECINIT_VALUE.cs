@@ -1,5 +1,5 @@
 using AsScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3719;
+using ValreRex.Xml.Dialects.File_NV_REQUIRE_COM_SPECINIT_VALUE;
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;

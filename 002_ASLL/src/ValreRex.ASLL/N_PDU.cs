@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4132;
+using ValreRex.Xml.Dialects.File_N_PDU;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3313;
+using ValreRex.Xml.Dialects.File_N_PDUSHORT_NAME_FRAGMENTS;
 using System.Xml;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3056;
+using ValreRex.Xml.Dialects.File_Namespace_ASLL;
 namespace ValreRex.ASLL
 {
     using System.Xml.Serialization;

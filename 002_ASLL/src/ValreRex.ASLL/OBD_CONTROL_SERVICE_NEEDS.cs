@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2457;
+using ValreRex.Xml.Dialects.File_OBD_CONTROL_SERVICE_NEEDS;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 

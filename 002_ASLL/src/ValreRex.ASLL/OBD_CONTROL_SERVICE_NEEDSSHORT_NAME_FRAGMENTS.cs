@@ -1,5 +1,5 @@
 using XmlCharArray = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2768;
+using ValreRex.Xml.Dialects.File_OBD_CONTROL_SERVICE_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

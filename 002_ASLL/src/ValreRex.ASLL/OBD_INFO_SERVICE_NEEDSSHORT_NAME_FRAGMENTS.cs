@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3208;
+using ValreRex.Xml.Dialects.File_OBD_INFO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1038;
+using ValreRex.Xml.Dialects.File_OBD_MONITOR_SERVICE_NEEDS;
 using System;
 
 using ValreRex.Xml.Helper;

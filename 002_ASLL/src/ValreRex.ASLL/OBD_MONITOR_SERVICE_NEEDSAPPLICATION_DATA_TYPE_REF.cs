@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4422;
+using ValreRex.Xml.Dialects.File_OBD_MONITOR_SERVICE_NEEDSAPPLICATION_DATA_TYPE_REF;
 using global::System;
 using global::System.Collections.Generic;
 using global::ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4423;
+using ValreRex.Xml.Dialects.File_OBD_MONITOR_SERVICE_NEEDSAUDIENCES;
 using global::System;
 using global::System.Collections.Generic;
 using global::ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4287;
+using ValreRex.Xml.Dialects.File_OBD_MONITOR_SERVICE_NEEDSEVENT_NEEDS_REF;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1852;
+using ValreRex.Xml.Dialects.File_OBD_PID_SERVICE_NEEDS;
 using System.Runtime.CompilerServices;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using CXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3641;
+using ValreRex.Xml.Dialects.File_OBD_PID_SERVICE_NEEDSAUDIENCES;
 namespace ValreRex.ASLL
 {
    using System.Collections.Generic;

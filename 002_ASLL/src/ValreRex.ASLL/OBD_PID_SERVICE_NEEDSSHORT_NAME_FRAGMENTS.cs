@@ -1,5 +1,5 @@
 using CXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3642;
+using ValreRex.Xml.Dialects.File_OBD_PID_SERVICE_NEEDSSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
    using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4428;
+using ValreRex.Xml.Dialects.File_OBD_RATIO_DENOMINATOR_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

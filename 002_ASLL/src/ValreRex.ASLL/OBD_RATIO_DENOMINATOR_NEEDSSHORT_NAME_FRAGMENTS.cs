@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5232;
+using ValreRex.Xml.Dialects.File_OBD_RATIO_DENOMINATOR_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml.Serialization;
 using System.Xml;

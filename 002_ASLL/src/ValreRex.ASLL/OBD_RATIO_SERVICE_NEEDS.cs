@@ -1,5 +1,5 @@
 using XmlSequentialReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F56;
+using ValreRex.Xml.Dialects.File_OBD_RATIO_SERVICE_NEEDS;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4429;
+using ValreRex.Xml.Dialects.File_OBD_RATIO_SERVICE_NEEDSAUDIENCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4430;
+using ValreRex.Xml.Dialects.File_OBD_RATIO_SERVICE_NEEDSRATE_BASED_MONITORED_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

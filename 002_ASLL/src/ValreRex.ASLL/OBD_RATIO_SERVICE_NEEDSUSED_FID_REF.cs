@@ -1,5 +1,5 @@
 using MyXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1348;
+using ValreRex.Xml.Dialects.File_OBD_RATIO_SERVICE_NEEDSUSED_FID_REF;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

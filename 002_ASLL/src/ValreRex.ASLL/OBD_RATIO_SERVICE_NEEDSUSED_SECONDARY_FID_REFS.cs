@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4536;
+using ValreRex.Xml.Dialects.File_OBD_RATIO_SERVICE_NEEDSUSED_SECONDARY_FID_REFS;
 #nullable disable
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using MyXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1349;
+using ValreRex.Xml.Dialects.File_OBD_RATIO_SERVICE_NEEDSUSED_SECONDARY_FID_REFSUSED_SECONDARY_FID_REF;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1352;
+using ValreRex.Xml.Dialects.File_OFFSET_TIMING_CONSTRAINTTRACE_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

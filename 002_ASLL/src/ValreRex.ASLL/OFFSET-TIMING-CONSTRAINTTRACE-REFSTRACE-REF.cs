@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1353;
+using ValreRex.Xml.Dialects.File_OFFSET_TIMING_CONSTRAINTTRACE_REFSTRACE_REF;
 using System;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.Enums;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1354; using static ValreRex.Xml.Dialects.F1354.LabelTables;
+using ValreRex.Xml.Dialects.File_OFFSET_TIMING_CONSTRAINTTARGET_REF; using static ValreRex.Xml.Dialects.File_OFFSET_TIMING_CONSTRAINTTARGET_REF.LabelTables;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4625;
+using ValreRex.Xml.Dialects.File_OFFSET_TIMING_CONSTRAINTTIMING_CONDITION_REF;
 using System;
 using System.Reflection;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4749;
+using ValreRex.Xml.Dialects.File_OOP_ASLL;
 using System;
 using System.Text;
 

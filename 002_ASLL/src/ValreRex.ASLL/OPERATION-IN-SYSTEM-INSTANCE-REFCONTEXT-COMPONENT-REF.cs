@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1357;
+using ValreRex.Xml.Dialects.File_OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2101;
+using ValreRex.Xml.Dialects.File_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF;
 #pragma warning disable 1591,618
 
 namespace ValreRex.ASLL

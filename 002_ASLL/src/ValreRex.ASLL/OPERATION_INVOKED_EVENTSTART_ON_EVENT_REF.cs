@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1788;
+using ValreRex.Xml.Dialects.File_OPERATION_INVOKED_EVENTSTART_ON_EVENT_REF;
 namespace ValreRex.ASLL
 {
     using System.Text;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3338;
+using ValreRex.Xml.Dialects.File_OPERATION_INVOKED_EVENT_Core;
 namespace ValreRex.ASLL {
 
 /// <summary>

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1358;
+using ValreRex.Xml.Dialects.File_OPERATION_IN_SYSTEM_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
   using System;

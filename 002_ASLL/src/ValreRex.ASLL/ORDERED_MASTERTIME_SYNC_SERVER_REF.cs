@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3406;
+using ValreRex.Xml.Dialects.File_ORDERED_MASTERTIME_SYNC_SERVER_REF;
 using System.Xml;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1360;
+using ValreRex.Xml.Dialects.File_OS_TASK_EXECUTION_EVENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

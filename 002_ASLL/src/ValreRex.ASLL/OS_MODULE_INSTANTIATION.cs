@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3760;
+using ValreRex.Xml.Dialects.File_OS_MODULE_INSTANTIATION;
 using System;
 using ValreRex.Xml.Helper;
 

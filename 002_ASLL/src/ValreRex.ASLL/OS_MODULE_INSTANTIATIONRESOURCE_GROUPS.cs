@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3491;
+using ValreRex.Xml.Dialects.File_OS_MODULE_INSTANTIATIONRESOURCE_GROUPS;
 using System;
 using System.Xml;
 using System.Collections.Generic;

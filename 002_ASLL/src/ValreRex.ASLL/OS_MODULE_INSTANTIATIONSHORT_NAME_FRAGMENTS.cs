@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3492;
+using ValreRex.Xml.Dialects.File_OS_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml;
 using System.Collections.Generic;

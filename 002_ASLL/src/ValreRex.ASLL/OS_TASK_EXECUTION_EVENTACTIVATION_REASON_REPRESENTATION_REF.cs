@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2283;
+using ValreRex.Xml.Dialects.File_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 1591

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2284;
+using ValreRex.Xml.Dialects.File_OS_TASK_EXECUTION_EVENTDISABLED_MODE_IREFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5358;
+using ValreRex.Xml.Dialects.File_OS_TASK_EXECUTION_EVENTSTART_ON_EVENT_REF;
 namespace ValreRex.ASLL
 {
     public partial class OS_TASK_EXECUTION_EVENTSTART_ON_EVENT_REF : ARRefBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1365;
+using ValreRex.Xml.Dialects.File_Offset_Timing_Constraint;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

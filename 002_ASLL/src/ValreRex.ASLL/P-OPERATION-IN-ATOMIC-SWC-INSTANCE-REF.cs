@@ -1,5 +1,5 @@
 using Stream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1376;
+using ValreRex.Xml.Dialects.File_P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;

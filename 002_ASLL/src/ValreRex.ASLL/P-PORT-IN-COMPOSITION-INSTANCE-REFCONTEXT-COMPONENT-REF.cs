@@ -1,5 +1,5 @@
 using Stream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1377;
+using ValreRex.Xml.Dialects.File_P_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F261;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using StringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4654;
+using ValreRex.Xml.Dialects.File_PARAMETER_DATA_PROTOTYPE;
 using System;
 using ValreRex.Xml.Helper;
 

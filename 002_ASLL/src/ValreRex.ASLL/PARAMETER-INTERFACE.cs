@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3371;
+using ValreRex.Xml.Dialects.File_PARAMETER_INTERFACE;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

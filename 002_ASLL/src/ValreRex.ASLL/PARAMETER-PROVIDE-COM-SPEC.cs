@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F282;
+using ValreRex.Xml.Dialects.File_PARAMETER_PROVIDE_COM_SPEC;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanIterative = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1825;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPE_xml;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4309;
+using ValreRex.Xml.Dialects.File_PARAMETER_ACCESS;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4432;
+using ValreRex.Xml.Dialects.File_PARAMETER_ACCESSSHORT_NAME_FRAGMENTS_Generated;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

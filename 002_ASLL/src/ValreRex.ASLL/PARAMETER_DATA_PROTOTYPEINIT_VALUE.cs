@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4133;
+using ValreRex.Xml.Dialects.File_PARAMETER_DATA_PROTOTYPEINIT_VALUE;
 using System;
 using System.Xml;
 using System.Xml.XPath;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3443;
+using ValreRex.Xml.Dialects.File_PARAMETER_DATA_PROTOTYPESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2531;
+using ValreRex.Xml.Dialects.File_PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF;
 namespace ValreRex.ASLL
 { 
 using System.Xml;

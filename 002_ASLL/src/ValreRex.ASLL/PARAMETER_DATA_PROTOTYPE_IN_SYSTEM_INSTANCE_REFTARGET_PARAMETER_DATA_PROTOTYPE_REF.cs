@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1381;
+using ValreRex.Xml.Dialects.File_PARAMETER_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_PARAMETER_DATA_PROTOTYPE_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

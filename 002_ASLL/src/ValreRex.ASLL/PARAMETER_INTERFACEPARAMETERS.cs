@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4986;
+using ValreRex.Xml.Dialects.File_PARAMETER_INTERFACEPARAMETERS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

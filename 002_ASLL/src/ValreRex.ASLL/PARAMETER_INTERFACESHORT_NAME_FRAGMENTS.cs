@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4971;
+using ValreRex.Xml.Dialects.File_PARAMETER_INTERFACESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1748;
+using ValreRex.Xml.Dialects.File_PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

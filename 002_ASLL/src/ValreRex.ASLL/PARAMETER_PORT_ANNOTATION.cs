@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1382;
+using ValreRex.Xml.Dialects.File_PARAMETER_PORT_ANNOTATION;
 using System;
 using ValreRex.Xml.Helper;
 

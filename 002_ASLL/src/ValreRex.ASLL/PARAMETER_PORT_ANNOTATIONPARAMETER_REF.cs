@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2458;
+using ValreRex.Xml.Dialects.File_PARAMETER_PORT_ANNOTATIONPARAMETER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1739;
+using ValreRex.Xml.Dialects.File_PARAMETER_PROVIDE_COM_SPECINIT_VALUE;
 using System;
 using static ValreRex.Xml.Helper.XmlStreamWriter;
 using System.Xml.Serialization;

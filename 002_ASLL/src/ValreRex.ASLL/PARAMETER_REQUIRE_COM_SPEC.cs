@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3339;
+using ValreRex.Xml.Dialects.File_PARAMETER_REQUIRE_COM_SPEC;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

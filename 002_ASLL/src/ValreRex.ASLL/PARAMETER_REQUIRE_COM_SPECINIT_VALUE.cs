@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3304;
+using ValreRex.Xml.Dialects.File_PARAMETER_REQUIRE_COM_SPECINIT_VALUE;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3340;
+using ValreRex.Xml.Dialects.File_PARAMETER_REQUIRE_COM_SPECPARAMETER_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

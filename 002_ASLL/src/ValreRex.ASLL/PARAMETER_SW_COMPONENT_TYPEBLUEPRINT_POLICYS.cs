@@ -1,5 +1,5 @@
 using SmartXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3987;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS;
 using System;
 
 using System.Collections.Generic;

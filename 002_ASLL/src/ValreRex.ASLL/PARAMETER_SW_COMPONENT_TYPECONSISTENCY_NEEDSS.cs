@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F810;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1917;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPECONSTANT_MAPPING_REFS;
 #region Using
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1841;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

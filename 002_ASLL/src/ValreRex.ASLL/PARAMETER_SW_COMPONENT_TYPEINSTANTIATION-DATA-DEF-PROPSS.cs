@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1842;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPEINSTANTIATION_DATA_DEF_PROPSS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1401;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPEPORTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

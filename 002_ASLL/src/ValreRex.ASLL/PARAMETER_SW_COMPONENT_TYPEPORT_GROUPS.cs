@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5653;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS;
 #region Using directives
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using SmartXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3986;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS;
 using System;
 
 using System.Collections.Generic;

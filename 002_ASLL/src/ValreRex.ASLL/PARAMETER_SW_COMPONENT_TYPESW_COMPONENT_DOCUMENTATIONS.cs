@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1588;
+using ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F70;
+using ValreRex.Xml.Dialects.File_PASS_THROUGH_SW_CONNECTORMAPPING_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3359;
+using ValreRex.Xml.Dialects.File_PDU_TO_FRAME_MAPPING;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5211;
+using ValreRex.Xml.Dialects.File_PDUR_I_PDU_GROUP;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F639;
+using ValreRex.Xml.Dialects.File_PDU_ACTIVATION_ROUTING_GROUP;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

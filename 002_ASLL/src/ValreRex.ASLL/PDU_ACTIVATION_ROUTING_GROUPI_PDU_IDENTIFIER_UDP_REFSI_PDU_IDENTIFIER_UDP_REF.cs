@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3914;
+using ValreRex.Xml.Dialects.File_PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFSI_PDU_IDENTIFIER_UDP_REF;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2121;
+using ValreRex.Xml.Dialects.File_PDU_ACTIVATION_ROUTING_GROUPSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using d.h;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2195;
+using ValreRex.Xml.Dialects.File_PDU_COLLECTION_SEMANTICS_ENUM;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2196;
+using ValreRex.Xml.Dialects.File_PDU_COLLECTION_TRIGGER_ENUM;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

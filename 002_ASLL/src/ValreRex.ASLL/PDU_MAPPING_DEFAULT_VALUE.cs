@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2489;
+using ValreRex.Xml.Dialects.File_PDU_MAPPING_DEFAULT_VALUE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2490;
+using ValreRex.Xml.Dialects.File_PDU_MAPPING_DEFAULT_VALUEDEFAULT_VALUE_ELEMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3152;
+using ValreRex.Xml.Dialects.File_PDU_TO_FRAME_MAPPINGPDU_REF;
 namespace ValreRex.ASLL
 {
     /// <summary>

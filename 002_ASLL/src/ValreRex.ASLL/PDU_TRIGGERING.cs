@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F642;
+using ValreRex.Xml.Dialects.File_PDU_TRIGGERING;
 namespace ValreRex.ASLL
 {
 	public partial class PDU_TRIGGERING : ARIdentifiable

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3360;
+using ValreRex.Xml.Dialects.File_PDU_TRIGGERINGI_PDU_PORT_REFSI_PDU_PORT_REF;
 namespace ValreRex.ASLL;
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3361;
+using ValreRex.Xml.Dialects.File_PDU_TRIGGERINGI_PDU_PORT_REFSI_PDU_PORT_REFI_PDU_PORT_REF;
 namespace ValreRex.ASLL;
 
 using Xml.Helper;

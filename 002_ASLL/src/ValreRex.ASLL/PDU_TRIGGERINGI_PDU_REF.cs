@@ -1,5 +1,5 @@
 using SmartXmlCache = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4596;
+using ValreRex.Xml.Dialects.File_PDU_TRIGGERINGI_PDU_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

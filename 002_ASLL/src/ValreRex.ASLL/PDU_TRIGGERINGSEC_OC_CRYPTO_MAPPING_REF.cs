@@ -1,5 +1,5 @@
 using ScannerXmlAR = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2656;
+using ValreRex.Xml.Dialects.File_PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3362;
+using ValreRex.Xml.Dialects.File_PDU_TRIGGERINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL;
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using ScannerXmlAR = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2657;
+using ValreRex.Xml.Dialects.File_PDU_TRIGGERINGTRIGGER_I_PDU_SEND_CONDITIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

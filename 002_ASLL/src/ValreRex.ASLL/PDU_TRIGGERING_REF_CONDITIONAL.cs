@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2077;
+using ValreRex.Xml.Dialects.File_PDU_TRIGGERING_REF_CONDITIONAL;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1384;
+using ValreRex.Xml.Dialects.File_PERIODIC_EVENT_TRIGGERINGTRACE_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1385;
+using ValreRex.Xml.Dialects.File_PERIODIC_EVENT_TRIGGERINGTRACE_REFSTRACE_REF;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;

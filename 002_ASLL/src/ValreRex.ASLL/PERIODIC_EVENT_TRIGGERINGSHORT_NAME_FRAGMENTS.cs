@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1390;
+using ValreRex.Xml.Dialects.File_PERIODIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public class PERIODIC_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2522;
+using ValreRex.Xml.Dialects.File_PERIODIC_EVENT_TRIGGERINGTIMING_CONDITION_REF;
 using ValreRex.Xml.Helper;
 using d.h;
 using PERIODIC_EVENT_TRIGGERINGTIMING_CONDITION_REFScanHelper = global::Native.XmlStreamScanner;

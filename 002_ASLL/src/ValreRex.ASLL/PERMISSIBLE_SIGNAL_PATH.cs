@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5620;
+using ValreRex.Xml.Dialects.File_PERMISSIBLE_SIGNAL_PATH;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5500;
+using ValreRex.Xml.Dialects.File_PERMISSIBLE_SIGNAL_PATHOPERATIONS;
 
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

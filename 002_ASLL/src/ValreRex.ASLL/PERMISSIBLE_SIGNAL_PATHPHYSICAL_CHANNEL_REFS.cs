@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5501;
+using ValreRex.Xml.Dialects.File_PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFS;
 
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5502;
+using ValreRex.Xml.Dialects.File_PERMISSIBLE_SIGNAL_PATHPHYSICAL_CHANNEL_REFSPHYSICAL_CHANNEL_REF;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2276;
+using ValreRex.Xml.Dialects.File_PERMISSIBLE_SIGNAL_PATHSIGNALS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4560;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DATA_ELEMENT;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5344;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_STORAGE_INTERFACE;
 using System.Xml;
 
 using System.Runtime;

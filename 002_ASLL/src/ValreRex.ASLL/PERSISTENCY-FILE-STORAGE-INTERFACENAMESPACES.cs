@@ -1,5 +1,5 @@
 using XmlFileScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F450;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_STORAGE_INTERFACENAMESPACES;
 using System;
 using ValreRex.Xml.Helper;
 

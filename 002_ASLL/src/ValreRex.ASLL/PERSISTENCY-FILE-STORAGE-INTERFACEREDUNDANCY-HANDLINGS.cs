@@ -1,5 +1,5 @@
 using XmlFileScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F451;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_STORAGE_INTERFACEREDUNDANCY_HANDLINGS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1386;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_PAIR;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2197;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F58;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DATA_REQUIRED_COM_SPEC;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

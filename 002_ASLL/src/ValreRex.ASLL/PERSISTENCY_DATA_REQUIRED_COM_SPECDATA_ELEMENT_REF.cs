@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4134;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DATA_REQUIRED_COM_SPECDATA_ELEMENT_REF;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3366;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DATA_REQUIRED_COM_SPECINIT_VALUE;
 using System.Xml;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;

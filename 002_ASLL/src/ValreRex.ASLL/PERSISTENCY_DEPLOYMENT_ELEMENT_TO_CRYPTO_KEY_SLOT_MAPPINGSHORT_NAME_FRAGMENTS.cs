@@ -1,5 +1,5 @@
 using XmlScanBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F59;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Linq;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

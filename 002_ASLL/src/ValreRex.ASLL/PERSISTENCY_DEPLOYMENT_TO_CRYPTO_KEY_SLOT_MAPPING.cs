@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4433;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPING;
 using System.Xml;
 
 namespace ValreRex.ASLL {

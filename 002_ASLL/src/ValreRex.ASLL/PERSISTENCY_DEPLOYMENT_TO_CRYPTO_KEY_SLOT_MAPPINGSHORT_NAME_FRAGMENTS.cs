@@ -1,5 +1,5 @@
 using XmlMemScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F374;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlBufferReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1701;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGDLT_LOG_CHANNEL_REF;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5352;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGPERSISTENCY_DEPLOYMENT_REF;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

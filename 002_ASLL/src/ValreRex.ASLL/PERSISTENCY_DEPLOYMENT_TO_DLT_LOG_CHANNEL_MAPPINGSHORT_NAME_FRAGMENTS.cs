@@ -1,5 +1,5 @@
 using XmlBufferReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1702;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlSource = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2167;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE;
 using System;
 using ValreRex.Xml.Helper;
 

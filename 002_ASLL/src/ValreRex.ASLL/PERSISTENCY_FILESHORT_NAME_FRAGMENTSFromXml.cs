@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4136;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILESHORT_NAME_FRAGMENTSFromXml;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

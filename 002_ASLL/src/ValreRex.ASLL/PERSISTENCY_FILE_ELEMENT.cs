@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3435;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_ELEMENT;
 using System;
 using ValreRex.Xml.Helper;
 

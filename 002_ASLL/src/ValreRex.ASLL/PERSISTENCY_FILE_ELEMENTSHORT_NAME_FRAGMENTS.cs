@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2912;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_ELEMENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4105;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_STORAGE;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2943;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_STORAGEFILES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

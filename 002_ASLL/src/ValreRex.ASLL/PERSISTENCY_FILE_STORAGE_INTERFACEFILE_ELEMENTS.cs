@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2110;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_STORAGE_INTERFACEFILE_ELEMENTS;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;    // For ReadOnlyCollection<T>

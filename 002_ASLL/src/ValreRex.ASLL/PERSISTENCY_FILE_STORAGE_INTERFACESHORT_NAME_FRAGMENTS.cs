@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3341;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_STORAGE_INTERFACESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     

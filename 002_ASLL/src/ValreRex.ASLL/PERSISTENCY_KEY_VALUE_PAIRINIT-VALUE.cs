@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1243;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_PAIRINIT_VALUE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3181;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_PAIRSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Security.Permissions;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F32;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_PAIRVALUE_DATA_TYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5367;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_STORAGEKEY_VALUE_PAIRS;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 

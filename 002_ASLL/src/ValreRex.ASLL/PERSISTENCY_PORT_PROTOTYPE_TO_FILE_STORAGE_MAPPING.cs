@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5418;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 /**********************************************

@@ -1,5 +1,5 @@
 using DevToolsParserXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3660;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGFILE_STORAGE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

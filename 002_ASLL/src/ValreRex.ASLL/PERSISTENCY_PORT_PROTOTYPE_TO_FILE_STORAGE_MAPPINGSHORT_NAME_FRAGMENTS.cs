@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4851;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_PORT_PROTOTYPE_TO_FILE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
   using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2544;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPINGPROCESS_REF_xmlhelper;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

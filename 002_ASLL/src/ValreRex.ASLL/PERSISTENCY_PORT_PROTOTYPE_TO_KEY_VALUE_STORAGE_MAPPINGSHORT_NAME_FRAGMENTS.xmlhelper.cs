@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2545;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_PORT_PROTOTYPE_TO_KEY_VALUE_STORAGE_MAPPINGSHORT_NAME_FRAGMENTS_xmlhelper;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1389;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_REDUNDANCY_CRC;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2199;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_REDUNDANCY_ENUM;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F491;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3365;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_REDUNDANCY_HASH;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5191;
+using ValreRex.Xml.Dialects.File_PERSISTENCY_REDUNDANCY_M_OUT_OF_N;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4434;
+using ValreRex.Xml.Dialects.File_PER_INSTANCE_MEMORY;
 
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1391;
+using ValreRex.Xml.Dialects.File_PER_INSTANCE_MEMORY_SIZE;
 namespace ValreRex.ASLL
 {
     public class PER_INSTANCE_MEMORY_SIZE : ARObjectBase

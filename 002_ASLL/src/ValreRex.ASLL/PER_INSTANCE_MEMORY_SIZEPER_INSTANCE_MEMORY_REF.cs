@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4137;
+using ValreRex.Xml.Dialects.File_PER_INSTANCE_MEMORY_SIZEPER_INSTANCE_MEMORY_REF;
 using System;
 using System.Linq;
 namespace ValreRex.ASLL

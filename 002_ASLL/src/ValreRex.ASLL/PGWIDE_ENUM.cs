@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F492;
+using ValreRex.Xml.Dialects.File_PGWIDE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F49;
+using ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_STATUS;
 using System;
 
 using ValreRex.Xml.Helper;

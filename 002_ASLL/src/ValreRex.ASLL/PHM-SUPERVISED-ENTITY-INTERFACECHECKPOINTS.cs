@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1393;
+using ValreRex.Xml.Dialects.File_PHM_SUPERVISED_ENTITY_INTERFACECHECKPOINTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3367;
+using ValreRex.Xml.Dialects.File_PHM_CHECKPOINT_IN_EXECUTABLE_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5251;
+using ValreRex.Xml.Dialects.File_PHM_CONTRIBUTION_TO_MACHINE_MAPPINGMACHINE_REF;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using ValreRex.Xml.Helper;

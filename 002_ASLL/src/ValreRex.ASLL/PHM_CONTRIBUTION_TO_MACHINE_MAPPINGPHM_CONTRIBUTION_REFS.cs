@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2190;
+using ValreRex.Xml.Dialects.File_PHM_CONTRIBUTION_TO_MACHINE_MAPPINGPHM_CONTRIBUTION_REFS;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
     

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5252;
+using ValreRex.Xml.Dialects.File_PHM_CONTRIBUTION_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1395;
+using ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_INTERFACEBLUEPRINT_POLICYS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ScanXML = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5512;
+using ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_INTERFACENAMESPACES;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.InteropServices;

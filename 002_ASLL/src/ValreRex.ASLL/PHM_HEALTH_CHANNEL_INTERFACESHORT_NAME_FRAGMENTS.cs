@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1396;
+using ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_INTERFACESHORT_NAME_FRAGMENTS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ScanXML = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5513;
+using ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_INTERFACESTATUSS;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.InteropServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1397;
+using ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using AxUTF16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1985;
+using ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF;
 using System;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4757;
+using ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACENAMESPACES;
 using System;
 using System.Xml;
 using System.Collections.Generic;

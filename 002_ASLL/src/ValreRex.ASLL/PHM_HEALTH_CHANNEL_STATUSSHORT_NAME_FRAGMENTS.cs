@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3368;
+using ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_STATUSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4953;
+using ValreRex.Xml.Dialects.File_PHM_RECOVERY_ACTION_INTERFACE;
 using System;
 using System.Dynamic;
 using ValreRex.Xml.Helper;

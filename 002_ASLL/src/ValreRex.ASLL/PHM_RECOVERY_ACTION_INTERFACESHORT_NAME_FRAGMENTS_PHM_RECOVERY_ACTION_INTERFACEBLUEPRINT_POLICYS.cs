@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2508;
+using ValreRex.Xml.Dialects.File_PHM_RECOVERY_ACTION_INTERFACESHORT_NAME_FRAGMENTS_PHM_RECOVERY_ACTION_INTERFACEBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;

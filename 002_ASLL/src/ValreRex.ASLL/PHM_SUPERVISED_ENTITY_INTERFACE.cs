@@ -1,6 +1,6 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5615;
-using static ValreRex.Xml.Dialects.F5615.DTrace;
+using ValreRex.Xml.Dialects.File_PHM_SUPERVISED_ENTITY_INTERFACE;
+using static ValreRex.Xml.Dialects.File_PHM_SUPERVISED_ENTITY_INTERFACE.DTrace;
 namespace ValreRex.ASLL {
   using System;
   using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner20 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2863;
+using ValreRex.Xml.Dialects.File_PHM_SUPERVISED_ENTITY_INTERFACEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

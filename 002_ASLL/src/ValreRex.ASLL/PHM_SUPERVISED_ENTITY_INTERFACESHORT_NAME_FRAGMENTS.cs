@@ -1,5 +1,5 @@
 using XmlScanner20 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2864;
+using ValreRex.Xml.Dialects.File_PHM_SUPERVISED_ENTITY_INTERFACESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3174;
+using ValreRex.Xml.Dialects.File_PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS;
 #pragma warning disable 1591
 #pragma warning disable 1573
 #pragma warning disable 612

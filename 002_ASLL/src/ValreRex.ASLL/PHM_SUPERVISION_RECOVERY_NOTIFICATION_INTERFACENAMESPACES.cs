@@ -1,5 +1,5 @@
 using XmlContent = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3321;
+using ValreRex.Xml.Dialects.File_PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACENAMESPACES;
 #region
 
 using System.Collections.Generic;

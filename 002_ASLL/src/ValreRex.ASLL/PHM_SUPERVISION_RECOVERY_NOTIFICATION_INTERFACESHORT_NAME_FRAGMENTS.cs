@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3175;
+using ValreRex.Xml.Dialects.File_PHM_SUPERVISION_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS;
 #pragma warning disable 1591
 #pragma warning disable 1573
 #pragma warning disable 612

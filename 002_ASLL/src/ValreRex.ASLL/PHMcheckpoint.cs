@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3369;
-using static ValreRex.Xml.Dialects.F3369.DialectStatics;
+using ValreRex.Xml.Dialects.File_PHMcheckpoint;
+using static ValreRex.Xml.Dialects.File_PHMcheckpoint.DialectStatics;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

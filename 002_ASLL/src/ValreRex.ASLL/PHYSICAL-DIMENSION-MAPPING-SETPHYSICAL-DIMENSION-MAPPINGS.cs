@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4622;
+using ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSION_MAPPING_SETPHYSICAL_DIMENSION_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

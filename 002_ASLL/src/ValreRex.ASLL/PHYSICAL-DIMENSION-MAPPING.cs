@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1944;
+using ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSION_MAPPING;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1945;
+using ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSION_MAPPING_SETSHORT_NAME_FRAGMENTS;
 using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Serialization;

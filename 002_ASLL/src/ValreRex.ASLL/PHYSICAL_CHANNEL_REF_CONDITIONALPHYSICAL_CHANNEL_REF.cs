@@ -1,5 +1,5 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1398;
+using ValreRex.Xml.Dialects.File_PHYSICAL_CHANNEL_REF_CONDITIONALPHYSICAL_CHANNEL_REF;
 using c = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

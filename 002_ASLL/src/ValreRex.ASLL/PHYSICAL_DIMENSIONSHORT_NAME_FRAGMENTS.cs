@@ -1,5 +1,5 @@
 using StringXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1399;
+using ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

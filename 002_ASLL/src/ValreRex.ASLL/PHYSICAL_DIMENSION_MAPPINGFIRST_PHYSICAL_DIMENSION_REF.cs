@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F883;
+using ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF;
 namespace ValreRex.ASLL
 {
 	public partial class PHYSICAL_DIMENSION_MAPPINGFIRST_PHYSICAL_DIMENSION_REF : ARRefBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5492;
+using ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSION_MAPPING_SET;
 using System;
 using System.IO;
 using pchar = System.IntPtr;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3683;
+using ValreRex.Xml.Dialects.File_PHYS_CONSTRS;
 using System;
 using System.Runtime.CompilerServices;
 

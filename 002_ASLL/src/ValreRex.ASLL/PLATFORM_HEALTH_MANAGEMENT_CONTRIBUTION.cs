@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F202;
+using ValreRex.Xml.Dialects.File_PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION;
 using ValreRex.Xml.Helper;
 using System;
 

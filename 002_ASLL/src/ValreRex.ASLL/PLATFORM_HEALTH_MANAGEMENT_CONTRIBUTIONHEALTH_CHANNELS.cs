@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4583;
+using ValreRex.Xml.Dialects.File_PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONHEALTH_CHANNELS;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL

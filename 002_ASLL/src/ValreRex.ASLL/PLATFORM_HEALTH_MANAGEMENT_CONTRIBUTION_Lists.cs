@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F375;
+using ValreRex.Xml.Dialects.File_PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_Lists;
 namespace ValreRex.ASLL
 {
 	public partial class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTIONSHORT_NAME_FRAGMENTS

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3650;
+using ValreRex.Xml.Dialects.File_PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATION;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;

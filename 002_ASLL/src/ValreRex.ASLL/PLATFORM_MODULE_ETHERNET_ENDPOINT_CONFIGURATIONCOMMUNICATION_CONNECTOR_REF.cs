@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2069;
+using ValreRex.Xml.Dialects.File_PLATFORM_MODULE_ETHERNET_ENDPOINT_CONFIGURATIONCOMMUNICATION_CONNECTOR_REF;
 using d.h;
 #pragma warning disable CS0108, CS0219 // Member hides inherited, assigned but never used.
 

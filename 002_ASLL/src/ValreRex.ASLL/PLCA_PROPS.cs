@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3654;
+using ValreRex.Xml.Dialects.File_PLCA_PROPS;
 namespace ValreRex.ASLL
 {
 

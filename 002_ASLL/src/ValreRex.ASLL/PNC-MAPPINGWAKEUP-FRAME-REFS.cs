@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3849;
+using ValreRex.Xml.Dialects.File_PNC_MAPPINGWAKEUP_FRAME_REFS;
 using System;
 using System.Collections.Generic;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F493;
+using ValreRex.Xml.Dialects.File_PNC_GATEWAY_TYPE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1400;
+using ValreRex.Xml.Dialects.File_PNC_MAPPING;
 namespace ValreRex.ASLL {
     public partial class PNC_MAPPING : ARObjectBase {
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;

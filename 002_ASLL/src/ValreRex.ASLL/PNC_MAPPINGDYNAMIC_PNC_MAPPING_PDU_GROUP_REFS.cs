@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3725;
+using ValreRex.Xml.Dialects.File_PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

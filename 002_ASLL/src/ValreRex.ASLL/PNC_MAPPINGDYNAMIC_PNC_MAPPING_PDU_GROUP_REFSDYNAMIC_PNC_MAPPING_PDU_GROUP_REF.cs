@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3655;
+using ValreRex.Xml.Dialects.File_PNC_MAPPINGDYNAMIC_PNC_MAPPING_PDU_GROUP_REFSDYNAMIC_PNC_MAPPING_PDU_GROUP_REF;
 namespace ValreRex.ASLL
 {
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5227;
+using ValreRex.Xml.Dialects.File_PNC_MAPPINGPNC_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2541;
+using ValreRex.Xml.Dialects.File_PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF;
 using System;
 using ValreRex.Xml.Helper;
 

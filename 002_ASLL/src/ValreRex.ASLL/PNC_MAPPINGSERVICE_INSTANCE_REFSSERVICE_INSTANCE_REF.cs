@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2646;
+using ValreRex.Xml.Dialects.File_PNC_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF;
 using System;
 using System.Collections.Generic;
 //

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4098;
+using ValreRex.Xml.Dialects.File_PNC_MAPPING_IDENT;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlTextReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3532;
+using ValreRex.Xml.Dialects.File_PORT_API_OPTIONPORT_REF;
 #pragma warning disable
 
 namespace ValreRex.ASLL

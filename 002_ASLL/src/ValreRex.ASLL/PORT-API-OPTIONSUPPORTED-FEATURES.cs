@@ -1,5 +1,5 @@
 using XmlTextReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3533;
+using ValreRex.Xml.Dialects.File_PORT_API_OPTIONSUPPORTED_FEATURES;
 #pragma warning disable
 
 namespace ValreRex.ASLL

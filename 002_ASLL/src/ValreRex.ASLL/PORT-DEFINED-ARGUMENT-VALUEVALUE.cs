@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3130;
+using ValreRex.Xml.Dialects.File_PORT_DEFINED_ARGUMENT_VALUEVALUE;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     public class PORT_DEFINED_ARGUMENT_VALUEVALUE {

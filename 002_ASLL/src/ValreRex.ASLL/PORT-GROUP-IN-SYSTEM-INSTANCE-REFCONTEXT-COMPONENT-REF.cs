@@ -1,5 +1,5 @@
 using TagXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2565;
+using ValreRex.Xml.Dialects.File_PORT_GROUP_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF;
 #pragma warning disable 0219
 using System;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlByteScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1882;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_MAPPING_SET_BLUEPRINT_POLICYS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

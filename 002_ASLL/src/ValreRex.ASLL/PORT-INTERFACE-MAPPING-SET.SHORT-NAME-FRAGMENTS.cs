@@ -1,5 +1,5 @@
 using XmlByteScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1883;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_MAPPING_SET_SHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3372;
+using ValreRex.Xml.Dialects.File_PORT_API_OPTION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

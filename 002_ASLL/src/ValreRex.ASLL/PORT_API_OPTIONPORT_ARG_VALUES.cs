@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4139;
+using ValreRex.Xml.Dialects.File_PORT_API_OPTIONPORT_ARG_VALUES;
 using System;
 using System.Collections.Generic;
 using System.Linq;

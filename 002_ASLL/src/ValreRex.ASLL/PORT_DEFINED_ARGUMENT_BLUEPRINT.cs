@@ -1,5 +1,5 @@
 using ARXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1402;
+using ValreRex.Xml.Dialects.File_PORT_DEFINED_ARGUMENT_BLUEPRINT;
 using ValreRex.Xml.Helper;
 
 using System;

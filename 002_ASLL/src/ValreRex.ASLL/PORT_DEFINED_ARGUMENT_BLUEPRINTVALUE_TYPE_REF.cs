@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4147;
+using ValreRex.Xml.Dialects.File_PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF;
 #pragma warning disable CS1591
 
 using System;

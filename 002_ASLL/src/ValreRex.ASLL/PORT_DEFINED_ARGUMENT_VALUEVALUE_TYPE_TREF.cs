@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2004;
+using ValreRex.Xml.Dialects.File_PORT_DEFINED_ARGUMENT_VALUEVALUE_TYPE_TREF;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2005;
+using ValreRex.Xml.Dialects.File_PORT_DEFINED_ARGUMENT_VALUEValue;
 using System;
 
 namespace ValreRex.ASLL

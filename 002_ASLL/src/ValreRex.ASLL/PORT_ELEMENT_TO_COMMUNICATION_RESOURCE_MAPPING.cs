@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4099;
+using ValreRex.Xml.Dialects.File_PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING;
 namespace ValreRex.ASLL
 {
     public partial class PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPING : ARIdentifiable

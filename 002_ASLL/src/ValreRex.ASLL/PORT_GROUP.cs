@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3833;
+using ValreRex.Xml.Dialects.File_PORT_GROUP;
 using System;
 using ValreRex.Xml.Helper;
 #pragma warning disable 1591

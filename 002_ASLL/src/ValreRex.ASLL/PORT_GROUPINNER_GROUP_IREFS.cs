@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2935;
+using ValreRex.Xml.Dialects.File_PORT_GROUPINNER_GROUP_IREFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

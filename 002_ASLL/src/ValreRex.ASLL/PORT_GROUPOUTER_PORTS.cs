@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2936;
+using ValreRex.Xml.Dialects.File_PORT_GROUPOUTER_PORTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

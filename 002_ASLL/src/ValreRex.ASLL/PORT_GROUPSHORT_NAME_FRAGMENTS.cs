@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2937;
+using ValreRex.Xml.Dialects.File_PORT_GROUPSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

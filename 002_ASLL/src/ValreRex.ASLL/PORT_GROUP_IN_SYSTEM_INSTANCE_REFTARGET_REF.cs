@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5190;
+using ValreRex.Xml.Dialects.File_PORT_GROUP_IN_SYSTEM_INSTANCE_REFTARGET_REF;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 using System;

@@ -1,5 +1,5 @@
 using XmlStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4140;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_BLUEPRINT_MAPPINGPORT_INTERFACE_BLUEPRINT_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

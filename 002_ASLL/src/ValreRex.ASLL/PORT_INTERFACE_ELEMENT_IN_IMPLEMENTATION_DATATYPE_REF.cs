@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F730;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_ELEMENT_IN_IMPLEMENTATION_DATATYPE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

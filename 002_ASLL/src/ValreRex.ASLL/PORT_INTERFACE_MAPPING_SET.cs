@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5296;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_MAPPING_SET;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

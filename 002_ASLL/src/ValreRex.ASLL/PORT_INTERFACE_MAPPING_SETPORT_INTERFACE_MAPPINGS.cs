@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2470;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_MAPPING_SETPORT_INTERFACE_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2168;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_TO_DATA_TYPE_MAPPING;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
 #pragma warning disable 1591

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2015;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_TO_DATA_TYPE_MAPPINGDATA_TYPE_MAPPING_SET_REFSDATA_TYPE_MAPPING_SET_REF;
 #region Imports
 
 using glo = ValreRex.ASLL.Globals;

@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2815;
-using static ValreRex.Xml.Dialects.F2815.LabelTables;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF;
+using static ValreRex.Xml.Dialects.File_PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF.LabelTables;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

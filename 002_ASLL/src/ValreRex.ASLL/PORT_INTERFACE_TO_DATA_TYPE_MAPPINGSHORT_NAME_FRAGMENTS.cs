@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2016;
+using ValreRex.Xml.Dialects.File_PORT_INTERFACE_TO_DATA_TYPE_MAPPINGSHORT_NAME_FRAGMENTS;
 #region Imports
 
 using glo = ValreRex.ASLL.Globals;

@@ -1,5 +1,5 @@
 using s_Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5277;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_BLUEPRINT;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

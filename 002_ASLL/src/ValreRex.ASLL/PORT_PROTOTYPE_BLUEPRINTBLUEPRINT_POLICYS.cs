@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F73;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS;
 namespace ValreRex.ASLL {
     public partial class PORT_PROTOTYPE_BLUEPRINTBLUEPRINT_POLICYS {
         protected System.Collections.Generic.List<ARObjectBase> m_Choice;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2649;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_BLUEPRINTINIT_VALUES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2650;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_BLUEPRINTINTERFACE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

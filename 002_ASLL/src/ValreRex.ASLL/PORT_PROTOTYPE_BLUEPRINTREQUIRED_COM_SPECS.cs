@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3373;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_BLUEPRINTREQUIRED_COM_SPECS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F48;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     public partial class PORT_PROTOTYPE_BLUEPRINTSHORT_NAME_FRAGMENTS {
         protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F376;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4149;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_BLUEPRINT_INIT_VALUEDATA_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

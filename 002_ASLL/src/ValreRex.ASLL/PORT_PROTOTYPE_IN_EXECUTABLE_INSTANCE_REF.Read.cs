@@ -1,5 +1,5 @@
 using ScanAUTOSAR = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F549;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF_Read;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System;

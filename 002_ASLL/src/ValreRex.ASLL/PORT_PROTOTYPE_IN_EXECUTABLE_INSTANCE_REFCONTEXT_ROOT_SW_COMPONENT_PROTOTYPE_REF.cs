@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5152;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2627;
+using ValreRex.Xml.Dialects.File_PORT_PROTOTYPE_REF_CONDITIONALPORT_PROTOTYPE_REF;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

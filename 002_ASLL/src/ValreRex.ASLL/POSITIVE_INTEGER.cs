@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F494;
+using ValreRex.Xml.Dialects.File_POSITIVE_INTEGER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

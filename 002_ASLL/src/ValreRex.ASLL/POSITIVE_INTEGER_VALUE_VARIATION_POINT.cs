@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2448;
+using ValreRex.Xml.Dialects.File_POSITIVE_INTEGER_VALUE_VARIATION_POINT;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

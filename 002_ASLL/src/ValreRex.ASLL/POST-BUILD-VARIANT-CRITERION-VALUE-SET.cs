@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3364;
+using ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CRITERION_VALUE_SET;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

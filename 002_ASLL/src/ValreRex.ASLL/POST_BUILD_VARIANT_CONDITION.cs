@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3900;
+using ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CONDITION;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3901;
+using ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5503;
+using ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CRITERION;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3636;
+using ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CRITERIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4272;
+using ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CRITERION_VALUE;
 namespace ValreRex.ASLL
 {
 	public class POST_BUILD_VARIANT_CRITERION_VALUEVARIANT_CRITERION_REF : ARRefBase

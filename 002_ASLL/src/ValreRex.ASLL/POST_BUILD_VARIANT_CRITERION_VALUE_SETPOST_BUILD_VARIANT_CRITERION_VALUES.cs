@@ -1,5 +1,5 @@
 using StringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2106;
+using ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CRITERION_VALUE_SETPOST_BUILD_VARIANT_CRITERION_VALUES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

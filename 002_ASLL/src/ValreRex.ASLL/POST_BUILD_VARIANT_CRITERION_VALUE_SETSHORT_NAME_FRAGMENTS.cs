@@ -1,5 +1,5 @@
 using StringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2107;
+using ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CRITERION_VALUE_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

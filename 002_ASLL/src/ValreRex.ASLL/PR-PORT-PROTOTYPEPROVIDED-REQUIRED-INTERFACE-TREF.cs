@@ -1,5 +1,5 @@
 using SuppressedXmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4534;
+using ValreRex.Xml.Dialects.File_PR_PORT_PROTOTYPEPROVIDED_REQUIRED_INTERFACE_TREF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanPtr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3374;
+using ValreRex.Xml.Dialects.File_PR_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanPtr = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3375;
+using ValreRex.Xml.Dialects.File_PR_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS;
 namespace ValreRex.ASLL {
   using ValreRex.Xml.Helper;
   

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1403;
+using ValreRex.Xml.Dialects.File_PR_PORT_PROTOTYPE_corrected;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5415;
+using ValreRex.Xml.Dialects.File_PREDEFINED_CHAPTER_NESTED_SEQ;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

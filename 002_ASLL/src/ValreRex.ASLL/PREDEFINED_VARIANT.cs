@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F272;
+using ValreRex.Xml.Dialects.File_PREDEFINED_VARIANT;
 #pragma warning disable 1591
 namespace ValreRex.ASLL {
     public class PREDEFINED_VARIANT : ARIdentifiable {

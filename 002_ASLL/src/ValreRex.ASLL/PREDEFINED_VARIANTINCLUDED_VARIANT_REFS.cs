@@ -1,5 +1,5 @@
 using System.Diagnostics.Contracts;
-using ValreRex.Xml.Dialects.F1336;
+using ValreRex.Xml.Dialects.File_PREDEFINED_VARIANTINCLUDED_VARIANT_REFS;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using System.Diagnostics.Contracts;
-using ValreRex.Xml.Dialects.F1335;
+using ValreRex.Xml.Dialects.File_PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5236;
+using ValreRex.Xml.Dialects.File_PREDEFINED_VARIANTSHORT_NAME_FRAGMENTS;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

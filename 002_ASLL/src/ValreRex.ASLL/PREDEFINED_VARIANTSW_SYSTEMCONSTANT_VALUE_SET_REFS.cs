@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5533;
+using ValreRex.Xml.Dialects.File_PREDEFINED_VARIANTSW_SYSTEMCONSTANT_VALUE_SET_REFS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;

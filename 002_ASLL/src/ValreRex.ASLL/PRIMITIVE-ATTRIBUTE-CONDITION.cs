@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3376;
+using ValreRex.Xml.Dialects.File_PRIMITIVE_ATTRIBUTE_CONDITION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

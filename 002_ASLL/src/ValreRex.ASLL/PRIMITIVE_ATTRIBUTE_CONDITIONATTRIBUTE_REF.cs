@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F715;
+using ValreRex.Xml.Dialects.File_PRIMITIVE_ATTRIBUTE_CONDITIONATTRIBUTE_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1404;
+using ValreRex.Xml.Dialects.File_PRIMITIVE_ATTRIBUTE_TAILORING;
 namespace ValreRex.ASLL {
 	using System;
 	using System.Linq;

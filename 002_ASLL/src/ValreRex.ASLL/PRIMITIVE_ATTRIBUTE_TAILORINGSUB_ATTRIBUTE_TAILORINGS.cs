@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2732;
+using ValreRex.Xml.Dialects.File_PRIMITIVE_ATTRIBUTE_TAILORINGSUB_ATTRIBUTE_TAILORINGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3418;
+using ValreRex.Xml.Dialects.File_PRIMITIVE_IDENTIFIER;
 using System;
 using System.Xml;
 

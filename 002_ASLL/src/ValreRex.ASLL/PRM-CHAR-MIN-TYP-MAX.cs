@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1405;
+using ValreRex.Xml.Dialects.File_PRM_CHAR_MIN_TYP_MAX;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1407;
+using ValreRex.Xml.Dialects.File_PRM_CHAR_NUMERICAL_CONTENTS_NESTED_SEQ2;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlElementScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1409;
+using ValreRex.Xml.Dialects.File_PRM_CHAR_TEXTUAL_CONTENTS;
 using System.CodeDom.Compiler;
 using ValreRex.Xml.Helper;
 

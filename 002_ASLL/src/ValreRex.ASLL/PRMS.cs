@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1410;
+using ValreRex.Xml.Dialects.File_PRMS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3037;
+using ValreRex.Xml.Dialects.File_PRM_CHAR;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

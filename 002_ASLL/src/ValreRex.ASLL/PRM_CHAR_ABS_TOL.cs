@@ -1,5 +1,5 @@
 using ScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3038;
+using ValreRex.Xml.Dialects.File_PRM_CHAR_ABS_TOL;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1411;
+using ValreRex.Xml.Dialects.File_PRM_CHAR_NESTED_SEQ;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 

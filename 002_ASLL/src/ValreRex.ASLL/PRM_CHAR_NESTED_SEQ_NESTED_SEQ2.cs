@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1414;
+using ValreRex.Xml.Dialects.File_PRM_CHAR_NESTED_SEQ_NESTED_SEQ2;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3610;
+using ValreRex.Xml.Dialects.File_PROCESS_EXECUTION_ERRORShort_Name_Fragments;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

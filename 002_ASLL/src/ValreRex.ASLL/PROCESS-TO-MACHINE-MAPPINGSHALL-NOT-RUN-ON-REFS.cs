@@ -1,5 +1,5 @@
 using StreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3377;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPINGSHALL_NOT_RUN_ON_REFS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

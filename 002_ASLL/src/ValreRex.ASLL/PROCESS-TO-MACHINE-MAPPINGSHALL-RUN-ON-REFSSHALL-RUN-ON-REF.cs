@@ -1,5 +1,5 @@
 using StreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3379;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPINGSHALL_RUN_ON_REFSSHALL_RUN_ON_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

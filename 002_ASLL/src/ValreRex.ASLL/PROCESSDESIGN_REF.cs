@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1415;
+using ValreRex.Xml.Dialects.File_PROCESSDESIGN_REF;
 #pragma warning disable 0114, 0108, 0162, 0168, 1591, 1998
 
 namespace ValreRex.ASLL

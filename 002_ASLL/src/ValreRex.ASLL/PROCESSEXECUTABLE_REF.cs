@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5537;
+using ValreRex.Xml.Dialects.File_PROCESSEXECUTABLE_REF;
 using System;
 
 namespace ValreRex.ASLL

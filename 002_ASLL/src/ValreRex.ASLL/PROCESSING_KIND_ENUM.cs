@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3419;
+using ValreRex.Xml.Dialects.File_PROCESSING_KIND_ENUM;
 using System;
 using System.Xml;
 

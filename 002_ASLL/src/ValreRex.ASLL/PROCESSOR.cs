@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3634;
+using ValreRex.Xml.Dialects.File_PROCESSOR;
 using System;
 
 namespace ValreRex.ASLL

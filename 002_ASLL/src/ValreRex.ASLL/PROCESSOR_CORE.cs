@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F379;
+using ValreRex.Xml.Dialects.File_PROCESSOR_CORE;
 namespace ValreRex.ASLL
 {
 	/// <summary>Simplified class for the PROCESSOR-CORE class.</summary>

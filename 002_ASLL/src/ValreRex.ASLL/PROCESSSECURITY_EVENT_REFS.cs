@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F377;
+using ValreRex.Xml.Dialects.File_PROCESSSECURITY_EVENT_REFS;
 #pragma warning disable 105
 #pragma warning restore 105
 using ValreRex.Xml.Helper;

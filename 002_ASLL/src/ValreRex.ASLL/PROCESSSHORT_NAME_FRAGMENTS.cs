@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1417;
+using ValreRex.Xml.Dialects.File_PROCESSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

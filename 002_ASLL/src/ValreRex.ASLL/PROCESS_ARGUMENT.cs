@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3032;
+using ValreRex.Xml.Dialects.File_PROCESS_ARGUMENT;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

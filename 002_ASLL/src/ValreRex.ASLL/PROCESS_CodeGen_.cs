@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2571;
+using ValreRex.Xml.Dialects.File_PROCESS_CodeGen_;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

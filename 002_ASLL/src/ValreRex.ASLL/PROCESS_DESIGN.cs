@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4662;
+using ValreRex.Xml.Dialects.File_PROCESS_DESIGN;
 namespace ValreRex.ASLL
 {
     using System;

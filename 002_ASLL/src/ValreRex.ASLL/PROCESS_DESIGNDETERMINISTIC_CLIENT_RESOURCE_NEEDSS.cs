@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3033;
+using ValreRex.Xml.Dialects.File_PROCESS_DESIGNDETERMINISTIC_CLIENT_RESOURCE_NEEDSS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1418;
+using ValreRex.Xml.Dialects.File_PROCESS_DESIGNEXECUTABLE_REF_CS_GENERATED;
 using System;
 using ValreRex.Xml.Helper;
 // using Xsd = ValreRex.Backbone.Iso22901.xsd;

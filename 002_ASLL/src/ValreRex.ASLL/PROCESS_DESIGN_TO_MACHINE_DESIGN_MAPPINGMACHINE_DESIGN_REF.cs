@@ -1,5 +1,5 @@
 using StrScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1128;
+using ValreRex.Xml.Dialects.File_PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGMACHINE_DESIGN_REF;
 
 
 

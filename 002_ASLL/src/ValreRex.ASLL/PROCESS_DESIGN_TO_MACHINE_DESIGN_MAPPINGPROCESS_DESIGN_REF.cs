@@ -1,5 +1,5 @@
 using ReadAndCheckXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2344;
+using ValreRex.Xml.Dialects.File_PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGPROCESS_DESIGN_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using StrScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1129;
+using ValreRex.Xml.Dialects.File_PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 

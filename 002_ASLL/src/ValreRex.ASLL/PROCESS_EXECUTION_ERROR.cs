@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1419;
+using ValreRex.Xml.Dialects.File_PROCESS_EXECUTION_ERROR;
 using ValreRex.Xml.Helper;
 using d.h;
 

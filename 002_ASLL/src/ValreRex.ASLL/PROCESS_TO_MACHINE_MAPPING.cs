@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4558;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPING;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner286 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5452;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPINGDESIGN_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlParseString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4677;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPINGMACHINE_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 /// <summary>

@@ -1,5 +1,5 @@
 using XmlParseString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4678;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPINGNON_OS_MODULE_INSTANTIATION_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 /// <summary>

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3314;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPINGPROCESS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner286 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5453;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

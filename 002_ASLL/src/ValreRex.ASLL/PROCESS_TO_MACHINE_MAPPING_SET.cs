@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2947;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPING_SET;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5135;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS;
 namespace ValreRex.ASLL
 {
 	public partial class PROCESS_TO_MACHINE_MAPPING_SETPROCESS_TO_MACHINE_MAPPINGS

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5136;
+using ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	public partial class PROCESS_TO_MACHINE_MAPPING_SETSHORT_NAME_FRAGMENTS

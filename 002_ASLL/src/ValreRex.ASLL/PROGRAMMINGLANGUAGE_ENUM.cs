@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3420;
+using ValreRex.Xml.Dialects.File_PROGRAMMINGLANGUAGE_ENUM;
 using System;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using WorkData = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5368;
+using ValreRex.Xml.Dialects.File_PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGPROVIDED_SERVICE_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using WorkData = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5369;
+using ValreRex.Xml.Dialects.File_PROVIDED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_P_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

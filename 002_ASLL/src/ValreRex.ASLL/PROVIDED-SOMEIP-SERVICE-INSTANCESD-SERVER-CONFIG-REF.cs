@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2736;
+using ValreRex.Xml.Dialects.File_PROVIDED_SOMEIP_SERVICE_INSTANCESD_SERVER_CONFIG_REF;
 using XmlScanReader = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1421;
+using ValreRex.Xml.Dialects.File_PROVIDED_SERVICE_INSTANCE;
 using System.Xml;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL ;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F301;
+using ValreRex.Xml.Dialects.File_PROVIDED_SERVICE_INSTANCELOCAL_UNICAST_ADDRESSS;
 #pragma warning disable CS1591
 using System.Collections.Generic;
 using sstr = System.String;

@@ -1,5 +1,5 @@
 using ScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4933;
+using ValreRex.Xml.Dialects.File_PROVIDED_SERVICE_INSTANCEROUTING_GROUP_REFSROUTING_GROUP_REF;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using StringParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3890;
+using ValreRex.Xml.Dialects.File_PROVIDED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

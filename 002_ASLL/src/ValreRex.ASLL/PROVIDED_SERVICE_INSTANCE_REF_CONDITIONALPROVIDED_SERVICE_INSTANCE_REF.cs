@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5610;
+using ValreRex.Xml.Dialects.File_PROVIDED_SERVICE_INSTANCE_REF_CONDITIONALPROVIDED_SERVICE_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

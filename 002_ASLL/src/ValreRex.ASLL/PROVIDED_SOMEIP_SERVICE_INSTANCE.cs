@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F245;
+using ValreRex.Xml.Dialects.File_PROVIDED_SOMEIP_SERVICE_INSTANCE;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F293;
+using ValreRex.Xml.Dialects.File_PROVIDED_SOMEIP_SERVICE_INSTANCECAPABILITY_RECORDS;
 using System;
 using System.Linq;
 using System.Collections.Generic;

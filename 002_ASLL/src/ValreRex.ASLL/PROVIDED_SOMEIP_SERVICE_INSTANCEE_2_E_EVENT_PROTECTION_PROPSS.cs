@@ -1,5 +1,5 @@
 using ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3380;
+using ValreRex.Xml.Dialects.File_PROVIDED_SOMEIP_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F295;
+using ValreRex.Xml.Dialects.File_PROVIDED_SOMEIP_SERVICE_INSTANCEMETHOD_RESPONSE_PROPSS;
 using System;
 using System.Linq;
 using System.Collections.Generic;

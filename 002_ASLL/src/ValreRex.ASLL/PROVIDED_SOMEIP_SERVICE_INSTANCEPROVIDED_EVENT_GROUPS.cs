@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2735;
+using ValreRex.Xml.Dialects.File_PROVIDED_SOMEIP_SERVICE_INSTANCEPROVIDED_EVENT_GROUPS;
 using XmlScanReader = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL

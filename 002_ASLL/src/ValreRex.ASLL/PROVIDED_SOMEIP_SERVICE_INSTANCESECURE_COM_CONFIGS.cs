@@ -1,5 +1,5 @@
 using ScanCache = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4498;
+using ValreRex.Xml.Dialects.File_PROVIDED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlDeserializerBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3383;
+using ValreRex.Xml.Dialects.File_PROVIDED_USER_DEFINED_SERVICE_INSTANCEE_2_E_EVENT_PROTECTION_PROPSS;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4142;
+using ValreRex.Xml.Dialects.File_PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

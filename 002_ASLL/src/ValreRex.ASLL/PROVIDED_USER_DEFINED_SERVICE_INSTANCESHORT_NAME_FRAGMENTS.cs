@@ -1,5 +1,5 @@
 using XmlDeserializerBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3385;
+using ValreRex.Xml.Dialects.File_PROVIDED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 namespace ValreRex.ASLL
 {

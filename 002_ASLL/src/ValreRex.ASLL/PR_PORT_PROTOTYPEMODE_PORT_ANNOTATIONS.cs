@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1773;
+using ValreRex.Xml.Dialects.File_PR_PORT_PROTOTYPEMODE_PORT_ANNOTATIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1774;
+using ValreRex.Xml.Dialects.File_PR_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

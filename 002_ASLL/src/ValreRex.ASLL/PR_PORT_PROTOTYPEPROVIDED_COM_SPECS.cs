@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F12;
+using ValreRex.Xml.Dialects.File_PR_PORT_PROTOTYPEPROVIDED_COM_SPECS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

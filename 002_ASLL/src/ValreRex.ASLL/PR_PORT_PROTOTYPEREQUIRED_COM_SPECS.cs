@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4746;
+using ValreRex.Xml.Dialects.File_PR_PORT_PROTOTYPEREQUIRED_COM_SPECS;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

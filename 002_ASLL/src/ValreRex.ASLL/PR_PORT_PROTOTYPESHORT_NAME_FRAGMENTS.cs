@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3789;
+using ValreRex.Xml.Dialects.File_PR_PORT_PROTOTYPESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1898;
+using ValreRex.Xml.Dialects.File_PSK_IDENTITY_TO_KEY_SLOT_MAPPING;
 using ValreRex.Xml.Helper;
 
 

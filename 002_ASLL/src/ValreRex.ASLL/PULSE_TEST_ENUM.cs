@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3421;
+using ValreRex.Xml.Dialects.File_PULSE_TEST_ENUM;
 using System;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3944;
+using ValreRex.Xml.Dialects.File_P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

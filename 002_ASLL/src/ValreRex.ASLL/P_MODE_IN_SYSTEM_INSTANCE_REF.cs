@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3389;
+using ValreRex.Xml.Dialects.File_P_MODE_IN_SYSTEM_INSTANCE_REF;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4886;
+using ValreRex.Xml.Dialects.File_P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3945;
+using ValreRex.Xml.Dialects.File_P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

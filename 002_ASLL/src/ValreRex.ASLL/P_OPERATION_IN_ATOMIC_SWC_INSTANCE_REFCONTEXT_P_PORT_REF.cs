@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3263;
+using ValreRex.Xml.Dialects.File_P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF;
 namespace ValreRex.ASLL
 {
     public partial class P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_P_PORT_REF : ARRefBase

@@ -1,5 +1,5 @@
 using XmlEnumerable = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5360;
+using ValreRex.Xml.Dialects.File_P_PORT_IN_COMPOSITION_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

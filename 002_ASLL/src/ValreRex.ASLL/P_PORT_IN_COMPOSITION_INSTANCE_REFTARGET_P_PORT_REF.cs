@@ -1,5 +1,5 @@
 using XmlEnumerable = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5391; using static ValreRex.Xml.Dialects.F5391.LabelTables;
+using ValreRex.Xml.Dialects.File_P_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_P_PORT_REF; using static ValreRex.Xml.Dialects.File_P_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_P_PORT_REF.LabelTables;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5219;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPE;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

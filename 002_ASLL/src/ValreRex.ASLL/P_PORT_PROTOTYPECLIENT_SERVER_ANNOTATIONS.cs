@@ -1,5 +1,5 @@
 using XmlTokenizer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F615;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPECLIENT_SERVER_ANNOTATIONS;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlTokenizer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F616;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPEIO_HW_ABSTRACTION_SERVER_ANNOTATIONS;
 using ValreRex.Xml.Helper;
 
 

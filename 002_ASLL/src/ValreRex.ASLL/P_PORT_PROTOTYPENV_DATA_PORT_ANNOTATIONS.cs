@@ -1,5 +1,5 @@
 using XmlXSEParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4145;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

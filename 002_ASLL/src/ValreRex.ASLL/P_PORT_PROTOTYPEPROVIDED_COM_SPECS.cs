@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F874;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPEPROVIDED_COM_SPECS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1422;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPEPROVIDED_INTERFACE_TREF;
 using System;
 using ValreRex.Xml.Helper;
 

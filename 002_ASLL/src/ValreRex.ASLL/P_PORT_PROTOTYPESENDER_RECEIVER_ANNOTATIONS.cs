@@ -1,5 +1,5 @@
 using DeserializationData = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1423;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS;
 using System;
 using System.Collections.Generic;
 using System.Text;

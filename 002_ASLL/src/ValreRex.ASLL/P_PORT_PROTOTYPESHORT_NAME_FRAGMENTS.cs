@@ -1,5 +1,5 @@
 using XmlTokenizer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F617;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPESHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 

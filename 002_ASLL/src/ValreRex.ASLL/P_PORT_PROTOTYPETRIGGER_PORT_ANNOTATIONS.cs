@@ -1,5 +1,5 @@
 using DeserializationData = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1424;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPETRIGGER_PORT_ANNOTATIONS;
 using System;
 using System.Collections.Generic;
 using System.Text;

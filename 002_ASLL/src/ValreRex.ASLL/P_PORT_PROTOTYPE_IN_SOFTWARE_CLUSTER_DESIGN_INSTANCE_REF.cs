@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F618;
+using ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4437;
+using ValreRex.Xml.Dialects.File_P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF_Generated;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 	public partial class P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF : ARObjectBase {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3336;
+using ValreRex.Xml.Dialects.File_P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REFCONTEXT_P_PORT_REF;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;

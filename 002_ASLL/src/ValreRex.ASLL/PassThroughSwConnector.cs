@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5041;
+using ValreRex.Xml.Dialects.File_PassThroughSwConnector;
 using System.IO;
 using ValreRex.Xml.Helper;
 

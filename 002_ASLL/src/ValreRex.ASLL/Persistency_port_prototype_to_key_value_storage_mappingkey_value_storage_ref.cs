@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F258;
+using ValreRex.Xml.Dialects.File_Persistency_port_prototype_to_key_value_storage_mappingkey_value_storage_ref;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml;

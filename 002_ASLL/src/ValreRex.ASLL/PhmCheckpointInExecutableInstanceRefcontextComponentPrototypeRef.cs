@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1427;
+using ValreRex.Xml.Dialects.File_PhmCheckpointInExecutableInstanceRefcontextComponentPrototypeRef;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1428;
+using ValreRex.Xml.Dialects.File_PhmCheckpointInExecutableInstanceRefcontextRootSwComponentPrototypeRef;
 using System;
 
 using ValreRex.Xml.Helper;

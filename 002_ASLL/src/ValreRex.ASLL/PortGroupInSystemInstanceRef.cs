@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5068;
+using ValreRex.Xml.Dialects.File_PortGroupInSystemInstanceRef;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3413;
+using ValreRex.Xml.Dialects.File_PossibleErrorReaction;
 using System.Linq;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4509;
+using ValreRex.Xml.Dialects.File_ProcessorCoreShortNameFragments;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex;

@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1429;
+using ValreRex.Xml.Dialects.File_ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMapping;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

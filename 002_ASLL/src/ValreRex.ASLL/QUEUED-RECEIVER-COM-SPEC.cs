@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F107;
+using ValreRex.Xml.Dialects.File_QUEUED_RECEIVER_COM_SPEC;
 using System;
 using ValreRex.Xml.Helper;
 

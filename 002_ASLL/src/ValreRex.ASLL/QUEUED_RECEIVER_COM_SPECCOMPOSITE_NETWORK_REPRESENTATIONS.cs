@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2226;
+using ValreRex.Xml.Dialects.File_QUEUED_RECEIVER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS;
 namespace ValreRex.ASLL
 {
     //---------------------------------------------

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2745;
+using ValreRex.Xml.Dialects.File_QUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF_Helpers;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2746;
+using ValreRex.Xml.Dialects.File_QUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS_Read;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

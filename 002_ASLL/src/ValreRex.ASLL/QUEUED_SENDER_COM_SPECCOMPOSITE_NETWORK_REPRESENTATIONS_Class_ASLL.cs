@@ -1,5 +1,5 @@
 using XmlClassScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F901;
+using ValreRex.Xml.Dialects.File_QUEUED_SENDER_COM_SPECCOMPOSITE_NETWORK_REPRESENTATIONS_Class_ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlClassScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F902;
+using ValreRex.Xml.Dialects.File_QUEUED_SENDER_COM_SPECDATA_ELEMENT_REF_Class_ASLL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F223;
+using ValreRex.Xml.Dialects.File_QUEUED_SENDER_COM_SPEC_S;
 using ValreRex.Xml.Helper;
 
 

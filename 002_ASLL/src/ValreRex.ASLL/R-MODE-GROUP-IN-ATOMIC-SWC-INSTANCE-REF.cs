@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4156;
+using ValreRex.Xml.Dialects.File_R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF;
 using System.Xml;
 
 using System.Text;

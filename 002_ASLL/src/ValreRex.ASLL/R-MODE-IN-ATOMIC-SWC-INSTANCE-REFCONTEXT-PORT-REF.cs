@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4157;
+using ValreRex.Xml.Dialects.File_R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF;
 using System.Xml;
 
 using System.Text;

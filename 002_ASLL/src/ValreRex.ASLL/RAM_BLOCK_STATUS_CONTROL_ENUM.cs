@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3422;
+using ValreRex.Xml.Dialects.File_RAM_BLOCK_STATUS_CONTROL_ENUM;
 using System;
 using System.Xml;
 

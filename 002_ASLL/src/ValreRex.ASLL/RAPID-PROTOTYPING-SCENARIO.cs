@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1434;
+using ValreRex.Xml.Dialects.File_RAPID_PROTOTYPING_SCENARIO;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5662;
+using ValreRex.Xml.Dialects.File_RAPID_PROTOTYPING_SCENARIOHOST_SYSTEM_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5663;
+using ValreRex.Xml.Dialects.File_RAPID_PROTOTYPING_SCENARIORPT_CONTAINERS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2515;
+using ValreRex.Xml.Dialects.File_RAPID_PROTOTYPING_SCENARIORPT_SYSTEM_REF;
 using System.Runtime.CompilerServices;
 
 using ValreRex.Toolbox.DevTools;

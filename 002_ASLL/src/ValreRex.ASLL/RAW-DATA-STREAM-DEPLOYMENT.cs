@@ -1,5 +1,5 @@
 using XmlScanStringHandler = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F310;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_DEPLOYMENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F422;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_GRANT_DESIGN;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

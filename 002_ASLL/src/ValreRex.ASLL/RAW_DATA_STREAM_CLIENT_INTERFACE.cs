@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F176;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_CLIENT_INTERFACE;
 namespace ValreRex.ASLL
 {
 using System.Security;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3455;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_CLIENT_INTERFACEBLUEPRINT_POLICYS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

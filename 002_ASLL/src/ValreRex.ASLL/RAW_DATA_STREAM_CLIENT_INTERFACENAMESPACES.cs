@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4559;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_CLIENT_INTERFACENAMESPACES;
 using System.Collections.Generic;
 using System.Xml;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3456;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_CLIENT_INTERFACESHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlIntScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F283;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_DEPLOYMENTRAW_DATA_STREAM_INTERFACE_REF;
 using c= d.h.oop;
 
 using ValreRex.Xml.Helper; 

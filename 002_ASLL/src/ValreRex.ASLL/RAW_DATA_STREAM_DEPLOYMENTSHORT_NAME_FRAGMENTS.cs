@@ -1,5 +1,5 @@
 using XmlIntScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F284;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_DEPLOYMENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using c= d.h.oop;
 

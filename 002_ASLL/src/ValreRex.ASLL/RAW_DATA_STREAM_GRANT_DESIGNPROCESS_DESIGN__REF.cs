@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3457;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_GRANT_DESIGNPROCESS_DESIGN__REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

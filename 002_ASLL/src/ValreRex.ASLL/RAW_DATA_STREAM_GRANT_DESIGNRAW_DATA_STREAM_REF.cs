@@ -1,5 +1,5 @@
 using XmlScanner01 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2295;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF;
 using System.Xml.XPath;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3458;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_GRANT_DESIGNSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

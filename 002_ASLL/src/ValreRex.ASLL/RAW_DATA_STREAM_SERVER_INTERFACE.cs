@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2949;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_SERVER_INTERFACE;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;
 public class RAW_DATA_STREAM_SERVER_INTERFACE: ARATPBluePrint

@@ -1,5 +1,5 @@
 using ValreRexXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1437;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_SERVER_INTERFACENAMESPACES_Xml;
 using System;
 using System.Collections.Generic;
 using System.Text;

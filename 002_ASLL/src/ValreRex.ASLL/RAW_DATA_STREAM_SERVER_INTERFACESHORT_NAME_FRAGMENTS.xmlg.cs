@@ -1,5 +1,5 @@
 using ASLL_XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1436;
+using ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_SERVER_INTERFACESHORT_NAME_FRAGMENTS_xmlg;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

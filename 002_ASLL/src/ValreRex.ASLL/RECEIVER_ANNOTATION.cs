@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1439;
+using ValreRex.Xml.Dialects.File_RECEIVER_ANNOTATION;
 using Hr=ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,7 +1,7 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2131;
+using ValreRex.Xml.Dialects.File_RECEIVER_ANNOTATIONDATA_ELEMENT_REF;
 using System;
-using static ValreRex.Xml.Dialects.F2131.ASLL_ScanHelper;
+using static ValreRex.Xml.Dialects.File_RECEIVER_ANNOTATIONDATA_ELEMENT_REF.ASLL_ScanHelper;
 using String = System.String;
 using Enum = System.Enum;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1440;
+using ValreRex.Xml.Dialects.File_RECEIVER_INTENT_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3459;
+using ValreRex.Xml.Dialects.File_RECEPTION_COM_SPEC_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

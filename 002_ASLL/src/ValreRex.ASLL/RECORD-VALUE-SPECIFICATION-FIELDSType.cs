@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2194;
+using ValreRex.Xml.Dialects.File_RECORD_VALUE_SPECIFICATION_FIELDSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;

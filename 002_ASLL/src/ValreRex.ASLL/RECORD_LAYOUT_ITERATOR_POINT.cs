@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1441;
+using ValreRex.Xml.Dialects.File_RECORD_LAYOUT_ITERATOR_POINT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3614;
+using ValreRex.Xml.Dialects.File_RECORD_VALUE_SPECIFICATION;
 using System;
 
 using System.Runtime.CompilerServices;

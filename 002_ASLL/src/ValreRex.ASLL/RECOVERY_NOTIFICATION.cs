@@ -1,5 +1,5 @@
 using TextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1053;
+using ValreRex.Xml.Dialects.File_RECOVERY_NOTIFICATION;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 

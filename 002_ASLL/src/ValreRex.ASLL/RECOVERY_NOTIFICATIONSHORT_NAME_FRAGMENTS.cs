@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3615;
+using ValreRex.Xml.Dialects.File_RECOVERY_NOTIFICATIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

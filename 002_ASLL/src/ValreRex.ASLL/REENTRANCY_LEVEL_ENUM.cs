@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1446;
+using ValreRex.Xml.Dialects.File_REENTRANCY_LEVEL_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F279;
+using ValreRex.Xml.Dialects.File_REF;
 using System;
 using System.IO;
 using ValreRex.Xml.Helper;

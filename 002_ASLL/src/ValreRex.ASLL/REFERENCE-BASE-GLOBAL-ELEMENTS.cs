@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4150;
+using ValreRex.Xml.Dialects.File_REFERENCE_BASE_GLOBAL_ELEMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4151;
+using ValreRex.Xml.Dialects.File_REFERENCE_BASE_PACKAGE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

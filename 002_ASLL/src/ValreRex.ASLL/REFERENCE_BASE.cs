@@ -1,5 +1,5 @@
 using ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1447;
+using ValreRex.Xml.Dialects.File_REFERENCE_BASE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F280;
+using ValreRex.Xml.Dialects.File_REFERENCE_BASEGLOBAL_IN_PACKAGE_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

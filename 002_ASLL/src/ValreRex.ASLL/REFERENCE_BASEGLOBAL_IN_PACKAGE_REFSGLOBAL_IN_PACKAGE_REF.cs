@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F281;
+using ValreRex.Xml.Dialects.File_REFERENCE_BASEGLOBAL_IN_PACKAGE_REFSGLOBAL_IN_PACKAGE_REF;
 using System;
 using System.IO;
 using ValreRex.Xml.Helper;

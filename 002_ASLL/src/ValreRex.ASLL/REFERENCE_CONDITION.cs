@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F206;
+using ValreRex.Xml.Dialects.File_REFERENCE_CONDITION;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4949;
+using ValreRex.Xml.Dialects.File_REFERENCE_CONDITIONREFERENCE_REF;
 using System;
 using System.Diagnostics.CodeAnalysis;
 

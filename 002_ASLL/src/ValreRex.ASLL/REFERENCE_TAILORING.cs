@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F381;
+using ValreRex.Xml.Dialects.File_REFERENCE_TAILORING;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3167;
+using ValreRex.Xml.Dialects.File_REFERENCE_TAILORINGTYPE_TAILORINGS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1448;
+using ValreRex.Xml.Dialects.File_REFERENCE_VALUE_SPECIFICATION;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4789;
+using ValreRex.Xml.Dialects.File_REFERENCE_VALUE_SPECIFICATIONREFERENCE_VALUE_REF;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

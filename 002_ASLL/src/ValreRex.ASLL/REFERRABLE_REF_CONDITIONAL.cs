@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5342;
+using ValreRex.Xml.Dialects.File_REFERRABLE_REF_CONDITIONAL;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     public partial class REFERRABLE_REF_CONDITIONAL : ARObjectBase {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4809;
+using ValreRex.Xml.Dialects.File_REFERRABLE_REF_CONDITIONALREFERRABLE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

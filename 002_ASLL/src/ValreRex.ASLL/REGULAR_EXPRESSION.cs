@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1449;
+using ValreRex.Xml.Dialects.File_REGULAR_EXPRESSION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2261;
+using ValreRex.Xml.Dialects.File_RELATIVE_TOLERANCE;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL

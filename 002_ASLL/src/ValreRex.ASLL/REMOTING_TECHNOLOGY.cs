@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2262;
+using ValreRex.Xml.Dialects.File_REMOTING_TECHNOLOGY;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1450;
+using ValreRex.Xml.Dialects.File_REMOTING_TECHNOLOGY_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1451;
+using ValreRex.Xml.Dialects.File_REPORT_BEHAVIOR_ENUM;
 namespace ValreRex.ASLL
 {
     using System;

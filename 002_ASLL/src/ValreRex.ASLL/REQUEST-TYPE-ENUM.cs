@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1453;
+using ValreRex.Xml.Dialects.File_REQUEST_TYPE_ENUM;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2263;
+using ValreRex.Xml.Dialects.File_REQUEST_RESPONSE_DELAY;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL

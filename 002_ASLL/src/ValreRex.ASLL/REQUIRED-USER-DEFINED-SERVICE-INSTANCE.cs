@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F875;
+using ValreRex.Xml.Dialects.File_REQUIRED_USER_DEFINED_SERVICE_INSTANCE;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 

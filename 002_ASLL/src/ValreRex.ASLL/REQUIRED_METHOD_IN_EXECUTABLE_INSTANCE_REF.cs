@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4258;
+using ValreRex.Xml.Dialects.File_REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

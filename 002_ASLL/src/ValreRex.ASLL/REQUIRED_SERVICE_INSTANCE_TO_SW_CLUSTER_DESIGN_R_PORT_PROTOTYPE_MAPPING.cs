@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5493;
+using ValreRex.Xml.Dialects.File_REQUIRED_SERVICE_INSTANCE_TO_SW_CLUSTER_DESIGN_R_PORT_PROTOTYPE_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1454;
+using ValreRex.Xml.Dialects.File_REQUIRED_SOMEIP_SERVICE_INSTANCE;
 using System;
 using ValreRex.Xml.Helper;
 

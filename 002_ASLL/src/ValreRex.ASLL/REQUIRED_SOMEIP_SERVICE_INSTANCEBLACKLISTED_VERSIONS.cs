@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3007;
+using ValreRex.Xml.Dialects.File_REQUIRED_SOMEIP_SERVICE_INSTANCEBLACKLISTED_VERSIONS;
 namespace ValreRex.ASLL
 {
     using System;

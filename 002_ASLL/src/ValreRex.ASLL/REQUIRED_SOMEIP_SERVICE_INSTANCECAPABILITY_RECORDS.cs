@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3008;
+using ValreRex.Xml.Dialects.File_REQUIRED_SOMEIP_SERVICE_INSTANCECAPABILITY_RECORDS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3009;
+using ValreRex.Xml.Dialects.File_REQUIRED_SOMEIP_SERVICE_INSTANCEMETHOD_REQUEST_PROPSS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlRepresentServant = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4701;
+using ValreRex.Xml.Dialects.File_REQUIRED_SOMEIP_SERVICE_INSTANCEREQUIRED_EVENT_GROUPS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5067;
+using ValreRex.Xml.Dialects.File_REQUIRED_SOMEIP_SERVICE_INSTANCESECURE_COM_CONFIGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

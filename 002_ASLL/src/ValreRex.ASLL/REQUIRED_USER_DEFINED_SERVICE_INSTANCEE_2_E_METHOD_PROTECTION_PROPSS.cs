@@ -1,5 +1,5 @@
 using XmlRefStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1680;
+using ValreRex.Xml.Dialects.File_REQUIRED_USER_DEFINED_SERVICE_INSTANCEE_2_E_METHOD_PROTECTION_PROPSS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

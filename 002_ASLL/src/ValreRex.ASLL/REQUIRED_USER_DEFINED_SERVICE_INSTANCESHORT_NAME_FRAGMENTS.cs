@@ -1,5 +1,5 @@
 using XmlRefStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1681;
+using ValreRex.Xml.Dialects.File_REQUIRED_USER_DEFINED_SERVICE_INSTANCESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1455;
+using ValreRex.Xml.Dialects.File_RESOLUTION_POLICY_ENUM;
 namespace ValreRex.ASLL
 {
     using System;

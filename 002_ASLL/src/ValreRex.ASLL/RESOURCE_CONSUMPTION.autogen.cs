@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4934;
+using ValreRex.Xml.Dialects.File_RESOURCE_CONSUMPTION_autogen;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

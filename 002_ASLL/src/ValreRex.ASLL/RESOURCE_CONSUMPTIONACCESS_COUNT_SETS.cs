@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5494;
+using ValreRex.Xml.Dialects.File_RESOURCE_CONSUMPTIONACCESS_COUNT_SETS;
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1821;
+using ValreRex.Xml.Dialects.File_RESOURCE_CONSUMPTIONHEAP_USAGES;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1823;
+using ValreRex.Xml.Dialects.File_RESOURCE_CONSUMPTIONSECTION_NAME_PREFIXS;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5495;
+using ValreRex.Xml.Dialects.File_RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS;
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;

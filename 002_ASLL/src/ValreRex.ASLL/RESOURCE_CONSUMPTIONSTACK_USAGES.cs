@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5556;
+using ValreRex.Xml.Dialects.File_RESOURCE_CONSUMPTIONSTACK_USAGES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScannerBound = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5314;
+using ValreRex.Xml.Dialects.File_RESOURCE_GROUP;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

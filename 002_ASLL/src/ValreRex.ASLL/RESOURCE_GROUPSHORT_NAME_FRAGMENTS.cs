@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2022;
+using ValreRex.Xml.Dialects.File_RESOURCE_GROUPSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

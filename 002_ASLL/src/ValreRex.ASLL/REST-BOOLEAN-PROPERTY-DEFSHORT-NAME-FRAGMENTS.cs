@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F419;
+using ValreRex.Xml.Dialects.File_REST_BOOLEAN_PROPERTY_DEFSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

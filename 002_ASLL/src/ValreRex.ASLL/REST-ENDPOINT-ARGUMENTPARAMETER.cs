@@ -1,5 +1,5 @@
 using XmlBlockScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1457;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_ARGUMENTPARAMETER;
 using System.Linq;
 using System.Reflection.Emit;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScannerFast = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4652;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_GETARGUMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlPullParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5465;
+using ValreRex.Xml.Dialects.File_REST_ARRAY_PROPERTY_DEF_SHORT_NAME_FRAGMENTS_Xml;
 using System;
 using System.Collections.Generic;
 

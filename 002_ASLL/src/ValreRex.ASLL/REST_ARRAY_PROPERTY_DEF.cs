@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1965;
+using ValreRex.Xml.Dialects.File_REST_ARRAY_PROPERTY_DEF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

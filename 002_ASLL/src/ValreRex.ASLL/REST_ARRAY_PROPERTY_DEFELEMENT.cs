@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1456;
+using ValreRex.Xml.Dialects.File_REST_ARRAY_PROPERTY_DEFELEMENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F853;
+using ValreRex.Xml.Dialects.File_REST_BOOLEAN_PROPERTY_DEF;
 namespace ValreRex.ASLL
 {
 using XmlScanner = global::Native.XmlStreamScanner;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1458;
+using ValreRex.Xml.Dialects.File_REST_ELEMENT_DEF;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

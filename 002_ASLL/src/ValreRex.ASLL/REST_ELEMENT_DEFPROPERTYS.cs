@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4470;
+using ValreRex.Xml.Dialects.File_REST_ELEMENT_DEFPROPERTYS;
 using MsXHlp = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using GalmenoXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5668;
+using ValreRex.Xml.Dialects.File_REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5303;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_ARGUMENT;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1976;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_DELETE;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1459;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_DELETEARGUMENTS;
 #pragma warning disable 108
 namespace ValreRex.ASLL {
     public partial class REST_ENDPOINT_DELETEARGUMENTS

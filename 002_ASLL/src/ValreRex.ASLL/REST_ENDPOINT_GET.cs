@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3686;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_GET;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -1,5 +1,5 @@
 using XmlScan_MemRefIn_XmlObject = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1462;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_POST_cs_PART1;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

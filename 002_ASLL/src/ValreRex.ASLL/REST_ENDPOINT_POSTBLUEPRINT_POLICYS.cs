@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F854;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_POSTBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 

@@ -1,6 +1,6 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4152;
-using static ValreRex.Xml.Dialects.F4152.Names_tb3;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_PUT;
+using static ValreRex.Xml.Dialects.File_REST_ENDPOINT_PUT.Names_tb3;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

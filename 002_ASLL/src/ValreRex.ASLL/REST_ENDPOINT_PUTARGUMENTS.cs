@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4634;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_PUTARGUMENTS;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

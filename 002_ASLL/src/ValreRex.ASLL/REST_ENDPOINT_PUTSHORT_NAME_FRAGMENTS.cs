@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4439;
+using ValreRex.Xml.Dialects.File_REST_ENDPOINT_PUTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 #nullable enable annotations

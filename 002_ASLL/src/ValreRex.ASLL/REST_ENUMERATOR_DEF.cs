@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4581;
+using ValreRex.Xml.Dialects.File_REST_ENUMERATOR_DEF;
 namespace ValreRex.ASLL {
     public partial class REST_ENUMERATOR_DEF : ARObjectBase {
         protected STRING        m_VALUE; // Schema-Repräsentation: VALUE

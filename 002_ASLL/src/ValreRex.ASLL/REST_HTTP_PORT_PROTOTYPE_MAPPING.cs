@@ -1,5 +1,5 @@
 using F_XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F382;
+using ValreRex.Xml.Dialects.File_REST_HTTP_PORT_PROTOTYPE_MAPPING;
 using System;
 using System.Text;
 using System.Linq;

@@ -1,5 +1,5 @@
 using ScannerHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3190;
+using ValreRex.Xml.Dialects.File_REST_HTTP_PORT_PROTOTYPE_MAPPINGHOST_REF;
 using c = ValreRex.ASLL.Constants;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4579;
+using ValreRex.Xml.Dialects.File_REST_HTTP_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1252;
+using ValreRex.Xml.Dialects.File_REST_INTEGER_PROPERTY_DEF;
 using System;
 using ValreRex.Xml.Helper; 
 namespace ValreRex.ASLL

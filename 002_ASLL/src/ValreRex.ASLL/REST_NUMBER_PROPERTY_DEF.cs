@@ -1,5 +1,5 @@
 using XmlCharScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1463;
+using ValreRex.Xml.Dialects.File_REST_NUMBER_PROPERTY_DEF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

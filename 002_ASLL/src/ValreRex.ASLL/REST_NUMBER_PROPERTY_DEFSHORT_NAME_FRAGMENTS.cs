@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1524;
+using ValreRex.Xml.Dialects.File_REST_NUMBER_PROPERTY_DEFSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Xml.Serialization;

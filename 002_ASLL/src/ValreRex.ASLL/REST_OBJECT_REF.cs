@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1464;
+using ValreRex.Xml.Dialects.File_REST_OBJECT_REF;
 namespace ValreRex.ASLL
   {
   using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1326;
+using ValreRex.Xml.Dialects.File_REST_OBJECT_REFOBJECT_REFS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1329;
+using ValreRex.Xml.Dialects.File_REST_OBJECT_REFOBJECT_REFSOBJECT_REF;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

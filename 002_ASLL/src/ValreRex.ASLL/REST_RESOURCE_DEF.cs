@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2008;
+using ValreRex.Xml.Dialects.File_REST_RESOURCE_DEF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

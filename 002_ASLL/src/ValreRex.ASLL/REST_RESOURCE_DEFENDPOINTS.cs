@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3451;
+using ValreRex.Xml.Dialects.File_REST_RESOURCE_DEFENDPOINTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

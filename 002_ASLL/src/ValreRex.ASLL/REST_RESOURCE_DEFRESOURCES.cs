@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3452;
+using ValreRex.Xml.Dialects.File_REST_RESOURCE_DEFRESOURCES;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5456;
+using ValreRex.Xml.Dialects.File_REST_RESOURCE_DEFSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Security;

@@ -1,5 +1,5 @@
 using XmlIScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5120;
+using ValreRex.Xml.Dialects.File_REST_SERVICE_INTERFACE;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
  

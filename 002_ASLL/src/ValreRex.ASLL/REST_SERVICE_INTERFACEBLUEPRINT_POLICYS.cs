@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F208;
+using ValreRex.Xml.Dialects.File_REST_SERVICE_INTERFACEBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2065;
+using ValreRex.Xml.Dialects.File_REST_SERVICE_INTERFACENAMESPACES;
 using d;
 using d.h;
 using System.Collections.Generic;

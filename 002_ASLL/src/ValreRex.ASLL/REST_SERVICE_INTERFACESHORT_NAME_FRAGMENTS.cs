@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F209;
+using ValreRex.Xml.Dialects.File_REST_SERVICE_INTERFACESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner32 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F383;
+using ValreRex.Xml.Dialects.File_REST_STRING_PROPERTY_DEFSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

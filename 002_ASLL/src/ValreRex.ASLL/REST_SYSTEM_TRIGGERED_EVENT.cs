@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4626;
+using ValreRex.Xml.Dialects.File_REST_SYSTEM_TRIGGERED_EVENT;
 using XmlCs = ValreRex.Xml.Helper;
 using XmlScn = ValreRex.Xml.Helper;
 

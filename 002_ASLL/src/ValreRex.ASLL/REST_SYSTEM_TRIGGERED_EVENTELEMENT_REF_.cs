@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4627;
+using ValreRex.Xml.Dialects.File_REST_SYSTEM_TRIGGERED_EVENTELEMENT_REF_;
 using XmlCs = ValreRex.Xml.Helper;
 using XmlScn = ValreRex.Xml.Helper;
 

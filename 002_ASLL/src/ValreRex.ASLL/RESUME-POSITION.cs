@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1465;
+using ValreRex.Xml.Dialects.File_RESUME_POSITION;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1767;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFS;
 using System.Security.Cryptography;
 using System.Xml;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1768;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_MC_DATA_ASSIGNMENTEXECUTION_CONTEXT_REFSEXECUTION_CONTEXT_REF;
 using System.Security.Cryptography;
 using System.Xml;
 using XmlScanner = global::Native.XmlStreamScanner;

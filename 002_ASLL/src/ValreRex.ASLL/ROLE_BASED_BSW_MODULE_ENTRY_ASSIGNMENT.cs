@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4153;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT;
 namespace ValreRex.ASLL
 {
     public partial class ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENT : ARObjectBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4154;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENTASSIGNED_ENTRY_REF;
 namespace ValreRex.ASLL
 {
     public class ROLE_BASED_BSW_MODULE_ENTRY_ASSIGNMENTASSIGNED_ENTRY_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5425;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_DATA_ASSIGNMENT;
 namespace ValreRex.ASLL
 {
 	public partial class ROLE_BASED_DATA_ASSIGNMENT : ARObjectBase

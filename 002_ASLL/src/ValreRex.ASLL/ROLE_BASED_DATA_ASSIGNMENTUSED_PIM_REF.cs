@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1890;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_DATA_ASSIGNMENTUSED_PIM_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

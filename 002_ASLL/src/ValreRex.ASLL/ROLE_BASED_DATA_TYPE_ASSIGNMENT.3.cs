@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3460;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_DATA_TYPE_ASSIGNMENT_3;
 using System;
 using ValreRex.Xml.Helper;
 

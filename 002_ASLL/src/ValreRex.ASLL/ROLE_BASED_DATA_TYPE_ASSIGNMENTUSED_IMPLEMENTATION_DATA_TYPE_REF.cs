@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3461;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_DATA_TYPE_ASSIGNMENTUSED_IMPLEMENTATION_DATA_TYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

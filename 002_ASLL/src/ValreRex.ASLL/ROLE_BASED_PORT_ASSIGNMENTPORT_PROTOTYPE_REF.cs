@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5154;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_PORT_ASSIGNMENTPORT_PROTOTYPE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3462;
+using ValreRex.Xml.Dialects.File_ROLE_BASED_RESOURCE_DEPENDENCY;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

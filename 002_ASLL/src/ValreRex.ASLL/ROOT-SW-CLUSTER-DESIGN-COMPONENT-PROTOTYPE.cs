@@ -1,5 +1,5 @@
 using ARXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3464;
+using ValreRex.Xml.Dialects.File_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4682;
+using ValreRex.Xml.Dialects.File_ROOT_SW_COMPONENT_PROTOTYPEAPPLICATION_TYPE_TREF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
     public partial class ROOT_SW_COMPONENT_PROTOTYPEAPPLICATION_TYPE_TREF : ARRefBase

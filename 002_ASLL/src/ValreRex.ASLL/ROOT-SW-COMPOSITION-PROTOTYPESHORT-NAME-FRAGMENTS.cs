@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3466;
+using ValreRex.Xml.Dialects.File_ROOT_SW_COMPOSITION_PROTOTYPESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1468;
+using ValreRex.Xml.Dialects.File_ROOT_SW_COMPONENT_PROTOTYPE;
 using System;
 
 namespace ValreRex.ASLL {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2744;
+using ValreRex.Xml.Dialects.File_ROOT_SW_COMPOSITION_PROTOTYPE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

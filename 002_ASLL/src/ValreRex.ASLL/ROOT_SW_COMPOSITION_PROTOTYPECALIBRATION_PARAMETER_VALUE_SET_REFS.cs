@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F679;
+using ValreRex.Xml.Dialects.File_ROOT_SW_COMPOSITION_PROTOTYPECALIBRATION_PARAMETER_VALUE_SET_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F680;
+using ValreRex.Xml.Dialects.File_ROOT_SW_COMPOSITION_PROTOTYPEFLAT_MAP_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

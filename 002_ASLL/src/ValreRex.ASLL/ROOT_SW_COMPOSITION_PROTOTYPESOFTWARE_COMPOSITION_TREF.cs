@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4280;
+using ValreRex.Xml.Dialects.File_ROOT_SW_COMPOSITION_PROTOTYPESOFTWARE_COMPOSITION_TREF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

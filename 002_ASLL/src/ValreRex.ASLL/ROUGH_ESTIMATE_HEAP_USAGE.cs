@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2516;
+using ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_HEAP_USAGE;
 using System;
 using System.Runtime.CompilerServices;
 using XmlScanBuffer = global::Native.XmlStreamScanner;

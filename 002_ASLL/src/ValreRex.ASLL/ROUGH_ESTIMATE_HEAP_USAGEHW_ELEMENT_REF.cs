@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3467;
+using ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_HEAP_USAGEHW_ELEMENT_REF;
 
 using System;
 using ValreRex;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3521;
+using ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_HEAP_USAGESHORT_NAME_FRAGMENTS;
 
 using System;
 using ValreRex;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2035;
+using ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_OF_EXECUTION_TIME;
 namespace ValreRex.ASLL
 {
     /// <summary>

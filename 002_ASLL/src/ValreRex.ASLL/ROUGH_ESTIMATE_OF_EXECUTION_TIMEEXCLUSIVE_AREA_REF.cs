@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3926;
+using ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_OF_EXECUTION_TIMEEXCLUSIVE_AREA_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

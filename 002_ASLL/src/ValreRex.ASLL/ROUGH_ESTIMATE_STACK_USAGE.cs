@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5583;
+using ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_STACK_USAGE;
 namespace ValreRex.ASLL
 {
 

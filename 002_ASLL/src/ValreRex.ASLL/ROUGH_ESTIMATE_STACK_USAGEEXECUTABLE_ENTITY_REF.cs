@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1469;
+using ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4553;
+using ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_STACK_USAGEHW_ELEMENT_REF;
 using ValreRex.Xml.Helper;
 
 

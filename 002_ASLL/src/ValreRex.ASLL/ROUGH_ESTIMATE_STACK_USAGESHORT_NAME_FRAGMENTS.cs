@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1470;
+using ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4967;
+using ValreRex.Xml.Dialects.File_ROW;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1131;
+using ValreRex.Xml.Dialects.File_RPT_CONTAINERSHORT_NAME_FRAGMENTSProps;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3251;
+using ValreRex.Xml.Dialects.File_RPT_SERVICE_POINT;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

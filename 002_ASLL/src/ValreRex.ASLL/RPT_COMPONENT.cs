@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3010;
+using ValreRex.Xml.Dialects.File_RPT_COMPONENT;
 using System;
 using ValreRex.Xml.Helper;
 

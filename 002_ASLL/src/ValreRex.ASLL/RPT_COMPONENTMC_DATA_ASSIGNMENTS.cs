@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2854;
+using ValreRex.Xml.Dialects.File_RPT_COMPONENTMC_DATA_ASSIGNMENTS;
 namespace ValreRex.ASLL
 {
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2855;
+using ValreRex.Xml.Dialects.File_RPT_COMPONENTRPT_EXECUTABLE_ENTITYS;
 namespace ValreRex.ASLL
 {
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2853;
+using ValreRex.Xml.Dialects.File_RPT_COMPONENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 

@@ -1,6 +1,6 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F459;
-using static ValreRex.Xml.Dialects.F459.DialectStatics;
+using ValreRex.Xml.Dialects.File_RPT_CONTAINER;
+using static ValreRex.Xml.Dialects.File_RPT_CONTAINER.DialectStatics;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1259;
+using ValreRex.Xml.Dialects.File_RPT_CONTAINEREXPLICIT_RPT_PROFILE_SELECTION_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4936;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITY;
 #pragma warning disable
 
 

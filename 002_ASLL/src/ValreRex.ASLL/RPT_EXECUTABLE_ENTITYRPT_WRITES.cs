@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5103;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITYRPT_WRITES;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;

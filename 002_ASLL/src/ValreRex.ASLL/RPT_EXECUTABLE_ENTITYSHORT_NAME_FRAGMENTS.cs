@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5450;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITYSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 

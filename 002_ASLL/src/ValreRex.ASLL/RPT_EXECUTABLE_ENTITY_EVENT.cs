@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2733;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITY_EVENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

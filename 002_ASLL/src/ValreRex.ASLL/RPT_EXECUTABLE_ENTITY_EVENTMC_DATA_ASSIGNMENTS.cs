@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4783;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITY_EVENTMC_DATA_ASSIGNMENTS;
 #pragma warning disable CS1591
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2717;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITY_EVENTRPT_SERVICE_POINT_PRE_REFSRPT_SERVICE_POINT_PRE_REFSstep;
 using ValreRex.ASLL;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3965;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITY_EVENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using XmlHelper = ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1471;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITY_PROPERTIES;
 using System;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1796;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTION_CONTEXT;
 using System.Collections.Concurrent;
 using System.Linq;
 

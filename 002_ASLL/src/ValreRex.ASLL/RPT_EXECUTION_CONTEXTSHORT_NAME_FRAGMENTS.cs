@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1472;
+using ValreRex.Xml.Dialects.File_RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5293;
+using ValreRex.Xml.Dialects.File_RPT_HOOK_ALL;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ASLLScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5073;
+using ValreRex.Xml.Dialects.File_RPT_IMPL_POLICY;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4440;
+using ValreRex.Xml.Dialects.File_RPT_PROFILE;
 using System;
 
 namespace ValreRex.ASLL

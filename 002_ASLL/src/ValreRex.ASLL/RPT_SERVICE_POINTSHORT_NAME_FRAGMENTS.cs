@@ -1,5 +1,5 @@
 using XMLScan__2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4580;
+using ValreRex.Xml.Dialects.File_RPT_SERVICE_POINTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.XPath;

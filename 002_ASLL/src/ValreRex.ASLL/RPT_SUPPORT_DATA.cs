@@ -1,5 +1,5 @@
 using SL = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3113;
+using ValreRex.Xml.Dialects.File_RPT_SUPPORT_DATA;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1473;
+using ValreRex.Xml.Dialects.File_RPT_SW_PROTOTYPING_ACCESS;
 using System;
 using ValreRex.Xml.Helper;
 

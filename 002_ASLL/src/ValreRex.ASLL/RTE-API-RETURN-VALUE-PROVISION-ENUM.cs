@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1474;
+using ValreRex.Xml.Dialects.File_RTE_API_RETURN_VALUE_PROVISION_ENUM;
 using System.Xml;
 
 namespace ValreRex

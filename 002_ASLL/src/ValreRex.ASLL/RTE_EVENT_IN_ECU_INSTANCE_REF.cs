@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3928;
+using ValreRex.Xml.Dialects.File_RTE_EVENT_IN_ECU_INSTANCE_REF;
 using System;
 
 

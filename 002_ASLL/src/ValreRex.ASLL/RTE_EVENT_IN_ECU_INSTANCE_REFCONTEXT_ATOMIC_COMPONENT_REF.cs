@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5294;
+using ValreRex.Xml.Dialects.File_RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ATOMIC_COMPONENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

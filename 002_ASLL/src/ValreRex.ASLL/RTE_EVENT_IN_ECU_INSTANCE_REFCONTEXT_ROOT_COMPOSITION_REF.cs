@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1475;
+using ValreRex.Xml.Dialects.File_RTE_EVENT_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

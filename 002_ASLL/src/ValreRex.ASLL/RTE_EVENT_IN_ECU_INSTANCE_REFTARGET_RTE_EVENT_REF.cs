@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5295;
+using ValreRex.Xml.Dialects.File_RTE_EVENT_IN_ECU_INSTANCE_REFTARGET_RTE_EVENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

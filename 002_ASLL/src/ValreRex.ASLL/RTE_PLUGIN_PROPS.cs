@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F699;
+using ValreRex.Xml.Dialects.File_RTE_PLUGIN_PROPS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F433;
+using ValreRex.Xml.Dialects.File_RTP_TP;
 using System;
 
 using ValreRex.Xml.Helper;

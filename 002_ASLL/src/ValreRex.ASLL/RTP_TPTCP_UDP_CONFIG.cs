@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F700;
+using ValreRex.Xml.Dialects.File_RTP_TPTCP_UDP_CONFIG;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

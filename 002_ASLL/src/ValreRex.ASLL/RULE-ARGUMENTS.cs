@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F434;
+using ValreRex.Xml.Dialects.File_RULE_ARGUMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1476;
+using ValreRex.Xml.Dialects.File_RULE_BASED_AXIS_CONT;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1477;
+using ValreRex.Xml.Dialects.File_RULE_BASED_AXIS_CONTUNIT_REF;
 #pragma warning disable 1591  // missing XML comment
 
 namespace ValreRex.ASLL // Metadata.xsd

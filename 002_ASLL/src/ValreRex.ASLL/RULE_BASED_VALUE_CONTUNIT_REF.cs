@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3473;
+using ValreRex.Xml.Dialects.File_RULE_BASED_VALUE_CONTUNIT_REF;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F385;
+using ValreRex.Xml.Dialects.File_RULE_BASED_VALUE_SPECIFICATION_Classes;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

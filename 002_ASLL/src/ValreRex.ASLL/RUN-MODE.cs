@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1478;
+using ValreRex.Xml.Dialects.File_RUN_MODE;
 using System.Xml;
 
 namespace ValreRex

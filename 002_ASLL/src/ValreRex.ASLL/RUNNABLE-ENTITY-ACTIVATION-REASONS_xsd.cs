@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3477;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_ACTIVATION_REASONS_xsd;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4535;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_GROUP;
 using System.Text;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4649;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYASYNCHRONOUS_SERVER_CALL_RESULT_POINTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

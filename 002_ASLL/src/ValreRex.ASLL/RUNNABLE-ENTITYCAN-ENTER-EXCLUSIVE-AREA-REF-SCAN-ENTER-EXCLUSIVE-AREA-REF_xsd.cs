@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3478;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REF_SCAN_ENTER_EXCLUSIVE_AREA_REF_xsd;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL {

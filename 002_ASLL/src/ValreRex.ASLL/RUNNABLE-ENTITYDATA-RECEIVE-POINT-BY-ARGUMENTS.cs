@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4651;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYDATA_RECEIVE_POINT_BY_ARGUMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

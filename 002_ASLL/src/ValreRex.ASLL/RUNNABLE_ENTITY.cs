@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3264;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY;
 using ValreRex.Xml.Helper;
 #pragma warning disable
 

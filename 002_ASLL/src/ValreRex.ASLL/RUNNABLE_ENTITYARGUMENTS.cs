@@ -1,5 +1,5 @@
 using XmlScanBuilder = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F236;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYARGUMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

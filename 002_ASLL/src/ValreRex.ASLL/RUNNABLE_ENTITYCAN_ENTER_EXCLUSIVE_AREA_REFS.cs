@@ -1,5 +1,5 @@
 using XmlScanInstance = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5104;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F266;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFS;
 using System.Runtime;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

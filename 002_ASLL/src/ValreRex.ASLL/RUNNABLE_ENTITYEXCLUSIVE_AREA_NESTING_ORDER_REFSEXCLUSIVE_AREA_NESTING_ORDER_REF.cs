@@ -1,5 +1,5 @@
 using XmlScanInstance = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5105;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2410;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYINTERNAL_TRIGGERING_POINTS;
 using System;
 using System.Collections.Generic;
 

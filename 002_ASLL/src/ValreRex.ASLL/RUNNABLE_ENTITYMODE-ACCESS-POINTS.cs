@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2411;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYMODE_ACCESS_POINTS;
 using System;
 using System.Collections.Generic;
 

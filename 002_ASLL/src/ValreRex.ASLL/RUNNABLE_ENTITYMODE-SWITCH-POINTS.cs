@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2412;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYMODE_SWITCH_POINTS;
 using System;
 using System.Collections.Generic;
 

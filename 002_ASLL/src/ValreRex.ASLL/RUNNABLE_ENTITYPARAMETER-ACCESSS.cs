@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2413;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYPARAMETER_ACCESSS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1479;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYREAD_LOCAL_VARIABLES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanBuilder = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1958;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F267;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYRUNS_INSIDE_EXCLUSIVE_AREA_REFSRUNS_INSIDE_EXCLUSIVE_AREA_REF;
 using System;
 using System.Runtime;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1480;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYSERVER_CALL_POINTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanBuilder = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F237;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYSW_ADDR_METHOD_REF;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

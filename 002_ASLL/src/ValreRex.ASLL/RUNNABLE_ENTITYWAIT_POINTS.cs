@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1481;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYWAIT_POINTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ReadState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4978;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYWRITTEN_LOCAL_VARIABLES;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

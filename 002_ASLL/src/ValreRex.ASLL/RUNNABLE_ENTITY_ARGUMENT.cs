@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3345;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_ARGUMENT;
 namespace ValreRex.ASLL
 {
 	using System;

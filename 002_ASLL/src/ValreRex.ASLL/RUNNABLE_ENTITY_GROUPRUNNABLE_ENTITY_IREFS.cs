@@ -1,5 +1,5 @@
 using SeXmlToObjConverter = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2615;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3346;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_GROUPSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	using System;

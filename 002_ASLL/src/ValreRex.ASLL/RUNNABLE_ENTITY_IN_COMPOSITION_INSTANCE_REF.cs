@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F204;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF;
 using XH = ValreRex.Xml.Helper;
 using System.Xml;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2135;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REFTARGET_RUNNABLE_ENTITY_REF;
 using System;
 using ValreRex.Xml.Helper;
 using XmlScanReader = global::Native.XmlStreamScanner;

@@ -1,5 +1,5 @@
 using Tokenizer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1645;
+using ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_PointLists;
 using System.Collections.Generic;
 using System.Xml;
 

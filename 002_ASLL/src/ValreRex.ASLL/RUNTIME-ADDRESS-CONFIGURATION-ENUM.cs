@@ -1,5 +1,5 @@
-using ValreRex.Xml.Dialects.F1482;
-using static ValreRex.Xml.Dialects.F1482.LabelTables;
+using ValreRex.Xml.Dialects.File_RUNTIME_ADDRESS_CONFIGURATION_ENUM;
+using static ValreRex.Xml.Dialects.File_RUNTIME_ADDRESS_CONFIGURATION_ENUM.LabelTables;
 using System.Xml;
 
 namespace ValreRex

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5230;
+using ValreRex.Xml.Dialects.File_RUNTIME_ERROR;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F212;
+using ValreRex.Xml.Dialects.File_RUNTIME_ERRORSHORT_NAME_FRAGMENTS;
 using XH = ValreRex.Xml.Helper;
 using System.Xml;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1483;
+using ValreRex.Xml.Dialects.File_RX_ACCEPT_CONTAINED_I_PDU_ENUM;
 using System.Xml;
 
 namespace ValreRex
@@ -58,7 +58,7 @@ namespace ValreRex
 
                 sbXml.Append('>');
 
-                if ((int) m_Value < 2) {sbXml.Append(global::ValreRex.Xml.Dialects.F1483.S5EnumTables.CRxAcceptContainedIPdu[(int) m_Value],0);}
+                if ((int) m_Value < 2) {sbXml.Append(global::ValreRex.Xml.Dialects.File_RX_ACCEPT_CONTAINED_I_PDU_ENUM.S5EnumTables.CRxAcceptContainedIPdu[(int) m_Value],0);}
 
                 sbXml.Append("</", sTag, '>');
             } }
@@ -121,7 +121,7 @@ namespace ValreRex
                 {
                     sc.SkipBlanks();
                     val.m_Value = (RX_ACCEPT_CONTAINED_I_PDU_ENUM__SIMPLE)
-                        sc.ScanSimpleType__(global::ValreRex.Xml.Dialects.F1483.S5EnumTables.CRxAcceptContainedIPdu);
+                        sc.ScanSimpleType__(global::ValreRex.Xml.Dialects.File_RX_ACCEPT_CONTAINED_I_PDU_ENUM.S5EnumTables.CRxAcceptContainedIPdu);
 
                     sc.SkipBlanks();
                 }

@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4777;
+using ValreRex.Xml.Dialects.File_R_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 
 

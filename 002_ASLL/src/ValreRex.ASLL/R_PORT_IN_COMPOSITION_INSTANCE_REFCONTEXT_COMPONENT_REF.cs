@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4778;
+using ValreRex.Xml.Dialects.File_R_PORT_IN_COMPOSITION_INSTANCE_REFCONTEXT_COMPONENT_REF;
 using ValreRex.Xml.Helper;
 
 

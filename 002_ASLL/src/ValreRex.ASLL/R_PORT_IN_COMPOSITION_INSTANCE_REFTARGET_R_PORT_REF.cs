@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5627;
+using ValreRex.Xml.Dialects.File_R_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_R_PORT_REF;
 using System;
 using System.Xml;
 using System.Xml.XPath;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3807;
+using ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE;
 using ValreRex.Xml.Helper;
 using System.Diagnostics.CodeAnalysis;
 

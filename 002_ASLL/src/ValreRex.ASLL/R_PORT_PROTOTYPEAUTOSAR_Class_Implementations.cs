@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5226;
+using ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPEAUTOSAR_Class_Implementations;
 using SmallObject = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1371;
+using ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPENV_DATA_PORT_ANNOTATIONS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1484;
+using ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPEREQUIRED_INTERFACE_TREF;
 namespace ValreRex.ASLL
 {
   using XmlStreamWriter = global::ValreRex.Xml.Helper.XmlStreamWriter;

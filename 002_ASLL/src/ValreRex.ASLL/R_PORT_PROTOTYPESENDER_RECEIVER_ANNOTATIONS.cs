@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4248;
+using ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPESENDER_RECEIVER_ANNOTATIONS;
 #region Header
 /******************************************************************************
 *** File:        R_PORT_PROTOTYPE.cs ***

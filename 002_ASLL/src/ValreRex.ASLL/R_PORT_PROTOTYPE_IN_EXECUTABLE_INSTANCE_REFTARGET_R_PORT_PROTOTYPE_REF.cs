@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4857;
+using ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 using s = global::Native.XmlStreamScanner;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1751;
+using ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
     using Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F507;
+using ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_PROPS;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F185;
+using ValreRex.Xml.Dialects.File_R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
    using System;

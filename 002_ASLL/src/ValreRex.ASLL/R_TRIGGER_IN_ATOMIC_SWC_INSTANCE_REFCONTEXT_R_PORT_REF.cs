@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F514;
+using ValreRex.Xml.Dialects.File_R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 

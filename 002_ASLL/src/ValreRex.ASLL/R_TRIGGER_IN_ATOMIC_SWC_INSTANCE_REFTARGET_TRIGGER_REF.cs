@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F186;
+using ValreRex.Xml.Dialects.File_R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFTARGET_TRIGGER_REF;
 namespace ValreRex.ASLL
 {
    using System;

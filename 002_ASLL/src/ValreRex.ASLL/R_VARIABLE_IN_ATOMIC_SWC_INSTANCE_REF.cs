@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5229;
+using ValreRex.Xml.Dialects.File_R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3363;
+using ValreRex.Xml.Dialects.File_SAVE_CONFIGURATION_ENTRY;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

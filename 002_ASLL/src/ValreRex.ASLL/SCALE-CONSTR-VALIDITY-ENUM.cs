@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1485;
+using ValreRex.Xml.Dialects.File_SCALE_CONSTR_VALIDITY_ENUM;
 using System.Xml;
 
 namespace ValreRex

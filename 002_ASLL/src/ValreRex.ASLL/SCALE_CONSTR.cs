@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4876;
+using ValreRex.Xml.Dialects.File_SCALE_CONSTR;
 
 using XH = ValreRex.Xml.Helper;
 

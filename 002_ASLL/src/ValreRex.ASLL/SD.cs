@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4875;
+using ValreRex.Xml.Dialects.File_SD;
 
 using XH = ValreRex.Xml.Helper;
 

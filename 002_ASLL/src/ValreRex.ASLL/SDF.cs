@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3213;
+using ValreRex.Xml.Dialects.File_SDF;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

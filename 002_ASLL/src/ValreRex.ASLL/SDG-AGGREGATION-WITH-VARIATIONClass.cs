@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F619;
+using ValreRex.Xml.Dialects.File_SDG_AGGREGATION_WITH_VARIATIONClass;
 using System;
 using ValreRex.Xml.Helper;
 

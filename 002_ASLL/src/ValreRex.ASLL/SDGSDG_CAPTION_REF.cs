@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3499;
+using ValreRex.Xml.Dialects.File_SDGSDG_CAPTION_REF;
 using ValreRex.Xml.Helper;
 
 

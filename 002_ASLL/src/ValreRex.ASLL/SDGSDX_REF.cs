@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4810;
+using ValreRex.Xml.Dialects.File_SDGSDX_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3500;
+using ValreRex.Xml.Dialects.File_SDG_AGGREGATION_WITH_VARIATIONSUB_SDG_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5331;
+using ValreRex.Xml.Dialects.File_SDG_CAPTION;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4670;
+using ValreRex.Xml.Dialects.File_SDG_CLASS;
 using System;
 
 using ValreRex.Xml.Helper;

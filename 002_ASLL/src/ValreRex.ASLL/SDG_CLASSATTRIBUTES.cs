@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4158;
+using ValreRex.Xml.Dialects.File_SDG_CLASSATTRIBUTES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

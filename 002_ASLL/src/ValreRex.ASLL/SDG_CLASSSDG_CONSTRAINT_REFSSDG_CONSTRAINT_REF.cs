@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F387;
+using ValreRex.Xml.Dialects.File_SDG_CLASSSDG_CONSTRAINT_REFSSDG_CONSTRAINT_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

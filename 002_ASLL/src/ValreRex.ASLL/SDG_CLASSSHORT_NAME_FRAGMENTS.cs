@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4532;
+using ValreRex.Xml.Dialects.File_SDG_CLASSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using X = ValreRex.Xml.Helper;
 using ValreRex.Xml.Helper;

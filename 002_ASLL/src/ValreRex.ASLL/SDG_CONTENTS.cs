@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F388;
+using ValreRex.Xml.Dialects.File_SDG_CONTENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1211;
+using ValreRex.Xml.Dialects.File_SDG_CONTENTSSDX_REF;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 

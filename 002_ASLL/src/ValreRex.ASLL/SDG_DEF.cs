@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F173;
+using ValreRex.Xml.Dialects.File_SDG_DEF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

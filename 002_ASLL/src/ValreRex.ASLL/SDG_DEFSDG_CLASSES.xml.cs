@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1488;
+using ValreRex.Xml.Dialects.File_SDG_DEFSDG_CLASSES_xml;
 using ValreRex.Xml.Helper;
 
 

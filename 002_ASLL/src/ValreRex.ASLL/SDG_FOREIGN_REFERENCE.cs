@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F113;
+using ValreRex.Xml.Dialects.File_SDG_FOREIGN_REFERENCE;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

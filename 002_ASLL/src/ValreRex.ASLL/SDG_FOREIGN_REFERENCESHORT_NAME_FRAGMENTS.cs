@@ -1,5 +1,5 @@
 using XmlObject = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1722;
+using ValreRex.Xml.Dialects.File_SDG_FOREIGN_REFERENCESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1487;
+using ValreRex.Xml.Dialects.File_SDG_FOREIGN_REFERENCE_WITH_VARIATION;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1490;
+using ValreRex.Xml.Dialects.File_SDG_FOREIGN_REFERENCE_WITH_VARIATIONVALID_BINDING_TIMES;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

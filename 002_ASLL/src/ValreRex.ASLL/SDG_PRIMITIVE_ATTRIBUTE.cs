@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1491;
+using ValreRex.Xml.Dialects.File_SDG_PRIMITIVE_ATTRIBUTE;
 using System;
 using ValreRex.Xml.Helper;
 

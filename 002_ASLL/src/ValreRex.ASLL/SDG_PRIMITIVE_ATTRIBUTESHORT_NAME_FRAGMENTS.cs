@@ -1,5 +1,5 @@
 using xml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F723;
+using ValreRex.Xml.Dialects.File_SDG_PRIMITIVE_ATTRIBUTESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

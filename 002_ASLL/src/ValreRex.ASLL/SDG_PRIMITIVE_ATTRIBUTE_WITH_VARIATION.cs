@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1492;
+using ValreRex.Xml.Dialects.File_SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1494;
+using ValreRex.Xml.Dialects.File_SDG_REFERENCESHORT_NAME_FRAGMENTS;
 #pragma warning disable 219
 #pragma warning disable 169
 #pragma warning disable 162

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3503;
+using ValreRex.Xml.Dialects.File_SDG_TAILORING;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2092;
+using ValreRex.Xml.Dialects.File_SDG_TAILORINGSDG_CLASS_REF;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2091;
+using ValreRex.Xml.Dialects.File_SDG_TAILORINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;

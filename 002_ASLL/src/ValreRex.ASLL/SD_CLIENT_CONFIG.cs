@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4595;
+using ValreRex.Xml.Dialects.File_SD_CLIENT_CONFIG;
 using System;
 using ValreRex.Xml.Helper;
 

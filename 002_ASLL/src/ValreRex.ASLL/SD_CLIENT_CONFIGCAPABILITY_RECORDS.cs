@@ -1,5 +1,5 @@
 using System.Diagnostics.Contracts;
-using ValreRex.Xml.Dialects.F1495;
+using ValreRex.Xml.Dialects.File_SD_CLIENT_CONFIGCAPABILITY_RECORDS;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

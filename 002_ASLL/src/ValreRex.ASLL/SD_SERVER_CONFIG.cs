@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1319;
+using ValreRex.Xml.Dialects.File_SD_SERVER_CONFIG;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F386;
+using ValreRex.Xml.Dialects.File_SD_SERVER_CONFIGCAPABILITY_RECORDS;
 namespace ValreRex.ASLL {
 	using System.Runtime.CompilerServices;
 

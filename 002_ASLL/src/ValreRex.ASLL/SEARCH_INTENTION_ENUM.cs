@@ -1,5 +1,5 @@
 using ASLLXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3468;
+using ValreRex.Xml.Dialects.File_SEARCH_INTENTION_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

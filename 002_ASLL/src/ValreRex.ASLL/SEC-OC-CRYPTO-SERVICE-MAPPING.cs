@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4159;
+using ValreRex.Xml.Dialects.File_SEC_OC_CRYPTO_SERVICE_MAPPING;
 namespace ValreRex.ASLL {
 	using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1496;
+using ValreRex.Xml.Dialects.File_SEC_OC_JOB_REQUIREMENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

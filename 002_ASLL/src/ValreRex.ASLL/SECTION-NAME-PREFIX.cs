@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1497;
+using ValreRex.Xml.Dialects.File_SECTION_NAME_PREFIX;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

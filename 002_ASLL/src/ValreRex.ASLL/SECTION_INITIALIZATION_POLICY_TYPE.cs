@@ -1,5 +1,5 @@
 using ASLLXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3469;
+using ValreRex.Xml.Dialects.File_SECTION_INITIALIZATION_POLICY_TYPE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3509;
+using ValreRex.Xml.Dialects.File_SECTION_NAME_PREFIXSHORT_NAME_FRAGMENTS_h;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1498;
+using ValreRex.Xml.Dialects.File_SECURE_COM_PROPS_SET;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;

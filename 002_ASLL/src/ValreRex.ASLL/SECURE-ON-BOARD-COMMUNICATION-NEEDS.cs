@@ -1,5 +1,5 @@
 using XmlRootScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1499;
+using ValreRex.Xml.Dialects.File_SECURE_ON_BOARD_COMMUNICATION_NEEDS;
 using System;
 using ValreRex;
 using ValreRex.Xml.Helper;

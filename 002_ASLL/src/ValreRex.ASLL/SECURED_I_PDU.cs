@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1500;
+using ValreRex.Xml.Dialects.File_SECURED_I_PDU;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

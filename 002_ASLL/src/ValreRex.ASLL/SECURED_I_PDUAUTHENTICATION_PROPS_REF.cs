@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3658;
+using ValreRex.Xml.Dialects.File_SECURED_I_PDUAUTHENTICATION_PROPS_REF;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

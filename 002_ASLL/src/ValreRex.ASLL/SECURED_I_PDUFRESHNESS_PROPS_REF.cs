@@ -1,5 +1,5 @@
 using XmlSublanguageScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F187;
+using ValreRex.Xml.Dialects.File_SECURED_I_PDUFRESHNESS_PROPS_REF;
 using System;
 
 using ValreRex.Xml.Helper;

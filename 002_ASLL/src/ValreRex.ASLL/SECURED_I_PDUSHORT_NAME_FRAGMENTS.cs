@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3659;
+using ValreRex.Xml.Dialects.File_SECURED_I_PDUSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using ASLLXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3470;
+using ValreRex.Xml.Dialects.File_SECURED_PDU_HEADER_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1501;
+using ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_AUTHENTICATION_PROPS;
 using System;
 
 using ValreRex.Xml.Helper;

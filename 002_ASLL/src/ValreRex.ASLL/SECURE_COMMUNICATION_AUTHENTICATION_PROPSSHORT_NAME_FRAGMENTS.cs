@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4874;
+using ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;

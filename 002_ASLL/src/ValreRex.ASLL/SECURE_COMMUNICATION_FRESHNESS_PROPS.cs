@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1502;
+using ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_FRESHNESS_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3912;
+using ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_PROPS;
 
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

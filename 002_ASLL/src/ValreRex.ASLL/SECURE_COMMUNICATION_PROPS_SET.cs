@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2013;
+using ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_PROPS_SET;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3348;
+using ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_PROPS_SETSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1322;
+using ValreRex.Xml.Dialects.File_SECURE_COM_PROPS_SETSECURE_COM_PROPSS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F621;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_DATA;
 namespace ValreRex.ASLL
 {
 	public partial class SECURITY_EVENT_CONTEXT_DATA : ARObjectBase

@@ -1,5 +1,5 @@
 using XmlGuardedScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4879;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_APPLICATION;
 using System;
 using System.Security.Cryptography;
 using System.IO.Compression;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F622;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_APPLICATIONFILTER_CHAINS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

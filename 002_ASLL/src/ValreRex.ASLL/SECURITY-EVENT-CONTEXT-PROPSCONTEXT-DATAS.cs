@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F687;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_PROPSCONTEXT_DATAS;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F688;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F689;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_PROPSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 

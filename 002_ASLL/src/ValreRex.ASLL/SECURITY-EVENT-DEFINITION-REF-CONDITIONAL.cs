@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1503;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_DEFINITION_REF_CONDITIONAL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1504;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_DEFINITION_REF_CONDITIONALSECURITY_EVENT_DEFINITION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1887;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public partial class SECURITY_EVENT_ONE_EVERY_N_FILTERSHORT_NAME_FRAGMENTS

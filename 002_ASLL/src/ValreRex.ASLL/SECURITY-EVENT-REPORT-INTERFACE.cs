@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5223;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORT_INTERFACE;
 using XmlHelper=ValreRex.Xml.Helper;
 
 #pragma warning disable CS0108 // X.m_Y hides inherited member. Use the new keyword if hiding was intended.

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5324;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPING;
 using ValreRex.Xml.Helper;
 
 

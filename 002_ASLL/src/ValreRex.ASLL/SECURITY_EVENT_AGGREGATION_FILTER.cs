@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4263;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_AGGREGATION_FILTER;
 namespace ValreRex.ASLL
 {
 	#region "SECURITY_EVENT_AGGREGATION_FILTER"

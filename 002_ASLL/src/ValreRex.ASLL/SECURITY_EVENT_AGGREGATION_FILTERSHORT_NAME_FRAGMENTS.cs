@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3403;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using ASLLXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3471;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_DATA_SOURCE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

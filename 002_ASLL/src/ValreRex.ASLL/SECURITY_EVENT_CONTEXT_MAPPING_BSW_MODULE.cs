@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1112;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

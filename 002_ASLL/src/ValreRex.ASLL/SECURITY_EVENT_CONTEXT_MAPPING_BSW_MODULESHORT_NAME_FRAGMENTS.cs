@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2420;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlTagScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3484;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTOR;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

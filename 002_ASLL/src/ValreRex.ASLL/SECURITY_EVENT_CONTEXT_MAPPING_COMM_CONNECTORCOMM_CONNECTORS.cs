@@ -1,5 +1,5 @@
 using UnionScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F43;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORCOMM_CONNECTORS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper; using System.Xml;

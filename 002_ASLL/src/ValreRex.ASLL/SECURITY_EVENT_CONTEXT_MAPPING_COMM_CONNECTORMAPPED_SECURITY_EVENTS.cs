@@ -1,5 +1,5 @@
 using UnionScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F44;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORMAPPED_SECURITY_EVENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper; using System.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1885;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

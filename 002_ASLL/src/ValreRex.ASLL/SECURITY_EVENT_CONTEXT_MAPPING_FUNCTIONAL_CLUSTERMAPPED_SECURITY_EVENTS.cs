@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4883;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_FUNCTIONAL_CLUSTERMAPPED_SECURITY_EVENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using System.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3630;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_PROPS;
 using System.Xml;
 using System.Xml.Serialization;
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3874;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_DEFINITION;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3269;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_DEFINITIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

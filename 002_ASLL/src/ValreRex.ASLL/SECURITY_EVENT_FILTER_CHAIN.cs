@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1505;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_FILTER_CHAIN;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1507;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONAL;
 using Scanner = global::Native.XmlStreamScanner;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1508;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_FILTER_CHAIN_REF_CONDITIONALSECURITY_EVENT_FILTER_CHAIN_REF;
 using System;
 
 using Scanner = global::Native.XmlStreamScanner;

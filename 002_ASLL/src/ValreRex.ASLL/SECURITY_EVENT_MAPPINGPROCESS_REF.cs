@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F484;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_MAPPINGPROCESS_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1509;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_ONE_EVERY_N_FILTER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,6 +1,6 @@
 using ValreRex.Xml.Helper;
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2876;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORTING_MODE_ENUM;
 
 
 namespace ValreRex.ASLL
@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('>');
 			
 			if(m_Value < (SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE)5) {
-				sbXml.Append(global::ValreRex.Xml.Dialects.F2876.LabelTables.ASLL__SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE[(int)m_Value]);
+				sbXml.Append(global::ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORTING_MODE_ENUM.LabelTables.ASLL__SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE[(int)m_Value]);
 			}//m_Value
 			
 			sbXml.AppendEndTag(sTag);
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
 				//accept white space between '>' and first char of content. Normalizing does not work for flow-content.
 				s.SkipWhiteSpace();
 
-				x.m_Value = (SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE)s.ReadEnumIndex(global::ValreRex.Xml.Dialects.F2876.LabelTables.ASLL__SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE);
+				x.m_Value = (SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE)s.ReadEnumIndex(global::ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORTING_MODE_ENUM.LabelTables.ASLL__SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE);
 				
 				//accept white space between last char of content and '</'. Normalizing does not work for flow-content.
 				s.SkipWhiteSpace();

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3510;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS;
 namespace ValreRex.ASLL {
 	public partial class SECURITY_EVENT_REPORT_INTERFACEBLUEPRINT_POLICYS {
 		protected System.Collections.Generic.List<ARObjectBase> m_Choice;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2322;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORT_INTERFACENAMESPACES;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

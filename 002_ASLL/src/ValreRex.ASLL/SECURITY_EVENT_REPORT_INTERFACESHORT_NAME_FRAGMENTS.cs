@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3511;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
 	public partial class SECURITY_EVENT_REPORT_INTERFACESHORT_NAME_FRAGMENTS {
 		protected System.Collections.Generic.List<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5310;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSECURITY_EVENT_DEFINITION_REFFromXml;
 namespace ValreRex.ASLL
 {
     using Helper = Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5460;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORT_TO_SECURITY_EVENT_DEFINITION_MAPPINGSHORT_NAME_FRAGMENTSFromXml;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

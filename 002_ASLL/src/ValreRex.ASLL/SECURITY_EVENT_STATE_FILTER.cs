@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3512;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_STATE_FILTER;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable CS1591

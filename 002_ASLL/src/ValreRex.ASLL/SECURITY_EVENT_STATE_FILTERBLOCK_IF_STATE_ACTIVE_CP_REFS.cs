@@ -1,5 +1,5 @@
 using ASLLXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3424;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_STATE_FILTERBLOCK_IF_STATE_ACTIVE_CP_REFS;
 using System.Collections.Generic;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

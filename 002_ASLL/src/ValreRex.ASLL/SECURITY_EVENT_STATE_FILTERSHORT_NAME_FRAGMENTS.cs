@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F544;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_STATE_FILTERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using c = ValreRex.ASLL.c;

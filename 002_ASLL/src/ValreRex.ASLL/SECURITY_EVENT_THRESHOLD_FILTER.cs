@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4316;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_THRESHOLD_FILTER;
 
 namespace ValreRex.ASLL {
 	using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F271;
+using ValreRex.Xml.Dialects.File_SECURITY_EVENT_THRESHOLD_FILTERSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using global::System;

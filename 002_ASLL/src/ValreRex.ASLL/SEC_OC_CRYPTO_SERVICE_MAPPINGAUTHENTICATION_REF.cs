@@ -1,5 +1,5 @@
 using XmlSpanScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2067;
+using ValreRex.Xml.Dialects.File_SEC_OC_CRYPTO_SERVICE_MAPPINGAUTHENTICATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1934;
+using ValreRex.Xml.Dialects.File_SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF;
 namespace ValreRex.ASLL
 {
 	public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_KEY_REF : ARRefBase

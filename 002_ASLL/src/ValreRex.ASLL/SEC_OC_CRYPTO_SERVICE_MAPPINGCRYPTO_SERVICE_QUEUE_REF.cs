@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1935;
+using ValreRex.Xml.Dialects.File_SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_QUEUE_REF;
 namespace ValreRex.ASLL
 {
 	public partial class SEC_OC_CRYPTO_SERVICE_MAPPINGCRYPTO_SERVICE_QUEUE_REF : ARRefBase

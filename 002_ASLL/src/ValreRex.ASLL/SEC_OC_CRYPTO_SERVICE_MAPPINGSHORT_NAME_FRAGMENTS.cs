@@ -1,5 +1,5 @@
 using XmlSpanScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2068;
+using ValreRex.Xml.Dialects.File_SEC_OC_CRYPTO_SERVICE_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

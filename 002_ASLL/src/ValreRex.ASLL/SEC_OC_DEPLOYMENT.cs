@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4528;
+using ValreRex.Xml.Dialects.File_SEC_OC_DEPLOYMENT;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

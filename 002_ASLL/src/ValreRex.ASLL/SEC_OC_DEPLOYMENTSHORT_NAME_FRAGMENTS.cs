@@ -1,5 +1,5 @@
 using XmlStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1510;
+using ValreRex.Xml.Dialects.File_SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F201;
+using ValreRex.Xml.Dialects.File_SEC_OC_JOB_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ASLLXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3472;
+using ValreRex.Xml.Dialects.File_SEC_OC_JOB_SEMANTIC_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using __StackReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1511;
+using ValreRex.Xml.Dialects.File_SEC_OC_SECURE_COM_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using NETDOM = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1513;
+using ValreRex.Xml.Dialects.File_SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

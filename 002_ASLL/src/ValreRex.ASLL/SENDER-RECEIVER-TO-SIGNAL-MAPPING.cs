@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4160;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1257;
+using ValreRex.Xml.Dialects.File_SENDER_ANNOTATION;
 using d.h;
 namespace ValreRex.ASLL;
 using ValreRex.Xml.Helper;

@@ -1,6 +1,6 @@
 using ValreRex.Xml.Helper;
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2877;
+using ValreRex.Xml.Dialects.File_SENDER_INTENT_ENUM;
 
 
 namespace ValreRex.ASLL

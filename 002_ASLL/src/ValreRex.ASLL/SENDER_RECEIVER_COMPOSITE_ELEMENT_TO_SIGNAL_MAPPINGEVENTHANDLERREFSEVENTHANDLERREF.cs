@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4444;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENTHANDLERREFSEVENTHANDLERREF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

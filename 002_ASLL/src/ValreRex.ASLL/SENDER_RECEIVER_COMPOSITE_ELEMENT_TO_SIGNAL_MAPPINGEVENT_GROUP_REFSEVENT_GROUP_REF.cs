@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F612;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScan_internal = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2539;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

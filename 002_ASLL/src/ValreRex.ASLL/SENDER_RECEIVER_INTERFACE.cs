@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3514;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_INTERFACE;
 namespace ValreRex.ASLL
 {
     public class SENDER_RECEIVER_INTERFACE : ARATPBluePrint

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1514;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFS;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using System.Diagnostics;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1515;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGEVENT_HANDLER_REFSEVENT_HANDLER_REF;
 namespace ValreRex.ASLL {
   using System.Diagnostics;
   using System.Xml.Serialization;

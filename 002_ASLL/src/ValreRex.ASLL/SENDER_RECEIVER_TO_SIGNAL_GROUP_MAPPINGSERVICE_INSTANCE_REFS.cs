@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4729;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFS;
 namespace ValreRex.ASLL
 {
     using System;

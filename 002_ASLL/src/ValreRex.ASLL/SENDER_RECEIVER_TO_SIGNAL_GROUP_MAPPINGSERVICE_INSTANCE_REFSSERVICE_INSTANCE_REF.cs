@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4730;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,6 +1,6 @@
 using FixedSet = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F196;
-using static ValreRex.Xml.Dialects.F196.LabelTables;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF;
+using static ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using FixedSet = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F197;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGTYPE_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5184;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_MAPPINGEVENT_HANDLER_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

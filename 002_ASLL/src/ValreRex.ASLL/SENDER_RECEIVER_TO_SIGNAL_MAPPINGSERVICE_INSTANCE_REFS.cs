@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4628;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F260;
+using ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF;
 namespace ValreRex.ASLL
 {
 	using Xml.Helper;

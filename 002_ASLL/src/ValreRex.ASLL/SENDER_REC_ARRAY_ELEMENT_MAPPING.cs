@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3515;
+using ValreRex.Xml.Dialects.File_SENDER_REC_ARRAY_ELEMENT_MAPPING;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4445;
+using ValreRex.Xml.Dialects.File_SENDER_REC_ARRAY_ELEMENT_MAPPINGCOMPLEX_TYPE_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 

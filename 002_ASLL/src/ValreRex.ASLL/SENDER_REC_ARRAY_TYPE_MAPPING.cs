@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2592;
+using ValreRex.Xml.Dialects.File_SENDER_REC_ARRAY_TYPE_MAPPING;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3516;
+using ValreRex.Xml.Dialects.File_SENDER_REC_ARRAY_TYPE_MAPPING_ARRAY_ELEMENT_MAPPINGS;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F248;
+using ValreRex.Xml.Dialects.File_SENDER_REC_RECORD_ELEMENT_MAPPING;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5224;
+using ValreRex.Xml.Dialects.File_SENDER_REC_RECORD_ELEMENT_MAPPINGAPPLICATION_RECORD_ELEMENT_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

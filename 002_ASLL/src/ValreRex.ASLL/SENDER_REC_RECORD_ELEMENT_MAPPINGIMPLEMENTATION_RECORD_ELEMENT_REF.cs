@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5106;
+using ValreRex.Xml.Dialects.File_SENDER_REC_RECORD_ELEMENT_MAPPINGIMPLEMENTATION_RECORD_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5107;
+using ValreRex.Xml.Dialects.File_SENDER_REC_RECORD_ELEMENT_MAPPINGSYSTEM_SIGNAL_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4161;
+using ValreRex.Xml.Dialects.File_SENDER_REC_RECORD_TYPE_MAPPING;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

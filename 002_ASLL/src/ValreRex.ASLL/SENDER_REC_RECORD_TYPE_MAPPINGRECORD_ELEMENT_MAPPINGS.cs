@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1989;
+using ValreRex.Xml.Dialects.File_SENDER_REC_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

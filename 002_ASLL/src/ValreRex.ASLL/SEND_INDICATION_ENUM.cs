@@ -1,6 +1,6 @@
 using ValreRex.Xml.Helper;
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2878;
+using ValreRex.Xml.Dialects.File_SEND_INDICATION_ENUM;
 
 
 namespace ValreRex.ASLL
@@ -47,7 +47,7 @@ namespace ValreRex.ASLL
 			sbXml.Append('>');
 			
 			if(m_Value < (SEND_INDICATION_ENUM__SIMPLE)2) {
-				sbXml.Append(global::ValreRex.Xml.Dialects.F2878.S5EnumTables.ASLL__SEND_INDICATION_ENUM__SIMPLE[(int)m_Value]);
+				sbXml.Append(global::ValreRex.Xml.Dialects.File_SEND_INDICATION_ENUM.S5EnumTables.ASLL__SEND_INDICATION_ENUM__SIMPLE[(int)m_Value]);
 			}//m_Value
 			
 			sbXml.AppendEndTag(sTag);
@@ -120,7 +120,7 @@ namespace ValreRex.ASLL
 				//accept white space between '>' and first char of content. Normalizing does not work for flow-content.
 				s.SkipWhiteSpace();
 
-				x.m_Value = (SEND_INDICATION_ENUM__SIMPLE)s.FindHtmlEntPrefixMatch_FromEnumStringValues(global::ValreRex.Xml.Dialects.F2878.S5EnumTables.ASLL__SEND_INDICATION_ENUM__SIMPLE);
+				x.m_Value = (SEND_INDICATION_ENUM__SIMPLE)s.FindHtmlEntPrefixMatch_FromEnumStringValues(global::ValreRex.Xml.Dialects.File_SEND_INDICATION_ENUM.S5EnumTables.ASLL__SEND_INDICATION_ENUM__SIMPLE);
 				
 				//accept white space between last char of content and '</'. Normalizing does not work for flow-content.
 				s.SkipWhiteSpace();

@@ -1,5 +1,5 @@
 using __XmlMemoryScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3517;
+using ValreRex.Xml.Dialects.File_SENSOR_ACTUATOR_SW_COMPONENT_TYPE;
 using System;
 using System.Xml;
 using System.Collections.Concurrent;

@@ -1,5 +1,5 @@
 using XmlBufferScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1516;
+using ValreRex.Xml.Dialects.File_SENSOR_ACTUATOR_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS_xml;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

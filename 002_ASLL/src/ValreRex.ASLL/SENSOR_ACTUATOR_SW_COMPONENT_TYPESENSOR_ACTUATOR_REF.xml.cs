@@ -1,5 +1,5 @@
 using XmlBufferScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1517;
+using ValreRex.Xml.Dialects.File_SENSOR_ACTUATOR_SW_COMPONENT_TYPESENSOR_ACTUATOR_REF_xml;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F413;
+using ValreRex.Xml.Dialects.File_SENSOR_ACTUATOR_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

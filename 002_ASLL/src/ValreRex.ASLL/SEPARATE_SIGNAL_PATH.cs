@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5582;
+using ValreRex.Xml.Dialects.File_SEPARATE_SIGNAL_PATH;
 namespace ValreRex.ASLL {
 using System;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F286;
+using ValreRex.Xml.Dialects.File_SEPARATE_SIGNAL_PATHOPERATIONS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlInputScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1518;
+using ValreRex.Xml.Dialects.File_SERIALIZATION_TECHNOLOGY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

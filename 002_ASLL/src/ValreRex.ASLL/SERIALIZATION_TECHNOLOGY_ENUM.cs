@@ -1,6 +1,6 @@
 using ValreRex.Xml.Helper;
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2879;
+using ValreRex.Xml.Dialects.File_SERIALIZATION_TECHNOLOGY_ENUM;
 
 
 namespace ValreRex.ASLL

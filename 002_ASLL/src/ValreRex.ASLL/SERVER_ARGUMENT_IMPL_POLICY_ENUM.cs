@@ -1,6 +1,6 @@
 using ValreRex.Xml.Helper;
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2880;
+using ValreRex.Xml.Dialects.File_SERVER_ARGUMENT_IMPL_POLICY_ENUM;
 
 
 namespace ValreRex.ASLL

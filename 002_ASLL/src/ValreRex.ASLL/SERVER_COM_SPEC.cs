@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3994;
+using ValreRex.Xml.Dialects.File_SERVER_COM_SPEC;
 #pragma warning disable
 using System;
 using ValreRex.Xml.Helper;

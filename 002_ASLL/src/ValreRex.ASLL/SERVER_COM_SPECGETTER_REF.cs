@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1736;
+using ValreRex.Xml.Dialects.File_SERVER_COM_SPECGETTER_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1737;
+using ValreRex.Xml.Dialects.File_SERVER_COM_SPECOPERATION_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

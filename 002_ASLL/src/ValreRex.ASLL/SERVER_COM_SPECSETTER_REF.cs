@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5149;
+using ValreRex.Xml.Dialects.File_SERVER_COM_SPECSETTER_REF;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ARScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3061;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_CALL_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanST = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5416;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGSETTER_RETURN_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

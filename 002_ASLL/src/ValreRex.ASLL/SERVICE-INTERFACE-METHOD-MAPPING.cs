@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3644;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_METHOD_MAPPING;
 
 using ValreRex.Xml.Helper;
 

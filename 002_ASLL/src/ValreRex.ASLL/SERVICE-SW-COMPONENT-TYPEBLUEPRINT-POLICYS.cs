@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1628;
+using ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3918;
+using ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPECONSISTENCY_NEEDSS;
 using System.Xml;
 using System.Collections.Generic;
 

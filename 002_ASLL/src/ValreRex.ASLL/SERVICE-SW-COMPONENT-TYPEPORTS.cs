@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3919;
+using ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPEPORTS;
 using System.Xml;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2231;
+using ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_COLLECTION_SET;
 using System;
 using ValreRex.Xml.Helper;
 

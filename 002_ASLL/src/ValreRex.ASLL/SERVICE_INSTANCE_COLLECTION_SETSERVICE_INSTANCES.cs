@@ -1,5 +1,5 @@
 using XmlStreamParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4446;
+using ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_COLLECTION_SETSERVICE_INSTANCES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

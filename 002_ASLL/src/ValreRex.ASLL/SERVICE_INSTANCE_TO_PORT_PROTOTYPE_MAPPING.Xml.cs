@@ -1,5 +1,5 @@
 using SimpleXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2757;
+using ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_Xml;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

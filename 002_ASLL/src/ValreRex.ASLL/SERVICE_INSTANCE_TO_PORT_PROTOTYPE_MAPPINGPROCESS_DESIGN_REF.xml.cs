@@ -1,5 +1,5 @@
 using XmlScannerMemory = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2200;
+using ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGPROCESS_DESIGN_REF_xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScannerMemory = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2201;
+using ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS_xml;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

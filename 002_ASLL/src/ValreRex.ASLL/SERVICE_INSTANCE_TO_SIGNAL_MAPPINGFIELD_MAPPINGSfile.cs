@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3704;
+using ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_SIGNAL_MAPPINGFIELD_MAPPINGSfile;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3705;
+using ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFfile;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

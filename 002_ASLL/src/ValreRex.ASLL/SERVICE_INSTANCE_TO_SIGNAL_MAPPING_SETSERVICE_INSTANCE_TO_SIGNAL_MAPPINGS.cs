@@ -1,5 +1,5 @@
 using XmlDocumentStructureReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3048;
+using ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSERVICE_INSTANCE_TO_SIGNAL_MAPPINGS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlDocumentStructureReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3049;
+using ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SETSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

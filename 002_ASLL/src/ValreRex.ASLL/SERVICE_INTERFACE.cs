@@ -1,5 +1,5 @@
 using XmlScanTag = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4448;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE;
 using ValreRex.Xml.Helper;
 #nullable disable
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2349;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACEBLUEPRINT_POLICYS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

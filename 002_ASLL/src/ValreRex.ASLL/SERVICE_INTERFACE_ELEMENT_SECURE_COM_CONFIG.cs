@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2966;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG;
 namespace ValreRex.ASLL;
 
 public partial class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : ValreRex.ASLL.ARIdentifiable {

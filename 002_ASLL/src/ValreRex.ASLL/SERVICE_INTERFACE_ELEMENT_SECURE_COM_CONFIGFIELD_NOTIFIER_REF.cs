@@ -1,5 +1,5 @@
 using XmlStringScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4306;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStringScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4307;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF;
 
 using ValreRex.Xml.Helper;
 

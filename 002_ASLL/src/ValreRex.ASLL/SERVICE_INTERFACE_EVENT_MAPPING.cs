@@ -1,5 +1,5 @@
 using ARXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5189;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_EVENT_MAPPING;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.ASLL;

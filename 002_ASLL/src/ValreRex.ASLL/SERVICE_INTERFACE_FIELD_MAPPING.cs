@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F39;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_FIELD_MAPPING;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4449;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_FIELD_MAPPINGTARGET_FIELD_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

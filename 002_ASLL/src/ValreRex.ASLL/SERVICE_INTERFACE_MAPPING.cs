@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3518;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_MAPPING;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1986;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF;
 namespace ValreRex.ASLL
 {
     using System.Xml.Linq;

@@ -1,5 +1,5 @@
 using XmlInStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F390;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_MAPPING_SET;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

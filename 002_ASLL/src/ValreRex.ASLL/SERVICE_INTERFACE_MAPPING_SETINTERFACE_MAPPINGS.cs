@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3721;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

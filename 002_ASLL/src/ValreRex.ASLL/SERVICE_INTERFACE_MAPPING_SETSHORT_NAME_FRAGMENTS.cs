@@ -1,5 +1,5 @@
 using ParameterizedScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1740;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 #if DEVTOOLS

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4741;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_METHOD_MAPPINGSOURCE_METHOD_REF;
 using System;
 using ValreRex.Xml.Helper;
 using d.h;

@@ -1,5 +1,5 @@
 using XmlInputCache = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4710;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_METHOD_MAPPINGTARGET_METHOD_REF;
 using System;
 using ValreRex.Xml.Helper;
 

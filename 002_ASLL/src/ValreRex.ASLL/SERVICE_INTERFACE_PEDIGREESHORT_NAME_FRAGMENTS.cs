@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2373;
+using ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_PEDIGREESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;

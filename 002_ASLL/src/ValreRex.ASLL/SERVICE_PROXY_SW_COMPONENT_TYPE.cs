@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1521;
+using ValreRex.Xml.Dialects.File_SERVICE_PROXY_SW_COMPONENT_TYPE;
 using System;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using StreamReader2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F316;
+using ValreRex.Xml.Dialects.File_SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

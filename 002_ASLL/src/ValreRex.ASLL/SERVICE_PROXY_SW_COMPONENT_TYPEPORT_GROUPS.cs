@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3283;
+using ValreRex.Xml.Dialects.File_SERVICE_PROXY_SW_COMPONENT_TYPEPORT_GROUPS;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F661;
+using ValreRex.Xml.Dialects.File_SERVICE_PROXY_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4892;
+using ValreRex.Xml.Dialects.File_SERVICE_PROXY_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS;
 namespace ValreRex.ASLL;
 
 using char16_t = System.Char;

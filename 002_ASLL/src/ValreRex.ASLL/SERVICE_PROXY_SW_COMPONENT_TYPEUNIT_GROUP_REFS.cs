@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3284;
+using ValreRex.Xml.Dialects.File_SERVICE_PROXY_SW_COMPONENT_TYPEUNIT_GROUP_REFS;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F171;
+using ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPE;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3325;
+using ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPEPORT_GROUPS;
 // Type serializer code
 
 using d.h;

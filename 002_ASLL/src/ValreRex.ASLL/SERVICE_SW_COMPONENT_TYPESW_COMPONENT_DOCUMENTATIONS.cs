@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3917;
+using ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS;
 using System.Xml;
 using System.Collections.Generic;
 

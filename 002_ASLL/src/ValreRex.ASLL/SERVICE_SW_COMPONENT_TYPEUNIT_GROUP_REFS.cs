@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3326;
+using ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFS;
 // Type serializer code
 
 using d.h;

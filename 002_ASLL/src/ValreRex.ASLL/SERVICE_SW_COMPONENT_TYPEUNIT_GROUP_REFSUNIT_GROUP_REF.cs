@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3327;
+using ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF;
 // Type serializer code
 
 using d.h;

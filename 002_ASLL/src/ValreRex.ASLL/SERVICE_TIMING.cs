@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1894;
+using ValreRex.Xml.Dialects.File_SERVICE_TIMING;
 namespace ValreRex.ASLL
 {
 using Scanner = global::Native.XmlStreamScanner;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F391;
+using ValreRex.Xml.Dialects.File_SERVICE_TIMINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2603;
+using ValreRex.Xml.Dialects.File_SERVICE_TIMINGSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 using System;

@@ -1,5 +1,5 @@
 using CStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5412;
+using ValreRex.Xml.Dialects.File_SERVICE_TIMINGTIMING_DESCRIPTIONS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

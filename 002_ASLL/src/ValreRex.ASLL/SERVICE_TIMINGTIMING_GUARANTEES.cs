@@ -1,5 +1,5 @@
 using XmlSubset = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3011;
+using ValreRex.Xml.Dialects.File_SERVICE_TIMINGTIMING_GUARANTEES;
 using System;
 using System.Collections.Generic;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3315;
+using ValreRex.Xml.Dialects.File_SERVICE_TIMINGTIMING_REQUIREMENTS;
 namespace ValreRex.ASLL;
 
 using System;

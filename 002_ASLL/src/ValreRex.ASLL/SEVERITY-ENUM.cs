@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2376;
+using ValreRex.Xml.Dialects.File_SEVERITY_ENUM;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

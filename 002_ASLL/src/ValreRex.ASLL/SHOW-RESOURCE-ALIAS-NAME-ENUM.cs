@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2378;
+using ValreRex.Xml.Dialects.File_SHOW_RESOURCE_ALIAS_NAME_ENUM;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

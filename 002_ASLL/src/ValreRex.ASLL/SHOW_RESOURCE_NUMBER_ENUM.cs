@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2824;
+using ValreRex.Xml.Dialects.File_SHOW_RESOURCE_NUMBER_ENUM;
 using System.Linq;
 using ValreRex.Xml.Helper;
 using Snippets = __ne1bf3cb5cc3d292e69c859c8;

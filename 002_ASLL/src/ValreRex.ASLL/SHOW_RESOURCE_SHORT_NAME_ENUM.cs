@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2826;
+using ValreRex.Xml.Dialects.File_SHOW_RESOURCE_SHORT_NAME_ENUM;
 using System.Linq;
 using ValreRex.Xml.Helper;
 using Snippets = __ne1bf3cb5cc3d292e69c859c8;

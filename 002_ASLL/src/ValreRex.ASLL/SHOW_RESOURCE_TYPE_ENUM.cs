@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1525;
+using ValreRex.Xml.Dialects.File_SHOW_RESOURCE_TYPE_ENUM;
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;

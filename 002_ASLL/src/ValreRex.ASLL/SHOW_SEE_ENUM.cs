@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1526;
+using ValreRex.Xml.Dialects.File_SHOW_SEE_ENUM;
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;

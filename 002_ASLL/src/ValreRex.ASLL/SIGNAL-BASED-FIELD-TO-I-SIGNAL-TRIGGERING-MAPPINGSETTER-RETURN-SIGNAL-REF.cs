@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2712;
+using ValreRex.Xml.Dialects.File_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGSETTER_RETURN_SIGNAL_REF;
 using d.h;
 using System;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2651;
+using ValreRex.Xml.Dialects.File_SIGNAL_I_PDU_COUNTER;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using SpanXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F40;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_PROPS_SET;
 using ValreRex.Xml.Helper;
 // using ExceptionHelper = ValreRex.Toolbox.DevTools.ExceptionHelper;
 #nullable enable

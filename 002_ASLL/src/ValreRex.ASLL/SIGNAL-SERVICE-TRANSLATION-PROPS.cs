@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1527;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_PROPS;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F866;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F867;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PROVIDED_EVENT_GROUP_REFSCONTROL_PROVIDED_EVENT_GROUP_REF;
 using System;
 using ValreRex.Xml.Helper;
 

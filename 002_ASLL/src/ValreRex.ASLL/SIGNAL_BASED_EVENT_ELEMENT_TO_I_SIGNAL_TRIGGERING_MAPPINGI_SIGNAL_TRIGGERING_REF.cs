@@ -1,5 +1,5 @@
 using XmlParse = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3527;
+using ValreRex.Xml.Dialects.File_SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

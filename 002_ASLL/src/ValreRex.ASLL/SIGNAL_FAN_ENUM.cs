@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1529;
+using ValreRex.Xml.Dialects.File_SIGNAL_FAN_ENUM;
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4994;
+using ValreRex.Xml.Dialects.File_SIGNAL_I_PDU_REPLICATION;
 using System;
 using System.Linq;
 

@@ -1,5 +1,5 @@
 using ScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3531;
+using ValreRex.Xml.Dialects.File_SIGNAL_I_PDU_REPLICATIONREPLICA_PDUS_REFS;
 using System;
 using System.Collections.Generic;
 

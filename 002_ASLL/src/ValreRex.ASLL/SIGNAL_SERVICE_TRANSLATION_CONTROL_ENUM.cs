@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1530;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_CONTROL_ENUM;
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4735;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPSELEMENT;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

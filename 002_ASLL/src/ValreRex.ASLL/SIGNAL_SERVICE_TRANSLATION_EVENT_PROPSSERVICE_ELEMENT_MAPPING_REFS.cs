@@ -1,5 +1,5 @@
 using StringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4904;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_EVENT_PROPSSERVICE_ELEMENT_MAPPING_REFS;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

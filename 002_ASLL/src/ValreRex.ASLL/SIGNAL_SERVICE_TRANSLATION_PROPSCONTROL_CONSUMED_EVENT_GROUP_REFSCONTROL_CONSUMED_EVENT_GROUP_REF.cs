@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3931;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_CONSUMED_EVENT_GROUP_REFSCONTROL_CONSUMED_EVENT_GROUP_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2096;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_PROPSCONTROL_PNC_REFSCONTROL_PNC_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F430;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_PROPSSIGNAL_SERVICE_TRANSLATION_EVENT_PROPSS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

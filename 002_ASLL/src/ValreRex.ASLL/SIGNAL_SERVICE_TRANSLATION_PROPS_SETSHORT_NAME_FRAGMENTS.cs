@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2533;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_PROPS_SETSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 

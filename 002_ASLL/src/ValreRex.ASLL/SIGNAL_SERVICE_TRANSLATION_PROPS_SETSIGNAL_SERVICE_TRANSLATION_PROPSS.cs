@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F878;
+using ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_PROPS_SETSIGNAL_SERVICE_TRANSLATION_PROPSS;
 namespace ValreRex.ASLL
 {
 

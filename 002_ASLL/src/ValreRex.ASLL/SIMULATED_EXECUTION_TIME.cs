@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5678;
+using ValreRex.Xml.Dialects.File_SIMULATED_EXECUTION_TIME;
 namespace ValreRex.ASLL
 {
     using System;

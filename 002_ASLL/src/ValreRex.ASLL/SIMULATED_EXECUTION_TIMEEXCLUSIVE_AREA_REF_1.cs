@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1532;
+using ValreRex.Xml.Dialects.File_SIMULATED_EXECUTION_TIMEEXCLUSIVE_AREA_REF_1;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 using Optimization = d.h.oop;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F219;
+using ValreRex.Xml.Dialects.File_SIMULATED_EXECUTION_TIMEINCLUDED_LIBRARY_REFSINCLUDED_LIBRARY_REF;
 #pragma warning disable CS1591,CS0162
 namespace ValreRex.ASLL
 {

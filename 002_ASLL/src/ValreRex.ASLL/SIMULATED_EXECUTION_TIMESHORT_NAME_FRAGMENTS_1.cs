@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1533;
+using ValreRex.Xml.Dialects.File_SIMULATED_EXECUTION_TIMESHORT_NAME_FRAGMENTS_1;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3652;
+using ValreRex.Xml.Dialects.File_SINGLE_LANGUAGE_LONG_NAME;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5046;
+using ValreRex.Xml.Dialects.File_SINGLE_LANGUAGE_UNIT_NAMES;
 namespace ValreRex.ASLL
 {
     public partial class SINGLE_LANGUAGE_UNIT_NAMES : ARObjectBase

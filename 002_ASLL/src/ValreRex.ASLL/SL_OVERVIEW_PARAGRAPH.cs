@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2954;
+using ValreRex.Xml.Dialects.File_SL_OVERVIEW_PARAGRAPH;
 namespace ValreRex.ASLL {
     using System;
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5196;
+using ValreRex.Xml.Dialects.File_SL_PARAGRAPH;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4249;
+using ValreRex.Xml.Dialects.File_SO_AD_CONFIG;
 namespace ValreRex.ASLL {
   using System.Xml;
   using global::ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4250;
+using ValreRex.Xml.Dialects.File_SO_AD_ROUTING_GROUPSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
   using System.Collections.Generic;
   using System.Xml;

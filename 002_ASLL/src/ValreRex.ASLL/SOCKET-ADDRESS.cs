@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4281;
+using ValreRex.Xml.Dialects.File_SOCKET_ADDRESS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3176;
+using ValreRex.Xml.Dialects.File_SOCKET_ADDRESSALLOWED_I_PV_6_EXT_HEADERS_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1632;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_BUNDLE;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4046;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_BUNDLESERVER_PORT_REF;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

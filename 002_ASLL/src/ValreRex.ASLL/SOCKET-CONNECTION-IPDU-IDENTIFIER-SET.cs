@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1534;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_IPDU_IDENTIFIER_SET;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;
 

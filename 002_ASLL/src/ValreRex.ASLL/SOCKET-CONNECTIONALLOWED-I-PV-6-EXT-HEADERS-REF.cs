@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4295;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONALLOWED_I_PV_6_EXT_HEADERS_REF;
 using static RuntimeSupport;
 
 using ValreRex.Xml.Helper;

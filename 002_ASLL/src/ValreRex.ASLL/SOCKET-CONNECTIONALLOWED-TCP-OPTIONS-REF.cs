@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4296;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONALLOWED_TCP_OPTIONS_REF;
 using static RuntimeSupport;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4630;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONREMOTE_PORT_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F87;
+using ValreRex.Xml.Dialects.File_SOCKET_ADDRESSALLOWED_TCP_OPTIONS_REF;
 using System;
 
 namespace ValreRex.ASLL {

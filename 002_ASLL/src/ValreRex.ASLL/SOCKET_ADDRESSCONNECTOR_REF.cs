@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F88;
+using ValreRex.Xml.Dialects.File_SOCKET_ADDRESSCONNECTOR_REF;
 using System;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3178;
+using ValreRex.Xml.Dialects.File_SOCKET_ADDRESSMULTICAST_CONNECTOR_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

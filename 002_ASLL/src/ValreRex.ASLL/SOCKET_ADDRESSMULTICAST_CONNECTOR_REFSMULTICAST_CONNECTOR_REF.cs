@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3179;
+using ValreRex.Xml.Dialects.File_SOCKET_ADDRESSMULTICAST_CONNECTOR_REFSMULTICAST_CONNECTOR_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3180;
+using ValreRex.Xml.Dialects.File_SOCKET_ADDRESSSTATIC_SOCKET_CONNECTIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

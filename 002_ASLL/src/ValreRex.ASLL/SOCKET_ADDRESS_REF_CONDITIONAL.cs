@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3538;
+using ValreRex.Xml.Dialects.File_SOCKET_ADDRESS_REF_CONDITIONAL;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3539;
+using ValreRex.Xml.Dialects.File_SOCKET_ADDRESS_REF_CONDITIONALSOCKET_ADDRESS_REF;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1535;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4450;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONCLIENT_PORT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

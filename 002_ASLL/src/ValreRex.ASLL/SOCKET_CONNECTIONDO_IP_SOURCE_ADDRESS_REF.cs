@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4451;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONDO_IP_SOURCE_ADDRESS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2607;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

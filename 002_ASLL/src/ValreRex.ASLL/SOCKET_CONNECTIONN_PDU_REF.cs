@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3540;
-using static ValreRex.Xml.Dialects.F3540.DialectFunctions;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONN_PDU_REF;
+using static ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONN_PDU_REF.DialectFunctions;
 using System;
 using ValreRex.Xml.Helper;
 

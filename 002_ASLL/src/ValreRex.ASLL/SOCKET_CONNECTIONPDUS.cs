@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3541;
-using static ValreRex.Xml.Dialects.F3541.DialectFunctions;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONPDUS;
+using static ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONPDUS.DialectFunctions;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4821;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_BUNDLEBUNDLED_CONNECTIONS;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4822;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_BUNDLEPDUS;
 using System;
 using System.Collections;
 using System.Collections.Generic;

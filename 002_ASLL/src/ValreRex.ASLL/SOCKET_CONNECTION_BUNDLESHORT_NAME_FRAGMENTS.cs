@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4823;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_BUNDLESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using ScanFile = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5181;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF;
 using System;
 
 namespace ValreRex.ASLL

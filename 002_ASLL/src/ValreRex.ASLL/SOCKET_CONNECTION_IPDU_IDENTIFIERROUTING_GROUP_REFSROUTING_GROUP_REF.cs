@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5079;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_IPDU_IDENTIFIERROUTING_GROUP_REFSROUTING_GROUP_REF;
 using System;
 using ValreRex.Xml.Helper;
 

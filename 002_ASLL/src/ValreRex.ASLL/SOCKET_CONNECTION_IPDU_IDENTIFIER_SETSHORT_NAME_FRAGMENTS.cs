@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4282;
+using ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_IPDU_IDENTIFIER_SETSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using StateMachine = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1378;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNREQUIRED_PACKAGE_ELEMENT_REFS;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using StateMachine = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1379;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNREQUIRED_PACKAGE_ELEMENT_REFSREQUIRED_PACKAGE_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

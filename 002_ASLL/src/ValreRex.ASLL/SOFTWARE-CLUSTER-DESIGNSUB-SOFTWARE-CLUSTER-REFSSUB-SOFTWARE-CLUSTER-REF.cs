@@ -1,5 +1,5 @@
 using XmlScanner_ = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1536;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFSSUB_SOFTWARE_CLUSTER_REF;
 using System;
 using ValreRex.Xml.Helper;
 

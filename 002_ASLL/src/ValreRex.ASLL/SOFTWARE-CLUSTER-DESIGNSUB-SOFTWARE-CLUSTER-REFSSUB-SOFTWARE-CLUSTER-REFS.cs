@@ -1,5 +1,5 @@
 using XmlScanner_ = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1537;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNSUB_SOFTWARE_CLUSTER_REFSSUB_SOFTWARE_CLUSTER_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

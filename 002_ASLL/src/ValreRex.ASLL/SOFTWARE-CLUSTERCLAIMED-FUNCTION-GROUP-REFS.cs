@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3542;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3543;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCLAIMED_FUNCTION_GROUP_REFSCLAIMED_FUNCTION_GROUP_REF;
 using System;
 using System.Text;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3544;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using ScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3226;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STEP;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

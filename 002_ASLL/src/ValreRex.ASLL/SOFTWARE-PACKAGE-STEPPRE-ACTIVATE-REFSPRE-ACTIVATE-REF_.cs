@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1538;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF_;
 namespace ValreRex.ASLL
 {
 	public class SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFSPRE_ACTIVATE_REF : ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1539;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS_;
 namespace ValreRex.ASLL
 {
 	public partial class SOFTWARE_PACKAGE_STEPPRE_ACTIVATE_REFS

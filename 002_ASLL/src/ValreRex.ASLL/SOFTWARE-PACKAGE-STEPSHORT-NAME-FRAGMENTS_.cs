@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1540;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS_;
 namespace ValreRex.ASLL
 {
 	public partial class SOFTWARE_PACKAGE_STEPSHORT_NAME_FRAGMENTS

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F175;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER;
 using ValreRex.Xml.Helper;
 using System;
 

@@ -1,5 +1,5 @@
 using ScannerBridge = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2267;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using ScannerBridge = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2266;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCONTAINED_AR_ELEMENT_REFSCONTAINED_AR_ELEMENT_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlSCB = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3489;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFS;
 using System.Collections.Generic;
 using System.Runtime;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlSCB = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3490;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCONTAINED_FIBEX_ELEMENT_REFSCONTAINED_FIBEX_ELEMENT_REF;
 using System.Runtime;
 using System.Xml;
 using System.Xml.Schema;

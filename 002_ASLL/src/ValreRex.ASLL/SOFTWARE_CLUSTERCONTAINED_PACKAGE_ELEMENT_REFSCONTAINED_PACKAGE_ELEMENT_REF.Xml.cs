@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3545;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFSCONTAINED_PACKAGE_ELEMENT_REF_Xml;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3546;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCONTAINED_PACKAGE_ELEMENT_REFSCONTAINED_PACKAGE_ELEMENT_REF;
 namespace ValreRex.ASLL
 {
     using System;

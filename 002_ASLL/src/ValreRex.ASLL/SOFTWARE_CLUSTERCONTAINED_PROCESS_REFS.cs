@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3352;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCONTAINED_PROCESS_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;

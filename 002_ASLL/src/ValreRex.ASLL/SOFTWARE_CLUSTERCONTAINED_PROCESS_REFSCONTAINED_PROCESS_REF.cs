@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3353;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERCONTAINED_PROCESS_REFSCONTAINED_PROCESS_REF;
 using System;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4163;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERDESIGN_REFSDESIGN_REF;
 using System.Collections.Generic;
 using System.Xml; using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5257;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERLICENSE_REFS;
 namespace ValreRex.ASLL;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3547;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERRELEASE_NOTES_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3548;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTERVENDOR_SIGNATURE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

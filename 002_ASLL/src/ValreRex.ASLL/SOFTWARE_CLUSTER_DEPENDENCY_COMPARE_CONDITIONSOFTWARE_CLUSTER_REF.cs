@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3439;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DEPENDENCY_COMPARE_CONDITIONSOFTWARE_CLUSTER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

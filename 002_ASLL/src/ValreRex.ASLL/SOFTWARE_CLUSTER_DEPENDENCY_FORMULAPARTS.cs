@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3549;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DEPENDENCY_FORMULAPARTS;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

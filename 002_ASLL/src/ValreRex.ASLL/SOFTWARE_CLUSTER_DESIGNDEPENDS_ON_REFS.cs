@@ -1,5 +1,5 @@
 using XmlReader_ = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F879;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFS;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable All

@@ -1,5 +1,5 @@
 using XmlReader_ = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F880;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNDEPENDS_ON_REFSDEPENDS_ON_REF;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable All

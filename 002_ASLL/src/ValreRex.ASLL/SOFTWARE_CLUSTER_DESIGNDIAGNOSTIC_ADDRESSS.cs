@@ -1,5 +1,5 @@
 using XmlReader_ = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F881;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_ADDRESSS;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable All

@@ -1,5 +1,5 @@
 using xml_parser_state = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3550;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNDIAGNOSTIC_CONTRIBUTION_REFSDIAGNOSTIC_CONTRIBUTION_REF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

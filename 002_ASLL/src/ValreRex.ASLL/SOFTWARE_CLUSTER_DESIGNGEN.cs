@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4401;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNGEN;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

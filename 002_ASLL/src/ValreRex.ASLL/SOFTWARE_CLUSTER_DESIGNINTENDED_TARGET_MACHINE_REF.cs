@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F712;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF;
 namespace ValreRex.ASLL {
 public partial class SOFTWARE_CLUSTER_DESIGNINTENDED_TARGET_MACHINE_REF : ARRefBase {
 protected ValreRex.ASLL.MACHINE_DESIGN__SUBTYPES_ENUM m_DEST;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2310;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2311;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2312;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFSREQUIRED_FIBEX_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

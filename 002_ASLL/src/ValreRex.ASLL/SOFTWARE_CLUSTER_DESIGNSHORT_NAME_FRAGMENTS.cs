@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2872;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 

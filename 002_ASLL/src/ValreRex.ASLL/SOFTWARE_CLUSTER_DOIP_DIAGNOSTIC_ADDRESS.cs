@@ -1,5 +1,5 @@
 using XmlDocScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1541;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DOIP_DIAGNOSTIC_ADDRESS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlDocScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1542;
+using ValreRex.Xml.Dialects.File_SOFTWARE_CONTEXT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

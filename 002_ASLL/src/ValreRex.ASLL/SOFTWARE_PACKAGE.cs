@@ -1,5 +1,5 @@
 using ScanBuf = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1543;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4702;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

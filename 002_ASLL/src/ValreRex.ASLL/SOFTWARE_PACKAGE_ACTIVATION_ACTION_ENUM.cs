@@ -1,5 +1,5 @@
 using XmlScanClass = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3553;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_ACTIVATION_ACTION_ENUM;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F97;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STEPPROCESS_REF;
 using System;
 using System.Linq;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F98;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STEPTRANSFERS;
 using System;
 using System.Collections.Generic;
 namespace ValreRex.ASLL

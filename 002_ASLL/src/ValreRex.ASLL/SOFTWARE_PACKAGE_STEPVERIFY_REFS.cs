@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3552;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STEPVERIFY_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

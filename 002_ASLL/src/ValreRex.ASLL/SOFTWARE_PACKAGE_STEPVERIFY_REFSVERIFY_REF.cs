@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3551;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STEPVERIFY_REFSVERIFY_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using EmbeddedXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1544;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STORING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

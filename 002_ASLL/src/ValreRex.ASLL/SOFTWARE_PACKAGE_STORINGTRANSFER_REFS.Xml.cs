@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4796;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STORINGTRANSFER_REFS_Xml;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

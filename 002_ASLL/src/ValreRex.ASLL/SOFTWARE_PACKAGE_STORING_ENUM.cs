@@ -1,5 +1,5 @@
 using XmlScanClass = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3554;
+using ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGE_STORING_ENUM;
 using ValreRex.Xml.Helper;
 
 

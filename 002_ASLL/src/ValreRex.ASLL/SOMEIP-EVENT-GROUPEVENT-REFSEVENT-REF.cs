@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1838;
+using ValreRex.Xml.Dialects.File_SOMEIP_EVENT_GROUPEVENT_REFSEVENT_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

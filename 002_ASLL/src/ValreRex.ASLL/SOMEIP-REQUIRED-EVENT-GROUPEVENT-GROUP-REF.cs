@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1545;
+using ValreRex.Xml.Dialects.File_SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF;
 namespace ValreRex.ASLL
 {
     public partial class SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF : ARRefBase

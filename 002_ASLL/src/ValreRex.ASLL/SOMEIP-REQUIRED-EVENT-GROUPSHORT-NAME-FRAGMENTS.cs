@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1546;
+using ValreRex.Xml.Dialects.File_SOMEIP_REQUIRED_EVENT_GROUPSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F190;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPING;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3281;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INTERFACE_DEPLOYMENT;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

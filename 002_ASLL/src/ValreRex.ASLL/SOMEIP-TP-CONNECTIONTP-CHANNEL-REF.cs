@@ -1,5 +1,5 @@
 using C_XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3563;
+using ValreRex.Xml.Dialects.File_SOMEIP_TP_CONNECTIONTP_CHANNEL_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

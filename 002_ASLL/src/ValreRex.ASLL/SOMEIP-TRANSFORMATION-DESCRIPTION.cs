@@ -1,5 +1,5 @@
 using ScanO = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1547;
+using ValreRex.Xml.Dialects.File_SOMEIP_TRANSFORMATION_DESCRIPTION;
 using System;
 using XmlHelper = ValreRex.Xml.Helper;
 // using Etti = ValreRex.Toolbox.DevTools.ErrorTraceTool;

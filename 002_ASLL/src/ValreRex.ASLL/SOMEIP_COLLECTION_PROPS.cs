@@ -1,5 +1,5 @@
 using EmbeddedXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1548;
+using ValreRex.Xml.Dialects.File_SOMEIP_COLLECTION_PROPS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4675;
+using ValreRex.Xml.Dialects.File_SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 public class SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPS:ARIdentifiable {

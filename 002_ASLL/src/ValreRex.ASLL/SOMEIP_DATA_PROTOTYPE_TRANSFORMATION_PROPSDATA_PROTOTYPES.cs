@@ -1,5 +1,5 @@
 using XmlComponent = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2471;
+using ValreRex.Xml.Dialects.File_SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSDATA_PROTOTYPES;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner_WideCharLE = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1990;
+using ValreRex.Xml.Dialects.File_SOMEIP_DATA_PROTOTYPE_TRANSFORMATION_PROPSSOMEIP_TRANSFORMATION_PROPS_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Toolbox;

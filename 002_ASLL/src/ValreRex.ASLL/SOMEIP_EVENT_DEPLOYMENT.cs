@@ -1,5 +1,5 @@
 using ScanVariables = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2655;
+using ValreRex.Xml.Dialects.File_SOMEIP_EVENT_DEPLOYMENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4164;
+using ValreRex.Xml.Dialects.File_SOMEIP_EVENT_DEPLOYMENTEVENT_REF_cs;
 namespace ValreRex.ASLL
 {
 using System;

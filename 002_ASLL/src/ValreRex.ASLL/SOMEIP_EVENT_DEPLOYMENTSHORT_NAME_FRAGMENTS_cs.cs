@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4165;
+using ValreRex.Xml.Dialects.File_SOMEIP_EVENT_DEPLOYMENTSHORT_NAME_FRAGMENTS_cs;
 namespace ValreRex.ASLL
 {
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F509;
+using ValreRex.Xml.Dialects.File_SOMEIP_EVENT_GROUP;
 namespace ValreRex.ASLL
 {
 	/// <summary>

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4937;
+using ValreRex.Xml.Dialects.File_SOMEIP_EVENT_PROPS;
 namespace ValreRex.ASLL
 {
   using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4938;
+using ValreRex.Xml.Dialects.File_SOMEIP_EVENT_PROPSEVENT_REF;
 namespace ValreRex.ASLL
 {
   using System;

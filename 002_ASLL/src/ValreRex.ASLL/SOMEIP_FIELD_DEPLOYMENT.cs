@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3565;
+using ValreRex.Xml.Dialects.File_SOMEIP_FIELD_DEPLOYMENT;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanClass = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3566;
+using ValreRex.Xml.Dialects.File_SOMEIP_MESSAGE_TYPE_ENUM;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1550;
+using ValreRex.Xml.Dialects.File_SOMEIP_METHOD_DEPLOYMENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4452;
+using ValreRex.Xml.Dialects.File_SOMEIP_METHOD_DEPLOYMENTMETHOD_REF;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

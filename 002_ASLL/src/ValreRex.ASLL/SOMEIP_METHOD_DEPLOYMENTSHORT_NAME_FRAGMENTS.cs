@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4453;
+using ValreRex.Xml.Dialects.File_SOMEIP_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

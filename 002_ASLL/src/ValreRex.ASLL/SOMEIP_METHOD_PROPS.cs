@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5187;
+using ValreRex.Xml.Dialects.File_SOMEIP_METHOD_PROPS;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5188;
+using ValreRex.Xml.Dialects.File_SOMEIP_METHOD_PROPSMETHOD_REF;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 

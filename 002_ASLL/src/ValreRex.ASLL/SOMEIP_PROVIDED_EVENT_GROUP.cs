@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1551;
+using ValreRex.Xml.Dialects.File_SOMEIP_PROVIDED_EVENT_GROUP;
 using ValreRex.Xml.Helper;
 using d.h;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1268;
+using ValreRex.Xml.Dialects.File_SOMEIP_PROVIDED_EVENT_GROUPEVENT_GROUP_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F624;
+using ValreRex.Xml.Dialects.File_SOMEIP_PROVIDED_EVENT_GROUPSD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1269;
+using ValreRex.Xml.Dialects.File_SOMEIP_PROVIDED_EVENT_GROUPSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4952;
+using ValreRex.Xml.Dialects.File_SOMEIP_REQUIRED_EVENT_GROUP;
 using System;
 using ValreRex.Xml.Helper;
 

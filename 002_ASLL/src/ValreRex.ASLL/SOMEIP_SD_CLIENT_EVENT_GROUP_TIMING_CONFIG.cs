@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1552;
+using ValreRex.Xml.Dialects.File_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

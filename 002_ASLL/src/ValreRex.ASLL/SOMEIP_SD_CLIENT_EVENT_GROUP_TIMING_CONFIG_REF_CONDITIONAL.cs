@@ -1,5 +1,5 @@
 using XmlDocumentScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F448;
+using ValreRex.Xml.Dialects.File_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONAL;
 using System;
 using System.Diagnostics;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1553;
+using ValreRex.Xml.Dialects.File_SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG_REF;
 using c = ValreRex.ASLL.Data;
 
 using g = System.Collections.Generic;

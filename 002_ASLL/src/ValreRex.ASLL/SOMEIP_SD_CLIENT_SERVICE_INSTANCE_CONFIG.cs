@@ -1,5 +1,5 @@
 using XmlScanBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4550;
+using ValreRex.Xml.Dialects.File_SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG;
 using ValreRex.Xml.Helper;
 
 

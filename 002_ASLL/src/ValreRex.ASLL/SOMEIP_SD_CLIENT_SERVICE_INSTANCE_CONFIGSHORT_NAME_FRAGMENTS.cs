@@ -1,5 +1,5 @@
 using XmlDocumentScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F447;
+using ValreRex.Xml.Dialects.File_SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4499;
+using ValreRex.Xml.Dialects.File_SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF_CONDITIONALSOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanArgTable = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1555;
+using ValreRex.Xml.Dialects.File_SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG;
 using System;
 
 using ValreRex.Xml.Helper;

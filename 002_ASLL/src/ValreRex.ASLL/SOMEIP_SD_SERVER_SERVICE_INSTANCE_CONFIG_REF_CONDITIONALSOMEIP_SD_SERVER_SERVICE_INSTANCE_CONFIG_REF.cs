@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1331;
+using ValreRex.Xml.Dialects.File_SOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF_CONDITIONALSOMEIP_SD_SERVER_SERVICE_INSTANCE_CONFIG_REF;
 using System;
 using ValreRex.Xml.Helper;
 

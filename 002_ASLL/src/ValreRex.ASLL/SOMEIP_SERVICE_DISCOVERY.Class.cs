@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2777;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_DISCOVERY_Class;
 using System;
 using ValreRex.ASLL;
 using ValreRex.Xml;

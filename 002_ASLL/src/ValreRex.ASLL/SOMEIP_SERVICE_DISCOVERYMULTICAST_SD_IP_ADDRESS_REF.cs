@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F643;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_DISCOVERYMULTICAST_SD_IP_ADDRESS_REF;
 namespace ValreRex.ASLL
 {
   using System;

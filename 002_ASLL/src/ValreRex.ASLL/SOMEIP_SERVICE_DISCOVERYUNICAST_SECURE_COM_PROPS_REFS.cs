@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4512;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

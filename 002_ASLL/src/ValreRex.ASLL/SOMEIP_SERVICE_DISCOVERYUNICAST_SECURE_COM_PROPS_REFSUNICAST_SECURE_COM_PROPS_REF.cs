@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4513;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_DISCOVERYUNICAST_SECURE_COM_PROPS_REFSUNICAST_SECURE_COM_PROPS_REF;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,11 +1,11 @@
-using ValreRex.Xml.Dialects.F1556;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS;
 
 
 
 
 using ValreRex.Xml.Helper;
 
-using cs2 =ValreRex.Xml.Dialects.F1556.__nec407e381d19b79a55375dee;
+using cs2 =ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS.__nec407e381d19b79a55375dee;
 using string2 =System.String;
 using List1 =System.Collections.Generic.List<ValreRex.ASLL.SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF>;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2232;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1946;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

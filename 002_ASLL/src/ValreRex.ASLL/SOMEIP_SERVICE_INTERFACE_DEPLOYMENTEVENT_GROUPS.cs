@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4915;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_GROUPS;
 using System.Collections.Generic;
 using XmlNs = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4914;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF;
 using XmlNs = ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 

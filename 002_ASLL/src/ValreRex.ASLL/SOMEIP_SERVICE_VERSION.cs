@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3567;
+using ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_VERSION;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;

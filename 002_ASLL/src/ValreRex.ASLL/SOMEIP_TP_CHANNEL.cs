@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3012;
+using ValreRex.Xml.Dialects.File_SOMEIP_TP_CHANNEL;
 namespace ValreRex.ASLL
 {
    public partial class SOMEIP_TP_CHANNEL : ValreRex.ASLL.ARIdentifiable

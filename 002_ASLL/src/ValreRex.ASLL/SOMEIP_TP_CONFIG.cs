@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4166;
+using ValreRex.Xml.Dialects.File_SOMEIP_TP_CONFIG;
 namespace ValreRex.ASLL
 {
    public class SOMEIP_TP_CONFIG : ARIdentifiable

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F66;
+using ValreRex.Xml.Dialects.File_SOMEIP_TP_CONFIGCOMMUNICATION_CLUSTER_REF;
 using System;
 using System.Xml.Serialization;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F67;
+using ValreRex.Xml.Dialects.File_SOMEIP_TP_CONFIGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml.Serialization;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F68;
+using ValreRex.Xml.Dialects.File_SOMEIP_TP_CONFIGTP_CHANNELS;
 using System;
 using System.Xml.Serialization;
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4669;
+using ValreRex.Xml.Dialects.File_SOMEIP_TP_CONFIGTP_CONNECTIONS;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Xml.Schema;

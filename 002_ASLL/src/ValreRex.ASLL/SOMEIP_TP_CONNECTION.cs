@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1557;
+using ValreRex.Xml.Dialects.File_SOMEIP_TP_CONNECTION;
 namespace ValreRex.ASLL
 {
 	public partial class SOMEIP_TP_CONNECTION : ARObjectBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F11;
+using ValreRex.Xml.Dialects.File_SOMEIP_TP_CONNECTIONTRANSPORT_PDU_REF;
 using System;
 using System.Xml.Serialization;
 using System.Linq;

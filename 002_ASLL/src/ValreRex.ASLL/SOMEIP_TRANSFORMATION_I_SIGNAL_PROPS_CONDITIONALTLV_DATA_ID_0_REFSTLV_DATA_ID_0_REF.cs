@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5574;
+using ValreRex.Xml.Dialects.File_SOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONALTLV_DATA_ID_0_REFSTLV_DATA_ID_0_REF;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

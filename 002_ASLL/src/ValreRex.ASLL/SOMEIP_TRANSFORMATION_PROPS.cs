@@ -1,5 +1,5 @@
 using ScannerHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5249;
+using ValreRex.Xml.Dialects.File_SOMEIP_TRANSFORMATION_PROPS;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

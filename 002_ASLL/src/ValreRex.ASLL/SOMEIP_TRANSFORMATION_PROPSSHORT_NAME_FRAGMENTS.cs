@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1559;
+using ValreRex.Xml.Dialects.File_SOMEIP_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

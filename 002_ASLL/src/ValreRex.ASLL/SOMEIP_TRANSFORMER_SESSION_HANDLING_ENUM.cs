@@ -1,5 +1,5 @@
 using XmlScanClass = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3569;
+using ValreRex.Xml.Dialects.File_SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM;
 using ValreRex.Xml.Helper;
 
 

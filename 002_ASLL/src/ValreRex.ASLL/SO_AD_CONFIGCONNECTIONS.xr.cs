@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4212;
+using ValreRex.Xml.Dialects.File_SO_AD_CONFIGCONNECTIONS_xr;
 namespace ValreRex.ASLL { public class SO_AD_CONFIGCONNECTIONS {
 protected System.Collections.Generic.List<SOCKET_CONNECTION> m_SOCKET_CONNECTION;
 public System.Collections.Generic.List<SOCKET_CONNECTION> SOCKET_CONNECTION {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4213;
+using ValreRex.Xml.Dialects.File_SO_AD_CONFIGCONNECTION_BUNDLES_xr;
 namespace ValreRex.ASLL { public class SO_AD_CONFIGCONNECTION_BUNDLES {
 protected System.Collections.Generic.List<SOCKET_CONNECTION_BUNDLE> m_SOCKET_CONNECTION_BUNDLE;
 public System.Collections.Generic.List<SOCKET_CONNECTION_BUNDLE> SOCKET_CONNECTION_BUNDLE {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4214;
+using ValreRex.Xml.Dialects.File_SO_AD_CONFIGLOGIC_ADDRESSS_xr;
 namespace ValreRex.ASLL { public class SO_AD_CONFIGLOGIC_ADDRESSS {
 protected System.Collections.Generic.List<LOGIC_ADDRESS> m_LOGIC_ADDRESS;
 public System.Collections.Generic.List<LOGIC_ADDRESS> LOGIC_ADDRESS {

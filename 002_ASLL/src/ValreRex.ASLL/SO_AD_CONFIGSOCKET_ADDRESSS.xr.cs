@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4215;
+using ValreRex.Xml.Dialects.File_SO_AD_CONFIGSOCKET_ADDRESSS_xr;
 namespace ValreRex.ASLL { public class SO_AD_CONFIGSOCKET_ADDRESSS {
 protected System.Collections.Generic.List<SOCKET_ADDRESS> m_SOCKET_ADDRESS;
 public System.Collections.Generic.List<SOCKET_ADDRESS> SOCKET_ADDRESS {

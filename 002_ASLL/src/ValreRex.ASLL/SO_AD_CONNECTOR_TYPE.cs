@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1560;
+using ValreRex.Xml.Dialects.File_SO_AD_CONNECTOR_TYPE;
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;

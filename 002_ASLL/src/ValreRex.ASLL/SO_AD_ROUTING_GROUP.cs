@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3274;
+using ValreRex.Xml.Dialects.File_SO_AD_ROUTING_GROUP;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using _XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1886;
+using ValreRex.Xml.Dialects.File_SO_CON_I_PDU_IDENTIFIER;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5118;
+using ValreRex.Xml.Dialects.File_SO_CON_I_PDU_IDENTIFIERPDU_TRIGGERING_REF;
 using XmlHelper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

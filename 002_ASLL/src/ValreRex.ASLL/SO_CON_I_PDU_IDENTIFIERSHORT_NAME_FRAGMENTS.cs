@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5117;
+using ValreRex.Xml.Dialects.File_SO_CON_I_PDU_IDENTIFIERSHORT_NAME_FRAGMENTS;
 using XmlHelper = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4167;
+using ValreRex.Xml.Dialects.File_SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONAL_Ext;
 using System;
 using ValreRex.Xml.Helper;
 

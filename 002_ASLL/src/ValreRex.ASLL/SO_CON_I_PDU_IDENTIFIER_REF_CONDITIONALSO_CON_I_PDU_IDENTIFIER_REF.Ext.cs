@@ -1,5 +1,5 @@
 using XmlScanContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4168;
+using ValreRex.Xml.Dialects.File_SO_CON_I_PDU_IDENTIFIER_REF_CONDITIONALSO_CON_I_PDU_IDENTIFIER_REF_Ext;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3570;
+using ValreRex.Xml.Dialects.File_SPECIFICATION_SCOPE_Generated;
 using System;
 using ValreRex.Xml;
 

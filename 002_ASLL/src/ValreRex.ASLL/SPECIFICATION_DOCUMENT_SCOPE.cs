@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5159;
+using ValreRex.Xml.Dialects.File_SPECIFICATION_DOCUMENT_SCOPE;
 #pragma warning disable 1591
 
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1639;
+using ValreRex.Xml.Dialects.File_SPECIFICATION_DOCUMENT_SCOPECUSTOM_DOCUMENTATION_REF;
 using System;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;

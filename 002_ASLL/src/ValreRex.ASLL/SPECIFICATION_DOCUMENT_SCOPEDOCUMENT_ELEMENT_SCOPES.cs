@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1640;
+using ValreRex.Xml.Dialects.File_SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1638;
+using ValreRex.Xml.Dialects.File_SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;

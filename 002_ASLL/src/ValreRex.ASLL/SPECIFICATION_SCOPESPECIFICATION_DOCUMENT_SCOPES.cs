@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3571;
+using ValreRex.Xml.Dialects.File_SPECIFICATION_SCOPESPECIFICATION_DOCUMENT_SCOPES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3572;
+using ValreRex.Xml.Dialects.File_SPORADIC_EVENT_TRIGGERING_SHORT_NAME_FRAGMENTS_Generated;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3013;
+using ValreRex.Xml.Dialects.File_SPORADIC_EVENT_TRIGGERINGEVENT_REF;
 
 using ValreRex.Xml.Helper;
 

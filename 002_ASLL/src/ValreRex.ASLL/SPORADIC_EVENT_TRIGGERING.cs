@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3573;
+using ValreRex.Xml.Dialects.File_SPORADIC_EVENT_TRIGGERING;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

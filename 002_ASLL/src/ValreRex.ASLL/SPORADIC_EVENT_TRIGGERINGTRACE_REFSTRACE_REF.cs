@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3710;
+using ValreRex.Xml.Dialects.File_SPORADIC_EVENT_TRIGGERINGTRACE_REFSTRACE_REF;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 

@@ -1,5 +1,5 @@
 using XmlScanClass = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3579;
+using ValreRex.Xml.Dialects.File_STANDARD_NAME_ENUM;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5570;
+using ValreRex.Xml.Dialects.File_STARTUP_CONFIG_SET;
 using ValreRex.Xml.Helper;
 using Scanner = global::Native.XmlStreamScanner;
 

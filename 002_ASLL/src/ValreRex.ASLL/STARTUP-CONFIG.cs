@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2926;
+using ValreRex.Xml.Dialects.File_STARTUP_CONFIG;
 namespace ValreRex.ASLL
 {
     using System.Runtime.CompilerServices;

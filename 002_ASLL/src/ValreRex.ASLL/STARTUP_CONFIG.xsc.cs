@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3643;
+using ValreRex.Xml.Dialects.File_STARTUP_CONFIG_xsc;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 

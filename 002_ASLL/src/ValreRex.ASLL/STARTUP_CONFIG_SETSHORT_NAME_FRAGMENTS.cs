@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1124;
+using ValreRex.Xml.Dialects.File_STARTUP_CONFIG_SETSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using d.h;

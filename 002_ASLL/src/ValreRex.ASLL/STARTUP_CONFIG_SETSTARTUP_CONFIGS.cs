@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1125;
+using ValreRex.Xml.Dialects.File_STARTUP_CONFIG_SETSTARTUP_CONFIGS;
 using System;
 using System.Collections.Generic;
 using d.h;

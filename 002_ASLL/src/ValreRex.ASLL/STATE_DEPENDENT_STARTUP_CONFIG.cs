@@ -1,5 +1,5 @@
 using XmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F108;
+using ValreRex.Xml.Dialects.File_STATE_DEPENDENT_STARTUP_CONFIG;
 using System;
 using ValreRex.Xml.Helper;
 

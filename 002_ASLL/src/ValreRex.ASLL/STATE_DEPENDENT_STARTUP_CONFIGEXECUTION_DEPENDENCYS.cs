@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1561;
+using ValreRex.Xml.Dialects.File_STATE_DEPENDENT_STARTUP_CONFIGEXECUTION_DEPENDENCYS;
 using ValreRex.Xml.Helper;
 
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1562;
+using ValreRex.Xml.Dialects.File_STATE_DEPENDENT_STARTUP_CONFIGFUNCTION_GROUP_STATE_IREFS;
 using ValreRex.Xml.Helper;
 
 using System;

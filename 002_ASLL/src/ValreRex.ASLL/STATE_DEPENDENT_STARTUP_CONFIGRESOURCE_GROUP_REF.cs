@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1563;
+using ValreRex.Xml.Dialects.File_STATE_DEPENDENT_STARTUP_CONFIGRESOURCE_GROUP_REF;
 using ValreRex.Xml.Helper;
 
 using System;

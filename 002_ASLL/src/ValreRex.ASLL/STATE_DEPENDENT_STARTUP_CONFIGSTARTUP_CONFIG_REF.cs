@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2021;
+using ValreRex.Xml.Dialects.File_STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF;
 using System;
 using System.Diagnostics;
 

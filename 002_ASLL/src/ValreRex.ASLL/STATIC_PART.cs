@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1564;
+using ValreRex.Xml.Dialects.File_STATIC_PART;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

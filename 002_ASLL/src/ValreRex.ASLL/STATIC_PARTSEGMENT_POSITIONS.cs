@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3265;
+using ValreRex.Xml.Dialects.File_STATIC_PARTSEGMENT_POSITIONS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3474;
+using ValreRex.Xml.Dialects.File_STATIC_SOCKET_CONNECTION;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamPtr_Encoding = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5094;
+using ValreRex.Xml.Dialects.File_STATIC_SOCKET_CONNECTIONREMOTE_ADDRESSS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
-using ValreRex.Xml.Dialects.F4265;
-using static ValreRex.Xml.Dialects.F4265.LabelTables;
+using ValreRex.Xml.Dialects.File_STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF;
+using static ValreRex.Xml.Dialects.File_STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.LabelTables;
 using hlp= ValreRex.Xml.Helper;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;

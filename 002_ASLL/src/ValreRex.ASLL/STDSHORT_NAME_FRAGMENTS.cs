@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1920;
+using ValreRex.Xml.Dialects.File_STDSHORT_NAME_FRAGMENTS;
 
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using StringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2534;
+using ValreRex.Xml.Dialects.File_STD_CPP_IMPLEMENTATION_DATA_TYPE;
 namespace ValreRex.ASLL
 {
     using Xml.Helper;

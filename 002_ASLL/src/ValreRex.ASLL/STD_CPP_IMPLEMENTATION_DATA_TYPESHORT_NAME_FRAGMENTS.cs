@@ -1,5 +1,5 @@
 using XmlStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4568;
+using ValreRex.Xml.Dialects.File_STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

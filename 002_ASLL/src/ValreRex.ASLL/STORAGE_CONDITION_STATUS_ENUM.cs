@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5557;
+using ValreRex.Xml.Dialects.File_STORAGE_CONDITION_STATUS_ENUM;
 using System;
 
 namespace ValreRex.ASLL

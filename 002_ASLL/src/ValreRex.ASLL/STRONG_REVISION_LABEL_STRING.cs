@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5558;
+using ValreRex.Xml.Dialects.File_STRONG_REVISION_LABEL_STRING;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3121;
+using ValreRex.Xml.Dialects.File_STRUCTURED_REQTRACE_REFSTRACE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

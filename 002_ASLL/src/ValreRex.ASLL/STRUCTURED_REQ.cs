@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4454;
+using ValreRex.Xml.Dialects.File_STRUCTURED_REQ;
 namespace ValreRex.ASLL {
     public partial class STRUCTURED_REQ : ARIdentifiable {
 

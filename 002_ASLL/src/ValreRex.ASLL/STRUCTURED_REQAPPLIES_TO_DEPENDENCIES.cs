@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F106;
+using ValreRex.Xml.Dialects.File_STRUCTURED_REQAPPLIES_TO_DEPENDENCIES;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

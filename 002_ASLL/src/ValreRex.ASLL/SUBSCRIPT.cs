@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F306;
+using ValreRex.Xml.Dialects.File_SUBSCRIPT;
 using ValreRex.Xml.Helper;
 
 

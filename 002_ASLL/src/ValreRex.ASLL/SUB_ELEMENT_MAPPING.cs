@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1568;
+using ValreRex.Xml.Dialects.File_SUB_ELEMENT_MAPPING;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1567;
+using ValreRex.Xml.Dialects.File_SUB_ELEMENT_MAPPINGFIRST_ELEMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

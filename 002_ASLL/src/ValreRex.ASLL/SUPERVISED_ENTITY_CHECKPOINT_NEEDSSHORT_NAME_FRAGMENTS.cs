@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1569;
+using ValreRex.Xml.Dialects.File_SUPERVISED_ENTITY_CHECKPOINT_NEEDSSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

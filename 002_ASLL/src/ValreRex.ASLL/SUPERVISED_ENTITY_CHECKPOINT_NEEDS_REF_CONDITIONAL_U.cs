@@ -1,5 +1,5 @@
 using XmlScanStruct = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2327;
+using ValreRex.Xml.Dialects.File_SUPERVISED_ENTITY_CHECKPOINT_NEEDS_REF_CONDITIONAL_U;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

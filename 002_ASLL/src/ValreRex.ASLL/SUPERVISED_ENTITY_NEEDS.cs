@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1334;
+using ValreRex.Xml.Dialects.File_SUPERVISED_ENTITY_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F24;
+using ValreRex.Xml.Dialects.File_SUPERVISED_ENTITY_NEEDSCHECKPOINTSS;
 #pragma warning disable CS0169
 using System;
 using System.Collections.Generic;

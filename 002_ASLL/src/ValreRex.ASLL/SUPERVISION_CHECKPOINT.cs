@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5153;
+using ValreRex.Xml.Dialects.File_SUPERVISION_CHECKPOINT;
 using System.Diagnostics.Contracts;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2797;
+using ValreRex.Xml.Dialects.File_SUPERVISION_CHECKPOINTSHORT_NAME_FRAGMENTS;
 using d.h;
 using System.Collections.Generic;
 using System.IO.Compression;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5559;
+using ValreRex.Xml.Dialects.File_SUPPORT_BUFFER_LOCKING_ENUM;
 using System;
 
 namespace ValreRex.ASLL

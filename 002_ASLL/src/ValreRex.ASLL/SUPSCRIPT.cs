@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F307;
+using ValreRex.Xml.Dialects.File_SUPSCRIPT;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3582;
+using ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALCOMPU_METHOD_REF;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3583;
+using ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALSW_VARIABLE_REFS;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2504;
+using ValreRex.Xml.Dialects.File_SW_COMPONENT_PROTOTYPE;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1786;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ__SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ;
 namespace ValreRex.ASLL
 {
 	using System;

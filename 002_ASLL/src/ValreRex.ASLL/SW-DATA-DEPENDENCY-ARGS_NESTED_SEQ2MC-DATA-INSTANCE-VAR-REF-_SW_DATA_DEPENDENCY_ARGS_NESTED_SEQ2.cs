@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1787;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2MC_DATA_INSTANCE_VAR_REF__SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2;
 namespace ValreRex.ASLL
 {
 	using System;

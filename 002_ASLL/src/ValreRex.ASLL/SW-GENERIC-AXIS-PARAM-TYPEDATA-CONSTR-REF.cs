@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1570;
+using ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAM_TYPEDATA_CONSTR_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3920;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_CONTENTSW_RECORD_LAYOUT_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4691;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUPSW_GENERIC_AXIS_PARAM_TYPE_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4692;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1571;
+using ValreRex.Xml.Dialects.File_SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS;
 using System;
 using System.Linq;
 using System.Linq.Expressions;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1573;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_COMPONENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

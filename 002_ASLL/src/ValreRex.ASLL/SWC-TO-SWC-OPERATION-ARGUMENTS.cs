@@ -1,5 +1,5 @@
 using ByteScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3584;
+using ValreRex.Xml.Dialects.File_SWC_TO_SWC_OPERATION_ARGUMENTS;
 using System;
 using ValreRex.Xml.Helper;
 

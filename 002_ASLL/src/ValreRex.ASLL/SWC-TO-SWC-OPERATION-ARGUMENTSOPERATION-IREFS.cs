@@ -1,5 +1,5 @@
 using ByteScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3585;
+using ValreRex.Xml.Dialects.File_SWC_TO_SWC_OPERATION_ARGUMENTSOPERATION_IREFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F625;
+using ValreRex.Xml.Dialects.File_SWC_TO_SWC_SIGNAL;
 namespace ValreRex.ASLL
 {
     using System; // Exception

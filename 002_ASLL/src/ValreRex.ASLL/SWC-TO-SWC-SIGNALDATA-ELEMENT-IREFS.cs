@@ -1,5 +1,5 @@
 using ByteScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3586;
+using ValreRex.Xml.Dialects.File_SWC_TO_SWC_SIGNALDATA_ELEMENT_IREFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

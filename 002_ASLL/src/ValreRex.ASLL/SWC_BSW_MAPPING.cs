@@ -1,5 +1,5 @@
 using FromStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1577;
+using ValreRex.Xml.Dialects.File_SWC_BSW_MAPPING;
 using System;
 using System.Linq;
 

@@ -1,5 +1,5 @@
 using XmlReadDataBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3872;
+using ValreRex.Xml.Dialects.File_SWC_BSW_MAPPINGBSW_BEHAVIOR_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
   public partial class SWC_BSW_MAPPINGBSW_BEHAVIOR_REF : ARRefBase {

@@ -1,5 +1,5 @@
 using XmlReadDataBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3873;
+using ValreRex.Xml.Dialects.File_SWC_BSW_MAPPINGRUNNABLE_MAPPINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F7;
+using ValreRex.Xml.Dialects.File_SWC_BSW_MAPPINGSWC_BEHAVIOR_REF;
 #pragma warning disable 1591
 #region Using directives
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2259;
+using ValreRex.Xml.Dialects.File_SWC_BSW_RUNNABLE_MAPPING;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 using ValreRex.Toolbox.DevTools;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4663;
+using ValreRex.Xml.Dialects.File_SWC_BSW_RUNNABLE_MAPPINGBSW_ENTITY_REF;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

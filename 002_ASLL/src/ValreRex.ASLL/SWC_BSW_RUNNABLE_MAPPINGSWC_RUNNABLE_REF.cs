@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4664;
+using ValreRex.Xml.Dialects.File_SWC_BSW_RUNNABLE_MAPPINGSWC_RUNNABLE_REF;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F277;
+using ValreRex.Xml.Dialects.File_SWC_BSW_SYNCHRONIZED_TRIGGERBSW_TRIGGER_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

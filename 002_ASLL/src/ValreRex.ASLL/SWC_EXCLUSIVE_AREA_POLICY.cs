@@ -1,5 +1,5 @@
 using ScanLevel = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2120;
+using ValreRex.Xml.Dialects.File_SWC_EXCLUSIVE_AREA_POLICY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ScanLevel = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2119;
+using ValreRex.Xml.Dialects.File_SWC_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

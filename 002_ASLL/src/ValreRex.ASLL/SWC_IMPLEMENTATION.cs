@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3711;
+using ValreRex.Xml.Dialects.File_SWC_IMPLEMENTATION;
 using System;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5121;
+using ValreRex.Xml.Dialects.File_SWC_IMPLEMENTATIONBEHAVIOR_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

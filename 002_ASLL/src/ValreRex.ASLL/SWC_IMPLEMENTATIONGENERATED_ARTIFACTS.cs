@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3788;
+using ValreRex.Xml.Dialects.File_SWC_IMPLEMENTATIONGENERATED_ARTIFACTS;
 using System.Collections.Generic;
 using System.Xml.Schema;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2244;
+using ValreRex.Xml.Dialects.File_SWC_IMPLEMENTATIONLINKERS;
 namespace ValreRex.ASLL
 {
     public  partial class SWC_IMPLEMENTATIONLINKERS

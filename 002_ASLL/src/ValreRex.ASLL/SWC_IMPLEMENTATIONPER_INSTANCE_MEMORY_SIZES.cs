@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3587;
+using ValreRex.Xml.Dialects.File_SWC_IMPLEMENTATIONPER_INSTANCE_MEMORY_SIZES;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5122;
+using ValreRex.Xml.Dialects.File_SWC_IMPLEMENTATIONSWC_BSW_MAPPING_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

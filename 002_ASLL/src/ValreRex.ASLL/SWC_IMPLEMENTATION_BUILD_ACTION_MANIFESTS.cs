@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1970;
+using ValreRex.Xml.Dialects.File_SWC_IMPLEMENTATION_BUILD_ACTION_MANIFESTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

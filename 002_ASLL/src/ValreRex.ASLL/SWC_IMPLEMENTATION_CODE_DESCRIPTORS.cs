@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1971;
+using ValreRex.Xml.Dialects.File_SWC_IMPLEMENTATION_CODE_DESCRIPTORS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5593;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIOR;
 #pragma warning disable 219
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using SXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2628;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORAR_TYPED_PER_INSTANCE_MEMORYS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1574;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORCONSTANT_MEMORYS;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1776;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS;
 namespace ValreRex.ASLL
 {
     public partial class SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFS

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1575;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORCONSTANT_VALUE_MAPPING_REFSCONSTANT_VALUE_MAPPING_REF;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper ;

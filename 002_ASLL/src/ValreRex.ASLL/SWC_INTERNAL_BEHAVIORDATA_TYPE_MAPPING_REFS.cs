@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1777;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS;
 namespace ValreRex.ASLL
 {
     public partial class SWC_INTERNAL_BEHAVIORDATA_TYPE_MAPPING_REFS

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2844;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

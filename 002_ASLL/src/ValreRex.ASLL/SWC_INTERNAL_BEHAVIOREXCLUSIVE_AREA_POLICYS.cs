@@ -1,5 +1,5 @@
 using XmlCharBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4362;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_POLICYS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

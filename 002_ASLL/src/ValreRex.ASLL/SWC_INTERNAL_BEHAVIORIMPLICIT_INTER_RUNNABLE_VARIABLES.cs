@@ -1,5 +1,5 @@
 using XmlCharBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F892;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORIMPLICIT_INTER_RUNNABLE_VARIABLES;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlCursor = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3088;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORINCLUDED_MODE_DECLARATION_GROUP_SETS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

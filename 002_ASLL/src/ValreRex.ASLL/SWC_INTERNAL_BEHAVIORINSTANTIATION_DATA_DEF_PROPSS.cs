@@ -1,5 +1,5 @@
 using XmlCursor = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3092;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORINSTANTIATION_DATA_DEF_PROPSS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

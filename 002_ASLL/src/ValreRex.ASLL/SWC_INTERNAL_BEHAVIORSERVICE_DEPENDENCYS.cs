@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4901;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS;
 namespace ValreRex.ASLL {
     public partial class SWC_INTERNAL_BEHAVIORSERVICE_DEPENDENCYS {
         protected System.Collections.Generic.List<SWC_SERVICE_DEPENDENCY>

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1576;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

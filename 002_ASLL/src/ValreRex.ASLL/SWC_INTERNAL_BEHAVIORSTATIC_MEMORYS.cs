@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2845;
+using ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

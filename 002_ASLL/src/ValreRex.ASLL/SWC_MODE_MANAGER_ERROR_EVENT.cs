@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4456;
+using ValreRex.Xml.Dialects.File_SWC_MODE_MANAGER_ERROR_EVENT;
 using System;
 using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;

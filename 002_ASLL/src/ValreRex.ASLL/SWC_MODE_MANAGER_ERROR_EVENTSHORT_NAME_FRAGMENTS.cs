@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2246;
+using ValreRex.Xml.Dialects.File_SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS;
 using d = System.Diagnostics;
 using sx = System.Xml.Serialization;
 using s = System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2948;
+using ValreRex.Xml.Dialects.File_SWC_MODE_MANAGER_ERROR_EVENTSTART_ON_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

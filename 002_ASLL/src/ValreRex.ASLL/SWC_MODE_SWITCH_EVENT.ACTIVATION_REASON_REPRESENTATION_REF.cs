@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1579;
+using ValreRex.Xml.Dialects.File_SWC_MODE_SWITCH_EVENT_ACTIVATION_REASON_REPRESENTATION_REF;
 using System;
 using ValreRex.Xml.Helper;
 

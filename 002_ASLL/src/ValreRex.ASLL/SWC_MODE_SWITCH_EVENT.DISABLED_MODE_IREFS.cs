@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1580;
+using ValreRex.Xml.Dialects.File_SWC_MODE_SWITCH_EVENT_DISABLED_MODE_IREFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlFileScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F392;
+using ValreRex.Xml.Dialects.File_SWC_MODE_SWITCH_EVENT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

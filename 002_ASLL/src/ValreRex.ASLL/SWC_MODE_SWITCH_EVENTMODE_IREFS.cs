@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2365;
+using ValreRex.Xml.Dialects.File_SWC_MODE_SWITCH_EVENTMODE_IREFS;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 

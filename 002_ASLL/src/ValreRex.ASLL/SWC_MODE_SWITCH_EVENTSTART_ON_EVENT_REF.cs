@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2366;
+using ValreRex.Xml.Dialects.File_SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF;
 using System;
 using System.Runtime.CompilerServices;
 

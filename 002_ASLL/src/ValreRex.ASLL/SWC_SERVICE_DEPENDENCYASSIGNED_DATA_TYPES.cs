@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3223;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCYASSIGNED_DATA_TYPES;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlValueScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3024;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCYASSIGNED_PORTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

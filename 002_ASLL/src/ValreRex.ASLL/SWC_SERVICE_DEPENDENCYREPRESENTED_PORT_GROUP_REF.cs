@@ -1,5 +1,5 @@
 using XmlValueScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3025;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCYREPRESENTED_PORT_GROUP_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4169;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REF;
 using System;
 using ValreRex.Toolbox.DevTools;
 using System.Collections.Generic;

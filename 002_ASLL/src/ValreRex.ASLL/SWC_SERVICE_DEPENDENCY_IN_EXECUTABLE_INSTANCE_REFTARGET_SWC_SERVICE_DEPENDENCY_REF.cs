@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1582;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCY_IN_EXECUTABLE_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF;
 using System;
 using ValreRex.Xml.Helper;
 

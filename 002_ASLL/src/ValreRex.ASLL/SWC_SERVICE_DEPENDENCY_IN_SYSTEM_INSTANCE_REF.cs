@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5374;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF;
 using System.Collections.Generic;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3888;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFBASE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

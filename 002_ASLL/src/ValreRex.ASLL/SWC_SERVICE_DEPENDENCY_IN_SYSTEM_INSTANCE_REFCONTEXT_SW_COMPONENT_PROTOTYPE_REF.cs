@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F410;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F411;
+using ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

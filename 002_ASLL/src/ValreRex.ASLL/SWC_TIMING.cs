@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3316;
+using ValreRex.Xml.Dialects.File_SWC_TIMING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3776;
+using ValreRex.Xml.Dialects.File_SWC_TIMINGBEHAVIOR_REF;
 namespace ValreRex.ASLL
 {
     using System;

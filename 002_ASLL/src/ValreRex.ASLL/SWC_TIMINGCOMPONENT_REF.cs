@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3777;
+using ValreRex.Xml.Dialects.File_SWC_TIMINGCOMPONENT_REF;
 namespace ValreRex.ASLL
 {
     using System;

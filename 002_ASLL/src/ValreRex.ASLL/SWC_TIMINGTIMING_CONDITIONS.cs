@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4833;
+using ValreRex.Xml.Dialects.File_SWC_TIMINGTIMING_CONDITIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

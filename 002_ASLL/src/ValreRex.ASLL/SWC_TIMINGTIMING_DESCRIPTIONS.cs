@@ -1,5 +1,5 @@
 using XmlDataScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4566;
+using ValreRex.Xml.Dialects.File_SWC_TIMINGTIMING_DESCRIPTIONS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 

@@ -1,6 +1,6 @@
 using System.Diagnostics.Contracts;
 using __Xml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4189;
+using ValreRex.Xml.Dialects.File_SWC_TIMINGTIMING_GUARANTEES;
 using System.Collections.Generic;
 
 using System.Xml.Schema;

@@ -1,5 +1,5 @@
 using Latin1IgnoreWhitespace = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4457;
+using ValreRex.Xml.Dialects.File_SWC_TIMINGTIMING_REQUIREMENTS;
 using System.Collections.Generic;
 using System.Security;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlBunch = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3822;
+using ValreRex.Xml.Dialects.File_SWC_TO_APPLICATION_PARTITION_MAPPING;
 using ValreRex.Xml.Helper;
 
 

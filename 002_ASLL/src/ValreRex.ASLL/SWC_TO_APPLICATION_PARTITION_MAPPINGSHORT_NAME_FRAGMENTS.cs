@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3199;
+using ValreRex.Xml.Dialects.File_SWC_TO_APPLICATION_PARTITION_MAPPINGSHORT_NAME_FRAGMENTS;
 #pragma warning disable
 using System ;
 using System .Collections .Generic ;

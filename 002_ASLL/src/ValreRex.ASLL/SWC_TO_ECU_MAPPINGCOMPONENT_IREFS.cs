@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3200;
+using ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPINGCOMPONENT_IREFS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3201;
+using ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPINGCONTROLLED_HW_ELEMENT_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4458;
+using ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPINGECU_INSTANCE_REF;
 using System;
 using System.Linq;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4459;
+using ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPINGPARTITION_REF;
 using System;
 using System.Linq;
 

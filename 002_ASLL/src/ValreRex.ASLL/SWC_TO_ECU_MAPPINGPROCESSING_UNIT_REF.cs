@@ -1,5 +1,5 @@
 using XmlMultiScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1583;
+using ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPINGPROCESSING_UNIT_REF;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4460;
+using ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPING_CONSTRAINT;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2459;
+using ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2460;
+using ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

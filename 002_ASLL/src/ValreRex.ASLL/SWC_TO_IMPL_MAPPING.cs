@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4100;
+using ValreRex.Xml.Dialects.File_SWC_TO_IMPL_MAPPING;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

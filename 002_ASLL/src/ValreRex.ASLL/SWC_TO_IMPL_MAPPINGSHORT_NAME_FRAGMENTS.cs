@@ -1,5 +1,5 @@
 using NS_XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5285;
+using ValreRex.Xml.Dialects.File_SWC_TO_IMPL_MAPPINGSHORT_NAME_FRAGMENTS;
 #pragma warning disable CS0108
 
 namespace ValreRex.ASLL

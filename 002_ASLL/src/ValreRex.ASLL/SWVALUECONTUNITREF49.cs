@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5419;
+using ValreRex.Xml.Dialects.File_SWVALUECONTUNITREF49;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2535;
+using ValreRex.Xml.Dialects.File_SW_ADDR_METHOD;
 using System;
 using ValreRex.Xml.Helper;
 

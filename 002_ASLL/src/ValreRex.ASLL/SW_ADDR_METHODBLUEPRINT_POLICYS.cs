@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4538;
+using ValreRex.Xml.Dialects.File_SW_ADDR_METHODBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4539;
+using ValreRex.Xml.Dialects.File_SW_ADDR_METHODSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;

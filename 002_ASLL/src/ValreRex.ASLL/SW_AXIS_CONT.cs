@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4170;
+using ValreRex.Xml.Dialects.File_SW_AXIS_CONT;
 #pragma warning disable IDE1006
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanWorker = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5329;
+using ValreRex.Xml.Dialects.File_SW_AXIS_CONTUNIT_REF;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

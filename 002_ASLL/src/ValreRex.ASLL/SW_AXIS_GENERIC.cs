@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1819;
+using ValreRex.Xml.Dialects.File_SW_AXIS_GENERIC;
 namespace ValreRex.ASLL
 {
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5449;
+using ValreRex.Xml.Dialects.File_SW_AXIS_GENERICSW_AXIS_TYPE_REF;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1584;
+using ValreRex.Xml.Dialects.File_SW_AXIS_GROUPED;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 // Information about XML:

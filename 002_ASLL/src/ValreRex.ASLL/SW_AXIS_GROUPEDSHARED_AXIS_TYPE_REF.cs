@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1820;
+using ValreRex.Xml.Dialects.File_SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF;
 namespace ValreRex.ASLL
 {
 	public partial class SW_AXIS_GROUPEDSHARED_AXIS_TYPE_REF:global::ValreRex.ASLL.ARRefBase

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3590;
+using ValreRex.Xml.Dialects.File_SW_AXIS_GROUPED_NESTED_SEQ;
 using System;
 using jm = ValreRex.Xml.Helper.XmlStreamWriter;
 using XmlScanner = global::Native.XmlStreamScanner;

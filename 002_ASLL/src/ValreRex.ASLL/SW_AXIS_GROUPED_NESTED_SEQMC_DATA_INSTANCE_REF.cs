@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3591;
+using ValreRex.Xml.Dialects.File_SW_AXIS_GROUPED_NESTED_SEQMC_DATA_INSTANCE_REF;
 using System;
 using z = ValreRex.Xml.Helper;
 using jm = ValreRex.Xml.Helper.XmlStreamWriter;

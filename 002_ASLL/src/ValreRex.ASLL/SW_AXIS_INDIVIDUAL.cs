@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3640;
+using ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUAL;
 using System;
 using ValreRex.Xml.Helper;
 

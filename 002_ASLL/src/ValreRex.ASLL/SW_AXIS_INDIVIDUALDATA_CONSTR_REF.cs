@@ -1,6 +1,6 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2165;
-using static ValreRex.Xml.Dialects.F2165.LabelTables;
+using ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALDATA_CONSTR_REF;
+using static ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALDATA_CONSTR_REF.LabelTables;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

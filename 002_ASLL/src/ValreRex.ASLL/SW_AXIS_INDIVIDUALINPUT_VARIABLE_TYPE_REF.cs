@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4270;
+using ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALINPUT_VARIABLE_TYPE_REF;
 namespace ValreRex.ASLL
 {
     public class SW_AXIS_INDIVIDUALINPUT_VARIABLE_TYPE_REF : ARRefBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2166;
+using ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALUNIT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4462;
+using ValreRex.Xml.Dialects.File_SW_AXIS_TYPE;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

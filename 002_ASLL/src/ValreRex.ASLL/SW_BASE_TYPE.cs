@@ -1,5 +1,5 @@
 using XmlScanBuf = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5675;
+using ValreRex.Xml.Dialects.File_SW_BASE_TYPE;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlContainerBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3278;
+using ValreRex.Xml.Dialects.File_SW_BASE_TYPEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlContainerBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3277;
+using ValreRex.Xml.Dialects.File_SW_BASE_TYPESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

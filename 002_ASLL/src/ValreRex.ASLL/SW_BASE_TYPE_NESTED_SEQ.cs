@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1585;
+using ValreRex.Xml.Dialects.File_SW_BASE_TYPE_NESTED_SEQ;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3940;
+using ValreRex.Xml.Dialects.File_SW_BIT_REPRESENTATION;
 namespace ValreRex.ASLL;
 
 using ValreRex.Xml.Helper;

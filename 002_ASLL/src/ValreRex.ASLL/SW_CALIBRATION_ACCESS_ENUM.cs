@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5560;
+using ValreRex.Xml.Dialects.File_SW_CALIBRATION_ACCESS_ENUM;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using PosStringNex = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F473;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_AXIS;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 

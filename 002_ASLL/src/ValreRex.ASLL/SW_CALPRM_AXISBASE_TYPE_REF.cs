@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3941;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_AXISBASE_TYPE_REF;
 namespace ValreRex.ASLL;
 
 using System;

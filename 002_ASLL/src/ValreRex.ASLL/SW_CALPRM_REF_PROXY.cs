@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2484;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_REF_PROXY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1587;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_REF_PROXYMC_DATA_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 

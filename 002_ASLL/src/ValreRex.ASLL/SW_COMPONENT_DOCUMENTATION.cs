@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5471;
+using ValreRex.Xml.Dialects.File_SW_COMPONENT_DOCUMENTATION;
 namespace ValreRex.ASLL {
     
     

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4716;
+using ValreRex.Xml.Dialects.File_SW_COMPONENT_PROTOTYPESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4717;
+using ValreRex.Xml.Dialects.File_SW_COMPONENT_PROTOTYPETYPE_TREF;
 using System;
 using ValreRex.Xml.Helper;
 

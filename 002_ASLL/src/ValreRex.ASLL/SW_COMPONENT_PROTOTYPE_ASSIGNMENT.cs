@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1589;
+using ValreRex.Xml.Dialects.File_SW_COMPONENT_PROTOTYPE_ASSIGNMENT;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

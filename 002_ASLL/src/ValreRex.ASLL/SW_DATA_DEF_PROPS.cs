@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1590;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

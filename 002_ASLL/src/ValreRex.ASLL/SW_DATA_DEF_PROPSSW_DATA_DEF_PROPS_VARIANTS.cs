@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1591;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPSSW_DATA_DEF_PROPS_VARIANTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1592;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONAL;
 using System;
 
 #pragma warning disable 1591

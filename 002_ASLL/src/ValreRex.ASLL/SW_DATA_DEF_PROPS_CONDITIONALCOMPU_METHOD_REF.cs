@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3592;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALCOMPU_METHOD_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex

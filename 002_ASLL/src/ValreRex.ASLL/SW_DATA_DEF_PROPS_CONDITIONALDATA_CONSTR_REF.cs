@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3593;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALDATA_CONSTR_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex

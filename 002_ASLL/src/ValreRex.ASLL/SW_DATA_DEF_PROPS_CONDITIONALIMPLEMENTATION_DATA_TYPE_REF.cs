@@ -1,5 +1,5 @@
 using CXmlInStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4291;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALIMPLEMENTATION_DATA_TYPE_REF;
 using System;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;

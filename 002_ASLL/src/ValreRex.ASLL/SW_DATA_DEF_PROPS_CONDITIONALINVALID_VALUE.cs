@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2260;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALINVALID_VALUE;
 namespace ValreRex.ASLL
 {
     /// <summary>

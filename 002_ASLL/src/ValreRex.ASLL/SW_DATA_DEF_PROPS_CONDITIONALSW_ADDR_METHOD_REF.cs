@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4582;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALSW_ADDR_METHOD_REF;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F656;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES_NESTED_SEQMC_DATA_INSTANCE_VAR_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1593;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALSW_RECORD_LAYOUT_REF;
 using System;
 
 using d.h;

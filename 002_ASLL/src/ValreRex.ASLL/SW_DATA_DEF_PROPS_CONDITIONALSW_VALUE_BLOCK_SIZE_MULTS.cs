@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1594;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALSW_VALUE_BLOCK_SIZE_MULTS;
 using System.Xml;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

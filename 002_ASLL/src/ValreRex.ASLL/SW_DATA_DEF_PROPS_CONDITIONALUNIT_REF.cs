@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1595;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALUNIT_REF;
 using System;
 
 using d.h;

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2502;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALVALUE_AXIS_DATA_TYPE_REF;
 
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F489;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEPENDENCY;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

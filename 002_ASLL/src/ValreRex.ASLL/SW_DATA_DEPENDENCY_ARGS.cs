@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5445;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEPENDENCY_ARGS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5444;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEPENDENCY_ARGS_NESTED_SEQ2;
 using ValreRex.Xml.Helper;
 using System.Diagnostics.CodeAnalysis;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F490;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEPENDENCY_ARGS_NESTED_SEQMC_DATA_INSTANCE_REF;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

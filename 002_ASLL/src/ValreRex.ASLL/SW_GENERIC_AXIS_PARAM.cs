@@ -1,5 +1,5 @@
 using XmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2409;
+using ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAM;
 using System.Collections;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

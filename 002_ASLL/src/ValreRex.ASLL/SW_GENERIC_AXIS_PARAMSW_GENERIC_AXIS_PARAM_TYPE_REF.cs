@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5446;
+using ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAMSW_GENERIC_AXIS_PARAM_TYPE_REF;
 using ValreRex.Xml.Helper;
 using System.Diagnostics.CodeAnalysis;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2040;
+using ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAM_TYPE;
 #pragma warning disable 169     // Remove warnings when certain functions are not generated.
 #pragma warning disable 219     // Remove warnings when local variables are assigned but not used.
 #pragma warning disable 162     // Remove warnings when unreachable code is found.

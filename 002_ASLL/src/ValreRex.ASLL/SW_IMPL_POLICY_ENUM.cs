@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5561;
+using ValreRex.Xml.Dialects.File_SW_IMPL_POLICY_ENUM;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1596;
+using ValreRex.Xml.Dialects.File_SW_POINTER_TARGET_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1597;
+using ValreRex.Xml.Dialects.File_SW_POINTER_TARGET_PROPSFUNCTION_POINTER_SIGNATURE_REF_g;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

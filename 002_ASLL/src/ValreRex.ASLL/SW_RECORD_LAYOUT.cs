@@ -1,5 +1,5 @@
 using Parser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4171;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT;
 using System;
 using System.Xml.Serialization;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1599;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP;
 using ValreRex.Xml.Helper;
 
 using System;

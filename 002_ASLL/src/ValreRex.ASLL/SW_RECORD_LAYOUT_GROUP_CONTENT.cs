@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1600;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_CONTENT;
 using ValreRex.Xml.Helper;
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F558;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_V;
 using ValreRex.Xml.Helper;
 using System.CodeDom.Compiler;
 

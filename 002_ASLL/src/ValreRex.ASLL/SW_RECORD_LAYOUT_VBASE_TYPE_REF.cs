@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2184;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_VBASE_TYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2185;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_VSW_GENERIC_AXIS_PARAM_TYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlSpanScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2916;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONST;
 using System;
 using ValreRex.Xml.Helper;
 

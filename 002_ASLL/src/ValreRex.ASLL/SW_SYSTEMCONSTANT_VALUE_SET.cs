@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1745;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONSTANT_VALUE_SET;
 namespace ValreRex.ASLL {
 	public class SW_SYSTEMCONSTANT_VALUE_SET: ARIdentifiable {
 		#region Constructors

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2701;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONSTANT_VALUE_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 

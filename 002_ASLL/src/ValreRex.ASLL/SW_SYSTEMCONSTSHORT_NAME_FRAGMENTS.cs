@@ -1,5 +1,5 @@
 using XmlScanInstance = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2961;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONSTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

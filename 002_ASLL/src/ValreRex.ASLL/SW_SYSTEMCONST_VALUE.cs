@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1601;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONST_VALUE;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1602;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONST_VALUESW_SYSTEMCONST_REF;
 using System;
 
 using ValreRex.Xml.Helper;

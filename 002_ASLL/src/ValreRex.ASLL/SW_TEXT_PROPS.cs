@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5311;
+using ValreRex.Xml.Dialects.File_SW_TEXT_PROPS;
 using d.h;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4488;
+using ValreRex.Xml.Dialects.File_SW_TEXT_PROPSBASE_TYPE_REF;
 #pragma warning disable
 
 using System;

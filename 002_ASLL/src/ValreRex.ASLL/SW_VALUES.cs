@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3594;
+using ValreRex.Xml.Dialects.File_SW_VALUES;
 namespace ValreRex.ASLL
 {
 	using System;

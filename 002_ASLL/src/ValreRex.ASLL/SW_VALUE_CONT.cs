@@ -1,5 +1,5 @@
 using __SourceDataReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2982;
+using ValreRex.Xml.Dialects.File_SW_VALUE_CONT;
 namespace ValreRex.ASLL {
     using System.Linq;
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanFrame = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F535;
+using ValreRex.Xml.Dialects.File_SW_VARIABLE_REF_PROXY;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 

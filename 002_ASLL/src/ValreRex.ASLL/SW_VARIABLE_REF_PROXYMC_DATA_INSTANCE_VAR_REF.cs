@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3595;
+using ValreRex.Xml.Dialects.File_SW_VARIABLE_REF_PROXYMC_DATA_INSTANCE_VAR_REF;
 namespace ValreRex.ASLL
 {
 	using System;

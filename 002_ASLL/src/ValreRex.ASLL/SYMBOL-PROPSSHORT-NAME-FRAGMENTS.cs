@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F626;
+using ValreRex.Xml.Dialects.File_SYMBOL_PROPSSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System; // Exception

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4172;
+using ValreRex.Xml.Dialects.File_SYMBOLIC_NAME_PROPS;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 using d.h;

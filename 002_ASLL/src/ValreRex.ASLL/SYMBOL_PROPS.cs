@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3600;
+using ValreRex.Xml.Dialects.File_SYMBOL_PROPS;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3247;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_TIMING_CONSTRAINT;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1603;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_POINT_CONSTRAINT;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1605;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_POINT_CONSTRAINTSOURCE_EVENT_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

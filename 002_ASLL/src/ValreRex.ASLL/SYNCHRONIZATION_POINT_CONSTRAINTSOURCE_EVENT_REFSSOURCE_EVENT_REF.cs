@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1606;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_POINT_CONSTRAINTSOURCE_EVENT_REFSSOURCE_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

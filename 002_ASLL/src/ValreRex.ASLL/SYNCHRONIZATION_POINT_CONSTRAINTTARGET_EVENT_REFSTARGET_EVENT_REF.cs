@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4442;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_POINT_CONSTRAINTTARGET_EVENT_REFSTARGET_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

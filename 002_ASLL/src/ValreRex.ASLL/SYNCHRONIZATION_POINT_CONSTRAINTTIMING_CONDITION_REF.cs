@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2238;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_POINT_CONSTRAINTTIMING_CONDITION_REF;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4981;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_POINT_CONSTRAINTTRACE_REFSTRACE_REF;
 using System.Linq;
 using System.Xml;
 using ValreRex.Xml.Helper;

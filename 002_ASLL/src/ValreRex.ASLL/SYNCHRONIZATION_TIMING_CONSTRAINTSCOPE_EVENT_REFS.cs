@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3847;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFS;
 #pragma warning disable
 
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3028;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_TIMING_CONSTRAINTSCOPE_EVENT_REFSSCOPE_EVENT_REF;
 namespace ValreRex.ASLL;
 using System;
 using System.Xml.Serialization;

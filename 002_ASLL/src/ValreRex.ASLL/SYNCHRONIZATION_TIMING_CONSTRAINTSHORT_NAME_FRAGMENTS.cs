@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1998;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_TIMING_CONSTRAINTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

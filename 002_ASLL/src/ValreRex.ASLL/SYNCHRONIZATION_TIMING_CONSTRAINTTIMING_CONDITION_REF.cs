@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3029;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZATION_TIMING_CONSTRAINTTIMING_CONDITION_REF;
 namespace ValreRex.ASLL;
 using System;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1608;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_CONSUMER;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F633;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_CONSUMERNETWORK_TIME_CONSUMER_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using StreamParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4537;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

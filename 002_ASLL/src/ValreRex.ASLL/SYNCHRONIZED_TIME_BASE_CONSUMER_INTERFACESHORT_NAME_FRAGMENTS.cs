@@ -1,5 +1,5 @@
 using StreamParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4533;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

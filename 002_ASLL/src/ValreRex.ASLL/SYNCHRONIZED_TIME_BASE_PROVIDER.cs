@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F559;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_PROVIDER;
 using ValreRex.Xml.Helper;
 
 // ReSharper disable CheckNamespace

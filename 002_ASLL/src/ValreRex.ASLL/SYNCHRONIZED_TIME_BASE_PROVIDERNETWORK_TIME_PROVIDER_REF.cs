@@ -1,5 +1,5 @@
 using ScanPipe = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3604;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_PROVIDERNETWORK_TIME_PROVIDER_REF;
 using ValreRex.Xml.Helper;
 using d.h;
 

@@ -1,5 +1,5 @@
 using ScanPipe = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1609;
+using ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_PROVIDERSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using d.h;

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4788;
+using ValreRex.Xml.Dialects.File_SYNCHRONOUS_SERVER_CALL_POINT;
 using System.Xml;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1611;
+using ValreRex.Xml.Dialects.File_SYSTEM;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1612;
+using ValreRex.Xml.Dialects.File_SYSTEMCLIENT_ID_DEFINITION_SET_REFS___1;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

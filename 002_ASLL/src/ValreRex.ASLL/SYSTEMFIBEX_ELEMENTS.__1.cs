@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1613;
+using ValreRex.Xml.Dialects.File_SYSTEMFIBEX_ELEMENTS___1;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using DevToolsTagScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1876;
+using ValreRex.Xml.Dialects.File_SYSTEMINTERPOLATION_ROUTINE_MAPPING_SET_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

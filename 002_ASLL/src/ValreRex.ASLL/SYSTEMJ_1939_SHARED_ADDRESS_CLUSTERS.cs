@@ -1,5 +1,5 @@
 using DevToolsTagScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1877;
+using ValreRex.Xml.Dialects.File_SYSTEMJ_1939_SHARED_ADDRESS_CLUSTERS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

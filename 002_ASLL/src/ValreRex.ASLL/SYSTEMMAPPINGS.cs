@@ -1,5 +1,5 @@
 using DevToolsTagScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1878;
+using ValreRex.Xml.Dialects.File_SYSTEMMAPPINGS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2417;
+using ValreRex.Xml.Dialects.File_SYSTEMROOT_SOFTWARE_COMPOSITIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

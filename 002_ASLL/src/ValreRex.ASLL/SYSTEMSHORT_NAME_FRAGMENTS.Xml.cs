@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3715;
+using ValreRex.Xml.Dialects.File_SYSTEMSHORT_NAME_FRAGMENTS_Xml;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

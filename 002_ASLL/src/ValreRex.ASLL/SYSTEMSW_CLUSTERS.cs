@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2418;
+using ValreRex.Xml.Dialects.File_SYSTEMSW_CLUSTERS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3716;
+using ValreRex.Xml.Dialects.File_SYSTEMSYSTEM_DOCUMENTATIONS_Xml;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F309;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPING;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

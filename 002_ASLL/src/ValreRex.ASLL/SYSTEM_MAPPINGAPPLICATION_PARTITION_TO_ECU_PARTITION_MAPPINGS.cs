@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2206;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGAPPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2207;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGCOM_MANAGEMENT_MAPPINGS;
 using System;
 using System.Collections.Generic;
 

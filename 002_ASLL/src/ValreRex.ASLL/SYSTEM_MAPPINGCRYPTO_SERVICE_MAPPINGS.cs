@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5400;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGCRYPTO_SERVICE_MAPPINGS;
 using System.Collections.Generic;
 using System.Xml;
 namespace ValreRex.ASLL {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2143;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGDATA_MAPPINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

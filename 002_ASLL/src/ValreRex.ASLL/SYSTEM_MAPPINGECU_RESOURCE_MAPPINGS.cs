@@ -1,5 +1,5 @@
 using XmlReadBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1615;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGECU_RESOURCE_MAPPINGS;
 using System.Xml.Serialization;  
 using ValreRex.Xml.Helper;   
 

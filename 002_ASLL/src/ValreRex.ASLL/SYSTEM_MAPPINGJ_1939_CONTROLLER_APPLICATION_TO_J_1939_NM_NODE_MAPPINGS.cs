@@ -1,5 +1,5 @@
 using XmlReadBuffer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1616;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGJ_1939_CONTROLLER_APPLICATION_TO_J_1939_NM_NODE_MAPPINGS;
 using System.Xml.Serialization;  
 using ValreRex.Xml.Helper;   
 

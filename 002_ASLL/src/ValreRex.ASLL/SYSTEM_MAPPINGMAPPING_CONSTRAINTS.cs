@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2976;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGMAPPING_CONSTRAINTS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

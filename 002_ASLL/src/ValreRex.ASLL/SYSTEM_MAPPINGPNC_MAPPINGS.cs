@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2977;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGPNC_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

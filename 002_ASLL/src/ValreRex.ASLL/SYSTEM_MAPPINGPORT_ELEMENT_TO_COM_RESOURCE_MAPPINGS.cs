@@ -1,5 +1,5 @@
 using ParserServices = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1714;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGPORT_ELEMENT_TO_COM_RESOURCE_MAPPINGS;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using ParserServices = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1713;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGRESOURCE_ESTIMATIONS;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3992;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGRESOURCE_TO_APPLICATION_PARTITION_MAPPINGS;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2208;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

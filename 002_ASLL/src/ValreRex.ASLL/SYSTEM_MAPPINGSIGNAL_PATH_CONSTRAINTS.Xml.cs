@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2629;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS_Xml;
 #region Using
 
 using System;

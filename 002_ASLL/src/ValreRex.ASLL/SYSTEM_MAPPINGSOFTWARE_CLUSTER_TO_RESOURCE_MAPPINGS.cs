@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1727;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGSOFTWARE_CLUSTER_TO_RESOURCE_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

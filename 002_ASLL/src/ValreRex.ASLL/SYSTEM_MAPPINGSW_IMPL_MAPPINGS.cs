@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1728;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGSW_IMPL_MAPPINGS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

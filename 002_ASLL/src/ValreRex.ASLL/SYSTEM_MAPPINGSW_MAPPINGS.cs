@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5422;
+using ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGSW_MAPPINGS;
 using System;
 using System.Xml;
 using System.Collections;

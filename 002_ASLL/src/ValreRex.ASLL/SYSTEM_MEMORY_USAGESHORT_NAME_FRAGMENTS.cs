@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1617;
+using ValreRex.Xml.Dialects.File_SYSTEM_MEMORY_USAGESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5085;
+using ValreRex.Xml.Dialects.File_SYSTEM_SIGNAL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5200;
+using ValreRex.Xml.Dialects.File_SYSTEM_SIGNAL_GROUP;
 using ValreRex.Xml.Helper;
 
 

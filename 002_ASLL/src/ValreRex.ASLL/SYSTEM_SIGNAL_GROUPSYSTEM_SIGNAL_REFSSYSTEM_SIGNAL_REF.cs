@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F645;
+using ValreRex.Xml.Dialects.File_SYSTEM_SIGNAL_GROUPSYSTEM_SIGNAL_REFSSYSTEM_SIGNAL_REF;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;

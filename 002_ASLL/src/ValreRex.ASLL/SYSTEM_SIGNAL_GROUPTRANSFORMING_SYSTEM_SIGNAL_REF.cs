@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5451;
+using ValreRex.Xml.Dialects.File_SYSTEM_SIGNAL_GROUPTRANSFORMING_SYSTEM_SIGNAL_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlFileScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2192;
+using ValreRex.Xml.Dialects.File_SYSTEM_TIMING;
 #region Using Directives
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4612;
+using ValreRex.Xml.Dialects.File_SYSTEM_TIMINGSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2328;
+using ValreRex.Xml.Dialects.File_SYSTEM_TIMINGSYSTEM_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

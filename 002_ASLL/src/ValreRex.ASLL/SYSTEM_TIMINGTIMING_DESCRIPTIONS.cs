@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3608;
+using ValreRex.Xml.Dialects.File_SYSTEM_TIMINGTIMING_DESCRIPTIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using Error = ValreRex.Xml.Helper.Error;

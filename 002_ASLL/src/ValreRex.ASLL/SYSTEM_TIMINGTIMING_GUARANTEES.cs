@@ -1,5 +1,5 @@
 using ArXmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1618;
+using ValreRex.Xml.Dialects.File_SYSTEM_TIMINGTIMING_GUARANTEES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

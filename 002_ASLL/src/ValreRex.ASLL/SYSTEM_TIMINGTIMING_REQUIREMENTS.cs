@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3727;
+using ValreRex.Xml.Dialects.File_SYSTEM_TIMINGTIMING_REQUIREMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

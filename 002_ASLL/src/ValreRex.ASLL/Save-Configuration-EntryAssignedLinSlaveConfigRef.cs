@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3609;
+using ValreRex.Xml.Dialects.File_Save_Configuration_EntryAssignedLinSlaveConfigRef;
 using System;
 using ValreRex.Xml.Helper;
 

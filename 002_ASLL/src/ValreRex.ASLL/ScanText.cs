@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3485;
+using ValreRex.Xml.Dialects.File_ScanText;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2247;
+using ValreRex.Xml.Dialects.File_SecureCommunicationFreshnessPropsShortNameFragments;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

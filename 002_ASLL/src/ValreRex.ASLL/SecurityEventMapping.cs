@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1035;
+using ValreRex.Xml.Dialects.File_SecurityEventMapping;
 using d.h;
 using ValreRex.Xml.Helper;
 

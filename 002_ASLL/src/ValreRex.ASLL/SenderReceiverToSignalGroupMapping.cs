@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3322;
+using ValreRex.Xml.Dialects.File_SenderReceiverToSignalGroupMapping;
 using System;
 using ValreRex.Xml.Helper;
 

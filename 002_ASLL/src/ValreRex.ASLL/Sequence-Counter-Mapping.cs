@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1624;
+using ValreRex.Xml.Dialects.File_Sequence_Counter_Mapping;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

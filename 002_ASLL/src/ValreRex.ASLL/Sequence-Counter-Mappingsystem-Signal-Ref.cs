@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1625;
+using ValreRex.Xml.Dialects.File_Sequence_Counter_Mappingsystem_Signal_Ref;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1627;
+using ValreRex.Xml.Dialects.File_Serialization_Technologyshort_Name_Fragments;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5642;
+using ValreRex.Xml.Dialects.File_ServiceInterfaceElementSecureComConfig_XmlHelper;
 namespace ValreRex.ASLL
 {
     #region class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG.SHORT_NAME_FRAGMENTS

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1630;
+using ValreRex.Xml.Dialects.File_ServiceInterfaceEventMappingtargetEventRef;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5594;
+using ValreRex.Xml.Dialects.File_ServiceinstancetoportprototypemappingProcessrefUnion;
 namespace ValreRex.ASLL
 {
 	using Xml = ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
-using ValreRex.Xml.Dialects.F5595;
-using static ValreRex.Xml.Dialects.F5595.LabelTables;
+using ValreRex.Xml.Dialects.File_ServiceinstancetoportprototypemappingServiceinstanceref;
+using static ValreRex.Xml.Dialects.File_ServiceinstancetoportprototypemappingServiceinstanceref.LabelTables;
 namespace ValreRex.ASLL
 {
 	using Xml = ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F400;
+using ValreRex.Xml.Dialects.File_SimpleTypes_ANY_AREA;
 using System;
 using System.Xml;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4988;
+using ValreRex.Xml.Dialects.File_SimpleTypes_CRYPTO_CS;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 // using c = ValreRex.Xml.Helper.XmlHelper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3898;
+using ValreRex.Xml.Dialects.File_SimpleTypes_ECUC_ENVIRONMENT;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

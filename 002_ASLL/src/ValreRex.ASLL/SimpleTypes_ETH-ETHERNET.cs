@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4556;
+using ValreRex.Xml.Dialects.File_SimpleTypes_ETH_ETHERNET;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4968;
+using ValreRex.Xml.Dialects.File_SimpleTypes_I_PSEC;
 namespace ValreRex.ASLL
 {
     public partial class I_PSEC_DPD_ACTION_ENUM : ARObjectBase

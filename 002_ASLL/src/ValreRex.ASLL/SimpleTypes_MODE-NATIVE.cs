@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F259;
+using ValreRex.Xml.Dialects.File_SimpleTypes_MODE_NATIVE;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5472;
+using ValreRex.Xml.Dialects.File_SimpleTypes_MULTI_LANGUAGE_PLAIN_TEXT_DATE;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using d.h;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F402;
+using ValreRex.Xml.Dialects.File_SimpleTypes_NV_ORIENT;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4245;
+using ValreRex.Xml.Dialects.File_SimpleTypes_SO_AD_SOFTWARE_PACKAGE;
 using ValreRex.ASLL;
 
 #nullable enable

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F403;
+using ValreRex.Xml.Dialects.File_SimpleTypes_SYNCHRONIZATION_TD_EVENT;
 namespace ValreRex.ASLL
 {
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F404;
+using ValreRex.Xml.Dialects.File_SimpleTypes_TD_EVENT_TERMINATION;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 using System;

@@ -1,5 +1,5 @@
 using XMLStreamScanner_512 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1851;
+using ValreRex.Xml.Dialects.File_SimpleTypes_TRANSFER_TRIGGER;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1631;
+using ValreRex.Xml.Dialects.File_Socket_Connection_IPduIdentifier;
 using ValreRex.Xml.Helper;
 
 

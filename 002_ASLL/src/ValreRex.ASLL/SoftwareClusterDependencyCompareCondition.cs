@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5080;
+using ValreRex.Xml.Dialects.File_SoftwareClusterDependencyCompareCondition;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5210;
+using ValreRex.Xml.Dialects.File_System_Memory_Usage;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3332;
+using ValreRex.Xml.Dialects.File_TABLE;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

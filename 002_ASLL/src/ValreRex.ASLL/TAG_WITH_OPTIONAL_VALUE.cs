@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2354;
+using ValreRex.Xml.Dialects.File_TAG_WITH_OPTIONAL_VALUE;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5194;
+using ValreRex.Xml.Dialects.File_TARGET_I_PDU_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2355;
+using ValreRex.Xml.Dialects.File_TARGET_I_PDU_REFTARGET_I_PDU_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5213;
+using ValreRex.Xml.Dialects.File_TBODY;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3732;
+using ValreRex.Xml.Dialects.File_TCP_IP_ICMPV_4_PROPS;
 using ValreRex.Xml.Helper;
 
 #pragma warning disable 0169

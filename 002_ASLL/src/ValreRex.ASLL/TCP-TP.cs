@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1648;
+using ValreRex.Xml.Dialects.File_TCP_TP;
 #pragma warning disable
 using System;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2729;
+using ValreRex.Xml.Dialects.File_TCP_IP_ICMPV_6_PROPS;
 using static RuntimeSupport;
 using System.Runtime.CompilerServices;
 using System.Text;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1649;
+using ValreRex.Xml.Dialects.File_TCP_OPTION_FILTER_LIST;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

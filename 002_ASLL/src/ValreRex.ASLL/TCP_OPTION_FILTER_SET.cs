@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1779;
+using ValreRex.Xml.Dialects.File_TCP_OPTION_FILTER_SET;
 using System;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F659;
+using ValreRex.Xml.Dialects.File_TCP_OPTION_FILTER_SETTCP_OPTION_FILTER_LISTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2641;
+using ValreRex.Xml.Dialects.File_TCP_PROPS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

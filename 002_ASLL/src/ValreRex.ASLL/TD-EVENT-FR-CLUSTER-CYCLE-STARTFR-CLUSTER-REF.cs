@@ -1,6 +1,6 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1824;
-using static ValreRex.Xml.Dialects.F1824.LabelTables;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF;
+using static ValreRex.Xml.Dialects.File_TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF.LabelTables;
 using System.Xml;
 using static global::Native.XmlStreamScanner;
 using System.Diagnostics.CodeAnalysis;

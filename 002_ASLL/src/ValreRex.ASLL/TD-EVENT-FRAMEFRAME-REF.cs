@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3942;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAMEFRAME_REF;
 namespace ValreRex.ASLL;
 
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3943;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAMEPHYSICAL_CHANNEL_REF;
 namespace ValreRex.ASLL;
 
 using System;

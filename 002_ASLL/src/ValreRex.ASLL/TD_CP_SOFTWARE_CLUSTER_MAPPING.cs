@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4990;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_MAPPING;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2819;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_MAPPINGPROVIDER_REF;
 using ValreRex.Xml.Helper;
 using s = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F302;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_MAPPINGREQUESTOR_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

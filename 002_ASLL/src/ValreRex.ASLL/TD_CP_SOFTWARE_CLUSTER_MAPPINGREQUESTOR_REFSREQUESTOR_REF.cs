@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F303;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_MAPPINGREQUESTOR_REFSREQUESTOR_REF;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2820;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using s = global::Native.XmlStreamScanner;

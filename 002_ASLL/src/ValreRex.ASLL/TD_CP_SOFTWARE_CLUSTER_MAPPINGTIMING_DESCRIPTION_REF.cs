@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3734;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_MAPPINGTIMING_DESCRIPTION_REF;
 using System;
 using System.Diagnostics.Contracts;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,5 @@
 using XmlLite = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1933;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_MAPPING_SETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1650;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPING;
 namespace ValreRex.ASLL
 {
     public partial class TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPING : ARIdentifiable

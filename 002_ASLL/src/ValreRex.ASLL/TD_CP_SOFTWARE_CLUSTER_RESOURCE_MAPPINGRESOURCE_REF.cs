@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1942;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGRESOURCE_REF;
 using System;
 
 namespace ValreRex.ASLL

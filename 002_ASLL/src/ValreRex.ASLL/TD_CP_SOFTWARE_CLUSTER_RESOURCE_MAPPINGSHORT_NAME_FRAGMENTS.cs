@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1943;
+using ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1651;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_INTERNAL_BEHAVIOR;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5048;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1652;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODE_DECLARATION;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4877;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF;
 namespace ValreRex.ASLL
 {
 	public partial class TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF:ARRefBase

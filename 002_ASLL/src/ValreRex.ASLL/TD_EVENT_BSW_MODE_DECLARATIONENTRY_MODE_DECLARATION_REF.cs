@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3735;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

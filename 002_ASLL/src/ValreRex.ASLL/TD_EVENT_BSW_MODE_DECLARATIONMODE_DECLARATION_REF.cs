@@ -1,5 +1,5 @@
 using XmlObjScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4522;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODE_DECLARATIONMODE_DECLARATION_REF;
 using System.Dynamic;
 using ValreRex.Xml.Helper;
 

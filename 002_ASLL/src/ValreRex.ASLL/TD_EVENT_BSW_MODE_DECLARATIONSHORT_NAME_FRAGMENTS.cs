@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4878;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

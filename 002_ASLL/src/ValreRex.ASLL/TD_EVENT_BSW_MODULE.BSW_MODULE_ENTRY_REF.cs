@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F270;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODULE_BSW_MODULE_ENTRY_REF;
 using System;
 using ValreRex.Xml.Helper;
 

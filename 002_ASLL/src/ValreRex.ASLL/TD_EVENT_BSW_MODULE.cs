@@ -1,5 +1,5 @@
 using UnsafeXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3354;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODULE;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlFeedProc = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3866;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODULEBSW_MODULE_DESCRIPTION_REF;
 namespace ValreRex.ASLL
 {
 #pragma warning disable CS1591

@@ -1,5 +1,5 @@
 using XmlFeedProc = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3867;
+using ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODULESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 #pragma warning disable CS1591

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F705;
+using ValreRex.Xml.Dialects.File_TD_EVENT_COMPLEX;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1207;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAME;
 using System;
 using ValreRex.Xml.Helper;
 

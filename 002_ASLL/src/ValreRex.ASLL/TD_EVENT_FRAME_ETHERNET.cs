@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1654;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAME_ETHERNET;
 using System;
 using ValreRex.Xml.Helper;
 

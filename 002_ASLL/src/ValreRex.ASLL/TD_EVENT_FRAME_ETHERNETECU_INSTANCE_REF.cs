@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3159;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAME_ETHERNETECU_INSTANCE_REF;
 using ValreRex.Xml.Helper;
 
 

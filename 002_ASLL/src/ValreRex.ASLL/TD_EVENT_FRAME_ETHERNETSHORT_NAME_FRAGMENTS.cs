@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3158;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAME_ETHERNETSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Text;
 using ValreRex.Xml.Helper;

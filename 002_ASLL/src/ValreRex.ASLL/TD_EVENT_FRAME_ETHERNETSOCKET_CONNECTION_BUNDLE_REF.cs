@@ -1,5 +1,5 @@
 using XmlCursor = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5195;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF;
 using System;
 using System.Linq;
 using System.Xml.Serialization;

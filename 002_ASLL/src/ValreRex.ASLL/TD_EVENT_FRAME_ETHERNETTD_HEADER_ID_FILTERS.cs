@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4464;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAME_ETHERNETTD_HEADER_ID_FILTERS;
 namespace ValreRex.ASLL {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4466;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFS;
 namespace ValreRex.ASLL {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;

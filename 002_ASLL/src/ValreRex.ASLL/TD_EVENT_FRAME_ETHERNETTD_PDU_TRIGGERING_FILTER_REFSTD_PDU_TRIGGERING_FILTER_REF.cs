@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4465;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FRAME_ETHERNETTD_PDU_TRIGGERING_FILTER_REFSTD_PDU_TRIGGERING_FILTER_REF;
 namespace ValreRex.ASLL {
 	using ValreRex.Xml.Helper;
 

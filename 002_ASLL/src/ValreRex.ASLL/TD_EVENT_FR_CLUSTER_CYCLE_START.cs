@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3993;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FR_CLUSTER_CYCLE_START;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScannerReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4941;
+using ValreRex.Xml.Dialects.File_TD_EVENT_FR_CLUSTER_CYCLE_STARTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

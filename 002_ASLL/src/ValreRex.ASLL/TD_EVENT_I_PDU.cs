@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F601;
+using ValreRex.Xml.Dialects.File_TD_EVENT_I_PDU;
 using System.Diagnostics;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5439;
+using ValreRex.Xml.Dialects.File_TD_EVENT_I_PDUECU_INSTANCE_REF;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3415;
+using ValreRex.Xml.Dialects.File_TD_EVENT_I_PDUPHYSICAL_CHANNEL_REF;
 // ******************************************************************************
 // * Code was automatically created with ASLL version 49.
 // * Upgrades with newer ASLL versions or with editions of
@@ -7,7 +7,7 @@ using ValreRex.Xml.Dialects.F3415;
 
 #pragma warning disable 162, 219, 414
 
-using c = ValreRex.Xml.Dialects.F3415.Const;
+using c = ValreRex.Xml.Dialects.File_TD_EVENT_I_PDUPHYSICAL_CHANNEL_REF.Const;
 using d.h;
 
 

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5131;
+using ValreRex.Xml.Dialects.File_TD_EVENT_I_SIGNAL;
 using System;
 
 using ValreRex.Xml.Helper;

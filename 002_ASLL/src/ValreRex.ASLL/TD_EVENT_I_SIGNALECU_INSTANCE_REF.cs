@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1658;
+using ValreRex.Xml.Dialects.File_TD_EVENT_I_SIGNALECU_INSTANCE_REF;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3737;
+using ValreRex.Xml.Dialects.File_TD_EVENT_I_SIGNALI_SIGNAL_REF;
 using System.Xml.Serialization;
 
 using System.Xml.Schema;

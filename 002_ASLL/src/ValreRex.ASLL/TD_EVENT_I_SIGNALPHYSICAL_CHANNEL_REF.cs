@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3738;
+using ValreRex.Xml.Dialects.File_TD_EVENT_I_SIGNALPHYSICAL_CHANNEL_REF;
 using System.Xml.Serialization;
 
 using System.Xml.Schema;

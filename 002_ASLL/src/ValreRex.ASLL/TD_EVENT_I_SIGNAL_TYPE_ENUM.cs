@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1660;
+using ValreRex.Xml.Dialects.File_TD_EVENT_I_SIGNAL_TYPE_ENUM;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
 namespace ValreRex.ASLL

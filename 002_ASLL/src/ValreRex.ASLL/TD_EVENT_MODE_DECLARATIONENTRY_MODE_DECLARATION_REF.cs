@@ -1,5 +1,5 @@
 using XmlScanObject = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F188;
+using ValreRex.Xml.Dialects.File_TD_EVENT_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF;
 namespace ValreRex.ASLL
 {
     using System;

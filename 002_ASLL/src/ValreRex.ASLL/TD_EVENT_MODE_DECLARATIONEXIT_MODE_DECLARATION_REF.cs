@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5164;
+using ValreRex.Xml.Dialects.File_TD_EVENT_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanObject = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F189;
+using ValreRex.Xml.Dialects.File_TD_EVENT_MODE_DECLARATIONPORT_REF;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5350;
+using ValreRex.Xml.Dialects.File_TD_EVENT_MODE_DECLARATIONSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public class TD_EVENT_MODE_DECLARATIONSHORT_NAME_FRAGMENTS {

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3739;
+using ValreRex.Xml.Dialects.File_TD_EVENT_MODE_DECLARATION_TYPE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

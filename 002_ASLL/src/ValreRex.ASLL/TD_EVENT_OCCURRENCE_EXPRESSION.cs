@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3698;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSION;
 using System.Xml;
 
 namespace ValreRex.ASLL

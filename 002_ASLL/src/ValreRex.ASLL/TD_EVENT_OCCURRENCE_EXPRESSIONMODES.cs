@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4853;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSIONMODES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4854;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSIONVARIABLES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

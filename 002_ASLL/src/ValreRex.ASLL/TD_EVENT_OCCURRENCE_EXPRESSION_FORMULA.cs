@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F536;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSION_FORMULA;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 namespace ValreRex.ASLL{public class TD_EVENT_OCCURRENCE_EXPRESSION_FORMULA:ARObjectBase{

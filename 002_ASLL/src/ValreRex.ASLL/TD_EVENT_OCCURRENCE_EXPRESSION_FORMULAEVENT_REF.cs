@@ -1,6 +1,6 @@
 using XmlDeserializeHandler = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4889;
-using static ValreRex.Xml.Dialects.F4889.LabelTables;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF;
+using static ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF.LabelTables;
 using System;
 using System.IO;
 using System.Text;

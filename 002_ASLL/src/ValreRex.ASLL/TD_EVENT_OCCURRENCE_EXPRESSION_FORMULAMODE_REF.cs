@@ -1,5 +1,5 @@
 using XmlDeserializeHandler = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4890;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAMODE_REF;
 using System;
 using System.IO;
 using System.Text;

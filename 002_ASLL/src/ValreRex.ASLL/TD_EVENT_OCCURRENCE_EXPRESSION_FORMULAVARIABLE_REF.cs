@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2087;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAVARIABLE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

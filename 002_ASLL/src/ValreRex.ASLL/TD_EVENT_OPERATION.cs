@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4842;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OPERATION;
 namespace ValreRex.ASLL {
 	public partial class TD_EVENT_OPERATION : ARIdentifiable {
 		#region Declarations

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4665;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OPERATIONOPERATION_REF;
 using System.Xml;
 using System.Xml.Serialization;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5375;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OPERATIONPORT_PROTOTYPE_BLUEPRINT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3740;
+using ValreRex.Xml.Dialects.File_TD_EVENT_OPERATION_TYPE_ENUM;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using ScanIterator = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1661;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_DISCOVERY;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

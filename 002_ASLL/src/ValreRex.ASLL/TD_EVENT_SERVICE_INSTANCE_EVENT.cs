@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2038;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_EVENT;
 #region
 
 using System;

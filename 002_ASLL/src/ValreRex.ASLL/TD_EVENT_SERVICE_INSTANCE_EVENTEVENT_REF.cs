@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2606;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_EVENTEVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

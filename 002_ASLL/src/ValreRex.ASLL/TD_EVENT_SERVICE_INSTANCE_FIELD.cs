@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3681;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_FIELD;
 namespace ValreRex.ASLL
 {
     using XmlScanException = ValreRex.Xml.Helper.XmlScanException;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1784;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_FIELDFIELD_REF;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml;

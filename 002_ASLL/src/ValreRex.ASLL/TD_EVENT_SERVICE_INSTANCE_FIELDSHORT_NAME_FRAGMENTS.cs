@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5588;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_FIELDSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL 
 {
 	/// <summary>

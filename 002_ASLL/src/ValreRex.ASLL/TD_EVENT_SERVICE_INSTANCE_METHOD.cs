@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2595;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_METHOD;
 using System;
 
 using ValreRex;

@@ -1,5 +1,5 @@
 using XmlFastScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5006;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_METHODMETHOD_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {
 public partial class TD_EVENT_SERVICE_INSTANCE_METHODMETHOD_REF : ARRefBase {

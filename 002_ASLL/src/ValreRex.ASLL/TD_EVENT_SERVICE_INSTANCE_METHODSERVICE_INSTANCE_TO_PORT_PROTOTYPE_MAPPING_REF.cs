@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4895;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF;
 using System.Text;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4896;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_METHODSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3479;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SWC_INTERNAL_BEHAVIORRUNNABLE_REF;
 using System; 
 using ValreRex.Xml.Helper; 
 

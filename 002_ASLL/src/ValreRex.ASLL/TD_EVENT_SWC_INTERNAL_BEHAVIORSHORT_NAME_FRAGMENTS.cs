@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3480;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS;
 using System; 
 using System.Collections.Generic; 
 using ValreRex.Xml.Helper; 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4997;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SWC_INTERNAL_BEHAVIORVARIABLE_ACCESS_REF;
 using System.Text;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2180;
+using ValreRex.Xml.Dialects.File_TD_EVENT_SWC_INTERNAL_BEHAVIOR_REFERENCE_Op;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanEx = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2034;
+using ValreRex.Xml.Dialects.File_TD_EVENT_TRIGGER;
 using ValreRex.Xml.Helper;
 using d.h;
 namespace ValreRex.ASLL {

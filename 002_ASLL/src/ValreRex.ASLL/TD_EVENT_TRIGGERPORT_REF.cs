@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2576;
+using ValreRex.Xml.Dialects.File_TD_EVENT_TRIGGERPORT_REF;
 using System;
 using System.ComponentModel;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3166;
+using ValreRex.Xml.Dialects.File_TD_EVENT_TRIGGERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

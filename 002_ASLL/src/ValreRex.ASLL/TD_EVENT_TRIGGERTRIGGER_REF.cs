@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2577;
+using ValreRex.Xml.Dialects.File_TD_EVENT_TRIGGERTRIGGER_REF;
 using System;
 using System.ComponentModel;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5158;
+using ValreRex.Xml.Dialects.File_TD_EVENT_TT_CAN_CYCLE_START;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

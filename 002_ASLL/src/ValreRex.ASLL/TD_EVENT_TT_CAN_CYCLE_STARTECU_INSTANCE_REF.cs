@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4841;
-using static ValreRex.Xml.Dialects.F4841.LabelTables;
+using ValreRex.Xml.Dialects.File_TD_EVENT_TT_CAN_CYCLE_STARTECU_INSTANCE_REF;
+using static ValreRex.Xml.Dialects.File_TD_EVENT_TT_CAN_CYCLE_STARTECU_INSTANCE_REF.LabelTables;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

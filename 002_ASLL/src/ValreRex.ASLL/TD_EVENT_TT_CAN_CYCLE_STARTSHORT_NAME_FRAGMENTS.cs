@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4840;
+using ValreRex.Xml.Dialects.File_TD_EVENT_TT_CAN_CYCLE_STARTSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

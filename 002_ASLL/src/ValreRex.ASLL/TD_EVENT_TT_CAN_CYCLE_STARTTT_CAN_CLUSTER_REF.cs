@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1993;
+using ValreRex.Xml.Dialects.File_TD_EVENT_TT_CAN_CYCLE_STARTTT_CAN_CLUSTER_REF;
 using System;
 using System.IO;
 using System.Xml;

@@ -1,5 +1,5 @@
 using CXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1662;
+using ValreRex.Xml.Dialects.File_TD_EVENT_VARIABLE_DATA_PROTOTYPE;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;

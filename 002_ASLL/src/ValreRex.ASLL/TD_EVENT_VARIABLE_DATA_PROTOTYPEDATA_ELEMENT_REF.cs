@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4547;
+using ValreRex.Xml.Dialects.File_TD_EVENT_VARIABLE_DATA_PROTOTYPEDATA_ELEMENT_REF;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

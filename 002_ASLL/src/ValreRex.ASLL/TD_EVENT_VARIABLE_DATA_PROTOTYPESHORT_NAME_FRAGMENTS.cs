@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4540;
+using ValreRex.Xml.Dialects.File_TD_EVENT_VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5248;
+using ValreRex.Xml.Dialects.File_TD_EVENT_VFB_REFERENCE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2025;
+using ValreRex.Xml.Dialects.File_TD_EVENT_VFB_REFERENCEREFERENCED_TD_EVENT_VFB_REF;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.TdEventVfbReferenceScanBuffer;
 

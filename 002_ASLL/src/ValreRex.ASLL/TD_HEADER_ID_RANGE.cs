@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3611;
+using ValreRex.Xml.Dialects.File_TD_HEADER_ID_RANGE;
 using ValreRex.Xml.Helper;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F540;
+using ValreRex.Xml.Dialects.File_TEXTUAL_CONDITION;
 using System;
 using System.Linq;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1663;
+using ValreRex.Xml.Dialects.File_TEXT_TABLE_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

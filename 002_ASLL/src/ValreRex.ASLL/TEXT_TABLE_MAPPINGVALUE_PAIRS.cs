@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3612;
+using ValreRex.Xml.Dialects.File_TEXT_TABLE_MAPPINGVALUE_PAIRS;
 using ValreRex.Xml.Helper;
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1664;
+using ValreRex.Xml.Dialects.File_TEXT_TABLE_VALUE_PAIR;
 using System;
 using ValreRex.Xml.Helper;
 

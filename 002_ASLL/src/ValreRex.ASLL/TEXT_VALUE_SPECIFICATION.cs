@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1665;
+using ValreRex.Xml.Dialects.File_TEXT_VALUE_SPECIFICATION;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4174;
+using ValreRex.Xml.Dialects.File_TGROUP_ScanFromXml;
 #pragma warning restore 1591
 
 namespace ValreRex.ASLL

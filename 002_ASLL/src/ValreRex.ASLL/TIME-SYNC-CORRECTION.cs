@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F420;
+using ValreRex.Xml.Dialects.File_TIME_SYNC_CORRECTION;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3015;
+using ValreRex.Xml.Dialects.File_TIME_SYNC_MODULE_INSTANTIATION;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4708;
+using ValreRex.Xml.Dialects.File_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGPROCESS_REF_POCO;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4709;
+using ValreRex.Xml.Dialects.File_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGShort_name_Fragments_POCO;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F28;
+using ValreRex.Xml.Dialects.File_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF;
 using System;
 
 namespace ValreRex.ASLL

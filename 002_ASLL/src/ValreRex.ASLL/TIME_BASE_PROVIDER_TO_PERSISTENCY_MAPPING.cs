@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F734;
+using ValreRex.Xml.Dialects.File_TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPING;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.__ne1bf3cb5cc3d292e69c859c8;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3702;
+using ValreRex.Xml.Dialects.File_TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGPERSISTENCY_DEPLOYMENT_ELEMENT_REF;
 using ValreRex.Xml.Helper;
 
 using d.h;

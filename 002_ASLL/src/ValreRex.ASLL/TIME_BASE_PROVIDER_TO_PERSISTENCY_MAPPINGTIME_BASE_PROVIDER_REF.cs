@@ -1,5 +1,5 @@
 using XmlScanBuf = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3748;
+using ValreRex.Xml.Dialects.File_TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF;
 using System;
 using ValreRex.Xml.Helper;
 using System.Xml;

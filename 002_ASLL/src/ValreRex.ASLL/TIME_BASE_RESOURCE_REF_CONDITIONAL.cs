@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3749;
+using ValreRex.Xml.Dialects.File_TIME_BASE_RESOURCE_REF_CONDITIONAL;
 using System;
 using System.Diagnostics;
 

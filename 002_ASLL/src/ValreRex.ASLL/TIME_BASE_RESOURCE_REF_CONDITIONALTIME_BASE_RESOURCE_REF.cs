@@ -1,5 +1,5 @@
-using ValreRex.Xml.Dialects.F3750;
-using static ValreRex.Xml.Dialects.F3750.LabelTables;
+using ValreRex.Xml.Dialects.File_TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF;
+using static ValreRex.Xml.Dialects.File_TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF.LabelTables;
 using System;
 
 namespace ValreRex.ASLL

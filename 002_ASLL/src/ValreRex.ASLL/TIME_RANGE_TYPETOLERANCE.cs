@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F203;
+using ValreRex.Xml.Dialects.File_TIME_RANGE_TYPETOLERANCE;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

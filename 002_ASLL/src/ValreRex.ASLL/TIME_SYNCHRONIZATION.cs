@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F205;
+using ValreRex.Xml.Dialects.File_TIME_SYNCHRONIZATION;
 namespace ValreRex.ASLL
 {
 	public partial class TIME_SYNCHRONIZATION : ARObjectBase

@@ -1,5 +1,5 @@
 using ScannerCpp = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F163;
+using ValreRex.Xml.Dialects.File_TIME_SYNC_CLIENT_CONFIGURATION;
 using System.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1752;
+using ValreRex.Xml.Dialects.File_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING;
 namespace ValreRex.ASLL {
     using System;
     using d.h;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4216;
+using ValreRex.Xml.Dialects.File_TIME_SYNC_SERVER_CONFIGURATION;
 namespace ValreRex.ASLL {
     /// <summary>  TIME-SYNC-SERVER-CONFIGURATION  </summary>
     /// <description>

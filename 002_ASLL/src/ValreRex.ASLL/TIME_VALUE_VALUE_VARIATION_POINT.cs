@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2277;
+using ValreRex.Xml.Dialects.File_TIME_VALUE_VALUE_VARIATION_POINT;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
     #pragma warning disable 169

@@ -1,5 +1,5 @@
 using ARXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1910;
+using ValreRex.Xml.Dialects.File_TIMING_CONDITION_FORMULA_Scanner;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3751;
+using ValreRex.Xml.Dialects.File_TIMING_DESCRIPTION_EVENT_CHAIN;
 using System;
 using ValreRex.Xml.Helper;
 

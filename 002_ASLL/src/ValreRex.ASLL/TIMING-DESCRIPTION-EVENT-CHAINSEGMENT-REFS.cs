@@ -1,5 +1,5 @@
 using xmldocument2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3752;
+using ValreRex.Xml.Dialects.File_TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlTokenScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5290;
+using ValreRex.Xml.Dialects.File_TIMING_MODE_INSTANCE_MODE_INSTANCE;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

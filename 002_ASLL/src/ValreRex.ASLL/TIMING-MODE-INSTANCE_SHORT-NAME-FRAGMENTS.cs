@@ -1,5 +1,5 @@
 using XmlTokenScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5291;
+using ValreRex.Xml.Dialects.File_TIMING_MODE_INSTANCE_SHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3753;
+using ValreRex.Xml.Dialects.File_TIMING_CONDITION_FORMULATIMING_ARGUMENT_REF;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 

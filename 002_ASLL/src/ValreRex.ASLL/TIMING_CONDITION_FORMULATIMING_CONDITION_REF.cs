@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3754;
+using ValreRex.Xml.Dialects.File_TIMING_CONDITION_FORMULATIMING_CONDITION_REF;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 

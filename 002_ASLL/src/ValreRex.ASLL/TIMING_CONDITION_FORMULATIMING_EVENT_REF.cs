@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1723;
+using ValreRex.Xml.Dialects.File_TIMING_CONDITION_FORMULATIMING_EVENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

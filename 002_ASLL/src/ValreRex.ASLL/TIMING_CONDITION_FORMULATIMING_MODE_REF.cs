@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1724;
+using ValreRex.Xml.Dialects.File_TIMING_CONDITION_FORMULATIMING_MODE_REF;
 using System.Text;
 using ValreRex.Xml.Helper;
 

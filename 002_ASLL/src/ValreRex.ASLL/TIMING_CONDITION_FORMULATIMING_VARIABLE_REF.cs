@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1666;
+using ValreRex.Xml.Dialects.File_TIMING_CONDITION_FORMULATIMING_VARIABLE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F865;
+using ValreRex.Xml.Dialects.File_TIMING_DESCRIPTION_EVENT_CHAINRESPONSE_REF;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F864;
+using ValreRex.Xml.Dialects.File_TIMING_DESCRIPTION_EVENT_CHAINSEGMENT_REFSSEGMENT_REF;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml;

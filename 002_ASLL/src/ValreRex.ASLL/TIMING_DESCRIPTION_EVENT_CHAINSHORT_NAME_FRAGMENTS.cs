@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3026;
+using ValreRex.Xml.Dialects.File_TIMING_DESCRIPTION_EVENT_CHAINSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
 	using System.Collections.Generic;
 	using ValreRex.Xml.Helper;

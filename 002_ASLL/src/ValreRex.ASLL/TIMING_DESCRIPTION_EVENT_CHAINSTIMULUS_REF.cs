@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3027;
+using ValreRex.Xml.Dialects.File_TIMING_DESCRIPTION_EVENT_CHAINSTIMULUS_REF;
 namespace ValreRex.ASLL {
 	using System;
 	using System.Diagnostics.CodeAnalysis;

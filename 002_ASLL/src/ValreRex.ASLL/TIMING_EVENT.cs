@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4323;
+using ValreRex.Xml.Dialects.File_TIMING_EVENT;
 namespace ValreRex.ASLL
 {
 	using ValreRex.Xml.Helper;

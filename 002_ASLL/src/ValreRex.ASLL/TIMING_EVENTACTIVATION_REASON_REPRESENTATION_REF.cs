@@ -1,5 +1,5 @@
 using XmlString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2510;
+using ValreRex.Xml.Dialects.File_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

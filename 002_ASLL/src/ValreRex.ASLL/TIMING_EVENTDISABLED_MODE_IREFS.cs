@@ -1,5 +1,5 @@
 using XmlString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2511;
+using ValreRex.Xml.Dialects.File_TIMING_EVENTDISABLED_MODE_IREFS;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

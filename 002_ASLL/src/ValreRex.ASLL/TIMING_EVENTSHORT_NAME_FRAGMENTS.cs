@@ -1,5 +1,5 @@
 using XmlString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2509;
+using ValreRex.Xml.Dialects.File_TIMING_EVENTSHORT_NAME_FRAGMENTS;
 #pragma warning disable 1591
 
 namespace ValreRex.ASLL

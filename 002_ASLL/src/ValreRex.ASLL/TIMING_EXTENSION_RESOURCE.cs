@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5336;
+using ValreRex.Xml.Dialects.File_TIMING_EXTENSION_RESOURCE;
 using System;
 using ValreRex.Xml.Helper;
 using ScanClass = global::Native.XmlStreamScanner;

@@ -1,5 +1,5 @@
 using ScanXML = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F393;
+using ValreRex.Xml.Dialects.File_TIMING_EXTENSION_RESOURCESHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 

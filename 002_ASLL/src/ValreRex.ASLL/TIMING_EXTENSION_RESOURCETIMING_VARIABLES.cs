@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4719;
+using ValreRex.Xml.Dialects.File_TIMING_EXTENSION_RESOURCETIMING_VARIABLES;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5356;
+using ValreRex.Xml.Dialects.File_TIMING_MODE_INSTANCE;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

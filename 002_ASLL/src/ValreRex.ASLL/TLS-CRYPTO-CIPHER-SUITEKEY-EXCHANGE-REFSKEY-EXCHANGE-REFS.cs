@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2548;
+using ValreRex.Xml.Dialects.File_TLS_CRYPTO_CIPHER_SUITEKEY_EXCHANGE_REFSKEY_EXCHANGE_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3301;
+using ValreRex.Xml.Dialects.File_TLS_IAM_REMOTE_SUBJECTACCEPTED_CRYPTO_CIPHER_SUITE_WITH_PSK_REFSHelper;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4508;
+using ValreRex.Xml.Dialects.File_TLS_CRYPTO_CIPHER_SUITE;
 namespace ValreRex.ASLL;
 
 using System;

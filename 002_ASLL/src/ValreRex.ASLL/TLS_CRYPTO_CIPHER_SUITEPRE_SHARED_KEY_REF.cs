@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1668;
+using ValreRex.Xml.Dialects.File_TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF;
 #pragma warning disable 1591
 #pragma warning disable 414
 

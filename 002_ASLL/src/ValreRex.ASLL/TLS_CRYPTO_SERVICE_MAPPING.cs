@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5095;
+using ValreRex.Xml.Dialects.File_TLS_CRYPTO_SERVICE_MAPPING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2624;
+using ValreRex.Xml.Dialects.File_TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

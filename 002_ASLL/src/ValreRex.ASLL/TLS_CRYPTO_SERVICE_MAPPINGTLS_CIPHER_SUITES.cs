@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1667;
+using ValreRex.Xml.Dialects.File_TLS_CRYPTO_SERVICE_MAPPINGTLS_CIPHER_SUITES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

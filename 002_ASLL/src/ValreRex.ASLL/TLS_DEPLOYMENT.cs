@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2619;
+using ValreRex.Xml.Dialects.File_TLS_DEPLOYMENT;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3755;
+using ValreRex.Xml.Dialects.File_TLS_IAM_REMOTE_SUBJECT;
 using System;
 
 namespace ValreRex.ASLL

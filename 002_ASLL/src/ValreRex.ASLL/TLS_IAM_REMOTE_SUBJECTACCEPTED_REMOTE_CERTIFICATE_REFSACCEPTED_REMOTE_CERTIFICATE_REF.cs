@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3302;
+using ValreRex.Xml.Dialects.File_TLS_IAM_REMOTE_SUBJECTACCEPTED_REMOTE_CERTIFICATE_REFSACCEPTED_REMOTE_CERTIFICATE_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlOrderedScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3303;
+using ValreRex.Xml.Dialects.File_TLS_JOB_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

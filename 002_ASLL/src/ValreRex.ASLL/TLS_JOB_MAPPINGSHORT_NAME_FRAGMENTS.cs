@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5674;
+using ValreRex.Xml.Dialects.File_TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

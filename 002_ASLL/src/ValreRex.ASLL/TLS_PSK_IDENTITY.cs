@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4467;
+using ValreRex.Xml.Dialects.File_TLS_PSK_IDENTITY;
 using Formatting = System.Xml.Formatting;
 using System.Runtime.CompilerServices;
 using System.Xml;

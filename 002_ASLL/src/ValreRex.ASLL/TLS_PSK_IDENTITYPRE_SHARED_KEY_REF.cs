@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4468;
+using ValreRex.Xml.Dialects.File_TLS_PSK_IDENTITYPRE_SHARED_KEY_REF;
 using Formatting = System.Xml.Formatting;
 using System.Runtime.CompilerServices;
 using System.Xml;

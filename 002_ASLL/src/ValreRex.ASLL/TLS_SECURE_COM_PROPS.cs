@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2048;
+using ValreRex.Xml.Dialects.File_TLS_SECURE_COM_PROPS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL;

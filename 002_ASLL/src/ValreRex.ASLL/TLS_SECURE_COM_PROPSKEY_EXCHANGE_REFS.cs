@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2599;
+using ValreRex.Xml.Dialects.File_TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2598;
+using ValreRex.Xml.Dialects.File_TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFSKEY_EXCHANGE_REF;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

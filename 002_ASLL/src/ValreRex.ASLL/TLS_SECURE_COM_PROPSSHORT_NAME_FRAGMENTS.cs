@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2597;
+using ValreRex.Xml.Dialects.File_TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using PreOsiXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2549;
+using ValreRex.Xml.Dialects.File_TLS_SECURE_COM_PROPSTLS_CIPHER_SUITES;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2519;
+using ValreRex.Xml.Dialects.File_TLV_DATA_ID_DEFINITIONTLV_ARGUMENT_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3684;
+using ValreRex.Xml.Dialects.File_TLV_DATA_ID_DEFINITION;
 namespace ValreRex.ASLL
 {
     public partial class TLV_DATA_ID_DEFINITION : ARObjectBase

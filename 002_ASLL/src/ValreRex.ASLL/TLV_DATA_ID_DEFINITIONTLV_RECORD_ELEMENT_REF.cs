@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F428;
+using ValreRex.Xml.Dialects.File_TLV_DATA_ID_DEFINITIONTLV_RECORD_ELEMENT_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

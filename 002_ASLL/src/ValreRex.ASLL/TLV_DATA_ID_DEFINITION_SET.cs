@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1669;
+using ValreRex.Xml.Dialects.File_TLV_DATA_ID_DEFINITION_SET;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using Reader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3306;
+using ValreRex.Xml.Dialects.File_TLV_DATA_ID_DEFINITION_SETSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,5 +1,5 @@
 using Reader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3305;
+using ValreRex.Xml.Dialects.File_TLV_DATA_ID_DEFINITION_SETTLV_DATA_ID_DEFINITIONS;
 namespace ValreRex.ASLL
 {
 	using System;

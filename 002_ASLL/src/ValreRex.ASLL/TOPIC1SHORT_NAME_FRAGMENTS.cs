@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1857;
+using ValreRex.Xml.Dialects.File_TOPIC1SHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

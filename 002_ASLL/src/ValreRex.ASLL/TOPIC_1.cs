@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4812;
+using ValreRex.Xml.Dialects.File_TOPIC_1;
 using System;
 using System.Collections.Generic;
 using System.Xml;

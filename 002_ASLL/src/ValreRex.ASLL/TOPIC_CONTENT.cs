@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4640;
+using ValreRex.Xml.Dialects.File_TOPIC_CONTENT;
 #pragma warning disable 1591
 using System;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1670;
+using ValreRex.Xml.Dialects.File_TOPIC_CONTENT_OR_MSR_QUERY;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;

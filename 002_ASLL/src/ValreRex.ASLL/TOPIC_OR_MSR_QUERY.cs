@@ -1,5 +1,5 @@
 using Reader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F394;
+using ValreRex.Xml.Dialects.File_TOPIC_OR_MSR_QUERY;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3860;
+using ValreRex.Xml.Dialects.File_TP_ADDRESS_Generated;
 using System;
 using System.IO;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5469;
+using ValreRex.Xml.Dialects.File_TP_CONNECTION_IDENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

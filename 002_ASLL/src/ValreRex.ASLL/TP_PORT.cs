@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4175;
+using ValreRex.Xml.Dialects.File_TP_PORT;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using Xh_Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1672;
+using ValreRex.Xml.Dialects.File_TRACEABLE_TABLE;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
 using ValreRex.Xml.Helper;

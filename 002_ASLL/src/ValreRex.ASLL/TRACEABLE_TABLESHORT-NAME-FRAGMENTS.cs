@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4176;
+using ValreRex.Xml.Dialects.File_TRACEABLE_TABLESHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F548;
+using ValreRex.Xml.Dialects.File_TRACEABLE_TABLETRACE_REFSTRACE_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

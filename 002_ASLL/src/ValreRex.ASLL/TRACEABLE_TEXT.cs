@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1673;
+using ValreRex.Xml.Dialects.File_TRACEABLE_TEXT;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2555;
+using ValreRex.Xml.Dialects.File_TRACEABLE_TEXTTRACE_REFS;
 using System;
 using System.Collections.Generic;
 using ValreRex;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2556;
+using ValreRex.Xml.Dialects.File_TRACEABLE_TEXTTRACE_REFSTRACE_REF;
 using System;
 using ValreRex;
 using ValreRex.Xml;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F524;
+using ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_SET;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using AXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4177;
+using ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTRANSFORMATION_PROPS_REF;
 using ValreRex.Toolbox;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using Reader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2173;
+using ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

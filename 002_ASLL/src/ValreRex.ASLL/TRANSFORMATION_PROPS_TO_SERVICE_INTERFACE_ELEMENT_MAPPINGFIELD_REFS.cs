@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4494;
+using ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFS;
 using System.Collections.Generic;
 using System.Diagnostics;
 

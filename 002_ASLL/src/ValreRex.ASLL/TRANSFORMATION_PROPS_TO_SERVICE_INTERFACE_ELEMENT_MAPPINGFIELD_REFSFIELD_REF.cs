@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4503;
+using ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGFIELD_REFSFIELD_REF;
 using System.Diagnostics;
 
 namespace ValreRex.ASLL

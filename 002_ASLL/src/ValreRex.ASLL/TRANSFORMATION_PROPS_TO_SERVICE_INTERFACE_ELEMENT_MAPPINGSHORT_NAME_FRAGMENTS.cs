@@ -1,5 +1,5 @@
 using Reader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2174;
+using ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

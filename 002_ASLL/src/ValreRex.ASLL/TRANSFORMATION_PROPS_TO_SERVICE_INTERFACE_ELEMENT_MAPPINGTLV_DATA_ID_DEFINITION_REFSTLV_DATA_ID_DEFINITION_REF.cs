@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5312;
+using ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTLV_DATA_ID_DEFINITION_REFSTLV_DATA_ID_DEFINITION_REF;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using TransportStringExtentLexer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4828;
+using ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPING_SETSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

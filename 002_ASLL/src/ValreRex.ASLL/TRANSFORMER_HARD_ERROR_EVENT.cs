@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4562;
+using ValreRex.Xml.Dialects.File_TRANSFORMER_HARD_ERROR_EVENT;
 namespace ValreRex.ASLL{
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2026;
+using ValreRex.Xml.Dialects.File_TRANSFORMER_HARD_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2027;
+using ValreRex.Xml.Dialects.File_TRANSFORMER_HARD_ERROR_EVENTDISABLED_MODE_IREFS;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

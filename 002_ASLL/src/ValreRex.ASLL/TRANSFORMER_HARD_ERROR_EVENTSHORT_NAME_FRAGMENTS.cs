@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2028;
+using ValreRex.Xml.Dialects.File_TRANSFORMER_HARD_ERROR_EVENTSHORT_NAME_FRAGMENTS;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 

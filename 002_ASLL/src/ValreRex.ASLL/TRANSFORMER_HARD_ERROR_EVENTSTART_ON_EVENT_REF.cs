@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4178;
+using ValreRex.Xml.Dialects.File_TRANSFORMER_HARD_ERROR_EVENTSTART_ON_EVENT_REF;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5008;
+using ValreRex.Xml.Dialects.File_TRANSIENT_FAULT;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlSpanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2914;
+using ValreRex.Xml.Dialects.File_TRANSIENT_FAULTPOSSIBLE_ERROR_REACTIONS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

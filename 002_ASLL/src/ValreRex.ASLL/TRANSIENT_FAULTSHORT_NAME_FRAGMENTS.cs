@@ -1,5 +1,5 @@
 using XmlSpanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2915;
+using ValreRex.Xml.Dialects.File_TRANSIENT_FAULTSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1674;
+using ValreRex.Xml.Dialects.File_TRANSMISSION_MODE_CONDITION;
 using System.Xml;
 using ValreRex.Toolbox;
 namespace ValreRex.ASLL

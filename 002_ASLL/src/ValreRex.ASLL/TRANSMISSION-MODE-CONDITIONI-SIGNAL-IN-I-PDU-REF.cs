@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1675;
+using ValreRex.Xml.Dialects.File_TRANSMISSION_MODE_CONDITIONI_SIGNAL_IN_I_PDU_REF;
 using System.Xml;
 using ValreRex.Toolbox;
 namespace ValreRex.ASLL

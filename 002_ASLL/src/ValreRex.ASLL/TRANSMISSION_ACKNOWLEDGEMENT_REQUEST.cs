@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2570;
+using ValreRex.Xml.Dialects.File_TRANSMISSION_ACKNOWLEDGEMENT_REQUEST;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Schema;
 using ValreRex.Xml.Helper;

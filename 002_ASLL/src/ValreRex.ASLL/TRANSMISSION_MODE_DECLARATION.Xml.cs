@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3791;
+using ValreRex.Xml.Dialects.File_TRANSMISSION_MODE_DECLARATION_Xml;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4762;
+using ValreRex.Xml.Dialects.File_TRANSMISSION_MODE_DECLARATIONMODE_DRIVEN_TRUE_CONDITIONS;
 using System.Collections.Generic;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4763;
+using ValreRex.Xml.Dialects.File_TRANSMISSION_MODE_DECLARATIONTRANSMISSION_MODE_CONDITIONS;
 using System.Collections.Generic;
 
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3891;
+using ValreRex.Xml.Dialects.File_TRANSMISSION_MODE_TIMING;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

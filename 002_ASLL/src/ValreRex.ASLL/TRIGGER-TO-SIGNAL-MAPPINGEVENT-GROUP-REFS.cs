@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2017;
+using ValreRex.Xml.Dialects.File_TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFS;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters.Binary;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2018;
+using ValreRex.Xml.Dialects.File_TRIGGER_TO_SIGNAL_MAPPINGEVENT_GROUP_REFSEVENT_GROUP_REF;
 using System;
 using System.Runtime.Serialization.Formatters.Binary;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4469;
+using ValreRex.Xml.Dialects.File_TRIGGER_TO_SIGNAL_MAPPINGSYSTEM_SIGNAL_REF;
 
 using System;
 using System.Diagnostics;

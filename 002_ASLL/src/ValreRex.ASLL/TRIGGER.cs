@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2052;
+using ValreRex.Xml.Dialects.File_TRIGGER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

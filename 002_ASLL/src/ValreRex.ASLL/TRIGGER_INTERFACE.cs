@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5426;
+using ValreRex.Xml.Dialects.File_TRIGGER_INTERFACE;
 using System;
 using ValreRex.Xml.Helper;
 

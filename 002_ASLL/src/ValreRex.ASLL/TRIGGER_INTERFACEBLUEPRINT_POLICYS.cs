@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4267;
+using ValreRex.Xml.Dialects.File_TRIGGER_INTERFACEBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using System.Runtime;

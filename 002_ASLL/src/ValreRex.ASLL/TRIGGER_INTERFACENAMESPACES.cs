@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2807;
+using ValreRex.Xml.Dialects.File_TRIGGER_INTERFACENAMESPACES;
 using System;
 using System.Collections.Generic;
 using System.Reflection;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2808;
+using ValreRex.Xml.Dialects.File_TRIGGER_INTERFACETRIGGERS;
 using System;
 using System.Collections.Generic;
 using System.Reflection;

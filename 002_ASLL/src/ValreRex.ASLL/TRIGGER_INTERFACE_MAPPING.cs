@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4817;
+using ValreRex.Xml.Dialects.File_TRIGGER_INTERFACE_MAPPING;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3125;
+using ValreRex.Xml.Dialects.File_TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS;
 namespace ValreRex.ASLL
 {
         public class TRIGGER_INTERFACE_MAPPINGTRIGGER_MAPPINGS

@@ -1,5 +1,5 @@
 using AR_Xml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1676;
+using ValreRex.Xml.Dialects.File_TRIGGER_IN_SYSTEM_INSTANCE_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4815;
+using ValreRex.Xml.Dialects.File_TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

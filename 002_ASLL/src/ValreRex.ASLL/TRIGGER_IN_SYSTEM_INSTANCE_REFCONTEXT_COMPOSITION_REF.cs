@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4816;
+using ValreRex.Xml.Dialects.File_TRIGGER_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5377;
+using ValreRex.Xml.Dialects.File_TRIGGER_I_PDU_SEND_CONDITION;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5379;
+using ValreRex.Xml.Dialects.File_TRIGGER_I_PDU_SEND_CONDITIONMODE_DECLARATION_REFSMODE_DECLARATION_REF;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

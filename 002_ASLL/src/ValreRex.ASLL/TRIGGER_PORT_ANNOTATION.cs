@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4179;
+using ValreRex.Xml.Dialects.File_TRIGGER_PORT_ANNOTATION;
 using System;
 using ValreRex.Xml.Helper;
 

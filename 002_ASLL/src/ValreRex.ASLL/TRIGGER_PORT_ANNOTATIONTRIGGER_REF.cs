@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2778;
+using ValreRex.Xml.Dialects.File_TRIGGER_PORT_ANNOTATIONTRIGGER_REF;
 using System.Xml.Serialization;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

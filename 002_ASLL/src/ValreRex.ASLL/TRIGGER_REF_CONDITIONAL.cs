@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1677;
+using ValreRex.Xml.Dialects.File_TRIGGER_REF_CONDITIONAL;
 using System;
 using System.Xml;
 using System.CodeDom.Compiler;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1199;
+using ValreRex.Xml.Dialects.File_TRIGGER_TO_SIGNAL_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 

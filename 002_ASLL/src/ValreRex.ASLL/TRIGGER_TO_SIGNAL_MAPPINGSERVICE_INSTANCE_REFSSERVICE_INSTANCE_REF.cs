@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F262;
+using ValreRex.Xml.Dialects.File_TRIGGER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF;
 
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2831;
+using ValreRex.Xml.Dialects.File_TRUSTED_PLATFORM_EXECUTABLE_LAUNCH_BEHAVIOR_ENUM;
 using ValreRex.Xml.Helper;
 #pragma warning disable 618, 1591
 

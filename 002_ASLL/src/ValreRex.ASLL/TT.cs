@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F308;
+using ValreRex.Xml.Dialects.File_TT;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F671;
+using ValreRex.Xml.Dialects.File_TTCAN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

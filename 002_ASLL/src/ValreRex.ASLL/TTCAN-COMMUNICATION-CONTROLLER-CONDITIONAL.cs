@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5321;
+using ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONTROLLER_CONDITIONAL;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4180;
+using ValreRex.Xml.Dialects.File_TTCAN_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFS2;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4182;
+using ValreRex.Xml.Dialects.File_TTCAN_PHYSICAL_CHANNELPDU_TRIGGERINGS2;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4101;
+using ValreRex.Xml.Dialects.File_TTCAN_ABSOLUTELY_SCHEDULED_TIMING;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 

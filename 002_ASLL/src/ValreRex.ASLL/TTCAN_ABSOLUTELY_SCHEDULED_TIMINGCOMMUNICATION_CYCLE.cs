@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4102;
+using ValreRex.Xml.Dialects.File_TTCAN_ABSOLUTELY_SCHEDULED_TIMINGCOMMUNICATION_CYCLE;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4293;
+using ValreRex.Xml.Dialects.File_TTCAN_CLUSTER;
 namespace ValreRex.ASLL {
     using System;
     using System.Xml.Schema;

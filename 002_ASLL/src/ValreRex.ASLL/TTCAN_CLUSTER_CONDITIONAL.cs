@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3787;
+using ValreRex.Xml.Dialects.File_TTCAN_CLUSTER_CONDITIONAL;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;

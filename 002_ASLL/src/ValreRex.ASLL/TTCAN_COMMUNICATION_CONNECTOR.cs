@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3616;
+using ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONNECTOR;
 namespace ValreRex.ASLL {
     // AUTOSAR_49 CLASSES
     

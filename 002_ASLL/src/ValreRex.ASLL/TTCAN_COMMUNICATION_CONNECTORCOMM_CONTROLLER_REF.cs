@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3790;
+using ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1747;
+using ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES;
 using System.Collections.Generic;
 using ValreRex.ASLL;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2841;
+using ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONTROLLER;
 using ValreRex.Xml.Helper;
 
 

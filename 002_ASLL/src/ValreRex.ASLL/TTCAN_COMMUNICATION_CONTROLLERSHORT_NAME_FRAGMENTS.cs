@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5496;
+using ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox;

@@ -1,5 +1,5 @@
 using XmlStringScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5497;
+using ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONTROLLERTTCAN_COMMUNICATION_CONTROLLER_VARIANTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Toolbox;

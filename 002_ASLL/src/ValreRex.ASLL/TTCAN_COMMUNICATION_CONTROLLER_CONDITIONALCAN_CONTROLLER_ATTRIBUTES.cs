@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2965;
+using ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONTROLLER_CONDITIONALCAN_CONTROLLER_ATTRIBUTES;
 using Oop = ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL {

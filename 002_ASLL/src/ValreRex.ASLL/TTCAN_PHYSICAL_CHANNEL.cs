@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4843;
+using ValreRex.Xml.Dialects.File_TTCAN_PHYSICAL_CHANNEL;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F708;
+using ValreRex.Xml.Dialects.File_TTCAN_PHYSICAL_CHANNELCOMM_CONNECTORS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

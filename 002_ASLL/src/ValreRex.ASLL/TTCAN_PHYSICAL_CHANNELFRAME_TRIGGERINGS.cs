@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5397;
+using ValreRex.Xml.Dialects.File_TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS;
 namespace ValreRex.ASLL
 {
   using System.Collections.Generic;

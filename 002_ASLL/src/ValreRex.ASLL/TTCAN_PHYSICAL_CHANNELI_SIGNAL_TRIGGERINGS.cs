@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5398;
+using ValreRex.Xml.Dialects.File_TTCAN_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS;
 namespace ValreRex.ASLL
 {
   using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2832;
+using ValreRex.Xml.Dialects.File_TTCAN_Trigger_Type;
 using ValreRex.Xml.Helper;
 #pragma warning disable 618, 1591
 

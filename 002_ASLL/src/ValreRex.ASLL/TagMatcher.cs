@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4734;
+using ValreRex.Xml.Dialects.File_TagMatcher;
 namespace ValreRex.ASLL {
 	using System;
 

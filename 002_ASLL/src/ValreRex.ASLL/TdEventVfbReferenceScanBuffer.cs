@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2024;
+using ValreRex.Xml.Dialects.File_TdEventVfbReferenceScanBuffer;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.TdEventVfbReferenceScanBuffer;

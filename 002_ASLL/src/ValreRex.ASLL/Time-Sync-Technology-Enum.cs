@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1682;
+using ValreRex.Xml.Dialects.File_Time_Sync_Technology_Enum;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

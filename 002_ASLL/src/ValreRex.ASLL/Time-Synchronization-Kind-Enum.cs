@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1683;
+using ValreRex.Xml.Dialects.File_Time_Synchronization_Kind_Enum;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1684;
+using ValreRex.Xml.Dialects.File_Time_Value;
 using System.Globalization;
 using ValreRex.Toolbox.DevTools.Extensions;
 using ValreRex.Xml.Helper;

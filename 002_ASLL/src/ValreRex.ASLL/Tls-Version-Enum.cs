@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1685;
+using ValreRex.Xml.Dialects.File_Tls_Version_Enum;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

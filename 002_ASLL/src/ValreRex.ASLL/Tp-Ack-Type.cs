@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1686;
+using ValreRex.Xml.Dialects.File_Tp_Ack_Type;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2593;
+using ValreRex.Xml.Dialects.File_TransformationTechnology;
 using ValreRex.Xml.Helper;
 
 

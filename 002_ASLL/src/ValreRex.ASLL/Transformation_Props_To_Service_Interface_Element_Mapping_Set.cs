@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1687;
+using ValreRex.Xml.Dialects.File_Transformation_Props_To_Service_Interface_Element_Mapping_Set;
 namespace ValreRex.ASLL
 {
 	using System;

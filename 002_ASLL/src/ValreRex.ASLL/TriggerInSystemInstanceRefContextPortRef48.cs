@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3831;
+using ValreRex.Xml.Dialects.File_TriggerInSystemInstanceRefContextPortRef48;
 
 using ValreRex.Xml.Helper;
 

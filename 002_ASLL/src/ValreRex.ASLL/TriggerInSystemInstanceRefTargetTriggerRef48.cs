@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3832;
+using ValreRex.Xml.Dialects.File_TriggerInSystemInstanceRefTargetTriggerRef48;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1858;
+using ValreRex.Xml.Dialects.File_UCM_DESCRIPTION;
 namespace ValreRex.ASLL
 {
     using ValreRex.Xml.Helper;

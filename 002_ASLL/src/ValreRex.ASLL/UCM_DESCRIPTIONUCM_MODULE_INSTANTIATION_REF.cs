@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3809;
+using ValreRex.Xml.Dialects.File_UCM_DESCRIPTIONUCM_MODULE_INSTANTIATION_REF;
 using ValreRex.Xml.Helper;
 
 

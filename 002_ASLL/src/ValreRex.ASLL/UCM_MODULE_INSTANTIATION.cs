@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1693;
+using ValreRex.Xml.Dialects.File_UCM_MODULE_INSTANTIATION;
 using System;
 using ValreRex.Toolbox.DevTools;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlTextReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5498;
+using ValreRex.Xml.Dialects.File_UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

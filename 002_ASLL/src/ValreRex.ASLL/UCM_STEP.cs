@@ -1,5 +1,5 @@
 using XmlStringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5111;
+using ValreRex.Xml.Dialects.File_UCM_STEP;
 using ValreRex.Xml.Helper;
 namespace  ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2834;
+using ValreRex.Xml.Dialects.File_UDP_Collection_Trigger_ENUM;
 using ValreRex.Xml.Helper;
 #pragma warning disable 618, 1591
 

@@ -1,5 +1,5 @@
 using AscScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2572;
+using ValreRex.Xml.Dialects.File_UDP_NM_CLUSTER_xml;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2078;
+using ValreRex.Xml.Dialects.File_UDP_NM_CLUSTERCOMMUNICATION_CLUSTER_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4696;
+using ValreRex.Xml.Dialects.File_UDP_NM_CLUSTERNM_NODES;
 using System;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1918;
+using ValreRex.Xml.Dialects.File_UDP_NM_CLUSTER_COUPLING;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

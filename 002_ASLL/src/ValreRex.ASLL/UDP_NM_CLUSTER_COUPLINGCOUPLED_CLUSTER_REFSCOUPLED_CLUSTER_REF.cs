@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2307;
+using ValreRex.Xml.Dialects.File_UDP_NM_CLUSTER_COUPLINGCOUPLED_CLUSTER_REFSCOUPLED_CLUSTER_REF;
 using ValreRex.Xml.Helper;
 
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5315;
+using ValreRex.Xml.Dialects.File_UDP_NM_ECU_xml;
 using System;
 
 using ValreRex.Xml.Helper;

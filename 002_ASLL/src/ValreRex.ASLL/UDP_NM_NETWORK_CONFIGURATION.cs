@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F90;
+using ValreRex.Xml.Dialects.File_UDP_NM_NETWORK_CONFIGURATION;
 using ValreRex.Xml.Helper;
 
 using System;

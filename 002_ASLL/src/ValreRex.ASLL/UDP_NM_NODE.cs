@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3902;
+using ValreRex.Xml.Dialects.File_UDP_NM_NODE;
 namespace ValreRex.ASLL
 {
 

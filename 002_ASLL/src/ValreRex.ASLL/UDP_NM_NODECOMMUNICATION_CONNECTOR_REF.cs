@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1694;
+using ValreRex.Xml.Dialects.File_UDP_NM_NODECOMMUNICATION_CONNECTOR_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4318;
+using ValreRex.Xml.Dialects.File_UDP_NM_NODECONTROLLER_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox;

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4304;
+using ValreRex.Xml.Dialects.File_UDP_NM_NODENM_IF_ECU_REF;
 using System.Linq;
 using System.Xml;
 using ValreRex.Xml.Helper;

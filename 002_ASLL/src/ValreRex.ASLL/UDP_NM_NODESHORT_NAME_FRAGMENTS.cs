@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F91;
+using ValreRex.Xml.Dialects.File_UDP_NM_NODESHORT_NAME_FRAGMENTS;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3483;
+using ValreRex.Xml.Dialects.File_UDP_NM_NODETX_NM_PDU_REFSTX_NM_PDU_REF;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

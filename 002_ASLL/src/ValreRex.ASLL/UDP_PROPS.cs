@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5516;
+using ValreRex.Xml.Dialects.File_UDP_PROPS;
 using System;
 using ValreRex.Xml.Helper;
 using d.h;

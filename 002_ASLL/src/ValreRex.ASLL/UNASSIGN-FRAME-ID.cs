@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3811;
+using ValreRex.Xml.Dialects.File_UNASSIGN_FRAME_ID;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL;

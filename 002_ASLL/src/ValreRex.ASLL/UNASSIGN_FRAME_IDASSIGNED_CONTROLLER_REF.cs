@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5518;
+using ValreRex.Xml.Dialects.File_UNASSIGN_FRAME_IDASSIGNED_CONTROLLER_REF;
 using System;
 using ValreRex.Xml.Helper;
 using d.h;

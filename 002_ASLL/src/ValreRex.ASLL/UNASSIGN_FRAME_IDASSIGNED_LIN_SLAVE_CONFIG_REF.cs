@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1698;
+using ValreRex.Xml.Dialects.File_UNASSIGN_FRAME_IDASSIGNED_LIN_SLAVE_CONFIG_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

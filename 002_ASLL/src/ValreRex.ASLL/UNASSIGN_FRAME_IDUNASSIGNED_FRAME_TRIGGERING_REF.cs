@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1699;
+using ValreRex.Xml.Dialects.File_UNASSIGN_FRAME_IDUNASSIGNED_FRAME_TRIGGERING_REF;
 using System.Linq;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1700;
+using ValreRex.Xml.Dialects.File_UNIT;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F246;
+using ValreRex.Xml.Dialects.File_UNITPHYSICAL_DIMENSION_REF;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F247;
+using ValreRex.Xml.Dialects.File_UNITSHORT_NAME_FRAGMENTS;
 using System;
 using System.Xml;
 namespace ValreRex.ASLL

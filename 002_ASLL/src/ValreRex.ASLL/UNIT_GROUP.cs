@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3812;
+using ValreRex.Xml.Dialects.File_UNIT_GROUP;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

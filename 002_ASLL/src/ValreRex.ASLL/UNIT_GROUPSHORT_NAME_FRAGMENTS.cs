@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F397;
+using ValreRex.Xml.Dialects.File_UNIT_GROUPSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

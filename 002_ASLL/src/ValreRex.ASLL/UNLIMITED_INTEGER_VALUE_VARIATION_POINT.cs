@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2715;
+using ValreRex.Xml.Dialects.File_UNLIMITED_INTEGER_VALUE_VARIATION_POINT;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2716;
+using ValreRex.Xml.Dialects.File_UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY;
 using System.Xml.Serialization;
 using System.Linq;
 using System.Xml.XPath;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1703;
+using ValreRex.Xml.Dialects.File_URI_STRING;
 using System;
 using System.Security.Cryptography;
 using System.Collections.Concurrent;

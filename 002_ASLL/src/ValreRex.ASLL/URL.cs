@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4471;
+using ValreRex.Xml.Dialects.File_URL;
 using ValreRex.Xml.Helper;
 
 #nullable disable

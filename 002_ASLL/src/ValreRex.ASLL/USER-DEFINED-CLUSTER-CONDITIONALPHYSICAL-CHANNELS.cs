@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3810;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_CLUSTER_CONDITIONALPHYSICAL_CHANNELS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4781;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTMETHOD_DEPLOYMENTS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

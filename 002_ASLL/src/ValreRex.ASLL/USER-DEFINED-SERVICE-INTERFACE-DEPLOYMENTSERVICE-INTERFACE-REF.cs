@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1704;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSERVICE_INTERFACE_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1643;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL;
 namespace ValreRex.ASLL
 {
     public partial class USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL : ARObjectBase

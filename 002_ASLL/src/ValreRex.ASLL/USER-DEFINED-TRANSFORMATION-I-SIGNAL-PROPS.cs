@@ -1,5 +1,5 @@
 using ScanStreamPointer = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3656;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4186;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_TRANSFORMATION_PROPSSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

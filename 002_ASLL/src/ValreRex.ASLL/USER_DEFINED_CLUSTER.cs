@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F263;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_CLUSTER;
 using System.IO;
 
 using ValreRex.Xml.Helper;

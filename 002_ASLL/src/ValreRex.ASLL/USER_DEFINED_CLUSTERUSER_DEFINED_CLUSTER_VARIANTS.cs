@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4473;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_CLUSTERUSER_DEFINED_CLUSTER_VARIANTS;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1706;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_CLUSTER_CONDITIONAL;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

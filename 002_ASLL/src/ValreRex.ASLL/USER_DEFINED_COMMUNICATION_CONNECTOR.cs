@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4187;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_COMMUNICATION_CONNECTOR;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

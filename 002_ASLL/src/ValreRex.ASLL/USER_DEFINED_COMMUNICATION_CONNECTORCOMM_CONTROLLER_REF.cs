@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4396;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_COMMUNICATION_CONNECTORCOMM_CONTROLLER_REF;
 using System.Xml;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4188;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES_Xml;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4397;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_COMMUNICATION_CONNECTORSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 using System.Xml;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2111;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_COMMUNICATION_CONTROLLER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

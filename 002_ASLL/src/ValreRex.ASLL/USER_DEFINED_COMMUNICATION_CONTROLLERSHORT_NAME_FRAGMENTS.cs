@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3815;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public partial class USER_DEFINED_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS

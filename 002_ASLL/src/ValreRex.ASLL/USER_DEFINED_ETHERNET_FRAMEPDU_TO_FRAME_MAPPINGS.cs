@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3051;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3052;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_ETHERNET_FRAMESHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F65;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_EVENT_DEPLOYMENT_Xml;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;
 namespace ValreRex.ASLL

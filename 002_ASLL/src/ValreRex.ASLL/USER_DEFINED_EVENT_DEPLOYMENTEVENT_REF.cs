@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4259;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_EVENT_DEPLOYMENTEVENT_REF;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

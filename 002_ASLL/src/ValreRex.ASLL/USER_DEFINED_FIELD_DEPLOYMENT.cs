@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2227;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_FIELD_DEPLOYMENT;
 using System;
 using ValreRex.Xml.Helper;
 

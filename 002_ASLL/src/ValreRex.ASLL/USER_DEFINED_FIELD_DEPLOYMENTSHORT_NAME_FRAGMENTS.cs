@@ -1,5 +1,5 @@
 using XmlClassScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4598;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_FIELD_DEPLOYMENTSHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanStrict = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F862;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_GLOBAL_TIME_MASTER;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

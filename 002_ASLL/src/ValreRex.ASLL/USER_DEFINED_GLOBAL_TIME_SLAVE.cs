@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2498;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_GLOBAL_TIME_SLAVE;
 using System;
 using ValreRex.Xml.Helper;
 

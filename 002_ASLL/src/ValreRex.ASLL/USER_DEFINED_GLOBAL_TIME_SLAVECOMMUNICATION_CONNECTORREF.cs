@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F637;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF;
 
 using ValreRex.Xml.Helper;
 

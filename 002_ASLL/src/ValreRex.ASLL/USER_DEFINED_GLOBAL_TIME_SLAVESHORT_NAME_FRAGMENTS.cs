@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F636;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS;
 
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

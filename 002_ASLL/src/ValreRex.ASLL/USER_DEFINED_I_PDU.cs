@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4715;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_I_PDU;
 using System;
 
 using ValreRex.Xml.Helper;

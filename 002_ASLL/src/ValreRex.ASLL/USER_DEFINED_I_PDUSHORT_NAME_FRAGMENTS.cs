@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F172;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_I_PDUSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

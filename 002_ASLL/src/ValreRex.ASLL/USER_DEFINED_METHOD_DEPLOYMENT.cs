@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3506;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_METHOD_DEPLOYMENT;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F667;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_METHOD_DEPLOYMENTMETHOD_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

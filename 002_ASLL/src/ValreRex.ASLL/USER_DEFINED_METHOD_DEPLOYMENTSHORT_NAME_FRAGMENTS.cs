@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F668;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public partial class USER_DEFINED_METHOD_DEPLOYMENTSHORT_NAME_FRAGMENTS

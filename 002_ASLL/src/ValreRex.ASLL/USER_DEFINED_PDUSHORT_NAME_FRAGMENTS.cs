@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3409;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_PDUSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

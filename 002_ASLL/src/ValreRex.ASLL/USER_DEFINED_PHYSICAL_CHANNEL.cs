@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1707;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_PHYSICAL_CHANNEL;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO.Compression;

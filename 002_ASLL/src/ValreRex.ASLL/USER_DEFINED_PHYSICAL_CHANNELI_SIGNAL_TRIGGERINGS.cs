@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3293;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_PHYSICAL_CHANNELI_SIGNAL_TRIGGERINGS;
 using System;
 using System.Collections.Generic;
 using System.Xml.XPath;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2100;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3817;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_PHYSICAL_CHANNELShortNameFragments;
 using System.Collections.Generic;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F398;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

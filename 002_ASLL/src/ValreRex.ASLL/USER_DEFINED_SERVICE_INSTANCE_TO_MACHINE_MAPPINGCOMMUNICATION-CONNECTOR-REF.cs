@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2827;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGCOMMUNICATION_CONNECTOR_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4927;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF;
 namespace ValreRex.ASLL
 {
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using ScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1708;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using CReflection = System.Reflection.CustomAttributeExtensions;

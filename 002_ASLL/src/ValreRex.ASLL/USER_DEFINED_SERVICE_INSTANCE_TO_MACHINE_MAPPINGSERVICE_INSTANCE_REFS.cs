@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5629;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSERVICE_INSTANCE_REFS;
 #pragma warning disable
 #region Using namespaces
 

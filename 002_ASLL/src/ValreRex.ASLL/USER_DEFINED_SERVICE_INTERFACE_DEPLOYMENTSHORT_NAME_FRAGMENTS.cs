@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F432;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1711;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS_HandCoded;
 namespace ValreRex.ASLL
 {
 	public partial class USER_DEFINED_TRANSFORMATION_COM_SPEC_PROPS : ARObjectBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1712;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_TRANSFORMATION_DESCRIPTION;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1705;
+using ValreRex.Xml.Dialects.File_USER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPSUSER_DEFINED_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

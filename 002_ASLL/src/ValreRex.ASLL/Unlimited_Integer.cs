@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2835;
+using ValreRex.Xml.Dialects.File_Unlimited_Integer;
 using ValreRex.Xml.Helper;
 #pragma warning disable 618, 1591
 

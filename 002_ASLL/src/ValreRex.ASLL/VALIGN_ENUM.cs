@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1726;
+using ValreRex.Xml.Dialects.File_VALIGN_ENUM;
 using System.Security.Cryptography;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;

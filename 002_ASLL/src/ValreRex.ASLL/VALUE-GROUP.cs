@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2582;
+using ValreRex.Xml.Dialects.File_VALUE_GROUP;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

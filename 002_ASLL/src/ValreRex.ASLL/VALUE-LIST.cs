@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2583;
+using ValreRex.Xml.Dialects.File_VALUE_LIST;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5474;
+using ValreRex.Xml.Dialects.File_VALUE_RESTRICTION_WITH_SEVERITY;
 using System.Collections.Generic;
 using NCore = __ne1bf3cb5cc3d292e69c859c8;
 using ValreRex.Xml.Helper;

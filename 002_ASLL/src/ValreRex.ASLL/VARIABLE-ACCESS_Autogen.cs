@@ -1,5 +1,5 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1730;
+using ValreRex.Xml.Dialects.File_VARIABLE_ACCESS_Autogen;
 namespace ValreRex.ASLL {
 	using System.Runtime.CompilerServices;
 	using System.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3834;
+using ValreRex.Xml.Dialects.File_VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REFTARGET_VARIABLE_DATA_PROTOTYPE_REF;
 namespace ValreRex.ASLL
 {
     /// <summary>

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3628;
+using ValreRex.Xml.Dialects.File_VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF_CONTEXT_PORT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2958;
+using ValreRex.Xml.Dialects.File_VARIABLE_DATA_PROTOTYPEINIT_VALUE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

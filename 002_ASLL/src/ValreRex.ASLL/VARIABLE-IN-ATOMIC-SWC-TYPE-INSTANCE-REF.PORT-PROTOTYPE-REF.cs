@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4475;
+using ValreRex.Xml.Dialects.File_VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF_PORT_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

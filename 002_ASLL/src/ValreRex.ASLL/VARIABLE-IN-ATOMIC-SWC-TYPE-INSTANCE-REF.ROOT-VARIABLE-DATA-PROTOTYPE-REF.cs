@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4476;
+using ValreRex.Xml.Dialects.File_VARIABLE_IN_ATOMIC_SWC_TYPE_INSTANCE_REF_ROOT_VARIABLE_DATA_PROTOTYPE_REF;
 using System;
 using ValreRex.Xml.Helper;
 using ValreRex.Toolbox.DevTools;

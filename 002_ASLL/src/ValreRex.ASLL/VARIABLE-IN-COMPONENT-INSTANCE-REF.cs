@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4724;
+using ValreRex.Xml.Dialects.File_VARIABLE_IN_COMPONENT_INSTANCE_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

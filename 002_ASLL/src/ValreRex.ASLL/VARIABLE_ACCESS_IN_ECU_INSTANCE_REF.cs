@@ -1,5 +1,5 @@
 using CompactXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F399;
+using ValreRex.Xml.Dialects.File_VARIABLE_ACCESS_IN_ECU_INSTANCE_REF;
 using System;
 using System.Text;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5144;
+using ValreRex.Xml.Dialects.File_VARIABLE_ACCESS_IN_ECU_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF;
 using System;
 
 namespace ValreRex.ASLL

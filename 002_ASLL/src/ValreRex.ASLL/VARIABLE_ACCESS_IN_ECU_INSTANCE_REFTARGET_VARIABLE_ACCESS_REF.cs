@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F630;
+using ValreRex.Xml.Dialects.File_VARIABLE_ACCESS_IN_ECU_INSTANCE_REFTARGET_VARIABLE_ACCESS_REF;
 using System;
 using ValreRex.Xml.Helper;
 

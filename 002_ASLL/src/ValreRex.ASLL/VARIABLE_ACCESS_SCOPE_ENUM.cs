@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1732;
+using ValreRex.Xml.Dialects.File_VARIABLE_ACCESS_SCOPE_ENUM;
 using System.Security.Cryptography;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;

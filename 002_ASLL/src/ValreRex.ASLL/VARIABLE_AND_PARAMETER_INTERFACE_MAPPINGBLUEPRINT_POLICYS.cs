@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5062;
+using ValreRex.Xml.Dialects.File_VARIABLE_AND_PARAMETER_INTERFACE_MAPPINGBLUEPRINT_POLICYS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

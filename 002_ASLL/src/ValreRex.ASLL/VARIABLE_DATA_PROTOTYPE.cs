@@ -1,5 +1,5 @@
 using XmlInternalScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4631;
+using ValreRex.Xml.Dialects.File_VARIABLE_DATA_PROTOTYPE;
 using ValreRex.Xml.Helper;
 #pragma warning disable 219
 

@@ -1,5 +1,5 @@
 using XmlScaninfoBase = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1731;
+using ValreRex.Xml.Dialects.File_VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3853;
+using ValreRex.Xml.Dialects.File_VARIABLE_DATA_PROTOTYPE_IN_COMPOSITION_INSTANCE_REF;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

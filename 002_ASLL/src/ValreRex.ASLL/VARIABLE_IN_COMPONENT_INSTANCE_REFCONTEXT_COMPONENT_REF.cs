@@ -1,5 +1,5 @@
 using XmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F537;
+using ValreRex.Xml.Dialects.File_VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF;
 using ValreRex.Xml.Helper;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3854;
+using ValreRex.Xml.Dialects.File_VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF_gen;
 // ReSharper disable InconsistentNaming
 using ValreRex.Toolbox;
 

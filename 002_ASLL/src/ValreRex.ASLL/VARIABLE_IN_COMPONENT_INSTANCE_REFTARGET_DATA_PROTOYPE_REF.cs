@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F519;
+using ValreRex.Xml.Dialects.File_VARIABLE_IN_COMPONENT_INSTANCE_REFTARGET_DATA_PROTOYPE_REF;
 using System.Linq;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2058;
+using ValreRex.Xml.Dialects.File_VARIATION_POINT_PROXYPOST_BUILD_VALUE_ACCESS_REF;
 using System.ComponentModel;
 
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2059;
+using ValreRex.Xml.Dialects.File_VARIATION_POINT_PROXYPOST_BUILD_VARIANT_CONDITIONS;
 using System.Collections.Generic;
 using System.ComponentModel;
 

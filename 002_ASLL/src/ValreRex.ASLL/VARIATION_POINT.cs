@@ -1,5 +1,5 @@
 using XmlScanOverReadableTag = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2221;
+using ValreRex.Xml.Dialects.File_VARIATION_POINT;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

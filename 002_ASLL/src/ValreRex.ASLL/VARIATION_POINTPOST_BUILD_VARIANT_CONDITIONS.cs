@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4141;
+using ValreRex.Xml.Dialects.File_VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F118;
+using ValreRex.Xml.Dialects.File_VARIATION_POINT_PROXY;
             using System;
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlFragment = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1646;
+using ValreRex.Xml.Dialects.File_VARIATION_POINT_PROXYVALUE_ACCESS;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 

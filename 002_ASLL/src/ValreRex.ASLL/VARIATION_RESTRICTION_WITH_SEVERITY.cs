@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5463;
+using ValreRex.Xml.Dialects.File_VARIATION_RESTRICTION_WITH_SEVERITY;
 using ValreRex.Xml.Helper;
 
 /// <summary>

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5464;
+using ValreRex.Xml.Dialects.File_VARIATION_RESTRICTION_WITH_SEVERITYVALID_BINDING_TIMES;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3153;
+using ValreRex.Xml.Dialects.File_VEHICLE_DRIVER_NOTIFICATION;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

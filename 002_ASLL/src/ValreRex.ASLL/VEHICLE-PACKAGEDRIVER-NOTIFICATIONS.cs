@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3154;
+using ValreRex.Xml.Dialects.File_VEHICLE_PACKAGEDRIVER_NOTIFICATIONS;
 using System.Collections.Generic;
 using System.Linq;
 using ValreRex.Xml.Helper;

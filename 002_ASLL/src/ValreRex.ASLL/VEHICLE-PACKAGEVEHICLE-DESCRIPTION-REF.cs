@@ -1,6 +1,6 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F409;
-using static ValreRex.Xml.Dialects.F409.T2EnumStrings;
+using ValreRex.Xml.Dialects.File_VEHICLE_PACKAGEVEHICLE_DESCRIPTION_REF;
+using static ValreRex.Xml.Dialects.File_VEHICLE_PACKAGEVEHICLE_DESCRIPTION_REF.T2EnumStrings;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

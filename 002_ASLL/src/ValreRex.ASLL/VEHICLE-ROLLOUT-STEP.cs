@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1753;
+using ValreRex.Xml.Dialects.File_VEHICLE_ROLLOUT_STEP;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

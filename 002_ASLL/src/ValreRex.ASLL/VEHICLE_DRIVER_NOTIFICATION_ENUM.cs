@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1733;
+using ValreRex.Xml.Dialects.File_VEHICLE_DRIVER_NOTIFICATION_ENUM;
 using System.Security.Cryptography;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1366;
+using ValreRex.Xml.Dialects.File_VEHICLE_PACKAGE;
 using System.Xml;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

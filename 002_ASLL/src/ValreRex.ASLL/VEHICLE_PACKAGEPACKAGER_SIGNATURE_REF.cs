@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3857;
+using ValreRex.Xml.Dialects.File_VEHICLE_PACKAGEPACKAGER_SIGNATURE_REF;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 #nullable enable

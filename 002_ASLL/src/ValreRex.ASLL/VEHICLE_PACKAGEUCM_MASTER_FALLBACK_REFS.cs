@@ -1,5 +1,5 @@
 using XmlTextScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3445;
+using ValreRex.Xml.Dialects.File_VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

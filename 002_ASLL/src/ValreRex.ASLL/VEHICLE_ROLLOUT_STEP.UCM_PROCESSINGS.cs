@@ -1,5 +1,5 @@
 using FromXmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3859;
+using ValreRex.Xml.Dialects.File_VEHICLE_ROLLOUT_STEP_UCM_PROCESSINGS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

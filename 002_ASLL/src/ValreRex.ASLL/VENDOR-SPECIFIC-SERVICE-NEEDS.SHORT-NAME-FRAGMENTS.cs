@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4860;
+using ValreRex.Xml.Dialects.File_VENDOR_SPECIFIC_SERVICE_NEEDS_SHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4194;
+using ValreRex.Xml.Dialects.File_VENDOR_SPECIFIC_SERVICE_NEEDS;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F516;
+using ValreRex.Xml.Dialects.File_VERBATIM_STRING;
 namespace ValreRex.ASLL
 {
 	public partial class VERBATIM_STRING : ARObjectBase

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2869;
+using ValreRex.Xml.Dialects.File_VERBATIM_STRING_PLAIN;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 

@@ -1,5 +1,5 @@
 using ASLL_Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2225;
+using ValreRex.Xml.Dialects.File_VFB_TIMING;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

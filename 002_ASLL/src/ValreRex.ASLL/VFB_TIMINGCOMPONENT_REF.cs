@@ -1,5 +1,5 @@
 using AsllXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3676;
+using ValreRex.Xml.Dialects.File_VFB_TIMINGCOMPONENT_REF;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

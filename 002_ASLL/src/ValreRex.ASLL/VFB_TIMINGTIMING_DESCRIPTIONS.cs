@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2567;
+using ValreRex.Xml.Dialects.File_VFB_TIMINGTIMING_DESCRIPTIONS;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3861;
+using ValreRex.Xml.Dialects.File_VFB_TIMINGTIMING_GUARANTEES;
 using System.Xml;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4992;
+using ValreRex.Xml.Dialects.File_VFB_TIMINGTIMING_REQUIREMENTS_CPP;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3862;
+using ValreRex.Xml.Dialects.File_VIEW_MAPFIRST_ELEMENT_REFS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

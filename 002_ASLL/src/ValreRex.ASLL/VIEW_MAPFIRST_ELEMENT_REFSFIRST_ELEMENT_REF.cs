@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3863;
+using ValreRex.Xml.Dialects.File_VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF;
 namespace ValreRex.ASLL
 {
 	public class VIEW_MAPFIRST_ELEMENT_REFSFIRST_ELEMENT_REF : ValreRex.ASLL.ARRefBase

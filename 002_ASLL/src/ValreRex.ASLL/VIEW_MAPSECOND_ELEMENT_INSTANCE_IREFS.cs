@@ -1,5 +1,5 @@
 using XmlStackParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3864;
+using ValreRex.Xml.Dialects.File_VIEW_MAPSECOND_ELEMENT_INSTANCE_IREFS;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3976;
+using ValreRex.Xml.Dialects.File_VIEW_MAPSECOND_ELEMENT_REFSSECOND_ELEMENT_REF;
 using System.Collections.Generic;
 using XmlHelper = ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3865;
+using ValreRex.Xml.Dialects.File_VIEW_MAPSHORT_NAME_FRAGMENTS;
 using System.Collections.Generic;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5145;
+using ValreRex.Xml.Dialects.File_VIEW_MAP_SET;
 using ValreRex.Xml.Helper;
 
 using ValreRex.Toolbox;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4615;
+using ValreRex.Xml.Dialects.File_VIEW_MAP_SETSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

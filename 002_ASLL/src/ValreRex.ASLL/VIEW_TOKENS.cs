@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2870;
+using ValreRex.Xml.Dialects.File_VIEW_TOKENS;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 

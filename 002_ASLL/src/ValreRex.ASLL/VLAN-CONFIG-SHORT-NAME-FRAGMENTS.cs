@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1734;
+using ValreRex.Xml.Dialects.File_VLAN_CONFIG_SHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     //

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2944;
+using ValreRex.Xml.Dialects.File_VLAN_MEMBERSHIP;
 #pragma warning disable 0168, 1591
 using System;
 using System.Xml;

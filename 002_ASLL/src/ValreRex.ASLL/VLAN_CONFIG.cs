@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1735;
+using ValreRex.Xml.Dialects.File_VLAN_CONFIG;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F631;
+using ValreRex.Xml.Dialects.File_VLAN_MEMBERSHIPVLAN_REF_Class;
 using System;
 using System.Runtime.InteropServices;
 using ValreRex.Xml.Helper;

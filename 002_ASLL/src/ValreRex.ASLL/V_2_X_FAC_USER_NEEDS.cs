@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1967;
+using ValreRex.Xml.Dialects.File_V_2_X_FAC_USER_NEEDS;
 namespace ValreRex.ASLL
 {
 	public class V_2_X_FAC_USER_NEEDS : ARIdentifiable

@@ -1,5 +1,5 @@
 using CParseXmlString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1760;
+using ValreRex.Xml.Dialects.File_V_2_X_FAC_USER_NEEDSSHORT_NAME_FRAGMENTS;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;
 using ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2233;
+using ValreRex.Xml.Dialects.File_V_2_X_M_USER_NEEDSSHORT_NAME_FRAGMENTS;
 using System.Security;
 using System.Xml.Serialization;
 using System.Collections.Generic;

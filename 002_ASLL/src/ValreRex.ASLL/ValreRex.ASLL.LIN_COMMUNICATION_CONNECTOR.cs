@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4549;
+using ValreRex.Xml.Dialects.File_ValreRex_ASLL_LIN_COMMUNICATION_CONNECTOR;
 using System.Collections.Generic;
 using xh = ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1754;
+using ValreRex.Xml.Dialects.File_WAIT_POINTSHORT_NAME_FRAGMENTS;
 #pragma warning disable 0168, 1591
 using System;
 using System.Collections.Generic;

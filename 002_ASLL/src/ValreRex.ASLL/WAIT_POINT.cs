@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3842;
+using ValreRex.Xml.Dialects.File_WAIT_POINT;
 #if !NET40
 #nullable enable
 #endif

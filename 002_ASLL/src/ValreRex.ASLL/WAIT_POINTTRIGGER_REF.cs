@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F265;
+using ValreRex.Xml.Dialects.File_WAIT_POINTTRIGGER_REF;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

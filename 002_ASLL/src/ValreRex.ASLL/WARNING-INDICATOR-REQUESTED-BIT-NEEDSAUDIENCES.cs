@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2102;
+using ValreRex.Xml.Dialects.File_WARNING_INDICATOR_REQUESTED_BIT_NEEDSAUDIENCES;
 #pragma warning disable
 
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2103;
+using ValreRex.Xml.Dialects.File_WARNING_INDICATOR_REQUESTED_BIT_NEEDSSHORT_NAME_FRAGMENTS;
 #pragma warning disable
 
 using System.Collections.Generic;

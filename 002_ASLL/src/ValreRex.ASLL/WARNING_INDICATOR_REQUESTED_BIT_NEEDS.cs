@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1755;
+using ValreRex.Xml.Dialects.File_WARNING_INDICATOR_REQUESTED_BIT_NEEDS;
 using ValreRex.Xml.Helper;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

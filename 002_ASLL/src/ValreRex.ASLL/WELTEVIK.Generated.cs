@@ -1,5 +1,5 @@
 using SXmlParserState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2865;
+using ValreRex.Xml.Dialects.File_WELTEVIK_Generated;
 #pragma warning disable 0168, 1591, 8602, 8603
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1950;
+using ValreRex.Xml.Dialects.File_WORST_CASE_HEAP_USAGE;
 
 using System.Xml;
 

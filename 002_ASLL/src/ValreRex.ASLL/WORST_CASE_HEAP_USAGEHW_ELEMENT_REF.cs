@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4360;
+using ValreRex.Xml.Dialects.File_WORST_CASE_HEAP_USAGEHW_ELEMENT_REF;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

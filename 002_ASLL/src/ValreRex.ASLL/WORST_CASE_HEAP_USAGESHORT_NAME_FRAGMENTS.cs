@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4361;
+using ValreRex.Xml.Dialects.File_WORST_CASE_HEAP_USAGESHORT_NAME_FRAGMENTS;
 using System.Diagnostics;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

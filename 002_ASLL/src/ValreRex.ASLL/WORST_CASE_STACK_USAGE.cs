@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F4758;
+using ValreRex.Xml.Dialects.File_WORST_CASE_STACK_USAGE;
 #pragma warning disable
 using System;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1200;
+using ValreRex.Xml.Dialects.File_WORST_CASE_STACK_USAGEHW_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1644;
+using ValreRex.Xml.Dialects.File_WORST_CASE_STACK_USAGESHORT_NAME_FRAGMENTS;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

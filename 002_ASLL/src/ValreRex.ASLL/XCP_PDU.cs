@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4977;
+using ValreRex.Xml.Dialects.File_XCP_PDU;
 namespace ValreRex.ASLL {
     using System;
     using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F319;
+using ValreRex.Xml.Dialects.File_XCP_PDUSHORT_NAME_FRAGMENTS;
 #region Project: Using Statements.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4964;
+using ValreRex.Xml.Dialects.File_XDOC;
 
 
 using ValreRex.Xml.Helper;

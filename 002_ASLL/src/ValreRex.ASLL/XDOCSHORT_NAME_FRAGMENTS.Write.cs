@@ -1,5 +1,5 @@
 using ReadCtl = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1962;
+using ValreRex.Xml.Dialects.File_XDOCSHORT_NAME_FRAGMENTS_Write;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

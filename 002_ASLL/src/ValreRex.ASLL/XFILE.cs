@@ -1,5 +1,5 @@
 using ASLL_XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1756;
+using ValreRex.Xml.Dialects.File_XFILE;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

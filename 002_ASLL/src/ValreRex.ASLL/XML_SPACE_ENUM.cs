@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2871;
+using ValreRex.Xml.Dialects.File_XML_SPACE_ENUM;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 

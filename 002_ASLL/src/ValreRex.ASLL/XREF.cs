@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2753;
+using ValreRex.Xml.Dialects.File_XREF;
 using ValreRex.Xml.Helper;
 using XmlScanner = global::Native.XmlStreamScanner;
 namespace ValreRex.ASLL;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4825;
+using ValreRex.Xml.Dialects.File_XREFREFERRABLE_REF;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL; 

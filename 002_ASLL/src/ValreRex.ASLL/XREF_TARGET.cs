@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2866;
+using ValreRex.Xml.Dialects.File_XREF_TARGET;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 using XmlTextScanner = global::Native.XmlStreamScanner;

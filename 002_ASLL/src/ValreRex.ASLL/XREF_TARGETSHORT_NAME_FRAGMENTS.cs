@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F2867;
+using ValreRex.Xml.Dialects.File_XREF_TARGETSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL {
     using ValreRex.Xml.Helper;
 using XmlTextScanner = global::Native.XmlStreamScanner;

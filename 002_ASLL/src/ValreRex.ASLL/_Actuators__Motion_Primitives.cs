@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3850;
+using ValreRex.Xml.Dialects.File__Actuators__Motion_Primitives;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

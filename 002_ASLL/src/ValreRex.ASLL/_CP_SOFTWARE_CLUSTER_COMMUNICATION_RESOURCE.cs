@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F663;
+using ValreRex.Xml.Dialects.File__CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE;
 namespace ValreRex.ASLL
 {
 	public class CP_SOFTWARE_CLUSTER_COMMUNICATION_RESOURCE : ARIdentifiable

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3691;
+using ValreRex.Xml.Dialects.File__DIAGNOSTIC_ACCESS_PERMISSIONENVIRONMENTAL_CONDITION_REF;
 using System;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.Enums;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3692;
+using ValreRex.Xml.Dialects.File__DIAGNOSTIC_ACCESS_PERMISSIONSECURITY_LEVEL_REFSSECURITY_LEVEL_REF;
 using System;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.Enums;

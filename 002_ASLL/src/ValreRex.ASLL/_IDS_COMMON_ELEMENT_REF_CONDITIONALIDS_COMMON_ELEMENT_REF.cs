@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F603;
+using ValreRex.Xml.Dialects.File__IDS_COMMON_ELEMENT_REF_CONDITIONALIDS_COMMON_ELEMENT_REF;
 using System;
 using ValreRex.Xml.Helper;
 

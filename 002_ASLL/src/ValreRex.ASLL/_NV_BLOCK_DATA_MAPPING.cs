@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5573;
+using ValreRex.Xml.Dialects.File__NV_BLOCK_DATA_MAPPING;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using UnionScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1846;
+using ValreRex.Xml.Dialects.File__REST_INTEGER_PROPERTY_DEFSHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
 	using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using HybridXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4829;
+using ValreRex.Xml.Dialects.File__SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF;
 using System.Security.Cryptography;
 using ValreRex.Xml.Helper;
 

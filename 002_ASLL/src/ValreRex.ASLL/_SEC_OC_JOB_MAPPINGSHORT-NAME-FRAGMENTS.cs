@@ -1,5 +1,5 @@
 using HybridXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4830;
+using ValreRex.Xml.Dialects.File__SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using FromXmlHelper = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F200;
+using ValreRex.Xml.Dialects.File__SIMULATED_EXECUTION_TIMEHW_ELEMENT_REF_Class;
 using System.Linq;
 using System.Xml.Linq;
 using ValreRex.Xml.Helper;

@@ -1,6 +1,6 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5052;
-using static ValreRex.Xml.Dialects.F5052.LabelTables;
+using ValreRex.Xml.Dialects.File___CLIENT_SERVER_APPLICATION_ERROR_MAPPING_FIRST_APPLICATION_ERROR_REF;
+using static ValreRex.Xml.Dialects.File___CLIENT_SERVER_APPLICATION_ERROR_MAPPING_FIRST_APPLICATION_ERROR_REF.LabelTables;
 
 using System;
 using System.Text;

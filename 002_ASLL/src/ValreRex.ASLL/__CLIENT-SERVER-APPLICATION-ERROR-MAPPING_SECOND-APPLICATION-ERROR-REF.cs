@@ -1,11 +1,11 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5053;
+using ValreRex.Xml.Dialects.File___CLIENT_SERVER_APPLICATION_ERROR_MAPPING_SECOND_APPLICATION_ERROR_REF;
 
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;
 using static ValreRex.ASLL.EnumStrings;
-using static ValreRex.Xml.Dialects.F5053.T2EnumStrings;
+using static ValreRex.Xml.Dialects.File___CLIENT_SERVER_APPLICATION_ERROR_MAPPING_SECOND_APPLICATION_ERROR_REF.T2EnumStrings;
 
 namespace ValreRex.ASLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5683;
+using ValreRex.Xml.Dialects.File___DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPING_DEBOUNCE_ALGORITHM_REF_;
 using System.Xml.XPath;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F148;
+using ValreRex.Xml.Dialects.File___J_1939_CLUSTER_CONDITIONALPHYSICAL_CHANNELS_4995;
 namespace ValreRex.ASLL
 {
 	#region usings

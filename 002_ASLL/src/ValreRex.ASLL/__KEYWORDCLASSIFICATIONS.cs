@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4487;
+using ValreRex.Xml.Dialects.File___KEYWORDCLASSIFICATIONS;
 #pragma warning disable 1591
 using ValreRex.Xml.Helper;
 using System;

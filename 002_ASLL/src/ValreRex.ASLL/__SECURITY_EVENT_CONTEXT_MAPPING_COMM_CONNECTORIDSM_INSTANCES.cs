@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4912;
+using ValreRex.Xml.Dialects.File___SECURITY_EVENT_CONTEXT_MAPPING_COMM_CONNECTORIDSM_INSTANCES;
 namespace ValreRex.ASLL {
     using System.Collections.Generic;
 

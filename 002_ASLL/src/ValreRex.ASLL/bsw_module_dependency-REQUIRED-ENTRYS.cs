@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5043;
+using ValreRex.Xml.Dialects.File_bsw_module_dependency_REQUIRED_ENTRYS;
 namespace ValreRex.ASLL
 {
     public partial class BSW_MODULE_DEPENDENCYREQUIRED_ENTRYS

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5044;
+using ValreRex.Xml.Dialects.File_bsw_module_dependency_SHORT_NAME_FRAGMENTS;
 namespace ValreRex.ASLL
 {
     public partial class BSW_MODULE_DEPENDENCYSHORT_NAME_FRAGMENTS

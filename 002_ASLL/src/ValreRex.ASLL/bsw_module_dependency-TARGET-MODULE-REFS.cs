@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5045;
+using ValreRex.Xml.Dialects.File_bsw_module_dependency_TARGET_MODULE_REFS;
 namespace ValreRex.ASLL
 {
     public partial class BSW_MODULE_DEPENDENCYTARGET_MODULE_REFS

@@ -1,5 +1,5 @@
 using XmlScanStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5049;
+using ValreRex.Xml.Dialects.File_com_method_grantservice_deployment_ref;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using RsXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1186;
+using ValreRex.Xml.Dialects.File_declaration;
 namespace ValreRex.ASLL
 {
 

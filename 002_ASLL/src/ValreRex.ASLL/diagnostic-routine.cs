@@ -1,5 +1,5 @@
 using XmlParseContext = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3875;
+using ValreRex.Xml.Dialects.File_diagnostic_routine;
 namespace ValreRex.ASLL
 {
 using ValreRex.Xml.Helper;

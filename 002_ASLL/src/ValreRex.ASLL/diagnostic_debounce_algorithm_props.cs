@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1849;
+using ValreRex.Xml.Dialects.File_diagnostic_debounce_algorithm_props;
 using System;
 using System.Dynamic;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlChars = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4639;
+using ValreRex.Xml.Dialects.File_diagnostic_memory_destination_user_defined__short_name_fragments;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1850;
+using ValreRex.Xml.Dialects.File_do_ip_logic_target_address_propsshort_name_fragments;
 namespace ValreRex.ASLL
 {
     using System;

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5155;
+using ValreRex.Xml.Dialects.File_do_ip_tp_connectiondo_ip_source_address_ref;
 namespace ValreRex {
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5114;
+using ValreRex.Xml.Dialects.File_ecuc_choice_reference_defimplementation_config_classes;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5116;
+using ValreRex.Xml.Dialects.File_ecuc_choice_reference_defvalue_config_classes;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2473;
+using ValreRex.Xml.Dialects.File_fieldshortnamefragments;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2474;
+using ValreRex.Xml.Dialects.File_fieldtypetref;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.ASLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4989;
+using ValreRex.Xml.Dialects.File_ip_sec_rule;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlSFile = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5316;
+using ValreRex.Xml.Dialects.File_l_graphic;
 
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlSFile = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5317;
+using ValreRex.Xml.Dialects.File_l_paragraphtrace_ref;
 
 using ValreRex.Xml.Helper;
 

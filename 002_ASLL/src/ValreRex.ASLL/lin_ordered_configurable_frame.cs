@@ -1,6 +1,6 @@
 using System.Diagnostics.Contracts;
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5255;
+using ValreRex.Xml.Dialects.File_lin_ordered_configurable_frame;
 namespace ValreRex.ASLL
 {
 	using System;

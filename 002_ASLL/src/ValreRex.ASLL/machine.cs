@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1899;
+using ValreRex.Xml.Dialects.File_machine;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

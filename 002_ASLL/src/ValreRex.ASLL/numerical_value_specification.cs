@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1900;
+using ValreRex.Xml.Dialects.File_numerical_value_specification;
 using ValreRex.Xml.Helper;
 namespace ValreRex.ASLL
 {

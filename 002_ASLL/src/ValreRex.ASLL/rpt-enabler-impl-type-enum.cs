@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5430;
+using ValreRex.Xml.Dialects.File_rpt_enabler_impl_type_enum;
 using ValreRex.ASLL;
 using XmlHelper = ValreRex.Xml.Helper;
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5431;
+using ValreRex.Xml.Dialects.File_rpt_execution_control_enum;
 using ValreRex.ASLL;
 using XmlHelper = ValreRex.Xml.Helper;
 using System;

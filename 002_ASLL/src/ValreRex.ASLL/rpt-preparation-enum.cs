@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5432;
+using ValreRex.Xml.Dialects.File_rpt_preparation_enum;
 using ValreRex.ASLL;
 using XmlHelper = ValreRex.Xml.Helper;
 using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5433;
+using ValreRex.Xml.Dialects.File_rpt_service_point_enum;
 using ValreRex.ASLL;
 using XmlHelper = ValreRex.Xml.Helper;
 using System;

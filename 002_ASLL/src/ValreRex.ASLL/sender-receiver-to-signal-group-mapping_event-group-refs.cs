@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1908;
+using ValreRex.Xml.Dialects.File_sender_receiver_to_signal_group_mapping_event_group_refs;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

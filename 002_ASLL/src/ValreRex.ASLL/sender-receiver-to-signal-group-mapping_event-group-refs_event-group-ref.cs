@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1909;
+using ValreRex.Xml.Dialects.File_sender_receiver_to_signal_group_mapping_event_group_refs_event_group_ref;
 using System;
 using ValreRex.Xml.Helper;
 

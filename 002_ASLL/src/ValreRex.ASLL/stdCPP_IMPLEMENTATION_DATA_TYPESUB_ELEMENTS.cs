@@ -1,5 +1,5 @@
 using StringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3256;
+using ValreRex.Xml.Dialects.File_stdCPP_IMPLEMENTATION_DATA_TYPESUB_ELEMENTS;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using StringReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F3257;
+using ValreRex.Xml.Dialects.File_stdCPP_IMPLEMENTATION_DATA_TYPETEMPLATE_ARGUMENTS;
 using System;
 using ValreRex.Xml.Helper;
 using System.Collections.Generic;

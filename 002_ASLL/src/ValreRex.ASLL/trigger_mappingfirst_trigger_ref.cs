@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5648;
+using ValreRex.Xml.Dialects.File_trigger_mappingfirst_trigger_ref;
 using System;
 
 using ValreRex.Xml.Helper;

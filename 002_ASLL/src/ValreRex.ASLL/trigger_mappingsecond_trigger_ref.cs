@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F5649;
+using ValreRex.Xml.Dialects.File_trigger_mappingsecond_trigger_ref;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2003;
+using ValreRex.Xml.Dialects.File_ucm_stepucm_ref;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F1960;
+using ValreRex.Xml.Dialects.File_variable_data_prototype_in_composition_instance_refcontext_port_prototype_ref;
 namespace ValreRex.ASLL;
 using System;
 using ValreRex.Xml.Helper;

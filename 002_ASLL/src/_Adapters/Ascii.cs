@@ -1,6 +1,6 @@
 // Character names (Ascii.Lt, Ascii.CR, ...) and the generator's tag-check value that CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS.cs reads and writes with;
 // in that file's dialect namespace so that no other file sees them.
-namespace ValreRex.Xml.Dialects.F4831
+namespace ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_TO_CRYPTO_KEY_SLOT_MAPPINGCRYPTO_KEY_SLOT_REFS
 {
     internal static class Ascii
     {

@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
 
 // ValreRex.ASLL/DIAGNOSTIC_EXTENDED_DATA_RECORD.cs: _Trace.Source.ViSubLevel(n) keeps the trace indent level in iOldLevel and goes
 // n levels deeper; ToXml puts the old level back when it leaves
-namespace ValreRex.Xml.Dialects.F982
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EXTENDED_DATA_RECORD
 {
     internal static class _Trace
     {
@@ -45,7 +45,7 @@ namespace ValreRex.Xml.Dialects.F982
 }
 
 // ValreRex.ASLL/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACE.cs: using(new TraceScope("XML-Serialize::...")) around ToXml / FromXml
-namespace ValreRex.Xml.Dialects.F3144
+namespace ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACE
 {
     internal sealed class TraceScope : global::System.IDisposable
     {

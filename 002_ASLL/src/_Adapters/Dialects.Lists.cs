@@ -2,7 +2,7 @@
 // members (positions and offsets count UTF-16 chars, as everywhere in that scanner).
 
 // 002_ASLL/src/ValreRex.ASLL/LABELED-LIST.cs
-namespace ValreRex.Xml.Dialects.F3150
+namespace ValreRex.Xml.Dialects.File_LABELED_LIST
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -25,7 +25,7 @@ namespace ValreRex.Xml.Dialects.F3150
 }
 
 // 002_ASLL/src/ValreRex.ASLL/LABELED_ITEM.cs
-namespace ValreRex.Xml.Dialects.F1309
+namespace ValreRex.Xml.Dialects.File_LABELED_ITEM
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -42,7 +42,7 @@ namespace ValreRex.Xml.Dialects.F1309
 }
 
 // 002_ASLL/src/ValreRex.ASLL/TRACEABLE_TEXT.cs
-namespace ValreRex.Xml.Dialects.F1673
+namespace ValreRex.Xml.Dialects.File_TRACEABLE_TEXT
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -127,7 +127,7 @@ namespace ValreRex.ASLL
 }
 
 // 002_ASLL/src/ValreRex.ASLL/STRUCTURED_REQ.cs
-namespace ValreRex.Xml.Dialects.F4454
+namespace ValreRex.Xml.Dialects.File_STRUCTURED_REQ
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -168,7 +168,7 @@ namespace ValreRex.Xml.Helper
 }
 
 // 002_ASLL/src/ValreRex.ASLL/STRUCTURED-REQTRACE-REFSTRACE-REF.cs
-namespace ValreRex.Xml.Dialects.F3121
+namespace ValreRex.Xml.Dialects.File_STRUCTURED_REQTRACE_REFSTRACE_REF
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -181,7 +181,7 @@ namespace ValreRex.Xml.Dialects.F3121
 
 // 002_ASLL/src/ValreRex.ASLL/XFILESHORT_NAME_FRAGMENTS.cs: CChar/ChN are the chars at the read position and N chars after it,
 // CBWChar4 the two chars at the read position as one 32-bit value
-namespace ValreRex.Xml.Dialects.F4209
+namespace ValreRex.Xml.Dialects.File_XFILESHORT_NAME_FRAGMENTS
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -215,7 +215,7 @@ namespace ValreRex.Xml.Dialects.F4209
 }
 
 // 002_ASLL/src/ValreRex.ASLL/DEF_LIST.cs
-namespace ValreRex.Xml.Dialects.F924
+namespace ValreRex.Xml.Dialects.File_DEF_LIST
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -232,7 +232,7 @@ namespace ValreRex.Xml.Dialects.F924
 }
 
 // 002_ASLL/src/ValreRex.ASLL/ML-FIGURE.cs
-namespace ValreRex.Xml.Dialects.F1308
+namespace ValreRex.Xml.Dialects.File_ML_FIGURE
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -244,7 +244,7 @@ namespace ValreRex.Xml.Dialects.F1308
 }
 
 // 002_ASLL/src/ValreRex.ASLL/XFILE.cs
-namespace ValreRex.Xml.Dialects.F1756
+namespace ValreRex.Xml.Dialects.File_XFILE
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -256,7 +256,7 @@ namespace ValreRex.Xml.Dialects.F1756
 }
 
 // 002_ASLL/src/ValreRex.ASLL/LIST.cs
-namespace ValreRex.Xml.Dialects.F3437
+namespace ValreRex.Xml.Dialects.File_LIST
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -274,7 +274,7 @@ namespace ValreRex.Xml.Dialects.F3437
 }
 
 // 002_ASLL/src/ValreRex.ASLL/MSR_QUERY_ARG.cs
-namespace ValreRex.Xml.Dialects.F4808
+namespace ValreRex.Xml.Dialects.File_MSR_QUERY_ARG
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -286,7 +286,7 @@ namespace ValreRex.Xml.Dialects.F4808
 }
 
 // 002_ASLL/src/ValreRex.ASLL/SDGSDX_REF.cs
-namespace ValreRex.Xml.Dialects.F4810
+namespace ValreRex.Xml.Dialects.File_SDGSDX_REF
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -298,7 +298,7 @@ namespace ValreRex.Xml.Dialects.F4810
 }
 
 // 002_ASLL/src/ValreRex.ASLL/SDG_CAPTION.cs
-namespace ValreRex.Xml.Dialects.F5331
+namespace ValreRex.Xml.Dialects.File_SDG_CAPTION
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -310,7 +310,7 @@ namespace ValreRex.Xml.Dialects.F5331
 }
 
 // 002_ASLL/src/ValreRex.ASLL/GRAPHIC.cs
-namespace ValreRex.Xml.Dialects.F2940
+namespace ValreRex.Xml.Dialects.File_GRAPHIC
 {
     internal static unsafe partial class DialectSupplement
     {

@@ -3,7 +3,7 @@
 // that their blocks in Dialects.g.cs lack: each maps the file's own name onto the role it plays in Native.XmlStreamScanner.
 
 // 002_ASLL/src/ValreRex.ASLL/L-PARAGRAPH.cs
-namespace ValreRex.Xml.Dialects.F1270 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_L_PARAGRAPH { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void EnsureReserve(long n) => s.EnsureChars((int)n);
       /// <summary>The n UTF-16 chars at the read position + o, the first one in the lowest 16 bits.</summary>
@@ -23,22 +23,22 @@ namespace ValreRex.Xml.Dialects.F1270 { internal static unsafe partial class Dia
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/SUBSCRIPT.cs
-namespace ValreRex.Xml.Dialects.F306 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SUBSCRIPT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Xmlx { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SUPSCRIPT.cs
-namespace ValreRex.Xml.Dialects.F307 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SUPSCRIPT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Xmlx { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TT.cs
-namespace ValreRex.Xml.Dialects.F308 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Xmlx { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/L_VERBATIM.cs
-namespace ValreRex.Xml.Dialects.F3253 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_L_VERBATIM { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
       internal bool MatchEndTag() => s.SkipAttributesUntilTagEnd();
@@ -50,7 +50,7 @@ namespace ValreRex.Xml.Dialects.F3253 { internal static unsafe partial class Dia
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/L_OVERVIEW_PARAGRAPH.cs
-namespace ValreRex.Xml.Dialects.F4674 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_L_OVERVIEW_PARAGRAPH { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
   }
@@ -60,7 +60,7 @@ namespace ValreRex.Xml.Dialects.F4674 { internal static unsafe partial class Dia
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/SL_PARAGRAPH.cs
-namespace ValreRex.Xml.Dialects.F5196 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SL_PARAGRAPH { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
   }
@@ -70,7 +70,7 @@ namespace ValreRex.Xml.Dialects.F5196 { internal static unsafe partial class Dia
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/SL_OVERVIEW_PARAGRAPH.cs
-namespace ValreRex.Xml.Dialects.F2954 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SL_OVERVIEW_PARAGRAPH { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ReadXString() => s.ReadXmlString();
   }
@@ -80,7 +80,7 @@ namespace ValreRex.Xml.Dialects.F2954 { internal static unsafe partial class Dia
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/SINGLE_LANGUAGE_LONG_NAME.cs
-namespace ValreRex.Xml.Dialects.F3652 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SINGLE_LANGUAGE_LONG_NAME { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
   }
@@ -90,23 +90,23 @@ namespace ValreRex.Xml.Dialects.F3652 { internal static unsafe partial class Dia
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/MULTI_LANGUAGE_PARAGRAPH.cs
-namespace ValreRex.Xml.Dialects.F5239 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.File_MULTI_LANGUAGE_PARAGRAPH { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       /// <summary>Whether values are checked against their patterns when set.</summary>
       internal static bool CheckPattern => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/XDOC.cs
-namespace ValreRex.Xml.Dialects.F4964 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_XDOC { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportCurrentAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/INDENT_SAMPLE.cs
-namespace ValreRex.Xml.Dialects.F4112 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INDENT_SAMPLE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetAttributeShortList(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void UnknownChild() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/URL.cs
-namespace ValreRex.Xml.Dialects.F4471 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_URL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }

@@ -1,6 +1,6 @@
 // Scanner members that the read methods of files brought back into the build call and that their dialect blocks in
 // Dialects.g.cs lack, written from the core scanner's own members.
-namespace ValreRex.Xml.Dialects.F5414
+namespace ValreRex.Xml.Dialects.File_MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_REF
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -46,7 +46,7 @@ namespace ValreRex.Xml.Dialects.F5414
     }
 }
 
-namespace ValreRex.Xml.Dialects.F4111
+namespace ValreRex.Xml.Dialects.File_INCLUDED_MODE_DECLARATION_GROUP_SET
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -58,7 +58,7 @@ namespace ValreRex.Xml.Dialects.F4111
     }
 }
 
-namespace ValreRex.Xml.Dialects.F1545
+namespace ValreRex.Xml.Dialects.File_SOMEIP_REQUIRED_EVENT_GROUPEVENT_GROUP_REF
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -70,7 +70,7 @@ namespace ValreRex.Xml.Dialects.F1545
     }
 }
 
-namespace ValreRex.Xml.Dialects.F4234
+namespace ValreRex.Xml.Dialects.File_TLS_IAM_REMOTE_SUBJECTIAM_RELEVANT_TLS_SECURE_COM_PROPS_REFS
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -82,7 +82,7 @@ namespace ValreRex.Xml.Dialects.F4234
     }
 }
 
-namespace ValreRex.Xml.Dialects.F5661
+namespace ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTDISABLED_IN_MODE_IREFS
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -94,7 +94,7 @@ namespace ValreRex.Xml.Dialects.F5661
     }
 }
 
-namespace ValreRex.Xml.Dialects.F505
+namespace ValreRex.Xml.Dialects.File_BSW_BACKGROUND_EVENTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -119,17 +119,17 @@ namespace ValreRex.Xml.Dialects { internal static unsafe class BufferMatch { ext
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TTCAN_COMMUNICATION_CONNECTOR.cs
-namespace ValreRex.Xml.Dialects.F3616 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONNECTOR { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* pShData => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LIN_TP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F1284 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LIN_TP_CONFIG { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* ScanPtr => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/VFB_TIMINGTIMING_GUARANTEES.cs
-namespace ValreRex.Xml.Dialects.F3861 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VFB_TIMINGTIMING_GUARANTEES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal ushort GetUShortBitsFromChars(long i) => s.CharBuffer[i];
       internal uint GetUIntBitsFromChars(long i) => *(uint*)(s.CharBuffer + i);
@@ -137,13 +137,13 @@ namespace ValreRex.Xml.Dialects.F3861 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATION.cs
-namespace ValreRex.Xml.Dialects.F1827 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CharAtIs(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
       internal void CheckForTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_PROVIDE_RESOURCE.cs
-namespace ValreRex.Xml.Dialects.F3765 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BINARY_MANIFEST_PROVIDE_RESOURCE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_NextCharOfXmlString => s.ReadPosition;
       internal bool MatchChar(char c) => s.CharBuffer[s.ReadPosition] == c;
       internal bool MatchString(string t, int n) { for (int i = 0; i < n; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
@@ -152,12 +152,12 @@ namespace ValreRex.Xml.Dialects.F3765 { internal static unsafe partial class Dia
       internal void PopErrorInformationScope() => s.PopTag();
 } } }
 // 002_ASLL/src/ValreRex.ASLL/VIEW_MAP_SETSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VIEW_MAP_SETSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW-DATA-RECEIVED-EVENT.cs
-namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_DATA_RECEIVED_EVENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string sCurrScan => ((char)s.CharBuffer[s.ReadPosition]).ToString();
       internal void Check(string t) { if (!s.HoldsTextAt(t)) s.ThrowEndTagMismatch(t.TrimStart('<', '/')); }
       internal void Pop() => s.PopTag();
@@ -166,13 +166,13 @@ namespace ValreRex.Xml.Dialects.F2798 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE.cs
-namespace ValreRex.Xml.Dialects.F976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENV_DATA_CONDITIONCOMPARE_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal bool MemCmp(long i, string t, int n) { for (int k = 0; k < n; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ABSTRACT_CLASS-TAILORINGCLASS_CONTENTS.cs
-namespace ValreRex.Xml.Dialects.F2479 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ABSTRACT_CLASS_TAILORINGCLASS_CONTENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* ptrBuf => (char*)s.CharBuffer;
       internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int m_iLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -186,7 +186,7 @@ namespace ValreRex.Xml.Dialects.F2479 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MACHINEMODULE_INSTANTIATIONS.cs
-namespace ValreRex.Xml.Dialects.F3246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MACHINEMODULE_INSTANTIATIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EndTag() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool EndTag(string t) => s.HoldsTextAt("</" + t);
       internal void LeaveTag(string t) => s.PopTag();
@@ -194,7 +194,7 @@ namespace ValreRex.Xml.Dialects.F3246 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2380 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_TIMING_EVENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Char(long o = 0) => (char)s.CharBuffer[s.ReadPosition + o];
 } extension(global::Native.XmlStreamScanner) {
       internal static ulong A => 'A';
@@ -211,7 +211,7 @@ namespace ValreRex.Xml.Dialects.F2380 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F4537 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort GetUShort(long i) => s.CharBuffer[i];
       internal uint GetUInt(long i) => *(uint*)(s.CharBuffer + i);
       internal long GetLong(long i) => *(long*)(s.CharBuffer + i);
@@ -219,7 +219,7 @@ namespace ValreRex.Xml.Dialects.F4537 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_EVENT_DEPLOYMENT.Xml.cs
-namespace ValreRex.Xml.Dialects.F65 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_USER_DEFINED_EVENT_DEPLOYMENT_Xml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TrySkipName() { string t = s.LastAttributeName + "="; if (!s.HoldsTextAt(t)) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal bool TrySkipChar(char c) { if (s.CharBuffer[s.ReadPosition] != c) return false; s.ReadPosition++; return true; }
       internal bool IsAt(string t) => s.HoldsTextAt(t);
@@ -228,30 +228,30 @@ namespace ValreRex.Xml.Dialects.F65 { internal static unsafe partial class Diale
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL.cs
-namespace ValreRex.Xml.Dialects.F3730 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IDSM_TRAFFIC_LIMITATION_REF_CONDITIONAL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2350 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CUSTOM_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ulong pchCurr { get => s.ReadPosition; set => s.ReadPosition = (uint)value; }
       internal ushort* pchBegin => s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F82 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETMASTER_TO_SLAVE_EVENT_MAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint cxml_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F81 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_SETSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint cxml_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
-namespace ValreRex.Xml.Dialects.F2379 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.File_BSW_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static ulong A => 'A';
       internal static ulong B => 'B';
       internal static ulong D => 'D';
@@ -268,119 +268,119 @@ namespace ValreRex.Xml.Dialects.F2379 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACENV_DATAS.cs
-namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_DATA_INTERFACENV_DATAS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iSrcStreamPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void StopOnError(int iError, string sCurrent, string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACENAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_DATA_INTERFACENAMESPACES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iSrcStreamPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void StopOnError(int iError, string sCurrent, string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2173 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFSEVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadTrimStringChars() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TTCAN-CLUSTER-CONDITIONALPHYSICAL-CHANNELS.cs
-namespace ValreRex.Xml.Dialects.F671 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TTCAN_CLUSTER_CONDITIONALPHYSICAL_CHANNELS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char IsAhead() => (char)s.CharBuffer[s.ReadPosition];
       internal void SkipUntilAfter(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ETH_T_SYN_SUB_TLV_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F2569 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ETH_T_SYN_SUB_TLV_CONFIG { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IF(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
       internal bool ScanEndSlashTag() => s.IF('>') || s.IF('/', '>');
       internal bool ScanEndTag() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MULTIDIMENSIONAL_TIME.cs
-namespace ValreRex.Xml.Dialects.F5337 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MULTIDIMENSIONAL_TIME { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* p => (char*)s.CharBuffer;
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF.cs
-namespace ValreRex.Xml.Dialects.F5276 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFSDATA_TYPE_FOR_SERIALIZATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsMatchTagOfWord(long o, string t) => s.HoldsTextAt(t, o);
       internal bool IsMatchCharOfTag(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGSDU_REFS.cs
-namespace ValreRex.Xml.Dialects.F3107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_PGSDU_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssureFree(long n) => s.EnsureChars((int)n);
       internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5206 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/INTERFACE_MAPPING_SETINTERFACE_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F3093 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* EntryPtr => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY.cs
-namespace ValreRex.Xml.Dialects.F2684 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_PRIMARY { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void End() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PortPrototypeBlueprintProvidedComSpecs.cs
-namespace ValreRex.Xml.Dialects.F2282 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PortPrototypeBlueprintProvidedComSpecs { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNextTag(string sTag) { s.EnsureChars(sTag.Length + 2); if (s.CharBuffer[s.ReadPosition] != '<' || !s.HoldsTextAt(sTag, 1) || !s.IsTagEnd((uint)sTag.Length + 1)) return false; s.ReadPosition += (uint)sTag.Length + 1; return true; }
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-CONTEXT-PROPSCONTEXT-DATAS.cs
-namespace ValreRex.Xml.Dialects.F687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_PROPSCONTEXT_DATAS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
       internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF.cs
-namespace ValreRex.Xml.Dialects.F1134 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REFDIRECT_SUCCESSOR_REFSDIRECT_SUCCESSOR_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5613 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_GROUPSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDACCESS_PERMISSION_REF.cs
-namespace ValreRex.Xml.Dialects.F4621 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_PERIODIC_IDACCESS_PERMISSION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* Here => s.CharBuffer + s.ReadPosition;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/INTERPOLATION_ROUTINE_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INTERPOLATION_ROUTINE_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING.noxml.cs
-namespace ValreRex.Xml.Dialects.F2682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_MASTER_TO_SLAVE_EVENT_MAPPING_noxml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS.cs
-namespace ValreRex.Xml.Dialects.F638 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOMEIP_TP_CHANNEL.cs
-namespace ValreRex.Xml.Dialects.F3012 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOMEIP_TP_CHANNEL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FM-FEATURERESTRICTIONS.cs
-namespace ValreRex.Xml.Dialects.F2902 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURERESTRICTIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort GET(long i) => s.CharBuffer[i];
       internal ushort* XmlScannerBuffer => s.CharBuffer;
       internal void SetPuffer(long n) => s.EnsureChars((int)n);
@@ -388,403 +388,403 @@ namespace ValreRex.Xml.Dialects.F2902 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-FUNCTION-INHIBIT-SOURCE.cs
-namespace ValreRex.Xml.Dialects.F3607 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_INHIBIT_SOURCE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowException(global::ValreRex.Xml.Helper.Error e, string sName) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, sName, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ip_sec_rule.cs
-namespace ValreRex.Xml.Dialects.F4989 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ip_sec_rule { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void ExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF_nn.cs
-namespace ValreRex.Xml.Dialects.F2177 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONRX_PDU_POOL_REF_nn { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __m_ScanBlanks() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F10 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_DEPLOYMENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareFastLower(long i, char c) => s.CharBuffer[i] == c;
       internal bool CompareFastUpper(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
       internal bool CompareFastLowerSafe(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FIBEX_ELEMENT_REF_CONDITIONALFIBEX_ELEMENT_REF.cs
-namespace ValreRex.Xml.Dialects.F3205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FIBEX_ELEMENT_REF_CONDITIONALFIBEX_ELEMENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CurrentChar => (char)s.CharBuffer[s.ReadPosition];
       internal char* Array => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_FILESHORT_NAME_FRAGMENTSFromXml.cs
-namespace ValreRex.Xml.Dialects.F4136 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_FILESHORT_NAME_FRAGMENTSFromXml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32(char* p, uint i) => *(uint*)(p + i);
       internal ulong GetU64(char* p, uint i) => *(ulong*)(p + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/Crypto_service_queueSHORT_NAME_FRAGMENTSClass.cs
-namespace ValreRex.Xml.Dialects.F2574 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_Crypto_service_queueSHORT_NAME_FRAGMENTSClass { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint ToUInt32(object o, long i) { ushort* p = s.CharBuffer + s.ReadPosition + i; return (uint)((byte)p[0] | (byte)p[1] << 8 | (byte)p[2] << 16 | (byte)p[3] << 24); }
       internal bool CompareChar(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TCP-IP-ICMPV-4-PROPS.cs
-namespace ValreRex.Xml.Dialects.F3732 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TCP_IP_ICMPV_4_PROPS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqualsPeek(string t) => s.HoldsTextAt(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_AXIS_INDIVIDUALDATA_CONSTR_REF.cs
-namespace ValreRex.Xml.Dialects.F2165 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALDATA_CONSTR_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool StringEquals(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-FUNCTION-IDENTIFIER.cs
-namespace ValreRex.Xml.Dialects.F4059 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_IDENTIFIER { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ADAPTIVE_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2760 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ADAPTIVE_SWC_INTERNAL_BEHAVIORSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/VARIABLE-IN-COMPONENT-INSTANCE-REF.cs
-namespace ValreRex.Xml.Dialects.F4724 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VARIABLE_IN_COMPONENT_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITY_PROPERTIES.cs
-namespace ValreRex.Xml.Dialects.F1471 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITY_PROPERTIES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureStreamSize() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/STD_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F4567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_STD_CPP_IMPLEMENTATION_DATA_TYPEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckRemaining() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_COMMUNICATION_CONTROLLER.cs
-namespace ValreRex.Xml.Dialects.F2111 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_USER_DEFINED_COMMUNICATION_CONTROLLER { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DecTagDepth() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_CONTAINER_VALUE.cs
-namespace ValreRex.Xml.Dialects.F4597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_CONTAINER_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RemoveTag() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AclScopeEnum.cs
-namespace ValreRex.Xml.Dialects.F4791 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_AclScopeEnum { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GLOBAL_SUPERVISION_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F5084 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GLOBAL_SUPERVISION_NEEDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AppendXmlStack(string t) => s.PushTag(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SCALE_CONSTR.cs
-namespace ValreRex.Xml.Dialects.F4876 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SCALE_CONSTR { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5387 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ARGUMENT_DATA_PROTOTYPESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F33 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTCSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanQuotedStringDirect() => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_Lists.cs
-namespace ValreRex.Xml.Dialects.F375 { internal static partial class DialectSupplement { extension(long a) {
+namespace ValreRex.Xml.Dialects.File_PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_Lists { internal static partial class DialectSupplement { extension(long a) {
       internal long Xor(long b) => a ^ b;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ENV-BSW-MODE-ELEMENT.cs
-namespace ValreRex.Xml.Dialects.F5626 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ENV_BSW_MODE_ELEMENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureScannerCapacityAtCurrentScanPos() => s.EnsureChars(128);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TGROUP.ScanFromXml.cs
-namespace ValreRex.Xml.Dialects.F4174 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TGROUP_ScanFromXml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanMember() => s.SkipWhitespaceAndComments();
       internal void ScanCAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW-RECORD-LAYOUT-GROUPSW-GENERIC-AXIS-PARAM-TYPE-REF.cs
-namespace ValreRex.Xml.Dialects.F4691 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUPSW_GENERIC_AXIS_PARAM_TYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* SafeLatin1Buf => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_INTERFACEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureSafeAccess(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/_Actuators__Motion_Primitives.cs
-namespace ValreRex.Xml.Dialects.F3850 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File__Actuators__Motion_Primitives { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip2(out object o) { o = null; s.ExpectEqualSign(); }
 } extension(global::Native.XmlStreamScanner sc) {
       internal char[] s => sc.ReadOptionalText()?.ToCharArray() ?? new char[0];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF.cs
-namespace ValreRex.Xml.Dialects.F5687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LIN_EVENT_TRIGGERED_FRAMECOLLISION_RESOLVING_SCHEDULE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string FindAttribContent() => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char FastPeek() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DO_IP_TP_CONFIGTP_CONNECTIONS.cs
-namespace ValreRex.Xml.Dialects.F2234 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_TP_CONFIGTP_CONNECTIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char cPeek() => (char)s.CharBuffer[s.ReadPosition];
       internal void cRead() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGTYPE_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F197 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGTYPE_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTo_(char c, bool bStartTag) { if (bStartTag) return s.SkipAttributesUntilTagEnd(); s.ReadEndTagClose(); return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FRAME_PORTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4718 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FRAME_PORTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetCurUtf16() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-INTERFACE-MAPPING_ERROR-MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F575 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE_MAPPING_ERROR_MAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS.cs
-namespace ValreRex.Xml.Dialects.F778 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYCALLED_ENTRYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS.cs
-namespace ValreRex.Xml.Dialects.F1744 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_SYSTEM_REFCONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PROCESS_EXECUTION_ERROR.cs
-namespace ValreRex.Xml.Dialects.F1419 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PROCESS_EXECUTION_ERROR { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1472 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RPT_EXECUTION_CONTEXTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureStreamSize() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F635 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnusedEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS.cs
-namespace ValreRex.Xml.Dialects.F1008 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SOFTWARE_CLUSTER_PROPS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipToTagClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SecurityEventMapping.cs
-namespace ValreRex.Xml.Dialects.F1035 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SecurityEventMapping { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F847 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_KEYSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckRemainingBytes(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SCALE-CONSTR-VALIDITY-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1485 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SCALE_CONSTR_VALIDITY_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F1746 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string __ScanString() => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENTSUB_ELEMENTS.cs
-namespace ValreRex.Xml.Dialects.F1233 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENTSUB_ELEMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int uiCurLevel { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_SERVICE_MAPPINGTLS_CIPHER_SUITES.cs
-namespace ValreRex.Xml.Dialects.F1667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_CRYPTO_SERVICE_MAPPINGTLS_CIPHER_SUITES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FM-FEATURE-MAP-CONDITIONSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1169 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_CONDITIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementScanPosition() => s.ReadPosition++;
       internal bool Scan_Constituent(uint uiConstituentLength) => s.IsTagEnd(uiConstituentLength);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOR_EXCLUSIVE_AREAS.cs
-namespace ValreRex.Xml.Dialects.F567 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIOR_EXCLUSIVE_AREAS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] sUCTag => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES.cs
-namespace ValreRex.Xml.Dialects.F1640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SPECIFICATION_DOCUMENT_SCOPEDOCUMENT_ELEMENT_SCOPES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Recover() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs
-namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipUnknown() => s.ExpectEqualSign();
 } } }
 
 
 // 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF.cs
-namespace ValreRex.Xml.Dialects.F321 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BUILD_ACTION_IO_ELEMENTECUC_DEFINITION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanZeroTerminatedToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTRIBUTION_SETSERVICE_TABLES.cs
-namespace ValreRex.Xml.Dialects.F110 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTRIBUTION_SETSERVICE_TABLES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowNotEnoughChars(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs
-namespace ValreRex.Xml.Dialects.F291 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS_AMSR { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/machine.cs
-namespace ValreRex.Xml.Dialects.F1899 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_machine { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RELATIONFEATURE_REFSFEATURE_REF.cs
-namespace ValreRex.Xml.Dialects.F2060 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_RELATIONFEATURE_REFSFEATURE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.xml.cs
-namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS_xml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_MODE_SWITCHED_ACK_EVENT.cs
-namespace ValreRex.Xml.Dialects.F2316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONFIGTP_NODES.cs
-namespace ValreRex.Xml.Dialects.F2573 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONFIGTP_NODES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
-namespace ValreRex.Xml.Dialects.F2609 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_RECEIVED_EVENTACTIVATION_REASON_REPRESENTATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2828 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3072 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVEL_PORT_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFSAPPLICATION_PARTITION_REF.cs
-namespace ValreRex.Xml.Dialects.F3286 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGAPPLICATION_PARTITION_REFSAPPLICATION_PARTITION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3775 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CONSUMED_EVENT_GROUPSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.gen.cs
-namespace ValreRex.Xml.Dialects.F3854 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF_gen { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFSI_PDU_IDENTIFIER_UDP_REF.cs
-namespace ValreRex.Xml.Dialects.F3914 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PDU_ACTIVATION_ROUTING_GROUPI_PDU_IDENTIFIER_UDP_REFSI_PDU_IDENTIFIER_UDP_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3986 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F3987 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.cs
-namespace ValreRex.Xml.Dialects.F4001 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOCKET-CONNECTION-BUNDLESERVER-PORT-REF.cs
-namespace ValreRex.Xml.Dialects.F4046 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_BUNDLESERVER_PORT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF.cs
-namespace ValreRex.Xml.Dialects.F4089 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_END_2_END_METHOD_PROTECTION_PROPSMETHOD_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_TP_CONFIGTP_CONNECTIONS.cs
-namespace ValreRex.Xml.Dialects.F4411 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_CONFIGTP_CONNECTIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_TP_CONNECTIONRECEIVER-REFS.cs
-namespace ValreRex.Xml.Dialects.F4585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONRECEIVER_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F5056 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_DATA_RECEIVED_EVENTSTARTS_ON_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS.cs
-namespace ValreRex.Xml.Dialects.F2424 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLASS_CONTENT_CONDITIONALCONSTRAINT_TAILORINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void IncrementPointer() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-BLUEPRINT-POLICYS.cs
-namespace ValreRex.Xml.Dialects.F2661 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE_BLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PushNestContext(int n, string t) => s.PushTag(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3416 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CEquals(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF.cs
-namespace ValreRex.Xml.Dialects.F2997 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_NM_CLUSTERCOMMUNICATION_CLUSTER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pn => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: the tag path as an object of its own
-namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal TagPath Path => new TagPath(s);
 } }
     internal readonly struct TagPath
@@ -797,118 +797,118 @@ namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class Dia
 }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC-MODULE-DEFECUC-VALIDATION-CONDS.cs
-namespace ValreRex.Xml.Dialects.F2293 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_MODULE_DEFECUC_VALIDATION_CONDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pszXml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYINTERNAL-TRIGGERING-POINTS.cs
-namespace ValreRex.Xml.Dialects.F2410 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYINTERNAL_TRIGGERING_POINTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PDU_MAPPING_DEFAULT_VALUEDEFAULT_VALUE_ELEMENTS.cs
-namespace ValreRex.Xml.Dialects.F2490 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PDU_MAPPING_DEFAULT_VALUEDEFAULT_VALUE_ELEMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TRIGGER_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F2779 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TRIGGER_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownOrSuperfluousAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_INTERFACE.cs
-namespace ValreRex.Xml.Dialects.F2795 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_UPLOAD_INTERFACE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckTagCharacters(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW-AXIS-INDIVIDUALCOMPU_METHOD_REF.cs
-namespace ValreRex.Xml.Dialects.F3582 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALCOMPU_METHOD_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipIgnoredAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC-PARAM-CONF-CONTAINER-DEFMULTIPLICITY-CONFIG-CLASSES.cs
-namespace ValreRex.Xml.Dialects.F3598 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_PARAM_CONF_CONTAINER_DEFMULTIPLICITY_CONFIG_CLASSES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void cCheckXmlTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4269 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Raise_Invalid_End_Char_Exception() => s.ReadEndTagClose();
       internal string[] m_StringTable => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PARAMETER_PORT_ANNOTATIONPARAMETER_REF.cs
-namespace ValreRex.Xml.Dialects.F2458 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PARAMETER_PORT_ANNOTATIONPARAMETER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TRIGGER_PORT_ANNOTATIONTRIGGER_REF.cs
-namespace ValreRex.Xml.Dialects.F2778 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TRIGGER_PORT_ANNOTATIONTRIGGER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownOrSuperfluousAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3522 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FUNCTION_GROUP_SETSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char ParseChar() => (char)s.CharBuffer[s.ReadPosition++];
       internal void AbortScanExpectedChar(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PGWIDE_ENUM.cs
-namespace ValreRex.Xml.Dialects.F492 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PGWIDE_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
       internal uint GetPoi() => s.LineNumber;
       internal bool SameEnc(int c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS.cs
-namespace ValreRex.Xml.Dialects.F2599 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
       internal bool IsEqual(long i, string t) => s.HoldsTextAt(t, i - s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1288 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_TRANSFORMATION_SETSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw(string XmlElemName) => s.ThrowEndTagMismatch(XmlElemName);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-INTERFACEBLUEPRINT-POLICYS.cs
-namespace ValreRex.Xml.Dialects.F5614 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsKeyWordComplete(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5498 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UCM_MODULE_INSTANTIATIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS.cs
-namespace ValreRex.Xml.Dialects.F1144 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINCOMMUNICATION_CLUSTER_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/OBD_RATIO_SERVICE_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F56 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_OBD_RATIO_SERVICE_NEEDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SENDER_REC_RECORD_ELEMENT_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F248 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SENDER_REC_RECORD_ELEMENT_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF.cs
-namespace ValreRex.Xml.Dialects.F4877 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODE_DECLARATIONBSW_MODULE_DESCRIPTION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttrUnknown() => s.ExpectEqualSign();
 } } }
 
 namespace ValreRex.ASLL
 {
-    using ValreRex.Xml.Dialects.F3765;
+    using ValreRex.Xml.Dialects.File_BINARY_MANIFEST_PROVIDE_RESOURCE;
 
     internal static class PRODUCTION_VIOLATION
     {
@@ -927,23 +927,23 @@ namespace ValreRex.ASLL
 // the file's own dialect namespace.
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_MANAGER_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F977 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_MANAGER_NEEDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* At => (char*)s.CharBuffer + s.ReadPosition;
       internal void PathEntryRemove() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5674 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_JOB_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort S(long o) => *(ushort*)((char*)s.CharBuffer + s.ReadPosition + o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-CONTEXT-PROPSSECURITY-EVENTS.cs
-namespace ValreRex.Xml.Dialects.F688 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_PROPSSECURITY_EVENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITY.cs
-namespace ValreRex.Xml.Dialects.F4936 {
+namespace ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITY {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pMarkup => (char*)s.CharBuffer;
   } }
@@ -954,7 +954,7 @@ namespace ValreRex.Xml.Dialects.F4936 {
 }
 
 // 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPE.cs
-namespace ValreRex.Xml.Dialects.F804 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MaxAhead() => 0x100;
       internal uint Row() => s.LineNumber;
       internal bool ScanChar(char c) { if (s.CharBuffer[s.ReadPosition] != c) return false; s.ReadPosition++; return true; }
@@ -962,7 +962,7 @@ namespace ValreRex.Xml.Dialects.F804 { internal static unsafe partial class Dial
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PHMcheckpoint.cs
-namespace ValreRex.Xml.Dialects.F3369 { internal static unsafe class DialectStatics { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PHMcheckpoint { internal static unsafe class DialectStatics { extension(global::Native.XmlStreamScanner s) {
       internal int PeekInt(long o) => *(int*)(s.CharBuffer + s.ReadPosition + o);
       internal short PeekShort(long o) => *(short*)(s.CharBuffer + s.ReadPosition + o);
       internal char PeekChar(long o) => (char)s.CharBuffer[s.ReadPosition + o];
@@ -971,28 +971,28 @@ namespace ValreRex.Xml.Dialects.F3369 { internal static unsafe class DialectStat
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_ENUMERATION_PARAM_DEF.cs: with a (uint) offset the same name asks for the tag end
-namespace ValreRex.Xml.Dialects.F873 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_ENUMERATION_PARAM_DEF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckLocalBuffer(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/STD_CPP_IMPLEMENTATION_DATA_TYPE.cs: with a uint offset the same name asks for the tag end
-namespace ValreRex.Xml.Dialects.F2534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_STD_CPP_IMPLEMENTATION_DATA_TYPE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AtLeast(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ETH_GLOBAL_TIME_MANAGED_COUPLING_PORTCOUPLING_PORT_REF.cs
-namespace ValreRex.Xml.Dialects.F1110 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ETH_GLOBAL_TIME_MANAGED_COUPLING_PORTCOUPLING_PORT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* gch => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLASS-CONTENT-CONDITIONAL.cs
-namespace ValreRex.Xml.Dialects.F3647 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLASS_CONTENT_CONDITIONAL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string NextChars => new string((char*)s.CharBuffer, (int)s.ReadPosition, 2);
       internal bool CompareNA(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_GATEWAY.cs: `current` is the scanner's cursor, the scanner itself
-namespace ValreRex.Xml.Dialects.F1214 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GLOBAL_TIME_GATEWAY { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::Native.XmlStreamScanner current => s;
       internal uint GetPosition => s.ReadPosition;
       internal bool Starts(uint p, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[p + i] != t[i]) return false; return true; }
@@ -1002,7 +1002,7 @@ namespace ValreRex.Xml.Dialects.F1214 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/QUEUED_SENDER_COM_SPEC_S.cs (per-tag names generated by a script)
-namespace ValreRex.Xml.Dialects.F223 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_QUEUED_SENDER_COM_SPEC_S { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool At(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal bool IsTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
       internal void IncrementTagPos() => s.TagDepth++;
@@ -1048,7 +1048,7 @@ namespace ValreRex.Xml.Dialects.F223 { internal static unsafe partial class Dial
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ABSOLUTE_TOLERANCE.cs
-namespace ValreRex.Xml.Dialects.F2478 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ABSOLUTE_TOLERANCE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipWhiteSpace() => s.SkipWhitespaceAndComments();
       internal void AssureBufferLength(long n) => s.EnsureChars((int)n);
       internal string m_sTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1066,28 +1066,28 @@ namespace ValreRex.Xml.Dialects.F2478 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LIFE_CYCLE_INFO_SET.cs
-namespace ValreRex.Xml.Dialects.F3036 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LIFE_CYCLE_INFO_SET { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_sXmlScan => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5457 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_DOWNLOADSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/WORST_CASE_STACK_USAGE.cs
-namespace ValreRex.Xml.Dialects.F4758 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_WORST_CASE_STACK_USAGE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/WARNING_INDICATOR_REQUESTED_BIT_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F1755 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_WARNING_INDICATOR_REQUESTED_BIT_NEEDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int m_iNode { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] m_asNodes => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF.cs: cN is the char N/4 places after the read position
-namespace ValreRex.Xml.Dialects.F5468 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IP_SEC_RULEREMOTE_IP_ADDRESS_REFSREMOTE_IP_ADDRESS_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
       internal ushort c0 => s.CharBuffer[s.ReadPosition + 0];
       internal ushort c4 => s.CharBuffer[s.ReadPosition + 1];
@@ -1108,19 +1108,19 @@ namespace ValreRex.Xml.Dialects.F5468 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_NODECONTROLLER_REF.cs
-namespace ValreRex.Xml.Dialects.F1948 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_NM_NODECONTROLLER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Inp => (char*)s.CharBuffer;
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF.cs
-namespace ValreRex.Xml.Dialects.F637 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_USER_DEFINED_GLOBAL_TIME_SLAVECOMMUNICATION_CONNECTORREF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool c(int ch) => s.CharBuffer[s.ReadPosition] == ch;
       internal void _() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/_SEC_OC_JOB_MAPPINGSEC-OC-JOB-REQUIREMENT-REF.cs: EqBlobN(o, t) compares the N chars of t at the read position + o
-namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File__SEC_OC_JOB_MAPPINGSEC_OC_JOB_REQUIREMENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqBlob2(long o, string t) { for (int i = 0; i < 2; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
       internal bool EqBlob5(long o, string t) { for (int i = 0; i < 5; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
       internal bool EqBlob6(long o, string t) { for (int i = 0; i < 6; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
@@ -1128,12 +1128,12 @@ namespace ValreRex.Xml.Dialects.F4829 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/_SEC_OC_JOB_MAPPINGSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4830 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File__SEC_OC_JOB_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqBlob20(long o, string t) { for (int i = 0; i < 20; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF.cs: reads at an absolute char index
-namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_CRYPTO_CIPHER_SUITECERTIFICATE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char UnsafeGetChar(uint i) => (char)s.CharBuffer[i];
       internal ushort UnsafeGetUShort(uint i) => s.CharBuffer[i];
       internal long UnsafeGet4Chars(uint i) => *(long*)(s.CharBuffer + i);
@@ -1141,7 +1141,7 @@ namespace ValreRex.Xml.Dialects.F2158 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTS.cs: `cl` is the scanner's tag stack
-namespace ValreRex.Xml.Dialects.F5544 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVEL_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::Native.XmlStreamScanner cl => s;
       internal void Push(string t) => s.PushTag(t);
       internal void Pop() => s.PopTag();
@@ -1150,51 +1150,51 @@ namespace ValreRex.Xml.Dialects.F5544 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_NODETP_ADDRESS_REF.cs
-namespace ValreRex.Xml.Dialects.F527 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_NODETP_ADDRESS_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Equal(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMapping.cs
-namespace ValreRex.Xml.Dialects.F1429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ProvidedServiceInstanceToSwClusterDesignPPortPrototypeMapping { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanErrorEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PARAMETER-SW-COMPONENT-TYPE.xml.cs: setting the look-ahead asks for that many chars
-namespace ValreRex.Xml.Dialects.F1825 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPE_xml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int iAhead { set => s.EnsureChars(value); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs: loads at an absolute char index
-namespace ValreRex.Xml.Dialects.F4252 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_URI_REFERENCE_DEFSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long L64(uint i) => *(long*)(s.CharBuffer + i);
       internal int L32(uint i) => *(int*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS.cs
-namespace ValreRex.Xml.Dialects.F2506 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_GROUPDATA_PROTOTYPE_GROUP_IREFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS.Xml.cs
-namespace ValreRex.Xml.Dialects.F2629 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SYSTEM_MAPPINGSIGNAL_PATH_CONSTRAINTS_Xml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iCP { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal bool bCheck(params char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_DTC_INFORMATION_CLASS.cs: with the tag the end tag is wrong, without it the '>' is missing
-namespace ValreRex.Xml.Dialects.F1041 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DTC_INFORMATION_CLASS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ___ExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal void ___ExpectedEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS.cs: CompareAt answers 0 when the text stands at the index
-namespace ValreRex.Xml.Dialects.F5134 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_MULTILINE_STRING_PARAM_DEFSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort CharAt(uint i) => s.CharBuffer[i];
       internal int CompareAt(uint i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return s.CharBuffer[i + k] - t[k]; return 0; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_CLUSTERSHORT_NAME_FRAGMENTS.cs (obfuscated names, roles as the file uses them)
-namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_CLUSTERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] @__n47583fe7b7ca5a7c666238e6 => s.TagStack;
       internal void @__n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
       internal void @__n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
@@ -1203,37 +1203,37 @@ namespace ValreRex.Xml.Dialects.F5394 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TransformationTechnology.cs: iPL is the end of the filled chars
-namespace ValreRex.Xml.Dialects.F2593 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TransformationTechnology { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iPL => s.FilledLength;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_COMPOSITION_TIMINGTIMING_GUARANTEES.cs: after a start tag '>' or "/>", after an end tag '>'
-namespace ValreRex.Xml.Dialects.F1966 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_COMPOSITION_TIMINGTIMING_GUARANTEES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool DiscardToEndOf(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AdditionalBindingTimeEnum.cs
-namespace ValreRex.Xml.Dialects.F4792 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_AdditionalBindingTimeEnum { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BULK_NV_DATA_DESCRIPTOR.cs
-namespace ValreRex.Xml.Dialects.F4667 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BULK_NV_DATA_DESCRIPTOR { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_FIELD_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F39 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_FIELD_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipThisEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURE-COM-PROPS-SET.cs
-namespace ValreRex.Xml.Dialects.F1498 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURE_COM_PROPS_SET { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CloseScope() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS.cs
-namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREAS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
       internal void Advance(long n = 1) => s.ReadPosition += (uint)n;
       internal bool IsNameAt(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
@@ -1241,78 +1241,78 @@ namespace ValreRex.Xml.Dialects.F2843 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ARGUMENT_DATA_PROTOTYPETYPE_TREF.cs
-namespace ValreRex.Xml.Dialects.F5388 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ARGUMENT_DATA_PROTOTYPETYPE_TREF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS.cs
-namespace ValreRex.Xml.Dialects.F5576 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_RM_INCOMING_REQUEST_SERVICE_NEEDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanNonStringEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_CALPRM_AXIS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F473 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_AXIS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_RECORD_LAYOUT_VBASE_TYPE_REF.cs: the exception to throw, at the current line
-namespace ValreRex.Xml.Dialects.F2184 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_VBASE_TYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException XmlScanException(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC-NUMERICAL-PARAM-VALUE.cs
-namespace ValreRex.Xml.Dialects.F4996 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_NUMERICAL_PARAM_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF.cs
-namespace ValreRex.Xml.Dialects.F232 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InitGetAttributes() => s.SkipWhitespaceAndComments();
       internal void ThrowCloseTagException() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MC_SUPPORT_DATA.cs
-namespace ValreRex.Xml.Dialects.F4125 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MC_SUPPORT_DATA { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectChar(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LIN_SLAVE_CONFIGLIN_SLAVE_ECU_REF.cs: Equal steps past the attribute name it finds (called Equals, which object.Equals hid)
-namespace ValreRex.Xml.Dialects.F4523 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LIN_SLAVE_CONFIGLIN_SLAVE_ECU_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Equal(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; s.ReadPosition += (uint)t.Length; return true; }
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void CharIncrement() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYCALL_POINTS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYCALL_POINTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadTagEndExt() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLASS_CONTENT_CONDITIONALSDG_TAILORINGS.cs
-namespace ValreRex.Xml.Dialects.F2425 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLASS_CONTENT_CONDITIONALSDG_TAILORINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
       internal void IncrementPointer() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONFIG.cs: the exception to throw
-namespace ValreRex.Xml.Dialects.F2896 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONFIG { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException @__nb0936babec5008dc5a65a5ff(global::ValreRex.Xml.Helper.Error e, string t, uint nLine) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, nLine);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS.cs: Scan(n) makes n chars ready and gives the n - 1 at the read position
-namespace ValreRex.Xml.Dialects.F3192 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CONCRETE_PATTERN_EVENT_TRIGGERINGOFFSETS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestPrefix(string t, long o) => s.IsTagEnd((uint)o);
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4847 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_FIND_SERVICE_GRANTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* csStr => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPEREQUIRED_COM_SPECS.cs: EqualStartTag_ finds "<tag" ending there, ScanStartTag_ steps past it;
 // EqualEndTag_ takes a whole "</tag>", ScanEndTag_ one with blanks before its '>'
-namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPEREQUIRED_COM_SPECS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag_() => s.SkipAttributesUntilTagEnd();
       internal bool EqualAt(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal bool EqualStartTag_(string t) => s.EqualAt("<" + t) && s.IsTagEnd((uint)t.Length + 1);
@@ -1320,77 +1320,77 @@ namespace ValreRex.Xml.Dialects.F3729 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IEEE_1722_TP_ETHERNET_FRAME.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F3085 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IEEE_1722_TP_ETHERNET_FRAME { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC_MODE_SWITCH_EVENT.cs
-namespace ValreRex.Xml.Dialects.F392 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_MODE_SWITCH_EVENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF.cs: the error context is the current line
-namespace ValreRex.Xml.Dialects.F882 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetFilename() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FIBEX_ELEMENT_REF_CONDITIONAL.cs
-namespace ValreRex.Xml.Dialects.F3204 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FIBEX_ELEMENT_REF_CONDITIONAL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CurrentChar => (char)s.CharBuffer[s.ReadPosition];
       internal char* Array => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES.cs: loads at an absolute char index
-namespace ValreRex.Xml.Dialects.F4262 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_UPLOAD_INTERFACENAMESPACES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char acGet(uint i) => (char)s.CharBuffer[i];
       internal long iGet64(uint i) => *(long*)(s.CharBuffer + i);
       internal int iGet(uint i) => *(int*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS.cs
-namespace ValreRex.Xml.Dialects.F1843 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char R(uint i) => (char)s.CharBuffer[i];
       internal bool SkipDotsTo(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AGGREGATION_TAILORINGTYPE_TAILORINGS.cs
-namespace ValreRex.Xml.Dialects.F3212 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_AGGREGATION_TAILORINGTYPE_TAILORINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void pszExpectedEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal char wChar(uint i) => (char)s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_AXIS_INDIVIDUALUNIT_REF.cs
-namespace ValreRex.Xml.Dialects.F2166 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALUNIT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool StringEquals(uint i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SenderReceiverToSignalGroupMapping.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F3322 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SenderReceiverToSignalGroupMapping { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF.cs
-namespace ValreRex.Xml.Dialects.F4143 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PROVIDED_USER_DEFINED_SERVICE_INSTANCESERVICE_INTERFACE_DEPLOYMENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool VCompare(params char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATIONBEHAVIOR_REF.cs: loads at an absolute char index
-namespace ValreRex.Xml.Dialects.F5637 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONBEHAVIOR_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long Longs(uint i) => *(long*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_TIMING_EVENTSTARTS_ON_EVENT_REF.cs: loads at an absolute char index
-namespace ValreRex.Xml.Dialects.F4195 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_TIMING_EVENTSTARTS_ON_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long ConstLong(uint i) => *(long*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/WAIT_POINTTRIGGER_REF.cs: load at an absolute char index
-namespace ValreRex.Xml.Dialects.F265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_WAIT_POINTTRIGGER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ulong ullGetLongAt(uint i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS.cs: ui64[i] / ui32[i] read four / two chars from char index i
-namespace ValreRex.Xml.Dialects.F817 {
+namespace ValreRex.Xml.Dialects.File_COUPLING_PORT_DETAILSETHERNET_PRIORITY_REGENERATIONS {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Chars32 ui32 => new Chars32(s.CharBuffer);
       internal char* s => (char*)s.CharBuffer;
@@ -1401,243 +1401,243 @@ namespace ValreRex.Xml.Dialects.F817 {
 }
 
 // 002_ASLL/src/ValreRex.ASLL/TIME-SYNC-PORT-PROTOTYPE-TO-TIME-BASE-MAPPINGTIME-BASE-RESOURCE-REF.cs
-namespace ValreRex.Xml.Dialects.F28 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPINGTIME_BASE_RESOURCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int GetCscEnum(string[] l, char q) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS.cs: with -1 only the blanks before the next tag are skipped
-namespace ValreRex.Xml.Dialects.F316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_PROXY_SW_COMPONENT_TYPEINTERNAL_BEHAVIORS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void StackScanPreExpandToCheckAvailableSize(int n) { if (n < 0) s.SkipWhitespaceAndComments(); else s.EnsureChars(n); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BINARY_MANIFEST_RESOURCE_DEFINITION_Lists.cs
-namespace ValreRex.Xml.Dialects.F362 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BINARY_MANIFEST_RESOURCE_DEFINITION_Lists { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] xmltags => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PNC_GATEWAY_TYPE_ENUM.cs
-namespace ValreRex.Xml.Dialects.F493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PNC_GATEWAY_TYPE_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(int n) => s.EnsureChars(n);
       internal bool SameEnc(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal uint GetPoi() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOR_STATIC_MEMORYS.cs
-namespace ValreRex.Xml.Dialects.F568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIOR_STATIC_MEMORYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] sUCTag => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BUILD_ENGINEERING_OBJECT.cs
-namespace ValreRex.Xml.Dialects.F646 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BUILD_ENGINEERING_OBJECT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsTagNameEnd(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS.cs
-namespace ValreRex.Xml.Dialects.F672 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPECONSTANT_VALUE_MAPPING_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyncEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CONSISTENCY-NEEDSDPG_REQUIRES_COHERENCYS.cs: TestUnsafeTag finds "<tag" ending there, TestUnsafeTago "</tag", each after making n chars ready
-namespace ValreRex.Xml.Dialects.F1139 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDSDPG_REQUIRES_COHERENCYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestUnsafeTag(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.CharBuffer[s.ReadPosition] == '<' && s.IsTagEnd((uint)t.Length + 1); }
       internal bool TestUnsafeTago(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return s.CharBuffer[s.ReadPosition] == '<' && s.CharBuffer[s.ReadPosition + 1] == '/'; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FM-FEATURE-RELATION.cs
-namespace ValreRex.Xml.Dialects.F1170 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_RELATION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal bool HasExactlyText(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RTE-API-RETURN-VALUE-PROVISION-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1474 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RTE_API_RETURN_VALUE_PROVISION_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOMEIP_TP_CONNECTION.cs
-namespace ValreRex.Xml.Dialects.F1557 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOMEIP_TP_CONNECTION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] ElementPath => s.TagStack;
       internal bool IsNameEnd(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_RECORD_LAYOUT_GROUP_CONTENT.cs
-namespace ValreRex.Xml.Dialects.F1600 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_CONTENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int iFsmStateTrace { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS.cs: compares at a byte offset into the char buffer
-namespace ValreRex.Xml.Dialects.F1762 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_VALUE_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool lpLengthBoundStringCompare(uint b, string t, int n) { for (int i = 0; i < n; i++) if (s.CharBuffer[b / 2 + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/sender-receiver-to-signal-group-mapping_event-group-refs.cs
-namespace ValreRex.Xml.Dialects.F1908 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_sender_receiver_to_signal_group_mapping_event_group_refs { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void pushchild(int i, string t) => s.PushTag(t);
       internal void error(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/sender-receiver-to-signal-group-mapping_event-group-refs_event-group-ref.cs: the text up to the end tag
-namespace ValreRex.Xml.Dialects.F1909 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_sender_receiver_to_signal_group_mapping_event_group_refs_event_group_ref { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string m_sTextAll => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYMODE-ACCESS-POINTS.cs
-namespace ValreRex.Xml.Dialects.F2411 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYMODE_ACCESS_POINTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F2460 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void NextCh() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFSCOM_MANAGEMENT_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F2462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_GROUP_REFSCOM_MANAGEMENT_GROUP_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportUnrecognizedAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F2493 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IEEE_1722_TP_ETHERNET_FRAMEPDU_TO_FRAME_MAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharArrayMatch(char[] t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/UDP_NM_CLUSTER.xml.cs
-namespace ValreRex.Xml.Dialects.F2572 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UDP_NM_CLUSTER_xml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpect_(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanEscapedString() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS.cs
-namespace ValreRex.Xml.Dialects.F2762 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ETHERNET_CLUSTERETHERNET_CLUSTER_VARIANTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckAndScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LIN_UNCONDITIONAL_FRAME.cs
-namespace ValreRex.Xml.Dialects.F3074 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LIN_UNCONDITIONAL_FRAME { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTagErr(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/INIT_EVENT.cs
-namespace ValreRex.Xml.Dialects.F3091 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INIT_EVENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipRubbish(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE.cs: called where the children begin: the blanks before them
-namespace ValreRex.Xml.Dialects.F3310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_PROVIDE_COM_SPECRAM_BLOCK_INIT_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CooperativeThreadBlockingTest() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS.cs
-namespace ValreRex.Xml.Dialects.F3445 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VEHICLE_PACKAGEUCM_MASTER_FALLBACK_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CanGet(uint head) => s.IsTagEnd(head);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CAN_COMMUNICATION_CONTROLLER_CONDITIONAL.cs
-namespace ValreRex.Xml.Dialects.F3486 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONTROLLER_CONDITIONAL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadAttributeCheck() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/UCM_DESCRIPTIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3520 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UCM_DESCRIPTIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint nLen => s.FilledLength;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TIME_BASE_RESOURCE_REF_CONDITIONAL.cs: CharInfo[c] is 0 for the chars that end a tag name
-namespace ValreRex.Xml.Dialects.F3749 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TIME_BASE_RESOURCE_REF_CONDITIONAL { internal static unsafe partial class DialectSupplement {
       internal static readonly byte[] TagNameChars = TagNameCharTable();
       static byte[] TagNameCharTable() { var t = new byte[0x10000]; for (int i = 0; i < t.Length; i++) t[i] = 1; foreach (var c in ">/ \t\r\n") t[c] = 0; return t; } extension(global::Native.XmlStreamScanner s) {
       internal byte[] CharInfo => DialectSupplement.TagNameChars;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF.cs
-namespace ValreRex.Xml.Dialects.F3844 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CUSTOM_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EatLeadingSpace() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAIN.cs
-namespace ValreRex.Xml.Dialects.F3972 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAIN { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(uint o) => s.IsTagEnd(o);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF.cs
-namespace ValreRex.Xml.Dialects.F3991 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_ASYNCHRONOUS_SERVER_CALL_POINTCALLED_ENTRY_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanOthersInTag() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO-KEY-SLOT-INTERFACEKEY-SLOT-CONTENT-ALLOWED-USAGES.cs
-namespace ValreRex.Xml.Dialects.F4038 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_INTERFACEKEY_SLOT_CONTENT_ALLOWED_USAGES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanStartTagEnd2() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF_PROT.cs: the element text
-namespace ValreRex.Xml.Dialects.F4090 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCEACCESS_PERMISSION_REF_PROT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ParseValueImpl() { string a = s.ReadOptionalText(); return a + s.ReadString(); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
-namespace ValreRex.Xml.Dialects.F4603 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_MULTILINE_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DebugAssertValidIndexAndLength(int n) => s.EnsureChars(n);
       internal bool ScanTagCloseAndOpenSafe(int o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW-RECORD-LAYOUT-GROUPSW-RECORD-LAYOUT-REF.cs
-namespace ValreRex.Xml.Dialects.F4692 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUPSW_RECORD_LAYOUT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* SafeLatin1Buf => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F4737 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPSYSTEM_SIGNAL_GROUP_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PeekFirstElement() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF.cs
-namespace ValreRex.Xml.Dialects.F4897 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string UcsXmlDecode2(object o) => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4983 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SYNCHRONOUS_SERVER_CALL_POINTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_SENDER_COM_SPEC.cs
-namespace ValreRex.Xml.Dialects.F5024 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MODE_SWITCH_SENDER_COM_SPEC { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TraceUnknownText(string t) => global::System.Diagnostics.Debug.WriteLine(t + " " + s.LastAttributeName);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F5042 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string PosString() => "line " + s.LineNumber;
       internal void SkipPI() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF.cs
-namespace ValreRex.Xml.Dialects.F5061 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IO_HW_ABSTRACTION_SERVER_ANNOTATIONARGUMENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanIsTag(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5207 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_FORMAT_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DDS_REQUIRED_SERVICE_INSTANCEEVENT_QOS_PROPSS.cs
-namespace ValreRex.Xml.Dialects.F5435 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCEEVENT_QOS_PROPSS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadOpeningTagUp() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REST_ARRAY_PROPERTY_DEF-SHORT_NAME_FRAGMENTS.Xml.cs
-namespace ValreRex.Xml.Dialects.F5465 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REST_ARRAY_PROPERTY_DEF_SHORT_NAME_FRAGMENTS_Xml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GC() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMING.cs: XMLCAST<T>(address) views the buffer at a byte address as T*
-namespace ValreRex.Xml.Dialects.F3662 { internal static unsafe class DialectStatics {
+namespace ValreRex.Xml.Dialects.File_BSW_MODULE_TIMING { internal static unsafe class DialectStatics {
       internal static T* XMLCAST<T>(global::System.UIntPtr p) where T : unmanaged => (T*)p.ToPointer();
   extension(global::Native.XmlStreamScanner s) {
       internal bool HasMinLength(int o) => s.IsTagEnd((uint)o);
@@ -1646,7 +1646,7 @@ namespace ValreRex.Xml.Dialects.F3662 { internal static unsafe class DialectStat
 
 // 002_ASLL/src/ValreRex.ASLL/RPT_CONTAINER.cs: Match(text, mode) compares text at the read position: mode 0 as it stands,
 // 1 an attribute name with its '=', 2 a start or end tag without its closing '>'
-namespace ValreRex.Xml.Dialects.F459 { internal static unsafe class DialectStatics {
+namespace ValreRex.Xml.Dialects.File_RPT_CONTAINER { internal static unsafe class DialectStatics {
       internal const int scmADMIN_DATA_E = 2, scmADMIN_DATA_HGT = 2, scmANNOTATIONS_E = 2, scmANNOTATIONS_HGT = 2, scmBY_PASS_POINT_IREFS_E = 2, scmBY_PASS_POINT_IREFS_HGT = 2, scmCATEGORY_E = 2, scmCATEGORY_HGT = 2, scmDESC_E = 2, scmDESC_HGT = 2, scmEXPLICIT_RPT_PROFILE_SELECTION_REFS_E = 2, scmEXPLICIT_RPT_PROFILE_SELECTION_REFS_HGT = 2, scmGT = 0, scmINTRODUCTION_E = 2, scmINTRODUCTION_HGT = 2, scmLONG_NAME_E = 2, scmLONG_NAME_HGT = 2, scmRPT_CONTAINERS_E = 2, scmRPT_CONTAINERS_HGT = 2, scmRPT_EXECUTABLE_ENTITY_PROPERTIES_E = 2, scmRPT_EXECUTABLE_ENTITY_PROPERTIES_HGT = 2, scmRPT_HOOKS_E = 2, scmRPT_HOOKS_HGT = 2, scmRPT_IMPL_POLICY_E = 2, scmRPT_IMPL_POLICY_HGT = 2, scmRPT_SW_PROTOTYPING_ACCESS_E = 2, scmRPT_SW_PROTOTYPING_ACCESS_HGT = 2, scmS = 1, scmSHORT_NAME_E = 2, scmSHORT_NAME_FRAGMENTS_E = 2, scmSHORT_NAME_FRAGMENTS_HGT = 2, scmSHORT_NAME_HGT = 2, scmSLGT = 0, scmT = 1, scmU = 1, scmVARIATION_POINT_E = 2, scmVARIATION_POINT_HGT = 2;
   extension(global::Native.XmlStreamScanner s) {
       internal bool Match(string t, int mode) { if (mode == 1) t += "="; else if (mode == 2) t = t.Substring(0, t.Length - 1); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
@@ -1656,7 +1656,7 @@ namespace ValreRex.Xml.Dialects.F459 { internal static unsafe class DialectStati
 
 // 002_ASLL/src/ValreRex.ASLL/SD_CLIENT_CONFIGCAPABILITY_RECORDS.cs: CH_EQU___ / CH_NOTEQU_____ compare a tag written with its '>' up to that '>',
 // adv() then steps past what was compared; CH_EQU_EndTag2 asks for the '>'
-namespace ValreRex.Xml.Dialects.F1495 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SD_CLIENT_CONFIGCAPABILITY_RECORDS { internal static unsafe partial class DialectSupplement {
       [global::System.ThreadStatic] static int _nCompared;
   extension(global::Native.XmlStreamScanner s) {
       internal bool CH_EQU_EndTag2() => s.CharBuffer[s.ReadPosition] == '>';
@@ -1666,53 +1666,53 @@ namespace ValreRex.Xml.Dialects.F1495 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ACL_OBJECT_SETENGINEERING_OBJECTS.cs: is the end tag of t next?
-namespace ValreRex.Xml.Dialects.F5339 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ACL_OBJECT_SETENGINEERING_OBJECTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag(string t) { if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ENDTOENDPROTECTIONSHORTNAMEFRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5372 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ENDTOENDPROTECTIONSHORTNAMEFRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFSINITIAL_CHECKPOINT_REF.cs
-namespace ValreRex.Xml.Dialects.F4924 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LOGICAL_SUPERVISIONINITIAL_CHECKPOINT_REFSINITIAL_CHECKPOINT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Tag() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_TT_CAN_CYCLE_STARTSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F4840 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_TT_CAN_CYCLE_STARTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS.cs: with a label list the attribute is an enum
-namespace ValreRex.Xml.Dialects.F4739 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GENERAL_PURPOSE_CONNECTIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ExtractAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_VERSION.cs: without an offset: the '>' or "/>" closing the start tag
-namespace ValreRex.Xml.Dialects.F4480 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DDS_SERVICE_VERSION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestScanForward2Chars() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_TP_CONFIGTP_NODES.cs
-namespace ValreRex.Xml.Dialects.F4412 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_CONFIGTP_NODES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F4355 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COUPLING_PORT_SHAPERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTag_Error() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4333 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_DEBUG_INFOSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ETHERNET_COMMUNICATION_CONTROLLERETHERNET_COMMUNICATION_CONTROLLER_VARIANTS.cs:
 // xPos is the char buffer, indexed by char and handing out its memory handle
-namespace ValreRex.Xml.Dialects.F2848 {
+namespace ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONTROLLERETHERNET_COMMUNICATION_CONTROLLER_VARIANTS {
   internal readonly unsafe struct CharsAt {
       readonly global::Native.XmlStreamScanner s;
       internal CharsAt(global::Native.XmlStreamScanner s) { this.s = s; }
@@ -1722,198 +1722,198 @@ namespace ValreRex.Xml.Dialects.F2848 {
 }
 
 // 002_ASLL/src/ValreRex.ASLL/ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEShortNameFragments_sd.cs: scnStartEnd is the scanner's start/end state
-namespace ValreRex.Xml.Dialects.F5459 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEShortNameFragments_sd { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint iProgressPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int iScanPos { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] asScanTrail => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_I_PDU_REF_CONDITIONAL.g.cs: "NAME".U64Cmp(buffer, index) is 0 when NAME stands at the index
-namespace ValreRex.Xml.Dialects.F2536 { internal static unsafe partial class DialectSupplement { extension(string t) {
+namespace ValreRex.Xml.Dialects.File_I_SIGNAL_I_PDU_REF_CONDITIONAL_g { internal static unsafe partial class DialectSupplement { extension(string t) {
       internal long U64Cmp(char* b, uint i) { for (int k = 0; k < t.Length; k++) if (b[i + k] != t[k]) return 1; return 0; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5668 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REST_ELEMENT_DEFSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* F => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS.cs: the scanner throws on every error, so it is never left in one
-namespace ValreRex.Xml.Dialects.F5632 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DEVELOPMENT_ERRORSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool bInError => false;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DOCUMENT_ELEMENT_SCOPESHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5535 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DOCUMENT_ELEMENT_SCOPESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharCi(char c) => char.ToUpperInvariant((char)s.CharBuffer[s.ReadPosition]) == char.ToUpperInvariant(c);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS.cs: without a count the blanks are skipped
-namespace ValreRex.Xml.Dialects.F4568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_STD_CPP_IMPLEMENTATION_DATA_TYPESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckRemaining() => s.SkipWhitespaceAndComments();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IP_IAM_AUTHENTIC_CONNECTION_PROPS.cs: CheckEndTag(o) asks for the end of the tag name at o
-namespace ValreRex.Xml.Dialects.F3440 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IP_IAM_AUTHENTIC_CONNECTION_PROPS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckEndTag(ushort o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F29 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MC_FUNCTION_DATA_REF_SETMC_FUNCTION_DATA_REF_SET_VARIANTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MC_FUNCTION_DATA_REF_SET.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F30 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MC_FUNCTION_DATA_REF_SET { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowScanException() => s.ReadEndTagClose();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F374 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_DEPLOYMENT_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-INTERFACE-MAPPING_OPERATION-MAPPINGS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F576 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE_MAPPING_OPERATION_MAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC-TO-SWC-SIGNAL.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_TO_SWC_SIGNAL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYDATA_RECEIVE_POINTS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F903 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYDATA_RECEIVE_POINTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS.cs: without a tag the '>' of the end tag is missing
-namespace ValreRex.Xml.Dialects.F2690 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_MEMORY_BY_ADDRESSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_IDENTIFIER_SET_Lists.cs: without a tag the '>' or "/>" closing the start tag
-namespace ValreRex.Xml.Dialects.F335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIER_SET_Lists { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FIRE_AND_FORGET_MAPPING.cs: without a tag the '>' or "/>" closing the start tag
-namespace ValreRex.Xml.Dialects.F500 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FIRE_AND_FORGET_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LATENCY_TIMING_CONSTRAINTTRACE_REFS.cs: without a tag the '>' or "/>" closing the start tag
-namespace ValreRex.Xml.Dialects.F1272 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LATENCY_TIMING_CONSTRAINTTRACE_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GENERAL_PURPOSE_I_PDU.cs: skips an unknown attribute
-namespace ValreRex.Xml.Dialects.F439 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GENERAL_PURPOSE_I_PDU { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanText() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF.cs: the leading part of the element text
-namespace ValreRex.Xml.Dialects.F3004 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEUNIT_GROUP_REFSUNIT_GROUP_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF.gen.cs: the leading part of the element text
-namespace ValreRex.Xml.Dialects.F3855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VARIABLE_IN_COMPONENT_INSTANCE_REFROOT_VARIABLE_DATA_PROTOTYPE_REF_gen { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_INTERRUPT_ENTITYMANAGED_MODE_GROUPS.cs: the leading part of the element text
-namespace ValreRex.Xml.Dialects.F3929 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYMANAGED_MODE_GROUPS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIERDATA-IDENTIFIER-REF.cs: the leading part of the element text
-namespace ValreRex.Xml.Dialects.F4056 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIERDATA_IDENTIFIER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextChar(char c) => s.SkipAttributesUntilTagEnd();
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SESSION-CONTROLSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2666 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SESSION_CONTROLSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3298 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RPT_COMPONENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2853 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RPT_COMPONENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NM_COORDINATORNM_NODE_REFSNM_NODE_REF.cs: the rest of the element text
-namespace ValreRex.Xml.Dialects.F3619 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NM_COORDINATORNM_NODE_REFSNM_NODE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanEndTag() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
-namespace ValreRex.Xml.Dialects.F3917 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION_ERROR_MAPPINGSYSTEM_SIGNAL_REF.cs: with a uint offset the same name asks for the tag end
-namespace ValreRex.Xml.Dialects.F3960 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_ERROR_MAPPINGSYSTEM_SIGNAL_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckFor(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF.cs
-namespace ValreRex.Xml.Dialects.F3963 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITYSCHEDULER_NAME_PREFIX_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // Scanner members of single files' own dialects (002_ASLL read side): the names their parse methods use,
 // mapped onto the roles of Native.XmlStreamScanner (013). Generated from obj/members.txt, committed as plain C#.
 
-namespace ValreRex.Xml.Dialects.F7 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SWC_BSW_MAPPINGSWC_BEHAVIOR_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string[] typelist => s.TagStack;
   }
 } }
-namespace ValreRex.Xml.Dialects.F17 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_LIN_TP_CONFIGTP_CONNECTIONS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipDownClose() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F92 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BSW_DEBUG_INFO { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void UnknownInTextOrAttribute() => s.ExpectEqualSign();
       internal void OnGreaterThanCharRequired() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F158 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_HW_PIN_GROUP_CONTENT { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool Is(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
       internal bool Match(params int[] c) { for (int k = 0; k < c.Length; k++) { if (s.CharBuffer[s.ReadPosition + k] != c[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F165 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_INTERPOLATION_ROUTINE_MAPPING_SETINTERPOLATION_ROUTINE_MAPPINGS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F204 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_IN_COMPOSITION_INSTANCE_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F261 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long Mem64(long i) => *(long*)(s.CharBuffer + i);
       internal uint Mem32(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F327 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CONSTANT_REFERENCECONSTANT_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ResetWay() => s.PopTag();
   }
@@ -1921,142 +1921,142 @@ namespace ValreRex.Xml.Dialects.F327 { internal static unsafe partial class Dial
       internal static ulong Scan64(char* p) => *(ulong*)p;
   }
 } }
-namespace ValreRex.Xml.Dialects.F336 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_GENERIC_UDS_NEEDS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e, string a) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, a, s.LineNumber);
   }
 } }
-namespace ValreRex.Xml.Dialects.F337 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROL_NEEDS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanUnclosed(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F440 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DO_IP_LOGIC_TESTER_ADDRESS_PROPS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long Size { set => s.EnsureChars((int)value); }
   }
 } }
-namespace ValreRex.Xml.Dialects.F461 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_COUPLING_ELEMENTECU_INSTANCE_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long Get64Bits(long i) => *(long*)(s.CharBuffer + i);
       internal ushort GetBits(long i) => s.CharBuffer[i];
       internal uint GetDoubleBits(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F494 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_POSITIVE_INTEGER { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool SameEnc(int c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
       internal void Retire(long n) => s.EnsureChars((int)n);
       internal uint GetPoi() => s.LineNumber;
   }
 } }
-namespace ValreRex.Xml.Dialects.F507 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_PROPS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void pop() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F517 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTACTIVATION_REASON_REPRESENTATION_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void AdvancePos() => s.ReadPosition++;
       internal string Value() => s.ReadOptionalText();
   }
 } }
-namespace ValreRex.Xml.Dialects.F626 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SYMBOL_PROPSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F689 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_PROPSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal char chCurr => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F690 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BACKGROUND_EVENT { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool EatTo(char c, bool b) => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F782 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int iTagStackCurrent { get => s.TagDepth; set => s.TagDepth = value; }
       internal void RememberTag(int i, string t) => s.TagStack[i] = t;
   }
 } }
-namespace ValreRex.Xml.Dialects.F803 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_COMPOSITE_INTERFACEINDICATIONS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipElementTail() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F834 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_SERVICE_RESOURCE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal void ScanWasteEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F875 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_REQUIRED_USER_DEFINED_SERVICE_INSTANCE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool _(params char[] c) { for (int k = 0; k < c.Length; k++) { if (s.CharBuffer[s.ReadPosition + k] != c[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F889 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_HTTP_TP { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagError() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F968 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F988 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROL_CLASS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1019 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DESIGNENDPOINT_CONFIGURATION_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_offset { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F1060 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ECUC_MULTILINE_STRING_PARAM_DEF_Ext { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1061 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ECUC_AFFECTION_ENUM { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1067 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ECUC_DEFINITION_COLLECTION { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_idxLen { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F1119 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_E_ENUM { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1129 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1136 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REFSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal void Inc_P() => s.ReadPosition++;
   }
 } }
-namespace ValreRex.Xml.Dialects.F1274 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_LIN_ERROR_RESPONSE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1314 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal View32 Int32_Value => new View32(s.CharBuffer);
       internal View64 Int64_Value => new View64(s.CharBuffer);
@@ -2064,120 +2064,120 @@ namespace ValreRex.Xml.Dialects.F1314 { internal static unsafe partial class Dia
 }
   internal readonly unsafe struct View32 { readonly ushort* b; internal View32(ushort* b) { this.b = b; } internal uint this[long k] => *(uint*)(b + k); }
   internal readonly unsafe struct View64 { readonly ushort* b; internal View64(ushort* b) { this.b = b; } internal long this[long k] => *(long*)(b + k); } }
-namespace ValreRex.Xml.Dialects.F1325 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ACL_OPERATIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1457 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_REST_ENDPOINT_ARGUMENTPARAMETER { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipToTagCloser(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1477 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_RULE_BASED_AXIS_CONTUNIT_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
       internal long Get64(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1478 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_RUN_MODE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1501 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_AUTHENTICATION_PROPS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsTagNameEnd(long o) => s.IsTagEnd((uint)o);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1524 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_REST_NUMBER_PROPERTY_DEFSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* pev => (char*)s.CharBuffer;
   }
 } }
-namespace ValreRex.Xml.Dialects.F1531 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Resize(uint n) => s.EnsureChars((int)n);
       internal uint GetLineInfo() => s.LineNumber;
   }
 } }
-namespace ValreRex.Xml.Dialects.F1577 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SWC_BSW_MAPPING { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1610 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_PROVIDER_INTERFACE_ { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void SkipToTagEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1647 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPOSITION_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int AttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1662 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_VARIABLE_DATA_PROTOTYPE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F1692 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_TYPE_FOR_SERIALIZATION_REFS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipEndOfElement() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1751 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanExpectOrSkipTagEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1852 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_OBD_PID_SERVICE_NEEDS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanError() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1855 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF_ { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool SearchChar(char c) => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1940 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_FLOAT { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal double ReadReal() => s.ReadDouble();
   }
 } }
-namespace ValreRex.Xml.Dialects.F1949 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_NM_NODEMACHINE_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Inp => (char*)s.CharBuffer;
   }
 } }
-namespace ValreRex.Xml.Dialects.F1953 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CHECKPOINT_TRANSITIONSOURCE_REF { internal static unsafe partial class DialectSupplement {
 }
   internal struct XChar { internal char m_Char; } }
-namespace ValreRex.Xml.Dialects.F2040 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAM_TYPE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2086 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_MACHINESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2110 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_FILE_STORAGE_INTERFACEFILE_ELEMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void EndTag_(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2125 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ALIAS_NAME_SETSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* m_chars => (char*)s.CharBuffer;
   }
 }
   internal static unsafe class DialectFunctions { internal static int CompareCharPointers(char* p, string t, uint n) { for (int k = 0; k < n; k++) { if (p[k] != t[k]) return p[k] - t[k]; } return 0; } } }
-namespace ValreRex.Xml.Dialects.F2159 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort UnsafeGetUShort(long i) => s.CharBuffer[i];
       internal long UnsafeGet4Chars(long i) => *(long*)(s.CharBuffer + i);
@@ -2185,59 +2185,59 @@ namespace ValreRex.Xml.Dialects.F2159 { internal static unsafe partial class Dia
       internal int IndexOf(string[] l) => s.ReadAttributeEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2168 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_PORT_INTERFACE_TO_DATA_TYPE_MAPPING { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsBufferAvailable(long o) => s.IsTagEnd((uint)o);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2172 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGEVENT_REFS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint ReadUInt() => *(uint*)(s.CharBuffer + s.ReadPosition);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2174 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint ReadUInt() => *(uint*)(s.CharBuffer + s.ReadPosition);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2185 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_VSW_GENERIC_AXIS_PARAM_TYPE_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException XmlScanException(global::ValreRex.Xml.Helper.Error e, string a) => new global::ValreRex.Xml.Helper.XmlScanException(e, a, s.LineNumber);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2259 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SWC_BSW_RUNNABLE_MAPPING { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckBufferSize() => s.SkipWhitespaceAndComments();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2264 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void ScanEndTagClose() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2342 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_MULTIPLEXED_I_PDU { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void BadEndTag(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2412 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYMODE_SWITCH_POINTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2423 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CLASS_CONTENT_CONDITIONALATTRIBUTE_TAILORINGS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char Char => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F2448 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_POSITIVE_INTEGER_VALUE_VARIATION_POINT { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal TagPath Path => new TagPath(s);
   }
 }
   internal readonly struct TagPath { readonly global::Native.XmlStreamScanner s; internal TagPath(global::Native.XmlStreamScanner s) { this.s = s; } internal void Push(string t) => s.PushTag(t); internal void Pop() => s.PopTag(); } }
-namespace ValreRex.Xml.Dialects.F2480 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ABSTRACT_CLASS_TAILORING_SHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptrBuf => (char*)s.CharBuffer;
@@ -2251,60 +2251,60 @@ namespace ValreRex.Xml.Dialects.F2480 { internal static unsafe partial class Dia
       internal bool ScanTagEnd() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2484 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_REF_PROXY { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void FromUnclosedEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2498 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_USER_DEFINED_GLOBAL_TIME_SLAVE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void UnknownElement() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2527 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool CEquals(long i, string t) { for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[i + k] != t[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F2542 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSsRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort* m_pCur => s.CharBuffer;
       internal void ScanEndTag(bool b) => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2571 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_PROCESS_CodeGen_ { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint uXmlLen => s.FilledLength;
   }
 } }
-namespace ValreRex.Xml.Dialects.F2639 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextEnd() => s.ReadString();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2683 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEASUREMENT_IDENTIFIER { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
       internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
       internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2763 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ETHERNET_CLUSTERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CheckAndScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2784 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ECUC_BOOLEAN_PARAM_DEF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ExpandData(long o) => s.IsTagEnd((uint)o);
   }
 } }
-namespace ValreRex.Xml.Dialects.F2788 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_VALUE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2844 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Advance() => s.ReadPosition++;
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
@@ -2313,70 +2313,70 @@ namespace ValreRex.Xml.Dialects.F2844 { internal static unsafe partial class Dia
       internal bool IsMatch(long n, string t) { if (s.CharBuffer[s.ReadPosition] != '<' || s.CharBuffer[s.ReadPosition + 1] != '/') return false; for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[s.ReadPosition + 2 + k] != t[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F2849 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONTROLLERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
 }
   internal readonly struct BufferRef { internal readonly global::System.IntPtr Handle; internal BufferRef(global::System.IntPtr h) { Handle = h; } } }
-namespace ValreRex.Xml.Dialects.F2899 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_FM_FEATUREATTRIBUTE_DEFS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort* XmlScannerBuffer => s.CharBuffer;
       internal ushort GET(uint i) => s.CharBuffer[i];
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2905 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_FUNCTION_GROUP_SETFUNCTION_GROUPSTag { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char ParseChar() => (char)s.CharBuffer[s.ReadPosition];
       internal void AbortScanExpectedChar(char c) => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F2938 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_GLOBAL_SUPERVISIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool __ScanEndTag() => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3010 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_RPT_COMPONENT { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F3011 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SERVICE_TIMINGTIMING_GUARANTEES { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long ReadLong(long i) => *(long*)(s.CharBuffer + i);
       internal uint ReadUInt(long i) => *(uint*)(s.CharBuffer + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F3027 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TIMING_DESCRIPTION_EVENT_CHAINSTIMULUS_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F3063 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_HW_CATEGORY { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ValidateLookahead(long o) => s.IsTagEnd((uint)o);
       internal void ScanEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3075 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORDISTINGUISHED_PARTITIONS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3131 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_NM_PDU_REF_CONDITIONAL { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void CloseTag() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3228 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_MODE_TRANSITION { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void JumpOverAttribute() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3244 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_UPLOADSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long MinCharsLeft { set => s.EnsureChars((int)value); }
   }
 } }
-namespace ValreRex.Xml.Dialects.F3272 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_Can_TP_ChannelShortNameFragments { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal View32 u32 => new View32(s.CharBuffer);
       internal ushort* u16 => s.CharBuffer;
@@ -2385,42 +2385,42 @@ namespace ValreRex.Xml.Dialects.F3272 { internal static unsafe partial class Dia
 }
   internal readonly unsafe struct View32 { readonly ushort* b; internal View32(ushort* b) { this.b = b; } internal uint this[long k] => *(uint*)(b + k); }
   internal readonly unsafe struct View64 { readonly ushort* b; internal View64(ushort* b) { this.b = b; } internal long this[long k] => *(long*)(b + k); } }
-namespace ValreRex.Xml.Dialects.F3300 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONNECTED_INDICATOR { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipSeparators() => s.SkipWhitespaceAndComments();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3307 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_EVENT_MAPPINGEVENT_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char PeekC2() => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F3333 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_MODE_SWITCHED_ACK_REQUEST__ { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanendElement(bool b) => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3392 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char xChar => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F3447 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint __iEnd => s.FilledLength;
   }
 } }
-namespace ValreRex.Xml.Dialects.F3528 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGShortNameFragments { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanWhitespaceEq(char c) => s.SkipAttributesUntilTagEnd();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3533 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_PORT_API_OPTIONSUPPORTED_FEATURES { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3540 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONN_PDU_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal char* Current() => (char*)s.CharBuffer + s.ReadPosition;
@@ -2428,78 +2428,78 @@ namespace ValreRex.Xml.Dialects.F3540 { internal static unsafe partial class Dia
   }
 }
   internal static unsafe class DialectFunctions { internal static bool eq(char* p, int o, params char[] c) { for (int k = 0; k < c.Length; k++) { if (p[o + k] != c[k]) return false; } return true; } } }
-namespace ValreRex.Xml.Dialects.F3541 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONPDUS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* Here => (char*)s.CharBuffer + s.ReadPosition;
       internal char* Current() => (char*)s.CharBuffer + s.ReadPosition;
   }
 }
   internal static unsafe class DialectFunctions { internal static bool eq(char* p, int o, params char[] c) { for (int k = 0; k < c.Length; k++) { if (p[o + k] != c[k]) return false; } return true; } } }
-namespace ValreRex.Xml.Dialects.F3589 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFTARGET_SWC_SERVICE_DEPENDENCY_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3682 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BSW_MODE_MANAGER_ERROR_EVENT { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void RemoveXmlStackElement() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3724 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CLIENT_ID_MAPPING { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3757 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BSW_CALLED_ENTITY { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string EntityNameString { get => s.LastAttributeName; set => s.LastAttributeName = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F3778 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACE_MAPPING { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal TagPath m_ListTagPath => new TagPath(s);
   }
 }
   internal readonly struct TagPath { readonly global::Native.XmlStreamScanner s; internal TagPath(global::Native.XmlStreamScanner s) { this.s = s; } internal void Push(string t) => s.PushTag(t); internal void Pop() => s.PopTag(); } }
-namespace ValreRex.Xml.Dialects.F3836 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_ABSOLUTELY_SCHEDULED_TIMINGCOMMUNICATION_CYCLE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F3918 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPECONSISTENCY_NEEDSS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4052 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DDS_EVENT_DEPLOYMENT { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanClosingTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4078 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_IDS_DESIGNSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint cchTXT => s.FilledLength;
   }
 }
   internal static partial class DialectSupplement { extension(int i) { internal uint U() => (uint)i; } } }
-namespace ValreRex.Xml.Dialects.F4096 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_IDS_DESIGNELEMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint cchTXT => s.FilledLength;
   }
 }
   internal static partial class DialectSupplement { extension(int i) { internal uint U() => (uint)i; } } }
-namespace ValreRex.Xml.Dialects.F4192 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGGETTER_RETURN_SIGNAL_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal View32 pU32Base => new View32(s.CharBuffer);
   }
 }
   internal readonly unsafe struct View32 { readonly ushort* b; internal View32(ushort* b) { this.b = b; } internal uint this[long k] => *(uint*)(b + k); } }
-namespace ValreRex.Xml.Dialects.F4227 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string m_unkownTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4229 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_GLOBAL_TIME_FR_SLAVE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool CompareChar(long o, char c) => s.CharBuffer[s.ReadPosition + o] == c;
       internal bool CompareTwoChars(long o, char c1, char c2) => s.CharBuffer[s.ReadPosition + o] == c1 && s.CharBuffer[s.ReadPosition + o + 1] == c2;
@@ -2507,31 +2507,31 @@ namespace ValreRex.Xml.Dialects.F4229 { internal static unsafe partial class Dia
       internal bool CompareCharSeq(long o, string t) { for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[s.ReadPosition + o + k] != t[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4245 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SimpleTypes_SO_AD_SOFTWARE_PACKAGE { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
       internal char PeekNextChar() => (char)s.CharBuffer[s.ReadPosition + 1];
       internal uint PeekUInt32() => *(uint*)(s.CharBuffer + s.ReadPosition);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4318 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_UDP_NM_NODECONTROLLER_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void IncreaseBuffer(long n) => s.EnsureChars((int)n);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4404 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF_auto { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal ushort* DataU16 => s.CharBuffer;
   }
 } }
-namespace ValreRex.Xml.Dialects.F4413 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_KEYWORD { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string[] __n47583fe7b7ca5a7c666238e6 => s.TagStack;
       internal bool __nc8d19c0233e2ff22d8e08c18(long o) => s.IsTagEnd((uint)o);
       internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4533 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SYNCHRONIZED_TIME_BASE_CONSUMER_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long GetLong(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetUInt(long i) => *(uint*)(s.CharBuffer + i);
@@ -2539,27 +2539,27 @@ namespace ValreRex.Xml.Dialects.F4533 { internal static unsafe partial class Dia
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4535 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_GROUP { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool IsNext(string t) { for (int k = 0; k < t.Length; k++) { if (s.CharBuffer[s.ReadPosition + k] != t[k]) return false; } return true; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4587 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONTP_PGS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4593 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_MODEL { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_ixText { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4712 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPEBULK_NV_DATA_DESCRIPTORSXML { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4771 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_HARDWARE_CONFIGURATION { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* ccRaw => (char*)s.CharBuffer;
   }
@@ -2569,12 +2569,12 @@ namespace ValreRex.Xml.Dialects.F4771 { internal static unsafe partial class Dia
       internal static ushort LOAD_WORD_AT(char* p, long i) => *(ushort*)(p + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4793 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_AddressType { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
   }
 } }
-namespace ValreRex.Xml.Dialects.F4817 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TRIGGER_INTERFACE_MAPPING { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] ElementPath => s.TagStack;
@@ -2582,61 +2582,61 @@ namespace ValreRex.Xml.Dialects.F4817 { internal static unsafe partial class Dia
       internal void SkipToTagEnd() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4824 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_FLAT_MAPSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner) {
       internal static long LoadLong(char* b, long i) => *(long*)(b + i);
       internal static int LoadInt(char* b, long i) => *(int*)(b + i);
       internal static short LoadShort(char* b, long i) => *(short*)(b + i);
   }
 } }
-namespace ValreRex.Xml.Dialects.F4848 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_COM_FIND_SERVICE_GRANTDESIGN_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char* csStr => (char*)s.CharBuffer;
   }
 } }
-namespace ValreRex.Xml.Dialects.F4895 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_METHODSERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPING_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal string ScanText2() => s.ReadString();
   }
 } }
-namespace ValreRex.Xml.Dialects.F4933 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_PROVIDED_SERVICE_INSTANCEROUTING_GROUP_REFSROUTING_GROUP_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
   }
 } }
-namespace ValreRex.Xml.Dialects.F5060 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_INVERT_CONDITION { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanIsTag(char c) => s.SkipAttributesUntilTagEnd();
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5203 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_COUPLING_ELEMENT_ENUM { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
   }
 } }
-namespace ValreRex.Xml.Dialects.F5209 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ErrorExpectedEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5320 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CAN_TP_NODESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ErrExpectedEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5370 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ENDTOENDPROTECTIONENDTOENDPROTECTIONVARIABLEPROTOTYPES { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char w => (char)s.CharBuffer[s.ReadPosition];
   }
 } }
-namespace ValreRex.Xml.Dialects.F5395 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_J_1939_CLUSTERJ_1939_CLUSTER_VARIANTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint @__nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal void @__n5e747b5623309ecb8547ce49() => s.SkipWhitespaceAndComments();
@@ -2645,10 +2645,10 @@ namespace ValreRex.Xml.Dialects.F5395 { internal static unsafe partial class Dia
       internal void @__n25847212264bcb4a2fbc2383(long n) => s.EnsureChars((int)n);
   }
 } }
-namespace ValreRex.Xml.Dialects.F5458 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ADAPTIVE_APPLICATION_SW_COMPONENT_TYPEBluePrintPolicys_sd { internal static unsafe partial class DialectSupplement {
 }
   internal sealed class ScanState { readonly global::Native.XmlStreamScanner s; internal ScanState(global::Native.XmlStreamScanner s) { this.s = s; } internal uint iProgressPos { get => s.ReadPosition; set => s.ReadPosition = value; } internal int iScanPos { get => s.TagDepth; set => s.TagDepth = value; } internal string[] asScanTrail => s.TagStack; } }
-namespace ValreRex.Xml.Dialects.F5467 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_IP_SEC_RULEREMOTE_IP_ADDRESS_REFS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal char c0 => (char)s.CharBuffer[s.ReadPosition + 0];
       internal char c4 => (char)s.CharBuffer[s.ReadPosition + 1];
@@ -2675,17 +2675,17 @@ namespace ValreRex.Xml.Dialects.F5467 { internal static unsafe partial class Dia
       internal char c88 => (char)s.CharBuffer[s.ReadPosition + 22];
   }
 } }
-namespace ValreRex.Xml.Dialects.F5469 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TP_CONNECTION_IDENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5486 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_ECUC_FLOAT_PARAM_DEFECUC_VALIDATION_CONDS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
   }
 } }
-namespace ValreRex.Xml.Dialects.F5543 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_LEVEL_INTERFACEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal TagPath cl => new TagPath(s);
       internal uint iEOS => s.FilledLength;
@@ -2693,12 +2693,12 @@ namespace ValreRex.Xml.Dialects.F5543 { internal static unsafe partial class Dia
   }
 }
   internal readonly struct TagPath { readonly global::Native.XmlStreamScanner s; internal TagPath(global::Native.XmlStreamScanner s) { this.s = s; } internal void Push(string t) => s.PushTag(t); internal void Pop() => s.PopTag(); } }
-namespace ValreRex.Xml.Dialects.F5575 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPING { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal uint GetPos() => s.LineNumber;
   }
 } }
-namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONSWC_BSW_MAPPING_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal long Longs(long i) => *(long*)(s.CharBuffer + i);
   }
@@ -2707,59 +2707,59 @@ namespace ValreRex.Xml.Dialects.F5638 { internal static unsafe partial class Dia
 // Dialect members the generated blocks lacked: per file, mapped onto Native.XmlStreamScanner (013).
 
 // 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED.cs
-namespace ValreRex.Xml.Dialects.F5272 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uScanPosition { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TIMING_MODE_INSTANCE.cs
-namespace ValreRex.Xml.Dialects.F5356 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TIMING_MODE_INSTANCE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint uPositionFirst { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING.cs
-namespace ValreRex.Xml.Dialects.F952 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_PORT_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs
-namespace ValreRex.Xml.Dialects.F4374 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetChar(long i) => (char)s.CharBuffer[i];
       internal uint GetWord(long i) => *(uint*)(s.CharBuffer + i);
       internal ulong GetDWord(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COMPU.cs
-namespace ValreRex.Xml.Dialects.F2909 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e, string t = null) => throw (t == null ? new global::ValreRex.Xml.Helper.XmlScanException(e, s.LineNumber) : new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber));
       internal void Pop() => s.PopTag();
       internal bool SkipAttributeAssignment(string a) { s.SkipWhitespaceAndComments(); s.EnsureChars(a.Length + 2); s.LastAttributeName = a; for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; if (s.CharBuffer[s.ReadPosition + a.Length] != (ushort)'=') return false; s.ReadPosition += (uint)a.Length + 1; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SUPERVISION_CHECKPOINT.cs
-namespace ValreRex.Xml.Dialects.F5153 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SUPERVISION_CHECKPOINT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __GetErrPos() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-CHANNEL.cs
-namespace ValreRex.Xml.Dialects.F1153 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CHANNEL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TABLE.cs
-namespace ValreRex.Xml.Dialects.F3332 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TABLE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint uiGetChar2(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort uiGetChar(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1740 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetI64(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetR5(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE-SW-COMPONENT-TYPEBLUEPRINT-POLICYS.cs
-namespace ValreRex.Xml.Dialects.F1628 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long __UInt64(long i) => *(long*)(s.CharBuffer + i);
       internal uint __UInt32(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort __UInt16(long i) => s.CharBuffer[i];
@@ -2768,31 +2768,31 @@ namespace ValreRex.Xml.Dialects.F1628 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_I_SIGNAL.cs
-namespace ValreRex.Xml.Dialects.F5131 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_I_SIGNAL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string __strFileName => s.FileName;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER.cs
-namespace ValreRex.Xml.Dialects.F830 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsChars(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
       internal bool IsChar(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
       internal void ThrowEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC_TIMING.cs
-namespace ValreRex.Xml.Dialects.F3316 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_TIMING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void popTag() => s.PopTag();
       internal void xmlError(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET.cs
-namespace ValreRex.Xml.Dialects.F2179 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpandBuffer(uint n) => s.EnsureChars((int)n);
       internal string getaSScanStack() => string.Join("/", s.TagStack, 0, s.TagDepth + 1);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2776 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CONSTANT_SPECIFICATIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char cSch => (char)s.CharBuffer[s.ReadPosition];
       internal char cSch1 => (char)s.CharBuffer[s.ReadPosition + 1];
       internal char cSch2 => (char)s.CharBuffer[s.ReadPosition + 2];
@@ -2817,23 +2817,23 @@ namespace ValreRex.Xml.Dialects.F2776 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F636 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_USER_DEFINED_GLOBAL_TIME_SLAVESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool c(long o, long ch) => s.CharBuffer[s.ReadPosition + o] == ch;
       internal bool Q() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS.cs
-namespace ValreRex.Xml.Dialects.F1001 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pMemChars => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs
-namespace ValreRex.Xml.Dialects.F152 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long* pLong1 => (long*)(s.CharBuffer + s.ReadPosition + 1);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/HARDWARE_TEST_NEEDSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4772 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_HARDWARE_TEST_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* ccRaw => (char*)s.CharBuffer;
       internal static long LOAD_QWORD_AT(char* p, long i) => *(long*)(p + i);
       internal static uint LOAD_DWORD_AT(char* p, long i) => *(uint*)(p + i);
@@ -2841,18 +2841,18 @@ namespace ValreRex.Xml.Dialects.F4772 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLV_DATA_ID_DEFINITION.cs
-namespace ValreRex.Xml.Dialects.F3684 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLV_DATA_ID_DEFINITION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagOfEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGDIRECT_PDU_REF.cs
-namespace ValreRex.Xml.Dialects.F3106 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_PGDIRECT_PDU_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssureFree(long n) => s.EnsureChars((int)n);
       internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_INTERRUPT_ENTITYCALLED_ENTRYS.cs
-namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_INTERRUPT_ENTITYCALLED_ENTRYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AdvancePtr(long n = 1) => s.ReadPosition += (uint)n;
       internal char PeekBackIgnoreCRLF() => (char)s.CharBuffer[s.ReadPosition];
       internal void IncreaseIndention() => s.TagDepth++;
@@ -2861,46 +2861,46 @@ namespace ValreRex.Xml.Dialects.F3712 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F166 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INTERPOLATION_ROUTINE_MAPPING_SETSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckBytes() => s.SkipWhitespaceAndComments();
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F3721 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_MAPPING_SETINTERFACE_MAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureMinLen5() => s.SkipWhitespaceAndComments();
       internal int nScopeLevel { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5204 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COUPLING_PORT_RATE_POLICY_ACTION_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32(long o = 0) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
       internal T GetValueSimple<T>(string[] l, string[] l2) where T : struct, System.Enum => (T)System.Enum.ToObject(typeof(T), s.ReadEnumIndex(l));
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F4135 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_DEPLOYMENT_TO_DLT_LOG_CHANNEL_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool AheadAreEqual(long i, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO_CERTIFICATE_INTERFACE.cs
-namespace ValreRex.Xml.Dialects.F2858 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_INTERFACE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectedGT() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3094 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INTERFACE_MAPPING_SETSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* EntryPtr => (byte*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs: mixed text read as XString, its text under Value
-namespace ValreRex.Xml.Dialects.F932 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM_VALUE_VARIATION_POINT { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string Value { get => x.Text; set => x.Text = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2587 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_ID_DEFINITIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort E => s.CharBuffer[s.ReadPosition];
       internal uint T0 => *(uint*)(s.CharBuffer + s.ReadPosition + 0);
       internal uint T17 => *(uint*)(s.CharBuffer + s.ReadPosition + 17);
@@ -2919,317 +2919,317 @@ namespace ValreRex.Xml.Dialects.F2587 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF.cs
-namespace ValreRex.Xml.Dialects.F159 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_HW_PORT_MAPPINGCOMMUNICATION_CONNECTOR_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
       internal bool Match(params ushort[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
       internal bool Is(char c, long o = 0) => s.CharBuffer[s.ReadPosition + o] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LIN_CLUSTER_CONDITIONAL.cs
-namespace ValreRex.Xml.Dialects.F4122 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LIN_CLUSTER_CONDITIONAL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnknownCloseElement(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ALIAS_NAME_ASSIGNMENTIDENTIFIABLE_REF.cs
-namespace ValreRex.Xml.Dialects.F3475 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ALIAS_NAME_ASSIGNMENTIDENTIFIABLE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_FLOAT_PARAM_DEF_V0016.cs
-namespace ValreRex.Xml.Dialects.F4083 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_FLOAT_PARAM_DEF_V0016 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RPT_COMPONENTRPT_EXECUTABLE_ENTITYS.cs
-namespace ValreRex.Xml.Dialects.F2855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RPT_COMPONENTRPT_EXECUTABLE_ENTITYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanStartTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF.cs
-namespace ValreRex.Xml.Dialects.F5539 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASSACCESS_PERMISSION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanXmlData() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TRANSMISSION_MODE_TIMING.cs
-namespace ValreRex.Xml.Dialects.F3891 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TRANSMISSION_MODE_TIMING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GENERAL_PURPOSE_CONNECTION.cs
-namespace ValreRex.Xml.Dialects.F3770 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GENERAL_PURPOSE_CONNECTION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ZBS_Peek_bRae() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/Serialization-Technologyshort-Name-Fragments.cs
-namespace ValreRex.Xml.Dialects.F1627 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_Serialization_Technologyshort_Name_Fragments { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_SCHEDULABLE_ENTITYDATA_SEND_POINTS.cs
-namespace ValreRex.Xml.Dialects.F907 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITYDATA_SEND_POINTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5488 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_FLOAT_PARAM_DEFSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS.cs
-namespace ValreRex.Xml.Dialects.F2310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNREQUIRED_AR_ELEMENT_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F3076 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIORRECEPTION_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING.cs
-namespace ValreRex.Xml.Dialects.F3837 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/USER_DEFINED_GLOBAL_TIME_MASTERSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_USER_DEFINED_GLOBAL_TIME_MASTERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3868 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS.cs
-namespace ValreRex.Xml.Dialects.F3560 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_ROUTING_ACTIVATIONDO_IP_TARGET_ADDRESS_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void OnXmlTagError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MODE_TRANSITIONSHORT_NAME_FRAGMENTS._.cs
-namespace ValreRex.Xml.Dialects.F3335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MODE_TRANSITIONSHORT_NAME_FRAGMENTS__ { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanendElement(bool b) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/UCM_DESCRIPTION.cs
-namespace ValreRex.Xml.Dialects.F1858 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UCM_DESCRIPTION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SearchTagToTitle(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TCP_PROPS.cs
-namespace ValreRex.Xml.Dialects.F2641 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TCP_PROPS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool RequireEndTag(uint o) => s.IsTagEnd(o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DO_IP_INSTANTIATION.cs
-namespace ValreRex.Xml.Dialects.F1028 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_INSTANTIATION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ExpectStartTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION_ARRAY_ELEMENT.cs
-namespace ValreRex.Xml.Dialects.F4310 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_ARRAY_ELEMENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckOpenTagOnly(long o) => s.IsTagEnd((uint)o);
       internal void SkipInvalidEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPE.cs
-namespace ValreRex.Xml.Dialects.F496 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SkipRawWs(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_FUNCTION_NAME_DEF.cs
-namespace ValreRex.Xml.Dialects.F1073 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_FUNCTION_NAME_DEF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
       internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_SCHEDULER.cs
-namespace ValreRex.Xml.Dialects.F1213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COUPLING_PORT_SCHEDULER { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F3670 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_ENABLE_CONDITION_GROUP_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AGE_CONSTRAINT.cs
-namespace ValreRex.Xml.Dialects.F136 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_AGE_CONSTRAINT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_OFFER_SERVICE_GRANT_DESIGN.cs
-namespace ValreRex.Xml.Dialects.F2751 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_OFFER_SERVICE_GRANT_DESIGN { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IDS_MGR_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F4779 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IDS_MGR_NEEDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Advance() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/I_SIGNAL_GROUPTRANSFORMATION_I_SIGNAL_PROPSS.cs
-namespace ValreRex.Xml.Dialects.F2047 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPTRANSFORMATION_I_SIGNAL_PROPSS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CreateNodeAsXmlPointerFrom(bool b) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_SELECTION_SET.cs
-namespace ValreRex.Xml.Dialects.F2898 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_SELECTION_SET { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_AXIS_GROUPED.cs
-namespace ValreRex.Xml.Dialects.F1584 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_GROUPED { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_pBuffer => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-CLEAR-CONDITION-NEEDSAUDIENCES.cs
-namespace ValreRex.Xml.Dialects.F3005 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_NEEDSAUDIENCES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTillEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LIN_TP_CONFIGTP_NODES.cs
-namespace ValreRex.Xml.Dialects.F18 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LIN_TP_CONFIGTP_NODES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipDownClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_FR_MASTER.cs
-namespace ValreRex.Xml.Dialects.F5461 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GLOBAL_TIME_FR_MASTER { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void badClose(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1725 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_IDENTIFIERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/OBD_RATIO_SERVICE_NEEDSRATE_BASED_MONITORED_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F4430 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_OBD_RATIO_SERVICE_NEEDSRATE_BASED_MONITORED_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCharData() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_REFERENCE_VALUEDEFINITION_REF.Generated.cs
-namespace ValreRex.Xml.Dialects.F3968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_REFERENCE_VALUEDEFINITION_REF_Generated { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/E_ENUM_FONT.cs
-namespace ValreRex.Xml.Dialects.F1120 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_E_ENUM_FONT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_CONFIGURATION_CLASS_ENUM.cs
-namespace ValreRex.Xml.Dialects.F1066 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_CONFIGURATION_CLASS_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanPCDATA(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CONSISTENCY-NEEDSREG_REQUIRES_STABILITYS.cs
-namespace ValreRex.Xml.Dialects.F1141 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDSREG_REQUIRES_STABILITYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestUnsafeTag(string t, int n) { s.EnsureChars(n); if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length + 1); }
       internal bool TestUnsafeTago(string t, int n) { s.EnsureChars(n); if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3403 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURITY_EVENT_AGGREGATION_FILTERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint ParsedSize => s.FilledLength;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IPV_6_NDP_PROPS.cs
-namespace ValreRex.Xml.Dialects.F714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IPV_6_NDP_PROPS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XmlScanException Exception(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF.cs
-namespace ValreRex.Xml.Dialects.F4006 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_QUEUED_DATA_RECEPTION_POLICYRECEIVED_DATA_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* In => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_START_ROUTINERESPONSES.cs
-namespace ValreRex.Xml.Dialects.F2910 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_START_ROUTINERESPONSES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Compare(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length); }
       internal void Assert(string t, int n) { s.EnsureChars(n); for (int i = 0; i < t.Length - 1; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) s.ThrowEndTagMismatch(t.Substring(2, t.Length - 3)); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4939 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_GENERIC_UDS_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] arrTagStackSBC => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS.cs
-namespace ValreRex.Xml.Dialects.F4504 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_EOC_EXECUTABLE_ENTITY_REF_GROUPDIRECT_SUCCESSOR_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool XmlScanTagStart() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MC_GROUPSUB_GROUP_REFS.cs
-namespace ValreRex.Xml.Dialects.F4694 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MC_GROUPSUB_GROUP_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal TagStackOom oom => new TagStackOom(s);
 } } }
-namespace ValreRex.Xml.Dialects.F4694 { internal readonly struct TagStackOom { readonly global::Native.XmlStreamScanner s; internal TagStackOom(global::Native.XmlStreamScanner s) { this.s = s; }
+namespace ValreRex.Xml.Dialects.File_MC_GROUPSUB_GROUP_REFS { internal readonly struct TagStackOom { readonly global::Native.XmlStreamScanner s; internal TagStackOom(global::Native.XmlStreamScanner s) { this.s = s; }
       internal void Push(string t) => s.PushTag(t);
       internal void Pop() => s.PopTag();
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F542 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_I_PV_6_EXT_HEADER_FILTER_LISTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TagStackPush() => s.TagDepth++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3904 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.CRYPTO_SERVICE_KEY_REF.cs
-namespace ValreRex.Xml.Dialects.F5406 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING_CRYPTO_SERVICE_KEY_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scan_white_spaces() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_ARRAY_TYPE_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F2428 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_ARRAY_TYPE_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void FailUnexpectedAttribute() => s.ExpectEqualSign();
       internal void EndScanTagError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO_KEY_SLOT_INTERFACENAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F251 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_KEY_SLOT_INTERFACENAMESPACES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureSafeAccess(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES.cs
-namespace ValreRex.Xml.Dialects.F4605 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_MULTILINE_STRING_PARAM_DEFVALUE_CONFIG_CLASSES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DebugAssertValidIndexAndLength(long n) => s.EnsureChars((int)n);
       internal bool ScanTagCloseAndOpenSafe(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CAN_ID_RANGE_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F1621 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BUS_MIRROR_CAN_ID_RANGE_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanErrorEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_DATA_SEND_POLICY.cs
-namespace ValreRex.Xml.Dialects.F4332 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_DATA_SEND_POLICY { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_DESTINATION_URI_POLICYCONTAINERS.cs
-namespace ValreRex.Xml.Dialects.F1071 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_DESTINATION_URI_POLICYCONTAINERS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsTagStart2(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 1 + i] != t[i]) return false; return s.IsTagEnd((uint)t.Length + 1); }
       internal bool IsTagEnd2(string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
       internal string getDocumentText() => s.FileName;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ETH_TCP_IP_ICMP_PROPSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2568 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ETH_TCP_IP_ICMP_PROPSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() { if (s.CharBuffer[s.ReadPosition] != (ushort)'>') return false; s.ReadPosition++; return true; }
       internal bool IF(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS.cs
-namespace ValreRex.Xml.Dialects.F2640 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURITY_EVENT_CONTEXT_MAPPING_BSW_MODULEMAPPED_SECURITY_EVENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F4857 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_R_PORT_PROTOTYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char msGCGetChar() => (char)s.CharBuffer[s.ReadPosition];
       internal char msGCGetCharInString() => (char)s.CharBuffer[s.ReadPosition];
       internal char msGCGetCharInNextString() => (char)s.CharBuffer[s.ReadPosition + 1];
@@ -3237,73 +3237,73 @@ namespace ValreRex.Xml.Dialects.F4857 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORSXML.cs
-namespace ValreRex.Xml.Dialects.F4713 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPEINTERNAL_BEHAVIORSXML { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_SYSTEMCONSTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2961 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SYSTEMCONSTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckCharacters(long n, bool b) => s.IsTagEnd((uint)n);
       internal void XmlCheckMemory(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS.cs
-namespace ValreRex.Xml.Dialects.F5653 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPEPORT_GROUPS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string XmlizeReadAtributesValue() => s.ReadAttributeString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURE_COMMUNICATION_PROPS_SET.cs
-namespace ValreRex.Xml.Dialects.F2013 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_PROPS_SET { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint nLinePos => s.LineNumber;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REF.cs
-namespace ValreRex.Xml.Dialects.F5349 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndDefault() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION.cs
-namespace ValreRex.Xml.Dialects.F1492 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SDG_PRIMITIVE_ATTRIBUTE_WITH_VARIATION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DemandScanError(string t) => s.ThrowEndTagMismatch(t);
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2246 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_MODE_MANAGER_ERROR_EVENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagChar() => s.ReadEndTagClose();
       internal bool ExpectElementEnd() => s.SkipAttributesUntilTagEnd();
       internal string Scan_End_SWC_MODE_MANAGER_ERROR_EVENTACTIVATION_REASON_REPRESENTATION_REF() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
-namespace ValreRex.Xml.Dialects.F3731 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort PeekUShort(long o) => s.CharBuffer[s.ReadPosition + o];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-REQUEST-EMISSION-RELATED-DTC-CLASS.cs
-namespace ValreRex.Xml.Dialects.F1333 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_EMISSION_RELATED_DTC_CLASS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RequestCapacity(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS.Autogen.cs
-namespace ValreRex.Xml.Dialects.F3845 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECU_RESOURCE_ESTIMATIONSW_COMP_TO_ECU_MAPPING_REFS_Autogen { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal ulong UInt64At(long i) => *(ulong*)(s.CharBuffer + i);
       internal uint UInt32At(long i) => *(uint*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
-namespace ValreRex.Xml.Dialects.F2615 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_X => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF.cs
-namespace ValreRex.Xml.Dialects.F5164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_MODE_DECLARATIONEXIT_MODE_DECLARATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string scanStringT3() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGNSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4673 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DESIGNSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextChar(char c) => s.SkipAttributesUntilTagEnd();
       internal bool NextChar(char c, long o) => s.IsTagEnd((uint)o);
       internal void ReadUntilPast(char c) => s.ReadEndTagClose();
@@ -3312,84 +3312,84 @@ namespace ValreRex.Xml.Dialects.F4673 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_BASE_TYPE_NESTED_SEQ.cs
-namespace ValreRex.Xml.Dialects.F1585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_BASE_TYPE_NESTED_SEQ { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CompareString(char* p, string t, int n) { for (int i = 0; i < n; i++) if (p[i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/HARDWARE_TEST_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F2124 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_HARDWARE_TEST_NEEDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InNotScan() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF.cs
-namespace ValreRex.Xml.Dialects.F2528 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_SEC_OC_TO_CRYPTO_KEY_SLOT_MAPPINGSERVICE_ELEMENT_SECURE_COM_CONFIG_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanErrorPos => (int)s.LineNumber;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CHECKPOINT-TRANSITIONTARGET-REF.cs: the buffer is read as an array of one-char structs (->m_Char)
-namespace ValreRex.Xml.Dialects.F1954 { internal struct XChar { internal char m_Char; } }
+namespace ValreRex.Xml.Dialects.File_CHECKPOINT_TRANSITIONTARGET_REF { internal struct XChar { internal char m_Char; } }
 
 // 002_ASLL/src/ValreRex.ASLL/ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ETHERNET_WAKEUP_SLEEP_ON_DATALINE_CONFIGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ulong U64(uint i) => *(ulong*)(s.CharBuffer + i);
       internal uint U32(uint i) => *(uint*)(s.CharBuffer + i);
       internal ushort U16(uint i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AlignEnum.cs
-namespace ValreRex.Xml.Dialects.F4794 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_AlignEnum { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECU_INSTANCE_PROPS.cs
-namespace ValreRex.Xml.Dialects.F4314 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECU_INSTANCE_PROPS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/POSITIVE_UNLIMITED_INTEGER.cs
-namespace ValreRex.Xml.Dialects.F495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_POSITIVE_UNLIMITED_INTEGER { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool SameEnc(long c, long o) => s.CharBuffer[s.ReadPosition + o] == c;
       internal bool SameEnc(string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != t[i]) return false; return true; }
       internal uint GetPoi() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F518 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_MODE_SWITCHED_ACK_EVENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint i(long o) => *(uint*)(s.CharBuffer + s.ReadPosition + o);
       internal ushort sh(long o) => s.CharBuffer[s.ReadPosition + o];
       internal void AdvancePos() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DELEGATION_SW_CONNECTORMAPPING_REF.cs
-namespace ValreRex.Xml.Dialects.F315 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DELEGATION_SW_CONNECTORMAPPING_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ClrSet() => s.LastAttributeName = null;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/INTERNAL_CONSTRSSCALE_CONSTRS.cs
-namespace ValreRex.Xml.Dialects.F1244 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INTERNAL_CONSTRSSCALE_CONSTRS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort UShortAt(long i) => s.CharBuffer[i];
       internal uint UIntAt(long i) => *(uint*)(s.CharBuffer + i);
       internal ulong ULongAt(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DoIpRoutingActivationConfirmationNeeds.cs
-namespace ValreRex.Xml.Dialects.F6 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DoIpRoutingActivationConfirmationNeeds { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F1315 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MODE_REQUEST_TYPE_MAPMODE_GROUP_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal Int64At Int64_Value => new Int64At(s.CharBuffer);
       internal Int32At Int32_Value => new Int32At(s.CharBuffer);
 } } }
 // ...: Int64_Value[i] / Int32_Value[i] read 4 / 2 chars at char index i
-namespace ValreRex.Xml.Dialects.F1315 {
+namespace ValreRex.Xml.Dialects.File_MODE_REQUEST_TYPE_MAPMODE_GROUP_REF {
 internal readonly unsafe struct Int64At { readonly ushort* p; internal Int64At(ushort* p) { this.p = p; } internal long this[long i] => *(long*)(p + i); }
 internal readonly unsafe struct Int32At { readonly ushort* p; internal Int32At(ushort* p) { this.p = p; } internal int this[long i] => *(int*)(p + i); }
 }
 
 // 002_ASLL/src/ValreRex.ASLL/FM-FEATUREDECOMPOSITIONS.cs
-namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATUREDECOMPOSITIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* XmlScannerBuffer => (char*)s.CharBuffer;
       internal ushort GET(uint i) => s.CharBuffer[i];
       internal void SetPuffer(long n) => s.EnsureChars((int)n);
@@ -3397,155 +3397,155 @@ namespace ValreRex.Xml.Dialects.F2900 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF.cs
-namespace ValreRex.Xml.Dialects.F2232 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowScanException(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F890 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/OPERATION-IN-SYSTEM-INSTANCE-REFCONTEXT-COMPONENT-REF.cs
-namespace ValreRex.Xml.Dialects.F1357 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_OPERATION_IN_SYSTEM_INSTANCE_REFCONTEXT_COMPONENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int AttributeValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURITY-EVENT-DEFINITION-REF-CONDITIONALSECURITY-EVENT-DEFINITION-REF.cs
-namespace ValreRex.Xml.Dialects.F1504 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURITY_EVENT_DEFINITION_REF_CONDITIONALSECURITY_EVENT_DEFINITION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF.cs
-namespace ValreRex.Xml.Dialects.F1836 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERIALIZER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanSimpleTag() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
-namespace ValreRex.Xml.Dialects.F2214 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckNsTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF.cs
-namespace ValreRex.Xml.Dialects.F2270 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_IO_CONTROLACCESS_PERMISSION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ExtensionCode() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2366 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_MODE_SWITCH_EVENTSTART_ON_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYPARAMETER-ACCESSS.cs
-namespace ValreRex.Xml.Dialects.F2413 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYPARAMETER_ACCESSS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void RaiseBadXml() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/fieldshortnamefragments.cs
-namespace ValreRex.Xml.Dialects.F2473 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_fieldshortnamefragments { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scanEndTagProblem() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_MODULE_CONFIGURATION_VALUESMODULE_DESCRIPTION_REF.cs
-namespace ValreRex.Xml.Dialects.F3172 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_MODULE_CONFIGURATION_VALUESMODULE_DESCRIPTION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanEndTag() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF.cs
-namespace ValreRex.Xml.Dialects.F3527 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPINGI_SIGNAL_TRIGGERING_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanWhitespaceEq(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs
-namespace ValreRex.Xml.Dialects.F4003 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanAttrib(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF.cs
-namespace ValreRex.Xml.Dialects.F4306 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGFIELD_NOTIFIER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlString() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ENDTOENDPROTECTIONENDTOENDPROTECTION_I_SIGNAL_I_PDUS.cs
-namespace ValreRex.Xml.Dialects.F5371 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ENDTOENDPROTECTIONENDTOENDPROTECTION_I_SIGNAL_I_PDUS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE-SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5645 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE_SHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanOverEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF.cs
-namespace ValreRex.Xml.Dialects.F514 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string FetchValue() => s.ReadOptionalText();
       internal string FetchValueTail() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF.cs
-namespace ValreRex.Xml.Dialects.F3678 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCECUSTOM_SERVICE_CLASS_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementStepSize(long n) => s.EnsureChars((int)n);
       internal void SkipAnyUnknownTag() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_INTERFACENAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F3768 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INTERFACENAMESPACES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanToEndTag() => s.ReadEndTagClose();
       internal void ScanToEndTagWithPrecedingWhitespace() => s.ReadEndTagClose();
 } } }
 
 // TIMING_EVENT* (Capabilities/.../ASLL_D_Data_Model_for_Timing_Extensions): ("TAG").EqualsAt(buffer, position) compares the text at the position
-namespace ValreRex.Xml.Dialects.F2510 { internal static unsafe partial class DialectSupplement { extension(string t) {
+namespace ValreRex.Xml.Dialects.File_TIMING_EVENTACTIVATION_REASON_REPRESENTATION_REF { internal static unsafe partial class DialectSupplement { extension(string t) {
       internal bool EqualsAt(char* p, uint i) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
 } } }
 
 // TIMING_EVENT* (Capabilities/.../ASLL_D_Data_Model_for_Timing_Extensions): ("TAG").EqualsAt(buffer, position) compares the text at the position
-namespace ValreRex.Xml.Dialects.F2511 { internal static unsafe partial class DialectSupplement { extension(string t) {
+namespace ValreRex.Xml.Dialects.File_TIMING_EVENTDISABLED_MODE_IREFS { internal static unsafe partial class DialectSupplement { extension(string t) {
       internal bool EqualsAt(char* p, uint i) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS.cs
-namespace ValreRex.Xml.Dialects.F3173 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_MODULE_CONFIGURATION_VALUESCONTAINERS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EnsureCharacters(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RUNTIME-ADDRESS-CONFIGURATION-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1482 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RUNTIME_ADDRESS_CONFIGURATION_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DO_IP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F5566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_CONFIG { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleGtFound() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F196 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTo_(char c, bool b) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs
-namespace ValreRex.Xml.Dialects.F2715 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UNLIMITED_INTEGER_VALUE_VARIATION_POINT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanTextOrCData() => s.ReadXmlString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs
-namespace ValreRex.Xml.Dialects.F3442 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanAndResetText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/GATEWAYSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2596 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GATEWAYSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PDUR_I_PDU_GROUP.cs
-namespace ValreRex.Xml.Dialects.F5211 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PDUR_I_PDU_GROUP { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS.cs
-namespace ValreRex.Xml.Dialects.F2845 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_INTERNAL_BEHAVIORSTATIC_MEMORYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PeekChar() => (char)s.CharBuffer[s.ReadPosition];
       internal bool IsNameAt(long o, string t) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
       internal bool IsMatch(long n, string t) { if (s.CharBuffer[s.ReadPosition] != (ushort)'<' || s.CharBuffer[s.ReadPosition + 1] != (ushort)'/') return false; for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + 2 + i] != t[i]) return false; return true; }
@@ -3553,84 +3553,84 @@ namespace ValreRex.Xml.Dialects.F2845 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS.cs
-namespace ValreRex.Xml.Dialects.F4072 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckTagMatch(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/_NV_BLOCK_DATA_MAPPING.cs
-namespace ValreRex.Xml.Dialects.F5573 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File__NV_BLOCK_DATA_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __R() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF.cs: _sXml is indexed by char position and handed to XmlScanException as the error context (the line)
-namespace ValreRex.Xml.Dialects.F5195 { internal readonly unsafe struct XmlTextAt { readonly ushort* p; readonly uint line; internal XmlTextAt(ushort* p, uint line) { this.p = p; this.line = line; }
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF { internal readonly unsafe struct XmlTextAt { readonly ushort* p; readonly uint line; internal XmlTextAt(ushort* p, uint line) { this.p = p; this.line = line; }
       internal char this[int i] => (char)p[i];
       public static implicit operator uint(XmlTextAt x) => x.line;
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/RTP_TPTCP_UDP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RTP_TPTCP_UDP_CONFIG { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ASCCMP(string t, long o) { for (int i = 0; i < t.Length; i++) if (s.CharBuffer[s.ReadPosition + o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RTP_TPTCP_UDP_CONFIG.cs: s.tA is the tag area (Tag_ depth, Stack) and, handed to XmlScanException, the line
-namespace ValreRex.Xml.Dialects.F700 { internal sealed class TagArea { readonly global::Native.XmlStreamScanner s; internal TagArea(global::Native.XmlStreamScanner s) { this.s = s; }
+namespace ValreRex.Xml.Dialects.File_RTP_TPTCP_UDP_CONFIG { internal sealed class TagArea { readonly global::Native.XmlStreamScanner s; internal TagArea(global::Native.XmlStreamScanner s) { this.s = s; }
       internal int Tag_ { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] Stack => s.TagStack;
       public static implicit operator uint(TagArea a) => a.s.LineNumber;
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2.cs
-namespace ValreRex.Xml.Dialects.F2123 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ2 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool cmpXxl(long i, int n, string t) { for (int k = 0; k < n; k++) if (s.CharBuffer[i + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF.cs
-namespace ValreRex.Xml.Dialects.F4193 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal UInt32AtChar pU32Base => new UInt32AtChar(s.CharBuffer);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF.cs: pU32Base[i] reads two chars at char index i
-namespace ValreRex.Xml.Dialects.F4193 { internal readonly unsafe struct UInt32AtChar { readonly ushort* p; internal UInt32AtChar(ushort* p) { this.p = p; } internal uint this[long i] => *(uint*)(p + i); } }
+namespace ValreRex.Xml.Dialects.File_SIGNAL_BASED_FIELD_TO_I_SIGNAL_TRIGGERING_MAPPINGNOTIFIER_SIGNAL_TRIGGERING_REF { internal readonly unsafe struct UInt32AtChar { readonly ushort* p; internal UInt32AtChar(ushort* p) { this.p = p; } internal uint this[long i] => *(uint*)(p + i); } }
 
 // 002_ASLL/src/ValreRex.ASLL/DO-IP-TP-CONNECTION.cs
-namespace ValreRex.Xml.Dialects.F5534 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_TP_CONNECTION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsCharCi(char c) => char.ToUpperInvariant((char)s.CharBuffer[s.ReadPosition]) == char.ToUpperInvariant(c);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT-SERVER-ANNOTATION.cs: PlatformDependent.IsChar / IsStringUnsafe compare the buffer at a char index
-namespace ValreRex.Xml.Dialects.F2339 { internal static unsafe class PlatformDependent {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_ANNOTATION { internal static unsafe class PlatformDependent {
       internal static bool IsChar(char* p, long i, char c) => p[i] == c;
       internal static bool IsStringUnsafe(char* p, long i, string t) { for (int k = 0; k < t.Length; k++) if (p[i + k] != t[k]) return false; return true; }
 } }
 
 // Per-file helper names the files use and no file declares (in the file's own dialect namespace, seen through its using):
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs
-namespace ValreRex.Xml.Dialects.F5217 { internal static class StringEscapeExtensions { internal const int LONGEST_ESCAPE_LENGTH = 6; } }
+namespace ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF { internal static class StringEscapeExtensions { internal const int LONGEST_ESCAPE_LENGTH = 6; } }
 // 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs
-namespace ValreRex.Xml.Dialects.F2615 { internal static class SeMetaData { internal const char cCR = '\r', cLF = '\n', cBra = '<', cKet = '>'; } }
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS { internal static class SeMetaData { internal const char cCR = '\r', cLF = '\n', cBra = '<', cKet = '>'; } }
 // 002_ASLL/src/ValreRex.ASLL/INDEXED-ARRAY-ELEMENT.cs
-namespace ValreRex.Xml.Dialects.F1239 { internal static class ConvertText { internal static string EncodeXml(string s) => System.Security.SecurityElement.Escape(s); } }
+namespace ValreRex.Xml.Dialects.File_INDEXED_ARRAY_ELEMENT { internal static class ConvertText { internal static string EncodeXml(string s) => System.Security.SecurityElement.Escape(s); } }
 // 002_ASLL/src/ValreRex.ASLL/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3653 { internal static class CharConst { internal const char GREATER = '>', LESS = '<'; } }
+namespace ValreRex.Xml.Dialects.File_SECURE_ON_BOARD_COMMUNICATION_NEEDSSHORT_NAME_FRAGMENTS { internal static class CharConst { internal const char GREATER = '>', LESS = '<'; } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF.cs
-namespace ValreRex.Xml.Dialects.F5552 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindFirstCstListIndex(string[] l, bool b) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/R-MODE-IN-ATOMIC-SWC-INSTANCE-REFCONTEXT-PORT-REF.cs
-namespace ValreRex.Xml.Dialects.F4157 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_PORT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipExpectedChars() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F5515 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_MAPPING_SETSWC_TO_APPLICATION_PARTITION_MAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFSHW_PIN_GROUP_REF.cs: m_pBuffer is read as the char buffer (+ offset, [index]) and handed to XmlScanException as the error context (the line)
-namespace ValreRex.Xml.Dialects.F3065 { internal readonly unsafe struct CharsAndLine { readonly ushort* p; readonly uint line; internal CharsAndLine(ushort* p, uint line) { this.p = p; this.line = line; }
+namespace ValreRex.Xml.Dialects.File_HW_PIN_GROUP_CONNECTORHW_PIN_GROUP_REFSHW_PIN_GROUP_REF { internal readonly unsafe struct CharsAndLine { readonly ushort* p; readonly uint line; internal CharsAndLine(ushort* p, uint line) { this.p = p; this.line = line; }
       internal char this[long i] => (char)p[i];
       public static char* operator +(CharsAndLine b, long i) => (char*)b.p + i;
       public static implicit operator uint(CharsAndLine b) => b.line;
@@ -3690,64 +3690,64 @@ namespace ValreRex.Xml.Dialects { internal sealed class TagStackView {
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F149 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_WRITE_COMPLETED_EVENTSTART_ON_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC-BSW-MAPPINGSYNCHRONIZED-TRIGGERS.cs
-namespace ValreRex.Xml.Dialects.F1571 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_BSW_MAPPINGSYNCHRONIZED_TRIGGERS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
       internal bool ScanToAndSkip(char c) => s.SkipAttributesUntilTagEnd();
       internal void CloseTag() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ASYNCHRONOUS_SERVER_CALL_RESULT_POINT.g.cs
-namespace ValreRex.Xml.Dialects.F2029 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT_g { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF.cs
-namespace ValreRex.Xml.Dialects.F5612 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_IUMPR_GROUPIUMPR_REFSIUMPR_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars At => new BufferChars(s.CharBuffer + s.ReadPosition);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SEC_OC_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS.cs
-namespace ValreRex.Xml.Dialects.F2459 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal void NextCh() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS.cs
-namespace ValreRex.Xml.Dialects.F4142 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PROVIDED_USER_DEFINED_SERVICE_INSTANCESECURE_COM_CONFIGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal bool VCompare(params char[] t) => BufferText.Eq(s, 0, new string(t));
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORSXML.cs
-namespace ValreRex.Xml.Dialects.F4714 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPENV_BLOCK_DESCRIPTORSXML { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal void ExceptionInvalidEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F4855 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TRIGGER_INTERFACE_MAPPINGBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal bool SubstringEqualsUnsafe(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4856 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TRIGGER_INTERFACE_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal bool SubstringEqualsUnsafe(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4970 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_MGR_USER_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
       internal ulong CmpUInt64(long i, ulong v) => *(ulong*)(s.CharBuffer + i) ^ v;
       internal uint CmpUInt32(long i, uint v) => *(uint*)(s.CharBuffer + i) ^ v;
@@ -3755,47 +3755,47 @@ namespace ValreRex.Xml.Dialects.F4970 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITEAUTHENTICATION_REF.cs
-namespace ValreRex.Xml.Dialects.F5258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_CRYPTO_CIPHER_SUITEAUTHENTICATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferChars Buf => new BufferChars(s.CharBuffer);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS.FromXml.cs
-namespace ValreRex.Xml.Dialects.F4676 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ETHERNET_CLUSTER_CONDITIONALPHYSICAL_CHANNELS_FromXml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F4387 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONFIG { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SYSTEM_TIMINGTIMING_REQUIREMENTS.cs
-namespace ValreRex.Xml.Dialects.F3727 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SYSTEM_TIMINGTIMING_REQUIREMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetInt(long i) => *(long*)(s.CharBuffer + i);
       internal void SkipChar() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_SERVICE_INSTANCE_METHOD.cs
-namespace ValreRex.Xml.Dialects.F2595 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_SERVICE_INSTANCE_METHOD { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long Get64BitWordMEX(long i) => *(long*)(s.CharBuffer + i);
       internal uint Get32BitWordMEX(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort Get16BitWordMEX(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MODE_SWITCH_INTERFACEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F1968 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MODE_SWITCH_INTERFACEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Pointer { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal ushort* XmlInput => s.CharBuffer;
       internal void Allocate(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS.cs
-namespace ValreRex.Xml.Dialects.F1014 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_UPLOAD_DOWNLOAD_NEEDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PassBlanks() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_DELETE.cs
-namespace ValreRex.Xml.Dialects.F1976 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REST_ENDPOINT_DELETE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort Cp16 => s.CharBuffer[s.ReadPosition];
       internal uint Cp32 => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal long Cp64 => *(long*)(s.CharBuffer + s.ReadPosition);
@@ -3803,25 +3803,25 @@ namespace ValreRex.Xml.Dialects.F1976 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_STRING_PARAM_DEF.cs
-namespace ValreRex.Xml.Dialects.F4085 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_STRING_PARAM_DEF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NM_INSTANTIATION.cs
-namespace ValreRex.Xml.Dialects.F1258 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NM_INSTANTIATION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetInt64(long i) => *(long*)(s.CharBuffer + i);
       internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NV_BLOCK_DESCRIPTOR.cs
-namespace ValreRex.Xml.Dialects.F5669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_BLOCK_DESCRIPTOR { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextEqStartElement(string t) => BufferText.Eq(s, 0, "<" + t);
       internal bool NextEqEndElement(string t) => BufferText.Eq(s, 0, "</" + t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOMEIP_SD_SERVER_EVENT_GROUP_TIMING_CONFIG { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsAs(string a) { if (!BufferText.Eq(s, 0, a + "=")) return false; s.ReadPosition += (uint)a.Length + 1; return true; }
       internal bool IsClose() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool IsClose(string t) => BufferText.Eq(s, 0, "</" + t);
@@ -3831,7 +3831,7 @@ namespace ValreRex.Xml.Dialects.F1554 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStart => (char*)s.CharBuffer;
       internal string m_sHelper { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3841,7 +3841,7 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/VARIABLE-DATA-PROTOTYPEINIT-VALUE.cs
-namespace ValreRex.Xml.Dialects.F2958 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VARIABLE_DATA_PROTOTYPEINIT_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal MatchElements m_MatchElements => new MatchElements(s);
       internal uint XFile() => s.LineNumber;
 } }
@@ -3850,13 +3850,13 @@ namespace ValreRex.Xml.Dialects.F2958 { internal static unsafe partial class Dia
 }
 
 // 002_ASLL/src/ValreRex.ASLL/RESOURCE_GROUP.cs
-namespace ValreRex.Xml.Dialects.F5314 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RESOURCE_GROUP { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long GetLong(long i) => *(long*)(s.CharBuffer + i);
       internal void SkipSpacesToGt() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IP_SEC_RULEREMOTE_CERTIFICATE_REFS.cs
-namespace ValreRex.Xml.Dialects.F5466 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IP_SEC_RULEREMOTE_CERTIFICATE_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort c0 => s.CharBuffer[s.ReadPosition + 0];
       internal ushort c4 => s.CharBuffer[s.ReadPosition + 1];
       internal ushort c8 => s.CharBuffer[s.ReadPosition + 2];
@@ -3884,31 +3884,31 @@ namespace ValreRex.Xml.Dialects.F5466 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOCKET-ADDRESS.cs
-namespace ValreRex.Xml.Dialects.F4281 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOCKET_ADDRESS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3877 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CONSTRAINT_TAILORINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char GetUChar(long i) => (char)s.CharBuffer[i];
       internal uint GetUInt(long i) => *(uint*)(s.CharBuffer + i);
       internal ulong GetULong(long i) => *(ulong*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE.cs
-namespace ValreRex.Xml.Dialects.F2771 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPS.cs
-namespace ValreRex.Xml.Dialects.F34 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_END_2_END_METHOD_PROTECTION_PROPS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddLevel(string t) => s.PushTag(t);
       internal void RemoveLevel() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DO_IP_TP_CONFIG.cs
-namespace ValreRex.Xml.Dialects.F2033 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_TP_CONFIG { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanBadXmlEmptyTag() => s.ReadEndTagClose();
       internal global::ValreRex.Xml.Helper.XmlScanException ScanExc(global::ValreRex.Xml.Helper.Error e, string t) => new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
       internal void RecordPath(string t) => s.PushTag(t);
@@ -3916,18 +3916,18 @@ namespace ValreRex.Xml.Dialects.F2033 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS.cs
-namespace ValreRex.Xml.Dialects.F3669 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_FILE_TRANSFER_CLASS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IwStr(string t, long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_UPLOAD.cs
-namespace ValreRex.Xml.Dialects.F342 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_UPLOAD { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nLevelXml { get => (uint)s.TagDepth; set => s.TagDepth = (int)value; }
       internal string[] m_mapLevelToStrtag => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOMEIP_TRANSFORMATION_I_SIGNAL_PROPSSOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS.cs
-namespace ValreRex.Xml.Dialects.F2142 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOMEIP_TRANSFORMATION_I_SIGNAL_PROPSSOMEIP_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CTag => (char)s.CharBuffer[s.ReadPosition];
       internal char CTag1 => (char)s.CharBuffer[s.ReadPosition + 1];
       internal long Q2 => *(long*)(s.CharBuffer + s.ReadPosition + 1);
@@ -3958,37 +3958,37 @@ namespace ValreRex.Xml.Dialects.F2142 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF.cs
-namespace ValreRex.Xml.Dialects.F2607 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetText() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_PUT.cs
-namespace ValreRex.Xml.Dialects.F4152 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REST_ENDPOINT_PUT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PUSH_TAG(string t) => s.PushTag(t);
       internal void POP_TAG() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR.cs
-namespace ValreRex.Xml.Dialects.F985 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SaveStackPos() => s.SkipWhitespaceAndComments();
       internal void EnQueue(string t) => s.PushTag(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS.cs
-namespace ValreRex.Xml.Dialects.F816 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner sc) {
+namespace ValreRex.Xml.Dialects.File_COUPLING_PORT_DETAILSCOUPLING_PORT_STRUCTURAL_ELEMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner sc) {
       internal BufferUInts ui32 => new BufferUInts(sc.CharBuffer);
       internal BufferChars s => new BufferChars(sc.CharBuffer);
       internal void EndTag(string t) => sc.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CAN_NM_CLUSTERNM_NODES.cs
-namespace ValreRex.Xml.Dialects.F2990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CAN_NM_CLUSTERNM_NODES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char c0 => (char)s.CharBuffer[s.ReadPosition];
       internal char c1 => (char)s.CharBuffer[s.ReadPosition + 1];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ROLE_BASED_RESOURCE_DEPENDENCY.cs
-namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ROLE_BASED_RESOURCE_DEPENDENCY { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void GuaranteeSpace(long n) => s.EnsureChars((int)n);
       internal bool IsNextCharEqualTo(char a) => s.CharBuffer[s.ReadPosition] == a;
       internal bool IsNextCharEqualTo(char a, char b) => s.CharBuffer[s.ReadPosition] == a && s.CharBuffer[s.ReadPosition + 1] == b;
@@ -3996,39 +3996,39 @@ namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF.cs
-namespace ValreRex.Xml.Dialects.F2541 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PNC_MAPPINGRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REFSRELEVANT_FOR_DYNAMIC_PNC_MAPPING_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* m_pCur => s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4818 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_MODULE_TIMINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal long Read(long i) => *(long*)(s.CharBuffer + i);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ARGUMENT_DATA_PROTOTYPE.cs
-namespace ValreRex.Xml.Dialects.F3899 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ARGUMENT_DATA_PROTOTYPE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Ensure(ulong o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_MONITOR_INTERFACE.cs
-namespace ValreRex.Xml.Dialects.F5604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_MONITOR_INTERFACE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF.cs
-namespace ValreRex.Xml.Dialects.F1469 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_STACK_USAGEEXECUTABLE_ENTITY_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal BufferUInts InputUInt => new BufferUInts(s.CharBuffer);
       internal BufferULongs InputLong => new BufferULongs(s.CharBuffer);
       internal void Scan<T>() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERIALIZATION_TECHNOLOGY.cs
-namespace ValreRex.Xml.Dialects.F1518 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERIALIZATION_TECHNOLOGY { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanError(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS.cs
-namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NONQUEUED_RECEIVER_COM_SPECTRANSFORMATION_COM_SPEC_PROPSS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TagIsStartTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool TagIsEndTag() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool TagIsName(string t) => BufferText.Eq(s, 0, "<" + t);
@@ -4037,60 +4037,60 @@ namespace ValreRex.Xml.Dialects.F2942 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FIELD_SENDER_COM_SPECINIT_VALUE.cs
-namespace ValreRex.Xml.Dialects.F4700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FIELD_SENDER_COM_SPECINIT_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AlignmentType.cs
-namespace ValreRex.Xml.Dialects.F4795 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_AlignmentType { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ibXML { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF.cs
-namespace ValreRex.Xml.Dialects.F222 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_TRIGGER_DIRECT_IMPLEMENTATIONMASTERED_TRIGGER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error(global::ValreRex.Xml.Helper.Error e, string t) => throw new global::ValreRex.Xml.Helper.XmlScanException(e, t, s.LineNumber);
       internal void SkipUnkownAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF.cs
-namespace ValreRex.Xml.Dialects.F1335 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
       internal bool Scan(params char[] t) => BufferText.Eq(s, 0, new string(t));
       internal void SkipCh() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/INVERT_CONDITIONCONDITION.cs
-namespace ValreRex.Xml.Dialects.F2257 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INVERT_CONDITIONCONDITION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Gt() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_ID_DEFINITION_SET.cs
-namespace ValreRex.Xml.Dialects.F4347 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_ID_DEFINITION_SET { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void BadXmlClosingTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RESTRICTION.cs
-namespace ValreRex.Xml.Dialects.F1174 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_RESTRICTION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TCP_OPTION_FILTER_LIST.cs
-namespace ValreRex.Xml.Dialects.F1649 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TCP_OPTION_FILTER_LIST { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONDITION_INTERFACESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4067 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONDITION_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void UnexpectedEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER.cs
-namespace ValreRex.Xml.Dialects.F3824 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowInvalid(string faultyTagName) => s.ThrowEndTagMismatch(faultyTagName);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FM-FEATURERELATIONS.cs
-namespace ValreRex.Xml.Dialects.F2901 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURERELATIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetPuffer(long n) => s.EnsureChars((int)n);
       internal ushort* XmlScannerBuffer => s.CharBuffer;
       internal ushort GET(long i) => s.CharBuffer[i];
@@ -4098,38 +4098,38 @@ namespace ValreRex.Xml.Dialects.F2901 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONMODE_DECLARATION_REF.cs
-namespace ValreRex.Xml.Dialects.F5165 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_MODE_DECLARATIONMODE_DECLARATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string scanStringT3() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SEC_OC_DEPLOYMENT.cs
-namespace ValreRex.Xml.Dialects.F4528 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SEC_OC_DEPLOYMENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool C(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF.cs
-namespace ValreRex.Xml.Dialects.F537 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char charAt(long i) => (char)s.CharBuffer[i];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_ROLE_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5205 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COUPLING_PORT_ROLE_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint GetU32() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal void Accommodate(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS.cs
-namespace ValreRex.Xml.Dialects.F5275 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_STORAGE_INTERFACEDATA_ELEMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsMatchTagOfDword(long o, string t) => BufferText.Eq(s, o, t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F5585 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPE_IN_SYSTEM_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ipeGetNextStartOrEndTag() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4702 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowException_UnclosedElement(string t) => s.ThrowEndTagMismatch(t);
       internal void ThrowException_UnclosedStartTag() => s.ReadEndTagClose();
       internal string ScanElementContent(string t) => s.ReadOptionalText();
@@ -4138,17 +4138,17 @@ namespace ValreRex.Xml.Dialects.F4702 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES.cs
-namespace ValreRex.Xml.Dialects.F3989 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_SYMBOLIC_NAME_REFERENCE_DEFIMPLEMENTATION_CONFIG_CLASSES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EnsureBytesLeft(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ARGUMENT_DATA_PROTOTYPETYPE_BLUEPRINTS.cs
-namespace ValreRex.Xml.Dialects.F5386 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ARGUMENT_DATA_PROTOTYPETYPE_BLUEPRINTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* Xml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF.cs
-namespace ValreRex.Xml.Dialects.F2540 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_EXCLUSIVE_AREA_POLICYEXCLUSIVE_AREA_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal SearchState stSearch => new SearchState(s);
 } }
   // the name of the attribute being scanned, under this file's names
@@ -4156,109 +4156,109 @@ namespace ValreRex.Xml.Dialects.F2540 { internal static unsafe partial class Dia
 }
 
 // 002_ASLL/src/ValreRex.ASLL/ACL_OPERATIONBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F133 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ACL_OPERATIONBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ALIAS_NAME_ASSIGNMENTFLAT_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F144 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ALIAS_NAME_ASSIGNMENTFLAT_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFS.cs
-namespace ValreRex.Xml.Dialects.F349 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ParseError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/Sequence-Counter-Mapping.cs
-namespace ValreRex.Xml.Dialects.F1624 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_Sequence_Counter_Mapping { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1638 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SPECIFICATION_DOCUMENT_SCOPESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Recover() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2057 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_VEHICLE_INFOSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Escape() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF.cs
-namespace ValreRex.Xml.Dialects.F2283 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_OS_TASK_EXECUTION_EVENTACTIVATION_REASON_REPRESENTATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2860 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_DOWNLOAD_CLASSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FIM_ALIAS_EVENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3574 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_ALIAS_EVENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS.cs
-namespace ValreRex.Xml.Dialects.F3774 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CONSUMED_EVENT_GROUPEVENT_MULTICAST_ADDRESSS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_REFERENCE_VALUEVALUE_REF.Generated.cs
-namespace ValreRex.Xml.Dialects.F3969 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_REFERENCE_VALUEVALUE_REF_Generated { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4344 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINEDSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowEndTag() => s.ReadEndTagClose();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_AXIS_TYPE.cs
-namespace ValreRex.Xml.Dialects.F4462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_TYPE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxScanError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTABLE_ENTITY_EVENTMC_DATA_ASSIGNMENTS.cs
-namespace ValreRex.Xml.Dialects.F4783 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RPT_EXECUTABLE_ENTITY_EVENTMC_DATA_ASSIGNMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_DATA_RECEIVED_EVENTDATA_REF.cs
-namespace ValreRex.Xml.Dialects.F5055 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_DATA_RECEIVED_EVENTDATA_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F893 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_INTERNAL_TRIGGERING_POINTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.cs
-namespace ValreRex.Xml.Dialects.F1074 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS.cs
-namespace ValreRex.Xml.Dialects.F2311 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNREQUIRED_FIBEX_ELEMENT_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAMESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3871 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_FREEZE_FRAMESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndDependent() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE-SW-COMPONENT-TYPEPORTS.cs
-namespace ValreRex.Xml.Dialects.F3919 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPEPORTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_AXIS_GENERICSW_AXIS_TYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_GENERICSW_AXIS_TYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal ushort GetUInt16(long i) => s.CharBuffer[i];
       internal uint GetUInt32(long i) => *(uint*)(s.CharBuffer + i);
@@ -4266,223 +4266,223 @@ namespace ValreRex.Xml.Dialects.F5449 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS.cs
-namespace ValreRex.Xml.Dialects.F5540 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IDSM_MODULE_INSTANTIATIONREPORTABLE_SECURITY_EVENT_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1075 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag() => s.ReadEndTagClose();
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_TP_PGSDU_REFSSDU_REF.cs
-namespace ValreRex.Xml.Dialects.F3108 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_PGSDU_REFSSDU_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AssureFree(long n) => s.EnsureChars((int)n);
       internal char ScanPeekChar() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CAN-COMMUNICATION-CONNECTOR.cs
-namespace ValreRex.Xml.Dialects.F2752 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONNECTOR { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool __nc8d19c0233e2ff22d8e08c18(uint o) => s.IsTagEnd(o);
       internal void __ne0e72642323c3b9944a1ee93(string t) => s.ThrowEndTagMismatch(t);
       internal void __nf4a8642634f5dd9ed1159f35() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPEPORTS.cs
-namespace ValreRex.Xml.Dialects.F1401 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPEPORTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS.cs
-namespace ValreRex.Xml.Dialects.F810 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPECONSISTENCY_NEEDSS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS.cs
-namespace ValreRex.Xml.Dialects.F1588 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PARAMETER_SW_COMPONENT_TYPESW_COMPONENT_DOCUMENTATIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportMissingTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MODE_IN_BSW_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F1312 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MODE_IN_BSW_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AttributeGuard() => s.SkipWhitespaceAndComments();
       internal void AssertNotEof() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS.cs
-namespace ValreRex.Xml.Dialects.F5553 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Next4BytesToUint() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal void Pop() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SECURITY-ACCESS-CLASSShortnameFragments.cs
-namespace ValreRex.Xml.Dialects.F2000 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_ACCESS_CLASSShortnameFragments { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CapacityCheck() => s.SkipWhitespaceAndComments();
       internal void RecoverTo(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-SECURITY-ACCESS-CLASSAccessPermissionRef.cs
-namespace ValreRex.Xml.Dialects.F1999 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_ACCESS_CLASSAccessPermissionRef { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CapacityCheck() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS.cs
-namespace ValreRex.Xml.Dialects.F4506 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_GENERIC_UDS_INTERFACEBLUEPRINT_POLICYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SyntaxError(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F4786 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_COMPONENT_PROTOTYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Move2XmlValue() { s.SkipWhitespaceAndComments(); return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING.SHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5407 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_KEY_TO_CRYPTO_KEY_SLOT_MAPPING_SHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scan_white_spaces() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION-ASSOC-MAP-ELEMENT-VALUE-SPECIFICATION.VALUE.cs
-namespace ValreRex.Xml.Dialects.F5597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATION_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Error() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn.cs
-namespace ValreRex.Xml.Dialects.F2176 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTIONREVERSED_TP_SDU_REF_nn { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void __m_ScanBlanks() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REST-ENDPOINT-GETARGUMENTS.cs
-namespace ValreRex.Xml.Dialects.F4652 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REST_ENDPOINT_GETARGUMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanToBeforeChar(char c) => s.SkipAttributesUntilTagEnd();
       internal void ScanToAfterChar(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-STORAGE-CONDITION-GROUP.cs
-namespace ValreRex.Xml.Dialects.F2133 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_GROUP { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool _ScanRequiredIdentity(long o) => s.IsTagEnd((uint)o);
       internal void _ScanUnknownNode(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RECORD-VALUE-SPECIFICATION-FIELDSType.cs
-namespace ValreRex.Xml.Dialects.F2194 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RECORD_VALUE_SPECIFICATION_FIELDSType { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AllocLength(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PARAMETER_REQUIRE_COM_SPECINIT_VALUE.cs
-namespace ValreRex.Xml.Dialects.F3304 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PARAMETER_REQUIRE_COM_SPECINIT_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool is_delim(long o) => s.IsTagEnd((uint)o);
       internal void scan_tag_name_mismatch(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4878 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_BSW_MODE_DECLARATIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void LevelInc() => s.TagDepth++;
       internal void SupplyLevel(string t) => s.TagStack[s.TagDepth] = t;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DATA_DUMP_ENTRY.cs
-namespace ValreRex.Xml.Dialects.F4367 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_DUMP_ENTRY { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool HAS(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2941 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NONQUEUED_RECEIVER_COM_SPECEXTERNAL_REPLACEMENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TagIsStartTagEnd() => s.CharBuffer[s.ReadPosition] == '>';
       internal bool TagIsEmptyTagEnd() => BufferText.Eq(s, 0, "/>");
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_PAIRSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_PAIRSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* _pCurrent => s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TIMING_EVENT.cs
-namespace ValreRex.Xml.Dialects.F4323 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TIMING_EVENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINT.cs
-namespace ValreRex.Xml.Dialects.F3947 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNameEnd(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5682 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void JustScanEndTag(string t) => s.ThrowEndTagMismatch(t);
       internal void __PopTag() => s.PopTag();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION.cs
-namespace ValreRex.Xml.Dialects.F769 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BUILD_ACTION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanIgnoreElement(string t) => s.ThrowEndTagMismatch(t);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1483 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RX_ACCEPT_CONTAINED_I_PDU_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckAndSkipChar__(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECU_TIMINGTIMING_GUARANTEES.cs
-namespace ValreRex.Xml.Dialects.F696 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECU_TIMINGTIMING_GUARANTEES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowMissingTagClose() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3060 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IDSM_RATE_LIMITATIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipPastGT() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LIN-SPORADIC-FRAME.cs
-namespace ValreRex.Xml.Dialects.F3160 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LIN_SPORADIC_FRAME { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MayContinue(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-MEMORY-DESTINATION-PRIMARYSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3803 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_MEMORY_DESTINATION_PRIMARYSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReportCloseTagScanError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF.cs
-namespace ValreRex.Xml.Dialects.F4307 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIGGETTER_CALL_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipXmlString() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_AXIS_CONTUNIT_REF.cs
-namespace ValreRex.Xml.Dialects.F5329 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_CONTUNIT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanPastAttr() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F5177 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGDIAGNOSTIC_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextStart() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS.cs
-namespace ValreRex.Xml.Dialects.F3448 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __iEnd => s.FilledLength;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTRIBUTION_SETELEMENTS.cs
-namespace ValreRex.Xml.Dialects.F89 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTRIBUTION_SETELEMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowNotEnoughChars(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_AUTHENTICATION_PROPSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool MoveAfterEqualDetectTag() { if (s.CharBuffer[s.ReadPosition] != '>') return false; s.ReadPosition++; return true; }
       internal bool CompareOrSkip(string t, int n) { if (!BufferText.Eq(s, 0, t.Substring(0, n)) || !s.IsTagEnd((uint)n)) return false; s.ReadPosition += (uint)n; return true; }
       internal void MoveAfterCloseTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_STOP_ROUTINERESPONSES.cs
-namespace ValreRex.Xml.Dialects.F5286 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_STOP_ROUTINERESPONSES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Read(char c) => s.SkipAttributesUntilTagEnd();
       internal void ReadUntilChar(char c) => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iStringLen => s.FilledLength;
       internal void ScanEndTag_G1_U2() => s.ReadEndTagClose();
       internal void NextXmlLevel(int d, string t) { s.TagDepth += d; if (d > 0) s.TagStack[s.TagDepth] = t; }
@@ -4490,7 +4490,7 @@ namespace ValreRex.Xml.Dialects.F5658 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_UPLOAD_INTERFACESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3631 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_UPLOAD_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char currentUChar => (char)s.CharBuffer[s.ReadPosition];
       internal bool StartsWithStartTagXml(string t) => BufferText.Eq(s, 0, "<" + t);
       internal bool StartsWithEndTag(string t) => BufferText.Eq(s, 0, "</" + t);
@@ -4498,7 +4498,7 @@ namespace ValreRex.Xml.Dialects.F3631 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS.cs
-namespace ValreRex.Xml.Dialects.F1817 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BULK_NV_DATA_DESCRIPTORNV_BLOCK_DATA_MAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal long BigWordAt(long i) => *(long*)(s.CharBuffer + i);
       internal int DWordAt(long i) => *(int*)(s.CharBuffer + i);
@@ -4506,57 +4506,57 @@ namespace ValreRex.Xml.Dialects.F1817 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F4147 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PORT_DEFINED_ARGUMENT_BLUEPRINTVALUE_TYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } }
   // the char buffer read as 16-, 32- and 64-bit words at a char index
   internal readonly unsafe struct BufferWords { readonly ushort* p; internal BufferWords(ushort* p) { this.p = p; } internal BufferChars AsUInt16 => new BufferChars(p); internal BufferUInts AsUInt32 => new BufferUInts(p); internal BufferULongs AsUInt64 => new BufferULongs(p); }
 }
 
 // 002_ASLL/src/ValreRex.ASLL/RESOURCE_CONSUMPTIONACCESS_COUNT_SETS.cs
-namespace ValreRex.Xml.Dialects.F5494 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RESOURCE_CONSUMPTIONACCESS_COUNT_SETS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_EVENT_GRANT_DESIGN.cs
-namespace ValreRex.Xml.Dialects.F53 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_EVENT_GRANT_DESIGN { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F5082 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFSKEY_EXCHANGE_REF.cs
-namespace ValreRex.Xml.Dialects.F2598 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_SECURE_COM_PROPSKEY_EXCHANGE_REFSKEY_EXCHANGE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsEqual(long i, string t) => BufferText.Eq(s, i - s.ReadPosition, t);
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
       internal int ScanAttributeString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2597 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_SECURE_COM_PROPSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsEqual(long i, string t) => BufferText.Eq(s, i - s.ReadPosition, t);
       internal bool IsCharAt(long i, char c) => s.CharBuffer[i] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO_TRUST_MASTER_INTERFACENAMESPACES.cs
-namespace ValreRex.Xml.Dialects.F4959 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_TRUST_MASTER_INTERFACENAMESPACES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndElementTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM.cs
-namespace ValreRex.Xml.Dialects.F491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_REDUNDANCY_HANDLING_SCOPE_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
       internal bool SameEnc(string t) => BufferText.Eq(s, 0, t);
       internal uint GetPoi() => s.LineNumber;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC-PARAM-CONF-CONTAINER-DEFDESTINATION-URI-REFS.cs
-namespace ValreRex.Xml.Dialects.F3596 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_PARAM_CONF_CONTAINER_DEFDESTINATION_URI_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void cCheckXmlTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F4958 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IDS_MGR_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanChar(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
@@ -4566,255 +4566,255 @@ namespace ValreRex.Xml.Dialects.F4958 { internal static unsafe partial class Dia
 // read position), per file, in the file's own dialect namespace.
 
 // 002_ASLL/src/ValreRex.ASLL/REPORT-BEHAVIOR-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1451 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REPORT_BEHAVIOR_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REQUEST-METHOD-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1452 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REQUEST_METHOD_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REQUEST-TYPE-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1453 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REQUEST_TYPE_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RESOLUTION-POLICY-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1455 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RESOLUTION_POLICY_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RESUME-POSITION.cs
-namespace ValreRex.Xml.Dialects.F1465 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RESUME_POSITION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FindKeyword(string[] l) => s.ReadEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F233 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ARBITRARY_EVENT_TRIGGERINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndTag2() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SYSTEM_SIGNAL_GROUPSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F644 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SYSTEM_SIGNAL_GROUPSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void XmlMissChar(char c) => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void EndScanTagError() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2513 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void scanGTException() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2491 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PDU_TO_FRAME_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PDU_MAPPING_DEFAULT_VALUE.cs
-namespace ValreRex.Xml.Dialects.F2489 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PDU_MAPPING_DEFAULT_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanCloseTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-NODECONNECTOR-REFS.cs
-namespace ValreRex.Xml.Dialects.F2883 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_NODECONNECTOR_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipBetweenTagProlog() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-NODESHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2885 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_NODESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipBetweenTagProlog() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_TP_CONNECTIONTP_SDU_REFS.cs
-namespace ValreRex.Xml.Dialects.F1266 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONTP_SDU_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipDoubleTagEnd() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SimpleTypes_SYNCHRONIZATION-TD_EVENT.cs
-namespace ValreRex.Xml.Dialects.F403 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SimpleTypes_SYNCHRONIZATION_TD_EVENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetOpenTagText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TIMING_CONDITION_FORMULATIMING_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F1723 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TIMING_CONDITION_FORMULATIMING_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TIMING_CONDITION_FORMULATIMING_MODE_REF.cs
-namespace ValreRex.Xml.Dialects.F1724 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TIMING_CONDITION_FORMULATIMING_MODE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/I_PDU_MAPPINGSOURCE_I_PDU_REF.cs
-namespace ValreRex.Xml.Dialects.F1253 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_I_PDU_MAPPINGSOURCE_I_PDU_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanContentToEndTag() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/VLAN_MEMBERSHIPVLAN-REF.Class.cs
-namespace ValreRex.Xml.Dialects.F631 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VLAN_MEMBERSHIPVLAN_REF_Class { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTextToEndTag() => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F1300 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MC_FUNCTION_DATA_REF_SET_CONDITIONALMC_DATA_INSTANCE_REFSMC_DATA_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetCharacterData() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF.cs
-namespace ValreRex.Xml.Dialects.F1107 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ETHERNET_PHYSICAL_CHANNELMANAGED_PHYSICAL_CHANNEL_REFSMANAGED_PHYSICAL_CHANNEL_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanCpContentUntilTag() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF.cs
-namespace ValreRex.Xml.Dialects.F1986 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_MAPPINGSOURCE_SERVICE_INTERFACE_REFSSOURCE_SERVICE_INTERFACE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string GetTextBeforeChild() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_VARIABLE_ACCESS_ACCESSED_VARIABLE_REF.cs
-namespace ValreRex.Xml.Dialects.F2329 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_VARIABLE_ACCESS_ACCESSED_VARIABLE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadUntil2ndStage() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_VARIABLE_ACCESS_CONTEXT_LIMITATION_REFS_CONTEXT_LIMITATION_REF.cs
-namespace ValreRex.Xml.Dialects.F2330 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_VARIABLE_ACCESS_CONTEXT_LIMITATION_REFS_CONTEXT_LIMITATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ReadUntil2ndStage() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY-AR-TP-NODECONNECTOR-REFSCONNECTOR-REF.cs
-namespace ValreRex.Xml.Dialects.F2884 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_NODECONNECTOR_REFSCONNECTOR_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string getCurentElementArray() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CAN-FRAME-TRIGGERINGFRAME-REF.cs
-namespace ValreRex.Xml.Dialects.F2727 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CAN_FRAME_TRIGGERINGFRAME_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string getSurounding() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SERVICE_SW_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF.cs
-namespace ValreRex.Xml.Dialects.F224 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SERVICE_SW_MAPPINGMAPPED_BSW_SERVICE_DEPENDENCY_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string Get_string() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF.cs
-namespace ValreRex.Xml.Dialects.F2512 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_RESPONSE_ON_EVENTACCESS_PERMISSION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string readText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF.cs
-namespace ValreRex.Xml.Dialects.F978 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_SECURITY_EVENT_MAPPINGSECURITY_EVENT_PROPS_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanUpTo(char c) => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS.cs
-namespace ValreRex.Xml.Dialects.F581 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_MANAGEMENT_MAPPINGPHYSICAL_CHANNEL_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Peek() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F641 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PHM_HEALTH_CHANNEL_RECOVERY_NOTIFICATION_INTERFACESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char FastPeek() => (char)s.CharBuffer[s.ReadPosition];
       internal void FastRead() => s.ReadPosition++;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO-SERVICE-NEEDSSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2126 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_SERVICE_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char PEEK => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2700 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DOCUMENTATION_CONTEXTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanIsChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F746 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_BACKGROUND_EVENTSTARTS_ON_EVENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTo1(char c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DCM_I_PDUSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F632 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DCM_I_PDUSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool NextNameCharEquals3(char a, char b, int c) => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F2539 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPINGSERVICE_INSTANCE_REFSSERVICE_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Test_2_CHAR(char a, char b) => s.SkipAttributesUntilTagEnd();
       internal uint nMaxScan => s.FilledLength;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE-SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2662 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE_SHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void PushNestContext(int n, string sTag) => s.PushTag(sTag);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/IMPLEMENTATION-DATA-TYPE-ELEMENT_SHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1234 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_IMPLEMENTATION_DATA_TYPE_ELEMENT_SHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int uiCurLevel { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC-MODULE-DEFRELATED-TRACE-ITEM-REF.cs
-namespace ValreRex.Xml.Dialects.F2294 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_MODULE_DEFRELATED_TRACE_ITEM_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pszXml => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort* m_pCh => s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS.cs
-namespace ValreRex.Xml.Dialects.F2647 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF.cs
-namespace ValreRex.Xml.Dialects.F2648 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_UDP_REFSSECURE_COM_PROPS_FOR_UDP_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AGE_CONSTRAINTTRACE_REFS.cs
-namespace ValreRex.Xml.Dialects.F468 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_AGE_CONSTRAINTTRACE_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Start { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/AGE_CONSTRAINTTRACE_REFSTRACE_REF.cs
-namespace ValreRex.Xml.Dialects.F469 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_AGE_CONSTRAINTTRACE_REFSTRACE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint Start { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF.cs
-namespace ValreRex.Xml.Dialects.F2687 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_PROVIDED_DATA_MAPPINGDATA_ELEMENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Compare(params char[] c) { for (int i = 0; i < c.Length; i++) { int d = s.CharBuffer[s.ReadPosition + i] - c[i]; if (d != 0) return d; } return 0; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2688 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_PROVIDED_DATA_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Compare(params char[] c) { for (int i = 0; i < c.Length; i++) { int d = s.CharBuffer[s.ReadPosition + i] - c[i]; if (d != 0) return d; } return 0; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/END2ENDEVENTPROTECTIONPROPSE2EPROFILECONFIGURATIONREF.cs
-namespace ValreRex.Xml.Dialects.F76 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_END2ENDEVENTPROTECTIONPROPSE2EPROFILECONFIGURATIONREF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CharAreEqualAtOffset(long o, params char[] c) { for (int i = 0; i < c.Length; i++) if (s.CharBuffer[o + i] != c[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/END2ENDEVENTPROTECTIONPROPSEVENTREF.cs
-namespace ValreRex.Xml.Dialects.F77 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_END2ENDEVENTPROTECTIONPROPSEVENTREF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CharAreEqualAtOffset(long o, params char[] c) { for (int i = 0; i < c.Length; i++) if (s.CharBuffer[o + i] != c[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF.cs
-namespace ValreRex.Xml.Dialects.F1668 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_CRYPTO_CIPHER_SUITEPRE_SHARED_KEY_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Match4(long o, string t) { for (int i = 0; i < 4; i++) if (s.CharBuffer[o + i] != t[i]) return false; return true; }
       internal bool Match8(long o, string t) { for (int i = 0; i < 8; i++) if (s.CharBuffer[o + i] != t[i]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F1818 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BULK_NV_DATA_DESCRIPTORSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char CharAt(long i) => (char)s.CharBuffer[i];
       internal short WordAt(long i) => *(short*)(s.CharBuffer + i);
       internal int DWordAt(long i) => *(int*)(s.CharBuffer + i);
@@ -4822,87 +4822,87 @@ namespace ValreRex.Xml.Dialects.F1818 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2998 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_NM_CLUSTERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* pn => (char*)s.CharBuffer;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-CLEAR-CONDITION-NEEDSSHORT-NAME-FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F3006 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanTillEndTag() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF.cs
-namespace ValreRex.Xml.Dialects.F5029 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_LOGIC_TESTER_ADDRESS_PROPSDO_IP_TESTER_ROUTING_ACTIVATION_REFSDO_IP_TESTER_ROUTING_ACTIVATION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ContentText_xsdString() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5034 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_TRANSFERSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndSimpleTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/LOGICAL-SUPERVISIONTRANSITION-REFS.cs
-namespace ValreRex.Xml.Dialects.F5101 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LOGICAL_SUPERVISIONTRANSITION_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int nStack { get => s.TagDepth; set => s.TagDepth = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5250 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void IncrementCapacity(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS.cs
-namespace ValreRex.Xml.Dialects.F580 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_MANAGEMENT_MAPPINGCOM_MANAGEMENT_PORT_GROUP_IREFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Peek() => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_METHOD_GRANT.cs
-namespace ValreRex.Xml.Dialects.F808 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_METHOD_GRANT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ExpectEndTag(string sTag) => s.ThrowEndTagMismatch(sTag);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DO-IP-ACTIVATION-LINE-NEEDS.cs
-namespace ValreRex.Xml.Dialects.F1020 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_ACTIVATION_LINE_NEEDS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw_ScanXmlWhitespaceCloseTag_Exception() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_TEXTUAL_PARAM_VALUE.cs
-namespace ValreRex.Xml.Dialects.F5035 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_TEXTUAL_PARAM_VALUE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void TrimAtSignificant() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS.cs
-namespace ValreRex.Xml.Dialects.F566 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_INTERNAL_BEHAVIOREXCLUSIVE_AREA_NESTING_ORDERS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string[] sUCTag => s.TagStack;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF.cs
-namespace ValreRex.Xml.Dialects.F797 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_PROVIDER_TO_PORT_PROTOTYPE_MAPPINGCRYPTO_PROVIDER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Throw_MissingMandatoryAttributes(string sTag) => throw new global::ValreRex.Xml.Helper.XmlScanException(global::ValreRex.Xml.Helper.Error.MissingAttributeInClass, sTag, s.LineNumber);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F2164 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string TheRest() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/Data_Dump_Entryassigned_lin_slave_config_ref.cs
-namespace ValreRex.Xml.Dialects.F2242 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_Data_Dump_Entryassigned_lin_slave_config_ref { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint pszCur { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/Data_Dump_Entrybyte_values.cs
-namespace ValreRex.Xml.Dialects.F2243 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_Data_Dump_Entrybyte_values { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint pszCur { get => s.ReadPosition; set => s.ReadPosition = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF.cs
-namespace ValreRex.Xml.Dialects.F5181 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_IPDU_IDENTIFIERPDU_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* xContent => (char*)s.CharBuffer;
 } } }
 
 // Names that single files use under their own dialect namespaces.
-namespace ValreRex.Xml.Dialects.F525
+namespace ValreRex.Xml.Dialects.File_ECUC_DEFINITION_COLLECTIONMODULE_REFSMODULE_REF
 {
     /// <summary>The XML-string check that ECUC_DEFINITION_COLLECTIONMODULE_REFSMODULE_REF.cs asserts under the name XmlHelper.</summary>
     internal static class XmlHelper
@@ -4916,7 +4916,7 @@ namespace ValreRex.Xml.Dialects.F525
     }
 }
 
-namespace ValreRex.Xml.Dialects.F1830
+namespace ValreRex.Xml.Dialects.File_ECUC_FOREIGN_REFERENCE_DEFVALUE_CONFIG_CLASSES
 {
     /// <summary>The tag-name check that ECUC_FOREIGN_REFERENCE_DEFVALUE_CONFIG_CLASSES.cs asserts under the name XmlHelper.</summary>
     internal static class XmlHelper
@@ -4930,7 +4930,7 @@ namespace ValreRex.Xml.Dialects.F1830
     }
 }
 
-namespace ValreRex.Xml.Dialects.F1742
+namespace ValreRex.Xml.Dialects.File_ASSIGN_NADASSIGNED_LIN_SLAVE_CONFIG_REF
 {
     /// <summary>XML names of LIN_SLAVE_CONFIG_IDENT__SUBTYPES_ENUM (index = enum value), for the alias c of
     /// ASSIGN_NADASSIGNED_LIN_SLAVE_CONFIG_REF.cs.</summary>
@@ -4940,7 +4940,7 @@ namespace ValreRex.Xml.Dialects.F1742
     }
 }
 
-namespace ValreRex.Xml.Dialects.F465
+namespace ValreRex.Xml.Dialects.File_ACL_ROLE
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -4952,7 +4952,7 @@ namespace ValreRex.Xml.Dialects.F465
     }
 }
 
-namespace ValreRex.Xml.Dialects.F802
+namespace ValreRex.Xml.Dialects.File_COMPOSITE_INTERFACECOMMANDS
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -4964,7 +4964,7 @@ namespace ValreRex.Xml.Dialects.F802
     }
 }
 
-namespace ValreRex.Xml.Dialects.F3392
+namespace ValreRex.Xml.Dialects.File_ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS
 {
     /// <summary>ETH_TCP_IP_PROPSSHORT_NAME_FRAGMENTS.cs: the element count of an optional list (0 when absent).</summary>
     internal static class ListCounts
@@ -4973,7 +4973,7 @@ namespace ValreRex.Xml.Dialects.F3392
     }
 }
 
-namespace ValreRex.Xml.Dialects.F2452
+namespace ValreRex.Xml.Dialects.File_BINARY_MANIFEST_PROVIDE_RESOURCERESOURCE_REF
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -4985,7 +4985,7 @@ namespace ValreRex.Xml.Dialects.F2452
     }
 }
 
-namespace ValreRex.Xml.Dialects.F5434
+namespace ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCEBLACKLISTED_VERSIONS
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -4997,7 +4997,7 @@ namespace ValreRex.Xml.Dialects.F5434
     }
 }
 
-namespace ValreRex.Xml.Dialects.F3780
+namespace ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_IP
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -5009,7 +5009,7 @@ namespace ValreRex.Xml.Dialects.F3780
     }
 }
 
-namespace ValreRex.Xml.Dialects.F2212
+namespace ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPECONSISTENCY_NEEDSS
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -5021,7 +5021,7 @@ namespace ValreRex.Xml.Dialects.F2212
     }
 }
 
-namespace ValreRex.Xml.Dialects.F4206
+namespace ValreRex.Xml.Dialects.File_MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF
 {
     /// <summary>MODE_DECLARATION_GROUP_PROTOTYPETYPE_TREF.cs: XML names of MODE_DECLARATION_GROUP__SUBTYPES_ENUM (index = enum value).</summary>
     internal static class XmlHelper
@@ -5030,7 +5030,7 @@ namespace ValreRex.Xml.Dialects.F4206
     }
 }
 
-namespace ValreRex.Xml.Dialects.F2815
+namespace ValreRex.Xml.Dialects.File_PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF
 {
     /// <summary>PORT_INTERFACE_TO_DATA_TYPE_MAPPINGPORT_INTERFACE_REF.cs: XML names of PORT_INTERFACE__SUBTYPES_ENUM (index = enum value).</summary>
     internal static class LabelTables
@@ -5039,7 +5039,7 @@ namespace ValreRex.Xml.Dialects.F2815
     }
 }
 
-namespace ValreRex.Xml.Dialects.F2165
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALDATA_CONSTR_REF
 {
     /// <summary>SW_AXIS_INDIVIDUALDATA_CONSTR_REF.cs: XML names of DATA_CONSTR__SUBTYPES_ENUM (index = enum value).</summary>
     internal static class LabelTables
@@ -5048,7 +5048,7 @@ namespace ValreRex.Xml.Dialects.F2165
     }
 }
 
-namespace ValreRex.Xml.Dialects.F4511
+namespace ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF
 {
     /// <summary>DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_ROOT_COMPOSITION_REF.cs: XML names of ROOT_SW_COMPOSITION_PROTOTYPE__SUBTYPES_ENUM (index = enum value).</summary>
     internal static class LabelTables
@@ -5057,7 +5057,7 @@ namespace ValreRex.Xml.Dialects.F4511
     }
 }
 
-namespace ValreRex.Xml.Dialects.F4403
+namespace ValreRex.Xml.Dialects.File_DELEGATION_SW_CONNECTOROUTER_PORT_REF
 {
     /// <summary>DELEGATION-SW-CONNECTOROUTER-PORT-REF.cs: XML names of PORT_PROTOTYPE__SUBTYPES_ENUM (index = enum value).</summary>
     internal static class LabelTables
@@ -5066,7 +5066,7 @@ namespace ValreRex.Xml.Dialects.F4403
     }
 }
 
-namespace ValreRex.Xml.Dialects.F3750
+namespace ValreRex.Xml.Dialects.File_TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF
 {
     /// <summary>TIME_BASE_RESOURCE_REF_CONDITIONALTIME_BASE_RESOURCE_REF.cs: XML names of TIME_BASE_RESOURCE__SUBTYPES_ENUM (index = enum value).</summary>
     internal static class LabelTables
@@ -5075,7 +5075,7 @@ namespace ValreRex.Xml.Dialects.F3750
     }
 }
 
-namespace ValreRex.Xml.Dialects.F2286
+namespace ValreRex.Xml.Dialects.File_REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF_Type
 {
     /// <summary>REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_R_PORT_PROTOTYPE_REF_Type.cs: XML names of R_PORT_PROTOTYPE__SUBTYPES_ENUM (index = enum value).</summary>
     internal static class LabelTables
@@ -5085,7 +5085,7 @@ namespace ValreRex.Xml.Dialects.F2286
 }
 
 // Licence-guard spellings at the public entries of single files (they stand where the generated classes call the guard).
-namespace ValreRex.Xml.Dialects.F3944
+namespace ValreRex.Xml.Dialects.File_P_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF
 {
     internal static class Precondition
     {
@@ -5093,7 +5093,7 @@ namespace ValreRex.Xml.Dialects.F3944
     }
 }
 
-namespace ValreRex.Xml.Dialects.F2653
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASSACCESS_PERMISSION_REF
 {
     internal static class XmlXsdSchemaTest
     {
@@ -5101,7 +5101,7 @@ namespace ValreRex.Xml.Dialects.F2653
     }
 }
 
-namespace ValreRex.Xml.Dialects.F3078
+namespace ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEPORTS
 {
     internal static class L_SW1
     {
@@ -5109,7 +5109,7 @@ namespace ValreRex.Xml.Dialects.F3078
     }
 }
 
-namespace ValreRex.Xml.Dialects.F2601
+namespace ValreRex.Xml.Dialects.File_NM_CONFIGNM_CLUSTER_COUPLINGS
 {
     internal static class NS_DevTools
     {
@@ -5122,7 +5122,7 @@ namespace ValreRex.Xml.Dialects.F2601
 
 // Dialect members and file-local names of single files.
 
-namespace ValreRex.Xml.Dialects.F3361
+namespace ValreRex.Xml.Dialects.File_PDU_TRIGGERINGI_PDU_PORT_REFSI_PDU_PORT_REFI_PDU_PORT_REF
 {
     // PDU_TRIGGERINGI-PDU-PORT-REFSI-PDU-PORT-REFI-PDU-PORT-REF.cs calls the licence guard as h.oop.Verify()
     internal static class h
@@ -5135,23 +5135,23 @@ namespace ValreRex.Xml.Dialects.F3361
 }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY-TP-CONNECTION-CONTROLSHORT-NAME-FRAGMENTS.cs: the end tag's name matched but no '>' follows
-namespace ValreRex.Xml.Dialects.F1761 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_TP_CONNECTION_CONTROLSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ThrowMissingEndTag() => s.ThrowEndTagMismatch(s.TagDepth >= 0 ? s.TagStack[s.TagDepth] : null);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CAN_TP_CHANNEL.cs: an unknown attribute (name="value") is skipped
-namespace ValreRex.Xml.Dialects.F2402 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CAN_TP_CHANNEL { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS.cs: leading white space of the text (null when none), then the text by ScanEntityRef
-namespace ValreRex.Xml.Dialects.F3935 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COM_EVENT_GRANT_DESIGNSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_SHORT_NAME_FRAGMENTS.cs: s.cmp1[k] is true when the
 // character at buffer position k ends a tag name (the scanner's IsTagEnd test, at an absolute position)
-namespace ValreRex.Xml.Dialects.F3276
+namespace ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_SHORT_NAME_FRAGMENTS
 {
     internal readonly unsafe struct TagNameEnd
     {
@@ -5165,38 +5165,38 @@ namespace ValreRex.Xml.Dialects.F3276
 }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPING.cs: white space before the next attribute
-namespace ValreRex.Xml.Dialects.F313 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_DEPLOYMENT_ELEMENT_TO_CRYPTO_KEY_SLOT_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void InitNextAttribute() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_SET_REFSPOSSIBLE_AP_ERROR_SET_REF.cs: leading white space of the value, then ScanElementValueRemainder
-namespace ValreRex.Xml.Dialects.F4659 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATIONPOSSIBLE_AP_ERROR_SET_REFSPOSSIBLE_AP_ERROR_SET_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanElementValue() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/POSITIVE_UNLIMITED_INTEGER.cs: make n characters available
-namespace ValreRex.Xml.Dialects.F495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_POSITIVE_UNLIMITED_INTEGER { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Retire(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_NM_NODEMACHINE_REF.cs: DEST="..." as an enum index
-namespace ValreRex.Xml.Dialects.F1949 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_NM_NODEMACHINE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGPROCESS_REF.cs: make n characters available
-namespace ValreRex.Xml.Dialects.F4065 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPINGPROCESS_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURED_I_PDUAUTHENTICATION_PROPS_REF.cs reads s.Error only inside
 // Contract.Ensures (compiled out): the scanner keeps no error state (it throws), so it is always "no error"
-namespace ValreRex.Xml.Dialects.F3658 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURED_I_PDUAUTHENTICATION_PROPS_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.Error Error => global::ValreRex.Xml.Helper.Error.NoError;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES_NESTED_SEQMC_DATA_INSTANCE_VAR_REF.cs: the XML names of MC_DATA_INSTANCE__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F656
+namespace ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_CONDITIONALSW_COMPARISON_VARIABLES_NESTED_SEQMC_DATA_INSTANCE_VAR_REF
 {
     internal static class MC_DATA_INSTANCE__SUBTYPES_ENUM_Table
     {
@@ -5206,7 +5206,7 @@ namespace ValreRex.Xml.Dialects.F656
 }
 
 // 002_ASLL/src/ValreRex.ASLL/FM-FEATUREDECOMPOSITIONS.cs (inside a Debug.Assert): the name of the method's class
-namespace ValreRex.Xml.Dialects.F2900
+namespace ValreRex.Xml.Dialects.File_FM_FEATUREDECOMPOSITIONS
 {
     internal static class ReflectTools
     {
@@ -5215,7 +5215,7 @@ namespace ValreRex.Xml.Dialects.F2900
 }
 
 // 002_ASLL/src/ValreRex.ASLL/RUNNABLE-ENTITY-GROUP.cs: the licence guard at its entries
-namespace ValreRex.Xml.Dialects.F4535
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_GROUP
 {
     internal static class Trace
     {
@@ -5227,7 +5227,7 @@ namespace ValreRex.Xml.Dialects.F4535
 // the file's own dialect namespace so that no other file sees them.
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_I_PDUPHYSICAL_CHANNEL_REF.cs (alias c: c.e.er, PHYSICAL_CHANNEL__SUBTYPES_ENUM)
-namespace ValreRex.Xml.Dialects.F3415
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_I_PDUPHYSICAL_CHANNEL_REF
 {
     internal static class Const
     {
@@ -5239,7 +5239,7 @@ namespace ValreRex.Xml.Dialects.F3415
 }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DATA_CHANGE_TRIGGERDATA_IDENTIFIER_REF.cs (alias c: c.e.iq, DIAGNOSTIC_DATA_IDENTIFIER__SUBTYPES_ENUM)
-namespace ValreRex.Xml.Dialects.F3953
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DATA_CHANGE_TRIGGERDATA_IDENTIFIER_REF
 {
     internal static class __n2c5a77d92f138e2d3c717d16
     {
@@ -5251,7 +5251,7 @@ namespace ValreRex.Xml.Dialects.F3953
 }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF.cs (alias c: c.e.le, DIAGNOSTIC_TROUBLE_CODE_PROPS__SUBTYPES_ENUM)
-namespace ValreRex.Xml.Dialects.F4495
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_OBDDTC_PROPS_REF
 {
     internal static class Common
     {
@@ -5263,7 +5263,7 @@ namespace ValreRex.Xml.Dialects.F4495
 }
 
 // 002_ASLL/src/ValreRex.ASLL/SENDER_REC_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS.cs: EqHelper.IsEqual(p, "<TAG") - the chars at p are the string's chars
-namespace ValreRex.Xml.Dialects.F1989
+namespace ValreRex.Xml.Dialects.File_SENDER_REC_RECORD_TYPE_MAPPINGRECORD_ELEMENT_MAPPINGS
 {
     internal static unsafe class EqHelper
     {
@@ -5278,7 +5278,7 @@ namespace ValreRex.Xml.Dialects.F1989
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_INTERFACENAMESPACES.cs: Common.MemCmp(buffer, offset, "<TAG", n) == 0 when the n chars
 // at buffer + offset are the string's first n chars (memcmp order otherwise)
-namespace ValreRex.Xml.Dialects.F3768
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INTERFACENAMESPACES
 {
     internal static unsafe class Common
     {
@@ -5296,7 +5296,7 @@ namespace ValreRex.Xml.Dialects.F3768
 }
 
 // 002_ASLL/src/ValreRex.ASLL/TIMING_EVENTSHORT_NAME_FRAGMENTS.cs: ("<TAG").EqualsAt(buffer, offset)
-namespace ValreRex.Xml.Dialects.F2509
+namespace ValreRex.Xml.Dialects.File_TIMING_EVENTSHORT_NAME_FRAGMENTS
 {
     internal static unsafe class StringAt
     {
@@ -5312,7 +5312,7 @@ namespace ValreRex.Xml.Dialects.F2509
 
 // 002_ASLL/src/ValreRex.ASLL/RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF.cs: the DEST labels
 // of RAW_DATA_STREAM_CLIENT_INTERFACE__SUBTYPES_ENUM (GetName to write, GetTable to read)
-namespace ValreRex.Xml.Dialects.F2295
+namespace ValreRex.Xml.Dialects.File_RAW_DATA_STREAM_GRANT_DESIGNRAW_DATA_STREAM_REF
 {
     internal static class RAW_DATA_STREAM_CLIENT_INTERFACE__SUBTYPES_ENUMConvert
     {
@@ -5324,7 +5324,7 @@ namespace ValreRex.Xml.Dialects.F2295
 
 // 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_REPORTING_MODE_ENUM.cs: the text values of
 // SECURITY_EVENT_REPORTING_MODE_ENUM__SIMPLE (AUTOSAR SecurityEventReportingModeEnum), in the enum's order
-namespace ValreRex.Xml.Dialects.F2876
+namespace ValreRex.Xml.Dialects.File_SECURITY_EVENT_REPORTING_MODE_ENUM
 {
     internal static class LabelTables
     {
@@ -5334,16 +5334,16 @@ namespace ValreRex.Xml.Dialects.F2876
 
 // DEST label tables (index = enum value) that single left-out reference classes read and write under names
 // that have no home; each lives in its file's own dialect namespace, and the file's two uses are pointed at it.
-namespace ValreRex.Xml.Dialects.F667 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_USER_DEFINED_METHOD_DEPLOYMENTMETHOD_REF { internal static class LabelTables {
       internal static readonly string[] c_ENUM_CLIENT_SERVER_OPERATION__SUBTYPES = { "CLIENT-SERVER-OPERATION" }; // CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
 } }
-namespace ValreRex.Xml.Dialects.F3388 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_END_TO_END_TRANSFORMATION_COM_SPEC_PROPSE_2_E_PROFILE_COMPATIBILITY_PROPS_REF { internal static class LabelTables {
       internal static readonly string[] E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM_Strings = { "E-2-E-PROFILE-COMPATIBILITY-PROPS" }; // E_2_E_PROFILE_COMPATIBILITY_PROPS__SUBTYPES_ENUM
 } }
-namespace ValreRex.Xml.Dialects.F2678 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_REF_CONDITIONALDIAGNOSTIC_EVENT_REF { internal static class LabelTables {
       internal static readonly string[] DIAGNOSTIC_EVENT__SUBTYPES_ENUM_strings = { "DIAGNOSTIC-EVENT" }; // DIAGNOSTIC_EVENT__SUBTYPES_ENUM
 } }
-namespace ValreRex.Xml.Dialects.F4798 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_ELEMENTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFSPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REF { internal static class LabelTables {
       internal static readonly string[] g_skmPOST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM = { "POST-BUILD-VARIANT-CRITERION-VALUE-SET" }; // POST_BUILD_VARIANT_CRITERION_VALUE_SET__SUBTYPES_ENUM
 } }
 
@@ -5351,55 +5351,55 @@ namespace ValreRex.Xml.Dialects.F4798 { internal static class LabelTables {
 // blocks lack: each mapped onto the 013 scanner's own members, per file, in the file's own dialect namespace.
 
 // 002_ASLL/src/ValreRex.ASLL/DO_IP_ENTITY.cs: after an end tag's name, when no '>' follows at once
-namespace ValreRex.Xml.Dialects.F5565 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_ENTITY { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void HandleGtFound() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/R-MODE-GROUP-IN-ATOMIC-SWC-INSTANCE-REF.cs: skip one unknown attribute
-namespace ValreRex.Xml.Dialects.F4156 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_R_MODE_GROUP_IN_ATOMIC_SWC_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipExpectedChars() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SECURITY_EVENT_DEFINITION.cs:
 // after "<tag" matched: does the tag name end at offset o
-namespace ValreRex.Xml.Dialects.F3874 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SECURITY_EVENT_DEFINITION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool OpenTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/COMPOSITION-SW-COMPONENT-TYPEDATA-TYPE-MAPPING-REFSDATA-TYPE-MAPPING-REF.cs: skip one unknown attribute
-namespace ValreRex.Xml.Dialects.F4022 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPEDATA_TYPE_MAPPING_REFSDATA_TYPE_MAPPING_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Attribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS.cs: skip one unknown attribute (the scanner is named sbXml there)
-namespace ValreRex.Xml.Dialects.F3370 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_ACCESSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void AddAttribute() => s.ExpectEqualSign();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFSKEY_EXCHANGE_REF.cs: ScanValue() reads text,
 // ScanValue(labels) reads an enum attribute value
-namespace ValreRex.Xml.Dialects.F2625 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TLS_CRYPTO_SERVICE_MAPPINGKEY_EXCHANGE_REFSKEY_EXCHANGE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanValue(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ASLL/ASLL/Generated/DATA-PROTOTYPE-IN-PORT-INTERFACE-REFDATA-PROTOTYPE-IREF_NESTED_SEQ/...-CS-REF_Xml.cs: enum attribute value (after "DEST=")
-namespace ValreRex.Xml.Dialects.F604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQTARGET_DATA_PROTOTYPE_IN_CS_REF_Xml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumStringConst(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SEND_INDICATION_ENUM.cs: the XML names of SEND_INDICATION_ENUM__SIMPLE, in enum order
-namespace ValreRex.Xml.Dialects.F2878 { internal static class S5EnumTables {
+namespace ValreRex.Xml.Dialects.File_SEND_INDICATION_ENUM { internal static class S5EnumTables {
       internal static readonly string[] ASLL__SEND_INDICATION_ENUM__SIMPLE = { "ANY-SEND-OPERATION", "NONE" };
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS.AMSR.cs: skip blanks/comments before a tag or attribute
-namespace ValreRex.Xml.Dialects.F291 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING_SHORT_NAME_FRAGMENTS_AMSR { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanProlog() => s.SkipWhitespaceAndComments();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CONSISTENCY-NEEDSREG_DOES_NOT_REQUIRE_STABILITYS.cs: TestUnsafeTag(name, n): "<name" and a tag end
 // at the read position (n chars made available); TestUnsafeTago(name, n): "</name" at the read position
-namespace ValreRex.Xml.Dialects.F1140 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CONSISTENCY_NEEDSREG_DOES_NOT_REQUIRE_STABILITYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool TestUnsafeTag(string t, long n)
       {
           s.EnsureChars((int)n);
@@ -5417,63 +5417,63 @@ namespace ValreRex.Xml.Dialects.F1140 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RX-ACCEPT-CONTAINED-I-PDU-ENUM.cs: the XML names of RX_ACCEPT_CONTAINED_I_PDU_ENUM__SIMPLE, in enum order
-namespace ValreRex.Xml.Dialects.F1483 { internal static class S5EnumTables {
+namespace ValreRex.Xml.Dialects.File_RX_ACCEPT_CONTAINED_I_PDU_ENUM { internal static class S5EnumTables {
       internal static readonly string[] CRxAcceptContainedIPdu = { "ACCEPT-ALL", "ACCEPT-CONFIGURED" };
 } }
 
 // Dialect members of single files (scanner roles under the files' own names).
 
 // 002_ASLL/src/ValreRex.ASLL/CSE_CODE_TYPE_STRING.cs: the element text as a number
-namespace ValreRex.Xml.Dialects.F717 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CSE_CODE_TYPE_STRING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint m_u32Data() => s.ReadUInt32();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_FOREIGN_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES.cs: the tag check of its Debug.Assert
-namespace ValreRex.Xml.Dialects.F1829 { internal static class XmlHelper {
+namespace ValreRex.Xml.Dialects.File_ECUC_FOREIGN_REFERENCE_DEFMULTIPLICITY_CONFIG_CLASSES { internal static class XmlHelper {
       internal static bool ValidXmlTag(string sTag) => !string.IsNullOrEmpty(sTag);
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS.xml.cs: the rest of an end tag after its name
-namespace ValreRex.Xml.Dialects.F2201 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INSTANCE_TO_PORT_PROTOTYPE_MAPPINGSHORT_NAME_FRAGMENTS_xml { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTag__2() => s.ReadEndTagClose();
 } } }
 
 // Enum label tables that files read and write under their own bare names (index = enum value), as in EnumNames.g.cs.
 
 // 002_ASLL/src/ValreRex.ASLL/AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F340 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_AP_APPLICATION_ERROR_SETSHORT_NAME_FRAGMENTS { internal static class LabelTables {
         internal static readonly string[] AP_APPLICATION_ERROR__SUBTYPES_ENUM_STRINGS = { "AP-APPLICATION-ERROR" }; // AP_APPLICATION_ERROR__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/OFFSET_TIMING_CONSTRAINTTARGET_REF.cs
-namespace ValreRex.Xml.Dialects.F1354 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_OFFSET_TIMING_CONSTRAINTTARGET_REF { internal static class LabelTables {
         internal static readonly string[] TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM_STR = { "TD-EVENT-BSW", "TD-EVENT-BSW-INTERNAL-BEHAVIOR", "TD-EVENT-BSW-MODE-DECLARATION", "TD-EVENT-BSW-MODULE", "TD-EVENT-COM", "TD-EVENT-COMPLEX", "TD-EVENT-CYCLE-START", "TD-EVENT-FR-CLUSTER-CYCLE-START", "TD-EVENT-FRAME", "TD-EVENT-FRAME-ETHERNET", "TD-EVENT-I-PDU", "TD-EVENT-I-SIGNAL", "TD-EVENT-MODE-DECLARATION", "TD-EVENT-OPERATION", "TD-EVENT-SERVICE-INSTANCE", "TD-EVENT-SERVICE-INSTANCE-DISCOVERY", "TD-EVENT-SERVICE-INSTANCE-EVENT", "TD-EVENT-SERVICE-INSTANCE-FIELD", "TD-EVENT-SERVICE-INSTANCE-METHOD", "TD-EVENT-SWC", "TD-EVENT-SWC-INTERNAL-BEHAVIOR", "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE", "TD-EVENT-TRIGGER", "TD-EVENT-TT-CAN-CYCLE-START", "TD-EVENT-VARIABLE-DATA-PROTOTYPE", "TD-EVENT-VFB", "TD-EVENT-VFB-PORT", "TD-EVENT-VFB-REFERENCE", "TIMING-DESCRIPTION-EVENT" }; // TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF.cs
-namespace ValreRex.Xml.Dialects.F2218 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_ROUTINE_RESULTSACCESS_PERMISSION_REF { internal static class LabelTables {
         internal static readonly string[] DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENames = { "DIAGNOSTIC-ACCESS-PERMISSION" }; // DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/I-SIGNAL-GROUPI-SIGNAL-REFSI-SIGNAL-REF.cs
-namespace ValreRex.Xml.Dialects.F3524 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_I_SIGNAL_GROUPI_SIGNAL_REFSI_SIGNAL_REF { internal static class LabelTables {
         internal static readonly string[] _arrI_SIGNAL__SUBTYPES_ENUM = { "I-SIGNAL" }; // I_SIGNAL__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/P_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_P_PORT_REF.cs
-namespace ValreRex.Xml.Dialects.F5391 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_P_PORT_IN_COMPOSITION_INSTANCE_REFTARGET_P_PORT_REF { internal static class LabelTables {
         internal static readonly string[] ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM_Strings = { "ABSTRACT-PROVIDED-PORT-PROTOTYPE", "P-PORT-PROTOTYPE", "PR-PORT-PROTOTYPE" }; // ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_STORAGE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS.cs: the attributes up to the end of the start tag (true: content follows)
-namespace ValreRex.Xml.Dialects.F4305 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_STORAGE_CONDITION_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanToEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // Dialect members and file-local names of single files (each in the file's own namespace).
 
 // ValreRex.ASLL/DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES.cs compares the buffer's character with XmlTag.GreaterThan ('>' closes the start tag)
-namespace ValreRex.Xml.Dialects.F635
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ECU_RESET_INTERFACENAMESPACES
 {
     internal static class XmlTag
     {
@@ -5483,7 +5483,7 @@ namespace ValreRex.Xml.Dialects.F635
 
 // ValreRex.ASLL/HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS.cs: `_ = new StackInfo();` opens the public
 // entries: the licence guard
-namespace ValreRex.Xml.Dialects.F890
+namespace ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_DEFSHORT_NAME_FRAGMENTS
 {
     internal sealed class StackInfo
     {
@@ -5492,7 +5492,7 @@ namespace ValreRex.Xml.Dialects.F890
 }
 
 // ValreRex.ASLL/POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS.cs: XmlSettings.Init() opens the public entries: the licence guard
-namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_POSSIBLE_ERROR_REACTIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
     extension(global::ValreRex.Xml.Helper.XmlSettings)
     {
         internal static void Init() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
@@ -5501,12 +5501,12 @@ namespace ValreRex.Xml.Dialects.F2449 { internal static unsafe partial class Dia
 
 // ValreRex.ASLL/DIAGNOSTIC_COMPONENT_NEEDSSHORT_NAME_FRAGMENTS.cs: a tag compare may read up to
 // m_ModelLimit, the end of the filled characters
-namespace ValreRex.Xml.Dialects.F2652 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_COMPONENT_NEEDSSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char* m_ModelLimit => (char*)s.CharBuffer + s.FilledLength;
 } } }
 
 // ValreRex.ASLL/SW_AXIS_INDIVIDUAL.cs: DebugCheck.True(condition, name) asserts an argument in debug builds
-namespace ValreRex.Xml.Dialects.F3640
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUAL
 {
     internal static class DebugCheck
     {
@@ -5516,7 +5516,7 @@ namespace ValreRex.Xml.Dialects.F3640
 
 // ValreRex.ASLL/COUPLING_PORT_CONNECTIONNODE_PORTS.cs: `_.IsTypeOf = type;` opens the public entries: the licence guard,
 // and the type that was entered
-namespace ValreRex.Xml.Dialects.F3897
+namespace ValreRex.Xml.Dialects.File_COUPLING_PORT_CONNECTIONNODE_PORTS
 {
     internal static class _
     {
@@ -5530,7 +5530,7 @@ namespace ValreRex.Xml.Dialects.F3897
 }
 
 // ValreRex.ASLL/DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS.cs: the character that closes a tag
-namespace ValreRex.Xml.Dialects.F4269
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_IDENTIFIERSHORT_NAME_FRAGMENTS
 {
     internal static class XmlStreamReader
     {
@@ -5539,13 +5539,13 @@ namespace ValreRex.Xml.Dialects.F4269
 }
 
 // ValreRex.ASLL/CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES.cs: the character at the read position
-namespace ValreRex.Xml.Dialects.F5137 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CALIBRATION_PARAMETER_VALUE_SETCALIBRATION_PARAMETER_VALUES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Current => (char)s.CharBuffer[s.ReadPosition];
 } } }
 
 // ValreRex.ASLL/DO-IP-TP-CONNECTION.cs: D_oop.IsNotNull(arg) opens the public entries: the licence guard,
 // then the argument must be given
-namespace ValreRex.Xml.Dialects.F5534
+namespace ValreRex.Xml.Dialects.File_DO_IP_TP_CONNECTION
 {
     internal static class D_oop
     {
@@ -5559,12 +5559,12 @@ namespace ValreRex.Xml.Dialects.F5534
 
 // ValreRex.ASLL/FUNCTION-INHIBITION-AVAILABILITY-NEEDSCONTROLLED-FID-REF.cs: DEST="..." read as
 // the index of its value in the name table
-namespace ValreRex.Xml.Dialects.F4811 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FUNCTION_INHIBITION_AVAILABILITY_NEEDSCONTROLLED_FID_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int IndexOf(string[] labels) => s.ReadAttributeEnumIndex(labels);
 } } }
 
 // ValreRex.ASLL/DIAGNOSTIC-AGING.cs: the text with the XML special characters written as entity references
-namespace ValreRex.Xml.Dialects.F929
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_AGING
 {
     internal static class EscapedStringExtension
     {
@@ -5589,7 +5589,7 @@ namespace ValreRex.Xml.Dialects.F929
 }
 
 // ValreRex.ASLL/MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF.cs: XmlValidator.IsNotNull(arg, name): the argument must be given
-namespace ValreRex.Xml.Dialects.F1314
+namespace ValreRex.Xml.Dialects.File_MODE_REQUEST_TYPE_MAPIMPLEMENTATION_DATA_TYPE_REF
 {
     internal static class XmlValidator
     {
@@ -5602,7 +5602,7 @@ namespace ValreRex.Xml.Dialects.F1314
 
 // ValreRex.ASLL/GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS.cs: Tools.DevTools.DefaultExceptionHandler(e) reports an exception
 // before the caller rethrows it
-namespace ValreRex.Xml.Dialects.F1843
+namespace ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINGLOBAL_TIME_DOMAIN_PROPERTYS
 {
     internal static class Tools
     {
@@ -5617,12 +5617,12 @@ namespace ValreRex.Xml.Dialects.F1843
 }
 
 // SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING.cs: ScanString() without a tag reads an attribute value
-namespace ValreRex.Xml.Dialects.F3526 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanString() => s.ReadAttributeString();
 } } }
 
 // ValreRex.ASLL/PROCESS_TO_MACHINE_MAPPINGNON_OS_MODULE_INSTANTIATION_REF.cs: the argument must be given
-namespace ValreRex.Xml.Dialects.F4678
+namespace ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPINGNON_OS_MODULE_INSTANTIATION_REF
 {
     internal static class Ensure
     {
@@ -5635,7 +5635,7 @@ namespace ValreRex.Xml.Dialects.F4678
 
 // ValreRex.ASLL/RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS.cs: DevToolsPlus.Xml.EnterMethod(...) opens the public entries
 // (the licence guard), ExitMethod() closes them; both trace the call in debug builds
-namespace ValreRex.Xml.Dialects.F5104
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYCAN_ENTER_EXCLUSIVE_AREA_REFS
 {
     internal static class DevToolsPlus
     {
@@ -5653,7 +5653,7 @@ namespace ValreRex.Xml.Dialects.F5104
 
 // ValreRex.ASLL/ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES.cs: after an end tag's name something other
 // than '>' follows: white space up to the '>' is read, else the scanner reports the malformed end tag
-namespace ValreRex.Xml.Dialects.F4044
+namespace ValreRex.Xml.Dialects.File_ECUC_STRING_PARAM_DEFIMPLEMENTATION_CONFIG_CLASSES
 {
     internal enum TagType { Stag, Etag }
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -5663,7 +5663,7 @@ namespace ValreRex.Xml.Dialects.F4044
 
 // ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF.cs: `TraceObject o =
 // TraceObject.Create();` opens the public entries: the licence guard
-namespace ValreRex.Xml.Dialects.F188
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_MODE_DECLARATIONENTRY_MODE_DECLARATION_REF
 {
     internal sealed class TraceObject
     {
@@ -5678,7 +5678,7 @@ namespace ValreRex.Xml.Dialects.F188
 
 // DIAGNOSTIC-COM-CONTROL-CLASSSHORT-NAME-FRAGMENTS.cs: s.Error(code, tag) reports a malformed end tag;
 // Debug.Assert(SystemInfo.oop) at the public entries asks the licence guard
-namespace ValreRex.Xml.Dialects.F2660
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_COM_CONTROL_CLASSSHORT_NAME_FRAGMENTS
 {
     internal static class SystemInfo
     {
@@ -5693,52 +5693,52 @@ namespace ValreRex.Xml.Dialects.F2660
 // above it; the guard spellings forward to the one licence guard, VToolbox.require.
 
 // 002_ASLL/src/ValreRex.ASLL/ALIAS_NAME_ASSIGNMENT.cs: SCHEMA_VERSION.lVersionMinor = n opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F471 { internal static class SCHEMA_VERSION {
+namespace ValreRex.Xml.Dialects.File_ALIAS_NAME_ASSIGNMENT { internal static class SCHEMA_VERSION {
       static long s_lVersionMinor;
       internal static long lVersionMinor { get => s_lVersionMinor; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_lVersionMinor = value; } }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF.cs: Debug.Assert(NameConstants.Verify()) opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F170 { internal static class NameConstants {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_SECURITY_EVENT_REPORTING_MODE_MAPPINGSECURITY_EVENT_REF { internal static class NameConstants {
       internal static bool Verify() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE.cs: Debug.Assert(Defaults.We_run_on_that_platform) opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F998 { internal static class Defaults {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE { internal static class Defaults {
       internal static bool We_run_on_that_platform { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; } }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/ASSIGN-NAD.cs: VersionGuard.Check() opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F2155 { internal static class VersionGuard {
+namespace ValreRex.Xml.Dialects.File_ASSIGN_NAD { internal static class VersionGuard {
       internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/RPT_EXECUTION_CONTEXT.cs: AutoSAR.AddObject(o) opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F1796 { internal static class AutoSAR {
+namespace ValreRex.Xml.Dialects.File_RPT_EXECUTION_CONTEXT { internal static class AutoSAR {
       internal static void AddObject(object o) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS.cs: after the tag name, the attributes up to the tag end;
 // false for an empty element "/>"
-namespace ValreRex.Xml.Dialects.F1731 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VARIABLE_DATA_PROTOTYPESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ENTRY.cs: whether values are checked
 // against their patterns when set (COLSEPCheck, ROWSEPCheck)
-namespace ValreRex.Xml.Dialects.F19 { internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.File_ENTRY { internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool AccessChecks => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF.cs: the text after its leading white space
 // (read by ReadOptionalText), up to the next tag
-namespace ValreRex.Xml.Dialects.F759 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONHW_ELEMENT_REFSHW_ELEMENT_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanTrailingChoiceTextUntil(char cEnd) => s.ReadString();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS.cs: ReportExpected(TagType.Stag) where a
 // tag's closing '>' is missing
-namespace ValreRex.Xml.Dialects.F4043
+namespace ValreRex.Xml.Dialects.File_ECUC_STRING_PARAM_DEFECUC_VALIDATION_CONDS
 {
     internal enum TagType { Stag }
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -5747,7 +5747,7 @@ namespace ValreRex.Xml.Dialects.F4043
 }
 
 // 002_ASLL/src/ValreRex.ASLL/SENDER_REC_RECORD_TYPE_MAPPING.cs: EqHelper.IsEqual(p, "<TAG") - the chars at p are the string's chars
-namespace ValreRex.Xml.Dialects.F4161
+namespace ValreRex.Xml.Dialects.File_SENDER_REC_RECORD_TYPE_MAPPING
 {
     internal static unsafe class EqHelper
     {
@@ -5762,25 +5762,25 @@ namespace ValreRex.Xml.Dialects.F4161
 
 // 002_ASLL/src/ValreRex.ASLL/HW-ATTRIBUTE-VALUEHW-ATTRIBUTE-DEF-REF.auto.cs: XmlScannerAllInBounds.RangeCheckSuppressed()
 // opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F4404 { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.File_HW_ATTRIBUTE_VALUEHW_ATTRIBUTE_DEF_REF_auto { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static void RangeCheckSuppressed() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION_RECORD_ELEMENT.cs: Debug.Counter++ opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F4814 { internal static class Debug {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_RECORD_ELEMENT { internal static class Debug {
       static int s_nCounter;
       internal static int Counter { get => s_nCounter; set { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); s_nCounter = value; } }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_SECOND-APPLICATION-ERROR-REF.cs: the XML names of
 // APPLICATION_ERROR__SUBTYPES_ENUM (DEST), in enum order
-namespace ValreRex.Xml.Dialects.F5053 { internal static class T2EnumStrings {
+namespace ValreRex.Xml.Dialects.File___CLIENT_SERVER_APPLICATION_ERROR_MAPPING_SECOND_APPLICATION_ERROR_REF { internal static class T2EnumStrings {
       internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = { "APPLICATION-ERROR" };
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS.cs: whether the element's end tag
 // "</name" is next (the caller reads it)
-namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndTag(string t)
       {
           s.EnsureChars(t.Length + 2);
@@ -5792,13 +5792,13 @@ namespace ValreRex.Xml.Dialects.F5338 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/ValreRex.ASLL/DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS.cs: an end tag's
 // name matched and no '>' follows at once
-namespace ValreRex.Xml.Dialects.F5436 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DDS_REQUIRED_SERVICE_INSTANCEFIELD_NOTIFIER_QOS_PROPSS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ReadOpeningTagUp() => s.ReadEndTagClose();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REF.cs: EqualsAt(i, "NAME=") - the chars at i are the string's
 // chars (the file's s.Equals(i, text): object.Equals would win over a dialect member of that name)
-namespace ValreRex.Xml.Dialects.F279 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqualsAt(uint i, string t)
       {
           s.EnsureChars((int)(i - s.ReadPosition) + t.Length);
@@ -5808,34 +5808,34 @@ namespace ValreRex.Xml.Dialects.F279 { internal static unsafe partial class Dial
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MODE_REQUEST_TYPE_MAPMODE_GROUP_REF.cs: argument check at the ToXml entry
-namespace ValreRex.Xml.Dialects.F1315 { internal static class XmlValidator {
+namespace ValreRex.Xml.Dialects.File_MODE_REQUEST_TYPE_MAPMODE_GROUP_REF { internal static class XmlValidator {
       internal static void IsNotNull(object value, string name) { if (value == null) throw new global::System.ArgumentNullException(name); }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/TIMING-CONDITION-FORMULA_Scanner.cs:
 // the text of a mixed-content string
-namespace ValreRex.Xml.Dialects.F1910 { internal static class XStringValue { extension(global::ValreRex.Xml.Helper.XString x) {
+namespace ValreRex.Xml.Dialects.File_TIMING_CONDITION_FORMULA_Scanner { internal static class XStringValue { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string m_Value { get => x.Text; set => x.Text = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS.cs: a choice member met a second time
-namespace ValreRex.Xml.Dialects.F2675 { internal static class XmlHelperErrors { extension(global::ValreRex.ASLL.XML_HELPER) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_INTERFACEBLUEPRINT_POLICYS { internal static class XmlHelperErrors { extension(global::ValreRex.ASLL.XML_HELPER) {
       internal static global::ValreRex.Xml.Helper.Error XmlScanError_TagTwice => global::ValreRex.Xml.Helper.Error.ChoiceMemberAlreadyAssigned;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SPORADIC_EVENT_TRIGGERING.cs: XmlEntity.Entity(value) - an attribute value with the XML characters escaped
-namespace ValreRex.Xml.Dialects.F3573 { internal static class XmlEntityText { extension(global::System.Xml.XmlEntity) {
+namespace ValreRex.Xml.Dialects.File_SPORADIC_EVENT_TRIGGERING { internal static class XmlEntityText { extension(global::System.Xml.XmlEntity) {
       internal static string Entity(string s) => global::System.Security.SecurityElement.Escape(s);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BUILD_ACTIONDELIVERY_ARTIFACTS.cs: the tag delimiters the reader compares with
-namespace ValreRex.Xml.Dialects.F4502 { internal static class XmlDefine {
+namespace ValreRex.Xml.Dialects.File_BUILD_ACTIONDELIVERY_ARTIFACTS { internal static class XmlDefine {
       internal const char TAG_CHAR_OPEN = '<', TAG_CHAR_CLOSE = '>';
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/MSR_QUERY_CHAPTER.cs: Debug.Assert(!ThisModule.HasErrors) opens ToXml / FromXml: the licence
 // guard; XmlSettings.DoVerifyMod: whether values are checked against their patterns when set
-namespace ValreRex.Xml.Dialects.F2978
+namespace ValreRex.Xml.Dialects.File_MSR_QUERY_CHAPTER
 {
     internal static class ThisModule
     {
@@ -5847,31 +5847,31 @@ namespace ValreRex.Xml.Dialects.F2978
 }
 
 // 002_ASLL/src/ValreRex.ASLL/TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF.cs: the line end after an element
-namespace ValreRex.Xml.Dialects.F2159 { internal static class WriterText { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
+namespace ValreRex.Xml.Dialects.File_TLS_CRYPTO_CIPHER_SUITEENCRYPTION_REF { internal static class WriterText { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
       internal static string s_CrLf => "\r\n";
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS.cs: mlease.mlic.CumDom18() opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F2082 { internal static class mlease { internal static class mlic {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_ARRAY_TYPE_MAPPINGARRAY_ELEMENT_MAPPINGS { internal static class mlease { internal static class mlic {
       internal static void CumDom18() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES.cs: n chars made
 // available; whether a tag name ends at o
-namespace ValreRex.Xml.Dialects.F4604 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ECUC_MULTILINE_STRING_PARAM_DEFMULTIPLICITY_CONFIG_CLASSES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void DebugAssertValidIndexAndLength(long n) => s.EnsureChars((int)n);
       internal bool ScanTagCloseAndOpenSafe(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_MODE_DECLARATIONPORT_REF.cs: TraceObject.Create() opens ToXml /
 // FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F189 { internal sealed class TraceObject {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_MODE_DECLARATIONPORT_REF { internal sealed class TraceObject {
       internal static TraceObject Create() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return new TraceObject(); }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/VEHICLE-PACKAGEVEHICLE-DESCRIPTION-REF.cs: OOPUtils.XmlEnter.Value opens ToXml / FromXml: the
 // licence guard; the XML names of DOCUMENTATION__SUBTYPES_ENUM (DEST), in enum order
-namespace ValreRex.Xml.Dialects.F409
+namespace ValreRex.Xml.Dialects.File_VEHICLE_PACKAGEVEHICLE_DESCRIPTION_REF
 {
     internal static class OOPUtils { internal static class XmlEnter {
         internal static bool Value { get { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return true; } }
@@ -5883,33 +5883,33 @@ namespace ValreRex.Xml.Dialects.F409
 }
 
 // 002_ASLL/src/ValreRex.ASLL/RTP_TPTCP_UDP_CONFIG.cs: the characters the writer puts around a tag
-namespace ValreRex.Xml.Dialects.F700 { internal static class RESERVED {
+namespace ValreRex.Xml.Dialects.File_RTP_TPTCP_UDP_CONFIG { internal static class RESERVED {
       internal const char LT = '<', GT = '>', CR = '\r', LF = '\n';
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF.cs: the XML names of BSW_IMPLEMENTATION__SUBTYPES_ENUM and
 // MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM (DEST), in enum order
-namespace ValreRex.Xml.Dialects.F1184 { internal static class T2EnumStrings {
+namespace ValreRex.Xml.Dialects.File_MODE_IN_BSW_INSTANCE_REFCONTEXT_BSW_IMPLEMENTATION_REF { internal static class T2EnumStrings {
       internal static readonly string[] s_ssBSW_IMPLEMENTATION__SUBTYPES_ENUM = { "BSW-IMPLEMENTATION" };
       internal static readonly string[] s_ssMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM = { "MODE-DECLARATION-GROUP-PROTOTYPE" };
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF.cs:
 // DevToolsPlus.Xml.EnterMethod(...) opens ToXml / FromXml: the licence guard; ExitMethod() closes it
-namespace ValreRex.Xml.Dialects.F5105 { internal static class DevToolsPlus { internal static class Xml {
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITYEXCLUSIVE_AREA_NESTING_ORDER_REFSEXCLUSIVE_AREA_NESTING_ORDER_REF { internal static class DevToolsPlus { internal static class Xml {
       internal static void EnterMethod(params object[] context) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
       internal static void ExitMethod() { }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS.cs: new __ASLL_XmlHelp.XmlContext() opens ToXml / FromXml:
 // the licence guard
-namespace ValreRex.Xml.Dialects.F2552 { internal static class __ASLL_XmlHelp { internal sealed class XmlContext {
+namespace ValreRex.Xml.Dialects.File_BSW_DIRECT_CALL_POINTSHORT_NAME_FRAGMENTS { internal static class __ASLL_XmlHelp { internal sealed class XmlContext {
       internal XmlContext() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PERSISTENCY_KEY_VALUE_PAIRSHORT_NAME_FRAGMENTS.cs: XmlNodeScanner.Compare(buffer, i, chars...) is 0
 // when the chars at buffer[i] are the given chars (else the difference at the first other char)
-namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe class XmlNodeScanner {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_PAIRSHORT_NAME_FRAGMENTS { internal static unsafe class XmlNodeScanner {
       internal static int Compare(ushort* p, uint i, params char[] chars)
       {
           for (int k = 0; k < chars.Length; k++)
@@ -5920,7 +5920,7 @@ namespace ValreRex.Xml.Dialects.F3181 { internal static unsafe class XmlNodeScan
 
 // 002_ASLL/src/ValreRex.ASLL/TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS.cs: JSInstrument.Check()
 // opens ToXml / FromXml: the licence guard; ReadUInt(o): two buffer chars at o, packed
-namespace ValreRex.Xml.Dialects.F2174
+namespace ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGSHORT_NAME_FRAGMENTS
 {
     internal static class JSInstrument
     {
@@ -5933,7 +5933,7 @@ namespace ValreRex.Xml.Dialects.F2174
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF.cs: the XML names of
 // SOCKET_CONNECTION_BUNDLE__SUBTYPES_ENUM and STATIC_SOCKET_CONNECTION__SUBTYPES_ENUM (DEST), in enum order
-namespace ValreRex.Xml.Dialects.F5195 { internal static class T2EnumStrings { extension(global::ValreRex.ASLL.XmlConvert) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_FRAME_ETHERNETSOCKET_CONNECTION_BUNDLE_REF { internal static class T2EnumStrings { extension(global::ValreRex.ASLL.XmlConvert) {
       internal static string[] s_SOCKET_CONNECTION_BUNDLE__SUBTYPES_ENUM_ => SocketConnectionBundleSubtypes;
       internal static string[] s_STATIC_SOCKET_CONNECTION__SUBTYPES_ENUM_ => StaticSocketConnectionSubtypes;
   }
@@ -5943,7 +5943,7 @@ namespace ValreRex.Xml.Dialects.F5195 { internal static class T2EnumStrings { ex
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF.cs:
 // SanityCheck.OnErrorThrowException(..) opens ToXml / FromXml: the licence guard; the XML name of a DEST value
-namespace ValreRex.Xml.Dialects.F5217
+namespace ValreRex.Xml.Dialects.File_APPLICATION_ENDPOINTTLS_CRYPTO_MAPPING_REF
 {
     internal static class SanityCheck
     {
@@ -5956,7 +5956,7 @@ namespace ValreRex.Xml.Dialects.F5217
 
 // 002_ASLL/src/ValreRex.ASLL/INVERT_CONDITION.cs: CallStackManager.AddStackFrame(ARObjectBase.TraceLevel, ..)
 // opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F5060
+namespace ValreRex.Xml.Dialects.File_INVERT_CONDITION
 {
     internal static class CallStackManager
     {
@@ -5969,7 +5969,7 @@ namespace ValreRex.Xml.Dialects.F5060
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE-BLUEPRINT-POLICYS.cs: SymbolServer.DomainKey.InitDomain() opens
 // ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F5644
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE_BLUEPRINT_POLICYS
 {
     internal sealed class SymbolServer
     {
@@ -5979,30 +5979,30 @@ namespace ValreRex.Xml.Dialects.F5644
 }
 
 // 002_ASLL/src/ValreRex.ASLL/HW_PIN_GROUP_CONTENT.cs: n chars made available
-namespace ValreRex.Xml.Dialects.F158 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_HW_PIN_GROUP_CONTENT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Expect(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-DEBOUNCE-BEHAVIOR-ENUM-VALUE-VARIATION-POINT.cs: whether values are checked against their
 // patterns when set
-namespace ValreRex.Xml.Dialects.F932 { internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DEBOUNCE_BEHAVIOR_ENUM_VALUE_VARIATION_POINT { internal static class XmlSettingsChecks { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool DataTypeCheck => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOCKET-CONNECTION-BUNDLE.cs: sbXml.SpecialChar = c writes the markup character c
-namespace ValreRex.Xml.Dialects.F1632 { internal static class WriterChars { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_SOCKET_CONNECTION_BUNDLE { internal static class WriterChars { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal char SpecialChar { set => w.Append(value); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF.cs: after a tag name of n chars: n + 1 chars made
 // available, and whether the name ends there
-namespace ValreRex.Xml.Dialects.F4155 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EnsureRequestedBufferSize(long n) { s.EnsureChars((int)n + 1); return s.IsTagEnd((uint)n); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BOOLEAN_VALUE_VARIATION_POINT.cs: the text of a mixed-content string; whether values are checked against their
 // patterns when set
-namespace ValreRex.Xml.Dialects.F5302
+namespace ValreRex.Xml.Dialects.File_BOOLEAN_VALUE_VARIATION_POINT
 {
     internal static class XStringText { extension(global::ValreRex.Xml.Helper.XString x) {
         internal string m_sString { get => x.Text; set => x.Text = value; }
@@ -6014,7 +6014,7 @@ namespace ValreRex.Xml.Dialects.F5302
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_QUERY.cs: DebugCtrl.IsOn(DebugCtrl.TRACE) opens ToXml / FromXml: the licence guard, then whether
 // that trace is switched on (off unless Flags names it); dbgFuncInOut traces the entry
-namespace ValreRex.Xml.Dialects.F1085 { internal static class DebugCtrl {
+namespace ValreRex.Xml.Dialects.File_ECUC_QUERY { internal static class DebugCtrl {
       internal const int TRACE = 1;
       internal static int Flags;
       internal static bool IsOn(int flag) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return (Flags & flag) != 0; }
@@ -6022,13 +6022,13 @@ namespace ValreRex.Xml.Dialects.F1085 { internal static class DebugCtrl {
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE_INTERFACE_PEDIGREESHORT_NAME_FRAGMENTS.cs: Diag.Check() opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F2373 { internal static class Diag {
+namespace ValreRex.Xml.Dialects.File_SERVICE_INTERFACE_PEDIGREESHORT_NAME_FRAGMENTS { internal static class Diag {
       internal static void Check() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/COMPOSITION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS.cs: Debugging.AstMethodBegin(ref counter) opens
 // ToXml / FromXml: the licence guard, then counts the entry
-namespace ValreRex.Xml.Dialects.F21 { internal static class Debugging {
+namespace ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS { internal static class Debugging {
       internal static int nDebugCounter;
       internal static void AstMethodBegin(ref int nCounter) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); global::System.Threading.Interlocked.Increment(ref nCounter); }
 } }
@@ -6037,12 +6037,12 @@ namespace ValreRex.Xml.Dialects.F21 { internal static class Debugging {
 // namespaces (each block: the file it serves, the role from the file's own code).
 
 // ValreRex.ASLL/COLSPEC.cs: the pattern check switch at the property setters
-namespace ValreRex.Xml.Dialects.F1363 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.File_COLSPEC { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
 // ValreRex.ASLL/COMPU-GENERIC-MATH.cs: the pattern check switch and the error code of the LEVEL pattern
-namespace ValreRex.Xml.Dialects.F1641 {
+namespace ValreRex.Xml.Dialects.File_COMPU_GENERIC_MATH {
   internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool CheckPatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
   } }
@@ -6051,53 +6051,53 @@ namespace ValreRex.Xml.Dialects.F1641 {
 
 // ValreRex.ASLL/TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPINGTRANSFORMATION-PROPS-REF.cs: the check at the
 // public ToXml / FromXml entries; it stands where the library's licence guard stands: refuses without a licence.
-namespace ValreRex.Xml.Dialects.F4177 { internal static class VitBuildDate {
+namespace ValreRex.Xml.Dialects.File_TRANSFORMATION_PROPS_TO_SERVICE_INTERFACE_ELEMENT_MAPPINGTRANSFORMATION_PROPS_REF { internal static class VitBuildDate {
       internal static bool DateExpired() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); return false; }
 } }
 
 // ValreRex.ASLL/APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF.cs: DEST value after "DEST="
-namespace ValreRex.Xml.Dialects.F5081 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REFCONTEXT_DATA_PROTOTYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ParseAttributeValue(string[] labels) => s.ReadAttributeEnumIndex(labels);
 } } }
 
 // ValreRex.ASLL/P_PORT_PROTOTYPE.cs: skips the white space before the next attribute of the start tag
-namespace ValreRex.Xml.Dialects.F5219 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPE { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetScan() => s.SkipWhitespaceAndComments();
 } } }
 
 // output/.../PERSISTENCY_KEY_VALUE_STORAGEKEY_VALUE_PAIRS.cs: the tag end character it compares the buffer with
-namespace ValreRex.Xml.Dialects.F5367 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.File_PERSISTENCY_KEY_VALUE_STORAGEKEY_VALUE_PAIRS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static char greater_than => '>';
 } } }
 
 // ValreRex.ASLL/RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS.cs: is the character at the read position c
-namespace ValreRex.Xml.Dialects.F5495 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_RESOURCE_CONSUMPTIONSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckChar(char c) => s.CharBuffer[s.ReadPosition] == c;
 } } }
 
 // ValreRex.ASLL/NV_BLOCK_SW_COMPONENT_TYPEPORTS.cs: does the tag name end at offset o (after "<P-PORT-PROTOTYPE")
-namespace ValreRex.Xml.Dialects.F2213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_BLOCK_SW_COMPONENT_TYPEPORTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool CheckNsTag(long o) => s.IsTagEnd((uint)o);
 } } }
 
 // ValreRex.ASLL/ECUC_CONDITION_FORMULA.cs: the text of a mixed-content piece (XString read by ScanPureText)
-namespace ValreRex.Xml.Dialects.F2468 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
+namespace ValreRex.Xml.Dialects.File_ECUC_CONDITION_FORMULA { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string m_sVal { get => x.Text; set => x.Text = value; }
 } } }
 
 // ValreRex.ASLL/UNLIMITED_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch at the property setters
-namespace ValreRex.Xml.Dialects.F2715 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.File_UNLIMITED_INTEGER_VALUE_VARIATION_POINT { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool CheckOnSet => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 
 // ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF.cs: XML names of RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F2803 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_ETHERNET_RAW_DATA_STREAM_GRANTDESIGN_REF { internal static class LabelTables {
       internal static readonly string[] RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM__VALUES = { "RAW-DATA-STREAM-GRANT-DESIGN" };
 } }
 
 // ValreRex.ASLL/DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF.cs: chars needed before the
 // attribute compare; XML names of DIAGNOSTIC_ACCESS_PERMISSION__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F3243 {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_UPLOADACCESS_PERMISSION_REF {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int MinCharsLeft { set => s.EnsureChars(value); }
   } }
@@ -6108,18 +6108,18 @@ namespace ValreRex.Xml.Dialects.F3243 {
 
 // SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF.cs: skips an attribute the
 // class does not know (as its sibling TARGET-SWC-SERVICE-DEPENDENCY-REF, F3589)
-namespace ValreRex.Xml.Dialects.F3588 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttribute() => s.ExpectEqualSign();
 } } }
 
 // ValreRex-ARAL/.../SWC_BSW_MAPPINGRUNNABLE_MAPPINGS.cs: pushes the child tag on the tag stack (zPopPath pops it)
-namespace ValreRex.Xml.Dialects.F3873 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SWC_BSW_MAPPINGRUNNABLE_MAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void zPushPathElem(int level, string tag) => s.PushTag(tag);
 } } }
 
 // ARXmlBuilderF1/.../REFERENCE_BASEGLOBAL_IN_PACKAGE_REFSGLOBAL_IN_PACKAGE_REF.cs: do the chars at index at spell t
 // (attribute name and '='); the file called it Equals, which object.Equals hides: the calls name EqualsAt
-namespace ValreRex.Xml.Dialects.F281 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REFERENCE_BASEGLOBAL_IN_PACKAGE_REFSGLOBAL_IN_PACKAGE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool EqualsAt(uint at, string t)
       {
           for (int k = 0; k < t.Length; k++) if (s.CharBuffer[at + k] != t[k]) return false;
@@ -6129,24 +6129,24 @@ namespace ValreRex.Xml.Dialects.F281 { internal static unsafe partial class Dial
 
 // ValreRex.ASLL/TRIGGER_TO_SIGNAL_MAPPING.cs: the argument asserts that open the public ToXml / FromXml entries (the place
 // of the licence guard) and the child read
-namespace ValreRex.Xml.Dialects.F1199 { internal static class Debug {
+namespace ValreRex.Xml.Dialects.File_TRIGGER_TO_SIGNAL_MAPPING { internal static class Debug {
       internal static void NotNull(object value) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); global::System.Diagnostics.Debug.Assert(value != null); }
       internal static void NotNullOrEmpty(string value) { global::System.Diagnostics.Debug.Assert(!string.IsNullOrEmpty(value)); }
 } }
 
 // ValreRex.ASLL/SW-GENERIC-AXIS-PARAM-TYPEDATA-CONSTR-REF.cs: XML names of DATA_CONSTR__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F1570 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAM_TYPEDATA_CONSTR_REF { internal static class LabelTables {
       internal static readonly string[] s_aDATA_CONSTR__SUBTYPES_ENUM_Key = { "DATA-CONSTR" };
 } }
 
 // ValreRex.ASLL/TD_EVENT_OPERATIONOPERATION_REF.cs: XML names of CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
-namespace ValreRex.Xml.Dialects.F4665 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_OPERATIONOPERATION_REF { internal static class LabelTables {
       internal static readonly string[] CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_Strings = { "CLIENT-SERVER-OPERATION" };
 } }
 
 // ValreRex.ASLL/COUPLING_ELEMENT_ENUM.cs: the element text read as a literal of T; the XML names of
 // COUPLING_ELEMENT_ENUM__SIMPLE (index = enum value)
-namespace ValreRex.Xml.Dialects.F5203 {
+namespace ValreRex.Xml.Dialects.File_COUPLING_ELEMENT_ENUM {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
   } }
@@ -6156,19 +6156,19 @@ namespace ValreRex.Xml.Dialects.F5203 {
 }
 
 // ValreRex.ASLL/DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REF.cs: DEST names of its two reference classes (index = enum value)
-namespace ValreRex.Xml.Dialects.F5349 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_FIM_FUNCTION_MAPPINGMAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REF { internal static class LabelTables {
       internal static readonly string[] ms_DEST_SWC_SERVICE_DEPENDENC = { "SWC-SERVICE-DEPENDENCY" }; // SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM
       internal static readonly string[] ms_DEST_DIAGNOSTIC_FUNCTION = { "DIAGNOSTIC-FUNCTION-IDENTIFIER" }; // DIAGNOSTIC_FUNCTION_IDENTIFIER__SUBTYPES_ENUM
 } }
 
 // ValreRex.ASLL/DATA_RECEIVED_EVENTSTART_ON_EVENT_REF.cs: XML names of RUNNABLE_ENTITY__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F4770 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_DATA_RECEIVED_EVENTSTART_ON_EVENT_REF { internal static class LabelTables {
       internal static readonly string[] cS = { "RUNNABLE-ENTITY" };
 } }
 
 // ValreRex.ASLL/CRYPTO_CERTIFICATE_FORMAT_ENUM.cs: chars needed before a compare; the element text read
 // as a literal of T; the XML names of CRYPTO_CERTIFICATE_FORMAT_ENUM__SIMPLE (index = enum value)
-namespace ValreRex.Xml.Dialects.F5207 {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_FORMAT_ENUM {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Accommodate(long n) => s.EnsureChars((int)n);
       internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
@@ -6179,23 +6179,23 @@ namespace ValreRex.Xml.Dialects.F5207 {
 }
 
 // ValreRex.ASLL/WORST_CASE_STACK_USAGEHW_ELEMENT_REF.cs: an attribute value with the XML special characters escaped
-namespace ValreRex.Xml.Dialects.F1200 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_WORST_CASE_STACK_USAGEHW_ELEMENT_REF { internal static class LabelTables {
       internal static string Sec(string value) => global::System.Security.SecurityElement.Escape(value);
 } }
 
 // SECURE_COMMUNICATION_PROPS_SET.cs: the argument asserts that open the public ToXml / FromXml entries (the place of the licence guard)
-namespace ValreRex.Xml.Dialects.F2013 { internal static class Assert {
+namespace ValreRex.Xml.Dialects.File_SECURE_COMMUNICATION_PROPS_SET { internal static class Assert {
       internal static void NotNull(object value) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); global::System.Diagnostics.Debug.Assert(value != null); }
 } }
 
 // ValreRex.ASLL/fieldshortnamefragments.cs: the characters it writes and compares under the names of Solver
-namespace ValreRex.Xml.Dialects.F2473 { internal static class Solver {
+namespace ValreRex.Xml.Dialects.File_fieldshortnamefragments { internal static class Solver {
       internal const char aCR = '\r', aLF = '\n', aGT = '>';
 } }
 
 // JALRAVIO/.../DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS.V.cs: __nSizeTest names the chars
 // that __CheckScanPointerLimit then makes available; __SchemaScanError throws at a char the schema does not allow there
-namespace ValreRex.Xml.Dialects.F3134 {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGSHORT_NAME_FRAGMENTS_V {
   internal enum ScanError { UnexpectedChar }
   internal static unsafe partial class DialectSupplement {
       [global::System.ThreadStatic] private static int s_nSizeTest;
@@ -6208,19 +6208,19 @@ namespace ValreRex.Xml.Dialects.F3134 {
 }
 
 // ValreRex.ASLL/ACL_OBJECT_SETCOLLECTION_REF.cs: writes an attribute value with the XML special characters escaped
-namespace ValreRex.Xml.Dialects.F4569 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_ACL_OBJECT_SETCOLLECTION_REF { internal static class LabelTables {
       internal static void EncodeToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
 } }
 
 // source_code/.../ServiceinstancetoportprototypemappingProcessrefUnion.cs: writes a value with the XML special
 // characters escaped
-namespace ValreRex.Xml.Dialects.F5594 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_ServiceinstancetoportprototypemappingProcessrefUnion { internal static class LabelTables {
       internal static void xS(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
 } }
 
 // ValreRex.ASLL/DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF.cs: do the chars at p spell the given characters
 // (an attribute name with its '=', or the tag end)
-namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class LabelTables {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_PORT_MAPPINGPROCESS_REF { internal static unsafe class LabelTables {
       private static bool NoDiff(char* p, byte[] c) { for (int k = 0; k < c.Length; k++) if (p[k] != (char)c[k]) return false; return true; }
       internal static bool NoDiff2(char* p, params byte[] c) => NoDiff(p, c);
       internal static bool NoDiff5(char* p, params byte[] c) => NoDiff(p, c);
@@ -6229,7 +6229,7 @@ namespace ValreRex.Xml.Dialects.F1205 { internal static unsafe class LabelTables
 } }
 
 // ValreRex.ASLL/POSITIVE_INTEGER_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece
-namespace ValreRex.Xml.Dialects.F2448 { internal static partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_POSITIVE_INTEGER_VALUE_VARIATION_POINT { internal static partial class DialectSupplement {
   extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
   }
@@ -6239,13 +6239,13 @@ namespace ValreRex.Xml.Dialects.F2448 { internal static partial class DialectSup
 } }
 
 // ValreRex.ASLL/BUILD_ACTIONBLUEPRINT_POLICYS.cs: the tag characters it compares the buffer with
-namespace ValreRex.Xml.Dialects.F4501 { internal static class XmlDefine {
+namespace ValreRex.Xml.Dialects.File_BUILD_ACTIONBLUEPRINT_POLICYS { internal static class XmlDefine {
       internal const char TAG_CHAR_OPEN = '<', TAG_CHAR_CLOSE = '>';
 } }
 
 // ValreRex.ASLL/NAME_TOKEN_VALUE_VARIATION_POINT.cs: the pattern check switch; the text of a mixed-content piece;
 // XML names of BINDING_TIME_ENUM__SIMPLE (index = enum value)
-namespace ValreRex.Xml.Dialects.F915 {
+namespace ValreRex.Xml.Dialects.File_NAME_TOKEN_VALUE_VARIATION_POINT {
   internal static partial class DialectSupplement {
     extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool bValidateStrings => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
@@ -6261,18 +6261,18 @@ namespace ValreRex.Xml.Dialects.F915 {
 
 // Aslll/.../DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONALDIAGNOSTIC_COMMON_ELEMENT_REF.cs: an attribute value with the XML
 // special characters escaped
-namespace ValreRex.Xml.Dialects.F2249 { internal static class XmlScanHelper {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONALDIAGNOSTIC_COMMON_ELEMENT_REF { internal static class XmlScanHelper {
       internal static string EncIt(string value) => global::System.Security.SecurityElement.Escape(value);
 } }
 
 // ValreRex.ASLL/TD_EVENT_I_PDUI_PDU_REF.cs: the DEST label table of TD-EVENT-I-PDU I-PDU-REF (I_PDU__SUBTYPES_ENUM), read and
 // written through the file's alias c
-namespace ValreRex.Xml.Dialects.F3414 { internal static class Const { internal static class e {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_I_PDUI_PDU_REF { internal static class Const { internal static class e {
       internal static string[] ew => global::ValreRex.ASLL._enum.I_PDU__SUBTYPES;
 } } }
 
 // ValreRex.ASLL/SOFTWARE_CLUSTER_DESIGNSHORT_NAME_FRAGMENTS.cs: do the chars at p spell t (a tag or an attribute name)
-namespace ValreRex.Xml.Dialects.F2872 { internal static unsafe class pFastStr {
+namespace ValreRex.Xml.Dialects.File_SOFTWARE_CLUSTER_DESIGNSHORT_NAME_FRAGMENTS { internal static unsafe class pFastStr {
       internal static bool EqualsAsciiNC(char* p, string t)
       {
           for (int k = 0; k < t.Length; k++) if (p[k] != t[k]) return false;
@@ -6282,27 +6282,27 @@ namespace ValreRex.Xml.Dialects.F2872 { internal static unsafe class pFastStr {
 
 // ValreRex.ASLL/SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF.cs: writes a value with the XML special
 // characters escaped; XML names of ECU_INSTANCE__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F2460 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF { internal static class LabelTables {
       internal static void ToStringEsc(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
       internal static readonly string[] ECU_INSTANCE__SUBTYPES_ENUM_DEST_s = { "ECU-INSTANCE" };
 } }
 
 // ValreRex.ASLL/UDP_NM_NODENM_IF_ECU_REF.cs: DEST names of its NM-ECU and NM-PDU references (index = enum value)
-namespace ValreRex.Xml.Dialects.F4304 { internal static class XmlHelper {
+namespace ValreRex.Xml.Dialects.File_UDP_NM_NODENM_IF_ECU_REF { internal static class XmlHelper {
       internal static readonly string[] s_NM_ECU__SUBTYPES_ENUM = { "NM-ECU" };
       internal static readonly string[] s_NM_PDU__SUBTYPES_ENUM = { "NM-PDU" };
 } }
 
 // ValreRex.ASLL/I_SIGNAL_TRIGGERINGI_SIGNAL_REF.cs: writes the tag name, and an attribute value with the XML special characters
 // escaped (called on the scanner type the file names XmlScan)
-namespace ValreRex.Xml.Dialects.F1256 { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.File_I_SIGNAL_TRIGGERINGI_SIGNAL_REF { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static void AppendTag(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) => sbXml.Append(sTag);
       internal static void AppendContent(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string value) => sbXml.WriteEscaped(value);
 } } }
 
 // ValreRex.ASLL/BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFSRECOMMENDED_CONFIGURATION_REF.cs: the DEST value
 // after "DEST="; XML names of ECUC_MODULE_CONFIGURATION_VALUES__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F1889 {
+namespace ValreRex.Xml.Dialects.File_BSW_IMPLEMENTATIONRECOMMENDED_CONFIGURATION_REFSRECOMMENDED_CONFIGURATION_REF {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int FromXmlNameFast(string[] labels) => s.ReadAttributeEnumIndex(labels);
   } }
@@ -6312,7 +6312,7 @@ namespace ValreRex.Xml.Dialects.F1889 {
 }
 
 // CONSTANT_REFERENCECONSTANT_REF.cs: the line end the writers append and its length; XML names of CONSTANT_SPECIFICATION__SUBTYPES_ENUM
-namespace ValreRex.Xml.Dialects.F327 {
+namespace ValreRex.Xml.Dialects.File_CONSTANT_REFERENCECONSTANT_REF {
   internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
       internal static string s_EndLine => "\r\n";
       internal static int s_EndLineLen => 2;
@@ -6325,7 +6325,7 @@ namespace ValreRex.Xml.Dialects.F327 {
 // ValreRex.ASLL/VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF.cs: the DEST label tables of its two reference classes by key ('e' SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM,
 // 'q' PORT_PROTOTYPE__SUBTYPES_ENUM); IniGlobalDicInvTo opens the public ToXml / FromXml entries under g_lock (the
 // place of the licence guard)
-namespace ValreRex.Xml.Dialects.F537 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_VARIABLE_IN_COMPONENT_INSTANCE_REFCONTEXT_COMPONENT_REF { internal static class LabelTables {
       internal static readonly object g_lock = new object();
       internal static readonly global::System.Collections.Generic.Dictionary<char, string[]> g_EnumDic = new global::System.Collections.Generic.Dictionary<char, string[]>
       {
@@ -6337,7 +6337,7 @@ namespace ValreRex.Xml.Dialects.F537 { internal static class LabelTables {
 
 // ValreRex.ASLL/VIEW_MAP_SETSHORT_NAME_FRAGMENTS.cs: one, two and four UTF-16 chars of the scanner buffer at index i (first char in the low bits),
 // compared with the tag names' codes
-namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe class XmlScan {
+namespace ValreRex.Xml.Dialects.File_VIEW_MAP_SETSHORT_NAME_FRAGMENTS { internal static unsafe class XmlScan {
       internal static char Get16(char* p, uint i) => p[i];
       internal static uint Get32(char* p, uint i) => *(uint*)(p + i);
       internal static long Get64(char* p, uint i) => *(long*)(p + i);
@@ -6346,7 +6346,7 @@ namespace ValreRex.Xml.Dialects.F4615 { internal static unsafe class XmlScan {
 // ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS.cs: the file reads the scanner buffer inside
 // fixed statements (fixed (char* p = stream.m_Buffer)); the buffer is unmanaged memory, so m_Buffer hands it out as a
 // pinnable reference to its first char. XmlToException: thrown when a read or write runs out of stack.
-namespace ValreRex.Xml.Dialects.F5553 {
+namespace ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFECUC_VALIDATION_CONDS {
   internal readonly unsafe struct PinnedChars
   {
       private readonly char* m_p;
@@ -6366,7 +6366,7 @@ namespace ValreRex.Xml.Dialects.F5553 {
 // attribute loop skips white space; the start tag's end ('>' = content follows, "/>" = empty); the element text up to
 // '<'; ScanCharAndPos('/') checks that the end tag "</" follows (ScanTagText checks its name; the caller reads it);
 // ToXmlStart writes '<', the tag and the xsi:type of a derived use
-namespace ValreRex.Xml.Dialects.F1856 {
+namespace ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_SW_COMPONENT_PROTOTYPE_REF_ {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanStartTag() => s.SkipWhitespaceAndComments();
       internal bool SearchChar(char c) => s.SkipAttributesUntilTagEnd();
@@ -6391,7 +6391,7 @@ namespace ValreRex.Xml.Dialects.F1856 {
 
 // ValreRex.ASLL/Can-TP-ChannelShortNameFragments.cs: the writer writes through its BaseStream (the writer
 // itself), and makes room for n more chars there
-namespace ValreRex.Xml.Dialects.F3272 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_Can_TP_ChannelShortNameFragments { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal global::ValreRex.Xml.Helper.XmlStreamWriter BaseStream => w;
       internal void EnsureBytesFree(uint n) => w.EnsureCapacity(n);
 } } }
@@ -6399,30 +6399,30 @@ namespace ValreRex.Xml.Dialects.F3272 { internal static partial class DialectSup
 // Dialect members that single files use under their own names.
 
 // 002_ASLL/src/ValreRex.ASLL/DO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF.cs
-namespace ValreRex.Xml.Dialects.F4030 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_INTERFACEDOIP_CHANNEL_COLLECTION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanText() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/REFERENCE_BASEGLOBAL_IN_PACKAGE_REFS.cs
-namespace ValreRex.Xml.Dialects.F280 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REFERENCE_BASEGLOBAL_IN_PACKAGE_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       // the text t stands in the buffer at index p (the file's s.Equals(p, t), renamed: object.Equals hides it)
       internal bool EqualsAt(uint p, string t) { for (int k = 0; k < t.Length; k++) if (s.CharBuffer[p + k] != t[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RPT-CONTAINERSHORT-NAME-FRAGMENTSProps.cs: XML names of RPT_PROFILE__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F1131
+namespace ValreRex.Xml.Dialects.File_RPT_CONTAINERSHORT_NAME_FRAGMENTSProps
 {
     internal static class XmlHelper { internal static readonly string[] EnumString = { "RPT-PROFILE" }; }
 }
 
 // 002_ASLL/src/ValreRex.ASLL/IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF.cs: XML names of IP_SEC_CONFIG_PROPS__SUBTYPES_ENUM
-namespace ValreRex.Xml.Dialects.F2115
+namespace ValreRex.Xml.Dialects.File_IP_SEC_CONFIGIP_SEC_CONFIG_PROPS_REF
 {
     internal static class Base { internal static readonly string[] m_ENUM_D = { "IP-SEC-CONFIG-PROPS" }; }
 }
 
 // 002_ASLL/src/ValreRex.ASLL/SERIALIZATION_TECHNOLOGY_ENUM.cs: XML names of SERIALIZATION_TECHNOLOGY_ENUM__SIMPLE
-namespace ValreRex.Xml.Dialects.F2879
+namespace ValreRex.Xml.Dialects.File_SERIALIZATION_TECHNOLOGY_ENUM
 {
     internal static class XmlConvertNames
     {
@@ -6435,14 +6435,14 @@ namespace ValreRex.Xml.Dialects.F2879
 }
 
 // 002_ASLL/src/ValreRex.ASLL/CODEARTIFACT_DESCRIPTORS.cs
-namespace ValreRex.Xml.Dialects.F4255
+namespace ValreRex.Xml.Dialects.File_CODEARTIFACT_DESCRIPTORS
 {
     internal static class XmlParser { internal const char CHAR_GREATER = '>'; }
 }
 
 // 002_ASLL/src/ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF.cs: XML names of E_2_E_PROFILE_CONFIGURATION__SUBTYPES_ENUM,
 // which the file reads as a static of its scanner alias
-namespace ValreRex.Xml.Dialects.F4897
+namespace ValreRex.Xml.Dialects.File_END_2_END_METHOD_PROTECTION_PROPSE_2_E_PROFILE_CONFIGURATION_REF
 {
     internal static class ScannerEnumNames
     {
@@ -6455,7 +6455,7 @@ namespace ValreRex.Xml.Dialects.F4897
 
 // 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFSRESOURCE_NEEDS_REF.cs: XML names of ECUC_CONTAINER_VALUE__SUBTYPES_ENUM,
 // read as a static of the file's scanner alias
-namespace ValreRex.Xml.Dialects.F5617
+namespace ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_SERVICE_RESOURCERESOURCE_NEEDS_REFSRESOURCE_NEEDS_REF
 {
     internal static class ScannerEnumNames
     {
@@ -6467,7 +6467,7 @@ namespace ValreRex.Xml.Dialects.F5617
 }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS.cs: tag delimiters under the scanner alias
-namespace ValreRex.Xml.Dialects.F244
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINESHORT_NAME_FRAGMENTS
 {
     internal static class ScannerChars
     {
@@ -6480,7 +6480,7 @@ namespace ValreRex.Xml.Dialects.F244
 }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_J_1939_SPN_MAPPING.cs: attribute values written with the XML escapes
-namespace ValreRex.Xml.Dialects.F589
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_SPN_MAPPING
 {
     internal static class XmlString
     {
@@ -6489,12 +6489,12 @@ namespace ValreRex.Xml.Dialects.F589
 }
 
 // 002_ASLL/src/ValreRex.ASLL/GLOBAL_TIME_DOMAINGATEWAYS.cs
-namespace ValreRex.Xml.Dialects.F1145 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_GLOBAL_TIME_DOMAINGATEWAYS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Check(long n) => s.EnsureChars((int)n);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/RECEIVER_ANNOTATIONDATA_ELEMENT_REF.cs: XML names of VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM (using static)
-namespace ValreRex.Xml.Dialects.F2131
+namespace ValreRex.Xml.Dialects.File_RECEIVER_ANNOTATIONDATA_ELEMENT_REF
 {
     internal static class ASLL_ScanHelper
     {
@@ -6503,17 +6503,17 @@ namespace ValreRex.Xml.Dialects.F2131
 }
 
 // 002_ASLL/src/ValreRex.ASLL/PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF.cs: DEST read as an attribute enum index
-namespace ValreRex.Xml.Dialects.F2656 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PDU_TRIGGERINGSEC_OC_CRYPTO_MAPPING_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanString(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/EXECUTION-TIME-CONSTRAINTTRACE-REFSTRACE-REF.cs: leading text before the element text
-namespace ValreRex.Xml.Dialects.F2813 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_EXECUTION_TIME_CONSTRAINTTRACE_REFSTRACE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string m_ScanCharsToString() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_QUERY_EXPRESSION.cs: leading text of a mixed-content choice, and the text of its XString
-namespace ValreRex.Xml.Dialects.F2721
+namespace ValreRex.Xml.Dialects.File_ECUC_QUERY_EXPRESSION
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -6530,7 +6530,7 @@ namespace ValreRex.Xml.Dialects.F2721
 
 // 002_ASLL/src/ValreRex.ASLL/PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS.cs:
 // the scanner over a string (static factory of the alias), and the tag stack entered/left around the child loop
-namespace ValreRex.Xml.Dialects.F4872
+namespace ValreRex.Xml.Dialects.File_PREDEFINED_VARIANTPOST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS
 {
     internal readonly struct ScanNodeStack
     {
@@ -6554,7 +6554,7 @@ namespace ValreRex.Xml.Dialects.F4872
 
 // 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_ROLE_ENUM.cs: XML names of COUPLING_PORT_ROLE_ENUM__SIMPLE (index = enum value),
 // the content read as a text enum
-namespace ValreRex.Xml.Dialects.F5205
+namespace ValreRex.Xml.Dialects.File_COUPLING_PORT_ROLE_ENUM
 {
     internal static class LabelTables
     {
@@ -6567,7 +6567,7 @@ namespace ValreRex.Xml.Dialects.F5205
 
 // 002_ASLL/src/ValreRex.ASLL/BLUEPRINT_POLICY_NOT_MODIFIABLE.cs: the argument checks that open ToXml / FromXml
 // (the place of the licence guard): the licence guard, then the check
-namespace ValreRex.Xml.Dialects.F1955
+namespace ValreRex.Xml.Dialects.File_BLUEPRINT_POLICY_NOT_MODIFIABLE
 {
     internal static class Debug2
     {
@@ -6578,7 +6578,7 @@ namespace ValreRex.Xml.Dialects.F1955
 
 // 002_ASLL/src/ValreRex.ASLL/P-PORT-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REFTARGET-P-PORT-PROTOTYPE-REF.cs:
 // argument checks at the entries, and the DEST value written under its XML name
-namespace ValreRex.Xml.Dialects.F261
+namespace ValreRex.Xml.Dialects.File_P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REFTARGET_P_PORT_PROTOTYPE_REF
 {
     internal static class XmlObject
     {
@@ -6594,13 +6594,13 @@ namespace ValreRex.Xml.Dialects.F261
 }
 
 // 002_ASLL/src/ValreRex.ASLL/fieldtypetref.cs: the characters the file writes and compares under the name Solver
-namespace ValreRex.Xml.Dialects.F2474
+namespace ValreRex.Xml.Dialects.File_fieldtypetref
 {
     internal static class Solver { internal const string aCR = "\r", aLF = "\n"; internal const char aGT = '>', aSlash = '/'; }
 }
 
 // 002_ASLL/src/ValreRex.ASLL/ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF.cs: attribute values written escaped (using static)
-namespace ValreRex.Xml.Dialects.F4570
+namespace ValreRex.Xml.Dialects.File_ACL_OBJECT_SETDERIVED_FROM_BLUEPRINT_REFSDERIVED_FROM_BLUEPRINT_REF
 {
     internal static class LabelTables
     {
@@ -6610,7 +6610,7 @@ namespace ValreRex.Xml.Dialects.F4570
 
 // 002_ASLL/src/ValreRex.ASLL/ServiceinstancetoportprototypemappingServiceinstanceref.cs:
 // attribute values and text written escaped (using static)
-namespace ValreRex.Xml.Dialects.F5595
+namespace ValreRex.Xml.Dialects.File_ServiceinstancetoportprototypemappingServiceinstanceref
 {
     internal static class LabelTables
     {
@@ -6619,7 +6619,7 @@ namespace ValreRex.Xml.Dialects.F5595
 }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF.cs: DEST label tables under the name XmlHelper, and the leading text before the element text
-namespace ValreRex.Xml.Dialects.F3147
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPINGBSW_MODULE_ENTRY_REF
 {
     internal static class XmlHelper
     {
@@ -6632,7 +6632,7 @@ namespace ValreRex.Xml.Dialects.F3147
 }
 
 // 002_ASLL/src/ValreRex.ASLL/FLOAT-VALUE-VARIATION-POINT.cs: mixed content (leading text, XString node, its text)
-namespace ValreRex.Xml.Dialects.F5698
+namespace ValreRex.Xml.Dialects.File_FLOAT_VALUE_VARIATION_POINT
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -6649,14 +6649,14 @@ namespace ValreRex.Xml.Dialects.F5698
 }
 
 // 002_ASLL/src/ValreRex.ASLL/ECU-INSTANCE-ASSOCIATED-PDUR-I-PDU-GROUP-REFS-ASSOCIATED-PDUR-I-PDU-GROUP-REF.cs: markup characters by name
-namespace ValreRex.Xml.Dialects.F2993
+namespace ValreRex.Xml.Dialects.File_ECU_INSTANCE_ASSOCIATED_PDUR_I_PDU_GROUP_REFS_ASSOCIATED_PDUR_I_PDU_GROUP_REF
 {
     internal static class XmlCharacter { internal const char CARRIAGE_RETURN = '\r', LINE_FEED = '\n', LESS_THAN = '<', GREATER_THAN = '>', SOLIDUS = '/'; }
 }
 
 // 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS.cs: the DEST label table that the file
 // reads and writes through its alias cs2 (cs2.c.e.hr, SECURE_COM_PROPS__SUBTYPES_ENUM)
-namespace ValreRex.Xml.Dialects.F1556
+namespace ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFS
 {
     internal static class __nec407e381d19b79a55375dee
     {
@@ -6665,7 +6665,7 @@ namespace ValreRex.Xml.Dialects.F1556
 }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF.cs: the DEST label table through its alias Seq
-namespace ValreRex.Xml.Dialects.F2081
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_ARRAY_TYPE_MAPPINGARGUMENT_REF
 {
     internal static class WriterSequences
     {
@@ -6674,20 +6674,20 @@ namespace ValreRex.Xml.Dialects.F2081
 }
 
 // 002_ASLL/src/ValreRex.ASLL/__CLIENT-SERVER-APPLICATION-ERROR-MAPPING_FIRST-APPLICATION-ERROR-REF.cs: DEST labels (using static)
-namespace ValreRex.Xml.Dialects.F5052
+namespace ValreRex.Xml.Dialects.File___CLIENT_SERVER_APPLICATION_ERROR_MAPPING_FIRST_APPLICATION_ERROR_REF
 {
     internal static class LabelTables { internal static readonly string[] APPLICATION_ERROR__SUBTYPES_STRINGS = global::ValreRex.ASLL.BsbwXmlReflection.g_aEnumDescrFor_APPLICATION_ERROR__SUBTYPES; }
 }
 
 // 002_ASLL/src/ValreRex.ASLL/DISPLAY-PRESENTATION-ENUM.cs: a column count the file advances at a consumed '>'
 // (not a line break); the scanner keeps none, so it stores nothing
-namespace ValreRex.Xml.Dialects.F3429 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DISPLAY_PRESENTATION_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_MAP_ASSERTION.cs: the objects being written or read, pushed and popped around the
 // public entries (using static)
-namespace ValreRex.Xml.Dialects.F2209
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_ASSERTION
 {
     internal static class LabelTables
     {
@@ -6697,13 +6697,13 @@ namespace ValreRex.Xml.Dialects.F2209
 }
 
 // 002_ASLL/src/ValreRex.ASLL/CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS.cs: the pending end-tag stack
-namespace ValreRex.Xml.Dialects.F781 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CAN_COMMUNICATION_CONTROLLERCAN_COMMUNICATION_CONTROLLER_VARIANTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int iTagStackCurrent { get => s.TagDepth; set => s.TagDepth = value; }
       internal void RememberTag(int i, string sTag) => s.TagStack[i] = sTag;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT_Class.cs: mixed content (XString node and its text)
-namespace ValreRex.Xml.Dialects.F2679
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_INDICATOR_TYPE_ENUM_VALUE_VARIATION_POINT_Class
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -6723,7 +6723,7 @@ namespace ValreRex.Xml.Dialects.F2679
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS.cs: packed UTF-16 chars that the reader compares
 // with GetWord (two buffer chars) and GetDWord (four buffer chars), first char in the low half.
-namespace ValreRex.Xml.Dialects.F4374 { internal static class XmlHelper {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS { internal static class XmlHelper {
       internal static uint cW(char c0, char c1) => c0 | (uint)c1 << 16;
       internal static ulong cD(char c0, char c1, char c2, char c3) => c0 | (ulong)c1 << 16 | (ulong)c2 << 32 | (ulong)c3 << 48;
 } }
@@ -6806,7 +6806,7 @@ namespace ValreRex.Xml.Dialects.Tb1_ServiceSwComponentTypeInternalBehaviors { in
 
 // 002_ASLL/src/ValreRex.ASLL/LIMIT.cs: s is the char buffer (the reader sets its cursor c = &s.s[s.iPos]),
 // iScanBufferSize the filled length; XmlIdent gives the escaped text that the writer appends raw.
-namespace ValreRex.Xml.Dialects.F5622 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner x) {
+namespace ValreRex.Xml.Dialects.File_LIMIT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner x) {
       internal char* s => (char*)x.CharBuffer;
       internal uint iScanBufferSize => x.FilledLength;
       internal global::ValreRex.Xml.Helper.XString XmlScanText() => x.ReadXmlString();
@@ -6817,7 +6817,7 @@ internal static class XmlIdent {
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/FIELD-SENDER-COM-SPEC.cs: the attribute writer (escaped text) and the char code its reader compares buffer chars with
-namespace ValreRex.Xml.Dialects.F1146 { internal static class WriterSupplement {
+namespace ValreRex.Xml.Dialects.File_FIELD_SENDER_COM_SPEC { internal static class WriterSupplement {
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter WriteArArAttribEscaped(this global::ValreRex.Xml.Helper.XmlStreamWriter w, string a0) { w.WriteEscaped(a0); return w; }
 } }
 namespace ValreRex.ASLL { internal static partial class Constants {
@@ -6825,7 +6825,7 @@ namespace ValreRex.ASLL { internal static partial class Constants {
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS.cs: the tag names, tag chars and XML entities its writer and reader name
-namespace ValreRex.Xml.Dialects.F4702 {
+namespace ValreRex.Xml.Dialects.File_SOFTWARE_PACKAGESHORT_NAME_FRAGMENTS {
     internal static class TAG_NAMES {
         internal const string SHORT_NAME_FRAGMENT = "SHORT-NAME-FRAGMENT";
         internal const string SHORT_NAME_FRAGMENTS = "SHORT-NAME-FRAGMENTS";
@@ -6862,7 +6862,7 @@ namespace ValreRex.Xml.Dialects.Tb1_SYSTEM_SIGNALSHORT_NAME_FRAGMENTS { internal
 
 // 002_ASLL/src/ValreRex.ASLL/ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF.cs: Skip(n) moves past n chars (Dialects.g.cs), Skip() past one;
 // IsNextCharEqualTo(c...) compares the next chars; its three-char form ('>', '/', '>') tests for the end of the start tag.
-namespace ValreRex.Xml.Dialects.F3463 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ROLE_BASED_RESOURCE_DEPENDENCYRESOURCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Skip() => s.ReadPosition++;
       internal void GuaranteeSpace(long n) => s.EnsureChars((int)n);
       internal bool IsNextCharEqualTo(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
@@ -6956,13 +6956,13 @@ namespace ValreRex.Xml.Dialects.FScanTools
 }
 
 // 002_ASLL/src/ValreRex.ASLL/TD-EVENT-FR-CLUSTER-CYCLE-STARTFR-CLUSTER-REF.cs
-namespace ValreRex.Xml.Dialects.F1824 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string SAuto() => s.ReadAttributeString();
       internal string CDATA() => s.ReadOptionalText();
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/BSW_MODULE_TIMING.cs: the character codes its writer names
-namespace ValreRex.Xml.Dialects.F3662
+namespace ValreRex.Xml.Dialects.File_BSW_MODULE_TIMING
 {
     internal static class ASCII
     {
@@ -6981,7 +6981,7 @@ namespace ValreRex.Xml.Dialects.F3662
 // compares name no text, they test the text at the read position against the name the file has just set: the
 // attribute name in m_stCur ("NAME="), the start tag "<TAG" or end tag "</TAG" of the tag on top of m_aTags,
 // '>' (Short1) or "/>" (Short2). A compare group may split the text into windows: each window tests the whole text.
-namespace ValreRex.Xml.Dialects.F743
+namespace ValreRex.Xml.Dialects.File_BSW_SCHEDULABLE_ENTITY
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -7024,7 +7024,7 @@ namespace ValreRex.Xml.Dialects.F743
 // 002_ASLL/src/ValreRex.ASLL/PHM_SUPERVISED_ENTITY_INTERFACE.cs: s.CurrentVXml is the text at the read position,
 // compared with a start tag "<TAG" (XmlTag.lt_TAG) or an end tag "</TAG" (XmlTag.TAG_end); VXlError throws with the
 // line; DTrace.Assert(CTX_ID == CTX_ID_Calc) opens ToXml / FromXml: the licence guard works out CTX_ID_Calc.
-namespace ValreRex.Xml.Dialects.F5615
+namespace ValreRex.Xml.Dialects.File_PHM_SUPERVISED_ENTITY_INTERFACE
 {
     internal readonly unsafe struct VXmlText
     {
@@ -7109,7 +7109,7 @@ namespace ValreRex.Xml.Dialects.F5615
 
 // 002_ASLL/src/ValreRex.ASLL/CONTAINER_I_PDU.cs writes its children as ToXml(sbXml, "TAG"): each with its own type,
 // so with no xsi:type (the type name the writers compare with is the class name spelled with '-').
-namespace ValreRex.Xml.Dialects.F4028 { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.ABSTRACT_OBJECTBase o) {
+namespace ValreRex.Xml.Dialects.File_CONTAINER_I_PDU { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.ABSTRACT_OBJECTBase o) {
       internal void ToXml(global::ValreRex.Xml.Helper.XmlStreamWriter sbXml, string sTag) => o.ToXml(sbXml, sTag, o.GetType().Name.Replace('_', '-'));
 } } }
 
@@ -7135,7 +7135,7 @@ namespace ValreRex.Xml.Dialects.FCRYPTO_KEY_SLOT_CONTENT_ALLOWED_USAGE { interna
 // Xuu._LT ... opens the start tag "<TAG", Xuu.LT ... the end tag "</TAG" of the tag on top of s_aStackElements (each
 // followed by the tag end), any other piece the attribute named in s_sPropertyName ("NAME="); the leading count and
 // the letter pieces spell the same name. DbugCallTracker.Enter opens ToXml / FromXml: the licence guard.
-namespace ValreRex.Xml.Dialects.F363
+namespace ValreRex.Xml.Dialects.File_IP_SEC_IAM_REMOTE_SUBJECT
 {
     internal enum Xuu { _LT, LT, GT, A, C, D, E, F, G, H, I, L, M, N, O, R, S, T, U, V, Y, _M, __D, __N, __P, __R, __S, S_, T_, U_U_I_D }
 
@@ -7193,7 +7193,7 @@ namespace ValreRex.Xml.Dialects.F363
 // 002_ASLL/src/ValreRex.ASLL/CommunicationConnectorRefConditional.cs reads the buffer through ScanBuffer (ASLL/ScanBuffer.cs,
 // written for a scanner type that no file holds): the same reads at the read position of the 013 scanner. When
 // ValreRex.ASLL.ScanBuffer is built, it answers first.
-namespace ValreRex.Xml.Dialects.F887
+namespace ValreRex.Xml.Dialects.File_CommunicationConnectorRefConditional
 {
     internal static unsafe class ScanBuffer
     {
@@ -7204,7 +7204,7 @@ namespace ValreRex.Xml.Dialects.F887
 }
 
 // Names that single files use under their own dialect namespaces.
-namespace ValreRex.Xml.Dialects.F3041
+namespace ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_PORT_INTERFACE_REFDATA_PROTOTYPE_IREF_NESTED_SEQ3ROOT_DATA_PROTOTYPE_REF
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -7216,7 +7216,7 @@ namespace ValreRex.Xml.Dialects.F3041
     }
 }
 
-namespace ValreRex.Xml.Dialects.F4365
+namespace ValreRex.Xml.Dialects.File_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_INSTANCE_REFTARGET_DATA_PROTOTYPE_REF
 {
     internal static partial class DialectSupplement
     {
@@ -7234,7 +7234,7 @@ namespace ValreRex.Xml.Dialects.F4365
 
 // 002_ASLL/src/ValreRex.ASLL/machine.cs: Test(literal) compares the literal at the read position and keeps the outcome;
 // Seen(n) answers it and, when it matched, steps n chars on.
-namespace ValreRex.Xml.Dialects.F1899
+namespace ValreRex.Xml.Dialects.File_machine
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -7270,7 +7270,7 @@ namespace ValreRex.Xml.Dialects.F1899
 }
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_RECORD_ELEMENT_MAPPING.cs writes through sbXml.m_sbXml: the writer itself.
-namespace ValreRex.Xml.Dialects.F2132
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_RECORD_ELEMENT_MAPPING
 {
     internal static partial class DialectSupplement
     {
@@ -7283,7 +7283,7 @@ namespace ValreRex.Xml.Dialects.F2132
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF.cs
 // writes through sbXml.Sxml (the writer itself) and names the DEST labels under its own bare name.
-namespace ValreRex.Xml.Dialects.F3635
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_TROUBLE_CODE_UDS_TO_CLEAR_CONDITION_GROUP_MAPPINGTROUBLE_CODE_UDS_REF
 {
     internal static partial class DialectSupplement
     {
@@ -7300,7 +7300,7 @@ namespace ValreRex.Xml.Dialects.F3635
 }
 
 // 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL.cs
-namespace ValreRex.Xml.Dialects.F5070
+namespace ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -7315,7 +7315,7 @@ namespace ValreRex.Xml.Dialects.F5070
 }
 
 // 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNELCHANNELS.cs
-namespace ValreRex.Xml.Dialects.F5071
+namespace ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNELCHANNELS
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -7327,7 +7327,7 @@ namespace ValreRex.Xml.Dialects.F5071
 }
 
 // 002_ASLL/src/ValreRex.ASLL/BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F5072
+namespace ValreRex.Xml.Dialects.File_BUS_MIRROR_CHANNEL_MAPPING_CANSHORT_NAME_FRAGMENTS
 {
     internal static unsafe partial class DialectSupplement
     {
@@ -7341,7 +7341,7 @@ namespace ValreRex.Xml.Dialects.F5072
 // 002_ASLL/src/ValreRex.ASLL/RTE_PLUGIN_PROPS.cs: s.tA is the scanner's tag area (tA.Tag_ the top index, tA.Stack the
 // pending end tags) and, handed to an XmlScanException, the line for the error context; RESERVED names the
 // markup characters it writes.
-namespace ValreRex.Xml.Dialects.F699
+namespace ValreRex.Xml.Dialects.File_RTE_PLUGIN_PROPS
 {
     internal static partial class DialectSupplement
     {
@@ -7367,7 +7367,7 @@ namespace ValreRex.Xml.Dialects.F699
 
 // 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS.cs: calls the licence guard as SeDevTools.Timestamp(), keeps its time stamp in
 // SeTrace._zRes1 and appends to the writer with sbXml.m_cXml += char / string.
-namespace ValreRex.Xml.Dialects.F2615
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_GROUPRUNNABLE_ENTITY_IREFS
 {
     internal static class SeTrace
     {
@@ -7404,7 +7404,7 @@ namespace ValreRex.Xml.Dialects.F2615
 
 // 002_ASLL/src/ValreRex.ASLL/RUNNABLE_ENTITY_PointLists.cs: Word0.X is the start of the child's start tag ("<X"), Word1a.X of its
 // end tag ("</X"); Back(word) says the next child is not that start tag (the list ends), Is(word) that the end tag is there.
-namespace ValreRex.Xml.Dialects.F1645
+namespace ValreRex.Xml.Dialects.File_RUNNABLE_ENTITY_PointLists
 {
     internal static class Word0
     {
@@ -7437,7 +7437,7 @@ namespace ValreRex.Xml.Dialects.F1645
 }
 
 // 002_ASLL/src/ValreRex.ASLL/SimpleTypes_TRANSFER-TRIGGER.cs: the element-content labels of its five enums (index = enum value), under XmlHelper.
-namespace ValreRex.Xml.Dialects.F1851
+namespace ValreRex.Xml.Dialects.File_SimpleTypes_TRANSFER_TRIGGER
 {
     internal static class XmlHelper
     {
@@ -7451,7 +7451,7 @@ namespace ValreRex.Xml.Dialects.F1851
 
 // 002_ASLL/src/ValreRex.ASLL/CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF.cs:
 // its markup characters and DEST labels (index = enum value) under XmlParser.
-namespace ValreRex.Xml.Dialects.F4256
+namespace ValreRex.Xml.Dialects.File_CODECALLBACK_HEADER_REFSCALLBACK_HEADER_REF
 {
     internal static class XmlParser
     {
@@ -7462,7 +7462,7 @@ namespace ValreRex.Xml.Dialects.F4256
 }
 
 // 002_ASLL/src/ValreRex.ASLL/ECU-INSTANCE-ASSOCIATED-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS.cs: its markup characters.
-namespace ValreRex.Xml.Dialects.F2992
+namespace ValreRex.Xml.Dialects.File_ECU_INSTANCE_ASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS
 {
     internal static class XmlCharacter
     {
@@ -7475,7 +7475,7 @@ namespace ValreRex.Xml.Dialects.F2992
 
 // 002_ASLL/src/ValreRex.ASLL/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF.cs:
 // TextUtl.StrCmp(chars, at, codes...) says the chars from index at are the given character codes.
-namespace ValreRex.Xml.Dialects.F4529
+namespace ValreRex.Xml.Dialects.File_R_MODE_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF
 {
     internal static unsafe class TextUtl
     {
@@ -7490,7 +7490,7 @@ namespace ValreRex.Xml.Dialects.F4529
 
 // 002_ASLL/src/ValreRex.ASLL/SECURE-ON-BOARD-COMMUNICATION-NEEDSSHORT-NAME-FRAGMENTS.cs: four UTF-16 chars of the scan
 // buffer read as one 64-bit value (i64) for its tag-name compares.
-namespace ValreRex.Xml.Dialects.F3653
+namespace ValreRex.Xml.Dialects.File_SECURE_ON_BOARD_COMMUNICATION_NEEDSSHORT_NAME_FRAGMENTS
 {
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
     internal struct LongLongUnion
@@ -7501,7 +7501,7 @@ namespace ValreRex.Xml.Dialects.F3653
 
 // 002_ASLL/src/ValreRex.ASLL/CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF.cs: asserts AutosarStartup.m_Startup at the start of ToXml / FromXml,
 // its spelling of the library's licence guard (see Guards.g.cs), and names its DEST labels under its own bare name.
-namespace ValreRex.Xml.Dialects.F882
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_TO_SIGNAL_GROUP_MAPPINGREQUEST_GROUP_REF
 {
     internal static class AutosarStartup
     {
@@ -7516,7 +7516,7 @@ namespace ValreRex.Xml.Dialects.F882
 
 // 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_PUT.cs: VMD.ASSERT(condition, error or exception) throws when the condition
 // fails; S_xmlInitialize, asserted at the start of ToXml / FromXml, is its spelling of the library's licence guard.
-namespace ValreRex.Xml.Dialects.F4152
+namespace ValreRex.Xml.Dialects.File_REST_ENDPOINT_PUT
 {
     internal static class VMD
     {
@@ -7539,7 +7539,7 @@ namespace ValreRex.Xml.Dialects.F4152
 
 // 002_ASLL/src/ValreRex.ASLL/ServiceinstancetoportprototypemappingServiceinstanceref.cs:
 // xS(writer, value) writes an attribute value escaped.
-namespace ValreRex.Xml.Dialects.F5595
+namespace ValreRex.Xml.Dialects.File_ServiceinstancetoportprototypemappingServiceinstanceref
 {
     internal static class Names_tb3
     {
@@ -7551,13 +7551,13 @@ namespace ValreRex.Xml.Dialects.F5595
 // above it; the guard spellings forward to the one licence guard, VToolbox.require.
 
 // 002_ASLL/src/ValreRex.ASLL/CP_SOFTWARE_CLUSTER_REF_CONDITIONAL.cs: `if (this.bSetUpXml) this.SetUpXml();` opens ToXml: the licence guard
-namespace ValreRex.Xml.Dialects.F2139 { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.ARObjectBase o) {
+namespace ValreRex.Xml.Dialects.File_CP_SOFTWARE_CLUSTER_REF_CONDITIONAL { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.ARObjectBase o) {
       internal bool bSetUpXml => true;
       internal void SetUpXml() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF.cs (R-TRIGGER-IN-ATOMIC-SWC-INSTANCE-REFCONTEXT-R-PORT-REF): the char codes its writer writes
-namespace ValreRex.Xml.Dialects.F514 { internal static partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_R_TRIGGER_IN_ATOMIC_SWC_INSTANCE_REFCONTEXT_R_PORT_REF { internal static partial class DialectSupplement {
       extension(global::ValreRex.ASLL.Constants) {
           internal static char CHR_CODE_CR => '\r';
           internal static char CHR_CODE_LF => '\n';
@@ -7570,7 +7570,7 @@ namespace ValreRex.Xml.Dialects.F514 { internal static partial class DialectSupp
 
 // 002_ASLL/src/ValreRex.ASLL/DO-IP-ENTITY-ROLE-ENUM.cs: the column the reader is at (chars since the last line
 // break); it follows the read position, so the reader's own `+= 1` at a consumed '>' leaves nothing to store
-namespace ValreRex.Xml.Dialects.F3430 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DO_IP_ENTITY_ROLE_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex
       {
           get { uint i = s.ReadPosition; while (i > 0 && s.CharBuffer[i - 1] != '\n') i--; return s.ReadPosition - i; }
@@ -7579,21 +7579,21 @@ namespace ValreRex.Xml.Dialects.F3430 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/fieldshortnamefragments.cs: the writer's char pairs and triples (Solver's chars)
-namespace ValreRex.Xml.Dialects.F2473 { internal static class WriterSupplement {
+namespace ValreRex.Xml.Dialects.File_fieldshortnamefragments { internal static class WriterSupplement {
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter addStrChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char a0, char a1) { w.Append(a0); return w.Append(a1); }
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter addStrChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char a0, char a1, char a2) { w.Append(a0); w.Append(a1); return w.Append(a2); }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/BLUEPRINT_POLICY_SINGLE.cs: the argument checks that open ToXml / FromXml (the
 // place of the licence guard): the licence guard, then the check
-namespace ValreRex.Xml.Dialects.F1956 { internal static class Debug2 {
+namespace ValreRex.Xml.Dialects.File_BLUEPRINT_POLICY_SINGLE { internal static class Debug2 {
       internal static void ThrowIfTrue(bool condition) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); if (condition) throw new global::System.ArgumentException("argument check failed"); }
       internal static void ThrowIfFalse(bool condition) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); if (!condition) throw new global::System.ArgumentException("argument check failed"); }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/ROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS.cs: InputLong[i] / InputUInt[i] read 4 / 2 chars at char
 // index i as one value (first char in the low bits); Scan<char>() skips blanks and comments
-namespace ValreRex.Xml.Dialects.F1470 {
+namespace ValreRex.Xml.Dialects.File_ROUGH_ESTIMATE_STACK_USAGESHORT_NAME_FRAGMENTS {
   internal readonly unsafe struct Chars64 { readonly ushort* p; internal Chars64(ushort* p) { this.p = p; } internal ulong this[long i] => *(ulong*)(p + i); }
   internal readonly unsafe struct Chars32 { readonly ushort* p; internal Chars32(ushort* p) { this.p = p; } internal uint this[long i] => *(uint*)(p + i); }
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
@@ -7603,13 +7603,13 @@ namespace ValreRex.Xml.Dialects.F1470 {
 }
 
 // 002_ASLL/src/ValreRex.ASLL/MULTIDIMENSIONAL_TIME.cs: Kernel.SafetyCheck() opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F5337 { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.Kernel) {
+namespace ValreRex.Xml.Dialects.File_MULTIDIMENSIONAL_TIME { internal static partial class DialectSupplement { extension(global::ValreRex.ASLL.Kernel) {
       internal static void SafetyCheck() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING.cs: oop.ExecClass(tag, n[, this]) opens ToXml / FromXml: the
 // licence guard; the writer's recursion error
-namespace ValreRex.Xml.Dialects.F152 {
+namespace ValreRex.Xml.Dialects.File_APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPING {
   internal static partial class DialectSupplement { extension(global::ValreRex.Toolbox.DevTools.oop) {
       internal static void ExecClass(string sTag, int n, object o = null) { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
   } }
@@ -7620,14 +7620,14 @@ namespace ValreRex.Xml.Dialects.F152 {
 
 // 002_ASLL/src/ValreRex.ASLL/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGSHORT-NAME-FRAGMENTS.cs: C(o) reads 2 chars at offset o from the
 // read position as one value (first char in the low bits); Cns(a, n) compares the next n chars with a
-namespace ValreRex.Xml.Dialects.F5393 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPINGSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int C(long o = 0) => *(int*)(s.CharBuffer + s.ReadPosition + o);
       internal bool Cns(char[] a, long n) { for (long k = 0; k < n; k++) if (s.CharBuffer[s.ReadPosition + k] != a[k]) return false; return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/NV_PROVIDE_COM_SPEC.cs (NV-PROVIDE-COM-SPEC): the end of the start tag after its attributes
 // (false at "/>"), the rest of an unknown attribute, the escaping attribute writer
-namespace ValreRex.Xml.Dialects.F4759 {
+namespace ValreRex.Xml.Dialects.File_NV_PROVIDE_COM_SPEC {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ScanEndElement() => s.SkipAttributesUntilTagEnd();
       internal void ScanAttributeRest() => s.ExpectEqualSign();
@@ -7639,7 +7639,7 @@ namespace ValreRex.Xml.Dialects.F4759 {
 
 // 002_ASLL/src/ValreRex.ASLL/NV_PROVIDE_COM_SPECVARIABLE_REF.cs (NV-PROVIDE-COM-SPECVARIABLE-REF): the rest of an unknown attribute, the
 // escaping attribute writer
-namespace ValreRex.Xml.Dialects.F4760 {
+namespace ValreRex.Xml.Dialects.File_NV_PROVIDE_COM_SPECVARIABLE_REF {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttributeRest() => s.ExpectEqualSign();
   } }
@@ -7653,18 +7653,18 @@ namespace ValreRex.Xml.Dialects.F4760 {
 // 002_ASLL/src/ValreRex.ASLL/DISPLAY-FORMAT-STRING.cs: after stepping over a start tag's '>' the file moves on the
 // mark up to which line breaks were counted; the scanner counts line breaks itself as it skips them, so the mark has
 // nothing left to do (a '>' is no line break).
-namespace ValreRex.Xml.Dialects.F3428 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DISPLAY_FORMAT_STRING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => s.ReadPosition; set { } }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FIBEX_ELEMENT_REF_CONDITIONALFIBEX_ELEMENT_REF.cs: XmlStreamWriter.XmlEncoder(w, s) writes s escaped
-namespace ValreRex.Xml.Dialects.F3205 { internal static class WriterSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
+namespace ValreRex.Xml.Dialects.File_FIBEX_ELEMENT_REF_CONDITIONALFIBEX_ELEMENT_REF { internal static class WriterSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter) {
       internal static void XmlEncoder(global::ValreRex.Xml.Helper.XmlStreamWriter w, string s) => w.WriteEscaped(s);
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT.cs: the text that stands before the next choice
 // item (null when an element follows), put in front of a text item; the switch of the pattern checks at set
-namespace ValreRex.Xml.Dialects.F2694 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_TEST_RESULT_UPDATE_ENUM_VALUE_VARIATION_POINT { internal static unsafe partial class DialectSupplement {
     extension(global::Native.XmlStreamScanner s) {
       internal string ScanModelPrefix() => s.ReadOptionalText();
     }
@@ -7675,7 +7675,7 @@ namespace ValreRex.Xml.Dialects.F2694 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/ValreRex.ASLL/TIME_VALUE_VALUE_VARIATION_POINT.cs: the switch of the pattern checks at set; the text of a mixed text item
 // under the name m_s; the XML names of BINDING-TIME under ValreRex.Xml.Helper.Enums (only this file names that class)
-namespace ValreRex.Xml.Dialects.F2277 { internal static partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_TIME_VALUE_VALUE_VARIATION_POINT { internal static partial class DialectSupplement {
     extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool Validate => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
     }
@@ -7693,7 +7693,7 @@ namespace ValreRex.Xml.Helper
 
 // 002_ASLL/src/ValreRex.ASLL/R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF.cs:
 // TextUtl.StrCmp(chars, at, codes...) says the chars from index at are the given character codes.
-namespace ValreRex.Xml.Dialects.F4530
+namespace ValreRex.Xml.Dialects.File_R_MODE_IN_ATOMIC_SWC_INSTANCE_REFTARGET_MODE_DECLARATION_REF
 {
     internal static unsafe class TextUtl
     {
@@ -7708,7 +7708,7 @@ namespace ValreRex.Xml.Dialects.F4530
 
 // 002_ASLL/src/ValreRex.ASLL/PORT-ELEMENT-TO-COMMUNICATION-RESOURCE-MAPPINGCOMMUNICATION-RESOURCE-REF.cs: buffer chars at the read
 // position compared with UTF-16 constants (first char in the low bits): w one char, C() two, Cl(o) four from offset o
-namespace ValreRex.Xml.Dialects.F5392 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PORT_ELEMENT_TO_COMMUNICATION_RESOURCE_MAPPINGCOMMUNICATION_RESOURCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char w => (char)s.CharBuffer[s.ReadPosition];
       internal uint C() => *(uint*)(s.CharBuffer + s.ReadPosition);
       internal long Cl() => *(long*)(s.CharBuffer + s.ReadPosition);
@@ -7717,7 +7717,7 @@ namespace ValreRex.Xml.Dialects.F5392 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/ValreRex.ASLL/SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF.cs: xconst.Length(text), the room an attribute value takes at most
 // once escaped (8 chars each, as the other writers reckon it; none when absent)
-namespace ValreRex.Xml.Dialects.F2607
+namespace ValreRex.Xml.Dialects.File_SOCKET_CONNECTIONDO_IP_TARGET_ADDRESS_REF
 {
     internal static class xconst
     {
@@ -7726,7 +7726,7 @@ namespace ValreRex.Xml.Dialects.F2607
 }
 
 // 002_ASLL/src/ValreRex.ASLL/SENDER-RECEIVER-COMPOSITE-ELEMENT-TO-SIGNAL-MAPPING.cs: closes the start tag after its attributes
-namespace ValreRex.Xml.Dialects.F4563 { internal static class WriterSupplement {
+namespace ValreRex.Xml.Dialects.File_SENDER_RECEIVER_COMPOSITE_ELEMENT_TO_SIGNAL_MAPPING { internal static class WriterSupplement {
     internal static global::ValreRex.Xml.Helper.XmlStreamWriter XmlwriteTagOpenClose(this global::ValreRex.Xml.Helper.XmlStreamWriter w) { w.Write('>'); return w; }
 } }
 
@@ -7735,13 +7735,13 @@ namespace ValreRex.Xml.Dialects.F4563 { internal static class WriterSupplement {
 
 // 002_ASLL/src/ValreRex.ASLL/DISCOVERY-TECHNOLOGY-ENUM.cs: a column count the file advances at a consumed '>'
 // (not a line break); the scanner keeps none, so it stores nothing (as its sibling DISPLAY-PRESENTATION-ENUM.cs, F3429)
-namespace ValreRex.Xml.Dialects.F3427 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DISCOVERY_TECHNOLOGY_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT.cs: whether values are checked against
 // their patterns when set (SHORT_LABELCheck, BASECheck, ...); the text of a mixed-content item (an XString, read by ScanString)
-namespace ValreRex.Xml.Dialects.F3442 { internal static partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT { internal static partial class DialectSupplement {
   extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool ValidateValues => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
   }
@@ -7752,7 +7752,7 @@ namespace ValreRex.Xml.Dialects.F3442 { internal static partial class DialectSup
 
 // 002_ASLL/src/ValreRex.ASLL/STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF.cs: the object check that opens ToXml (the licence guard, see Guards.LineTraceVerificationClassInit.cs)
 // and, at FromXml, whether the text is an XML element (its first non-blank char is '<')
-namespace ValreRex.Xml.Dialects.F2021 { internal static partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_STATE_DEPENDENT_STARTUP_CONFIGSTARTUP_CONFIG_REF { internal static partial class DialectSupplement {
   extension(global::ValreRex.ASLL.ARObjectBase o) {
       internal bool ObjCheck()
       {
@@ -7771,7 +7771,7 @@ namespace ValreRex.Xml.Dialects.F2021 { internal static partial class DialectSup
 
 // 002_ASLL/src/ValreRex.ASLL/WAIT_POINTTRIGGER_REF.cs: ContractUtils.requires(cond, SOURCEINFO.pos, msg)
 // opens ToXml / FromXml: the licence guard, then the precondition (refused with msg and the calling method)
-namespace ValreRex.Xml.Dialects.F265
+namespace ValreRex.Xml.Dialects.File_WAIT_POINTTRIGGER_REF
 {
     internal static class ContractUtils
     {
@@ -7801,7 +7801,7 @@ namespace ValreRex.Xml.Dialects.F265
 }
 
 // 002_ASLL/src/ValreRex.ASLL/SimpleTypes_MODE-NATIVE.cs: xh.oop.SetClass(null) opens ToXml / FromXml: the licence guard
-namespace ValreRex.Xml.Dialects.F259
+namespace ValreRex.Xml.Dialects.File_SimpleTypes_MODE_NATIVE
 {
     internal static class xh
     {
@@ -7813,19 +7813,19 @@ namespace ValreRex.Xml.Dialects.F259
 }
 
 // 002_ASLL/src/ValreRex.ASLL/R_PORT_PROTOTYPE_PROPS.cs: a char written as it is (WriteUnicodeChar(Constants.CHR_CODE_*))
-namespace ValreRex.Xml.Dialects.F507 { internal static class WriterSupplement {
+namespace ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_PROPS { internal static class WriterSupplement {
       internal static global::ValreRex.Xml.Helper.XmlStreamWriter WriteUnicodeChar(this global::ValreRex.Xml.Helper.XmlStreamWriter w, char c) { w.Write(c); return w; }
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS.cs: the element being read, the context of a scan error
-namespace ValreRex.Xml.Dialects.F5397 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TTCAN_PHYSICAL_CHANNELFRAME_TRIGGERINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string m_sCurNS => s.TagStack[s.TagDepth];
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/CommunicationConnectorRefConditionalCommunicationConnectorRef.cs reads the buffer through ScanBuffer
 // (ASLL/ScanBuffer.cs, written for a scanner type that no file holds): the same reads at the read position of the 013
 // scanner, as F887 (above) for its sibling. When ValreRex.ASLL.ScanBuffer is built, it answers first.
-namespace ValreRex.Xml.Dialects.F888
+namespace ValreRex.Xml.Dialects.File_CommunicationConnectorRefConditionalCommunicationConnectorRef
 {
     internal static unsafe class ScanBuffer
     {
@@ -7838,14 +7838,14 @@ namespace ValreRex.Xml.Dialects.F888
 // Dialect members and file-local names of single files (each in the file's own namespace).
 
 // ValreRex.ASLL/FM_FEATURE_MAPMAPPINGS.cs: after "</FM-FEATURE-MAP-ELEMENT" a character other than '>' closes the end tag
-namespace ValreRex.Xml.Dialects.F4092 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_MAPMAPPINGS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanAttr() => s.ReadEndTagClose();
 } } }
 
 // ValreRex.ASLL/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs: the start tag's
 // attributes up to '>' (true) or "/>" (false); the writer keeps no tag stack, and ToXml(sbXml, sTag, sParentTag) does not
 // read the parent tag
-namespace ValreRex.Xml.Dialects.F1947 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INTERFACE_DEPLOYMENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal bool ScanTill_Char_ExcludeOrEndTag<TOptions>(char cEnd, TOptions options) => s.SkipAttributesUntilTagEnd();
   }
@@ -7856,7 +7856,7 @@ namespace ValreRex.Xml.Dialects.F1947 { internal static unsafe partial class Dia
 
 // FM-FEATUREATTRIBUTE-DEFS.cs: SetPuffer(n) makes n characters readable; ReflectTools (inside a Debug.Assert): the name of
 // the method's class
-namespace ValreRex.Xml.Dialects.F2899
+namespace ValreRex.Xml.Dialects.File_FM_FEATUREATTRIBUTE_DEFS
 {
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetPuffer(long n) => s.EnsureChars((int)n);
@@ -7869,12 +7869,12 @@ namespace ValreRex.Xml.Dialects.F2899
 }
 
 // ValreRex.ASLL/PROCESS_TO_MACHINE_MAPPINGPROCESS_REF.cs: DEST's XML name written from a pinned, null-terminated string
-namespace ValreRex.Xml.Dialects.F3314 { internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_PROCESS_TO_MACHINE_MAPPINGPROCESS_REF { internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void Append(char* p) { while (*p != '\0') w.Append(*p++); }
 } } }
 
 // ValreRex.ASLL/DLT_MESSAGE_COLLECTION_SET.cs: the scanner under the hashed names of its generator (as in F4 and F48)
-namespace ValreRex.Xml.Dialects.F4386 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DLT_MESSAGE_COLLECTION_SET { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -7893,7 +7893,7 @@ namespace ValreRex.Xml.Dialects.F4386 { internal static unsafe partial class Dia
 
 // ValreRex.ASLL/_IDS_COMMON_ELEMENT_REF_CONDITIONAL.cs: ASCert.IsTrue(OOPUrsprung.td_) opens ToXml / FromXml: td_ is
 // the licence state (the licence guard), IsTrue refuses a false one
-namespace ValreRex.Xml.Dialects.F602
+namespace ValreRex.Xml.Dialects.File__IDS_COMMON_ELEMENT_REF_CONDITIONAL
 {
     internal static class OOPUrsprung
     {
@@ -7903,12 +7903,12 @@ namespace ValreRex.Xml.Dialects.F602
 
 // ValreRex.ASLL/BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF.cs: new __ASLL_XmlHelp.XmlContext() opens
 // ToXml / FromXml: the licence guard (as its sibling in F2552)
-namespace ValreRex.Xml.Dialects.F2551 { internal static class __ASLL_XmlHelp { internal sealed class XmlContext {
+namespace ValreRex.Xml.Dialects.File_BSW_DIRECT_CALL_POINTCONTEXT_LIMITATION_REFSCONTEXT_LIMITATION_REF { internal static class __ASLL_XmlHelp { internal sealed class XmlContext {
       internal XmlContext() { global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 } } }
 
 // ValreRex.ASLL/GLOBAL_SUPERVISION_NEEDS.cs: the message of the Debug.Assert around ASAL.ASAL.RootElement (Guards.ASCert.cs)
-namespace ValreRex.Xml.Dialects.F5084
+namespace ValreRex.Xml.Dialects.File_GLOBAL_SUPERVISION_NEEDS
 {
     internal static class NotRootTagException
     {
@@ -7920,13 +7920,13 @@ namespace ValreRex.Xml.Dialects.F5084
 
 // 002_ASLL/src/ValreRex.ASLL/DTC-FORMAT-TYPE-ENUM.cs: the column count the file advances past a tag's '>'; the 013
 // scanner keeps line numbers only (a tag end is no line break), so the count has nothing to move and reads 0
-namespace ValreRex.Xml.Dialects.F3431 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DTC_FORMAT_TYPE_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal uint LineIncrIndex { get => 0; set { } }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/HW_ELEMENTSHORT_NAME_FRAGMENTS.cs: DEST read against its label table; after the leading blanks (ScanTrimWhiteSpace)
 // the text builder reads the element's text up to the next tag
-namespace ValreRex.Xml.Dialects.F5359 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_HW_ELEMENTSHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanToEnum(string[] l) => s.ReadAttributeEnumIndex(l);
       internal global::Native.XmlStreamScanner m_sBuilder => s;
       internal string ScanTrim() => s.ReadString();
@@ -7936,7 +7936,7 @@ namespace ValreRex.Xml.Dialects.F5359 { internal static unsafe partial class Dia
 // (as its built sibling ...-REFCONTEXT-SW-COMPONENT-PROTOTYPE-REF_.cs): the start of the attribute loop skips white space;
 // the start tag's end ('>' = content follows, "/>" = empty); the element text up to '<'; ScanCharAndPos('/') checks that
 // the end tag "</" follows; ToXmlStart writes '<', the tag and the xsi:type of a derived use
-namespace ValreRex.Xml.Dialects.F1855 {
+namespace ValreRex.Xml.Dialects.File_R_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REFCONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REF_ {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanStartTag() => s.SkipWhitespaceAndComments();
       internal string ReadUntil(char c) => s.ReadString();
@@ -7960,7 +7960,7 @@ namespace ValreRex.Xml.Dialects.F1855 {
 
 // ValreRex.ASLL/COM_OFFER_SERVICE_GRANT.DESIGN_REF.cs: the XML names of COM_OFFER_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM (DEST, index =
 // enum value), written and read through the attribute's label lookup
-namespace ValreRex.Xml.Dialects.F2956 {
+namespace ValreRex.Xml.Dialects.File_COM_OFFER_SERVICE_GRANT_DESIGN_REF {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int ScanEnumEncodedString(string[] l) => s.ReadAttributeEnumIndex(l);
   } }
@@ -7969,13 +7969,13 @@ namespace ValreRex.Xml.Dialects.F2956 {
 
 // ValreRex.ASLL/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs: Scan(labels) reads DEST
 // against its label table (Scan(n) makes n chars available)
-namespace ValreRex.Xml.Dialects.F4265 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int Scan(string[] l) => s.ReadAttributeEnumIndex(l);
 } } }
 
 // ValreRex.ASLL/CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM.cs (as its built sibling CRYPTO_CERTIFICATE_FORMAT_ENUM.cs):
 // the element text read as a literal of T; the XML names of CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM__SIMPLE (index = enum value)
-namespace ValreRex.Xml.Dialects.F5206 {
+namespace ValreRex.Xml.Dialects.File_CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUM {
   internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal T GetValueSimple<T>(string[] labels, string[] encoded) where T : struct, global::System.Enum => (T)(object)s.ReadEnumIndex(labels);
   } }
@@ -7986,37 +7986,37 @@ namespace ValreRex.Xml.Dialects.F5206 {
 
 // ValreRex.ASLL/CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING.cs (using static): the sizes its writer reserves room for: the
 // markup around a tag or an attribute ("<", "</", ">", quotes, "=", CR LF) and the xsi:nil attribute
-namespace ValreRex.Xml.Dialects.F3220 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING { internal static class LabelTables {
       internal const int MINIMAL_XML_OVERHEAD = 8;
       internal const string XSI_NIL = " xsi:nil=\"true\"";
 } }
 
 // ValreRex.ASLL/TD_CP_SOFTWARE_CLUSTER_MAPPING.cs: after a child's end-tag name, blanks and the closing '>'
-namespace ValreRex.Xml.Dialects.F4990 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_MAPPING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void ScanEndTagClose() => s.ReadEndTagClose();
 } } }
 
 // ValreRex.ASLL/SWC_BSW_RUNNABLE_MAPPING.cs: the XML names of MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM (DEST, index = enum value)
-namespace ValreRex.Xml.Dialects.F2259 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_SWC_BSW_RUNNABLE_MAPPING { internal static class LabelTables {
       internal static readonly string[] aDescMODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM = { "MODE-DECLARATION-GROUP-PROTOTYPE" };
 } }
 
 // ValreRex.ASLL/DATA_TYPE_MAPPING_SET.cs: the debug argument checks of its entries: an object argument is given; a string
 // argument has at least nMinLength chars (a minimum of 0 also lets null pass; the character-class letters are not checked)
-namespace ValreRex.Xml.Dialects.F4834 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_DATA_TYPE_MAPPING_SET { internal static class LabelTables {
       internal static bool StringValidate(object value, string sName, string sMethod) => value != null;
       internal static bool StringValidate(string value, int nMinLength, string sClasses, string sName, string sMethod)
           => nMinLength == 0 || (value != null && value.Length >= nMinLength);
 } }
 
 // ValreRex.ASLL/DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF.cs: DEST written as the XML name its enum value indexes
-namespace ValreRex.Xml.Dialects.F3870 { internal static class WriterSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_J_1939_FREEZE_FRAMENODE_REF { internal static class WriterSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void WriteEnum(int i, string[] labels) => w.Append(labels[i]);
 } } }
 
 // ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF.cs (using static): the XML names of DIAGNOSTIC_EVENT__SUBTYPES_ENUM (DEST,
 // index = enum value) it writes and reads; XmlEncoder.Encode writes an attribute value with the XML special chars escaped
-namespace ValreRex.Xml.Dialects.F5531 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_DEBOUNCE_ALGORITHM_MAPPINGDIAGNOSTIC_EVENT_REF { internal static class LabelTables {
       internal static readonly string[] DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ToS = { "DIAGNOSTIC-EVENT" };
       internal static readonly string[] DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ss = DIAGNOSTIC_EVENT__SUBTYPES_ENUM_ToS;
       internal static class XmlEncoder
@@ -8027,19 +8027,19 @@ namespace ValreRex.Xml.Dialects.F5531 { internal static class LabelTables {
 
 // ROLE_BASED_RESOURCE_DEPENDENCY.cs (as its built RESOURCE-REF): IsNextCharEqualTo(c...) with more than three chars compares
 // the next chars in order (the 1- to 3-char forms are above, F3462)
-namespace ValreRex.Xml.Dialects.F3462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ROLE_BASED_RESOURCE_DEPENDENCY { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool IsNextCharEqualTo(params char[] a) { for (int i = 0; i < a.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != a[i]) return false; return true; }
 } } }
 
 // ValreRex.ASLL/BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF.cs: the XML names of BUILD_ACTION__SUBTYPES_ENUM (DEST, index = enum value)
-namespace ValreRex.Xml.Dialects.F2297 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_BUILD_ACTIONFOLLOW_UP_ACTION_REFSFOLLOW_UP_ACTION_REF { internal static class LabelTables {
       internal static readonly string[] BUILD_ACTION__SUBTYPES = { "BUILD-ACTION" };
 } }
 
 // ValreRex.ASLL/DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF.cs: Memory16(i) / Memory32(i) are the
 // 1 and 2 chars at char index i of the buffer (compared against UTF-16 name constants); the label-table forms stay in
 // Dialects.ReadRoles.cs
-namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASSACCESS_PERMISSION_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal ushort Memory16(uint i) => s.CharBuffer[i];
       internal uint Memory32(uint i) => *(uint*)(s.CharBuffer + i);
 } } }
@@ -8048,25 +8048,25 @@ namespace ValreRex.Xml.Dialects.F5208 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/ValreRex.ASLL/SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS.cs:
 // the parent tag handed to ToXml(sbXml, sTag, sParentTag), which does not use it; the writer keeps no tag levels
-namespace ValreRex.Xml.Dialects.F1946 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_SOMEIP_SERVICE_INTERFACE_DEPLOYMENTEVENT_DEPLOYMENTS { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal string GetLevelTag() => null;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF.cs (as its sibling F4786)
-namespace ValreRex.Xml.Dialects.F4787 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REFCONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Move2XmlValue() { s.SkipWhitespaceAndComments(); return true; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS.cs: the thread its ToXml / FromXml asserts they run on, the tool's main thread
 // (the thread that first reaches them)
-namespace ValreRex.Xml.Dialects.F1510
+namespace ValreRex.Xml.Dialects.File_SEC_OC_DEPLOYMENTSHORT_NAME_FRAGMENTS
 {
     internal static class Tool { internal static readonly int MainThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId; }
 }
 
 // 002_ASLL/src/ValreRex.ASLL/ETHERNET-COMMUNICATION-CONTROLLER.cs: nullTerImplode[0], the name of the attribute being read
 // (the scanner's LastAttributeName, which its error reports name)
-namespace ValreRex.Xml.Dialects.F3252
+namespace ValreRex.Xml.Dialects.File_ETHERNET_COMMUNICATION_CONTROLLER
 {
     internal sealed class AttributeNameSlot
     {
@@ -8079,25 +8079,25 @@ namespace ValreRex.Xml.Dialects.F3252
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULA.cs: the text of an XString
-namespace ValreRex.Xml.Dialects.F536 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSION_FORMULA { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS.cs: the text of an XString
-namespace ValreRex.Xml.Dialects.F5403 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
+namespace ValreRex.Xml.Dialects.File_FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XString x) {
       internal string __n080c6bec36088345d741de4b { get => x.Text; set => x.Text = value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/FLEXRAY_AR_TP_CONNECTIONSOURCE_REF.cs: its Error names (through its alias e): an attribute
 // read twice, the mandatory DEST missing
-namespace ValreRex.Xml.Dialects.F4398 { internal static class ErrorNamesOnError { extension(global::ValreRex.Xml.Helper.Error) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTIONSOURCE_REF { internal static class ErrorNamesOnError { extension(global::ValreRex.Xml.Helper.Error) {
       internal static global::ValreRex.Xml.Helper.Error Enumo => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
       internal static global::ValreRex.Xml.Helper.Error MissExO => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DLT_LOG_CHANNEL_DESIGNSHORT_NAME_FRAGMENTS.cs: sbXml.m_nLen = n; sbXml.CheckBuffer(); the room the next write needs is set
 // and made (setting it makes the room; CheckBuffer finds it made)
-namespace ValreRex.Xml.Dialects.F4673 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_DLT_LOG_CHANNEL_DESIGNSHORT_NAME_FRAGMENTS { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal int m_nLen { set => w.EnsureCapacity((uint)value); }
       internal void CheckBuffer() { }
 } } }
@@ -8106,7 +8106,7 @@ namespace ValreRex.Xml.Dialects.F4673 { internal static partial class DialectSup
 // DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS.cs (F5658): the tag delimiters, the scanner's schema validation (it
 // validates no schema: the files switch it off), and the licence guard at the start of ToXml / FromXml under the
 // spelling XmlDebugHelper.WriteMethodEnter(out method): it forwards to VToolbox.require and answers the method entered.
-namespace ValreRex.Xml.Dialects.F5657
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROLACCESS_PERMISSION_REF
 {
     internal static class XmlDebugHelper
     {
@@ -8130,7 +8130,7 @@ namespace ValreRex.Xml.Dialects.F5657
         }
     }
 }
-namespace ValreRex.Xml.Dialects.F5658
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_ROUTINE_CONTROLSHORT_NAME_FRAGMENTS
 {
     internal static class XmlDebugHelper
     {
@@ -8157,7 +8157,7 @@ namespace ValreRex.Xml.Dialects.F5658
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF.V.cs:
 // s.__nSizeTest = n; s.__CheckScanPointerLimit(); (setting the size makes the room; the check finds it made), the
 // schema error it throws for a missing mandatory attribute
-namespace ValreRex.Xml.Dialects.F3133
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_STORAGE_CONDITION_GROUP_MAPPINGDIAGNOSTIC_EVENT_REF_V
 {
     internal enum ScanError { MissingAttribute }
 
@@ -8171,7 +8171,7 @@ namespace ValreRex.Xml.Dialects.F3133
 
 // 002_ASLL/src/ValreRex.ASLL/ValreRex.ASLL.LIN_COMMUNICATION_CONNECTOR.cs:
 // XmlStreamWriter.Is(reader.iWindChar00, i, c): the char at index i of the scanner's char buffer is c
-namespace ValreRex.Xml.Dialects.F4549
+namespace ValreRex.Xml.Dialects.File_ValreRex_ASLL_LIN_COMMUNICATION_CONNECTOR
 {
     /// <summary>The scanner's char buffer as the file hands it on (the file has no unsafe context).</summary>
     internal readonly unsafe struct CharWindow
@@ -8195,7 +8195,7 @@ namespace ValreRex.Xml.Dialects.F4549
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-CONTROL-DTC-SETTINGDTC-SETTING-CLASS-REF.cs: XML names of
 // DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS__SUBTYPES_ENUM (index = enum value)
-namespace ValreRex.Xml.Dialects.F3908
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_CONTROL_DTC_SETTINGDTC_SETTING_CLASS_REF
 {
     internal static class EnumImages
     {
@@ -8205,13 +8205,13 @@ namespace ValreRex.Xml.Dialects.F3908
 
 // 002_ASLL/src/ValreRex.ASLL/TARGET_I_PDU_REFTARGET_I_PDU_REF.cs: s.nErrorContext = n, the room the
 // attribute tests need (setting it makes it)
-namespace ValreRex.Xml.Dialects.F2355 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TARGET_I_PDU_REFTARGET_I_PDU_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal int nErrorContext { set => s.EnsureChars(value); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SERVICE-SW-COMPONENT-TYPESHORT-NAME-FRAGMENTS.cs: 1, 2 and 4 chars of the char
 // buffer at a char index, read as one value (first char in the low bits)
-namespace ValreRex.Xml.Dialects.F1629 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SERVICE_SW_COMPONENT_TYPESHORT_NAME_FRAGMENTS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char __Char(uint i) => (char)s.CharBuffer[i];
       internal ushort __UInt16(uint i) => s.CharBuffer[i];
       internal uint __UInt32(uint i) => *(uint*)(s.CharBuffer + i);
@@ -8220,7 +8220,7 @@ namespace ValreRex.Xml.Dialects.F1629 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/ValreRex.ASLL/DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF.cs: XmlHelper.Encode, a text escaped for
 // XML (<, >, &, ", ')
-namespace ValreRex.Xml.Dialects.F3318
+namespace ValreRex.Xml.Dialects.File_DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPINGSECURE_COM_PROPS_FOR_TCP_REFSSECURE_COM_PROPS_FOR_TCP_REF
 {
     internal static class XmlHelper
     {
@@ -8240,7 +8240,7 @@ namespace ASLL
 // 002_ASLL/src/ValreRex.ASLL/REST_ENDPOINT_POST.cs.PART1.cs: the next n chars at the read position as a string (sNNChar<n>_Stringify),
 // the char there (cNChar1), the line counter its errors name, and skip2gt: over "/>" at the end of an empty element, else
 // over the unknown attribute at the read position
-namespace ValreRex.Xml.Dialects.F1462 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REST_ENDPOINT_POST_cs_PART1 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string NextChars(int n) { s.EnsureChars(n); return new string((char*)(s.CharBuffer + s.ReadPosition), 0, n); }
       internal string sNNChar2_Stringify() => s.NextChars(2);
       internal string sNNChar5_Stringify() => s.NextChars(5);
@@ -8263,7 +8263,7 @@ namespace ValreRex.Xml.Dialects.F1462 { internal static unsafe partial class Dia
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/MODE_IN_BSW_INSTANCE_REF.cs: sbXml.AppendID(o), the identity of the object just written, as a comment
-namespace ValreRex.Xml.Dialects.F1312 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_MODE_IN_BSW_INSTANCE_REF { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void AppendID(object o)
       {
           w.Append("<!--");
@@ -8275,7 +8275,7 @@ namespace ValreRex.Xml.Dialects.F1312 { internal static partial class DialectSup
 // Dialect members of single files (002_ASLL): only in the files' own dialect namespaces.
 
 // 002_ASLL/src/ValreRex.ASLL/TTCAN_COMMUNICATION_CONTROLLER.cs writes through sbXml.sbXml: the writer itself.
-namespace ValreRex.Xml.Dialects.F2841
+namespace ValreRex.Xml.Dialects.File_TTCAN_COMMUNICATION_CONTROLLER
 {
     internal static partial class DialectSupplement
     {
@@ -8287,7 +8287,7 @@ namespace ValreRex.Xml.Dialects.F2841
 }
 
 // 002_ASLL/src/ValreRex.ASLL/TTCAN_CLUSTER_CONDITIONAL.cs marks its class [LazyEvaluation]; nothing reads the mark.
-namespace ValreRex.Xml.Dialects.F3787
+namespace ValreRex.Xml.Dialects.File_TTCAN_CLUSTER_CONDITIONAL
 {
     [global::System.AttributeUsage(global::System.AttributeTargets.Class)]
     internal sealed class LazyEvaluationAttribute : global::System.Attribute { }
@@ -8306,7 +8306,7 @@ namespace ValreRex.ASLL
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_NM_NODECONTROLLER_REF.cs: the markers its properties carry (they came with its XmlScanning
 // library): the DEST attribute as written, mandatory; Value is no XML attribute.
-namespace ValreRex.Xml.Dialects.F1815
+namespace ValreRex.Xml.Dialects.File_J_1939_NM_NODECONTROLLER_REF
 {
     [System.AttributeUsage(System.AttributeTargets.Property)]
     internal sealed class XmlAttribute : System.Attribute
@@ -8323,7 +8323,7 @@ namespace ValreRex.Xml.Dialects.F1815
 }
 
 // 002_ASLL/src/ValreRex.ASLL/J_1939_NM_NODESHORT_NAME_FRAGMENTS.cs: the marker of its list property (from its XmlScanning library)
-namespace ValreRex.Xml.Dialects.F1816
+namespace ValreRex.Xml.Dialects.File_J_1939_NM_NODESHORT_NAME_FRAGMENTS
 {
     [System.AttributeUsage(System.AttributeTargets.Property)]
     internal sealed class IsCollectionAttribute : System.Attribute { }
@@ -8365,11 +8365,11 @@ namespace ValreRex.Xml.Dialects.V3_TD_EVENT_FRAMESHORT_NAME_FRAGMENTS { internal
 // the name e is the label-table class ValreRex.ASLL.e (EnumNames.g.cs), which wins over the alias, so the codes are read
 // on that class (ErrorNamesOnError in F4398, on Error, is never reached): Enumo an attribute read twice, MissExO the
 // mandatory DEST missing.
-namespace ValreRex.Xml.Dialects.F4398 { internal static class ErrorNamesOnE { extension(global::ValreRex.ASLL.e) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTIONSOURCE_REF { internal static class ErrorNamesOnE { extension(global::ValreRex.ASLL.e) {
       internal static global::ValreRex.Xml.Helper.Error Enumo => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
       internal static global::ValreRex.Xml.Helper.Error MissExO => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
 } } }
-namespace ValreRex.Xml.Dialects.F4399 { internal static class ErrorNamesOnE { extension(global::ValreRex.ASLL.e) {
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_AR_TP_CONNECTIONTARGET_REFSTARGET_REF { internal static class ErrorNamesOnE { extension(global::ValreRex.ASLL.e) {
       internal static global::ValreRex.Xml.Helper.Error Enumo => global::ValreRex.Xml.Helper.Error.AttributeAlreadyDefined;
       internal static global::ValreRex.Xml.Helper.Error MissExO => global::ValreRex.Xml.Helper.Error.MissingAttributeInClass;
 } } }
@@ -8379,7 +8379,7 @@ namespace ValreRex.Xml.Dialects.F4399 { internal static class ErrorNamesOnE { ex
 // 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACENV_DATAS.cs and NV_DATA_INTERFACENAMESPACES.cs (the same reader for
 // two child lists): end of the start tag ('>' true, "/>" false, attributes skipped), white space, look-ahead, the
 // tag-name end after "<VARIABLE-DATA-PROTOTYPE" / "<SYMBOL-PROPS", and the '>' that must close an end tag
-namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_DATA_INTERFACENV_DATAS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadEndOfStartTag() => s.SkipAttributesUntilTagEnd();
       internal void SkipWsAndComments() => s.SkipWhitespaceAndComments();
       internal void EnsureReadBytesRemain(uint n) => s.EnsureChars((int)n);
@@ -8387,7 +8387,7 @@ namespace ValreRex.Xml.Dialects.F2564 { internal static unsafe partial class Dia
       internal void ReadEndOfStartTagError() => s.ReadEndTagClose();
 } } }
 
-namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NV_DATA_INTERFACENAMESPACES { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool ReadEndOfStartTag() => s.SkipAttributesUntilTagEnd();
       internal void SkipWsAndComments() => s.SkipWhitespaceAndComments();
       internal void EnsureReadBytesRemain(uint n) => s.EnsureChars((int)n);
@@ -8397,7 +8397,7 @@ namespace ValreRex.Xml.Dialects.F2563 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS.cs: the char buffer as bytes (it reads asSourceTag[Index << 1],
 // the low byte of the char at Index, as its sSourceTag + Index * 2 reads) and the ASCII letters it compares them with
-namespace ValreRex.Xml.Dialects.F984
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_FUNCTION_INHIBIT_SOURCESHORT_NAME_FRAGMENTS
 {
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal byte* asSourceTag => (byte*)s.CharBuffer;
@@ -8415,7 +8415,7 @@ namespace ValreRex.Xml.Dialects.F984
 // 002_ASLL/src/ValreRex.ASLL/PREDEFINED_VARIANTINCLUDED_VARIANT_REFS.cs: Scan compares the chars at the read position (no move), Expect makes
 // room for n chars, SkipCh steps over one char, IncScanStackPtr opens a tag level (its name is set by the caller),
 // a start or end tag not closed by '>' is closed through ReadEndTagClose
-namespace ValreRex.Xml.Dialects.F1336 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PREDEFINED_VARIANTINCLUDED_VARIANT_REFS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool Scan(params char[] ac) { for (int i = 0; i < ac.Length; i++) if (s.CharBuffer[s.ReadPosition + i] != ac[i]) return false; return true; }
       internal void Expect(long n) => s.EnsureChars((int)n);
       internal void SkipCh() => s.ReadPosition++;
@@ -8425,14 +8425,14 @@ namespace ValreRex.Xml.Dialects.F1336 { internal static unsafe partial class Dia
 
 // 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RESTRICTION.cs: the writer's buffer as the file writes into it by hand
 // (fixed (char* pXml = sb.pStaticBufferXml), pXml[uiBufferIndexC++] = c): the buffer start and the write index from it
-namespace ValreRex.Xml.Dialects.F1174 { internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_RESTRICTION { internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal StaticBufferXml pStaticBufferXml => new StaticBufferXml(w.BufferStart);
       internal uint uiBufferIndexC { get => (uint)(w.WritePos - w.BufferStart); set => w.WritePos = w.BufferStart + value; }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs: the reader's static Error(error, tag, line) throws the
 // scan error
-namespace ValreRex.Xml.Dialects.F1531 { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
+namespace ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS { internal static partial class DialectSupplement { extension(global::Native.XmlStreamScanner) {
       internal static void Error(global::ValreRex.Xml.Helper.Error eError, string sTag, uint uiLine) => throw new global::ValreRex.Xml.Helper.XmlScanException(eError, sTag, uiLine);
 } } }
 
@@ -8440,7 +8440,7 @@ namespace ValreRex.Xml.Dialects.F1531 { internal static partial class DialectSup
 
 // ValreRex.ASLL/SWC_BSW_RUNNABLE_MAPPING.cs: which of a class's attributes (by index, fewer than 32) the attribute loop has read, so a
 // repeated one is refused and a required one that is missing is told
-namespace ValreRex.Xml.Dialects.F2259
+namespace ValreRex.Xml.Dialects.File_SWC_BSW_RUNNABLE_MAPPING
 {
     internal struct Bits32
     {
@@ -8454,21 +8454,21 @@ namespace ValreRex.Xml.Dialects.F2259
 // ValreRex.ASLL/COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF.cs, COUPLING_ELEMENTCOUPLING_PORTS.cs, COUPLING_ELEMENT_SHORT_NAME_FRAGMENTS.cs
 // (children of COUPLING-ELEMENT, their methods under #if mdt_ToXml / mdt_FromXml): Current is the char at the read position;
 // Throw.IfOneOfDisposed() at the public ToXml/FromXml entries is the library's licence guard
-namespace ValreRex.Xml.Dialects.F2922
+namespace ValreRex.Xml.Dialects.File_COUPLING_ELEMENTCOMMUNICATION_CLUSTER_REF
 {
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Current => (char)s.CharBuffer[s.ReadPosition];
     } }
     internal static class Throw { internal static void IfOneOfDisposed() => global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 }
-namespace ValreRex.Xml.Dialects.F2923
+namespace ValreRex.Xml.Dialects.File_COUPLING_ELEMENTCOUPLING_PORTS
 {
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Current => (char)s.CharBuffer[s.ReadPosition];
     } }
     internal static class Throw { internal static void IfOneOfDisposed() => global::ValreRex.ASLL.VToolbox.INSTANCE.require(); }
 }
-namespace ValreRex.Xml.Dialects.F2924
+namespace ValreRex.Xml.Dialects.File_COUPLING_ELEMENT_SHORT_NAME_FRAGMENTS
 {
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal char Current => (char)s.CharBuffer[s.ReadPosition];
@@ -8508,22 +8508,22 @@ namespace ValreRex.Xml.Dialects.FMCD3_ASLL { internal static unsafe partial clas
 // still reads the XML line number for the errors it throws).
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM.cs
-namespace ValreRex.Xml.Dialects.F4589 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_SUBFUNCTION_ENUM { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM.cs
-namespace ValreRex.Xml.Dialects.F4590 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_CLEAR_ALLOWED_ENUM { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM.cs
-namespace ValreRex.Xml.Dialects.F4591 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_DISPLACEMENT_STRATEGY_ENUM { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_KIND_ENUM.cs
-namespace ValreRex.Xml.Dialects.F4592 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_KIND_ENUM { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal uint SourceCodeLine { set => global::System.Diagnostics.Debug.WriteLine("SourceCodeLine " + value); }
 } } }
 
@@ -8531,7 +8531,7 @@ namespace ValreRex.Xml.Dialects.F4592 { internal static partial class DialectSup
 
 // COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONALCOMPOSITION_SW_COMPONENT_TYPE_REF.cs: Requires(0x10) before the attribute
 // tests makes sure the chars are in the buffer; GetEnumDirect(labels) reads the DEST attribute value as a label index
-namespace ValreRex.Xml.Dialects.F2436
+namespace ValreRex.Xml.Dialects.File_COMPOSITION_SW_COMPONENT_TYPE_REF_CONDITIONALCOMPOSITION_SW_COMPONENT_TYPE_REF
 {
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void Requires(long n) => s.EnsureChars((int)n);
@@ -8541,7 +8541,7 @@ namespace ValreRex.Xml.Dialects.F2436
 
 // FLEXRAY-COMMUNICATION-CONNECTORECU-COMM-PORT-INSTANCES.cs: CheckPrimaryWildcards() at the ToXml entry, under
 // #if DEBUG only (a diagnostic, no licence check): the writer handed in is open, its write position inside its buffer
-namespace ValreRex.Xml.Dialects.F2886
+namespace ValreRex.Xml.Dialects.File_FLEXRAY_COMMUNICATION_CONNECTORECU_COMM_PORT_INSTANCES
 {
     internal static unsafe partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlStreamWriter w) {
       internal void CheckPrimaryWildcards() => global::System.Diagnostics.Debug.Assert(w.WritePos != null && w.WritePos >= w.BufferStart && w.WritePos <= w.BufferEnd, "XmlStreamWriter is not open");
@@ -8550,7 +8550,7 @@ namespace ValreRex.Xml.Dialects.F2886
 
 // ValreRex.ASLL/END_2_END_METHOD_PROTECTION_PROPSDATA_IDS.cs (END-2-END-METHOD-PROTECTION-PROPS DATA-IDS): under #if DEBUG,
 // SetScope(tag) / ResetScope() do what the #else branch writes out: push the child tag on the tag stack, pop it again
-namespace ValreRex.Xml.Dialects.F4921
+namespace ValreRex.Xml.Dialects.File_END_2_END_METHOD_PROTECTION_PROPSDATA_IDS
 {
     internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SetScope(string sTag) => s.PushTag(sTag);

@@ -3,13 +3,13 @@
 // has in its file). Also the XString / XmlSettings / enum names those files read under their own spellings.
 
 // VARIATION_POINT.cs (Abstraction.Layer.Model)
-namespace ValreRex.Xml.Dialects.F2221 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VARIATION_POINT { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipCharacter() => s.ReadPosition++;
       internal void ThrowBadEndOfTag() => s.ReadEndTagClose();
 } } }
 
 // CONDITION_BY_FORMULA.cs
-namespace ValreRex.Xml.Dialects.F4354 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_CONDITION_BY_FORMULA { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void __SkipAtt() => s.ExpectEqualSign();
       internal string __ScanString() => s.ReadOptionalText();
@@ -22,7 +22,7 @@ namespace ValreRex.Xml.Dialects.F4354 { internal static unsafe partial class Dia
 } }
 
 // BLUEPRINT_FORMULA.cs
-namespace ValreRex.Xml.Dialects.F2300 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BLUEPRINT_FORMULA { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
   }
@@ -32,7 +32,7 @@ namespace ValreRex.Xml.Dialects.F2300 { internal static unsafe partial class Dia
 } }
 
 // ValreRex.ASLL/SINGLE_LANGUAGE_UNIT_NAMES.cs
-namespace ValreRex.Xml.Dialects.F5046 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_SINGLE_LANGUAGE_UNIT_NAMES { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString __n3ca0e74da0d3920fb1f3a020() => s.ReadXmlString();
   }
@@ -42,7 +42,7 @@ namespace ValreRex.Xml.Dialects.F5046 { internal static unsafe partial class Dia
 } }
 
 // BLUEPRINT-FORMULAECUC-QUERY-REF.cs: the DEST bound (one past the last literal) under which the DEST name is written
-namespace ValreRex.Xml.Dialects.F4328 { internal static partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BLUEPRINT_FORMULAECUC_QUERY_REF { internal static partial class DialectSupplement {
   extension(global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM) {
       internal static global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM UNKNOWN =>
           (global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM)global::System.Enum.GetValues(typeof(global::ValreRex.ASLL.ECUC_QUERY__SUBTYPES_ENUM)).Length;
@@ -50,7 +50,7 @@ namespace ValreRex.Xml.Dialects.F4328 { internal static partial class DialectSup
 } }
 
 // BLUEPRINT-FORMULAECUC-REF.cs
-namespace ValreRex.Xml.Dialects.F4329 { internal static partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_BLUEPRINT_FORMULAECUC_REF { internal static partial class DialectSupplement {
   extension(global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM) {
       internal static global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM UNKNOWN =>
           (global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM)global::System.Enum.GetValues(typeof(global::ValreRex.ASLL.ECUC_DEFINITION_ELEMENT__SUBTYPES_ENUM)).Length;
@@ -58,7 +58,7 @@ namespace ValreRex.Xml.Dialects.F4329 { internal static partial class DialectSup
 } }
 
 // ValreRex.ASLL/VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS.cs (VARIATION-POINT containers and proxy ref)
-namespace ValreRex.Xml.Dialects.F4141 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VARIATION_POINTPOST_BUILD_VARIANT_CONDITIONS { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal bool FindEndEmptyTag() { s.ReadEndTagClose(); return true; }
       internal int SBStringTableFindLinear(string[] l) => s.ReadAttributeEnumIndex(l);
       internal void ScanAttributeToken() => s.ExpectEqualSign();
@@ -66,12 +66,12 @@ namespace ValreRex.Xml.Dialects.F4141 { internal static unsafe partial class Dia
 } } }
 
 // ValreRex.ASLL/POST_BUILD_VARIANT_CONDITION.cs
-namespace ValreRex.Xml.Dialects.F3900 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CONDITION { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void SkipParameter() => s.ExpectEqualSign();
 } } }
 
 // POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF.cs
-namespace ValreRex.Xml.Dialects.F3901 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_POST_BUILD_VARIANT_CONDITIONMATCHING_CRITERION_REF { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void SkipParameter() => s.ExpectEqualSign();
       internal string GetInterpretedValue() => s.ReadString();
@@ -83,7 +83,7 @@ namespace ValreRex.Xml.Dialects.F3901 { internal static unsafe partial class Dia
 } }
 
 // NUMERICAL_VALUE_VARIATION_POINT.cs
-namespace ValreRex.Xml.Dialects.F444 { internal static partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_NUMERICAL_VALUE_VARIATION_POINT { internal static partial class DialectSupplement {
   extension(global::ValreRex.Xml.Helper.XString x) {
       internal string Value { get => x.Text; set => x.Text = value; }
   }
@@ -93,7 +93,7 @@ namespace ValreRex.Xml.Dialects.F444 { internal static partial class DialectSupp
 } }
 
 // INTEGER-VALUE-VARIATION-POINT.cs
-namespace ValreRex.Xml.Dialects.F608 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_INTEGER_VALUE_VARIATION_POINT { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal void XSkipAttribute() => s.ExpectEqualSign();
       internal global::ValreRex.Xml.Helper.XString XReadText() => s.ReadXmlString();
@@ -107,24 +107,24 @@ namespace ValreRex.Xml.Dialects.F608 { internal static unsafe partial class Dial
 } }
 
 // FULL_BINDING_TIME_ENUM.cs
-namespace ValreRex.Xml.Dialects.F1178 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_FULL_BINDING_TIME_ENUM { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void skipToTagEnd() => s.ExpectEqualSign();
 } } }
 
 // VERBATIM_STRING.cs
-namespace ValreRex.Xml.Dialects.F516 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VERBATIM_STRING { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void CheckAnyAttr() => s.ExpectEqualSign();
       internal bool ScanEndTag() => s.SkipAttributesUntilTagEnd();
 } } }
 
 // REFERRABLE_REF_CONDITIONALREFERRABLE_REF.cs
-namespace ValreRex.Xml.Dialects.F4809 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REFERRABLE_REF_CONDITIONALREFERRABLE_REF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal void VulcanScanThrowsXmlException() => s.ExpectEqualSign();
 } } }
 
 // ValreRex.ASLL/STRUCTURED_REQAPPLIES_TO_DEPENDENCIES.cs: pCur is the cursor, indexed relative to the read position; as the third
 // argument of XmlScanException it gives the line number.
-namespace ValreRex.Xml.Dialects.F106 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_STRUCTURED_REQAPPLIES_TO_DEPENDENCIES { internal static unsafe partial class DialectSupplement {
   internal readonly struct Cursor
   {
       readonly global::Native.XmlStreamScanner m_s;
@@ -142,7 +142,7 @@ namespace ValreRex.Xml.Dialects.F106 { internal static unsafe partial class Dial
 } }
 
 // ValreRex.ASLL/SDF.cs
-namespace ValreRex.Xml.Dialects.F3213 { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SDF { internal static unsafe partial class DialectSupplement { extension(global::Native.XmlStreamScanner s) {
       internal string ScanAttributValue() => s.ReadAttributeString();
       internal void SkipToElementStart() => s.ExpectEqualSign();
       internal void CheckItemCountError(string t) => s.ThrowEndTagMismatch(t);
@@ -150,7 +150,7 @@ namespace ValreRex.Xml.Dialects.F3213 { internal static unsafe partial class Dia
 } } }
 
 // WELTEVIK.cs
-namespace ValreRex.Xml.Dialects.F4613 { internal static unsafe partial class DialectSupplement {
+namespace ValreRex.Xml.Dialects.File_EMPHASIS_TEXT { internal static unsafe partial class DialectSupplement {
   extension(global::Native.XmlStreamScanner s) {
       internal global::ValreRex.Xml.Helper.XString ScanXString() => s.ReadXmlString();
   }
@@ -160,16 +160,16 @@ namespace ValreRex.Xml.Dialects.F4613 { internal static unsafe partial class Dia
 } }
 
 // Pattern checks on set, under the spellings of ValreRex.ASLL/DEF_ITEM.cs, ML_FORMULA.cs, ValreRex.ASLL/MULTI_LANGUAGE_VERBATIM.cs, ITEM.cs
-namespace ValreRex.Xml.Dialects.F4297 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.File_DEF_ITEM { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool ValidatePatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
-namespace ValreRex.Xml.Dialects.F370 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.File_ML_FORMULA { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool ValidatePatterns => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
-namespace ValreRex.Xml.Dialects.F304 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.File_MULTI_LANGUAGE_VERBATIM { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool DEBUG_SCANNER => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
-namespace ValreRex.Xml.Dialects.F3617 { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
+namespace ValreRex.Xml.Dialects.File_ITEM { internal static partial class DialectSupplement { extension(global::ValreRex.Xml.Helper.XmlSettings) {
       internal static bool CheckAttrValueConstraints => global::ValreRex.Xml.Helper.XmlSettings.PatternCheckEnabled;
 } } }
 

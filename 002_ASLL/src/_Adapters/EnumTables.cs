@@ -1,83 +1,83 @@
 // Enum label tables that files of 002 read and write under their own bare names (index = enum value), generated from the enum declarations.
 
 // 002_ASLL/src/ValreRex.ASLL/SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F196 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_SENDER_RECEIVER_TO_SIGNAL_GROUP_MAPPINGSIGNAL_GROUP_REF { internal static class LabelTables {
         internal static readonly string[] mp_pValueMaps = { "SYSTEM-SIGNAL-GROUP" }; // SYSTEM_SIGNAL_GROUP__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/ASLL.cs
-namespace ValreRex.Xml.Dialects.F264 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_ASLL { internal static class LabelTables {
         internal static readonly string[] LIN_SLAVE__SUBTYPES_ENUM_STRINGS = { "LIN-SLAVE" }; // LIN_SLAVE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF.cs
-namespace ValreRex.Xml.Dialects.F513 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REFCONTEXT_PORT_PROTOTYPE_REF { internal static class LabelTables {
         internal static readonly string[] CLIENT_SERVER_OPERATION__SUBTYPES_ENUM_STR = { "CLIENT-SERVER-OPERATION" }; // CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
         internal static readonly string[] PORT_PROTOTYPE__SUBTYPES_ENUM_STR = { "ABSTRACT-PROVIDED-PORT-PROTOTYPE", "ABSTRACT-REQUIRED-PORT-PROTOTYPE", "P-PORT-PROTOTYPE", "PORT-PROTOTYPE", "PR-PORT-PROTOTYPE", "R-PORT-PROTOTYPE" }; // PORT_PROTOTYPE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/RUNTIME-ADDRESS-CONFIGURATION-ENUM.cs
-namespace ValreRex.Xml.Dialects.F1482 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_RUNTIME_ADDRESS_CONFIGURATION_ENUM { internal static class LabelTables {
         internal static readonly string[] CRuntimeAddressConfiguration = { "IN-RAM", "IN-ROM" }; // RUNTIME_ADDRESS_CONFIGURATION_ENUM__SIMPLE
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD-EVENT-FR-CLUSTER-CYCLE-STARTFR-CLUSTER-REF.cs
-namespace ValreRex.Xml.Dialects.F1824 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_FR_CLUSTER_CYCLE_STARTFR_CLUSTER_REF { internal static class LabelTables {
         internal static readonly string[] FLEXRAY_CLUSTER__SUBTYPES_ENUM_Literals = { "FLEXRAY-CLUSTER" }; // FLEXRAY_CLUSTER__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF.cs
-namespace ValreRex.Xml.Dialects.F2543 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_EVENT_TO_TROUBLE_CODE_UDS_MAPPINGTROUBLE_CODE_UDS_REF { internal static class LabelTables {
         internal static readonly string[] _mDest = { "DIAGNOSTIC-TROUBLE-CODE-UDS" }; // DIAGNOSTIC_TROUBLE_CODE_UDS__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/GATEWAYSHORT_NAME_FRAGMENTS.cs
-namespace ValreRex.Xml.Dialects.F2596 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_GATEWAYSHORT_NAME_FRAGMENTS { internal static class LabelTables {
         internal static readonly string[] Map_ENUM_TO_REF = { "ECU-INSTANCE" }; // ECU_INSTANCE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF.cs
-namespace ValreRex.Xml.Dialects.F2983 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_COM_FIELD_GRANT_DESIGNREMOTE_SUBJECT_REF { internal static class LabelTables {
         internal static readonly string[] ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM_ENUMERATIONS = { "ABSTRACT-IAM-REMOTE-SUBJECT", "IP-IAM-REMOTE-SUBJECT", "IP-SEC-IAM-REMOTE-SUBJECT", "TLS-IAM-REMOTE-SUBJECT" }; // ABSTRACT_IAM_REMOTE_SUBJECT__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGTIMING_DESCRIPTION_REF.cs
-namespace ValreRex.Xml.Dialects.F3449 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_TD_CP_SOFTWARE_CLUSTER_RESOURCE_MAPPINGTIMING_DESCRIPTION_REF { internal static class LabelTables {
         internal static readonly string[] LA_DEST = { "TD-EVENT-BSW", "TD-EVENT-BSW-INTERNAL-BEHAVIOR", "TD-EVENT-BSW-MODE-DECLARATION", "TD-EVENT-BSW-MODULE", "TD-EVENT-COM", "TD-EVENT-COMPLEX", "TD-EVENT-CYCLE-START", "TD-EVENT-FR-CLUSTER-CYCLE-START", "TD-EVENT-FRAME", "TD-EVENT-FRAME-ETHERNET", "TD-EVENT-I-PDU", "TD-EVENT-I-SIGNAL", "TD-EVENT-MODE-DECLARATION", "TD-EVENT-OPERATION", "TD-EVENT-SERVICE-INSTANCE", "TD-EVENT-SERVICE-INSTANCE-DISCOVERY", "TD-EVENT-SERVICE-INSTANCE-EVENT", "TD-EVENT-SERVICE-INSTANCE-FIELD", "TD-EVENT-SERVICE-INSTANCE-METHOD", "TD-EVENT-SWC", "TD-EVENT-SWC-INTERNAL-BEHAVIOR", "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE", "TD-EVENT-TRIGGER", "TD-EVENT-TT-CAN-CYCLE-START", "TD-EVENT-VARIABLE-DATA-PROTOTYPE", "TD-EVENT-VFB", "TD-EVENT-VFB-PORT", "TD-EVENT-VFB-REFERENCE", "TIMING-DESCRIPTION-EVENT", "TIMING-DESCRIPTION-EVENT-CHAIN", "TIMING-DESCRIPTION" }; // TIMING_DESCRIPTION__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF.cs
-namespace ValreRex.Xml.Dialects.F3731 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_IDSM_TRAFFIC_LIMITATION_REF_CONDITIONALIDSM_TRAFFIC_LIMITATION_REF { internal static class LabelTables {
         internal static readonly string[] IDSM_TRAFFIC_LIMITATION__SUBTYPES_ENUM__Xml = { "IDSM-TRAFFIC-LIMITATION" }; // IDSM_TRAFFIC_LIMITATION__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/STD-CPP-IMPLEMENTATION-DATA-TYPETYPE-REFERENCE-REF.cs
-namespace ValreRex.Xml.Dialects.F4265 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_STD_CPP_IMPLEMENTATION_DATA_TYPETYPE_REFERENCE_REF { internal static class LabelTables {
         internal static readonly string[] CPP_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM_ValueTxt = { "CPP-IMPLEMENTATION-DATA-TYPE", "CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE", "STD-CPP-IMPLEMENTATION-DATA-TYPE" }; // CPP_IMPLEMENTATION_DATA_TYPE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_TT_CAN_CYCLE_STARTECU_INSTANCE_REF.cs
-namespace ValreRex.Xml.Dialects.F4841 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_TT_CAN_CYCLE_STARTECU_INSTANCE_REF { internal static class LabelTables {
         internal static readonly string[] m_DEST_xmlstrings = { "ECU-INSTANCE" }; // ECU_INSTANCE__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_REF.cs
-namespace ValreRex.Xml.Dialects.F4882 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_P_MODE_IN_SYSTEM_INSTANCE_REFCONTEXT_MODE_DECLARATION_GROUP_REF { internal static class LabelTables {
         internal static readonly string[] MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM_values = { "MODE-DECLARATION-GROUP-PROTOTYPE" }; // MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM
         internal static readonly string[] MODE_DECLARATION__SUBTYPES_ENUM_values = { "MODE-DECLARATION" }; // MODE_DECLARATION__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF.cs
-namespace ValreRex.Xml.Dialects.F4889 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_TD_EVENT_OCCURRENCE_EXPRESSION_FORMULAEVENT_REF { internal static class LabelTables {
         internal static readonly string[] sTIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM = { "TD-EVENT-BSW", "TD-EVENT-BSW-INTERNAL-BEHAVIOR", "TD-EVENT-BSW-MODE-DECLARATION", "TD-EVENT-BSW-MODULE", "TD-EVENT-COM", "TD-EVENT-COMPLEX", "TD-EVENT-CYCLE-START", "TD-EVENT-FR-CLUSTER-CYCLE-START", "TD-EVENT-FRAME", "TD-EVENT-FRAME-ETHERNET", "TD-EVENT-I-PDU", "TD-EVENT-I-SIGNAL", "TD-EVENT-MODE-DECLARATION", "TD-EVENT-OPERATION", "TD-EVENT-SERVICE-INSTANCE", "TD-EVENT-SERVICE-INSTANCE-DISCOVERY", "TD-EVENT-SERVICE-INSTANCE-EVENT", "TD-EVENT-SERVICE-INSTANCE-FIELD", "TD-EVENT-SERVICE-INSTANCE-METHOD", "TD-EVENT-SWC", "TD-EVENT-SWC-INTERNAL-BEHAVIOR", "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE", "TD-EVENT-TRIGGER", "TD-EVENT-TT-CAN-CYCLE-START", "TD-EVENT-VARIABLE-DATA-PROTOTYPE", "TD-EVENT-VFB", "TD-EVENT-VFB-PORT", "TD-EVENT-VFB-REFERENCE", "TIMING-DESCRIPTION-EVENT" }; // TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/COUPLING_PORT_RATE_POLICY_ACTION_ENUM.cs
-namespace ValreRex.Xml.Dialects.F5204 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_COUPLING_PORT_RATE_POLICY_ACTION_ENUM { internal static class LabelTables {
         internal static readonly string[] COUPLING_PORT_RATE_POLICY_ACTION_ENUM__ENCODED = { "BLOCK-SOURCE", "DROP-FRAME" }; // COUPLING_PORT_RATE_POLICY_ACTION_ENUM__SIMPLE
 } }
 
 // 002_ASLL/src/ValreRex.ASLL/ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF.cs
-namespace ValreRex.Xml.Dialects.F5552 { internal static class LabelTables {
+namespace ValreRex.Xml.Dialects.File_ECUC_INSTANCE_REFERENCE_DEFRELATED_TRACE_ITEM_REF { internal static class LabelTables {
         internal static readonly string[] TRACEABLE__SUBTYPES_List = { "AGE-CONSTRAINT", "ARBITRARY-EVENT-TRIGGERING", "BURST-PATTERN-EVENT-TRIGGERING", "CONCRETE-PATTERN-EVENT-TRIGGERING", "EVENT-TRIGGERING-CONSTRAINT", "EXECUTION-ORDER-CONSTRAINT", "EXECUTION-TIME-CONSTRAINT", "LATENCY-TIMING-CONSTRAINT", "OFFSET-TIMING-CONSTRAINT", "PERIODIC-EVENT-TRIGGERING", "SPORADIC-EVENT-TRIGGERING", "STRUCTURED-REQ", "SYNCHRONIZATION-POINT-CONSTRAINT", "SYNCHRONIZATION-TIMING-CONSTRAINT", "TRACEABLE", "TRACEABLE-TABLE", "TRACEABLE-TEXT", "TIMING-CONSTRAINT" }; // TRACEABLE__SUBTYPES_ENUM
 } }

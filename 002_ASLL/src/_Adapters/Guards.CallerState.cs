@@ -25,7 +25,7 @@ namespace ValreRex.ASLL
 // The spelling under which 002_ASLL/src/ValreRex.ASLL/BUILD_ACTION_MANIFEST_REF_CONDITIONALBUILD_ACTION_MANIFEST_REF.cs
 // calls the licence guard at the start of ToXml / FromXml: ABinding.SelectMode(ELLMode) forwards to VToolbox.require
 // and keeps the mode selected.
-namespace ValreRex.Xml.Dialects.F1907
+namespace ValreRex.Xml.Dialects.File_BUILD_ACTION_MANIFEST_REF_CONDITIONALBUILD_ACTION_MANIFEST_REF
 {
     internal static class ABinding
     {
@@ -51,7 +51,7 @@ namespace ValreRex.ASLL
 // The spelling under which 002_ASLL/src/ValreRex.ASLL/DIAGNOSTIC-READ-DATA-BY-IDENTIFIER.cs calls the licence
 // guard at the start of ToXml / FromXml: thread_check.check_unsafe(thread_id) forwards to VToolbox.require (as
 // DevTools.VerifyInUIThread does); thread_id is the thread that first loaded the class.
-namespace ValreRex.Xml.Dialects.F4520
+namespace ValreRex.Xml.Dialects.File_DIAGNOSTIC_READ_DATA_BY_IDENTIFIER
 {
     internal static class thread_check
     {
@@ -70,7 +70,7 @@ namespace ValreRex.ASLL
 // The spelling under which 002_ASLL/src/ValreRex.ASLL/NV_DATA_INTERFACENV_DATAS.cs calls the licence guard at
 // the start of ToXml / FromXml: if (Timestamp.IsEnabled()) Timestamp.Write(); IsEnabled forwards to VToolbox.require
 // and answers true, Write keeps the time of the call.
-namespace ValreRex.Xml.Dialects.F2564
+namespace ValreRex.Xml.Dialects.File_NV_DATA_INTERFACENV_DATAS
 {
     internal static class Timestamp
     {
@@ -89,7 +89,7 @@ namespace ValreRex.Xml.Dialects.F2564
 // The spelling under which 002_ASLL/src/ValreRex.ASLL/SEC_OC_SECURE_COM_PROPS.cs calls the licence guard at the start of ToXml /
 // FromXml: if (StaticFlags.StackTrace) Source.ASLL.Ensure(); Ensure forwards to VToolbox.require; the flag is on, so that
 // the guard runs at every entry. Source.ASLL.Report(ex, sTag) traces a failed write or read before the file rethrows it.
-namespace ValreRex.Xml.Dialects.F1511
+namespace ValreRex.Xml.Dialects.File_SEC_OC_SECURE_COM_PROPS
 {
     internal static class StaticFlags { internal static readonly bool StackTrace = true; }
 }

@@ -4,7 +4,7 @@
 // 002_ASLL/src/ValreRex.ASLL/SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS.cs enters its class node of the tag-filter tree at the start
 // of ToXml / FromXml: new TagFilterEnterNode((ITagFilter)AutosarXml.FILTER_TREE, class) forwards to VToolbox.require,
 // and the tree keeps the node last entered.
-namespace ValreRex.Xml.Dialects.F1531
+namespace ValreRex.Xml.Dialects.File_SIGNAL_SERVICE_TRANSLATION_ELEMENT_PROPS
 {
     internal interface ITagFilter
     {
@@ -34,7 +34,7 @@ namespace ValreRex.Xml.Dialects.F1531
 // 002_ASLL/src/ValreRex.ASLL/FM-FEATURE-MAP-CONDITIONSHORT-NAME-FRAGMENTS.cs marks the start of ToXml / FromXml with
 // C_Telemetry.Performance.BeginMethod(): it forwards to VToolbox.require and hands back the moniker of the method
 // (its name and start time).
-namespace ValreRex.Xml.Dialects.F1169
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_MAP_CONDITIONSHORT_NAME_FRAGMENTS
 {
     internal sealed class CMoniker
     {

@@ -2,7 +2,7 @@
 // the start of ToXml / FromXml, as its twin NV_DATA_INTERFACENV_DATAS.cs (Guards.CallerState.cs, F2564): if
 // (Timestamp.IsEnabled()) Timestamp.Write(); IsEnabled forwards to VToolbox.require and answers true, Write keeps the
 // time of the call.
-namespace ValreRex.Xml.Dialects.F2563
+namespace ValreRex.Xml.Dialects.File_NV_DATA_INTERFACENAMESPACES
 {
     internal static class Timestamp
     {

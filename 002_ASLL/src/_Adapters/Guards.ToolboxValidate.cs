@@ -24,7 +24,7 @@ namespace ValreRex.ASLL
 // ValreRex_Communication/Protocol.SAE.J1939/J_1939_TP_CONNECTION{TP_PGS,RECEIVER-REFS,RECEIVER-REFSRECEIVER-REF}.cs:
 // Framework.MethodDebugTrace.Instance.On_OOP_Invoking() opens ToXml / FromXml: the licence guard (OOP marks it, as in
 // oop.__n27e... and ASCert.IsTrue(OOPUrsprung.td_)); one home, the other two dialects reach it through the base class
-namespace ValreRex.Xml.Dialects.F4587
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONTP_PGS
 {
     internal abstract class Framework
     {
@@ -35,5 +35,5 @@ namespace ValreRex.Xml.Dialects.F4587
         }
     }
 }
-namespace ValreRex.Xml.Dialects.F4585 { internal abstract class Framework : global::ValreRex.Xml.Dialects.F4587.Framework { } }
-namespace ValreRex.Xml.Dialects.F4586 { internal abstract class Framework : global::ValreRex.Xml.Dialects.F4587.Framework { } }
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONRECEIVER_REFS { internal abstract class Framework : global::ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONTP_PGS.Framework { } }
+namespace ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONRECEIVER_REFSRECEIVER_REF { internal abstract class Framework : global::ValreRex.Xml.Dialects.File_J_1939_TP_CONNECTIONTP_PGS.Framework { } }

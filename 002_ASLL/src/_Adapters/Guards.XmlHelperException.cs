@@ -3,7 +3,7 @@
 // 002_ASLL/src/ValreRex.ASLL/TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF.cs: ToXml is opened by
 // XmlHelperException.CheckAttributeStart() (the licence guard) and closed by CheckAttributeEnd(), which checks it again;
 // FromXml keeps the XML it reads (XmlScanException.SetCurrentSourceXml) as the context of a scan error.
-namespace ValreRex.Xml.Dialects.F3748
+namespace ValreRex.Xml.Dialects.File_TIME_BASE_PROVIDER_TO_PERSISTENCY_MAPPINGTIME_BASE_PROVIDER_REF
 {
     internal static class XmlHelperExceptionEnd
     {

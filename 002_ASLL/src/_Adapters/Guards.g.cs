@@ -3863,7 +3863,7 @@ namespace d.h
 }
 
 // 002_ASLL/src/ValreRex.ASLL/INIT_EVENT.cs calls the guard as RuntimeHelpers.Check() at the start of FromXml(string).
-namespace ValreRex.Xml.Dialects.F3091
+namespace ValreRex.Xml.Dialects.File_INIT_EVENT
 {
     internal static class RuntimeHelpers
     {

@@ -233,7 +233,7 @@ namespace d
 
 // 002_ASLL/src/ValreRex.ASLL/FM_FEATURE_RESTRICTION.cs writes its start tag by hand into the writer's buffer:
 // fixed (char* pXml = sb.pStaticBufferXml) pins its first char, XmlTool.WriteString copies a string at an index.
-namespace ValreRex.Xml.Dialects.F1174
+namespace ValreRex.Xml.Dialects.File_FM_FEATURE_RESTRICTION
 {
     internal readonly unsafe struct StaticBufferXml
     {

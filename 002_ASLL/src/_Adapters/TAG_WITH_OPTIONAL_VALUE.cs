@@ -55,7 +55,7 @@ namespace ValreRex.ASLL
     }
 }
 
-namespace ValreRex.Xml.Dialects.F2354
+namespace ValreRex.Xml.Dialects.File_TAG_WITH_OPTIONAL_VALUE
 {
     internal static partial class DialectSupplement
     {

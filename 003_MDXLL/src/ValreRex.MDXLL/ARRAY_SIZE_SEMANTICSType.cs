@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F183;
+using ValreRex.Xml.Dialects.File_ARRAY_SIZE_SEMANTICSType;
 using ValreRex.Xml.Helper;
 using s = global::Native.XmlStreamScanner;
 

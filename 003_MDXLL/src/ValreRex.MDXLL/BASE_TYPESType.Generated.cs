@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F8;
+using ValreRex.Xml.Dialects.File_BASE_TYPESType_Generated;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F236;
+using ValreRex.Xml.Dialects.File_BASE_TYPEType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F54;
+using ValreRex.Xml.Dialects.File_BASE_TYPE_REFType;
 using System; using Xml=ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F10;
+using ValreRex.Xml.Dialects.File_BASE_TYPE_SIZEType_Generated;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F55;
+using ValreRex.Xml.Dialects.File_BIT_POSITIONType;
 using System; using Xml=ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

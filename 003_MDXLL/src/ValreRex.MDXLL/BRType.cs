@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F114;
+using ValreRex.Xml.Dialects.File_BRType;
 using System.Reflection.Emit;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F247;
+using ValreRex.Xml.Dialects.File_COMPU_METHOD_REF_SYSCONDType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F6;
+using ValreRex.Xml.Dialects.File_COMPU_RATIONAL_COEFFSType;
 using System;
 
 using ValreRex.Xml.Helper;

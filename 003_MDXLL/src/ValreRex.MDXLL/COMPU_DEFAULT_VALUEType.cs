@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F238;
+using ValreRex.Xml.Dialects.File_COMPU_DEFAULT_VALUEType;
 #pragma warning disable 162,168,219,649,693
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F58;
+using ValreRex.Xml.Dialects.File_COMPU_DENOMINATORType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F59;
+using ValreRex.Xml.Dialects.File_COMPU_INTERNAL_TO_PHYSType;
 using System;
 using ValreRex.Xml.Helper;
 

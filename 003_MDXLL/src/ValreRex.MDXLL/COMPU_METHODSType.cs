@@ -1,5 +1,5 @@
 using FromXmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F206;
+using ValreRex.Xml.Dialects.File_COMPU_METHODSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

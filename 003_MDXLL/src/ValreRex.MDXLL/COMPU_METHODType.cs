@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F7;
+using ValreRex.Xml.Dialects.File_COMPU_METHODType;
 namespace ValreRex.MDXLL
 {
         public class COMPU_METHODType

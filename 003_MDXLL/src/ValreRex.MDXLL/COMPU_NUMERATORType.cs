@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F190;
+using ValreRex.Xml.Dialects.File_COMPU_NUMERATORType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 #pragma warning disable 1591

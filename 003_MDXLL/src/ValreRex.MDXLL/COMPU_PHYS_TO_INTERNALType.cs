@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F191;
+using ValreRex.Xml.Dialects.File_COMPU_PHYS_TO_INTERNALType;
 using ValreRex.Xml.Helper;
 #pragma warning disable 1591
 

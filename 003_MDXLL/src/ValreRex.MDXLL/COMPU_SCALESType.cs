@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F221;
+using ValreRex.Xml.Dialects.File_COMPU_SCALESType;
 using System;
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F37;
+using ValreRex.Xml.Dialects.File_COMPU_SCALEType;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL {

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F231;
+using ValreRex.Xml.Dialects.File_CSE_CODE_FACTORType;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F38;
+using ValreRex.Xml.Dialects.File_CSE_CODEType;
 namespace ValreRex.MDXLL
 {
     public class CSE_CODEType

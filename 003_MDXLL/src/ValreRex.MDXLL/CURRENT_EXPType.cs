@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F142;
+using ValreRex.Xml.Dialects.File_CURRENT_EXPType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

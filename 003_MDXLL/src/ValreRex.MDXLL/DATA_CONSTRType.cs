@@ -1,5 +1,5 @@
 using XmlArrayScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F43;
+using ValreRex.Xml.Dialects.File_DATA_CONSTRType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

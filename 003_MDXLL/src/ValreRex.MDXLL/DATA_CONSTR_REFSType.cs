@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F202;
+using ValreRex.Xml.Dialects.File_DATA_CONSTR_REFSType;
 namespace ValreRex.MDXLL
 {
 using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F241;
+using ValreRex.Xml.Dialects.File_DATA_CONSTR_REFType;
 using ValreRex.Xml.Helper;
 
 

@@ -1,5 +1,5 @@
 using XmlSimpleScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F0;
+using ValreRex.Xml.Dialects.File_DATA_CONSTR_REF_SYSCONDType;
 using System;
 using ValreRex.Xml.Helper;
 

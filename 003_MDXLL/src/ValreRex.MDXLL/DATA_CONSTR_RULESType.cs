@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F228;
+using ValreRex.Xml.Dialects.File_DATA_CONSTR_RULESType;
 using System.Xml.Serialization;
 using System;
 using System.Collections.Generic;

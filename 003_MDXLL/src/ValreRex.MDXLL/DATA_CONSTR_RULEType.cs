@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F229;
+using ValreRex.Xml.Dialects.File_DATA_CONSTR_RULEType;
 using System.Xml.Serialization;
 using System;
 namespace ValreRex.MDXLL{

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F48;
+using ValreRex.Xml.Dialects.File_DATEType;
 using ValreRex.Xml.Helper;using System.Collections.Generic; // Generated code for DATEType.
 namespace ValreRex.MDXLL{public class DATEType{protected string m_S;protected string m_SI;protected string m_T;protected string m_VIEW;protected string m_Value;public string S{get{return m_S;}set{m_S=value;}}public string SI{get{return m_SI;}set{m_SI=value;}}public string T{get{return m_T;}set{m_T=value;}}public string VIEW{get{return m_VIEW;}set{m_VIEW=value;}}public string Value{get{return m_Value;}set{m_Value=value;}}public void ToXml(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag){RuntimeGuard.Check();ad(sbXml,sTag);sbXml.Append('\r','\n');}
 internal void ad(ValreRex.Xml.Helper.XmlStreamWriter sbXml,string sTag){int nLength=5+sTag.Length+5+(m_S!=null?m_S.Length*8:0)+6+(m_SI!=null?m_SI.Length*8:0)+5+(m_T!=null?m_T.Length*8:0)+8+(m_VIEW!=null?m_VIEW.Length*8:0);sbXml.EnsureSpace((uint)nLength);sbXml.Append('<');sbXml.Append(sTag);if(m_S!=null){sbXml.Append(" S=\"");sbXml.AppendEscaped(m_S);sbXml.Append('\"');}

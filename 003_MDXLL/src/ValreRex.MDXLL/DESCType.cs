@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F177;
+using ValreRex.Xml.Dialects.File_DESCType;
 #pragma warning disable 1591
 
 namespace ValreRex.MDXLL

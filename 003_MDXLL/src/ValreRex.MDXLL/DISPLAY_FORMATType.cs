@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F18;
+using ValreRex.Xml.Dialects.File_DISPLAY_FORMATType;
 namespace ValreRex.MDXLL {
 
 	public class DISPLAY_FORMATType

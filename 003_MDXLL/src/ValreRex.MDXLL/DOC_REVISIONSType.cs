@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F178;
+using ValreRex.Xml.Dialects.File_DOC_REVISIONSType;
 #pragma warning disable 1591
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F53;
+using ValreRex.Xml.Dialects.File_INTERNAL_CONSTRSType;
 namespace ValreRex.MDXLL{
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F56;
+using ValreRex.Xml.Dialects.File_LABELType;
 namespace ValreRex.MDXLL{
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using StringScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F169;
+using ValreRex.Xml.Dialects.File_LOCSType;
 using System;
 using System.IO;
 using System.Xml;                    // XmlReader;

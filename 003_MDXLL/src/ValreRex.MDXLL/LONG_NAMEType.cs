@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F179;
+using ValreRex.Xml.Dialects.File_LONG_NAMEType;
 #pragma warning disable 1591
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using StringScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F170;
+using ValreRex.Xml.Dialects.File_LOWER_LIMITType;
 using System;
 using System.IO;
 using System.Xml;                    // XmlReader;

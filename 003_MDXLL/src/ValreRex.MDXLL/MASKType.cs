@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F24;
+using ValreRex.Xml.Dialects.File_MASKType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F134;
+using ValreRex.Xml.Dialects.File_MATCHING_DCISType;
 using System.Xml ;
 using System.Xml.Serialization ;
 using System.Collections.Generic;

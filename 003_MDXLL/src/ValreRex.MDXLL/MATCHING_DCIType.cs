@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F25;
+using ValreRex.Xml.Dialects.File_MATCHING_DCIType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F44;
+using ValreRex.Xml.Dialects.File_MAX_BASE_TYPE_SIZEType;
 using System.Xml ;
 using System.Xml.Serialization ;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F19;
+using ValreRex.Xml.Dialects.File_MDXLL;
 namespace ValreRex.MDXLL
 {
 	public class VTType

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F204;
+using ValreRex.Xml.Dialects.File_MEMORY_ALLOCATION_KEYWORD_POLICYType;
 using System;
 
 namespace ValreRex.MDXLL

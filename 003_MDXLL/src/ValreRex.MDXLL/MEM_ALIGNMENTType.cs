@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F45;
+using ValreRex.Xml.Dialects.File_MEM_ALIGNMENTType;
 using System.Xml ;
 using System.Xml.Serialization ;
 using ValreRex.Xml.Helper;

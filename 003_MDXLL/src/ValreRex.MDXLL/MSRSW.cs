@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F5;
+using ValreRex.Xml.Dialects.File_MSRSW;
 using System;
 using System.IO;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F205;
+using ValreRex.Xml.Dialects.File_NAMELOCType;
 using System;
 
 namespace ValreRex.MDXLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F216;
+using ValreRex.Xml.Dialects.File_NMLISTType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

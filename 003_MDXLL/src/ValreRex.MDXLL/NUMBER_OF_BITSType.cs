@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F130;
+using ValreRex.Xml.Dialects.File_NUMBER_OF_BITSType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F31;
+using ValreRex.Xml.Dialects.File_OFFSET_SI_TO_UNITType;
 using System.Diagnostics;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using FromXmlStream = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F67;
+using ValreRex.Xml.Dialects.File_OPTIONSType;
 namespace ValreRex.MDXLL
 {
 	using System;

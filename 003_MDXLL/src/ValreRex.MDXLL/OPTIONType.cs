@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F217;
+using ValreRex.Xml.Dialects.File_OPTIONType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

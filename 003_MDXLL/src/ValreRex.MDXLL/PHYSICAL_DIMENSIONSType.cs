@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F165;
+using ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSIONSType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

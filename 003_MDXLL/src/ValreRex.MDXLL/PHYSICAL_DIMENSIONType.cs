@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F61;
+using ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSIONType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F127;
+using ValreRex.Xml.Dialects.File_PHYS_CONSTRSType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F137;
+using ValreRex.Xml.Dialects.File_REVISION_LABELType;
 using System;
 using ValreRex.Xml.Helper;
 using Convert = System.Convert;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F33;
+using ValreRex.Xml.Dialects.File_SCALE_CONSTRSType;
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

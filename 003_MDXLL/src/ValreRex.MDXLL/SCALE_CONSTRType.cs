@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F239;
+using ValreRex.Xml.Dialects.File_SCALE_CONSTRType;
 namespace ValreRex.MDXLL {
     public class SCALE_CONSTRType {
 

@@ -1,5 +1,5 @@
 using ParserState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F203;
+using ValreRex.Xml.Dialects.File_SDG_CAPTIONType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

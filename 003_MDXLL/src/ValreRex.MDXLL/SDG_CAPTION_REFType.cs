@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F72;
+using ValreRex.Xml.Dialects.File_SDG_CAPTION_REFType;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

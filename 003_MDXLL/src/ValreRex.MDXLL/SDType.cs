@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F70;
+using ValreRex.Xml.Dialects.File_SDType;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

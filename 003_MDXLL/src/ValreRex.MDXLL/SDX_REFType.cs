@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F174;
+using ValreRex.Xml.Dialects.File_SDX_REFType;
 namespace ValreRex.MDXLL {
     using Error = ValreRex.Xml.Helper.Error;
     using XmlScanException = ValreRex.Xml.Helper.XmlScanException;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F147;
+using ValreRex.Xml.Dialects.File_SHORT_LABELType;
 #pragma warning disable CS1591
 
 namespace ValreRex.MDXLL

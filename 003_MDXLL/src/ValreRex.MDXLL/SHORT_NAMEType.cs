@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F243;
+using ValreRex.Xml.Dialects.File_SHORT_NAMEType;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

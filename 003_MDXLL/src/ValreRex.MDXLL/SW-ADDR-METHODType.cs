@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F73;
+using ValreRex.Xml.Dialects.File_SW_ADDR_METHODType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

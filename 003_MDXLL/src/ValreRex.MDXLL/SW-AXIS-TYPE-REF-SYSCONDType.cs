@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F74;
+using ValreRex.Xml.Dialects.File_SW_AXIS_TYPE_REF_SYSCONDType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL{

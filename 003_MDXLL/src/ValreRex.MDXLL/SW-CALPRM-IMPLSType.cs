@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F75;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_IMPLSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

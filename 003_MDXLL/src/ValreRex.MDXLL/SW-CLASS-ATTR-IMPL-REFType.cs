@@ -1,5 +1,5 @@
 using XmlStreamScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F76;
+using ValreRex.Xml.Dialects.File_SW_CLASS_ATTR_IMPL_REFType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

@@ -1,5 +1,5 @@
 using BufferXmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F168;
+using ValreRex.Xml.Dialects.File_SW_CLASS_IMPLType;
 using ValreRex.Xml.Helper;
 
 

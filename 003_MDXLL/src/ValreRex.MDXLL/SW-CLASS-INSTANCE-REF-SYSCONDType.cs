@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F116;
+using ValreRex.Xml.Dialects.File_SW_CLASS_INSTANCE_REF_SYSCONDType;
 using System.Linq;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F78;
+using ValreRex.Xml.Dialects.File_SW_CODE_SYNTAXESType;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,5 +1,5 @@
 using Scan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F220;
+using ValreRex.Xml.Dialects.File_SW_CODE_SYNTAXType;
 using System.Linq;
 using static ValreRex.Xml.Helper.XmlHelper;
 #pragma warning disable 1591 // コメントの足りない警告を出さない

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F41;
+using ValreRex.Xml.Dialects.File_SW_COLLECTION_REFType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

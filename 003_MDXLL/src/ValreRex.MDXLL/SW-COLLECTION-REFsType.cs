@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F42;
+using ValreRex.Xml.Dialects.File_SW_COLLECTION_REFsType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

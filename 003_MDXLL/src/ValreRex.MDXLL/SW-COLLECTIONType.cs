@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F79;
+using ValreRex.Xml.Dialects.File_SW_COLLECTIONType;
 using System;
 using ValreRex.Xml.Helper;
 

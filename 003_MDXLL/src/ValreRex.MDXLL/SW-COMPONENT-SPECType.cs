@@ -1,5 +1,5 @@
 using __XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F80;
+using ValreRex.Xml.Dialects.File_SW_COMPONENT_SPECType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using __XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F81;
+using ValreRex.Xml.Dialects.File_SW_COMPONENTSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

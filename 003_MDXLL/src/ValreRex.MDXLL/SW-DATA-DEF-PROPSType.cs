@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F82;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPSType;
 using System;
 using System.Xml;
 using System.Linq;

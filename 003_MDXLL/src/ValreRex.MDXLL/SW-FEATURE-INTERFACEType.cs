@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F154;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_INTERFACEType;
 namespace ValreRex.MDXLL;
 using ValreRex.Xml.Helper;
 

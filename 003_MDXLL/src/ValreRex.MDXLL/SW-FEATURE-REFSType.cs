@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F246;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_REFSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F245;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_VARIANTType_cs_API;
 using System;
 using System.Text;
 using System.Xml;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F63;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_FROMType;
 using System.Text;
 using System.Xml.Serialization;
 using System.Xml;

@@ -1,5 +1,5 @@
 using XmlUtf16LittleEndianScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F83;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_STEPType;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

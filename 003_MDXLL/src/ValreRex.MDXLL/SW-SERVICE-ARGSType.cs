@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F149;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_ARGSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F12;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_ARGType;
 using System;
 
 namespace ValreRex.MDXLL

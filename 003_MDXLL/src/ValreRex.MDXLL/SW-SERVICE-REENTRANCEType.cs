@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F135;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_REENTRANCEType;
 namespace ValreRex.MDXLL {
     using ValreRex.Xml.Helper;
 

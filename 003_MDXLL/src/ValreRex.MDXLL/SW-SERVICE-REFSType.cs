@@ -1,5 +1,5 @@
 using XmlParseKeywordScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F85;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_REFSType;
 using System;
 using System.Collections.Generic;
 

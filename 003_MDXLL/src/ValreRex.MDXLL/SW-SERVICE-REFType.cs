@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F150;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_REFType;
 #pragma warning disable CS1591
 
 namespace ValreRex.MDXLL

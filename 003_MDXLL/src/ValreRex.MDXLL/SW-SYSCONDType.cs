@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F86;
+using ValreRex.Xml.Dialects.File_SW_SYSCONDType;
 namespace ValreRex.MDXLL
 {
     public class SW_SYSCONDType

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F232;
+using ValreRex.Xml.Dialects.File_SW_TASK_DEADLINEType;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F151;
+using ValreRex.Xml.Dialects.File_SW_TASK_REFSType;
 using System;
 using System.Linq;
 using System.Collections.Generic;

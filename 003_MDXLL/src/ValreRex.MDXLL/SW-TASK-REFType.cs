@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F213;
+using ValreRex.Xml.Dialects.File_SW_TASK_REFType;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F152;
+using ValreRex.Xml.Dialects.File_SW_VALUES_CODEDType;
 using System;
 using System.Linq;
 using ValreRex.Xml.Helper;

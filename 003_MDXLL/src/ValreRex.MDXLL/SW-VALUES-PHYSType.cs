@@ -1,5 +1,5 @@
 using VXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F87;
+using ValreRex.Xml.Dialects.File_SW_VALUES_PHYSType;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

@@ -1,5 +1,5 @@
 using VXmlReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F88;
+using ValreRex.Xml.Dialects.File_SW_VAR_INIT_VALUEType;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

@@ -1,5 +1,5 @@
 using XmlSpanScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F89;
+using ValreRex.Xml.Dialects.File_SW_VARIABLE_IMPLSType;
 using System.Collections.Generic;
 using ValreRex;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F223;
+using ValreRex.Xml.Dialects.File_SW_ACCESSED_CALPRMType;
 namespace ValreRex.MDXLL {
   using System;
   using System.Collections.Generic;

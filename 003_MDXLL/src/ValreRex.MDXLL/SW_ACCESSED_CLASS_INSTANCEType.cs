@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F123;
+using ValreRex.Xml.Dialects.File_SW_ACCESSED_CLASS_INSTANCEType;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F173;
+using ValreRex.Xml.Dialects.File_SW_ACCESSED_SERVICESType;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F172;
+using ValreRex.Xml.Dialects.File_SW_ACCESSED_SERVICEType;
 using ValreRex.Xml.Helper;
 using System;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F146;
+using ValreRex.Xml.Dialects.File_SW_ACCESSED_VARIABLESType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

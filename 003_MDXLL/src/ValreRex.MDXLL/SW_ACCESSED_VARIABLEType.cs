@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F17;
+using ValreRex.Xml.Dialects.File_SW_ACCESSED_VARIABLEType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

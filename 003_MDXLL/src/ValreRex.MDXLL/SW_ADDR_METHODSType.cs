@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F11;
+using ValreRex.Xml.Dialects.File_SW_ADDR_METHODSType;
 namespace ValreRex.MDXLL
 {
   public class SW_ADDR_METHODSType

@@ -1,5 +1,5 @@
 using AutoScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F90;
+using ValreRex.Xml.Dialects.File_SW_ADDR_METHOD_REFType;
 using System;
 using Xh = ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using AutoScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F91;
+using ValreRex.Xml.Dialects.File_SW_ARRAYSIZEType;
 using System;
 using Xh = ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F164;
+using ValreRex.Xml.Dialects.File_SW_AXIS_GENERICType;
 using System;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F117;
+using ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F138;
+using ValreRex.Xml.Dialects.File_SW_AXIS_TYPEType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F192;
+using ValreRex.Xml.Dialects.File_SW_AXIS_TYPE_REFSType;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F242;
+using ValreRex.Xml.Dialects.File_SW_AXIS_TYPE_REFType;
 using ValreRex.Xml.Helper;
 
 

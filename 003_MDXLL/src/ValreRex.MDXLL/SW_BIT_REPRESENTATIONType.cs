@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F131;
+using ValreRex.Xml.Dialects.File_SW_BIT_REPRESENTATIONType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

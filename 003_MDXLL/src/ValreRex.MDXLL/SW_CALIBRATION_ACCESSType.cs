@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F171;
+using ValreRex.Xml.Dialects.File_SW_CALIBRATION_ACCESSType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

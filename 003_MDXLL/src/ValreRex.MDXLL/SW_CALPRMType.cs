@@ -1,5 +1,5 @@
 using XmlSpanScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F30;
+using ValreRex.Xml.Dialects.File_SW_CALPRMType;
 using System;
 using ValreRex.Xml.Helper;
 using NFX = ValreRex.Xml.Helper.XmlStreamWriter;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F240;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_AXISType;
 using ValreRex.Xml.Helper;
 using System;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F184;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_AXIS_SETType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using s = global::Native.XmlStreamScanner;

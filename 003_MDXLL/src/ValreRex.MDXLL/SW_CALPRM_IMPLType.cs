@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F153;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_IMPLType;
 namespace ValreRex.MDXLL
 {
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F155;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_PROTOTYPESType;
 namespace ValreRex.MDXLL
 {
 

@@ -1,5 +1,5 @@
 using XmlParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F26;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_PROTOTYPEType;
 using System;
 using System.Xml;
 using ValreRex.Xml.Helper;

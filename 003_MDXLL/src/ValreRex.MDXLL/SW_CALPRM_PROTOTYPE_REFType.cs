@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F156;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_PROTOTYPE_REFType;
 namespace ValreRex.MDXLL
 {
 	using System.Diagnostics;

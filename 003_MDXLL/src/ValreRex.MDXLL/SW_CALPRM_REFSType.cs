@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F3;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_REFSType;
 namespace ValreRex.MDXLL {
     using System;
     using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F141;
+using ValreRex.Xml.Dialects.File_SW_CALPRM_REFType;
 using System.Linq;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;

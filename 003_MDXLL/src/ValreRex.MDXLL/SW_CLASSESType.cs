@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F201;
+using ValreRex.Xml.Dialects.File_SW_CLASSESType;
 namespace ValreRex.MDXLL {
   public class SW_CLASSESType {
 

@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F145;
+using ValreRex.Xml.Dialects.File_SW_CLASSType;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F92;
+using ValreRex.Xml.Dialects.File_SW_CLASS_ATTRType;
 using System;
 using ValreRex.Xml.Helper;
 

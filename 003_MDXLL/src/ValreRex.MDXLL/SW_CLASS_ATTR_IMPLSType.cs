@@ -1,5 +1,5 @@
 using SpeedyScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F194;
+using ValreRex.Xml.Dialects.File_SW_CLASS_ATTR_IMPLSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F34;
+using ValreRex.Xml.Dialects.File_SW_CLASS_ATTR_IMPLType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

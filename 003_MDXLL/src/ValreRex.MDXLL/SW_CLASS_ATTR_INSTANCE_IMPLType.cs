@@ -1,5 +1,5 @@
 using __FromXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F218;
+using ValreRex.Xml.Dialects.File_SW_CLASS_ATTR_INSTANCE_IMPLType;
 using System;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F93;
+using ValreRex.Xml.Dialects.File_SW_CLASS_IMPLSType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

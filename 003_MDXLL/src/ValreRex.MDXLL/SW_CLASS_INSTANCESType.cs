@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F225;
+using ValreRex.Xml.Dialects.File_SW_CLASS_INSTANCESType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F209;
+using ValreRex.Xml.Dialects.File_SW_CLASS_INSTANCEType;
 namespace ValreRex.MDXLL
 {
 using System;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F226;
+using ValreRex.Xml.Dialects.File_SW_CLASS_INSTANCE_REFSType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

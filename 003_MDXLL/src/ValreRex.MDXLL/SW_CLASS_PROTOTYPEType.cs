@@ -1,5 +1,5 @@
 using ScanXML = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F189;
+using ValreRex.Xml.Dialects.File_SW_CLASS_PROTOTYPEType;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F125;
+using ValreRex.Xml.Dialects.File_SW_CLASS_REFSType;
 using System;
 using System.Collections.Generic;
 

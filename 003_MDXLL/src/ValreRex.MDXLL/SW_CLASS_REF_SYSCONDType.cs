@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F124;
+using ValreRex.Xml.Dialects.File_SW_CLASS_REF_SYSCONDType;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F94;
+using ValreRex.Xml.Dialects.File_SW_COLLECTIONSType;
 using System.Collections.Generic;
 
 namespace ValreRex.MDXLL

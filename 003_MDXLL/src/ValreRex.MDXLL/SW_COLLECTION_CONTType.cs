@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F121;
+using ValreRex.Xml.Dialects.File_SW_COLLECTION_CONTType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

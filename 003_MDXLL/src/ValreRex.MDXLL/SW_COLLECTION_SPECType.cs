@@ -1,5 +1,5 @@
 using XmlScanString = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F95;
+using ValreRex.Xml.Dialects.File_SW_COLLECTION_SPECType;
 namespace ValreRex.MDXLL
 {
 	using ValreRex.Xml.Helper;

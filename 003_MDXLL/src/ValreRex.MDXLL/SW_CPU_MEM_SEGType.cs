@@ -1,5 +1,5 @@
 using Read = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F222;
+using ValreRex.Xml.Dialects.File_SW_CPU_MEM_SEGType;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

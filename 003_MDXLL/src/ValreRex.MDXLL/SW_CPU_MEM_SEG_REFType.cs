@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F60;
+using ValreRex.Xml.Dialects.File_SW_CPU_MEM_SEG_REFType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F14;
+using ValreRex.Xml.Dialects.File_SW_CPU_SPECType;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;
 using System.Collections.Concurrent;

@@ -1,5 +1,5 @@
 using XmlScanState = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F15;
+using ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_SYSCONDSType;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

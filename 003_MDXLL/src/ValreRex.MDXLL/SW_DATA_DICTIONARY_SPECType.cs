@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F69;
+using ValreRex.Xml.Dialects.File_SW_DATA_DICTIONARY_SPECType;
 using b.e;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F215;
+using ValreRex.Xml.Dialects.File_SW_FEATUREType;
 using System.Xml;
 using ValreRex.Xml;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F235;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_DECOMPOSITIONType;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using XmlStreamReader2 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F96;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_ELEMENTSType;
 using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F50;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_INTERFACESType;
 namespace ValreRex.MDXLL
 {
     public class SW_FEATURE_INTERFACESType

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F133;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_OWNED_ELEMENT_SETSType;
 namespace ValreRex.MDXLL
 {
 	/// <summary>

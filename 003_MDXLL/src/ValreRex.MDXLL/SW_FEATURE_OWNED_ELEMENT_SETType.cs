@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F51;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_OWNED_ELEMENT_SETType;
 namespace ValreRex.MDXLL
 {
     public class SW_FEATURE_OWNED_ELEMENT_SETType

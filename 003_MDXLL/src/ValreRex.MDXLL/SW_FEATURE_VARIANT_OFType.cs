@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F180;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_VARIANT_OFType;
 using System;
 
 using ValreRex.Xml.Helper;

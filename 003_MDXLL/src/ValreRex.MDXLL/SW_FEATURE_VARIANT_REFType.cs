@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F97;
+using ValreRex.Xml.Dialects.File_SW_FEATURE_VARIANT_REFType;
 namespace ValreRex.MDXLL {
     using System.Diagnostics;
     using ValreRex.Xml.Helper;

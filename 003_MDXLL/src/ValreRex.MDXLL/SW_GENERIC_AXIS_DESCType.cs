@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F98;
+using ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_DESCType;
 namespace ValreRex.MDXLL {
     using System.Diagnostics;
     using System.Collections.Generic;

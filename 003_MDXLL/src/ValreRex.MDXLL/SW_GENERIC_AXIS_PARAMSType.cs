@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F198;
+using ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAMSType;
 using System.Collections.Generic;
 using Helper = ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F199;
+using ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAMType;
 using System.Collections.Generic;
 using Helper = ValreRex.Xml.Helper;
 

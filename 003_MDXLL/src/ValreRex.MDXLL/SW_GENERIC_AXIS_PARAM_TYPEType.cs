@@ -1,5 +1,5 @@
 using XmlScanWork = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F128;
+using ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAM_TYPEType;
 namespace ValreRex.MDXLL {
   using System;
   using System.Xml.Serialization;

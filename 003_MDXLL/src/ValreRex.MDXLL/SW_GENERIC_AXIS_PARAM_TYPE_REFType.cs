@@ -1,5 +1,5 @@
 using XmlObjectScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F1;
+using ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAM_TYPE_REFType;
 namespace ValreRex.MDXLL
 {
     #region Using Directives

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F32;
+using ValreRex.Xml.Dialects.File_SW_IMPL_POLICYType;
 using System;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlScannerLL = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F233;
+using ValreRex.Xml.Dialects.File_SW_INTERFACE_EXPORTSType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

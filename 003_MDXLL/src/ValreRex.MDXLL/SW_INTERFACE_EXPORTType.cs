@@ -1,5 +1,5 @@
 using AbstractScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F28;
+using ValreRex.Xml.Dialects.File_SW_INTERFACE_EXPORTType;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

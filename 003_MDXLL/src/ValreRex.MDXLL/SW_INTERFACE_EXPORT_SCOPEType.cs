@@ -1,5 +1,5 @@
 using XmlScannerLL = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F234;
+using ValreRex.Xml.Dialects.File_SW_INTERFACE_EXPORT_SCOPEType;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F219;
+using ValreRex.Xml.Dialects.File_SW_INTERFACE_IMPORTType;
 using System.Collections.Generic;
 
 using ValreRex.Xml.Helper;

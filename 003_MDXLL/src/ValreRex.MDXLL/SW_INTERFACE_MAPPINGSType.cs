@@ -1,5 +1,5 @@
 using XmlTypeParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F99;
+using ValreRex.Xml.Dialects.File_SW_INTERFACE_MAPPINGSType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 		

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F22;
+using ValreRex.Xml.Dialects.File_SW_INTERFACE_MAPPINGType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F162;
+using ValreRex.Xml.Dialects.File_SW_MAX_AXIS_POINTSType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

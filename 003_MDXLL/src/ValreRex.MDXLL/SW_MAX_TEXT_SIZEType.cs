@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F126;
+using ValreRex.Xml.Dialects.File_SW_MAX_TEXT_SIZEType;
 using ValreRex.Xml.Helper;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using XmlTypeParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F100;
+using ValreRex.Xml.Dialects.File_SW_MEM_ATTRType;
 using ValreRex.Xml.Helper;
 		
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlTypeParser = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F101;
+using ValreRex.Xml.Dialects.File_SW_MEM_BASE_ADDRType;
 using ValreRex.Xml.Helper;
 		
 namespace ValreRex.MDXLL

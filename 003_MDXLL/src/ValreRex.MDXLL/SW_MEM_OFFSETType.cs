@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F35;
+using ValreRex.Xml.Dialects.File_SW_MEM_OFFSETType;
 namespace ValreRex.MDXLL {
     using System;
     using System.Xml.Schema;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F13;
+using ValreRex.Xml.Dialects.File_SW_MEM_SIZEType;
 namespace ValreRex.MDXLL {
     public class SW_MEM_SIZEType {
         protected string m_S;

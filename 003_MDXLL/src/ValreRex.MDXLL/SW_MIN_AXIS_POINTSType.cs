@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F52;
+using ValreRex.Xml.Dialects.File_SW_MIN_AXIS_POINTSType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F66;
+using ValreRex.Xml.Dialects.File_SW_NUMBER_OF_AXIS_POINTSType;
 namespace ValreRex.MDXLL
 {
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F181;
+using ValreRex.Xml.Dialects.File_SW_POINTER_TARGET_PROPSType;
 namespace ValreRex.MDXLL
 {
     #region SW_POINTER_TARGET_PROPSType

@@ -1,5 +1,5 @@
 using InternalXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F27;
+using ValreRex.Xml.Dialects.File_SW_PROCESS_LISTSType;
 #region
 
 using System;

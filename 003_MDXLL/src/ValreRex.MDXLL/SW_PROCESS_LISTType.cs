@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F68;
+using ValreRex.Xml.Dialects.File_SW_PROCESS_LISTType;
 using ValreRex.Xml.Helper;
 using System.Xml.Serialization;
 namespace ValreRex.MDXLL

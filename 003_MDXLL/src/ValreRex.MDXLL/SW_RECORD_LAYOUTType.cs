@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F103;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUTType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F224;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_COMPONENTType;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

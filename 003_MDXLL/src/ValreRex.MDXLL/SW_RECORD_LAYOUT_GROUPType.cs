@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F200;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUPType;
 namespace ValreRex.MDXLL
 {
 	using System;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F157;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_REFType;
 #pragma warning disable 1591
 namespace ValreRex.MDXLL
 {

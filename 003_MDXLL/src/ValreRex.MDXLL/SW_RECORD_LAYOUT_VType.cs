@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F185;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_VType;
 namespace ValreRex.MDXLL {
 	public class SW_RECORD_LAYOUT_VType {
 		protected string m_S;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F57;
+using ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_V_PROPType;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F104;
+using ValreRex.Xml.Dialects.File_SW_REFRESH_TIMINGType;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL
 {

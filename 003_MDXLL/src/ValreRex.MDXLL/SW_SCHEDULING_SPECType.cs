@@ -1,5 +1,5 @@
 using XmlHelperScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F36;
+using ValreRex.Xml.Dialects.File_SW_SCHEDULING_SPECType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

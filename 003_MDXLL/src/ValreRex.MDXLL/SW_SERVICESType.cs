@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F136;
+using ValreRex.Xml.Dialects.File_SW_SERVICESType;
 #pragma warning disable 1591
 
 namespace ValreRex.MDXLL 

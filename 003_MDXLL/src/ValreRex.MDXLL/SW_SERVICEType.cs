@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F140;
+using ValreRex.Xml.Dialects.File_SW_SERVICEType;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL{

@@ -1,5 +1,5 @@
 using XmlByteScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F214;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_ACCESSED_ELEMENT_SETSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

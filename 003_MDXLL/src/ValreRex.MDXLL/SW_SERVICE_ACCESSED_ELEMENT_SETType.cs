@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F105;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_ACCESSED_ELEMENT_SETType;
 using System;
 using ValreRex.Xml.Helper;
 

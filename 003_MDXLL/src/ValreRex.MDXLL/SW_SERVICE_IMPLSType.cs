@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F230;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_IMPLSType;
 namespace ValreRex.MDXLL
 {
 using System;

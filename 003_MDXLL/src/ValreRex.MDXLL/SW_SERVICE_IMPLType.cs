@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F106;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_IMPLType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScannerUtf16 = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F107;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_PROPSType;
 using ValreRex.Xml.Helper;
 //---------------------------------------------
 //    SW-SERVICE-PROPS

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F158;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_PROTOTYPEType;
 using System;
 using System.Xml;
 

@@ -1,5 +1,5 @@
 using XmlStreamReader = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F2;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_PROTOTYPE_REFType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

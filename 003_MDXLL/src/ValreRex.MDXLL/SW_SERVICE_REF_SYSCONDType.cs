@@ -1,5 +1,5 @@
 using Scanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F244;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_REF_SYSCONDType;
 using System;
 
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using TXmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F108;
+using ValreRex.Xml.Dialects.File_SW_SERVICE_RETURNType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F109;
+using ValreRex.Xml.Dialects.File_SW_SOURCE_REFType;
 using System;
 using ValreRex.Xml.Helper;
 

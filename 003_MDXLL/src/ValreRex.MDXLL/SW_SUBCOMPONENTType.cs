@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F161;
+using ValreRex.Xml.Dialects.File_SW_SUBCOMPONENTType;
 namespace ValreRex.MDXLL
 {
 

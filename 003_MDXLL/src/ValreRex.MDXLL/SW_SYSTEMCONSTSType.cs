@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F175;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONSTSType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F120;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONSTType;
 using System;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F187;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONST_REFType_Read;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

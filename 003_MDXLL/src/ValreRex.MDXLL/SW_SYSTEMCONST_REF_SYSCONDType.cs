@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F186;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMCONST_REF_SYSCONDType;
 using System.Xml.Serialization;
 using ValreRex.Xml.Helper;
 

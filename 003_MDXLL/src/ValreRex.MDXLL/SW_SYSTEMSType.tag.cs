@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F110;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMSType_tag;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 

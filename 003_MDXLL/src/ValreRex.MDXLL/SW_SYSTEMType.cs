@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F227;
+using ValreRex.Xml.Dialects.File_SW_SYSTEMType;
 using System;
 using ValreRex.Xml.Helper;
 

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F111;
+using ValreRex.Xml.Dialects.File_SW_TARGET_REFType;
 using System;
 using System.Diagnostics;
 using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F212;
+using ValreRex.Xml.Dialects.File_SW_TASK_ASSIGNMENTSType;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F112;
+using ValreRex.Xml.Dialects.File_SW_TASK_ASSIGNMENTType;
 using Helper = ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F160;
+using ValreRex.Xml.Dialects.File_SW_TASK_SPECType;
 using System;
 using ValreRex.Xml.Helper;
 

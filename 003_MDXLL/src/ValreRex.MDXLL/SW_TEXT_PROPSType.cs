@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F113;
+using ValreRex.Xml.Dialects.File_SW_TEXT_PROPSType;
 namespace ValreRex.MDXLL {
     using System;
     using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F188;
+using ValreRex.Xml.Dialects.File_SW_VALUE_BLOCK_SIZEType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

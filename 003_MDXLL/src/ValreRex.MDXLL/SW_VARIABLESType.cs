@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F20;
+using ValreRex.Xml.Dialects.File_SW_VARIABLESType;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F118;
+using ValreRex.Xml.Dialects.File_SW_VARIABLEType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

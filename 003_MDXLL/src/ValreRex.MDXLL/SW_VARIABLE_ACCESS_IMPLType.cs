@@ -1,5 +1,5 @@
 using XmlStreamScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F23;
+using ValreRex.Xml.Dialects.File_SW_VARIABLE_ACCESS_IMPLType;
 namespace ValreRex.MDXLL;
 using ValreRex.Xml.Helper;
 using b = ValreRex.Base;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F65;
+using ValreRex.Xml.Dialects.File_SW_VARIABLE_AEREFType;
 namespace ValreRex.MDXLL {
     
     

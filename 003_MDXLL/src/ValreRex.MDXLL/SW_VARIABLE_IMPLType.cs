@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F249;
+using ValreRex.Xml.Dialects.File_SW_VARIABLE_IMPLType;
 namespace ValreRex.MDXLL {
     using global::System;
     using global::System.IO;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F132;
+using ValreRex.Xml.Dialects.File_SW_VARIABLE_REFSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

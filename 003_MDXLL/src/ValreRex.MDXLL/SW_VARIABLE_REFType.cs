@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F167;
+using ValreRex.Xml.Dialects.File_SW_VARIABLE_REFType;
 namespace ValreRex.MDXLL {
     using ValreRex.Xml.Helper;
     

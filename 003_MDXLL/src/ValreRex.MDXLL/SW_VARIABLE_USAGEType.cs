@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F29;
+using ValreRex.Xml.Dialects.File_SW_VARIABLE_USAGEType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 using Tr = ValreRex.Misc.Translation;

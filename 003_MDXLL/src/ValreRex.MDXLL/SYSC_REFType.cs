@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F39;
+using ValreRex.Xml.Dialects.File_SYSC_REFType;
 namespace ValreRex.MDXLL
 {
 public class SYSC_REFType {

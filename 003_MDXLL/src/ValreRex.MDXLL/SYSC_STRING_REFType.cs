@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F40;
+using ValreRex.Xml.Dialects.File_SYSC_STRING_REFType;
 namespace ValreRex.MDXLL
 {
 public class SYSC_STRING_REFType {

@@ -1,5 +1,5 @@
 using XmlSikScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F16;
+using ValreRex.Xml.Dialects.File_ScanText;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

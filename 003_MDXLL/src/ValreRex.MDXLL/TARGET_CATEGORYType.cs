@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F182;
+using ValreRex.Xml.Dialects.File_TARGET_CATEGORYType;
 namespace ValreRex.MDXLL
 {
     #region TARGET_CATEGORYType

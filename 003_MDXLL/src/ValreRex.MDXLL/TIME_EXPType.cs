@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F144;
+using ValreRex.Xml.Dialects.File_TIME_EXPType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

@@ -1,5 +1,5 @@
 using ScanXml = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F115;
+using ValreRex.Xml.Dialects.File_UNIT_SPECType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL

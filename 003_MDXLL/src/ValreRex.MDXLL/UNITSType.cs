@@ -1,5 +1,5 @@
 using __n6045912dfca806d1449910ff = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F21;
+using ValreRex.Xml.Dialects.File_UNITSType;
 namespace ValreRex.MDXLL
 {
   using ValreRex.Xml.Helper;

@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F129;
+using ValreRex.Xml.Dialects.File_UNITType;
 using System;
 using System.Runtime.CompilerServices;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScan = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F139;
+using ValreRex.Xml.Dialects.File_UNIT_GROUPSType;
 using System.Collections.Generic;
 using System.Text;
 using Encoding = System.Text.Encoding;

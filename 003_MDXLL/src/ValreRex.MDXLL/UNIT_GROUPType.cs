@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F4;
+using ValreRex.Xml.Dialects.File_UNIT_GROUPType;
 using ValreRex.Xml.Helper;
 
 namespace ValreRex.MDXLL {

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F248;
+using ValreRex.Xml.Dialects.File_UNIT_REFSType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F197;
+using ValreRex.Xml.Dialects.File_URLType;
 using System;
 using ValreRex.Xml.Helper;
 

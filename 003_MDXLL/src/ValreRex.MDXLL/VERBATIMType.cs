@@ -1,5 +1,5 @@
 using XmlScanner = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F208;
+using ValreRex.Xml.Dialects.File_VERBATIMType;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;
 namespace ValreRex.MDXLL

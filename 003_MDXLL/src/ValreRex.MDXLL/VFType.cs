@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F211;
+using ValreRex.Xml.Dialects.File_VFType;
 using System;
 using System.Collections.Generic;
 using ValreRex.Xml.Helper;

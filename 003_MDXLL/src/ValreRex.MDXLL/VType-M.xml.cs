@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F210;
+using ValreRex.Xml.Dialects.File_VType_M_xml;
 using System;
 using System.Text;
 using ValreRex.Xml.Helper;

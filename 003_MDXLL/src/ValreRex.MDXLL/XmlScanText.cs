@@ -1,5 +1,5 @@
 using XmlScannerCore = global::Native.XmlStreamScanner;
-using ValreRex.Xml.Dialects.F163;
+using ValreRex.Xml.Dialects.File_XmlScanText;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;

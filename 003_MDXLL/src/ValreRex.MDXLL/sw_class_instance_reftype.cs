@@ -1,4 +1,4 @@
-using ValreRex.Xml.Dialects.F119;
+using ValreRex.Xml.Dialects.File_sw_class_instance_reftype;
 namespace ValreRex.MDXLL
 {
     using System.Xml.Serialization;

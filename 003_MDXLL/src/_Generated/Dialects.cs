@@ -1,5 +1,5 @@
 // 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_REF_SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F0 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_CONSTR_REF_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
       internal int idxStartTag { get => s.TagDepth; set => s.TagDepth = value; }
@@ -17,7 +17,7 @@ namespace ValreRex.Xml.Dialects.F0 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_PARAM_TYPE_REFType.cs
-namespace ValreRex.Xml.Dialects.F1 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAM_TYPE_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint uiOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pcXMLString => (char*)s.CharBuffer;
       internal string sTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -32,7 +32,7 @@ namespace ValreRex.Xml.Dialects.F1 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_PROTOTYPE_REFType.cs
-namespace ValreRex.Xml.Dialects.F2 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_PROTOTYPE_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -52,7 +52,7 @@ namespace ValreRex.Xml.Dialects.F2 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_REFSType.cs
-namespace ValreRex.Xml.Dialects.F3 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* start => (char*)s.CharBuffer;
       internal string currName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -66,7 +66,7 @@ namespace ValreRex.Xml.Dialects.F3 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/UNIT_GROUPType.cs
-namespace ValreRex.Xml.Dialects.F4 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UNIT_GROUPType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptText => (char*)s.CharBuffer;
       internal int level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -84,7 +84,7 @@ namespace ValreRex.Xml.Dialects.F4 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/MSRSW.cs
-namespace ValreRex.Xml.Dialects.F5 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MSRSW { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iCurrentXmlRead { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXmlRead => (char*)s.CharBuffer;
       internal int m_iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -100,7 +100,7 @@ namespace ValreRex.Xml.Dialects.F5 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU-RATIONAL-COEFFSType.cs
-namespace ValreRex.Xml.Dialects.F6 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_RATIONAL_COEFFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint UnBufferedPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* UnBuffered => (char*)s.CharBuffer;
       internal int FrameCurrent { get => s.TagDepth; set => s.TagDepth = value; }
@@ -117,7 +117,7 @@ namespace ValreRex.Xml.Dialects.F6 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_METHODType.cs
-namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_METHODType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* buffer => (char*)s.CharBuffer;
       internal int xmlElementCursor { get => s.TagDepth; set => s.TagDepth = value; }
@@ -132,7 +132,7 @@ namespace ValreRex.Xml.Dialects.F7 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPESType.Generated.cs
-namespace ValreRex.Xml.Dialects.F8 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BASE_TYPESType_Generated { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* Buffer => (byte*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -150,7 +150,7 @@ namespace ValreRex.Xml.Dialects.F8 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPE_ENCODINGType.Generated.cs
-namespace ValreRex.Xml.Dialects.F9 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BASE_TYPE_ENCODINGType_Generated { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -165,7 +165,7 @@ namespace ValreRex.Xml.Dialects.F9 { internal static unsafe class D { extension(
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPE_SIZEType.Generated.cs
-namespace ValreRex.Xml.Dialects.F10 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BASE_TYPE_SIZEType_Generated { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -180,7 +180,7 @@ namespace ValreRex.Xml.Dialects.F10 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ADDR_METHODSType.cs
-namespace ValreRex.Xml.Dialects.F11 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ADDR_METHODSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -198,7 +198,7 @@ namespace ValreRex.Xml.Dialects.F11 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-ARGType.cs
-namespace ValreRex.Xml.Dialects.F12 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_ARGType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -216,7 +216,7 @@ namespace ValreRex.Xml.Dialects.F12 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_SIZEType.cs
-namespace ValreRex.Xml.Dialects.F13 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_MEM_SIZEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* w => (char*)s.CharBuffer;
       internal string sScan { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -229,7 +229,7 @@ namespace ValreRex.Xml.Dialects.F13 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CPU_SPECType.cs
-namespace ValreRex.Xml.Dialects.F14 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CPU_SPECType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ua { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pa => (char*)s.CharBuffer;
       internal string ScanName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -244,7 +244,7 @@ namespace ValreRex.Xml.Dialects.F14 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_DATA_DEF_PROPS_SYSCONDSType.cs
-namespace ValreRex.Xml.Dialects.F15 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPS_SYSCONDSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ua { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pa => (char*)s.CharBuffer;
       internal string ScanName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -259,7 +259,7 @@ namespace ValreRex.Xml.Dialects.F15 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/ScanText.cs
-namespace ValreRex.Xml.Dialects.F16 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ScanText { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -278,7 +278,7 @@ namespace ValreRex.Xml.Dialects.F16 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_VARIABLEType.cs
-namespace ValreRex.Xml.Dialects.F17 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ACCESSED_VARIABLEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iParse { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pChar => (char*)s.CharBuffer;
       internal int iElementCount { get => s.TagDepth; set => s.TagDepth = value; }
@@ -295,7 +295,7 @@ namespace ValreRex.Xml.Dialects.F17 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DISPLAY_FORMATType.cs
-namespace ValreRex.Xml.Dialects.F18 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DISPLAY_FORMATType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXmlData => (char*)s.CharBuffer;
       internal string AttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -309,7 +309,7 @@ namespace ValreRex.Xml.Dialects.F18 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/MDXLL.cs
-namespace ValreRex.Xml.Dialects.F19 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MDXLL { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -325,7 +325,7 @@ namespace ValreRex.Xml.Dialects.F19 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLESType.cs
-namespace ValreRex.Xml.Dialects.F20 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iNext { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStrings => (char*)s.CharBuffer;
       internal int m_iContext { get => s.TagDepth; set => s.TagDepth = value; }
@@ -343,7 +343,7 @@ namespace ValreRex.Xml.Dialects.F20 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/UNITSType.cs
-namespace ValreRex.Xml.Dialects.F21 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UNITSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -363,7 +363,7 @@ namespace ValreRex.Xml.Dialects.F21 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_MAPPINGType.cs
-namespace ValreRex.Xml.Dialects.F22 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_INTERFACE_MAPPINGType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_hPin => (char*)s.CharBuffer;
       internal int c_nScanTagDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -380,7 +380,7 @@ namespace ValreRex.Xml.Dialects.F22 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_ACCESS_IMPLType.cs
-namespace ValreRex.Xml.Dialects.F23 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_ACCESS_IMPLType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
       internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -394,7 +394,7 @@ namespace ValreRex.Xml.Dialects.F23 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/MASKType.cs
-namespace ValreRex.Xml.Dialects.F24 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MASKType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal string LastTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -409,7 +409,7 @@ namespace ValreRex.Xml.Dialects.F24 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/MATCHING_DCIType.cs
-namespace ValreRex.Xml.Dialects.F25 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MATCHING_DCIType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int NamespaceStackPos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -427,7 +427,7 @@ namespace ValreRex.Xml.Dialects.F25 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_PROTOTYPEType.cs
-namespace ValreRex.Xml.Dialects.F26 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_PROTOTYPEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iB { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pB => (char*)s.CharBuffer;
       internal int iVarContent { get => s.TagDepth; set => s.TagDepth = value; }
@@ -443,7 +443,7 @@ namespace ValreRex.Xml.Dialects.F26 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_PROCESS_LISTSType.cs
-namespace ValreRex.Xml.Dialects.F27 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_PROCESS_LISTSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_k { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_Text => (char*)s.CharBuffer;
       internal int m_Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -461,7 +461,7 @@ namespace ValreRex.Xml.Dialects.F27 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_EXPORTType.cs
-namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_INTERFACE_EXPORTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nCharTransferBuffer { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pCharTransferBuffer => (char*)s.CharBuffer;
       internal string sCurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -478,7 +478,7 @@ namespace ValreRex.Xml.Dialects.F28 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_USAGEType.cs
-namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_USAGEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pc => (char*)s.CharBuffer;
       internal int Nestings { get => s.TagDepth; set => s.TagDepth = value; }
@@ -498,7 +498,7 @@ namespace ValreRex.Xml.Dialects.F29 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRMType.cs
-namespace ValreRex.Xml.Dialects.F30 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRMType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -516,7 +516,7 @@ namespace ValreRex.Xml.Dialects.F30 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/OFFSET_SI_TO_UNITType.cs
-namespace ValreRex.Xml.Dialects.F31 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_OFFSET_SI_TO_UNITType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
       internal string m_sAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -532,7 +532,7 @@ namespace ValreRex.Xml.Dialects.F31 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_IMPL_POLICYType.cs
-namespace ValreRex.Xml.Dialects.F32 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_IMPL_POLICYType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nNamePos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* sName => (char*)s.CharBuffer;
       internal int TagPos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -552,7 +552,7 @@ namespace ValreRex.Xml.Dialects.F32 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SCALE_CONSTRSType.cs
-namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SCALE_CONSTRSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint NamesSpaceOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* NamesSpace => (byte*)s.CharBuffer;
       internal int nestedStackLen { get => s.TagDepth; set => s.TagDepth = value; }
@@ -571,7 +571,7 @@ namespace ValreRex.Xml.Dialects.F33 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTR_IMPLType.cs
-namespace ValreRex.Xml.Dialects.F34 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_ATTR_IMPLType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _iChar { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* _lpcString => (byte*)s.CharBuffer;
       internal int _iTagDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -589,7 +589,7 @@ namespace ValreRex.Xml.Dialects.F34 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_OFFSETType.cs
-namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_MEM_OFFSETType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pszText => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -607,7 +607,7 @@ namespace ValreRex.Xml.Dialects.F35 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SCHEDULING_SPECType.cs
-namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SCHEDULING_SPECType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string aQualifiedNames { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
       internal void XmltSkipQualifiedNamePrefix(long n) => s.ReadPosition += (uint)n;
@@ -622,7 +622,7 @@ namespace ValreRex.Xml.Dialects.F36 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_SCALEType.cs
-namespace ValreRex.Xml.Dialects.F37 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_SCALEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iXml { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pXml => (char*)s.CharBuffer;
       internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -639,7 +639,7 @@ namespace ValreRex.Xml.Dialects.F37 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/CSE-CODEType.cs
-namespace ValreRex.Xml.Dialects.F38 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CSE_CODEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* buffer => (byte*)s.CharBuffer;
       internal string m_sAttr { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -653,7 +653,7 @@ namespace ValreRex.Xml.Dialects.F38 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SYSC_REFType.cs
-namespace ValreRex.Xml.Dialects.F39 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SYSC_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _ucEnd => (char*)s.CharBuffer;
       internal string _sCurAttr { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -668,7 +668,7 @@ namespace ValreRex.Xml.Dialects.F39 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SYSC_STRING_REFType.cs
-namespace ValreRex.Xml.Dialects.F40 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SYSC_STRING_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _ucEnd => (char*)s.CharBuffer;
       internal string _sCurAttr { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -683,7 +683,7 @@ namespace ValreRex.Xml.Dialects.F40 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-COLLECTION-REFType.cs
-namespace ValreRex.Xml.Dialects.F41 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_COLLECTION_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint uBufferPtr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pu16Buffer => (char*)s.CharBuffer;
       internal string sAttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -699,7 +699,7 @@ namespace ValreRex.Xml.Dialects.F41 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-COLLECTION-REFsType.cs
-namespace ValreRex.Xml.Dialects.F42 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_COLLECTION_REFsType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint uBufferPtr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pu16Buffer => (byte*)s.CharBuffer;
       internal int nXmlLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -717,7 +717,7 @@ namespace ValreRex.Xml.Dialects.F42 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTRType.cs
-namespace ValreRex.Xml.Dialects.F43 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_CONSTRType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* cScan => (char*)s.CharBuffer;
       internal string tagname { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -732,7 +732,7 @@ namespace ValreRex.Xml.Dialects.F43 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/MAX_BASE_TYPE_SIZEType.cs
-namespace ValreRex.Xml.Dialects.F44 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MAX_BASE_TYPE_SIZEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pbBufPosStart => (byte*)s.CharBuffer;
       internal string sIdent { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -746,7 +746,7 @@ namespace ValreRex.Xml.Dialects.F44 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/MEM_ALIGNMENTType.cs
-namespace ValreRex.Xml.Dialects.F45 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MEM_ALIGNMENTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pbBufPosStart => (byte*)s.CharBuffer;
       internal string sIdent { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -760,7 +760,7 @@ namespace ValreRex.Xml.Dialects.F45 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_REF_SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F46 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_REF_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -778,7 +778,7 @@ namespace ValreRex.Xml.Dialects.F46 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SDGSType.cs
-namespace ValreRex.Xml.Dialects.F47 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SDGSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pBuf => (byte*)s.CharBuffer;
       internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -795,7 +795,7 @@ namespace ValreRex.Xml.Dialects.F47 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DATEType.cs
-namespace ValreRex.Xml.Dialects.F48 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nCharIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pChar => (char*)s.CharBuffer;
       internal string m_sExpectedTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -810,7 +810,7 @@ namespace ValreRex.Xml.Dialects.F48 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DOC_REVISIONType.cs
-namespace ValreRex.Xml.Dialects.F49 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DOC_REVISIONType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nCharIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pChar => (char*)s.CharBuffer;
       internal int m_nElementStackTop { get => s.TagDepth; set => s.TagDepth = value; }
@@ -828,7 +828,7 @@ namespace ValreRex.Xml.Dialects.F49 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_INTERFACESType.cs
-namespace ValreRex.Xml.Dialects.F50 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_INTERFACESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ptrCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_ptrStart => (char*)s.CharBuffer;
       internal int m_iElement { get => s.TagDepth; set => s.TagDepth = value; }
@@ -845,7 +845,7 @@ namespace ValreRex.Xml.Dialects.F50 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_OWNED_ELEMENT_SETType.cs
-namespace ValreRex.Xml.Dialects.F51 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_OWNED_ELEMENT_SETType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ptrCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_ptrStart => (char*)s.CharBuffer;
       internal int m_iElement { get => s.TagDepth; set => s.TagDepth = value; }
@@ -862,7 +862,7 @@ namespace ValreRex.Xml.Dialects.F51 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_MIN_AXIS_POINTSType.cs
-namespace ValreRex.Xml.Dialects.F52 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_MIN_AXIS_POINTSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -881,7 +881,7 @@ namespace ValreRex.Xml.Dialects.F52 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/INTERNAL_CONSTRSType.cs
-namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_INTERNAL_CONSTRSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int m_iCurTag { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] m_aaTagNames => s.TagStack;
@@ -898,7 +898,7 @@ namespace ValreRex.Xml.Dialects.F53 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPE_REFType.cs
-namespace ValreRex.Xml.Dialects.F54 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BASE_TYPE_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -914,7 +914,7 @@ namespace ValreRex.Xml.Dialects.F54 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/BIT_POSITIONType.cs
-namespace ValreRex.Xml.Dialects.F55 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BIT_POSITIONType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -929,7 +929,7 @@ namespace ValreRex.Xml.Dialects.F55 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/LABELType.cs
-namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LABELType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string saAttrName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
@@ -943,7 +943,7 @@ namespace ValreRex.Xml.Dialects.F56 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_V_PROPType.cs
-namespace ValreRex.Xml.Dialects.F57 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_V_PROPType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pData => (char*)s.CharBuffer;
       internal int income { get => s.TagDepth; set => s.TagDepth = value; }
@@ -963,7 +963,7 @@ namespace ValreRex.Xml.Dialects.F57 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_DENOMINATORType.cs
-namespace ValreRex.Xml.Dialects.F58 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_DENOMINATORType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Chars => (char*)s.CharBuffer;
       internal int OpenTagCount { get => s.TagDepth; set => s.TagDepth = value; }
@@ -980,7 +980,7 @@ namespace ValreRex.Xml.Dialects.F58 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_INTERNAL_TO_PHYSType.cs
-namespace ValreRex.Xml.Dialects.F59 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_INTERNAL_TO_PHYSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Chars => (char*)s.CharBuffer;
       internal int OpenTagCount { get => s.TagDepth; set => s.TagDepth = value; }
@@ -997,7 +997,7 @@ namespace ValreRex.Xml.Dialects.F59 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CPU_MEM_SEG_REFType.cs
-namespace ValreRex.Xml.Dialects.F60 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CPU_MEM_SEG_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uCurrentTagCharIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pustrCurrentTags => (char*)s.CharBuffer;
       internal int m_uXmlStackPtr { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1018,7 +1018,7 @@ namespace ValreRex.Xml.Dialects.F60 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/PHYSICAL_DIMENSIONType.cs
-namespace ValreRex.Xml.Dialects.F61 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSIONType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1036,7 +1036,7 @@ namespace ValreRex.Xml.Dialects.F61 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-AXISType.cs
-namespace ValreRex.Xml.Dialects.F62 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_AXISType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string m_Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_Xml => s.LineNumber;
       internal void CheckSize(long n) => s.EnsureChars((int)n);
@@ -1050,7 +1050,7 @@ namespace ValreRex.Xml.Dialects.F62 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-FROMType.cs
-namespace ValreRex.Xml.Dialects.F63 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_FROMType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string m_Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_Xml => s.LineNumber;
       internal void CheckSize(long n) => s.EnsureChars((int)n);
@@ -1064,7 +1064,7 @@ namespace ValreRex.Xml.Dialects.F63 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-INDEXType.cs
-namespace ValreRex.Xml.Dialects.F64 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_INDEXType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal string m_Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_Xml => s.LineNumber;
       internal void CheckSize(long n) => s.EnsureChars((int)n);
@@ -1078,7 +1078,7 @@ namespace ValreRex.Xml.Dialects.F64 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_AEREFType.cs
-namespace ValreRex.Xml.Dialects.F65 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_AEREFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pChars => (char*)s.CharBuffer;
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1095,7 +1095,7 @@ namespace ValreRex.Xml.Dialects.F65 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_NUMBER_OF_AXIS_POINTSType.cs
-namespace ValreRex.Xml.Dialects.F66 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_NUMBER_OF_AXIS_POINTSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] TagStack => s.TagStack;
@@ -1113,7 +1113,7 @@ namespace ValreRex.Xml.Dialects.F66 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/OPTIONSType.cs
-namespace ValreRex.Xml.Dialects.F67 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_OPTIONSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int TagDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1131,7 +1131,7 @@ namespace ValreRex.Xml.Dialects.F67 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_PROCESS_LISTType.cs
-namespace ValreRex.Xml.Dialects.F68 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_PROCESS_LISTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iLengthScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* szXmlLookAhead => (char*)s.CharBuffer;
       internal int iLevelStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1149,7 +1149,7 @@ namespace ValreRex.Xml.Dialects.F68 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_DATA_DICTIONARY_SPECType.cs
-namespace ValreRex.Xml.Dialects.F69 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_DATA_DICTIONARY_SPECType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1167,7 +1167,7 @@ namespace ValreRex.Xml.Dialects.F69 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SDType.cs
-namespace ValreRex.Xml.Dialects.F70 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pData => (char*)s.CharBuffer;
       internal string s_szCurrentField { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1181,7 +1181,7 @@ namespace ValreRex.Xml.Dialects.F70 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SDGType.cs
-namespace ValreRex.Xml.Dialects.F71 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SDGType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
       internal int iStackTop { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1199,7 +1199,7 @@ namespace ValreRex.Xml.Dialects.F71 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SDG_CAPTION_REFType.cs
-namespace ValreRex.Xml.Dialects.F72 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SDG_CAPTION_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pData => (char*)s.CharBuffer;
       internal string s_szCurrentField { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1214,7 +1214,7 @@ namespace ValreRex.Xml.Dialects.F72 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-ADDR-METHODType.cs
-namespace ValreRex.Xml.Dialects.F73 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ADDR_METHODType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufXml { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* bufXml => (byte*)s.CharBuffer;
       internal int iTagLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1231,7 +1231,7 @@ namespace ValreRex.Xml.Dialects.F73 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-AXIS-TYPE-REF-SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F74 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_TYPE_REF_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iCurPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* aBuffer => (char*)s.CharBuffer;
       internal int iCurDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1249,7 +1249,7 @@ namespace ValreRex.Xml.Dialects.F74 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-CALPRM-IMPLSType.cs
-namespace ValreRex.Xml.Dialects.F75 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_IMPLSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1267,7 +1267,7 @@ namespace ValreRex.Xml.Dialects.F75 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-CLASS-ATTR-IMPL-REFType.cs
-namespace ValreRex.Xml.Dialects.F76 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_ATTR_IMPL_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nParseOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string m_szNeedTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_sCaret => s.LineNumber;
@@ -1283,7 +1283,7 @@ namespace ValreRex.Xml.Dialects.F76 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-CLASS-REFType.cs
-namespace ValreRex.Xml.Dialects.F77 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nParseOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string m_szNeedTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint m_sCaret => s.LineNumber;
@@ -1299,7 +1299,7 @@ namespace ValreRex.Xml.Dialects.F77 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-CODE-SYNTAXESType.cs
-namespace ValreRex.Xml.Dialects.F78 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CODE_SYNTAXESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_i1 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_arrsInputChars => (char*)s.CharBuffer;
       internal int m_iStackDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1316,7 +1316,7 @@ namespace ValreRex.Xml.Dialects.F78 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-COLLECTIONType.cs
-namespace ValreRex.Xml.Dialects.F79 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_COLLECTIONType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ip { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
       internal int iTag { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1334,7 +1334,7 @@ namespace ValreRex.Xml.Dialects.F79 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-COMPONENT-SPECType.cs
-namespace ValreRex.Xml.Dialects.F80 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_COMPONENT_SPECType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPointer { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* cpInp => (char*)s.CharBuffer;
       internal int s_iStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1351,7 +1351,7 @@ namespace ValreRex.Xml.Dialects.F80 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-COMPONENTSType.cs
-namespace ValreRex.Xml.Dialects.F81 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_COMPONENTSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPointer { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* cpInp => (char*)s.CharBuffer;
       internal int s_iStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1368,7 +1368,7 @@ namespace ValreRex.Xml.Dialects.F81 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-DATA-DEF-PROPSType.cs
-namespace ValreRex.Xml.Dialects.F82 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_DATA_DEF_PROPSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
       internal int level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1385,7 +1385,7 @@ namespace ValreRex.Xml.Dialects.F82 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-STEPType.cs
-namespace ValreRex.Xml.Dialects.F83 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_STEPType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pb => (char*)s.CharBuffer;
       internal string fieldname { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1399,7 +1399,7 @@ namespace ValreRex.Xml.Dialects.F83 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-RECORD-LAYOUT-GROUP-TOType.cs
-namespace ValreRex.Xml.Dialects.F84 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUP_TOType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pb => (char*)s.CharBuffer;
       internal string fieldname { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1413,7 +1413,7 @@ namespace ValreRex.Xml.Dialects.F84 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-REFSType.cs
-namespace ValreRex.Xml.Dialects.F85 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint besti { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* best => (byte*)s.CharBuffer;
       internal int m_nDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1431,7 +1431,7 @@ namespace ValreRex.Xml.Dialects.F85 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F86 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* buffer => (byte*)s.CharBuffer;
       internal int m_iTag { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1449,7 +1449,7 @@ namespace ValreRex.Xml.Dialects.F86 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-VALUES-PHYSType.cs
-namespace ValreRex.Xml.Dialects.F87 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VALUES_PHYSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPosInChunk { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pData => (char*)s.CharBuffer;
       internal int iElementStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1467,7 +1467,7 @@ namespace ValreRex.Xml.Dialects.F87 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-VAR-INIT-VALUEType.cs
-namespace ValreRex.Xml.Dialects.F88 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VAR_INIT_VALUEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPosInChunk { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pData => (char*)s.CharBuffer;
       internal int iElementStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1485,7 +1485,7 @@ namespace ValreRex.Xml.Dialects.F88 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-VARIABLE-IMPLSType.cs
-namespace ValreRex.Xml.Dialects.F89 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_IMPLSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iCurrentChunk { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pString => (char*)s.CharBuffer;
       internal int m_iAncestorsCount { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1503,7 +1503,7 @@ namespace ValreRex.Xml.Dialects.F89 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ADDR_METHOD_REFType.cs
-namespace ValreRex.Xml.Dialects.F90 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ADDR_METHOD_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_s => (char*)s.CharBuffer;
       internal string m_sMember { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1519,7 +1519,7 @@ namespace ValreRex.Xml.Dialects.F90 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ARRAYSIZEType.cs
-namespace ValreRex.Xml.Dialects.F91 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ARRAYSIZEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_s => (char*)s.CharBuffer;
       internal int m_iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1537,7 +1537,7 @@ namespace ValreRex.Xml.Dialects.F91 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTRType.cs
-namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_ATTRType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int TagDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1553,7 +1553,7 @@ namespace ValreRex.Xml.Dialects.F92 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_IMPLSType.cs
-namespace ValreRex.Xml.Dialects.F93 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_IMPLSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint p { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* str => (char*)s.CharBuffer;
       internal int tos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1570,7 +1570,7 @@ namespace ValreRex.Xml.Dialects.F93 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_COLLECTIONSType.cs
-namespace ValreRex.Xml.Dialects.F94 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_COLLECTIONSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* nameString => (char*)s.CharBuffer;
       internal int m_depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1588,7 +1588,7 @@ namespace ValreRex.Xml.Dialects.F94 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_COLLECTION_SPECType.cs
-namespace ValreRex.Xml.Dialects.F95 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_COLLECTION_SPECType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* nameString => (char*)s.CharBuffer;
       internal int m_depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1606,7 +1606,7 @@ namespace ValreRex.Xml.Dialects.F95 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_ELEMENTSType.cs
-namespace ValreRex.Xml.Dialects.F96 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_ELEMENTSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int cLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1624,7 +1624,7 @@ namespace ValreRex.Xml.Dialects.F96 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_VARIANT_REFType.cs
-namespace ValreRex.Xml.Dialects.F97 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_VARIANT_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* input => (char*)s.CharBuffer;
       internal string dbg_msg { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1640,7 +1640,7 @@ namespace ValreRex.Xml.Dialects.F97 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_DESCType.cs
-namespace ValreRex.Xml.Dialects.F98 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_DESCType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* input => (byte*)s.CharBuffer;
       internal int sp { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1657,7 +1657,7 @@ namespace ValreRex.Xml.Dialects.F98 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_MAPPINGSType.cs
-namespace ValreRex.Xml.Dialects.F99 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_INTERFACE_MAPPINGSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint parse_idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* char_buf => (char*)s.CharBuffer;
       internal int ulCntr { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1673,7 +1673,7 @@ namespace ValreRex.Xml.Dialects.F99 { internal static unsafe class D { extension
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_ATTRType.cs
-namespace ValreRex.Xml.Dialects.F100 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_MEM_ATTRType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint parse_idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* char_buf => (char*)s.CharBuffer;
       internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1687,7 +1687,7 @@ namespace ValreRex.Xml.Dialects.F100 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_MEM_BASE_ADDRType.cs
-namespace ValreRex.Xml.Dialects.F101 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_MEM_BASE_ADDRType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint parse_idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* char_buf => (char*)s.CharBuffer;
       internal string ConstMethodName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1701,7 +1701,7 @@ namespace ValreRex.Xml.Dialects.F101 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_V_AXISType.cs
-namespace ValreRex.Xml.Dialects.F102 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_V_AXISType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer + s.ReadPosition;
       internal long L00 => *(long*)((char*)s.CharBuffer + s.ReadPosition);
@@ -1716,7 +1716,7 @@ namespace ValreRex.Xml.Dialects.F102 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUTType.cs
-namespace ValreRex.Xml.Dialects.F103 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uBufferIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
       internal int m_uElementsIndex { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1733,7 +1733,7 @@ namespace ValreRex.Xml.Dialects.F103 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_REFRESH_TIMINGType.cs
-namespace ValreRex.Xml.Dialects.F104 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_REFRESH_TIMINGType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Offset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* XmlChars => (char*)s.CharBuffer;
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1749,7 +1749,7 @@ namespace ValreRex.Xml.Dialects.F104 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_ACCESSED_ELEMENT_SETType.cs
-namespace ValreRex.Xml.Dialects.F105 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_ACCESSED_ELEMENT_SETType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Cursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Char => (char*)s.CharBuffer;
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1767,7 +1767,7 @@ namespace ValreRex.Xml.Dialects.F105 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_IMPLType.cs
-namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_IMPLType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
       internal int cDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1784,7 +1784,7 @@ namespace ValreRex.Xml.Dialects.F106 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_PROPSType.cs
-namespace ValreRex.Xml.Dialects.F107 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_PROPSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint p { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* cur => (byte*)s.CharBuffer;
       internal string TagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1799,7 +1799,7 @@ namespace ValreRex.Xml.Dialects.F107 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_RETURNType.cs
-namespace ValreRex.Xml.Dialects.F108 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_RETURNType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint p { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pb => (char*)s.CharBuffer;
       internal int nTagStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1817,7 +1817,7 @@ namespace ValreRex.Xml.Dialects.F108 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SOURCE_REFType.cs
-namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SOURCE_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal string CurrentTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1832,7 +1832,7 @@ namespace ValreRex.Xml.Dialects.F109 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMSType.tag.cs
-namespace ValreRex.Xml.Dialects.F110 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SYSTEMSType_tag { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Current { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Base => (char*)s.CharBuffer;
       internal int NameStackIndex { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1850,7 +1850,7 @@ namespace ValreRex.Xml.Dialects.F110 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_TARGET_REFType.cs
-namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_TARGET_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string Context { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint Filename => s.LineNumber;
@@ -1862,7 +1862,7 @@ namespace ValreRex.Xml.Dialects.F111 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_TASK_ASSIGNMENTType.cs
-namespace ValreRex.Xml.Dialects.F112 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_TASK_ASSIGNMENTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m__i__ { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pBuffer => (byte*)s.CharBuffer;
       internal int m_nTagx { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1879,7 +1879,7 @@ namespace ValreRex.Xml.Dialects.F112 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_TEXT_PROPSType.cs
-namespace ValreRex.Xml.Dialects.F113 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_TEXT_PROPSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint idx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pXml => (byte*)s.CharBuffer;
       internal int nest { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1894,7 +1894,7 @@ namespace ValreRex.Xml.Dialects.F113 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/BRType.cs
-namespace ValreRex.Xml.Dialects.F114 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BRType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal char* PszIn => (char*)s.CharBuffer + s.ReadPosition;
       internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint sXml => s.LineNumber;
@@ -1910,7 +1910,7 @@ namespace ValreRex.Xml.Dialects.F114 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/UNIT-SPECType.cs
-namespace ValreRex.Xml.Dialects.F115 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UNIT_SPECType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _pCurrent { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pStart => (char*)s.CharBuffer;
       internal int iTag { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1926,7 +1926,7 @@ namespace ValreRex.Xml.Dialects.F115 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-CLASS-INSTANCE-REF-SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F116 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_INSTANCE_REF_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pBuffer => (byte*)s.CharBuffer;
       internal int depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1944,7 +1944,7 @@ namespace ValreRex.Xml.Dialects.F116 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_INDIVIDUALType.cs
-namespace ValreRex.Xml.Dialects.F117 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_INDIVIDUALType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint lookAheadOfs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* lookAheadPtr => (char*)s.CharBuffer;
       internal int nodeStackIdx { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1960,7 +1960,7 @@ namespace ValreRex.Xml.Dialects.F117 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLEType.cs
-namespace ValreRex.Xml.Dialects.F118 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXml => (char*)s.CharBuffer;
       internal int m_iTagDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -1977,7 +1977,7 @@ namespace ValreRex.Xml.Dialects.F118 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/sw_class_instance_reftype.cs
-namespace ValreRex.Xml.Dialects.F119 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_sw_class_instance_reftype { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ui { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pTagName => (char*)s.CharBuffer;
       internal string sPath_IgnoreCase { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -1992,7 +1992,7 @@ namespace ValreRex.Xml.Dialects.F119 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONSTType.cs
-namespace ValreRex.Xml.Dialects.F120 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SYSTEMCONSTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2009,7 +2009,7 @@ namespace ValreRex.Xml.Dialects.F120 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_COLLECTION_CONTType.cs
-namespace ValreRex.Xml.Dialects.F121 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_COLLECTION_CONTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pach => (char*)s.CharBuffer;
       internal int nStackEntries { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2027,7 +2027,7 @@ namespace ValreRex.Xml.Dialects.F121 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_CLASS_INSTANCESType.cs
-namespace ValreRex.Xml.Dialects.F122 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ACCESSED_CLASS_INSTANCESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXml => (char*)s.CharBuffer;
       internal int nStackCount { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2044,7 +2044,7 @@ namespace ValreRex.Xml.Dialects.F122 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_CLASS_INSTANCEType.cs
-namespace ValreRex.Xml.Dialects.F123 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ACCESSED_CLASS_INSTANCEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pXml => (char*)s.CharBuffer;
       internal int nStackCount { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2061,7 +2061,7 @@ namespace ValreRex.Xml.Dialects.F123 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_REF_SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F124 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_REF_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iBeg { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pB => (char*)s.CharBuffer;
       internal string m_ctx { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2076,7 +2076,7 @@ namespace ValreRex.Xml.Dialects.F124 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_REFSType.cs
-namespace ValreRex.Xml.Dialects.F125 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iBeg { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pB => (char*)s.CharBuffer;
       internal string m_ctx { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2091,7 +2091,7 @@ namespace ValreRex.Xml.Dialects.F125 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_MAX_TEXT_SIZEType.cs
-namespace ValreRex.Xml.Dialects.F126 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_MAX_TEXT_SIZEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_unpp => (char*)s.CharBuffer;
       internal int m_iName { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2111,7 +2111,7 @@ namespace ValreRex.Xml.Dialects.F126 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/PHYS_CONSTRSType.cs
-namespace ValreRex.Xml.Dialects.F127 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PHYS_CONSTRSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ichCurrent { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* current => (char*)s.CharBuffer;
       internal string __current_name { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2126,7 +2126,7 @@ namespace ValreRex.Xml.Dialects.F127 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_PARAM_TYPEType.cs
-namespace ValreRex.Xml.Dialects.F128 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAM_TYPEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int NestClear { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2144,7 +2144,7 @@ namespace ValreRex.Xml.Dialects.F128 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/UNITType.cs
-namespace ValreRex.Xml.Dialects.F129 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UNITType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBase => (char*)s.CharBuffer;
       internal int iSaveElement { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2161,7 +2161,7 @@ namespace ValreRex.Xml.Dialects.F129 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/NUMBER_OF_BITSType.cs
-namespace ValreRex.Xml.Dialects.F130 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NUMBER_OF_BITSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_peek { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
       internal string m_LookaheadTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2175,7 +2175,7 @@ namespace ValreRex.Xml.Dialects.F130 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_BIT_REPRESENTATIONType.cs
-namespace ValreRex.Xml.Dialects.F131 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_BIT_REPRESENTATIONType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_peek { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
       internal int nestingLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2192,7 +2192,7 @@ namespace ValreRex.Xml.Dialects.F131 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_REFSType.cs
-namespace ValreRex.Xml.Dialects.F132 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* Buf => (byte*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2210,7 +2210,7 @@ namespace ValreRex.Xml.Dialects.F132 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_OWNED_ELEMENT_SETSType.cs
-namespace ValreRex.Xml.Dialects.F133 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_OWNED_ELEMENT_SETSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint M_ui32PosBuff { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* M_rgcBuffer => (char*)s.CharBuffer;
       internal int M_ui32Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2229,7 +2229,7 @@ namespace ValreRex.Xml.Dialects.F133 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/MATCHING_DCISType.cs
-namespace ValreRex.Xml.Dialects.F134 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MATCHING_DCISType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pbBufPosStart => (byte*)s.CharBuffer;
       internal int iRecLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2246,7 +2246,7 @@ namespace ValreRex.Xml.Dialects.F134 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-REENTRANCEType.cs
-namespace ValreRex.Xml.Dialects.F135 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_REENTRANCEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuf => (char*)s.CharBuffer;
       internal string sc { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2260,7 +2260,7 @@ namespace ValreRex.Xml.Dialects.F135 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICESType.cs
-namespace ValreRex.Xml.Dialects.F136 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pBuffer => (byte*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2278,7 +2278,7 @@ namespace ValreRex.Xml.Dialects.F136 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/REVISION_LABELType.cs
-namespace ValreRex.Xml.Dialects.F137 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_REVISION_LABELType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2293,7 +2293,7 @@ namespace ValreRex.Xml.Dialects.F137 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_TYPEType.cs
-namespace ValreRex.Xml.Dialects.F138 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_TYPEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2311,7 +2311,7 @@ namespace ValreRex.Xml.Dialects.F138 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/UNIT_GROUPSType.cs
-namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UNIT_GROUPSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ptr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int m_Lvl { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] m_Tag => s.TagStack;
@@ -2327,7 +2327,7 @@ namespace ValreRex.Xml.Dialects.F139 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICEType.cs
-namespace ValreRex.Xml.Dialects.F140 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2345,7 +2345,7 @@ namespace ValreRex.Xml.Dialects.F140 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_REFType.cs
-namespace ValreRex.Xml.Dialects.F141 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Ix { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* FlatPtrSbXml => (char*)s.CharBuffer;
       internal int TagStackIx { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2365,7 +2365,7 @@ namespace ValreRex.Xml.Dialects.F141 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/CURRENT_EXPType.cs
-namespace ValreRex.Xml.Dialects.F142 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CURRENT_EXPType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptrBuf => (char*)s.CharBuffer;
       internal string dbg_sNextExpected { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2379,7 +2379,7 @@ namespace ValreRex.Xml.Dialects.F142 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/TEMPERATURE_EXPType.cs
-namespace ValreRex.Xml.Dialects.F143 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TEMPERATURE_EXPType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptrBuf => (char*)s.CharBuffer;
       internal string dbg_sNextExpected { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2393,7 +2393,7 @@ namespace ValreRex.Xml.Dialects.F143 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/TIME_EXPType.cs
-namespace ValreRex.Xml.Dialects.F144 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TIME_EXPType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ptrBuf => (char*)s.CharBuffer;
       internal string dbg_sNextExpected { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2407,7 +2407,7 @@ namespace ValreRex.Xml.Dialects.F144 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASSType.cs
-namespace ValreRex.Xml.Dialects.F145 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2425,7 +2425,7 @@ namespace ValreRex.Xml.Dialects.F145 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_VARIABLESType.cs
-namespace ValreRex.Xml.Dialects.F146 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ACCESSED_VARIABLESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2443,7 +2443,7 @@ namespace ValreRex.Xml.Dialects.F146 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SHORT-LABELType.cs
-namespace ValreRex.Xml.Dialects.F147 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SHORT_LABELType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2458,7 +2458,7 @@ namespace ValreRex.Xml.Dialects.F147 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-CALPRM-REF-SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F148 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_REF_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uMatchOfs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuf => (char*)s.CharBuffer;
       internal string m_sPubId { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2474,7 +2474,7 @@ namespace ValreRex.Xml.Dialects.F148 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-ARGSType.cs
-namespace ValreRex.Xml.Dialects.F149 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_ARGSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint XmlOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* XmlBase => (char*)s.CharBuffer;
       internal int StackIdx { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2491,7 +2491,7 @@ namespace ValreRex.Xml.Dialects.F149 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-SERVICE-REFType.cs
-namespace ValreRex.Xml.Dialects.F150 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal string CurrentAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2506,7 +2506,7 @@ namespace ValreRex.Xml.Dialects.F150 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-TASK-REFSType.cs
-namespace ValreRex.Xml.Dialects.F151 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_TASK_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2523,7 +2523,7 @@ namespace ValreRex.Xml.Dialects.F151 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-VALUES-CODEDType.cs
-namespace ValreRex.Xml.Dialects.F152 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VALUES_CODEDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2540,7 +2540,7 @@ namespace ValreRex.Xml.Dialects.F152 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_IMPLType.cs
-namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_IMPLType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint CurPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Chars => (char*)s.CharBuffer;
       internal string Member { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2555,7 +2555,7 @@ namespace ValreRex.Xml.Dialects.F153 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-FEATURE-INTERFACEType.cs
-namespace ValreRex.Xml.Dialects.F154 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_INTERFACEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
       internal int sTop { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2572,7 +2572,7 @@ namespace ValreRex.Xml.Dialects.F154 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_PROTOTYPESType.cs
-namespace ValreRex.Xml.Dialects.F155 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_PROTOTYPESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal uint pCurrentElement => s.LineNumber;
@@ -2587,7 +2587,7 @@ namespace ValreRex.Xml.Dialects.F155 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_PROTOTYPE_REFType.cs
-namespace ValreRex.Xml.Dialects.F156 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_PROTOTYPE_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal uint pCurrentElement => s.LineNumber;
@@ -2601,7 +2601,7 @@ namespace ValreRex.Xml.Dialects.F156 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_REFType.cs
-namespace ValreRex.Xml.Dialects.F157 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Offset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* AsciiChars => (char*)s.CharBuffer;
       internal string LastTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2617,7 +2617,7 @@ namespace ValreRex.Xml.Dialects.F157 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_PROTOTYPEType.cs
-namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_PROTOTYPEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* buf => (byte*)s.CharBuffer;
       internal int iNest { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2633,7 +2633,7 @@ namespace ValreRex.Xml.Dialects.F158 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_TASKSType.cs
-namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_TASKSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* psz => (byte*)s.CharBuffer;
       internal int u_lastXmlStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2651,7 +2651,7 @@ namespace ValreRex.Xml.Dialects.F159 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_TASK_SPECType.cs
-namespace ValreRex.Xml.Dialects.F160 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_TASK_SPECType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScanPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* psz => (byte*)s.CharBuffer;
       internal int u_lastXmlStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2669,7 +2669,7 @@ namespace ValreRex.Xml.Dialects.F160 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SUBCOMPONENTType.cs
-namespace ValreRex.Xml.Dialects.F161 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SUBCOMPONENTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pTagNameLast => (char*)s.CharBuffer;
       internal int dwElementDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2685,7 +2685,7 @@ namespace ValreRex.Xml.Dialects.F161 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_MAX_AXIS_POINTSType.cs
-namespace ValreRex.Xml.Dialects.F162 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_MAX_AXIS_POINTSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* d => (char*)s.CharBuffer;
       internal int stackIndex { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2703,7 +2703,7 @@ namespace ValreRex.Xml.Dialects.F162 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/XmlScanText.cs
-namespace ValreRex.Xml.Dialects.F163 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_XmlScanText { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
       internal int m_nStackDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2719,7 +2719,7 @@ namespace ValreRex.Xml.Dialects.F163 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_GENERICType.cs
-namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_GENERICType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uiIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pbDoc => (char*)s.CharBuffer;
       internal int m_iScopeDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2736,7 +2736,7 @@ namespace ValreRex.Xml.Dialects.F164 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/PHYSICAL_DIMENSIONSType.cs
-namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_PHYSICAL_DIMENSIONSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_nScanTmpLength { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_cScanTmpStart => (char*)s.CharBuffer;
       internal int m_nDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2752,7 +2752,7 @@ namespace ValreRex.Xml.Dialects.F165 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_ARRAY_INDEXType.cs
-namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_ARRAY_INDEXType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_psScan => (char*)s.CharBuffer;
       internal int m_iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2769,7 +2769,7 @@ namespace ValreRex.Xml.Dialects.F166 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_REFType.cs
-namespace ValreRex.Xml.Dialects.F167 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_psScan => (char*)s.CharBuffer;
       internal string m_pNodeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2783,7 +2783,7 @@ namespace ValreRex.Xml.Dialects.F167 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-CLASS-IMPLType.cs
-namespace ValreRex.Xml.Dialects.F168 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_IMPLType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* s => (char*)s.CharBuffer;
       internal int roof { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2800,7 +2800,7 @@ namespace ValreRex.Xml.Dialects.F168 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/LOCSType.cs
-namespace ValreRex.Xml.Dialects.F169 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LOCSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2816,7 +2816,7 @@ namespace ValreRex.Xml.Dialects.F169 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/LOWER_LIMITType.cs
-namespace ValreRex.Xml.Dialects.F170 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LOWER_LIMITType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2834,7 +2834,7 @@ namespace ValreRex.Xml.Dialects.F170 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALIBRATION_ACCESSType.cs
-namespace ValreRex.Xml.Dialects.F171 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALIBRATION_ACCESSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_peek { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
       internal string m_LookaheadTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2848,7 +2848,7 @@ namespace ValreRex.Xml.Dialects.F171 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_SERVICEType.cs
-namespace ValreRex.Xml.Dialects.F172 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ACCESSED_SERVICEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pStart => (char*)s.CharBuffer;
       internal int nTagStackPos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2863,7 +2863,7 @@ namespace ValreRex.Xml.Dialects.F172 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_SERVICESType.cs
-namespace ValreRex.Xml.Dialects.F173 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ACCESSED_SERVICESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pStart => (char*)s.CharBuffer;
       internal int nTagStackPos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2878,7 +2878,7 @@ namespace ValreRex.Xml.Dialects.F173 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SDX_REFType.cs
-namespace ValreRex.Xml.Dialects.F174 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SDX_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _Text => (char*)s.CharBuffer;
       internal string _FailContext { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2892,7 +2892,7 @@ namespace ValreRex.Xml.Dialects.F174 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONSTSType.cs
-namespace ValreRex.Xml.Dialects.F175 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SYSTEMCONSTSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint TokenOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* PtrToken => (char*)s.CharBuffer;
       internal int CurrentLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2910,7 +2910,7 @@ namespace ValreRex.Xml.Dialects.F175 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONST_REFSType.cs
-namespace ValreRex.Xml.Dialects.F176 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SYSTEMCONST_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint TokenOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* PtrToken => (char*)s.CharBuffer;
       internal int CurrentLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2928,7 +2928,7 @@ namespace ValreRex.Xml.Dialects.F176 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DESCType.cs
-namespace ValreRex.Xml.Dialects.F177 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DESCType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* __nc02178d24f5ed778c06f45b1 => (byte*)s.CharBuffer;
       internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2943,7 +2943,7 @@ namespace ValreRex.Xml.Dialects.F177 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DOC_REVISIONSType.cs
-namespace ValreRex.Xml.Dialects.F178 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DOC_REVISIONSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* __nc02178d24f5ed778c06f45b1 => (byte*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2961,7 +2961,7 @@ namespace ValreRex.Xml.Dialects.F178 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/LONG_NAMEType.cs
-namespace ValreRex.Xml.Dialects.F179 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_LONG_NAMEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* __nc02178d24f5ed778c06f45b1 => (byte*)s.CharBuffer;
       internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -2976,7 +2976,7 @@ namespace ValreRex.Xml.Dialects.F179 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_VARIANT_OFType.cs
-namespace ValreRex.Xml.Dialects.F180 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_VARIANT_OFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint puchNext { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* asciiBuffer => (char*)s.CharBuffer;
       internal int iLastLength { get => s.TagDepth; set => s.TagDepth = value; }
@@ -2992,7 +2992,7 @@ namespace ValreRex.Xml.Dialects.F180 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_POINTER_TARGET_PROPSType.cs
-namespace ValreRex.Xml.Dialects.F181 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_POINTER_TARGET_PROPSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_istartTag { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStartTag => (char*)s.CharBuffer;
       internal int m_iStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3009,7 +3009,7 @@ namespace ValreRex.Xml.Dialects.F181 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/TARGET_CATEGORYType.cs
-namespace ValreRex.Xml.Dialects.F182 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_TARGET_CATEGORYType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_istartTag { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pStartTag => (char*)s.CharBuffer;
       internal string m_sDebugScannedText { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3024,7 +3024,7 @@ namespace ValreRex.Xml.Dialects.F182 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/ARRAY_SIZE_SEMANTICSType.cs
-namespace ValreRex.Xml.Dialects.F183 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_ARRAY_SIZE_SEMANTICSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nOff { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pC => (byte*)s.CharBuffer;
       internal string CurTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3037,7 +3037,7 @@ namespace ValreRex.Xml.Dialects.F183 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_AXIS_SETType.cs
-namespace ValreRex.Xml.Dialects.F184 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_AXIS_SETType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nOff { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pC => (byte*)s.CharBuffer;
       internal int nI { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3054,7 +3054,7 @@ namespace ValreRex.Xml.Dialects.F184 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_VType.cs
-namespace ValreRex.Xml.Dialects.F185 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_VType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iScanBuf { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pBuffer => (byte*)s.CharBuffer;
       internal int iTagLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3072,7 +3072,7 @@ namespace ValreRex.Xml.Dialects.F185 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONST_REF_SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F186 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SYSTEMCONST_REF_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
       internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3089,7 +3089,7 @@ namespace ValreRex.Xml.Dialects.F186 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMCONST_REFType.Read.cs
-namespace ValreRex.Xml.Dialects.F187 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SYSTEMCONST_REFType_Read { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuffer => (char*)s.CharBuffer;
       internal string sAttribName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3103,7 +3103,7 @@ namespace ValreRex.Xml.Dialects.F187 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VALUE_BLOCK_SIZEType.cs
-namespace ValreRex.Xml.Dialects.F188 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VALUE_BLOCK_SIZEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3123,7 +3123,7 @@ namespace ValreRex.Xml.Dialects.F188 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_PROTOTYPEType.cs
-namespace ValreRex.Xml.Dialects.F189 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_PROTOTYPEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pChars => (char*)s.CharBuffer;
       internal int currLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3141,7 +3141,7 @@ namespace ValreRex.Xml.Dialects.F189 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_NUMERATORType.cs
-namespace ValreRex.Xml.Dialects.F190 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_NUMERATORType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pArray => (char*)s.CharBuffer;
       internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3158,7 +3158,7 @@ namespace ValreRex.Xml.Dialects.F190 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_PHYS_TO_INTERNALType.cs
-namespace ValreRex.Xml.Dialects.F191 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_PHYS_TO_INTERNALType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pArray => (char*)s.CharBuffer;
       internal int iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3176,7 +3176,7 @@ namespace ValreRex.Xml.Dialects.F191 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_TYPE_REFSType.cs
-namespace ValreRex.Xml.Dialects.F192 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_TYPE_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pData => (byte*)s.CharBuffer;
       internal int m_iElemDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3194,7 +3194,7 @@ namespace ValreRex.Xml.Dialects.F192 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_TYPESType.cs
-namespace ValreRex.Xml.Dialects.F193 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_TYPESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pData => (byte*)s.CharBuffer;
       internal int m_iElemDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3212,7 +3212,7 @@ namespace ValreRex.Xml.Dialects.F193 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTR_IMPLSType.cs
-namespace ValreRex.Xml.Dialects.F194 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_ATTR_IMPLSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _iRead { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _buffp => (char*)s.CharBuffer;
       internal int _iTagStack { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3229,7 +3229,7 @@ namespace ValreRex.Xml.Dialects.F194 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_PROTOTYPESType.cs
-namespace ValreRex.Xml.Dialects.F195 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_PROTOTYPESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uScanBufferPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pScanBuffer => (byte*)s.CharBuffer;
       internal int m_nScanDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3246,7 +3246,7 @@ namespace ValreRex.Xml.Dialects.F195 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_PROTOTYPE_REFType.cs
-namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_PROTOTYPE_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uScanBufferPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pScanBuffer => (byte*)s.CharBuffer;
       internal string m_strScanAttributeName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3261,7 +3261,7 @@ namespace ValreRex.Xml.Dialects.F196 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/URLType.cs
-namespace ValreRex.Xml.Dialects.F197 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_URLType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iTextPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pszText => (char*)s.CharBuffer;
       internal string sCurTag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3276,7 +3276,7 @@ namespace ValreRex.Xml.Dialects.F197 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_PARAMSType.cs
-namespace ValreRex.Xml.Dialects.F198 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAMSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuf => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3294,7 +3294,7 @@ namespace ValreRex.Xml.Dialects.F198 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_GENERIC_AXIS_PARAMType.cs
-namespace ValreRex.Xml.Dialects.F199 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_GENERIC_AXIS_PARAMType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuf => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3312,7 +3312,7 @@ namespace ValreRex.Xml.Dialects.F199 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_GROUPType.cs
-namespace ValreRex.Xml.Dialects.F200 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_GROUPType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uPosition { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuffer => (char*)s.CharBuffer;
       internal int m_iDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3328,7 +3328,7 @@ namespace ValreRex.Xml.Dialects.F200 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASSESType.cs
-namespace ValreRex.Xml.Dialects.F201 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASSESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPosC { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pC => (char*)s.CharBuffer;
       internal string sLastAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3343,7 +3343,7 @@ namespace ValreRex.Xml.Dialects.F201 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_REFSType.cs
-namespace ValreRex.Xml.Dialects.F202 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_CONSTR_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint NameLastIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int m_stackNameIdx { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] m_stackName => s.TagStack;
@@ -3360,7 +3360,7 @@ namespace ValreRex.Xml.Dialects.F202 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SDG_CAPTIONType.cs
-namespace ValreRex.Xml.Dialects.F203 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SDG_CAPTIONType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint ai { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* psx => (char*)s.CharBuffer;
       internal int nstk { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3378,7 +3378,7 @@ namespace ValreRex.Xml.Dialects.F203 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/MEMORY_ALLOCATION_KEYWORD_POLICYType.cs
-namespace ValreRex.Xml.Dialects.F204 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_MEMORY_ALLOCATION_KEYWORD_POLICYType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pDoc => (char*)s.CharBuffer;
       internal string pAS { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3393,7 +3393,7 @@ namespace ValreRex.Xml.Dialects.F204 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/NAMELOCType.cs
-namespace ValreRex.Xml.Dialects.F205 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NAMELOCType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pDoc => (char*)s.CharBuffer;
       internal int iPath { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3411,7 +3411,7 @@ namespace ValreRex.Xml.Dialects.F205 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_METHODSType.cs
-namespace ValreRex.Xml.Dialects.F206 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_METHODSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* psz => (char*)s.CharBuffer;
       internal int m_iLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3429,7 +3429,7 @@ namespace ValreRex.Xml.Dialects.F206 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_METHOD_REFSType.cs
-namespace ValreRex.Xml.Dialects.F207 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_METHOD_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* psz => (char*)s.CharBuffer;
       internal int m_iLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3447,7 +3447,7 @@ namespace ValreRex.Xml.Dialects.F207 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/VERBATIMType.cs
-namespace ValreRex.Xml.Dialects.F208 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VERBATIMType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3467,7 +3467,7 @@ namespace ValreRex.Xml.Dialects.F208 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_INSTANCEType.cs
-namespace ValreRex.Xml.Dialects.F209 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_INSTANCEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Pos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3484,7 +3484,7 @@ namespace ValreRex.Xml.Dialects.F209 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/VType-M.xml.cs
-namespace ValreRex.Xml.Dialects.F210 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VType_M_xml { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* buf => (char*)s.CharBuffer;
       internal string Tag { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3499,7 +3499,7 @@ namespace ValreRex.Xml.Dialects.F210 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/VFType.cs
-namespace ValreRex.Xml.Dialects.F211 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_VFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* buf => (char*)s.CharBuffer;
       internal int recursion { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3518,7 +3518,7 @@ namespace ValreRex.Xml.Dialects.F211 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_TASK_ASSIGNMENTSType.cs
-namespace ValreRex.Xml.Dialects.F212 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_TASK_ASSIGNMENTSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint xmlIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* xmlData => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3536,7 +3536,7 @@ namespace ValreRex.Xml.Dialects.F212 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-TASK-REFType.cs
-namespace ValreRex.Xml.Dialects.F213 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_TASK_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint xmlIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* xmlData => (char*)s.CharBuffer;
       internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3552,7 +3552,7 @@ namespace ValreRex.Xml.Dialects.F213 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_ACCESSED_ELEMENT_SETSType.cs
-namespace ValreRex.Xml.Dialects.F214 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_ACCESSED_ELEMENT_SETSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Li { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Pb => (char*)s.CharBuffer;
       internal int LvCurStk { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3569,7 +3569,7 @@ namespace ValreRex.Xml.Dialects.F214 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_FEATUREType.cs
-namespace ValreRex.Xml.Dialects.F215 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATUREType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3587,7 +3587,7 @@ namespace ValreRex.Xml.Dialects.F215 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/NMLISTType.cs
-namespace ValreRex.Xml.Dialects.F216 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_NMLISTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3603,7 +3603,7 @@ namespace ValreRex.Xml.Dialects.F216 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/OPTIONType.cs
-namespace ValreRex.Xml.Dialects.F217 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_OPTIONType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal string __n24ab43d3dfc57203cd8291af { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3618,7 +3618,7 @@ namespace ValreRex.Xml.Dialects.F217 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_ATTR_INSTANCE_IMPLType.cs
-namespace ValreRex.Xml.Dialects.F218 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_ATTR_INSTANCE_IMPLType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_uiIndex { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_chArr => (char*)s.CharBuffer;
       internal int m_uiTagStackIndex { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3634,7 +3634,7 @@ namespace ValreRex.Xml.Dialects.F218 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_IMPORTType.cs
-namespace ValreRex.Xml.Dialects.F219 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_INTERFACE_IMPORTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint uiCurPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* pucContent => (byte*)s.CharBuffer;
       internal int uiStackPos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3652,7 +3652,7 @@ namespace ValreRex.Xml.Dialects.F219 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-CODE-SYNTAXType.cs
-namespace ValreRex.Xml.Dialects.F220 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CODE_SYNTAXType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nScan { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pBuf => (char*)s.CharBuffer;
       internal int nPath { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3670,7 +3670,7 @@ namespace ValreRex.Xml.Dialects.F220 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_SCALESType.cs
-namespace ValreRex.Xml.Dialects.F221 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_SCALESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Ofs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* At => (char*)s.CharBuffer;
       internal int Pos { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3688,7 +3688,7 @@ namespace ValreRex.Xml.Dialects.F221 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CPU_MEM_SEGType.cs
-namespace ValreRex.Xml.Dialects.F222 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CPU_MEM_SEGType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint _i { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* _s => (char*)s.CharBuffer;
       internal int _nElementStackCount { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3705,7 +3705,7 @@ namespace ValreRex.Xml.Dialects.F222 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_ACCESSED_CALPRMType.cs
-namespace ValreRex.Xml.Dialects.F223 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_ACCESSED_CALPRMType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint n { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* p => (char*)s.CharBuffer;
       internal int nGroupLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3722,7 +3722,7 @@ namespace ValreRex.Xml.Dialects.F223 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_RECORD_LAYOUT_COMPONENTType.cs
-namespace ValreRex.Xml.Dialects.F224 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_RECORD_LAYOUT_COMPONENTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_ic { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pb => (byte*)s.CharBuffer;
       internal string m_sOption { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3737,7 +3737,7 @@ namespace ValreRex.Xml.Dialects.F224 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_INSTANCESType.cs
-namespace ValreRex.Xml.Dialects.F225 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_INSTANCESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufferOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* unsafeInput => (char*)s.CharBuffer;
       internal int iSp { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3755,7 +3755,7 @@ namespace ValreRex.Xml.Dialects.F225 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CLASS_INSTANCE_REFSType.cs
-namespace ValreRex.Xml.Dialects.F226 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CLASS_INSTANCE_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iBufferOffset { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* unsafeInput => (char*)s.CharBuffer;
       internal int iSp { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3773,7 +3773,7 @@ namespace ValreRex.Xml.Dialects.F226 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SYSTEMType.cs
-namespace ValreRex.Xml.Dialects.F227 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SYSTEMType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint __nfbf985a0b409cfd823ca7453 { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* __nc02178d24f5ed778c06f45b1 => (char*)s.CharBuffer;
       internal int __n422bc3492ff34cb974613531 { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3791,7 +3791,7 @@ namespace ValreRex.Xml.Dialects.F227 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_RULESType.cs
-namespace ValreRex.Xml.Dialects.F228 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_CONSTR_RULESType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint lBufOffs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int lStackPos { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] asStack => s.TagStack;
@@ -3807,7 +3807,7 @@ namespace ValreRex.Xml.Dialects.F228 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_RULEType.cs
-namespace ValreRex.Xml.Dialects.F229 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_CONSTR_RULEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint lBufOffs { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int lStackPos { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] asStack => s.TagStack;
@@ -3823,7 +3823,7 @@ namespace ValreRex.Xml.Dialects.F229 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_IMPLSType.cs
-namespace ValreRex.Xml.Dialects.F230 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_IMPLSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iCursor { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuf => (char*)s.CharBuffer;
       internal int m_iTagLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3840,7 +3840,7 @@ namespace ValreRex.Xml.Dialects.F230 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/CSE-CODE-FACTORType.cs
-namespace ValreRex.Xml.Dialects.F231 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_CSE_CODE_FACTORType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Ptr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal string ScanTagName { get => s.LastAttributeName; set => s.LastAttributeName = value; }
       internal uint Location => s.LineNumber;
@@ -3855,7 +3855,7 @@ namespace ValreRex.Xml.Dialects.F231 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-TASK-DEADLINEType.cs
-namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_TASK_DEADLINEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Ptr { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int FaultNestLevel { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] FaultNest => s.TagStack;
@@ -3871,7 +3871,7 @@ namespace ValreRex.Xml.Dialects.F232 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_EXPORTSType.cs
-namespace ValreRex.Xml.Dialects.F233 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_INTERFACE_EXPORTSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint I { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* P => (char*)s.CharBuffer;
       internal int TagList { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3887,7 +3887,7 @@ namespace ValreRex.Xml.Dialects.F233 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_INTERFACE_EXPORT_SCOPEType.cs
-namespace ValreRex.Xml.Dialects.F234 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_INTERFACE_EXPORT_SCOPEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint I { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* P => (char*)s.CharBuffer;
       internal int TagList { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3903,7 +3903,7 @@ namespace ValreRex.Xml.Dialects.F234 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_FEATURE_DECOMPOSITIONType.cs
-namespace ValreRex.Xml.Dialects.F235 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_DECOMPOSITIONType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* px => (char*)s.CharBuffer;
       internal string sAttribute { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -3920,7 +3920,7 @@ namespace ValreRex.Xml.Dialects.F235 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/BASE_TYPEType.cs
-namespace ValreRex.Xml.Dialects.F236 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_BASE_TYPEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* m_pchBase => (byte*)s.CharBuffer;
       internal int m_iLevel { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3938,7 +3938,7 @@ namespace ValreRex.Xml.Dialects.F236 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_CONSTType.cs
-namespace ValreRex.Xml.Dialects.F237 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_CONSTType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* Buffer => (byte*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3956,7 +3956,7 @@ namespace ValreRex.Xml.Dialects.F237 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU_DEFAULT_VALUEType.cs
-namespace ValreRex.Xml.Dialects.F238 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_DEFAULT_VALUEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* Buffer => (byte*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3974,7 +3974,7 @@ namespace ValreRex.Xml.Dialects.F238 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SCALE_CONSTRType.cs
-namespace ValreRex.Xml.Dialects.F239 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SCALE_CONSTRType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -3993,7 +3993,7 @@ namespace ValreRex.Xml.Dialects.F239 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_CALPRM_AXISType.cs
-namespace ValreRex.Xml.Dialects.F240 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_CALPRM_AXISType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Text => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -4010,7 +4010,7 @@ namespace ValreRex.Xml.Dialects.F240 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/DATA_CONSTR_REFType.cs
-namespace ValreRex.Xml.Dialects.F241 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_DATA_CONSTR_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iNext { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ap => (char*)s.CharBuffer;
       internal string sTok { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -4025,7 +4025,7 @@ namespace ValreRex.Xml.Dialects.F241 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_AXIS_TYPE_REFType.cs
-namespace ValreRex.Xml.Dialects.F242 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_AXIS_TYPE_REFType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iNext { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* ap => (char*)s.CharBuffer;
       internal string sTok { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -4040,7 +4040,7 @@ namespace ValreRex.Xml.Dialects.F242 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SHORT_NAMEType.cs
-namespace ValreRex.Xml.Dialects.F243 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SHORT_NAMEType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Ptr => (char*)s.CharBuffer;
       internal string Description { get => s.LastAttributeName; set => s.LastAttributeName = value; }
@@ -4054,7 +4054,7 @@ namespace ValreRex.Xml.Dialects.F243 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_SERVICE_REF_SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F244 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_SERVICE_REF_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Index { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal byte* TextPtr => (byte*)s.CharBuffer;
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
@@ -4071,7 +4071,7 @@ namespace ValreRex.Xml.Dialects.F244 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-FEATURE-VARIANTType.cs-API.cs
-namespace ValreRex.Xml.Dialects.F245 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_VARIANTType_cs_API { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint iReadPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* buf => (char*)s.CharBuffer;
       internal int iTagDepth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -4086,7 +4086,7 @@ namespace ValreRex.Xml.Dialects.F245 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW-FEATURE-REFSType.cs
-namespace ValreRex.Xml.Dialects.F246 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_FEATURE_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint Position { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* Buffer => (char*)s.CharBuffer;
       internal int Depth { get => s.TagDepth; set => s.TagDepth = value; }
@@ -4104,7 +4104,7 @@ namespace ValreRex.Xml.Dialects.F246 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/COMPU-METHOD-REF-SYSCONDType.cs
-namespace ValreRex.Xml.Dialects.F247 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_COMPU_METHOD_REF_SYSCONDType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint CharPos { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal int Level { get => s.TagDepth; set => s.TagDepth = value; }
       internal string[] Tags => s.TagStack;
@@ -4119,7 +4119,7 @@ namespace ValreRex.Xml.Dialects.F247 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/UNIT_REFSType.cs
-namespace ValreRex.Xml.Dialects.F248 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_UNIT_REFSType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint nIdx { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* pCur => (char*)s.CharBuffer;
       internal int ptd { get => s.TagDepth; set => s.TagDepth = value; }
@@ -4137,7 +4137,7 @@ namespace ValreRex.Xml.Dialects.F248 { internal static unsafe class D { extensio
 } } }
 
 // 003_MDXLL/src/ValreRex.MDXLL/SW_VARIABLE_IMPLType.cs
-namespace ValreRex.Xml.Dialects.F249 { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
+namespace ValreRex.Xml.Dialects.File_SW_VARIABLE_IMPLType { internal static unsafe class D { extension(global::Native.XmlStreamScanner s) {
       internal uint m_iCurrentTag { get => s.ReadPosition; set => s.ReadPosition = value; }
       internal char* m_pBuf => (char*)s.CharBuffer;
       internal int m_iParentTag { get => s.TagDepth; set => s.TagDepth = value; }
