@@ -4,13 +4,12 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Media;
 using App.Layout;
-using ValreRex.VDMCore.GraphVizLayoutGeneration;
 using ValreRex.VDMCore.Interfaces;
 using ValreRex.VDMCore.OverviewViewModel;
 using ValreRex.VDMCore.OverviewViewModel.Containers;
 using ValreRex.VDMCore.OverviewViewModel.Mappings;
 
-namespace j
+namespace ValreRex.VDMCore.GraphVizLayoutGeneration
 {
     /// <summary>
     /// Places the mappings with one container only (an output to nothing, an input from nothing), which GraphViz does not

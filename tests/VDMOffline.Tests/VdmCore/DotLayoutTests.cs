@@ -4,7 +4,6 @@ using System.Linq;
 using App.Graphing;
 using DotWriting;
 using f;
-using j;
 using ValreRex.VDMCore.GraphVizLayoutGeneration;
 using Xunit;
 

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows;
 using App.Graphing;
 using App.Layout;
-using j;
 using ValreRex.VDMCore.Common;
 using ValreRex.VDMCore.Interfaces;
 using ValreRex.VDMCore.OverviewViewModel;

@@ -1,9 +1,8 @@
 using DotWriting;
 using f;
 using GraphVizRunners;
-using ValreRex.VDMCore.GraphVizLayoutGeneration;
 
-namespace j
+namespace ValreRex.VDMCore.GraphVizLayoutGeneration
 {
     /// <summary>
     /// Runs GraphViz on a <see cref="DotGraph"/> for a layout direction. The input pass ranks the graph with "dot":

@@ -1,7 +1,6 @@
 using System.Windows;
 using f;
 using GraphModel;
-using j;
 using ValreRex.VDMCore.OverviewViewModel.Containers;
 using ValreRex.VDMCore.OverviewViewModel.Mappings;
 
