@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Linq;
 using App.Graphing;
 using DotWriting;
-using f;
+using DotModel;
 using ValreRex.VDMCore.GraphVizLayoutGeneration;
 using Xunit;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using ValreRex.VDMCore.Interfaces;
 using ValreRex.VDMCore.OverviewViewModel.Mappings;
-using f;
+using DotModel;
 
 namespace App.Graphing
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using f;
+using DotModel;
 using ValreRex.Toolbox.DevTools.Extensions;
 using ValreRex.VDMCore.GraphVizLayoutGeneration;
 using ValreRex.VDMCore.Interfaces;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Media;
 using App.Layout;
-using f;
+using DotModel;
 using ValreRex.VDMCore.Interfaces;
 using ValreRex.VDMCore.OverviewViewModel.Containers;
 using OverviewViewModel = ValreRex.VDMCore.OverviewViewModel;

@@ -1,5 +1,5 @@
 using DotWriting;
-using f;
+using DotModel;
 using GraphVizRunners;
 
 namespace ValreRex.VDMCore.GraphVizLayoutGeneration

@@ -4,7 +4,7 @@ using System.Windows;
 using App.Graphing;
 using GraphModel;
 
-namespace f
+namespace DotModel
 {
     /// <summary>
     /// A directed edge of a <see cref="DotGraph"/>. Its identifier (that of the mapping it stands for) is kept in the

@@ -1,5 +1,5 @@
 using System.Windows;
-using f;
+using DotModel;
 using GraphModel;
 using ValreRex.VDMCore.OverviewViewModel.Containers;
 using ValreRex.VDMCore.OverviewViewModel.Mappings;

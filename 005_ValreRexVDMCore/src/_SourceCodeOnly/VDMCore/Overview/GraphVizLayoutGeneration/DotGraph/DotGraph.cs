@@ -4,7 +4,7 @@ using App.Graphing;
 using DotWriting;
 using GraphModel;
 
-namespace f
+namespace DotModel
 {
     /// <summary>
     /// A directed GraphViz graph: attributes, subgraphs, vertices and edges. Values are kept as the DOT text holds them;

@@ -3,7 +3,7 @@ using System.Windows;
 using App.Graphing;
 using GraphModel;
 
-namespace f
+namespace DotModel
 {
     /// <summary>
     /// A vertex (node) of a <see cref="DotGraph"/>. Its identifier is kept in the "comment" attribute.

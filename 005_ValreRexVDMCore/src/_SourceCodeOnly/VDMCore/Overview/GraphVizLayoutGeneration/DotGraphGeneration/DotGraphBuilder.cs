@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using f;
+using DotModel;
 
 namespace DotWriting
 {

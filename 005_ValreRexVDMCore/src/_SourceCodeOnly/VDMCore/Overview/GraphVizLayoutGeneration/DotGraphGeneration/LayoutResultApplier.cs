@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media;
-using f;
+using DotModel;
 using ValreRex.VDMCore.GraphVizLayoutGeneration;
 using ValreRex.VDMCore.OverviewViewModel;
 using ValreRex.VDMCore.OverviewViewModel.Containers;
