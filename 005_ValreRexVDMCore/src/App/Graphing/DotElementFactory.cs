@@ -131,13 +131,13 @@ namespace App.Graphing
 
         public void SetHeight(DotVertex dotVertex, double height)
         {
-            var heightString = DotFormatter.ToGermanString(height);
+            var heightString = DotFormatter.FormatNumber(height);
             SetAttribute(dotVertex, "height", heightString);
         }
 
         public void SetWidth(DotVertex dotVertex, double width)
         {
-            var widthString = DotFormatter.ToGermanString(width);
+            var widthString = DotFormatter.FormatNumber(width);
             SetAttribute(dotVertex, "width", widthString);
         }
 
@@ -151,8 +151,8 @@ namespace App.Graphing
 
         public void SetPosition(DotVertex dotVertex, Point position)
         {
-            var xString = DotFormatter.ToGermanString(position.X);
-            var yString = DotFormatter.ToGermanString(position.Y);
+            var xString = DotFormatter.FormatNumber(position.X);
+            var yString = DotFormatter.FormatNumber(position.Y);
             dotVertex.Attributes["pos"] = $"{xString},{yString}";
         }
     }

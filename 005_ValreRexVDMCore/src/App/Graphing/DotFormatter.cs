@@ -12,8 +12,6 @@ namespace App.Graphing
     {
         public static string FormatNumber(double value) => value.ToString(CultureInfo.InvariantCulture);
 
-        public static string ToGermanString(double value) => FormatNumber(value);
-
         /// <summary>
         /// The numbers of a value such as "12.5,30" or "0,0,109,144" ("!" marks a pinned position and is ignored).
         /// </summary>
