@@ -309,7 +309,7 @@ namespace ValreRex.VDM.Autosar
         public static eAutosarPortType GetPortType(this IDataElement port)
         {
             int? portType = port?.Type;
-            return ConvertAttributeValue((object)portType, eAutosarPortType.Undefined);
+            return ConvertAttributeValue(portType, eAutosarPortType.Undefined);
         }
 
         #endregion

@@ -231,7 +231,7 @@ namespace App.Graphing
 
             return dotGraph.vertices.Any(vertex =>
             {
-                if ((object)vertex != (object)specialVertex
+                if (vertex != specialVertex
                     && vertex.position.HasValue)
                 {
                     return Math.Abs(vertex.position.Value.Y - specialY) < delta;
@@ -284,7 +284,7 @@ namespace App.Graphing
 
             return dotGraph.vertices.Any(vertex =>
             {
-                if ((object)vertex != (object)specialVertex
+                if (vertex != specialVertex
                     && vertex.position.HasValue)
                 {
                     return Math.Abs(vertex.position.Value.X - specialX) < delta;

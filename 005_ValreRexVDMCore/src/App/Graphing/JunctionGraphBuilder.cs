@@ -166,8 +166,7 @@ namespace App.Graphing
             {
                 var sourceVertex = GetSourceVertexFromVisibleMappingCollection(dotGraph, mappingJunction.Container, rootGroup); //every source junction only contains a single container as source
                 var junctionPointVertex = CreateJunctionPointVertex(mappingJunction, subGraph);
-                var halfStringX = mappingJunction.SourceJunctionId;
-                AddHalfEdgeToDotGraph(halfStringX, sourceVertex, junctionPointVertex, dotGraph);
+                AddHalfEdgeToDotGraph(mappingJunction.SourceJunctionId, sourceVertex, junctionPointVertex, dotGraph);
 
                 CreateOutgoingMappingEdgesFromJunctionPointToTarget(mappingJunction, junctionPointVertex, dotGraph, rootGroup);
             }
@@ -176,8 +175,7 @@ namespace App.Graphing
             {
                 var targetVertex = GetTargetVertexFromVisibleMappingCollection(dotGraph, mappingJunction.Container, rootGroup); //every target junction only contains a single container as target
                 var junctionPointVertex = CreateJunctionPointVertex(mappingJunction, subGraph);
-                var halfStringX = mappingJunction.TargetJunctionId;
-                AddEdgeToDotGraph(halfStringX, junctionPointVertex, targetVertex, dotGraph);
+                AddEdgeToDotGraph(mappingJunction.TargetJunctionId, junctionPointVertex, targetVertex, dotGraph);
 
                 CreateIncomingMappingEdgesFromSourceToJunctionPoint(mappingJunction, junctionPointVertex, dotGraph, rootGroup);
             }
