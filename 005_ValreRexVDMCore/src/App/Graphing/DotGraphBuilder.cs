@@ -192,14 +192,14 @@ namespace App.Graphing
             var graphHeight = dotGraph.height.Value;
             var graphWidth = dotGraph.width.Value;
 
-            var marginInch = graphWidth / 72;
+            var marginInch = graphWidth / DotAttributeNames.PointsPerInch;
             var sourceSpecialVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == "_SOURCE_VERTEX");
             if (sourceSpecialVertex != null)
             {
                 var pos = new System.Windows.Point(graphWidth / 2, 0);
                 if (this.HasVertexNearbyY(dotGraph, sourceSpecialVertex))
                 {
-                    var widthInch = sourceSpecialVertex.widthGivenInch.Value * 72;
+                    var widthInch = sourceSpecialVertex.widthGivenInch.Value * DotAttributeNames.PointsPerInch;
                     pos.Y = -30 - widthInch;
                 }
 
@@ -214,7 +214,7 @@ namespace App.Graphing
                 var pos = new System.Windows.Point(graphWidth / 2, graphHeight);
                 if (this.HasVertexNearbyY(dotGraph, targetSpecialVertex))
                 {
-                    var widthInch = targetSpecialVertex.widthGivenInch.Value * 72;
+                    var widthInch = targetSpecialVertex.widthGivenInch.Value * DotAttributeNames.PointsPerInch;
                     pos.Y = graphHeight + 30 + widthInch;
                 }
 
@@ -245,14 +245,14 @@ namespace App.Graphing
             var graphHeight = dotGraph.height.Value;
             var graphWidth = dotGraph.width.Value;
 
-            var marginInch = graphHeight / 72;
+            var marginInch = graphHeight / DotAttributeNames.PointsPerInch;
             var sourceSpecialVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == "_SOURCE_VERTEX");
             if (sourceSpecialVertex != null)
             {
                 var pos = new System.Windows.Point(0, graphHeight / 2);
                 if (this.HasVertexNearbyX(dotGraph, sourceSpecialVertex))
                 {
-                    var widthInch = sourceSpecialVertex.heightGivenInch.Value * 72;
+                    var widthInch = sourceSpecialVertex.heightGivenInch.Value * DotAttributeNames.PointsPerInch;
                     pos.X = -30 - widthInch;
                 }
 
@@ -267,7 +267,7 @@ namespace App.Graphing
                 var pos = new System.Windows.Point(graphWidth, graphHeight / 2);
                 if (this.HasVertexNearbyX(dotGraph, targetSpecialVertex))
                 {
-                    var widthInch = targetSpecialVertex.heightGivenInch.Value * 72;
+                    var widthInch = targetSpecialVertex.heightGivenInch.Value * DotAttributeNames.PointsPerInch;
                     pos.X = graphWidth + 30 + widthInch;
                 }
 

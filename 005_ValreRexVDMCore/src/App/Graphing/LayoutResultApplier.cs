@@ -51,8 +51,8 @@ namespace App.Graphing
             {
                 var containerIdentifier = container.Container.Identifier;
                 var vertex = GetDotVertex(dotVertices, containerIdentifier);
-                var width = vertex.Width.Value * 72;
-                var height = vertex.Height.Value * 72;
+                var width = vertex.Width.Value * DotAttributeNames.PointsPerInch;
+                var height = vertex.Height.Value * DotAttributeNames.PointsPerInch;
                 container.Position =
                     new Point(vertex.Position.Value.X - width / 2,
                         vertex.Position.Value.Y - height / 2);
