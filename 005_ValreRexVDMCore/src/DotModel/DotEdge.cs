@@ -33,10 +33,6 @@ namespace DotModel
 
         public string Identifier => Attributes.TryGetValue("comment", out var comment) ? comment : null;
 
-        public string Name => Identifier;
-
-        public string MappingIdentifier => Identifier;
-
         public string Label
         {
             get => Attributes.TryGetValue("label", out var label) ? label : null;
@@ -60,8 +56,6 @@ namespace DotModel
                 return end != null ? DotFormatter.ParsePoint(end.Substring(2)) : null;
             }
         }
-
-        public Point? EndPoint => TargetArrowHead;
 
         public Point? LabelCenter => DotFormatter.ParsePoint(Attributes, "lp");
 

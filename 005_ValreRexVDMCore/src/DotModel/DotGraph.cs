@@ -25,25 +25,17 @@ namespace DotModel
         /// </summary>
         public IEnumerable<DotVertex> Vertices => _vertices.Concat(_subgraphs.SelectMany(x => x.Vertices));
 
-        public IEnumerable<DotVertex> vertices => Vertices;
-
         public IEnumerable<DotEdge> Edges => _edges;
-
-        public IEnumerable<DotEdge> edges => Edges;
 
         /// <summary>
         /// Width of the layout in points (from the bounding box "bb"), null before the layout.
         /// </summary>
         public double? Width => BoundingBox?[2] - BoundingBox?[0];
 
-        public double? width => Width;
-
         /// <summary>
         /// Height of the layout in points (from the bounding box "bb"), null before the layout.
         /// </summary>
         public double? Height => BoundingBox?[3] - BoundingBox?[1];
-
-        public double? height => Height;
 
         private double[] BoundingBox
             => Attributes.TryGetValue("bb", out var bb) ? DotFormatter.ParseNumbers(bb) : null;
@@ -89,7 +81,5 @@ namespace DotModel
         public IEnumerable<DotVertex> Vertices => _vertices;
 
         public void AddNode(DotVertex vertex) => _vertices.Add(vertex);
-
-        public void AddVertex(DotVertex vertex) => AddNode(vertex);
     }
 }

@@ -23,8 +23,6 @@ namespace DotModel
 
         public string Name { get; }
 
-        public string name => Name;
-
         public IDictionary<string, string> Attributes { get; }
 
         public string Identifier => Attributes.TryGetValue("comment", out var comment) ? comment : null;
@@ -34,22 +32,14 @@ namespace DotModel
         /// </summary>
         public Point? Position => DotFormatter.ParsePoint(Attributes, "pos");
 
-        public Point? position => Position;
-
-        public Point? BaryCentre => Position;
-
         /// <summary>
         /// The width in inches.
         /// </summary>
         public double? Width => DotFormatter.ParseNumber(Attributes, "width");
 
-        public double? widthGivenInch => Width;
-
         /// <summary>
         /// The height in inches.
         /// </summary>
         public double? Height => DotFormatter.ParseNumber(Attributes, "height");
-
-        public double? heightGivenInch => Height;
     }
 }

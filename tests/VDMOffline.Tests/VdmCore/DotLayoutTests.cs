@@ -27,13 +27,13 @@ namespace VDMOffline.Tests.VdmCore
                 var vertex = factory.CreateVertex(name, "id" + i);
                 factory.SetLabel(vertex, name);
                 factory.SetBoxShape(vertex);
-                containers.AddVertex(vertex);
+                containers.AddNode(vertex);
                 return vertex;
             }).ToArray();
             var sources = factory.CreateSubgraph();
             factory.MakeSourceRank(sources);
             var source = factory.CreateVertex("_SOURCE_VERTEX", "_SOURCE_VERTEX");
-            sources.AddVertex(source);
+            sources.AddNode(source);
             graph.AddSubgraph(sources);
             graph.AddEdge(factory.CreateEdge("m0", source, vertices[0]));
             graph.AddEdge(factory.CreateEdge("m1", vertices[0], vertices[1]));

@@ -80,7 +80,7 @@ namespace App.Graphing
                 {
                     this.DotGraphFactory.SetPosition(vertex, containerViewModel.Position.Value);
                 }
-                subGraph.AddVertex(vertex);
+                subGraph.AddNode(vertex);
             }
         }
 
@@ -91,7 +91,7 @@ namespace App.Graphing
                 DotVertex sourceVertex;
                 if (mappingViewModel.SourceContainerViewModel != null)
                 {
-                    sourceVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == mappingViewModel.SourceContainerViewModel.Name);
+                    sourceVertex = dotGraph.Vertices.FirstOrDefault(vertex => vertex.Name == mappingViewModel.SourceContainerViewModel.Name);
                 }
                 else
                 {
@@ -100,7 +100,7 @@ namespace App.Graphing
                 DotVertex targetVertex;
                 if (mappingViewModel.TargetContainerViewModel != null)
                 {
-                    targetVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == mappingViewModel.TargetContainerViewModel.Name);
+                    targetVertex = dotGraph.Vertices.FirstOrDefault(vertex => vertex.Name == mappingViewModel.TargetContainerViewModel.Name);
                 }
                 else
                 {
@@ -128,14 +128,14 @@ namespace App.Graphing
                 var targetVertex = this.CreateSpecialVertex("_TARGET_VERTEX");
                 var targetVertexSubGraph = this.DotGraphFactory.CreateSubgraph();
                 this.DotGraphFactory.MakeSinkRank(targetVertexSubGraph);
-                targetVertexSubGraph.AddVertex(targetVertex);
+                targetVertexSubGraph.AddNode(targetVertex);
                 dotGraph.AddSubgraph(targetVertexSubGraph);
 
                 foreach (var mappingViewModel in sourceMappings)
                 {
                     if (mappingViewModel.SourceContainerViewModel != null)
                     {
-                        var sourceVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == mappingViewModel.SourceContainerViewModel.Name);
+                        var sourceVertex = dotGraph.Vertices.FirstOrDefault(vertex => vertex.Name == mappingViewModel.SourceContainerViewModel.Name);
                         var edge = this.DotGraphFactory.CreateEdge(mappingViewModel, sourceVertex, targetVertex);
                         dotGraph.AddEdge(edge);
                     }
@@ -149,14 +149,14 @@ namespace App.Graphing
                 var sourceVertex = this.CreateSpecialVertex("_SOURCE_VERTEX");
                 var sourceVertexSubGraph = this.DotGraphFactory.CreateSubgraph();
                 this.DotGraphFactory.MakeSourceRank(sourceVertexSubGraph);
-                sourceVertexSubGraph.AddVertex(sourceVertex);
+                sourceVertexSubGraph.AddNode(sourceVertex);
                 dotGraph.AddSubgraph(sourceVertexSubGraph);
 
                 foreach (var mappingViewModel in targetMappings)
                 {
                     if (mappingViewModel.TargetContainerViewModel != null)
                     {
-                        var targetVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == mappingViewModel.TargetContainerViewModel.Name);
+                        var targetVertex = dotGraph.Vertices.FirstOrDefault(vertex => vertex.Name == mappingViewModel.TargetContainerViewModel.Name);
                         var edge = this.DotGraphFactory.CreateEdge(mappingViewModel, sourceVertex, targetVertex);
                         dotGraph.AddEdge(edge);
                     }
@@ -189,17 +189,17 @@ namespace App.Graphing
 
         private void ApplyVerticalLayout(DotGraph dotGraph)
         {
-            var graphHeight = dotGraph.height.Value;
-            var graphWidth = dotGraph.width.Value;
+            var graphHeight = dotGraph.Height.Value;
+            var graphWidth = dotGraph.Width.Value;
 
             var marginInch = graphWidth / DotAttributeNames.PointsPerInch;
-            var sourceSpecialVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == "_SOURCE_VERTEX");
+            var sourceSpecialVertex = dotGraph.Vertices.FirstOrDefault(vertex => vertex.Name == "_SOURCE_VERTEX");
             if (sourceSpecialVertex != null)
             {
                 var pos = new System.Windows.Point(graphWidth / 2, 0);
                 if (this.HasVertexNearbyY(dotGraph, sourceSpecialVertex))
                 {
-                    var widthInch = sourceSpecialVertex.widthGivenInch.Value * DotAttributeNames.PointsPerInch;
+                    var widthInch = sourceSpecialVertex.Width.Value * DotAttributeNames.PointsPerInch;
                     pos.Y = -30 - widthInch;
                 }
 
@@ -208,13 +208,13 @@ namespace App.Graphing
                 this.DotGraphFactory.SetHeight(sourceSpecialVertex, 0);
             }
 
-            var targetSpecialVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == "_TARGET_VERTEX");
+            var targetSpecialVertex = dotGraph.Vertices.FirstOrDefault(vertex => vertex.Name == "_TARGET_VERTEX");
             if (targetSpecialVertex != null)
             {
                 var pos = new System.Windows.Point(graphWidth / 2, graphHeight);
                 if (this.HasVertexNearbyY(dotGraph, targetSpecialVertex))
                 {
-                    var widthInch = targetSpecialVertex.widthGivenInch.Value * DotAttributeNames.PointsPerInch;
+                    var widthInch = targetSpecialVertex.Width.Value * DotAttributeNames.PointsPerInch;
                     pos.Y = graphHeight + 30 + widthInch;
                 }
 
@@ -226,15 +226,15 @@ namespace App.Graphing
 
         private bool HasVertexNearbyY(DotGraph dotGraph, DotVertex specialVertex)
         {
-            var specialY = specialVertex.position.Value.Y;
+            var specialY = specialVertex.Position.Value.Y;
             var delta = 1.0;
 
-            return dotGraph.vertices.Any(vertex =>
+            return dotGraph.Vertices.Any(vertex =>
             {
                 if (vertex != specialVertex
-                    && vertex.position.HasValue)
+                    && vertex.Position.HasValue)
                 {
-                    return Math.Abs(vertex.position.Value.Y - specialY) < delta;
+                    return Math.Abs(vertex.Position.Value.Y - specialY) < delta;
                 }
                 return false;
             });
@@ -242,17 +242,17 @@ namespace App.Graphing
 
         private void ApplyHorizontalLayout(DotGraph dotGraph)
         {
-            var graphHeight = dotGraph.height.Value;
-            var graphWidth = dotGraph.width.Value;
+            var graphHeight = dotGraph.Height.Value;
+            var graphWidth = dotGraph.Width.Value;
 
             var marginInch = graphHeight / DotAttributeNames.PointsPerInch;
-            var sourceSpecialVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == "_SOURCE_VERTEX");
+            var sourceSpecialVertex = dotGraph.Vertices.FirstOrDefault(vertex => vertex.Name == "_SOURCE_VERTEX");
             if (sourceSpecialVertex != null)
             {
                 var pos = new System.Windows.Point(0, graphHeight / 2);
                 if (this.HasVertexNearbyX(dotGraph, sourceSpecialVertex))
                 {
-                    var widthInch = sourceSpecialVertex.heightGivenInch.Value * DotAttributeNames.PointsPerInch;
+                    var widthInch = sourceSpecialVertex.Height.Value * DotAttributeNames.PointsPerInch;
                     pos.X = -30 - widthInch;
                 }
 
@@ -261,13 +261,13 @@ namespace App.Graphing
                 this.DotGraphFactory.SetHeight(sourceSpecialVertex, marginInch);
             }
 
-            var targetSpecialVertex = dotGraph.vertices.FirstOrDefault(vertex => vertex.name == "_TARGET_VERTEX");
+            var targetSpecialVertex = dotGraph.Vertices.FirstOrDefault(vertex => vertex.Name == "_TARGET_VERTEX");
             if (targetSpecialVertex != null)
             {
                 var pos = new System.Windows.Point(graphWidth, graphHeight / 2);
                 if (this.HasVertexNearbyX(dotGraph, targetSpecialVertex))
                 {
-                    var widthInch = targetSpecialVertex.heightGivenInch.Value * DotAttributeNames.PointsPerInch;
+                    var widthInch = targetSpecialVertex.Height.Value * DotAttributeNames.PointsPerInch;
                     pos.X = graphWidth + 30 + widthInch;
                 }
 
@@ -279,15 +279,15 @@ namespace App.Graphing
 
         private bool HasVertexNearbyX(DotGraph dotGraph, DotVertex specialVertex)
         {
-            var specialX = specialVertex.position.Value.X;
+            var specialX = specialVertex.Position.Value.X;
             var delta = 1.0;
 
-            return dotGraph.vertices.Any(vertex =>
+            return dotGraph.Vertices.Any(vertex =>
             {
                 if (vertex != specialVertex
-                    && vertex.position.HasValue)
+                    && vertex.Position.HasValue)
                 {
-                    return Math.Abs(vertex.position.Value.X - specialX) < delta;
+                    return Math.Abs(vertex.Position.Value.X - specialX) < delta;
                 }
                 return false;
             });
@@ -299,10 +299,10 @@ namespace App.Graphing
         {
             var identifierLabelDictionary = modelViewModel.MappingViewModels
                 .ToDictionary(x => x.Mapping.Identifier, x => x.Label);
-            foreach (var edge in dotGraph.edges)
+            foreach (var edge in dotGraph.Edges)
             {
                 if (identifierLabelDictionary.TryGetValue(
-                    edge.MappingIdentifier,
+                    edge.Identifier,
                     out var label)
                     && label != null)
                 {

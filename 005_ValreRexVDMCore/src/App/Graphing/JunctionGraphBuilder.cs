@@ -222,7 +222,7 @@ namespace App.Graphing
             modelFactory.SetWidth(junctionPointVertex, junctionPointWidthInInches);
             modelFactory.SetHeight(junctionPointVertex, junctionPointHeightInInches);
 
-            subGraph.AddVertex(junctionPointVertex);
+            subGraph.AddNode(junctionPointVertex);
 
             return junctionPointVertex;
         }
@@ -319,7 +319,7 @@ namespace App.Graphing
             var dotEdge = LocateDotGraphEdgeFromMapping(dotEdges, sourceHalfId);
 
             var source = GetDotEdgePoints(dotEdge);
-            var target = dotEdge.Target.BaryCentre.Value;
+            var target = dotEdge.Target.Position.Value;
 
             source.Add(target);
 
@@ -335,7 +335,7 @@ namespace App.Graphing
 
         private DotEdge LocateDotGraphEdgeFromMapping(IEnumerable<DotEdge> edges, string identifier)
         {
-            var dotEdge = edges.SingleOrDefault(edge => edge.Name == identifier);
+            var dotEdge = edges.SingleOrDefault(edge => edge.Identifier == identifier);
             if (dotEdge == null)
             {
                 throw new InvalidOperationException(string.Format("Mapping \"{0}\" was not found after layout generation.", identifier));
@@ -348,9 +348,9 @@ namespace App.Graphing
             var dotLayoutPoints = new List<Point>(dotEdge.Points);
 
             //Sometimes the end node for an edge is not included in the points, so we have to get it manually
-            if (dotEdge.EndPoint.HasValue)
+            if (dotEdge.TargetArrowHead.HasValue)
             {
-                dotLayoutPoints.Add(dotEdge.EndPoint.Value);
+                dotLayoutPoints.Add(dotEdge.TargetArrowHead.Value);
             }
 
             return dotLayoutPoints;
