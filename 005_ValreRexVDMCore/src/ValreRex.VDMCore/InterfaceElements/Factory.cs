@@ -100,12 +100,12 @@ namespace ValreRex.VDMCore.InterfaceElements
 
         public IContainerGroup GetOrCreateContainerGroup(string name, int type, string identifier)
         {
-            return (IContainerGroup)this.GetOrCreateInstance<ContainerGroup2>((containerGroupName, containerGroupType, containerGroupIdentifier) => { return new ContainerGroup2(containerGroupName, containerGroupType, containerGroupIdentifier); }, name, type, identifier);
+            return (IContainerGroup)this.GetOrCreateInstance<ContainerGroup>((containerGroupName, containerGroupType, containerGroupIdentifier) => { return new ContainerGroup(containerGroupName, containerGroupType, containerGroupIdentifier); }, name, type, identifier);
         }
 
         public IContainerGroup GetContainerGroup(string identifier)
         {
-            return this.Pool.TryToGetElement<ContainerGroup2>(identifier);
+            return this.Pool.TryToGetElement<ContainerGroup>(identifier);
         }
 
         private IContainerGroup CloneContainerGroup(IContainerGroup sourceContainerGroup)
@@ -141,12 +141,12 @@ namespace ValreRex.VDMCore.InterfaceElements
 
         public IDataElement GetOrCreateDataElement(string name, int type, string identifier)
         {
-            return (IDataElement)this.GetOrCreateInstance<DataElement2>((dataElementName, dataElementType, dataElementIdentifier) => { return new DataElement2(dataElementName, dataElementType, dataElementIdentifier); }, name, type, identifier);
+            return (IDataElement)this.GetOrCreateInstance<DataElement>((dataElementName, dataElementType, dataElementIdentifier) => { return new DataElement(dataElementName, dataElementType, dataElementIdentifier); }, name, type, identifier);
         }
 
         public IDataElement GetDataElement(string identifier)
         {
-            return this.Pool.TryToGetElement<DataElement2>(identifier);
+            return this.Pool.TryToGetElement<DataElement>(identifier);
         }
 
         private IDataElement CloneDataElement(IDataElement sourceDataElement)
@@ -436,7 +436,7 @@ namespace ValreRex.VDMCore.InterfaceElements
         /// <summary>
         /// Implementation of the IContainerGroup interface
         /// </summary>
-        private class ContainerGroup2 : Container, IContainerGroup
+        private class ContainerGroup : Container, IContainerGroup
         {
             private List<IContainer> containers;
 
@@ -450,12 +450,12 @@ namespace ValreRex.VDMCore.InterfaceElements
             }
 
             /// <summary>
-            /// Initializes a new instance of the <see cref="ContainerGroup2"/> class.
+            /// Initializes a new instance of the <see cref="ContainerGroup"/> class.
             /// </summary>
             /// <param name="name">The name of the container group</param>
             /// <param name="type">The type of the container group</param>
             /// <param name="identifier">The identifier of the container group</param>
-            public ContainerGroup2(string name, int type, string identifier) : base(name, type, identifier)
+            public ContainerGroup(string name, int type, string identifier) : base(name, type, identifier)
             {
                 this.Containers = new List<IContainer>();
             }
@@ -489,7 +489,7 @@ namespace ValreRex.VDMCore.InterfaceElements
                 {
                     if (n.IsGroup)
                     {
-                        containersOfHierarchy.AddRange(((ContainerGroup2)n).GetAllContainers());
+                        containersOfHierarchy.AddRange(((ContainerGroup)n).GetAllContainers());
                     }
                     else
                     {
@@ -532,15 +532,15 @@ namespace ValreRex.VDMCore.InterfaceElements
         /// <summary>
         /// Implementation of the IDataElement interface
         /// </summary>
-        private class DataElement2 : InterfaceElementBase, IDataElement
+        private class DataElement : InterfaceElementBase, IDataElement
         {
             /// <summary>
-            /// Initializes a new instance of the <see cref="DataElement2" /> class.
+            /// Initializes a new instance of the <see cref="DataElement" /> class.
             /// </summary>
             /// <param name="name">The name of the data element</param>
             /// <param name="type">The type of the data element</param>
             /// <param name="identifier">The identifier of the data element</param>
-            public DataElement2(string name, int type, string identifier) : base(name, type, identifier)
+            public DataElement(string name, int type, string identifier) : base(name, type, identifier)
             {
             }
         }
