@@ -276,19 +276,19 @@ namespace ValreRex.VDM.Autosar.Layout
             bool placeInUpperPart)
         {
 
-            // Changing syno for -1 means turning in all left/right/up/down (position and rendering) parameters.
-            var syno = placeInUpperPart ? -1 : 1;
+            // Changing sign for -1 means turning in all left/right/up/down (position and rendering) parameters.
+            var sign = placeInUpperPart ? -1 : 1;
             var horizontalOffset = this.HorizontalLineOffset;
             var verticalOffset = this.VerticalLineOffset;
             var verticalPortOffset = placeInUpperPart ? this.UpTextHalfWay : this.DownTextHalfWay;
 
             foreach (var mapping in mappings)
             {
-                var start = rightStartCorner.Plus(0, -syno * verticalPortOffset);
+                var start = rightStartCorner.Plus(0, -sign * verticalPortOffset);
                 var step1 = start.Plus(horizontalOffset, 0);
-                var step2 = step1.Plus(0, syno * (verticalOffset + verticalPortOffset));
+                var step2 = step1.Plus(0, sign * (verticalOffset + verticalPortOffset));
                 var step3 = step2.Plus(-(componentWidth + 2 * horizontalOffset), 0);
-                var step4 = step3.Plus(0, -syno * (verticalOffset + verticalPortOffset));
+                var step4 = step3.Plus(0, -sign * (verticalOffset + verticalPortOffset));
                 var step5 = step4.Plus(horizontalOffset, 0);
 
                 mapping.Points = new PointCollection

@@ -484,19 +484,19 @@ namespace App.Layout
 
             }
 
-            var padding1 = minY - this.MaximumPadding;
-            var padding2 = minX - this.MaximumPadding;
-            var padding3 = modelViewModel.Size.Height - maxY - this.MaximumPadding;
-            var padding4 = modelViewModel.Size.Width - maxX - this.MaximumPadding;
+            var topPadding = minY - this.MaximumPadding;
+            var leftPadding = minX - this.MaximumPadding;
+            var bottomPadding = modelViewModel.Size.Height - maxY - this.MaximumPadding;
+            var rightPadding = modelViewModel.Size.Width - maxX - this.MaximumPadding;
 
-            if (padding1 > 0)
+            if (topPadding > 0)
             {
-                this.LayoutMover.MoveEverythingUp(modelViewModel, padding1);
+                this.LayoutMover.MoveEverythingUp(modelViewModel, topPadding);
             }
 
-            if (padding2 > 0)
+            if (leftPadding > 0)
             {
-                this.LayoutMover.MoveEverythingToLeft(modelViewModel, padding2);
+                this.LayoutMover.MoveEverythingToLeft(modelViewModel, leftPadding);
             }
             else if (minX < 0 && this.LayoutDirection == eLayoutDirection.BottomTop)
             {
@@ -504,18 +504,18 @@ namespace App.Layout
                 this.LayoutMover.MoveEverythingToRight(modelViewModel, delta);
             }
 
-            if (padding3 > 0)
+            if (bottomPadding > 0)
             {
-                var height = modelViewModel.Size.Height - padding3;
+                var height = modelViewModel.Size.Height - bottomPadding;
                 if (height > 0)
                 {
                     modelViewModel.Size = new Size(modelViewModel.Size.Width, height);
                 }
             }
 
-            if (padding4 > 0)
+            if (rightPadding > 0)
             {
-                var width = modelViewModel.Size.Width - padding4;
+                var width = modelViewModel.Size.Width - rightPadding;
                 if (width > 0)
                 {
                     modelViewModel.Size = new Size(width, modelViewModel.Size.Height);
