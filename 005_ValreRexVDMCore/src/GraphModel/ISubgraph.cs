@@ -11,7 +11,7 @@ namespace GraphModel
     event System.EventHandler<ChangeEventArgs> Changed;
   }
 
-  interface ISubgraph2<out TVertex> : ISubgraph
+  interface ISubgraph<out TVertex> : ISubgraph
   {
     IEnumerable<TVertex> TypedVertices { get; }
   }

@@ -9,7 +9,7 @@ namespace GraphModel
     void AddVertex(object vertex);
   }
 
-  interface IVertexCollection2<T> : IVertexCollection
+  interface IVertexCollection<T> : IVertexCollection
   {
     IEnumerable<T> TypedVertices { get; }
 
