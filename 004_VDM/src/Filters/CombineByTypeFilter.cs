@@ -118,14 +118,14 @@ namespace ValreRex.VDM.Autosar.Filters
 		private IMappingGroup GetCombinedMappingGroup(
 			CombineCriteria criterion, IEnumerable<ISingleMapping> singleMappings)
 		{
-			var jsonMappingType = criterion.MappingType.ToString();
+			var mappingType = criterion.MappingType.ToString();
 			var protocolType = criterion.TargetPortType != eAutosarPortType.None ? criterion.TargetPortType.ToString() : string.Empty;
 			var securityType = criterion.SourcePortType != eAutosarPortType.None ? criterion.SourcePortType.ToString() : string.Empty;
 			var mappingOrientation = criterion.MappingOrientation != MappingOrientation.Unknown ? criterion.MappingOrientation.ToString() : string.Empty;
 			var sourcePort = criterion.SourceContainer != null ? criterion.SourceContainer.Identifier : string.Empty;
 			var targetPort = criterion.TargetContainer != null ? criterion.TargetContainer.Identifier : string.Empty;
 			var hasCommonSource = criterion.SharesSourcePortWithOtherMapping.ToString();
-			var additionalIdentifier = jsonMappingType + "_" + securityType + "_" + protocolType + "_" + hasCommonSource + "_" + mappingOrientation + "_" + sourcePort + "_" + targetPort;
+			var additionalIdentifier = mappingType + "_" + securityType + "_" + protocolType + "_" + hasCommonSource + "_" + mappingOrientation + "_" + sourcePort + "_" + targetPort;
 
 			var mappingId = Guid.NewGuid().ToString();
 			var newMapping = Factory.GetOrCreateMappingGroup(additionalIdentifier, (int)criterion.MappingType, mappingId);

@@ -132,12 +132,12 @@ namespace ValreRex.VDM.Autosar.Layout
             var parentPadding = this.Padding;
 
             var atomicSize = hasComponentContainer ? atomicComponent.Size.Value : new Size(0, 0);
-            var paraSiz = hasParaContainer ? module.Size.Value : new Size(0, 0);
+            var paraSize = hasParaContainer ? module.Size.Value : new Size(0, 0);
             var paraMappingLength = (providedAtomicMappings.Count + 1) * this.LineOffset + this.PortWidth / 2 + this.ArrowLength + this.Padding;
-            var atomicMappingLength = Padding + paraSiz.Width + maxHeight;
+            var atomicMappingLength = Padding + paraSize.Width + maxHeight;
             var width = Math.Max(0, paraMappingLength - atomicMappingLength);
             var offsetX = this.Padding + width;
-            var paraX = offsetX + paraSiz.Width + maxHeight;
+            var paraX = offsetX + paraSize.Width + maxHeight;
             var paraY = Padding + TitleHeight + (providedAtomicMappings.Count + 1) * LineOffset;
 
             var atomicY = paraY + atomicSize.Height + mappingOffset;
@@ -159,7 +159,7 @@ namespace ValreRex.VDM.Autosar.Layout
 
             var maxBottom =
                 atomicY +
-                paraSiz.Height +
+                paraSize.Height +
                 parentPadding;
 
             containerGroup.Size = new Size(maxRight, maxBottom);
