@@ -36,8 +36,6 @@ namespace ValreRex.VDM.Autosar.Layout
         {
             _moduleLayoutGenerator = new ModuleLayoutGenerator(sizeCalculator);
 
-            var maxMapDist = 15;
-
             _layoutGenerator = new LayoutGenerator
             {
                 //TopDown or LeftRight
@@ -45,7 +43,7 @@ namespace ValreRex.VDM.Autosar.Layout
                 ExtraTitleSpaces = 10,
                 MinimumDistanceBetweenMappings = 18,
                 MinimumDistanceToContainerEdge = 18,
-                MinimumDistanceToMappingCorner = maxMapDist,
+                MinimumDistanceToMappingCorner = 15,
                 MaximumPadding = 50,
                 MinDistanceBetweenContainersInLayoutDirectionInInches = 0.1,
                 MinDistanceBetweenNeighboringContainersInInches = 0.5,
