@@ -109,24 +109,24 @@ namespace App.Graphing
             dotVertex.Attributes.Add("shape", shape);
         }
 
-        public void DisableHeadClip(DotEdge dotVertex)
+        public void DisableHeadClip(DotEdge dotEdge)
         {
-            SetHeadClip(dotVertex, "false");
+            SetHeadClip(dotEdge, "false");
         }
 
-        public void DisableTailClip(DotEdge dotVertex)
+        public void DisableTailClip(DotEdge dotEdge)
         {
-            SetTailClip(dotVertex, "false");
+            SetTailClip(dotEdge, "false");
         }
 
-        private void SetHeadClip(DotEdge dotVertex, string enabled)
+        private void SetHeadClip(DotEdge dotEdge, string enabled)
         {
-            dotVertex.Attributes.Add("headclip", enabled);
+            dotEdge.Attributes.Add("headclip", enabled);
         }
 
-        private void SetTailClip(DotEdge dotVertex, string enabled)
+        private void SetTailClip(DotEdge dotEdge, string enabled)
         {
-            dotVertex.Attributes.Add("tailclip", enabled);
+            dotEdge.Attributes.Add("tailclip", enabled);
         }
 
         public void SetHeight(DotVertex dotVertex, double height)
