@@ -1,5 +1,5 @@
 // Stand-in (stubs/): the signed licence-key library (namespace LicenseKeys) that 002's
-// Licensing/Checker.cs uses and that no package serves; compiled into 002 (ValreRex.ASLL).
+// source/ValreRex.Helpers.Xml/License/Checker.cs uses and that no package serves; compiled into 002 (ValreRex.ASLL).
 namespace Licensing.LicenseKeys
 {
     internal enum KeyEncoding { Base32 }
