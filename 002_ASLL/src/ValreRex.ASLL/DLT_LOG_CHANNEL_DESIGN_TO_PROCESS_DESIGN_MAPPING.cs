@@ -410,7 +410,7 @@ namespace ValreRex.ASLL
 				if (*(UInt16*)(s.m_p + s.m_nIndex) == 0x003C && // '<'
 					*(UInt16*)(s.m_p + s.m_nIndex + 1) == 0x0049 && // 'I'
 					*(UInt64*)(s.m_p + s.m_nIndex + 1) == 0x00520054004E0049 && // 'INTR'
-					*(UInt64*)(s.m_p + s.m_nIndex + 5) == 0x0043005500440004F && // 'ODUC'
+					*(UInt64*)(s.m_p + s.m_nIndex + 5) == 0x004300550044004F && // 'ODUC'
 					*(UInt64*)(s.m_p + s.m_nIndex + 9) == 0x004E004F00490054 && // 'TION'
 					s.AreEqual(13))
 				{
@@ -422,7 +422,7 @@ namespace ValreRex.ASLL
 						s.CheckInputAvail(15);
 						if (*(UInt32*)(s.m_p + s.m_nIndex) != 0x002F003C || // "</"
 							*(UInt64*)(s.m_p + s.m_nIndex + 2) != 0x00520054004E0049 || // 'INTR'
-							*(UInt64*)(s.m_p + s.m_nIndex + 6) != 0x0043005500440004F || // 'ODUC'
+							*(UInt64*)(s.m_p + s.m_nIndex + 6) != 0x004300550044004F || // 'ODUC'
 							*(UInt64*)(s.m_p + s.m_nIndex + 10) != 0x004E004F00490054 // 'TION'
 							)
 						{

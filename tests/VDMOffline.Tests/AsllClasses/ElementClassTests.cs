@@ -84,5 +84,22 @@ namespace VDMOffline.Tests.AsllClasses
             var read = TTCAN_CLUSTER_CONDITIONAL.FromXml(xml);
             Assert.Equal("TTCAN-Pr\u00fcfstand", read.PROTOCOL_NAME.Value);
         }
+
+        [Fact]
+        public void DltLogChannelDesignToProcessDesignMapping_ReadsItsIntroduction_UpToItsEndTag()
+        {
+            const string xml = "<DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING>\r\n"
+                + "<SHORT-NAME>Map1</SHORT-NAME>\r\n"
+                + "<INTRODUCTION>\r\n</INTRODUCTION>\r\n"
+                + "</DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING>";
+            using (var s = new XmlStreamScanner(xml, "DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING", false))
+            {
+                var read = DLT_LOG_CHANNEL_DESIGN_TO_PROCESS_DESIGN_MAPPING.fgp(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                Assert.Equal("Map1", read.SHORT_NAME.Value);
+                Assert.NotNull(read.INTRODUCTION);
+                s.ReadEndTag("DLT-LOG-CHANNEL-DESIGN-TO-PROCESS-DESIGN-MAPPING");
+            }
+        }
     }
 }
