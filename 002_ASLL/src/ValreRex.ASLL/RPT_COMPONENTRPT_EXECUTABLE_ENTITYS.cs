@@ -69,7 +69,7 @@ namespace ValreRex.ASLL
 							*((ulong*)			(((sbyte*)s.pXml)+(s.I+5)*2 )) == 0x0043004500580045  &&
 							*((ulong*)			(((sbyte*)s.pXml)+(s.I+9)*2 )) == 0x0042004100540055  &&
 							*((ulong*)			(((sbyte*)s.pXml)+(s.I+13)*2 )) == 0x0045002D0045004C &&
-							*((ulong*)			(((sbyte*)s.pXml)+(s.I+17)*2 )) == 0x0054004900540004E &&
+							*((ulong*)			(((sbyte*)s.pXml)+(s.I+17)*2 )) == 0x005400490054004E &&
 							*((ushort*)			(((sbyte*)s.pXml)+(s.I+21)*2 )) == 0x0059 && 
 							s.ScanStartTag(22)
 						)
@@ -88,7 +88,7 @@ namespace ValreRex.ASLL
 							*((ulong*)			(((sbyte*)s.pXml)+(s.I+6)*2 )) != 0x0043004500580045 ||
 							*((ulong*)			(((sbyte*)s.pXml)+(s.I+10)*2 )) != 0x0042004100540055 ||
 							*((ulong*)			(((sbyte*)s.pXml)+(s.I+14)*2 ))!= 0x0045002D0045004C ||
-							*((ulong*)			(((sbyte*)s.pXml)+(s.I+18)*2 ))!= 0x0054004900540004E ||
+							*((ulong*)			(((sbyte*)s.pXml)+(s.I+18)*2 ))!= 0x005400490054004E ||
 							*((ushort*)			(((sbyte*)s.pXml)+(s.I+22)*2 ))!= 0x0059)
 							s.SET_NOT_CLOSING_BRACKET("RPT-EXECUTABLE-ENTITY");
 							s.I+=23;

@@ -165,5 +165,20 @@ namespace VDMOffline.Tests.AsllLists
         {
             Assert.Throws<ValreRex.Xml.Helper.XmlScanException>(() => Read<LABELED_LIST>("<LABELED-LIST><LABELED-ITEM><ITEM-LABEL><L-2 L=\"EN\">one</L-2></ITEM-LABEL></LABELED-ITEX></LABELED-LIST>", "LABELED-LIST", LABELED_LIST.ScanXml));
         }
+
+        [Fact]
+        public void RptComponentRptExecutableEntitys_ReadsEveryEntity_AndLeavesTheEndTag()
+        {
+            const string xml = "<RPT-EXECUTABLE-ENTITYS>\r\n<RPT-EXECUTABLE-ENTITY><SHORT-NAME>E1</SHORT-NAME></RPT-EXECUTABLE-ENTITY>\r\n"
+                + "<RPT-EXECUTABLE-ENTITY><SHORT-NAME>E2</SHORT-NAME></RPT-EXECUTABLE-ENTITY>\r\n</RPT-EXECUTABLE-ENTITYS>";
+            using (var s = new XmlStreamScanner(xml, "RPT-EXECUTABLE-ENTITYS", false))
+            {
+                RPT_COMPONENTRPT_EXECUTABLE_ENTITYS entities = RPT_COMPONENTRPT_EXECUTABLE_ENTITYS.ReadXml(s, out bool bScanEndTag);
+                Assert.True(bScanEndTag);
+                s.ReadEndTag("RPT-EXECUTABLE-ENTITYS");
+                Assert.Equal(2, entities.RPT_EXECUTABLE_ENTITY.Count);
+                Assert.Equal("E2", entities.RPT_EXECUTABLE_ENTITY[1].SHORT_NAME.Value);
+            }
+        }
     }
 }
