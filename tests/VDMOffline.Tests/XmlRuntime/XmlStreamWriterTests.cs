@@ -46,6 +46,8 @@ namespace VDMOffline.Tests.XmlRuntime
         [InlineData(ValreRex.Xml.Helper.Encoding.Utf8)]
         [InlineData(ValreRex.Xml.Helper.Encoding.Unicode)]
         [InlineData(ValreRex.Xml.Helper.Encoding.Latin1)]
+        [InlineData(ValreRex.Xml.Helper.Encoding.UnicodeBE)]
+        [InlineData(ValreRex.Xml.Helper.Encoding.Unknown)]
         public void WrittenFileReadsBack(ValreRex.Xml.Helper.Encoding encoding)
         {
             var path = Path.Combine(Path.GetTempPath(), "vdm-\u00DCbersicht-\u263A-" + Guid.NewGuid() + ".arxml");

@@ -55,6 +55,9 @@ public class XmlStreamWriter : IDisposable
 			Append('\xfeff');
 			WriteLine("<?xml version=\"1.0\" encoding=\"ISO-10646-UCS-2\"?>");
 		}
+		else if (TextEncoding == Encoding.UnicodeBE) {
+			WriteLine("<?xml version=\"1.0\" encoding=\"UTF-16BE\"?>");
+		}
 		else {
 			WriteLine("<?xml version=\"1.0\"?>");
 		}
@@ -184,7 +187,7 @@ public class XmlStreamWriter : IDisposable
 				OutputStream.Write(ByteBuffer, 0, (int)(WritePos - BufferStart));
 			}
 		}
-		else if (TextEncoding == Encoding.Utf8) {
+		else if (TextEncoding == Encoding.Utf8 || TextEncoding == Encoding.Unknown) {
 			fixed (byte* bp = ByteBuffer) {
 				int nChars = (int)(WritePos - BufferStart);
 				int nCondensed = Math.Min(nChars, (int)(BufferSize / 4));
@@ -248,7 +251,7 @@ public class XmlStreamWriter : IDisposable
 				}
 			}
 		}
-		else if (TextEncoding == Encoding.Unicode) {
+		else if (TextEncoding == Encoding.Unicode || TextEncoding == Encoding.UnicodeBE) {
 			fixed (byte* bp = ByteBuffer) {
 				int nChars = (int)(WritePos - BufferStart);
 
@@ -257,7 +260,7 @@ public class XmlStreamWriter : IDisposable
 
 				int n = Math.Min(nChars, (int)(BufferSize / 2));
 				for (var i = 0; i < n; i++) {
-					*dp = *p;
+					*dp = TextEncoding == Encoding.UnicodeBE ? (ushort)(*p << 8 | *p >> 8) : *p;
 					dp++;
 					p++;
 				}
@@ -267,7 +270,7 @@ public class XmlStreamWriter : IDisposable
 				if (nChars > 0) {
 					dp = (ushort *)bp;
 					for (var i = 0; i < nChars; i++) {
-						*dp = *p;
+						*dp = TextEncoding == Encoding.UnicodeBE ? (ushort)(*p << 8 | *p >> 8) : *p;
 						dp++;
 						p++;
 					}
