@@ -29,7 +29,7 @@ namespace ValreRex.ASLL
 		    ((sTag == null) ? 0 : sTag.Length) * 2         // <TAG ...>
 		    + 2                                             // </TAG>
 		    ;
-            sbXml.Append((uint)MaxSize);
+            sbXml.EnsureCapacity((uint)MaxSize);
             sbXml.Append("<");
 		    sbXml.Append(sTag);
 		    sbXml.Append('>', '\r', '\n');

@@ -44,7 +44,7 @@ namespace ValreRex.ASLL
 		    + ((this.m_INDEX == null) ? 0 : this.m_INDEX.Length * 2) + 9               // INDEX=
 		    + ((this.Value == null) ? 0 : this.Value.Length * 2)
             + 70;
-            sbXml.Append((uint)MaxSize);
+            sbXml.EnsureCapacity((uint)MaxSize);
             sbXml.Append("<");
 		    sbXml.Append(sTag);
 		    

@@ -190,5 +190,23 @@ namespace VDMOffline.Tests.Asll
                 s.ReadEndTag("IMPLEMENTATION-CONFIG-CLASSES");
             }
         }
+
+        [Fact]
+        public void SwcToEcuMappingConstraintEcuInstanceRefs_WritesOnlyTheElements_AndReadsThemBack()
+        {
+            var refs = new SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS();
+            refs.ECU_INSTANCE_REF = new System.Collections.Generic.List<SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF>
+            {
+                new SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFSECU_INSTANCE_REF { Value = "/Ecu/A" },
+            };
+            string xml = Write(w => refs.ToXml_(w, "ECU-INSTANCE-REFS"));
+            string body = xml.Substring(xml.IndexOf("?>") + 4);
+            Assert.Equal("<ECU-INSTANCE-REFS>\r\n<ECU-INSTANCE-REF DEST=\"ECU-INSTANCE\">/Ecu/A</ECU-INSTANCE-REF>\r\n</ECU-INSTANCE-REFS>", body);
+            using (var s = new XmlStreamScanner(body, "ECU-INSTANCE-REFS", false))
+            {
+                Assert.Equal("/Ecu/A", SWC_TO_ECU_MAPPING_CONSTRAINTECU_INSTANCE_REFS.FromXml_(s, out bool bScanEndTag).ECU_INSTANCE_REF[0].Value);
+            }
+        }
+
     }
 }
