@@ -39,13 +39,13 @@ namespace ValreRex.ASLL
             sbXml.Append( " DEST=\"" );
             if ((int)m_DEST < 1) sbXml.Append( global::ValreRex.ASLL.EnumNames.ECU_INSTANCE__SUBTYPES[(int)m_DEST] );
             sbXml.Append( '"' );
-            if (m_S != null) { sbXml.Append( " S=\"" ); sbXml.Append( m_S ); sbXml.Append( '"' ); }
-            if (m_T != null) { sbXml.Append( " T=\"" ); sbXml.Append( m_T ); sbXml.Append( '"' ); }
-            if (m_BASE != null) { sbXml.Append( " BASE=\"" ); sbXml.Append( m_BASE ); sbXml.Append( '"' ); }
-            if (m_BLUEPRINT_VALUE != null) { sbXml.Append( " BLUEPRINT-VALUE=\"" ); sbXml.Append( m_BLUEPRINT_VALUE ); sbXml.Append( '"' ); }
-            if (m_INDEX != null) { sbXml.Append( " INDEX=\"" ); sbXml.Append( m_INDEX ); sbXml.Append( '"' ); }
+            if (m_S != null) { sbXml.Append( " S=\"" ); sbXml.WriteEscaped( m_S ); sbXml.Append( '"' ); }
+            if (m_T != null) { sbXml.Append( " T=\"" ); sbXml.WriteEscaped( m_T ); sbXml.Append( '"' ); }
+            if (m_BASE != null) { sbXml.Append( " BASE=\"" ); sbXml.WriteEscaped( m_BASE ); sbXml.Append( '"' ); }
+            if (m_BLUEPRINT_VALUE != null) { sbXml.Append( " BLUEPRINT-VALUE=\"" ); sbXml.WriteEscaped( m_BLUEPRINT_VALUE ); sbXml.Append( '"' ); }
+            if (m_INDEX != null) { sbXml.Append( " INDEX=\"" ); sbXml.WriteEscaped( m_INDEX ); sbXml.Append( '"' ); }
             sbXml.Append( '>' );
-            if (m_Value != null) sbXml.Append( m_Value );
+            if (m_Value != null) sbXml.WriteEscaped( m_Value );
             sbXml.AddEndElement( sTag );
         }
         public static COUPLING_ELEMENTECU_INSTANCE_REF FromXml(string sXml)

@@ -208,5 +208,19 @@ namespace VDMOffline.Tests.Asll
             }
         }
 
+        [Fact]
+        public void CouplingElementEcuInstanceRef_WritesEscapedAttributeAndText_AndReadsThemBack()
+        {
+            var reference = new COUPLING_ELEMENTECU_INSTANCE_REF { Value = "/Ecu/A&B" };
+            reference.INDEX = "x<\"y\"";
+            string xml = Write(w => reference.InternToXml(w, "ECU-INSTANCE-REF", "COUPLING-ELEMENTECU-INSTANCE-REF"));
+            Assert.Contains("INDEX=\"x&lt;&quot;y&quot;\">/Ecu/A&amp;B</ECU-INSTANCE-REF>", xml);
+            using (var s = new XmlStreamScanner(xml.Substring(xml.IndexOf("<ECU-INSTANCE-REF")), "ECU-INSTANCE-REF", false))
+            {
+                var read = COUPLING_ELEMENTECU_INSTANCE_REF.ScanTypeName(s, out bool bScanEndTag);
+                Assert.Equal("x<\"y\"", read.INDEX);
+                Assert.Equal("/Ecu/A&B", read.Value);
+            }
+        }
     }
 }
